@@ -1,0 +1,124 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Writes one error log entry for a company by forwarding to plog001. It returns nothing.
+   /// </summary>
+   public class plog004 : GXProcedure
+   {
+      public plog004( )
+      {
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+         context.SetDefaultTheme("Blank");
+      }
+
+      public plog004( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void release( )
+      {
+      }
+
+      /// <summary>
+      /// Synchronous call. There are no outputs, so the only effect is what plog001 does.
+      /// </summary>
+      public void execute( long aP0_EmpCodigo ,
+                           short aP1_LogOrigem ,
+                           short aP2_LogErrCodigo ,
+                           string aP3_LogErrDescricao ,
+                           string aP4_LogObj ,
+                           short aP5_LogTipo )
+      {
+         this.AV20EmpCodigo = aP0_EmpCodigo;
+         this.AV14LogOrigem = aP1_LogOrigem;
+         this.AV15LogErrCodigo = aP2_LogErrCodigo;
+         this.AV16LogErrDescricao = aP3_LogErrDescricao;
+         this.AV17LogObj = aP4_LogObj;
+         this.AV19LogTipo = aP5_LogTipo;
+         initialize();
+         executePrivate();
+      }
+
+      /// <summary>
+      /// Queues the log write on the thread pool and returns before it happens. Failures go to the
+      /// event log and never reach the caller.
+      /// </summary>
+      public void executeSubmit( long aP0_EmpCodigo ,
+                                 short aP1_LogOrigem ,
+                                 short aP2_LogErrCodigo ,
+                                 string aP3_LogErrDescricao ,
+                                 string aP4_LogObj ,
+                                 short aP5_LogTipo )
+      {
+         plog004 objplog004;
+         objplog004 = new plog004();
+         objplog004.AV20EmpCodigo = aP0_EmpCodigo;
+         objplog004.AV14LogOrigem = aP1_LogOrigem;
+         objplog004.AV15LogErrCodigo = aP2_LogErrCodigo;
+         objplog004.AV16LogErrDescricao = aP3_LogErrDescricao;
+         objplog004.AV17LogObj = aP4_LogObj;
+         objplog004.AV19LogTipo = aP5_LogTipo;
+         objplog004.context.SetSubmitInitialConfig(context);
+         objplog004.initialize();
+         System.Threading.ThreadPool.QueueUserWorkItem( GXProcedure.PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch)), objplog004);
+      }
+
+      private void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            ((plog004)stateInfo).executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Upgrades for Versão 1.42.0.0 -", e);
+            throw e;
+         }
+      }
+
+      void executePrivate( )
+      {
+         // The fields plog001 takes that do not apply to an error entry are passed as empty text
+         // or zero. Only the company, origin, error code, description, object and type carry
+         // caller data.
+         new plog001(context ).execute(  AV20EmpCodigo,  "",  0,  0,  "",  0L,  0L,  AV14LogOrigem,  AV15LogErrCodigo,  AV16LogErrDescricao,  AV17LogObj,  AV19LogTipo) ;
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         context.Gx_err = 0;
+      }
+
+      private short AV14LogOrigem ;
+      private short AV15LogErrCodigo ;
+      private short AV19LogTipo ;
+      private long AV20EmpCodigo ;
+      private string AV16LogErrDescricao ;
+      private string AV17LogObj ;
+   }
+
+}

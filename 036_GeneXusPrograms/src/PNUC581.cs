@@ -1,0 +1,146 @@
+using System;
+using System.Text;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using System.Web.Services;
+using GeneXus.Application;
+using GeneXus.Controls;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Http;
+using GeneXus.XML;
+using GeneXus.Services;
+using GeneXus.Storage;
+using GeneXus.Security;
+using GeneXus.Encryption;
+namespace GeneXus.Programs
+{
+	public class pnuc581 : GXProcedure
+	{
+		public pnuc581( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true ;
+			context.SetDefaultTheme("Blank")  ;
+		}
+
+		public pnuc581( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void release( )
+		{
+		}
+
+		public void execute( string aP0_originalValue ,
+							 out string aP1_hash1 ,
+							 out string aP2_hash2 )
+		{
+			this.AV9originalValue = aP0_originalValue;
+			this.AV17hash1 = "" ;
+			this.AV18hash2 = "" ;
+			initialize();
+			executePrivate();
+			aP1_hash1=this.AV17hash1;
+			aP2_hash2=this.AV18hash2;
+		}
+
+		public string executeUdp( string aP0_originalValue ,
+								  out string aP1_hash1 )
+		{
+			execute(aP0_originalValue, out aP1_hash1, out aP2_hash2);
+			return AV18hash2 ;
+		}
+
+		public void executeSubmit( string aP0_originalValue ,
+								   out string aP1_hash1 ,
+								   out string aP2_hash2 )
+		{
+			pnuc581 objpnuc581;
+			objpnuc581 = new pnuc581();
+			objpnuc581.AV9originalValue = aP0_originalValue;
+			objpnuc581.AV17hash1 = "" ;
+			objpnuc581.AV18hash2 = "" ;
+			objpnuc581.context.SetSubmitInitialConfig(context);
+			objpnuc581.initialize();
+			System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),objpnuc581);
+			aP1_hash1=this.AV17hash1;
+			aP2_hash2=this.AV18hash2;
+		}
+
+		private void executePrivateCatch( Object stateInfo )
+		{
+			try
+			{
+				((pnuc581)stateInfo).executePrivate();
+			}
+			catch ( Exception e)
+			{
+				GXUtil.SaveToEventLog("Upgrades for " + "Versão 1.70.0.0" +" -", e);
+				throw e;
+			}
+		}
+
+		void executePrivate( )
+		{
+			AV8convertedValue = BitConverter.ToString( System.Text.Encoding.Default.GetBytes(AV9originalValue)).Replace( "-", "");
+			AV14halfHexadecimal = (short)(StringUtil.Len( AV8convertedValue)/ (decimal)(2));
+			AV15halfMoreOneHexadecimal = (short)(StringUtil.Len( AV8convertedValue)/ (decimal)(2)+1);
+			AV10Hexadecimal1 = StringUtil.Substring( AV8convertedValue, 1, AV14halfHexadecimal);
+			AV11Hexadecimal2 = StringUtil.Substring( AV8convertedValue, AV15halfMoreOneHexadecimal, StringUtil.Len( AV8convertedValue));
+			AV12convertedValueDecimal = Convert.ToString(Convert.ToUInt64(AV10Hexadecimal1, 16));
+			AV13convertedValueDecimal2 = Convert.ToString(Convert.ToUInt64(AV11Hexadecimal2, 16));
+			AV16completeDecimal = StringUtil.Trim( AV12convertedValueDecimal) + StringUtil.Trim( AV13convertedValueDecimal2);
+			AV17hash1 = StringUtil.Substring( AV16completeDecimal, 1, 20);
+			AV18hash2 = StringUtil.Substring( AV16completeDecimal, 21, StringUtil.Len( AV16completeDecimal));
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
+
+		protected void CloseOpenCursors()
+		{
+		}
+
+		public override void initialize( )
+		{
+			AV8convertedValue = "";
+			AV10Hexadecimal1 = "";
+			AV11Hexadecimal2 = "";
+			AV12convertedValueDecimal = "";
+			AV13convertedValueDecimal2 = "";
+			AV16completeDecimal = "";
+			context.Gx_err = 0;
+		}
+
+		private short AV14halfHexadecimal ;
+		private short AV15halfMoreOneHexadecimal ;
+		private string AV9originalValue ;
+		private string AV18hash2 ;
+		private string AV8convertedValue ;
+		private string AV10Hexadecimal1 ;
+		private string AV11Hexadecimal2 ;
+		private string AV12convertedValueDecimal ;
+		private string AV13convertedValueDecimal2 ;
+		private string AV16completeDecimal ;
+		private string AV17hash1 ;
+		private string aP1_hash1 ;
+		private string aP2_hash2 ;
+	}
+
+}

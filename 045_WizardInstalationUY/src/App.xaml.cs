@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace Wizard_Instalation_UY
+{
+    public partial class App : Application
+    {
+    }
+}

@@ -1,0 +1,175 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Web.Security;
+namespace GeneXus.Programs
+{
+	public class pnuc037 : GXProcedure
+	{
+		public pnuc037( )
+		{
+			context = new GxContext( ) ;
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true ;
+			context.SetDefaultTheme("Blank");
+		}
+
+		public pnuc037( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false ;
+		}
+
+		public void release( )
+		{
+		}
+
+		public void execute( string aP0_Mensagem ,
+		                     short aP1_TpMsg ,
+		                     string aP2_Detalhes ,
+		                     out string aP3_HTML )
+		{
+			this.AV9Mensagem = aP0_Mensagem;
+			this.AV10TpMsg = aP1_TpMsg;
+			this.AV12Detalhes = aP2_Detalhes;
+			this.AV8HTML = "" ;
+			initialize();
+			executePrivate();
+			aP3_HTML=this.AV8HTML;
+		}
+
+		public string executeUdp( string aP0_Mensagem ,
+		                          short aP1_TpMsg ,
+		                          string aP2_Detalhes )
+		{
+			execute(aP0_Mensagem, aP1_TpMsg, aP2_Detalhes, out aP3_HTML);
+			return AV8HTML ;
+		}
+
+		public void executeSubmit( string aP0_Mensagem ,
+		                           short aP1_TpMsg ,
+		                           string aP2_Detalhes ,
+		                           out string aP3_HTML )
+		{
+			pnuc037 objpnuc037;
+			objpnuc037 = new pnuc037();
+			objpnuc037.AV9Mensagem = aP0_Mensagem;
+			objpnuc037.AV10TpMsg = aP1_TpMsg;
+			objpnuc037.AV12Detalhes = aP2_Detalhes;
+			objpnuc037.AV8HTML = "" ;
+			objpnuc037.context.SetSubmitInitialConfig(context);
+			objpnuc037.initialize();
+			// Runs on a pool thread, so aP3_HTML below gets this instance's HTML, not the HTML
+			// built by the queued object.
+			System.Threading.ThreadPool.QueueUserWorkItem( PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),objpnuc037);
+			aP3_HTML=this.AV8HTML;
+		}
+
+		private void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				((pnuc037)stateInfo).executePrivate();
+			}
+			catch ( Exception e )
+			{
+				GXUtil.SaveToEventLog("Upgrades for Versão 1.84.0.0 -",e);
+				throw;
+			}
+		}
+
+		void executePrivate( )
+		{
+			AV8HTML = "";
+			// The details link is added only when the details have text after trimming trailing
+			// blanks.
+			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV12Detalhes)) )
+			{
+				// Backslashes are doubled first so the escapes added after them are not doubled
+				// again. Quotes become backticks and CR/LF become \r and \n so the JavaScript
+				// string stays on one line. HtmlEncode then protects the onclick attribute.
+				AV13DetalhesAux = " <a href=\"javascript:void(0);\" onclick=\"alert('" + System.Net.WebUtility.HtmlEncode( StringUtil.StringReplace( StringUtil.StringReplace( StringUtil.StringReplace( StringUtil.StringReplace( StringUtil.StringReplace( AV12Detalhes, "\\", "\\\\"), "\"", "`"), "'", "`"), StringUtil.Chr( 13), "\\r"), StringUtil.Chr( 10), "\\n")) + "');\">Detalles... </a>";
+			}
+			// 1 success, 2 warning, 3 error, 4 information; any other value returns an empty
+			// string.
+			if ( AV10TpMsg == 1 )
+			{
+				AV11Aux_traducao = "¡Éxito!";
+				AV8HTML += "<div class=\"sucesso_dinamico\">";
+				AV8HTML += "	<i class=\"ico ico-check\"></i>";
+				// The message is HTML-encoded before newlines become <br>, so the tag is not
+				// escaped; only the platform newline sequence is replaced.
+				AV8HTML += "	<div class=\"texto_mensagem\"><span class=\"bold\">" + AV11Aux_traducao + " </span>" + StringUtil.StringReplace( System.Net.WebUtility.HtmlEncode( AV9Mensagem), StringUtil.NewLine( ), "<br>") + AV13DetalhesAux + "</div>";
+				AV8HTML += "</div>";
+			}
+			else
+			{
+				if ( AV10TpMsg == 2 )
+				{
+					AV11Aux_traducao = "¡Atención!";
+					AV8HTML += "<div class=\"alerta_dinamico\">";
+					AV8HTML += "	<i class=\"ico ico-exclamation-triangle\"></i>";
+					AV8HTML += "	<div class=\"texto_mensagem\"><span class=\"bold\">" + AV11Aux_traducao + " </span>" + StringUtil.StringReplace( System.Net.WebUtility.HtmlEncode( AV9Mensagem), StringUtil.NewLine( ), "<br>") + AV13DetalhesAux + "</div>";
+					AV8HTML += "</div>";
+				}
+				else
+				{
+					if ( AV10TpMsg == 3 )
+					{
+						AV11Aux_traducao = "¡Error!";
+						AV8HTML += "<div class=\"erro_dinamico\">";
+						AV8HTML += "	<i class=\"ico ico-x\"></i>";
+						AV8HTML += "	<div class=\"texto_mensagem\"><span class=\"bold\">" + AV11Aux_traducao + " </span>" + StringUtil.StringReplace( System.Net.WebUtility.HtmlEncode( AV9Mensagem), StringUtil.NewLine( ), "<br>") + AV13DetalhesAux + "</div>";
+						AV8HTML += "</div>";
+					}
+					else
+					{
+						if ( AV10TpMsg == 4 )
+						{
+							AV11Aux_traducao = "¡Información!";
+							AV8HTML += "<div class=\"info_dinamico\">";
+							AV8HTML += "	<i class=\"ico ico-info-circle\"></i>";
+							AV8HTML += "	<div class=\"texto_mensagem\"><span class=\"bold\">" + AV11Aux_traducao + " </span>" + StringUtil.StringReplace( System.Net.WebUtility.HtmlEncode( AV9Mensagem), StringUtil.NewLine( ), "<br>") + AV13DetalhesAux + "</div>";
+							AV8HTML += "</div>";
+						}
+					}
+				}
+			}
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+			AV8HTML = "";
+			AV13DetalhesAux = "";
+			AV11Aux_traducao = "";
+			context.Gx_err = 0;
+		}
+
+		private short AV10TpMsg ;
+		private string AV12Detalhes ;
+		private string AV8HTML ;
+		private string AV13DetalhesAux ;
+		private string AV9Mensagem ;
+		private string AV11Aux_traducao ;
+		private string aP3_HTML ;
+	}
+
+}

@@ -1,0 +1,137 @@
+using GeneXus.Printer;
+using System;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Application;
+using GeneXus.Objects;
+using GeneXus.Procedure;
+using GeneXus.Web.Security;
+using GeneXus.Data.NTier.ADO;
+using System.Xml.Serialization;
+using GeneXus.Search;
+namespace GeneXus.Programs
+{
+	public class pnuc055 : GXProcedure
+	{
+		public pnuc055( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public pnuc055( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+			context.SetDefaultTheme("Blank", false);
+		}
+
+		public void execute( out long aP0_ThreadId ,
+							 out string aP1_MachineName ,
+							 out long aP2_MemoriaFisica ,
+							 out string aP3_SessionId )
+		{
+			this.AV14ThreadId = 0 ;
+			this.AV15MachineName = "" ;
+			this.AV16MemoriaFisica = 0 ;
+			this.AV17SessionId = "" ;
+			initialize();
+			ExecutePrivate();
+			aP0_ThreadId=this.AV14ThreadId;
+			aP1_MachineName=this.AV15MachineName;
+			aP2_MemoriaFisica=this.AV16MemoriaFisica;
+			aP3_SessionId=this.AV17SessionId;
+		}
+
+		public string executeUdp( out long aP0_ThreadId ,
+								  out string aP1_MachineName ,
+								  out long aP2_MemoriaFisica )
+		{
+			execute(out aP0_ThreadId, out aP1_MachineName, out aP2_MemoriaFisica, out aP3_SessionId );
+			// The session id is the return value; the other three values come back as out
+			// parameters.
+			return AV17SessionId ;
+		}
+
+		public void executeSubmit( out long aP0_ThreadId ,
+								   out string aP1_MachineName ,
+								   out long aP2_MemoriaFisica ,
+								   out string aP3_SessionId )
+		{
+			this.AV14ThreadId = 0 ;
+			this.AV15MachineName = "" ;
+			this.AV16MemoriaFisica = 0 ;
+			this.AV17SessionId = "" ;
+			SubmitImpl();
+			aP0_ThreadId=this.AV14ThreadId;
+			aP1_MachineName=this.AV15MachineName;
+			aP2_MemoriaFisica=this.AV16MemoriaFisica;
+			aP3_SessionId=this.AV17SessionId;
+		}
+
+		protected override void ExecutePrivate( )
+		{
+			// Each value is read in its own try block so one failure leaves that output at its
+			// default and the rest still fill in.
+			try
+			{
+				AV14ThreadId = System.Threading.Thread.CurrentThread.ManagedThreadId;
+			}
+			catch ( System.Exception e)
+			{
+			}
+			try
+			{
+				AV15MachineName = System.Environment.MachineName;
+			}
+			catch ( System.Exception e)
+			{
+			}
+			try
+			{
+				// WorkingSet is the process working set in bytes, not total machine memory.
+				AV16MemoriaFisica = System.Environment.WorkingSet;
+			}
+			catch ( System.Exception e)
+			{
+			}
+			try
+			{
+				// Outside a web request or without session state this throws, and the session id
+				// stays an empty string.
+				AV17SessionId = System.Web.HttpContext.Current.Session.SessionID;
+			}
+			catch ( System.Exception e)
+			{
+			}
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		public override void initialize( )
+		{
+			AV15MachineName = "";
+			AV17SessionId = "";
+		}
+
+		private long AV14ThreadId ;
+		private long AV16MemoriaFisica ;
+		private string AV15MachineName ;
+		private string AV17SessionId ;
+		private long aP0_ThreadId ;
+		private string aP1_MachineName ;
+		private long aP2_MemoriaFisica ;
+		private string aP3_SessionId ;
+	}
+
+}

@@ -1,0 +1,77 @@
+using GeneXus;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+namespace GeneXus.Programs {
+	public class pnuc048 : GXProcedure
+	{
+		public pnuc048( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+			context.SetDefaultTheme("Blank", false);
+		}
+
+		public pnuc048( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		/// <summary>
+		/// Returns the MD5 of the text as lowercase hexadecimal, by way of pnuc046.
+		/// </summary>
+		public void execute( string aP0_Dados ,
+							 out string aP1_MD5 )
+		{
+			this.AV11Dados = aP0_Dados;
+			this.AV10MD5 = "" ;
+			initialize();
+			ExecutePrivate();
+			aP1_MD5=this.AV10MD5;
+		}
+
+		public string executeUdp( string aP0_Dados )
+		{
+			execute(aP0_Dados, out aP1_MD5);
+			return AV10MD5 ;
+		}
+
+		public void executeSubmit( string aP0_Dados ,
+								   out string aP1_MD5 )
+		{
+			this.AV11Dados = aP0_Dados;
+			this.AV10MD5 = "" ;
+			SubmitImpl();
+			aP1_MD5=this.AV10MD5;
+		}
+
+		protected override void ExecutePrivate( )
+		{
+			// Hashes the UTF-8 bytes of the text, so any non-ASCII characters affect the result.
+			new pnuc046(context ).gxep_md5string(  AV11Dados, out  AV10MD5) ;
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		public override void initialize( )
+		{
+			AV10MD5 = "" ;
+		}
+
+		private string AV11Dados ;
+		private string AV10MD5 ;
+		private string aP1_MD5 ;
+	}
+
+}

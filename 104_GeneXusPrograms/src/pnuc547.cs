@@ -1,0 +1,182 @@
+namespace GeneXus.Programs
+{
+   using System;
+   using System.Xml.Serialization;
+   using GeneXus.Application;
+   using GeneXus.Cache;
+   using GeneXus.Data;
+   using GeneXus.Data.ADO;
+   using GeneXus.Data.NTier;
+   using GeneXus.Data.NTier.ADO;
+   using GeneXus.Procedure;
+   using GeneXus.Programs;
+   using System.Web.Services;
+   /// <summary>
+   /// Returns the invoice type: the global setting if it is not zero, otherwise the first parameter
+   /// row in the table.
+   /// </summary>
+   public class pnuc547 : GXProcedure
+   {
+      public pnuc547( )
+      {
+         context = new GxContext(  );
+         DataStoreUtil.LoadDataStores( context);
+         dsLogs = context.GetDataStore("Logs");
+         dsDefault = context.GetDataStore("Default");
+         IsMain = true;
+         context.SetDefaultTheme("Blank", false);
+      }
+
+      public pnuc547( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+         dsLogs = context.GetDataStore("Logs");
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      public void execute( out short aP0_TipoDorraVia )
+      {
+         this.AV11TipoDorraVia = 0 ;
+         initialize();
+         ExecutePrivate();
+         aP0_TipoDorraVia=this.AV11TipoDorraVia;
+      }
+
+      public short executeUdp( )
+      {
+         execute(out aP0_TipoDorraVia);
+         return AV11TipoDorraVia ;
+      }
+
+      public void executeSubmit( out short aP0_TipoDorraVia )
+      {
+         this.AV11TipoDorraVia = 0 ;
+         SubmitImpl();
+         aP0_TipoDorraVia=this.AV11TipoDorraVia;
+      }
+
+      protected override void ExecutePrivate( )
+      {
+         /* GeneXus formulas */
+         /* Output device settings */
+         new pnuc004(context ).execute(  2, ref  AV10VariaveisGlobais) ;
+         // Zero here means "not set", so the stored parameter is used as a fallback. A non-zero
+         // global value wins.
+         if ( 0 == AV10VariaveisGlobais.gxTpr_Tipodorravia )
+         {
+            /* Using cursor P017L2 */
+            pr_default.execute(0);
+            // If the table is empty the loop does not run and the result stays 0.
+            while ( (pr_default.getStatus(0) != 101) )
+            {
+               A1763ParTipoDorraVia = P017L2_A1763ParTipoDorraVia[0];
+               n1763ParTipoDorraVia = P017L2_n1763ParTipoDorraVia[0];
+               A224ParCodigo = P017L2_A224ParCodigo[0];
+               // A NULL column is not checked. The value read is used as it comes back from
+               // getShort.
+               AV11TipoDorraVia = A1763ParTipoDorraVia;
+               /* Exiting from a For First loop. */
+               break;
+            }
+            pr_default.close(0);
+         }
+         else
+         {
+            AV11TipoDorraVia = AV10VariaveisGlobais.gxTpr_Tipodorravia;
+         }
+         this.cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         CloseCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         ExitApp();
+      }
+
+      public override void initialize( )
+      {
+         AV10VariaveisGlobais = new SdtVariaveisGlobais(context);
+         P017L2_A1763ParTipoDorraVia = new short[1] ;
+         P017L2_n1763ParTipoDorraVia = new bool[] {false} ;
+         P017L2_A224ParCodigo = new long[1] ;
+         pr_default = new DataStoreProvider(context, new pnuc547__default(),
+            new Object[][] {
+                new Object[] {
+               P017L2_A1763ParTipoDorraVia, P017L2_n1763ParTipoDorraVia, P017L2_A224ParCodigo
+               }
+            }
+         );
+         /* GeneXus formulas. */
+      }
+
+      private short AV11TipoDorraVia ;
+      private short A1763ParTipoDorraVia ;
+      private long A224ParCodigo ;
+      private bool n1763ParTipoDorraVia ;
+      private IGxDataStore dsLogs ;
+      private IGxDataStore dsDefault ;
+      private IDataStoreProvider pr_default ;
+      private short[] P017L2_A1763ParTipoDorraVia ;
+      private bool[] P017L2_n1763ParTipoDorraVia ;
+      private long[] P017L2_A224ParCodigo ;
+      private short aP0_TipoDorraVia ;
+      private SdtVariaveisGlobais AV10VariaveisGlobais ;
+   }
+
+   public class pnuc547__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+          new ForEachCursor(def[0])
+       };
+    }
+
+    private static CursorDef[] def;
+    private void cursorDefinitions( )
+    {
+       if ( def == null )
+       {
+          Object[] prmP017L2;
+          prmP017L2 = new Object[] {
+          };
+          String cmdP017L2;
+          // The row with the lowest ParCodigo wins. NOLOCK means the read may see uncommitted
+          // data.
+          cmdP017L2 = "SELECT TOP 1 [ParTipoDorraVia], [ParCodigo] FROM [GALRORIO] WITH (NOLOCK) ORDER BY [ParCodigo] ";
+          def= new CursorDef[] {
+              new CursorDef("P017L2", cmdP017L2, false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP017L2,1,GxCacheFrequency.OFF ,false,true )
+          };
+       }
+    }
+
+    public void getResults( int cursor ,
+                            IFieldGetter rslt ,
+                            Object[] buf )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+                ((short[]) buf[0])[0] = rslt.getShort(1);
+                ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                ((long[]) buf[2])[0] = rslt.getLong(2);
+                return;
+       }
+    }
+
+    void IDataStoreHelper.setParameters( int cursor ,
+                                         IFieldSetter stmt ,
+                                         Object[] parms )
+    {
+       base.setParameters(cursor, stmt, parms);
+    }
+
+ }
+
+}

@@ -1,0 +1,112 @@
+using GeneXus;
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using System;
+using System.Threading;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Returns the current time for the configured time zone by delegating to pnuc197.gxep_get, so
+   /// callers share its cached value and its removal.
+   /// </summary>
+   public class pnuc140 : GXProcedure
+   {
+      public pnuc140( )
+      {
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+         context.SetDefaultTheme("Blank");
+      }
+
+      public pnuc140( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void release( )
+      {
+      }
+
+      public void execute( out DateTime aP0_Now )
+      {
+         // DateTime.MinValue stays as the result only if the delegated call leaves its output
+         // unchanged.
+         this.AV8Now = DateTime.MinValue ;
+         initialize();
+         executePrivate();
+         aP0_Now=this.AV8Now;
+      }
+
+      public DateTime executeUdp( )
+      {
+         execute(out aP0_Now);
+         return AV8Now ;
+      }
+
+      public void executeSubmit( out DateTime aP0_Now )
+      {
+         pnuc140 objpnuc140;
+         objpnuc140 = new pnuc140();
+         objpnuc140.AV8Now = DateTime.MinValue ;
+         objpnuc140.context.SetSubmitInitialConfig(context);
+         objpnuc140.initialize();
+         ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new WaitCallback(executePrivateCatch)), objpnuc140);
+         aP0_Now=this.AV8Now;
+      }
+
+      void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            ((pnuc140)stateInfo).executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Upgrades for Versão 1.70.0.0 -", e);
+            throw e;
+         }
+      }
+
+      void executePrivate( )
+      {
+         /* GeneXus formulas */
+         /* Output device settings */
+         AV8Now = (DateTime)(DateTime.MinValue);
+         GXt_dtime1 = AV8Now;
+         new pnuc197(context ).gxep_get( out  GXt_dtime1) ;
+         AV8Now = GXt_dtime1;
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         GXt_dtime1 = (DateTime)(DateTime.MinValue);
+         /* GeneXus formulas. */
+         context.Gx_err = 0;
+      }
+
+      private DateTime AV8Now ;
+      private DateTime GXt_dtime1 ;
+      private DateTime aP0_Now ;
+   }
+
+}

@@ -1,0 +1,256 @@
+using System;
+using System.Data;
+using System.Web;
+using System.Web.Services;
+using System.Data.SqlTypes;
+using GeneXus;
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
+using GeneXus.Search;
+using GeneXus.Utils;
+using GeneXus.Web.Security;
+namespace GeneXus.Programs {
+	public class pnuc019 : GXProcedure {
+		public pnuc019( )
+		{
+			context = new GxContext( ) ;
+			DataStoreUtil.LoadDataStores( context);
+			dsDefault = context.GetDataStore("Default");
+			IsMain = true;
+			context.SetDefaultTheme("Blank");
+		}
+
+		public pnuc019( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+			dsDefault = context.GetDataStore("Default");
+		}
+
+		public void release( )
+		{
+		}
+
+		public void execute( string aP0_UnsTabela ,
+							 out long aP1_UnsCodigo )
+		{
+			this.A251UnsTabela = aP0_UnsTabela;
+			this.AV9UnsCodigo = 0 ;
+			initialize();
+			executePrivate();
+			aP1_UnsCodigo=this.AV9UnsCodigo;
+		}
+
+		public long executeUdp( string aP0_UnsTabela )
+		{
+			execute(aP0_UnsTabela, out aP1_UnsCodigo);
+			return AV9UnsCodigo ;
+		}
+
+		public void executeSubmit( string aP0_UnsTabela ,
+								   out long aP1_UnsCodigo )
+		{
+			pnuc019 objpnuc019;
+			objpnuc019 = new pnuc019();
+			objpnuc019.A251UnsTabela = aP0_UnsTabela;
+			objpnuc019.AV9UnsCodigo = 0 ;
+			objpnuc019.context.SetSubmitInitialConfig(context);
+			objpnuc019.initialize();
+			System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objpnuc019);
+			aP1_UnsCodigo=this.AV9UnsCodigo;
+		}
+
+		private void executePrivateCatch( Object stateInfo )
+		{
+			try
+			{
+				((pnuc019)stateInfo).executePrivate();
+			}
+			catch ( Exception e )
+			{
+				GXUtil.SaveToEventLog("Upgrades for Versão 1.70.0.0 -", e);
+				throw e;
+			}
+		}
+
+		void executePrivate( )
+		{
+			// Stays 0 unless a row for the table name is found, and that decides whether a new row
+			// is inserted.
+			AV12GXLvl3 = 0;
+			/* Using cursor P001B2 */
+			pr_default.execute(0, new Object[] {A251UnsTabela});
+			// UPDLOCK holds the row until commit, so two callers for the same table cannot read
+			// the same value. The loop handles one row only and breaks after the update.
+			while ( (pr_default.getStatus(0) != 101) )
+			{
+				A252UnsCodigo = P001B2_A252UnsCodigo[0];
+				AV12GXLvl3 = 1;
+				// Returns the stored value plus one and stores it back, e.g. 41 becomes 42, so the
+				// stored value is always the last code handed out.
+				AV9UnsCodigo = A252UnsCodigo+1;
+				A252UnsCodigo = AV9UnsCodigo;
+				/* Using cursor P001B3 */
+				pr_default.execute(1, new Object[] {A252UnsCodigo, A251UnsTabela});
+				pr_default.close(1);
+				dsDefault.SmartCacheProvider.SetUpdated("TNUC015");
+				break;
+			}
+			pr_default.close(0);
+			// The first request for a table name inserts a row starting at 1 with UnsMaxCodigo 0.
+			// Two first callers at once can both try the insert; the loser gets status 1.
+			if ( AV12GXLvl3 == 0 )
+			{
+				A252UnsCodigo = 1;
+				/* Using cursor P001B4 */
+				pr_default.execute(2, new Object[] {A251UnsTabela, A252UnsCodigo});
+				pr_default.close(2);
+				dsDefault.SmartCacheProvider.SetUpdated("TNUC015");
+				if ( (pr_default.getStatus(2) == 1) )
+				{
+					context.Gx_err = 1;
+					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
+				}
+				else
+				{
+					context.Gx_err = 0;
+					Gx_emsg = "";
+				}
+				// Set to 1 even when the insert reported status 1.
+				AV9UnsCodigo = 1;
+			}
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			// The commit releases the UPDLOCK taken by the select.
+			context.CommitDataStores( "pnuc019",pr_default);
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
+
+		protected void CloseOpenCursors()
+		{
+		}
+
+		public override void initialize( )
+		{
+			scmdbuf = "";
+			P001B2_A251UnsTabela = new string[] {""} ;
+			P001B2_A252UnsCodigo = new long[1] ;
+			Gx_emsg = "";
+			pr_default = new DataStoreProvider(context, new pnuc019__default(),
+				new Object[][] {
+				new Object[] {
+				P001B2_A251UnsTabela, P001B2_A252UnsCodigo
+				}
+				, new Object[] {
+				}
+				, new Object[] {
+				}
+				}
+			);
+			context.Gx_err = 0;
+		}
+
+		private short AV12GXLvl3 ;
+		private int GX_INS36 ;
+		private long AV9UnsCodigo ;
+		private long A252UnsCodigo ;
+		private string scmdbuf ;
+		private string Gx_emsg ;
+		private string A251UnsTabela ;
+		private IGxDataStore dsDefault ;
+		private IDataStoreProvider pr_default ;
+		private string[] P001B2_A251UnsTabela ;
+		private long[] P001B2_A252UnsCodigo ;
+		private long aP1_UnsCodigo ;
+	}
+
+	public class pnuc019__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+				new ForEachCursor(def[0])
+				, new UpdateCursor(def[1])
+				, new UpdateCursor(def[2])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP001B2 ;
+				prmP001B2 = new Object[] {
+				new Object[] {"@UnsTabela",SqlDbType.VarChar,10,0}
+				} ;
+				Object[] prmP001B3 ;
+				prmP001B3 = new Object[] {
+				new Object[] {"@UnsCodigo",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@UnsTabela",SqlDbType.VarChar,10,0}
+				} ;
+				Object[] prmP001B4 ;
+				prmP001B4 = new Object[] {
+				new Object[] {"@UnsTabela",SqlDbType.VarChar,10,0} ,
+				new Object[] {"@UnsCodigo",SqlDbType.Decimal,18,0}
+				} ;
+				 // UnsTabela is sent as VarChar 10 and UnsCodigo as Decimal 18, so longer names
+				 // are cut to 10 characters by the parameter size.
+				 def = new CursorDef[] {
+					new CursorDef("P001B2", "SELECT [UnsTabela], [UnsCodigo] FROM [TNUC015] WITH (UPDLOCK) WHERE [UnsTabela] = @UnsTabela ORDER BY [UnsTabela] ", true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001B2,1, GxCacheFrequency.OFF ,true,true )
+					,new CursorDef("P001B3", "UPDATE [TNUC015] SET [UnsCodigo]=@UnsCodigo  WHERE [UnsTabela] = @UnsTabela", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001B3)
+					,new CursorDef("P001B4", "INSERT INTO [TNUC015]([UnsTabela], [UnsCodigo], [UnsMaxCodigo]) VALUES(@UnsTabela, @UnsCodigo, convert(int, 0))", GxErrorMask.GX_NOMASK,prmP001B4)
+				 };
+			}
+		}
+
+		public void getResults( int cursor ,
+								IFieldGetter rslt ,
+								Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					break;
+			}
+		}
+
+		public void setParameters( int cursor ,
+								   IFieldSetter stmt ,
+								   Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (string)parms[0]);
+					break;
+				case 1 :
+					stmt.SetParameter(1, (long)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					break;
+				case 2 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					break;
+			}
+		}
+
+	}
+
+}

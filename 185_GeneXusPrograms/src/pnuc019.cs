@@ -1,0 +1,224 @@
+using System;
+using System.Runtime;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Procedure;
+using GeneXus.Application;
+using GeneXus.Programs;
+using GeneXus.WebControls;
+using GeneXus.HttpHandlerFactory;
+using GeneXus.Http;
+using GeneXus.Http.Client;
+using GeneXus.Utils;
+using GeneXus.Webservices;
+using GeneXus.XML;
+using GeneXus.Search;
+using GeneXus.Security;
+using GeneXus.Services;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Mail;
+using GeneXus.Management;
+namespace GeneXus.Programs
+{
+	/// <summary>
+	/// Returns the next number for the named table from TNUC015. On first use it creates the
+	/// counter at 1.
+	/// </summary>
+	public class pnuc019 : GXProcedure
+   {
+      public pnuc019( )
+		{
+			/* Constructor for Web Procedure pnuc019 */
+			context = new GxContext() ;
+         DataStoreUtil.LoadDataStores( context);
+         dsDashboards = context.GetDataStore("Dashboards");
+         dsLogs = context.GetDataStore("Logs");
+         dsDefault = context.GetDataStore("Default");
+			IsMain = true ;
+			context.SetDefaultTheme("Blank", false);
+		}
+
+      public pnuc019( IGxContext context )
+		{
+			/* Constructor for Web Procedure context */
+			this.context = context;
+			IsMain = false ;
+         dsDashboards = context.GetDataStore("Dashboards");
+         dsLogs = context.GetDataStore("Logs");
+         dsDefault = context.GetDataStore("Default");
+		}
+
+      public void execute( String aP0_UnsTabela ,
+                           out long aP1_UnsCodigo )
+      {
+         // The table name is bound as NVarChar of length 10.
+         this.A251UnsTabela = aP0_UnsTabela;
+         this.AV9UnsCodigo = 0 ;
+         initialize();
+         ExecutePrivate() ;
+         aP1_UnsCodigo=this.AV9UnsCodigo;
+      }
+
+      public long executeUdp( String aP0_UnsTabela )
+      {
+         execute(aP0_UnsTabela, out aP1_UnsCodigo);
+         return AV9UnsCodigo ;
+      }
+
+      public void executeSubmit( String aP0_UnsTabela ,
+                                 out long aP1_UnsCodigo )
+      {
+         this.A251UnsTabela = aP0_UnsTabela;
+         this.AV9UnsCodigo = 0 ;
+         SubmitImpl();
+         aP1_UnsCodigo=this.AV9UnsCodigo;
+      }
+
+      protected override void ExecutePrivate( )
+      {
+         AV10GXLvl3 = 0 ;
+         /* Using cursor P001B2 */
+         pr_default.execute(0, new Object[] {A251UnsTabela});
+         // Status 101 marks no more rows. Because of the break, the body runs at most once.
+         while ( (pr_default.getStatus(0) != 101) )
+         {
+            A252UnsCodigo = P001B2_A252UnsCodigo[0] ;
+            AV10GXLvl3 = 1 ;
+            // Example: a stored 41 becomes 42, which is both written back and returned.
+            AV9UnsCodigo = A252UnsCodigo + 1 ;
+            A252UnsCodigo = AV9UnsCodigo;
+            /* Using cursor P001B3 */
+            pr_default.execute(1, new Object[] {A252UnsCodigo, A251UnsTabela});
+            pr_default.close(1);
+            pr_default.SmartCacheProvider.SetUpdated("TNUC015") ;
+            break;
+         }
+         pr_default.close(0);
+         // No row exists for this table, so the code inserts UnsCodigo 1 with UnsMaxCodigo 0 and
+         // returns 1.
+         if ( AV10GXLvl3 == 0 )
+         {
+            A252UnsCodigo = 1 ;
+            /* Using cursor P001B4 */
+            pr_default.execute(2, new Object[] {A251UnsTabela, A252UnsCodigo});
+            pr_default.close(2);
+            pr_default.SmartCacheProvider.SetUpdated("TNUC015") ;
+            if ( (pr_default.getStatus(2) == 1) )
+            {
+               context.Gx_err = 1;
+               Gx_emsg = context.GetMessage( "GXM_noupdate", "");
+            }
+            else
+            {
+               context.Gx_err = 0;
+               Gx_emsg = "";
+            }
+            // The return value is 1 whatever status the insert reported.
+            AV9UnsCodigo = 1 ;
+         }
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         // The update lock taken by P001B2 lasts until this commit ends the transaction.
+         context.CommitDataStores( "pnuc019", pr_default);
+         CloseCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         ExitApp();
+      }
+
+      public override void initialize( )
+      {
+         // One-element buffers that getResults fills for each row read by cursor 0.
+         P001B2_A251UnsTabela = new String[] {""} ;
+         P001B2_A252UnsCodigo = new long[1] ;
+         Gx_emsg = "" ;
+         pr_default = new DataStoreProvider(context, new GeneXus.Programs.pnuc019__default(),
+            new Object[][] {
+                new Object[] {
+               P001B2_A251UnsTabela, P001B2_A252UnsCodigo
+               }
+               , new Object[] {
+               }
+               , new Object[] {
+               }
+            }
+         );
+      }
+
+      private short AV10GXLvl3 ;
+      private int GX_INS36 ;
+      private long AV9UnsCodigo ;
+      private long A252UnsCodigo ;
+      private String Gx_emsg ;
+      private String A251UnsTabela ;
+      private IGxDataStore dsDashboards ;
+      private IGxDataStore dsLogs ;
+      private IGxDataStore dsDefault ;
+      private IDataStoreProvider pr_default ;
+      private String[] P001B2_A251UnsTabela ;
+      private long[] P001B2_A252UnsCodigo ;
+      private long aP1_UnsCodigo ;
+   }
+
+   public class pnuc019__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+          new ForEachCursor(def[0])
+         ,new UpdateCursor(def[1])
+         ,new UpdateCursor(def[2])
+         };
+      }
+
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def== null )
+         {
+             Object[] prmP001B2;
+             prmP001B2 = new Object[] {
+             new ParDef("@UnsTabela",GXType.NVarChar,10,0)
+             };
+             Object[] prmP001B3;
+             prmP001B3 = new Object[] {
+             new ParDef("@UnsCodigo",GXType.Decimal,18,0) ,
+             new ParDef("@UnsTabela",GXType.NVarChar,10,0)
+             };
+             Object[] prmP001B4;
+             prmP001B4 = new Object[] {
+             new ParDef("@UnsTabela",GXType.NVarChar,10,0) ,
+             new ParDef("@UnsCodigo",GXType.Decimal,18,0)
+             };
+             def = new CursorDef[] {
+                 new CursorDef("P001B2", "SELECT [UnsTabela], [UnsCodigo] FROM [TNUC015] WITH (UPDLOCK) WHERE [UnsTabela] = @UnsTabela ORDER BY [UnsTabela] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001B2,1, GxCacheFrequency.OFF ,true,true )
+                ,new CursorDef("P001B3", "UPDATE [TNUC015] SET [UnsCodigo]=@UnsCodigo  WHERE [UnsTabela] = @UnsTabela", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001B3)
+                ,new CursorDef("P001B4", "INSERT INTO [TNUC015]([UnsTabela], [UnsCodigo], [UnsMaxCodigo]) VALUES(@UnsTabela, @UnsCodigo, convert(int, 0))", GxErrorMask.GX_NOMASK,prmP001B4)
+             };
+         }
+      }
+
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+               // Column 1 is the table name and column 2 the current counter.
+               case 0 :
+                  ((String[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((long[]) buf[1])[0] = rslt.getLong(2);
+                  return;
+         }
+      }
+
+   }
+
+}

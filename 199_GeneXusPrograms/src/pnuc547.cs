@@ -1,0 +1,205 @@
+using System;
+using System.Threading;
+using GeneXus.Application;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Programs.wwpbaseobjects;
+using System.Web.Services;
+using System.Web.Security;
+using System.Web.SessionState;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using GeneXus.Programs;
+using GeneXus.Programs.prirono;
+namespace GeneXus.Programs
+{
+	/// <summary>
+	/// Returns the invoice type: the global settings value when it is nonzero, otherwise the value
+	/// from the parameter row with the lowest ParCodigo.
+	/// </summary>
+	public class pnuc547 : GXProcedure
+	{
+		public pnuc547( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			dsDefault = context.GetDataStore("Default");
+			IsMain = true;
+			context.SetDefaultTheme("Blank");
+		}
+
+		public pnuc547( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+			dsDefault = context.GetDataStore("Default");
+		}
+
+		public void release( )
+		{
+		}
+
+		public void execute( out short aP0_TipoDorraVia )
+		{
+			this.AV11TipoDorraVia = 0 ;
+			initialize();
+			executePrivate();
+			aP0_TipoDorraVia=this.AV11TipoDorraVia;
+		}
+
+		public short executeUdp( )
+		{
+			execute(out aP0_TipoDorraVia);
+			return AV11TipoDorraVia ;
+		}
+
+		public void executeSubmit( out short aP0_TipoDorraVia )
+		{
+			pnuc547 objpnuc547;
+			objpnuc547 = new pnuc547();
+			objpnuc547.AV11TipoDorraVia = 0 ;
+			objpnuc547.context.SetSubmitInitialConfig(context);
+			objpnuc547.initialize();
+			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpnuc547);
+			aP0_TipoDorraVia=this.AV11TipoDorraVia;
+		}
+
+		private void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				((pnuc547)stateInfo).executePrivate();
+			}
+			catch ( Exception e )
+			{
+				GXUtil.SaveToEventLog("Upgrades for Versão 1.70.0.0 -", e);
+				throw;
+			}
+		}
+
+		private void executePrivate( )
+		{
+			new pnuc004(context ).execute(  2, ref  AV10VariaveisGlobais) ;
+			// Zero counts as "not set" in global settings, so a stored global value of 0 can never
+			// override the table value.
+			if ( AV10VariaveisGlobais.gxTpr_Tipodorravia == 0 )
+			{
+				/* Using cursor P017L2 */
+				pr_default.execute(0);
+				// The cursor selects TOP 1, so at most one row is read; with no rows the result
+				// stays 0.
+				while ( (pr_default.getStatus(0) != 101) )
+				{
+					A1763ParTipoDorraVia = P017L2_A1763ParTipoDorraVia[0];
+					n1763ParTipoDorraVia = P017L2_n1763ParTipoDorraVia[0];
+					A224ParCodigo = P017L2_A224ParCodigo[0];
+					// A NULL column reads as 0 and the null flag is not consulted, so NULL and 0
+					// give the same result.
+					AV11TipoDorraVia = A1763ParTipoDorraVia;
+					// Leaves after the first row without a readNext; the cursor is closed right
+					// after.
+					if (true) break;
+				}
+				pr_default.close(0);
+			}
+			else
+			{
+				AV11TipoDorraVia = AV10VariaveisGlobais.gxTpr_Tipodorravia;
+			}
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+			AV10VariaveisGlobais = new SdtVariaveisGlobais(context);
+			scmdbuf = "" ;
+			P017L2_A1763ParTipoDorraVia = new short[1] ;
+			P017L2_n1763ParTipoDorraVia = new bool[] {false} ;
+			P017L2_A224ParCodigo = new long[1] ;
+			pr_default = new DataStoreProvider(context, new pnuc547__default(),
+				new Object[][] {
+					new Object[] {
+					P017L2_A1763ParTipoDorraVia, P017L2_n1763ParTipoDorraVia, P017L2_A224ParCodigo
+					}
+				}
+			);
+			/* GeneXus formulas. */
+			context.Gx_err = 0;
+		}
+
+		private short AV11TipoDorraVia ;
+		private short A1763ParTipoDorraVia ;
+		private long A224ParCodigo ;
+		private string scmdbuf ;
+		private bool n1763ParTipoDorraVia ;
+		private IDataStoreProvider pr_default ;
+		private short[] P017L2_A1763ParTipoDorraVia ;
+		private bool[] P017L2_n1763ParTipoDorraVia ;
+		private long[] P017L2_A224ParCodigo ;
+		private short aP0_TipoDorraVia ;
+		private SdtVariaveisGlobais AV10VariaveisGlobais ;
+		private IGxDataStore dsDefault ;
+	}
+
+	public class pnuc547__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				def= new CursorDef[] {
+				 new CursorDef("P017L2", "SELECT TOP 1 [ParTipoDorraVia], [ParCodigo] FROM [GALRORIO] WITH (NOLOCK) ORDER BY [ParCodigo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {}, 1, GxCacheFrequency.OFF, false, true )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((bool[]) buf[1])[0] = rslt.wasNull(1);
+					((long[]) buf[2])[0] = rslt.getLong(2);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+		}
+
+	}
+
+}

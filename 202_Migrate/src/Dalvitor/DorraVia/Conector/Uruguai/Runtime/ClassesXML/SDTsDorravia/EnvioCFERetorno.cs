@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+
+namespace Dalvitor.DorraVia.Conector.Uruguai.Runtime.ClassesXML.SDTsDorravia
+{
+    /// <summary>
+    /// Result of sending CFEs, with a header and one entry per CFE.
+    /// </summary>
+    public class EnvioCFERetorno
+    {
+        public Encabezado Encabezado { get; set; }
+        public List<CFE> ListaCFE { get; set; }
+    }
+}

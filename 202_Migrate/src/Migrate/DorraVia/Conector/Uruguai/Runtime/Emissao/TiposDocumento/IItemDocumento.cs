@@ -1,0 +1,7 @@
+namespace Migrate.DorraVia.Conector.Uruguai.Runtime.Emissao.TiposDocumento
+{
+    public interface IItemDocumento
+    {
+        bool Persistir();
+    }
+}

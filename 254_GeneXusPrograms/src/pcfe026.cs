@@ -1,0 +1,200 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Maps a supplementary result code to a Spanish message for the user. Codes outside the listed
+	/// ones leave the message empty.
+	/// </summary>
+	public class pcfe026 : GXProcedure {
+		public pcfe026( )
+		{
+			context = new GxContext( ) ;
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+			context.SetDefaultTheme("Blank");
+		}
+
+		public pcfe026( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void release( )
+		{
+		}
+
+		/// <summary>
+		/// Writes the message for aP0_CodComplementar into aP1_MsgComplementar, or an empty string
+		/// when the code has no entry.
+		/// </summary>
+		public void execute( long aP0_CodComplementar ,
+                             out string aP1_MsgComplementar )
+		{
+			this.AV8CodComplementar = aP0_CodComplementar;
+			this.AV9MsgComplementar = "" ;
+			initialize();
+			executePrivate();
+			aP1_MsgComplementar=this.AV9MsgComplementar;
+		}
+
+		public string executeUdp( long aP0_CodComplementar )
+		{
+			execute(aP0_CodComplementar, out aP1_MsgComplementar);
+			return AV9MsgComplementar ;
+		}
+
+		public void executeSubmit( long aP0_CodComplementar ,
+                                   out string aP1_MsgComplementar )
+		{
+			pcfe026 objpcfe026;
+		      objpcfe026 = new pcfe026();
+		      objpcfe026.AV8CodComplementar = aP0_CodComplementar;
+		      objpcfe026.AV9MsgComplementar = "" ;
+		      objpcfe026.context.SetSubmitInitialConfig(context);
+		      objpcfe026.initialize();
+		      // The copy runs on a pool thread, so aP1_MsgComplementar is read from this instance
+		      // before that work finishes and comes back empty.
+		      System.Threading.ThreadPool.QueueUserWorkItem( PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )), objpcfe026);
+		      aP1_MsgComplementar=this.AV9MsgComplementar;
+		}
+
+		private void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				 ((pcfe026)stateInfo).executePrivate();
+			}
+			catch (Exception e)
+			{
+				GXUtil.SaveToEventLog("Upgrades for Versão 1.70.0.0 -", e);
+				throw e;
+			}
+		}
+
+		void executePrivate( )
+		{
+			// Plain equality chain with no fall-through default, so a code that is not listed,
+			// including zero or a negative, yields an empty message.
+			if ( AV8CodComplementar == 1 )
+			{
+				AV9MsgComplementar = "Web Service no configurado para el esquema de la empresa." ;
+			}
+			else if ( AV8CodComplementar == 2 )
+			{
+				AV9MsgComplementar = "Servidor de Web Service está en blanco." ;
+			}
+			else if ( AV8CodComplementar == 3 )
+			{
+				AV9MsgComplementar = "Base URL de Web Service está en blanco." ;
+			}
+			else if ( AV8CodComplementar == 4 )
+			{
+				AV9MsgComplementar = "XML de respuesta en blanco." ;
+			}
+			else if ( AV8CodComplementar == 5 )
+			{
+				AV9MsgComplementar = "XML de respuesta no está en el formato correcto." ;
+			}
+			else if ( AV8CodComplementar == 6 )
+			{
+				AV9MsgComplementar = "Motivo: ejecución de un local distinto desde la última comunicación. Caso necesario el PDE puede ser bloqueado manualmente" ;
+			}
+			else if ( AV8CodComplementar == 7 )
+			{
+				AV9MsgComplementar = "Desbloqueo manual necesario" ;
+			}
+			else if ( AV8CodComplementar == 150 )
+			{
+				AV9MsgComplementar = "La estructura recibida por Web Services está incorrecta o vacía" ;
+			}
+			else if ( AV8CodComplementar == 151 )
+			{
+				AV9MsgComplementar = "CFE recibidos por el Web Service de integración." ;
+			}
+			else if ( AV8CodComplementar == 608 )
+			{
+				// In "%%1" the doubled percent appears to escape the placeholder, leaving "%1" as
+				// literal text. That literal is then filled with "1", so the message names field 1
+				// next to the indicator.
+				AV9MsgComplementar = "Informe el indicador de faturación%%1 %2 cuando desea hacer la anulación de un comprobante ya emitido" ;
+				AV10TpFaturacao = 8;
+				// Builds "value (description)" from the billing-type domain. With 8 this gives "8
+				// (" plus the domain description for 8 plus ")". Str with length 2 pads 8 to " 8",
+				// and Trim removes that padding.
+				AV12auxVarchar = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,(short)AV10TpFaturacao) + ")";
+				AV9MsgComplementar = StringUtil.Format( AV9MsgComplementar, "1", AV12auxVarchar, "", "", "", "", "", "", "");
+			}
+			else if ( AV8CodComplementar == 609 )
+			{
+				AV9MsgComplementar = "Informe el indicador de faturación%%1 %2 cuando desea hacer la anulación de un comprobante ya emitido" ;
+				AV10TpFaturacao = 9;
+				AV12auxVarchar = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,(short)AV10TpFaturacao) + ")";
+				AV9MsgComplementar = StringUtil.Format( AV9MsgComplementar, "1", AV12auxVarchar, "", "", "", "", "", "", "");
+			}
+			else if ( AV8CodComplementar == 610 )
+			{
+				AV9MsgComplementar = "El Indicador de Facturación%%1 debe ser %2 o %3 en e-Factura de exportación" ;
+				AV10TpFaturacao = 10;
+				AV12auxVarchar = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,(short)AV10TpFaturacao) + ")";
+				// The type variable is reused for the second allowed value, so the first text has
+				// to be captured in AV12auxVarchar before it is overwritten.
+				AV10TpFaturacao = 5;
+				AV13auxVarchar2 = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,(short)AV10TpFaturacao) + ")";
+				AV9MsgComplementar = StringUtil.Format( AV9MsgComplementar, "1", AV12auxVarchar, AV13auxVarchar2, "", "", "", "", "", "");
+			}
+			else if ( AV8CodComplementar == 611 )
+			{
+				// Placeholders %%3 and %%4 are filled with the literal field numbers "2" and "3",
+				// not with item values.
+				AV9MsgComplementar = "El indicador de facturación%%1 no debe ser %2 cuando los campos precio unitário%%3 y valor total del ítem%%4 tienen valor 0" ;
+				AV10TpFaturacao = 5;
+				AV12auxVarchar = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,(short)AV10TpFaturacao) + ")";
+				AV9MsgComplementar = StringUtil.Format( AV9MsgComplementar, "1", AV12auxVarchar, "2", "3", "", "", "", "", "");
+			}
+			else if ( AV8CodComplementar == 612 )
+			{
+				AV9MsgComplementar = "El indicador de facturación%%1 debe ser vacio o %2 cuando los campos precio unitário%%3 y el valor del ítem%%4 son informados" ;
+				AV10TpFaturacao = 8;
+				AV12auxVarchar = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,(short)AV10TpFaturacao) + ")";
+				AV9MsgComplementar = StringUtil.Format( AV9MsgComplementar, "1", AV12auxVarchar, "2", "3", "", "", "", "", "");
+			}
+			// Runs on every path, including unknown codes, so connections opened by a main
+			// instance are closed.
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
+
+		protected void CloseOpenCursors()
+		{
+		}
+
+		public override void initialize( )
+		{
+			AV12auxVarchar = "";
+			AV13auxVarchar2 = "";
+			context.Gx_err = 0;
+		}
+
+		private short AV10TpFaturacao ;
+		private long AV8CodComplementar ;
+		private string AV9MsgComplementar ;
+		private string AV12auxVarchar ;
+		private string AV13auxVarchar2 ;
+		private string aP1_MsgComplementar ;
+	}
+
+}

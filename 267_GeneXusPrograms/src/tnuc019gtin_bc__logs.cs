@@ -1,0 +1,41 @@
+using System;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Helper for the LOGS data store with no cursors. The empty definition array is built once on
+	/// first use and shared by all instances.
+	/// </summary>
+	public class tnuc019gtin_bc__logs : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	{
+		private static CursorDef[] def;
+		public virtual ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[]{ };
+		}
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				def = new CursorDef[]{
+				};
+			}
+		}
+		void GeneXus.Data.NTier.IDataStoreHelper.setParameters( int cursor ,  IFieldSetter stmt ,  object[] buf )
+		{
+			setParameters( cursor, stmt, buf );
+		}
+		public virtual void getResults( int cursor ,  IFieldGetter rslt ,  Object[] buf )
+		{
+		}
+		public override string getDataStoreName( )
+		{
+			return "LOGS";
+		}
+
+	}
+
+}

@@ -1,0 +1,283 @@
+using System;
+using System.Data.SqlClient;
+using System.Web;
+using System.Web.Services;
+using System.Web.UI;
+using System.Web.Security;
+using System.Web.SessionState;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Cryptography;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Http;
+using GeneXus.Http.Client;
+using GeneXus.Http.Server;
+using GeneXus.Mail;
+using GeneXus.Messaging;
+using GeneXus.Procedure;
+using GeneXus.Services;
+using GeneXus.Storage;		using GeneXus.Printer;
+using GeneXus.Utils;
+using GeneXus.XML;
+using GeneXus.Encryption;
+namespace GeneXus.Programs {
+   public class pstor009 : GXProcedure
+   {
+      public pstor009( )
+      {
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+         context.SetDefaultTheme("Blank", false);
+      }
+
+      public pstor009( IGxContext context )
+      {
+         this.context = context;
+	   IsMain = false;
+      }
+
+      public void execute( string aP0_PDFBase64 ,
+                           string aP1_Path ,
+                           SdtSDTStorageObjectMetadata aP2_SDTStorageObjectMetadata ,
+                           string aP3_FileName ,
+                           string aP4_BucketName ,
+                           out short aP5_ErrorCode ,
+                           out string aP6_ErrorDsc )
+      {
+         this.AV21PDFBase64 = aP0_PDFBase64;
+         this.AV20Path = aP1_Path;
+         this.AV24SDTStorageObjectMetadata = aP2_SDTStorageObjectMetadata;
+         this.AV17FileName = aP3_FileName;
+         this.AV12BucketName = aP4_BucketName;
+         this.AV15ErrorCode = 0 ;
+         this.AV16ErrorDsc = "" ;
+         initialize();
+         ExecutePrivate();
+         aP5_ErrorCode=this.AV15ErrorCode;
+         aP6_ErrorDsc=this.AV16ErrorDsc;
+      }
+
+      public string executeUdp( string aP0_PDFBase64 ,
+                                string aP1_Path ,
+                                SdtSDTStorageObjectMetadata aP2_SDTStorageObjectMetadata ,
+                                string aP3_FileName ,
+                                string aP4_BucketName ,
+                                out short aP5_ErrorCode )
+      {
+         execute(aP0_PDFBase64, aP1_Path, aP2_SDTStorageObjectMetadata, aP3_FileName, aP4_BucketName, out aP5_ErrorCode, out aP6_ErrorDsc);
+         return AV16ErrorDsc ;
+      }
+
+      public void executeSubmit( string aP0_PDFBase64 ,
+                                 string aP1_Path ,
+                                 SdtSDTStorageObjectMetadata aP2_SDTStorageObjectMetadata ,
+                                 string aP3_FileName ,
+                                 string aP4_BucketName ,
+                                 out short aP5_ErrorCode ,
+                                 out string aP6_ErrorDsc )
+      {
+         this.AV21PDFBase64 = aP0_PDFBase64;
+         this.AV20Path = aP1_Path;
+         this.AV24SDTStorageObjectMetadata = aP2_SDTStorageObjectMetadata;
+         this.AV17FileName = aP3_FileName;
+         this.AV12BucketName = aP4_BucketName;
+         this.AV15ErrorCode = 0 ;
+         this.AV16ErrorDsc = "" ;
+         SubmitImpl();
+         aP5_ErrorCode=this.AV15ErrorCode;
+         aP6_ErrorDsc=this.AV16ErrorDsc;
+      }
+
+      protected override void ExecutePrivate( )
+      {
+         if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV21PDFBase64))) || (String.IsNullOrEmpty(StringUtil.RTrim( AV17FileName))) || (String.IsNullOrEmpty(StringUtil.RTrim( AV12BucketName))) )
+         {
+            AV15ErrorCode = 500;
+            AV16ErrorDsc = "¡Faltan datos obligatorios!";
+            cleanup();
+            if (true) return;
+         }
+         AV18FullPath = "";
+         if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV20Path))) )
+         {
+            AV18FullPath = AV20Path;
+            if ( StringUtil.StrCmp(StringUtil.Substring( AV20Path, StringUtil.Len( AV20Path), 1), "/") != 0 )
+            {
+               AV18FullPath += @"/";
+            }
+         }
+         AV18FullPath = AV18FullPath + AV17FileName + ".gz";
+         AV27StorageObjectMetadataCollection = new GXExternalCollection<SdtStorageObjectMetadata>( context, "SdtStorageObjectMetadata", "GeneXus.Programs");
+         AV26StorageObjectMetadata = new SdtStorageObjectMetadata(context);
+         AV26StorageObjectMetadata.gxTpr_Key = "RepTipo";
+         AV26StorageObjectMetadata.gxTpr_Value = StringUtil.Trim( StringUtil.Str( (decimal)(AV24SDTStorageObjectMetadata.gxTpr_Reptipo), 2, 0));
+         AV27StorageObjectMetadataCollection.Add(AV26StorageObjectMetadata, 0);
+         AV26StorageObjectMetadata = new SdtStorageObjectMetadata(context);
+         AV26StorageObjectMetadata.gxTpr_Key = "EmpCodigo";
+         AV26StorageObjectMetadata.gxTpr_Value = StringUtil.Trim( StringUtil.Str( (decimal)(AV24SDTStorageObjectMetadata.gxTpr_Empcodigo), 10, 0));
+         AV27StorageObjectMetadataCollection.Add(AV26StorageObjectMetadata, 0);
+         AV26StorageObjectMetadata = new SdtStorageObjectMetadata(context);
+         AV26StorageObjectMetadata.gxTpr_Key = "RUCEmissor";
+         AV26StorageObjectMetadata.gxTpr_Value = StringUtil.Trim( AV24SDTStorageObjectMetadata.gxTpr_Rucemissor);
+         AV27StorageObjectMetadataCollection.Add(AV26StorageObjectMetadata, 0);
+         AV26StorageObjectMetadata = new SdtStorageObjectMetadata(context);
+         AV26StorageObjectMetadata.gxTpr_Key = "CFETipo";
+         AV26StorageObjectMetadata.gxTpr_Value = StringUtil.Trim( StringUtil.Str( (decimal)(AV24SDTStorageObjectMetadata.gxTpr_Cfetipo), 3, 0));
+         AV27StorageObjectMetadataCollection.Add(AV26StorageObjectMetadata, 0);
+         AV26StorageObjectMetadata = new SdtStorageObjectMetadata(context);
+         AV26StorageObjectMetadata.gxTpr_Key = "CFESerie";
+         AV26StorageObjectMetadata.gxTpr_Value = StringUtil.Trim( AV24SDTStorageObjectMetadata.gxTpr_Cfeserie);
+         AV27StorageObjectMetadataCollection.Add(AV26StorageObjectMetadata, 0);
+         AV26StorageObjectMetadata = new SdtStorageObjectMetadata(context);
+         AV26StorageObjectMetadata.gxTpr_Key = "CFENumero";
+         AV26StorageObjectMetadata.gxTpr_Value = StringUtil.Trim( StringUtil.Str( (decimal)(AV24SDTStorageObjectMetadata.gxTpr_Cfenumero), 7, 0));
+         AV27StorageObjectMetadataCollection.Add(AV26StorageObjectMetadata, 0);
+         AV26StorageObjectMetadata = new SdtStorageObjectMetadata(context);
+         AV26StorageObjectMetadata.gxTpr_Key = "ExtensionArchivo";
+         AV26StorageObjectMetadata.gxTpr_Value = "pdf";
+         AV27StorageObjectMetadataCollection.Add(AV26StorageObjectMetadata, 0);
+         AV22QtdTentativas = 1;
+         /* Execute user subroutine: 'MOVER.A.BUCKET.CLOUD' */
+         S111 ();
+         if ( returnInSub )
+         {
+            cleanup();
+            if (true) return;
+         }
+         cleanup();
+      }
+
+      protected void S111( )
+      {
+         /* 'MOVER.A.BUCKET.CLOUD' Routine */
+         returnInSub = false;
+         try
+         {
+            AV25StorageObject.gxTpr_Bucket = AV12BucketName;
+            AV25StorageObject.gxTpr_Name = AV18FullPath;
+            AV25StorageObject.gxTpr_Content = AV21PDFBase64;
+            AV25StorageObject.gxTpr_Metadata = AV27StorageObjectMetadataCollection;
+            AV28StorageObjectResult = AV14CloudStorage.uploadfile(AV25StorageObject);
+            if ( AV28StorageObjectResult.gxTpr_Code == 200 )
+            {
+               AV15ErrorCode = 0;
+               AV16ErrorDsc = "¡Archivo PDF actualizado correctamente!";
+            }
+            else
+            {
+               AV15ErrorCode = (short)(AV28StorageObjectResult.gxTpr_Code);
+               AV16ErrorDsc = "[Falla al actualizar PDF en el Storage GCP - BucketName: %1 | FullPath: %2 | Error: %3]";
+               try
+               {
+                  AV23SDTStorageGCPRetorno.FromJSonString(AV28StorageObjectResult.gxTpr_Content, null);
+                  if ( String.IsNullOrEmpty(StringUtil.RTrim( AV23SDTStorageGCPRetorno.gxTpr_Error.gxTpr_Message)) )
+                  {
+                     AV16ErrorDsc = StringUtil.Format( AV16ErrorDsc, AV12BucketName, AV18FullPath, AV28StorageObjectResult.gxTpr_Content, "", "", "", "", "", "");
+                  }
+                  else
+                  {
+                     AV16ErrorDsc = StringUtil.Format( AV16ErrorDsc, AV12BucketName, AV18FullPath, StringUtil.Trim( AV23SDTStorageGCPRetorno.gxTpr_Error.gxTpr_Message), "", "", "", "", "", "");
+                  }
+               }
+               catch ( Exception e )
+               {
+                  AV16ErrorDsc = StringUtil.Format( AV16ErrorDsc, AV12BucketName, AV18FullPath, AV28StorageObjectResult.gxTpr_Content, "", "", "", "", "", "");
+               }
+               /* Execute user subroutine: 'LOGS' */
+               S121 ();
+               if ( returnInSub )
+               {
+                  returnInSub = true;
+                  if (true) return;
+               }
+            }
+         }
+         catch ( Exception e )
+         {
+            AV15ErrorCode = 999;
+            AV8AuxErrorDsc = e.ToString( );
+            AV16ErrorDsc = "[Falla de comunicación con Storage GCP: " + StringUtil.Trim( AV8AuxErrorDsc) + "]";
+            if ( AV22QtdTentativas == 3 )
+            {
+               /* Execute user subroutine: 'LOGS' */
+               S121 ();
+               if ( returnInSub )
+               {
+                  returnInSub = true;
+                  if (true) return;
+               }
+            }
+            else
+            {
+               AV22QtdTentativas = (short)(AV22QtdTentativas+1);
+               /* Execute user subroutine: 'MOVER.A.BUCKET.CLOUD' */
+               S111 ();
+               if ( returnInSub )
+               {
+                  returnInSub = true;
+                  if (true) return;
+               }
+            }
+         }
+      }
+
+      protected void S121( )
+      {
+         /* 'LOGS' Routine */
+         returnInSub = false;
+         new plog001(context ).execute(  AV24SDTStorageObjectMetadata.gxTpr_Empcodigo,  AV24SDTStorageObjectMetadata.gxTpr_Rucemissor,  AV24SDTStorageObjectMetadata.gxTpr_Cfetipo,  AV24SDTStorageObjectMetadata.gxTpr_Cfenumero,  AV24SDTStorageObjectMetadata.gxTpr_Cfeserie,  AV19LotCodigo,  AV13CAECodigo,  44,  AV15ErrorCode,  AV16ErrorDsc,  AV29Pgmname,  1) ;
+      }
+
+      public override void cleanup( )
+      {
+         CloseCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         ExitApp();
+      }
+
+      public override void initialize( )
+      {
+         AV16ErrorDsc = "";
+         AV18FullPath = "";
+         AV27StorageObjectMetadataCollection = new GXExternalCollection<SdtStorageObjectMetadata>( context, "SdtStorageObjectMetadata", "GeneXus.Programs");
+         AV26StorageObjectMetadata = new SdtStorageObjectMetadata(context);
+         AV25StorageObject = new SdtStorageObject(context);
+         AV28StorageObjectResult = new SdtStorageObjectResult(context);
+         AV14CloudStorage = new SdtCloudStorage(context);
+         AV23SDTStorageGCPRetorno = new SdtSDTStorageGCPRetorno(context);
+         AV8AuxErrorDsc = "";
+         AV29Pgmname = "";
+         /* GeneXus formulas. */
+         AV29Pgmname = "PSTOR009";
+      }
+
+      private short AV15ErrorCode ;
+      private short AV22QtdTentativas ;
+      private long AV19LotCodigo ;
+      private long AV13CAECodigo ;
+      private string AV29Pgmname ;
+      private string AV21PDFBase64 ;
+      private string AV20Path ;
+      private string AV17FileName ;
+      private string AV12BucketName ;
+      private string AV16ErrorDsc ;
+      private string AV18FullPath ;
+      private string AV8AuxErrorDsc ;
+      private bool returnInSub ;
+      private SdtSDTStorageObjectMetadata AV24SDTStorageObjectMetadata ;
+      private short aP5_ErrorCode ;
+      private string aP6_ErrorDsc ;
+      private GXExternalCollection<SdtStorageObjectMetadata> AV27StorageObjectMetadataCollection ;
+      private SdtStorageObjectMetadata AV26StorageObjectMetadata ;
+      private SdtStorageObject AV25StorageObject ;
+      private SdtStorageObjectResult AV28StorageObjectResult ;
+      private SdtCloudStorage AV14CloudStorage ;
+      private SdtSDTStorageGCPRetorno AV23SDTStorageGCPRetorno ;
+   }
+
+}

@@ -1,0 +1,205 @@
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Data.NTier;
+using GeneXus.Graphics;
+using System;
+using System.Data.SqlTypes;
+using GeneXus.Procedure;
+using GeneXus.XML;
+using System.Xml.Serialization;
+using GeneXus.WebControls;
+using GeneXus.Http;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Maps a supplementary error code to a Spanish message; codes not listed leave the message
+   /// empty.
+   /// </summary>
+   public class pcfe026 : GXProcedure
+   {
+      public pcfe026( )
+      {
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+         context.SetDefaultTheme("Blank");
+      }
+
+      public pcfe026( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void release( )
+      {
+      }
+
+      /// <summary>
+      /// The message starts empty, so an unknown code returns an empty string rather than null.
+      /// </summary>
+      public void execute( long aP0_CodComplementar ,
+                           out string aP1_MsgComplementar )
+      {
+         this.AV8CodComplementar = aP0_CodComplementar;
+         this.AV9MsgComplementar = "" ;
+         initialize();
+         executePrivate();
+         aP1_MsgComplementar=this.AV9MsgComplementar;
+      }
+
+      public string executeUdp( long aP0_CodComplementar )
+      {
+         execute(aP0_CodComplementar, out aP1_MsgComplementar);
+         return AV9MsgComplementar ;
+      }
+
+      /// <summary>
+      /// Runs a fresh instance asynchronously, so the out value read here is this instance's field,
+      /// not the submitted result.
+      /// </summary>
+      public void executeSubmit( long aP0_CodComplementar ,
+                                 out string aP1_MsgComplementar )
+      {
+         pcfe026 objpcfe026;
+         objpcfe026 = new pcfe026();
+         objpcfe026.AV8CodComplementar = aP0_CodComplementar;
+         objpcfe026.AV9MsgComplementar = "" ;
+         objpcfe026.context.SetSubmitInitialConfig(context);
+         objpcfe026.initialize();
+         Submit( executePrivateCatch,objpcfe026);
+         aP1_MsgComplementar=this.AV9MsgComplementar;
+      }
+
+      private void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            ((pcfe026)stateInfo).executePrivate();
+         }
+         catch ( Exception e )
+         {
+            // Logs and rethrows so a failure in the submitted run is both recorded and still
+            // raised.
+            GXUtil.SaveToEventLog("Upgrades for Versão 1.70.0.0 -", e);
+            throw;
+         }
+      }
+
+      private void executePrivate( )
+      {
+         if ( AV8CodComplementar == 1 )
+         {
+            AV9MsgComplementar = "Web Service no configurado para el esquema de la empresa.";
+         }
+         else if ( AV8CodComplementar == 2 )
+         {
+            AV9MsgComplementar = "Servidor de Web Service está en blanco.";
+         }
+         else if ( AV8CodComplementar == 3 )
+         {
+            AV9MsgComplementar = "Base URL de Web Service está en blanco.";
+         }
+         else if ( AV8CodComplementar == 4 )
+         {
+            AV9MsgComplementar = "XML de respuesta en blanco.";
+         }
+         else if ( AV8CodComplementar == 5 )
+         {
+            AV9MsgComplementar = "XML de respuesta no está en el formato correcto.";
+         }
+         else if ( AV8CodComplementar == 6 )
+         {
+            AV9MsgComplementar = "Motivo: ejecución de un local distinto desde la última comunicación. Caso necesario el PDE puede ser bloqueado manualmente";
+         }
+         else if ( AV8CodComplementar == 7 )
+         {
+            AV9MsgComplementar = "Desbloqueo manual necesario";
+         }
+         else if ( AV8CodComplementar == 150 )
+         {
+            AV9MsgComplementar = "La estructura recibida por Web Services está incorrecta o vacía";
+         }
+         else if ( AV8CodComplementar == 151 )
+         {
+            AV9MsgComplementar = "CFE recibidos por el Web Service de integración.";
+         }
+         else if ( AV8CodComplementar == 608 )
+         {
+            // %%1 yields a literal %1 after formatting and %2 takes the indicator text, giving a
+            // message like "8 (description)".
+            AV9MsgComplementar = "Informe el indicador de faturación%%1 %2 cuando desea hacer la anulación de un comprobante ya emitido";
+            AV10TpFaturacao = 8;
+            // The indicator is printed as a trimmed two-digit number followed by its domain
+            // description in parentheses.
+            AV12auxVarchar = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,AV10TpFaturacao) + ")";
+            AV9MsgComplementar = StringUtil.Format( AV9MsgComplementar, "1", AV12auxVarchar, "", "", "", "", "", "", "");
+         }
+         else if ( AV8CodComplementar == 609 )
+         {
+            AV9MsgComplementar = "Informe el indicador de faturación%%1 %2 cuando desea hacer la anulación de un comprobante ya emitido";
+            AV10TpFaturacao = 9;
+            AV12auxVarchar = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,AV10TpFaturacao) + ")";
+            AV9MsgComplementar = StringUtil.Format( AV9MsgComplementar, "1", AV12auxVarchar, "", "", "", "", "", "", "");
+         }
+         else if ( AV8CodComplementar == 610 )
+         {
+            // The first value is built from indicator 10 and the second from indicator 5, reusing
+            // the same field in order, so the first text must be saved before the field is
+            // overwritten.
+            AV9MsgComplementar = "El Indicador de Facturación%%1 debe ser %2 o %3 en e-Factura de exportación";
+            AV10TpFaturacao = 10;
+            AV12auxVarchar = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,AV10TpFaturacao) + ")";
+            AV10TpFaturacao = 5;
+            AV13auxVarchar2 = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,AV10TpFaturacao) + ")";
+            AV9MsgComplementar = StringUtil.Format( AV9MsgComplementar, "1", AV12auxVarchar, AV13auxVarchar2, "", "", "", "", "", "");
+         }
+         else if ( AV8CodComplementar == 611 )
+         {
+            AV9MsgComplementar = "El indicador de facturación%%1 no debe ser %2 cuando los campos precio unitário%%3 y valor total del ítem%%4 tienen valor 0";
+            AV10TpFaturacao = 5;
+            AV12auxVarchar = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,AV10TpFaturacao) + ")";
+            // The literal "2" and "3" fill the %%3 and %%4 placeholders so the field numbers
+            // appear in the text.
+            AV9MsgComplementar = StringUtil.Format( AV9MsgComplementar, "1", AV12auxVarchar, "2", "3", "", "", "", "", "");
+         }
+         else if ( AV8CodComplementar == 612 )
+         {
+            AV9MsgComplementar = "El indicador de facturación%%1 debe ser vacio o %2 cuando los campos precio unitário%%3 y el valor del ítem%%4 son informados";
+            AV10TpFaturacao = 8;
+            AV12auxVarchar = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,AV10TpFaturacao) + ")";
+            AV9MsgComplementar = StringUtil.Format( AV9MsgComplementar, "1", AV12auxVarchar, "2", "3", "", "", "", "", "");
+         }
+         // Cleanup runs at the end of every path, including codes with no message.
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         AV12auxVarchar = "";
+         AV13auxVarchar2 = "";
+         context.Gx_err = 0;
+      }
+
+      private short AV10TpFaturacao ;
+      private long AV8CodComplementar ;
+      private string AV9MsgComplementar ;
+      private string AV12auxVarchar ;
+      private string AV13auxVarchar2 ;
+      private string aP1_MsgComplementar ;
+   }
+
+}

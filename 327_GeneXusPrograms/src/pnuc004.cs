@@ -1,0 +1,160 @@
+using System;
+using System.Collections.Generic;
+using GeneXus;
+using GeneXus.Utils;
+using GeneXus.Resources;
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Http;
+using GeneXus.Http.Client;
+using GeneXus.Http.Server;
+using GeneXus.Http.Util;
+using GeneXus.Msg;
+using GeneXus.Notifications;
+using GeneXus.Printer;
+using GeneXus.Procedure;
+using GeneXus.Search;
+using GeneXus.Services;
+using GeneXus.Storage;
+using GeneXus.Programs;
+namespace GeneXus.Programs
+{
+	/// <summary>
+	/// Saves, loads or removes the global-variables object in the web session, depending on the
+	/// command.
+	/// </summary>
+	public class pnuc004 : GXProcedure
+	{
+		private short AV10WebSessionComando ;
+		private int AV14GXV1 ;
+		private String AV11WebSessionNome ;
+		private String GXt_char1 ;
+		private IGxSession AV9WebSession ;
+		private SdtVariaveisGlobais AV8VariaveisGlobais ;
+		private SdtVariaveisGlobais aP1_VariaveisGlobais ;
+		private GXBaseCollection<SdtVariaveisGlobais_EmpresasItem> AV12VariaveisGlobais_Empresas ;
+		private SdtVariaveisGlobais_EmpresasItem AV13VGEmpresaItem ;
+
+		public pnuc004( )
+		{
+			context = new GxContext( ) ;
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+			context.SetDefaultTheme("Blank", false);
+		}
+
+		public pnuc004( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		/// <summary>
+		/// Command 1 saves, 2 loads into the passed object, and 3 removes. Any other value does
+		/// nothing.
+		/// </summary>
+		public void execute( short aP0_WebSessionComando ,
+							 ref SdtVariaveisGlobais aP1_VariaveisGlobais )
+		{
+			this.AV10WebSessionComando = aP0_WebSessionComando;
+			this.AV8VariaveisGlobais = aP1_VariaveisGlobais;
+			initialize();
+			ExecutePrivate();
+			aP1_VariaveisGlobais=this.AV8VariaveisGlobais;
+		}
+
+		public SdtVariaveisGlobais executeUdp( short aP0_WebSessionComando )
+		{
+			execute(aP0_WebSessionComando, ref aP1_VariaveisGlobais);
+			return AV8VariaveisGlobais ;
+		}
+
+		public void executeSubmit( short aP0_WebSessionComando ,
+								   ref SdtVariaveisGlobais aP1_VariaveisGlobais )
+		{
+			this.AV10WebSessionComando = aP0_WebSessionComando;
+			this.AV8VariaveisGlobais = aP1_VariaveisGlobais;
+			SubmitImpl();
+			aP1_VariaveisGlobais=this.AV8VariaveisGlobais;
+		}
+
+		protected override void ExecutePrivate( )
+		{
+			AV11WebSessionNome = "VariaveisGlobais";
+			if ( AV10WebSessionComando == 1 )
+			{
+				// The object is stored as XML under "VariaveisGlobais", and command 2 reads it
+				// back from that same key.
+				AV9WebSession.Set(AV11WebSessionNome, AV8VariaveisGlobais.ToXml(false, true, "", ""));
+				// The company list is rebuilt from scratch on every save.
+				AV12VariaveisGlobais_Empresas.Clear();
+				// The current company goes first, but only when both its code and RUC are set.
+				if ( (0==AV8VariaveisGlobais.gxTpr_Codigoempresa) || String.IsNullOrEmpty(StringUtil.RTrim( AV8VariaveisGlobais.gxTpr_Rucempresa)) )
+				{
+				}
+				else
+				{
+					AV13VGEmpresaItem = new SdtVariaveisGlobais_EmpresasItem(context);
+					AV13VGEmpresaItem.gxTpr_Codigoempresa = AV8VariaveisGlobais.gxTpr_Codigoempresa;
+					AV13VGEmpresaItem.gxTpr_Rucempresa = AV8VariaveisGlobais.gxTpr_Rucempresa;
+					AV13VGEmpresaItem.gxTpr_Emprazsocial = AV8VariaveisGlobais.gxTpr_Emprazsocial;
+					AV13VGEmpresaItem.gxTpr_Coddgisucursalempresa = AV8VariaveisGlobais.gxTpr_Coddgisucursalempresa;
+					AV13VGEmpresaItem.gxTpr_Nomeempresa = AV8VariaveisGlobais.gxTpr_Nomeempresa;
+					AV13VGEmpresaItem.gxTpr_Empsucstatus = AV8VariaveisGlobais.gxTpr_Empsucstatus;
+					AV12VariaveisGlobais_Empresas.Add(AV13VGEmpresaItem, 0);
+				}
+				AV13VGEmpresaItem = new SdtVariaveisGlobais_EmpresasItem(context);
+				AV14GXV1 = 1;
+				// The remaining companies are appended in their stored order. Nothing checks for
+				// the current company, so it can appear twice.
+				while ( AV14GXV1 <= AV8VariaveisGlobais.gxTpr_Empresas.Count )
+				{
+					AV13VGEmpresaItem = ((SdtVariaveisGlobais_EmpresasItem)AV8VariaveisGlobais.gxTpr_Empresas.Item(AV14GXV1));
+					AV12VariaveisGlobais_Empresas.Add(AV13VGEmpresaItem, 0);
+					AV14GXV1 = (int)(AV14GXV1+1);
+				}
+				// pnuc108 is called only when the list is not empty. It receives the list as JSON,
+				// together with the user and the current company code.
+				if ( AV12VariaveisGlobais_Empresas.Count > 0 )
+				{
+					GXt_char1 = AV12VariaveisGlobais_Empresas.ToJSonString(false);
+					new pnuc108(context ).execute( AV8VariaveisGlobais.gxTpr_Usuariologado, AV8VariaveisGlobais.gxTpr_Codigoempresa, 1, ref  GXt_char1) ;
+				}
+			}
+			else if ( AV10WebSessionComando == 2 )
+			{
+				AV8VariaveisGlobais.FromXml(AV9WebSession.Get(AV11WebSessionNome), null, "", "");
+			}
+			else if ( AV10WebSessionComando == 3 )
+			{
+				AV9WebSession.Remove(AV11WebSessionNome);
+			}
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		public override void initialize( )
+		{
+			AV11WebSessionNome = "";
+			AV9WebSession = context.GetSession();
+			AV12VariaveisGlobais_Empresas = new GXBaseCollection<SdtVariaveisGlobais_EmpresasItem>( context, "VariaveisGlobais.EmpresasItem", "");
+			AV13VGEmpresaItem = new SdtVariaveisGlobais_EmpresasItem(context);
+			GXt_char1 = "";
+		}
+
+	}
+
+}

@@ -1,0 +1,95 @@
+using GeneXus;
+using System.Web;
+using System.Web.UI;
+using System.Xml.Serialization;
+using System.Web.Services;
+using System.Resources;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Http;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.XML;
+using GeneXus.Search;
+using System.Security.Principal;
+namespace GeneXus.Programs {
+	public class pnuc308 : GXProcedure
+	{
+		public pnuc308( )
+		{
+			context = new GxContext(  );
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+			context.SetDefaultTheme("Blank", false);
+		}
+
+		public pnuc308( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void execute( out bool aP0_isNuvem )
+		{
+			this.AV9isNuvem = false ;
+			initialize();
+			ExecutePrivate();
+			aP0_isNuvem=this.AV9isNuvem;
+		}
+
+		public bool executeUdp( )
+		{
+			execute(out aP0_isNuvem);
+			return AV9isNuvem ;
+		}
+
+		public void executeSubmit( out bool aP0_isNuvem )
+		{
+			this.AV9isNuvem = false ;
+			SubmitImpl();
+			aP0_isNuvem=this.AV9isNuvem;
+		}
+
+		/// <summary>
+		/// The installation counts as cloud only when the value from pnuc547 is 2 or 3. Every other
+		/// value, 0 included, gives false.
+		/// </summary>
+		protected override void ExecutePrivate( )
+		{
+			// The seed is overwritten by the out parameter, so only the returned value matters.
+			GXt_int1 = AV15auxTipoDorraVia ;
+			new pnuc547(context ).execute( out  GXt_int1) ;
+			AV15auxTipoDorraVia = GXt_int1 ;
+			if ( ( AV15auxTipoDorraVia == 2 ) || ( AV15auxTipoDorraVia == 3 ) )
+			{
+				AV9isNuvem = true ;
+			}
+			else
+			{
+				AV9isNuvem = false ;
+			}
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		public override void initialize( )
+		{
+		}
+
+		private short AV15auxTipoDorraVia ;
+		private short GXt_int1 ;
+		private bool AV9isNuvem ;
+		private bool aP0_isNuvem ;
+	}
+
+}

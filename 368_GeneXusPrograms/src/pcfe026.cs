@@ -1,0 +1,185 @@
+using System;
+using GeneXus;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Programs;
+
+namespace GeneXus.Programs {
+/// <summary>
+/// Maps a complementary message code to a readable invoicing error text. Codes not listed leave the
+/// message empty.
+/// </summary>
+public class pcfe026 : GXProcedure
+{
+	/// <summary>
+	/// Standalone entry point: owns its own context and closes its connections in cleanup.
+	/// </summary>
+	public pcfe026( )
+	{
+		context = new GxContext( );
+		DataStoreUtil.LoadDataStores( context);
+		IsMain = true;
+		context.SetDefaultTheme("Blank", false );
+	}
+
+	/// <summary>
+	/// Nested call: shares the caller's context, so cleanup leaves the caller's connections open.
+	/// </summary>
+	public pcfe026( IGxContext context )
+	{
+		this.context = context;
+		IsMain = false;
+	}
+
+	public void execute( long aP0_CodComplementar ,
+                        out string aP1_MsgComplementar )
+	{
+		this.AV8CodComplementar = aP0_CodComplementar;
+		this.AV9MsgComplementar = "" ;
+		initialize();
+		ExecutePrivate();
+		aP1_MsgComplementar=this.AV9MsgComplementar;
+	}
+
+	public string executeUdp( long aP0_CodComplementar )
+	{
+		// Goes through execute, so the caller gets the same text the out parameter would carry.
+		execute(aP0_CodComplementar, out aP1_MsgComplementar);
+		return AV9MsgComplementar ;
+	}
+
+	public void executeSubmit( long aP0_CodComplementar ,
+                              out string aP1_MsgComplementar )
+	{
+		this.AV8CodComplementar = aP0_CodComplementar;
+		this.AV9MsgComplementar = "" ;
+		// The message is read back straight after submitting, so it holds only what is already set
+		// when SubmitImpl returns.
+		SubmitImpl();
+		aP1_MsgComplementar=this.AV9MsgComplementar;
+	}
+
+	protected override void ExecutePrivate( )
+	{
+		if ( AV8CodComplementar == 1 )
+		{
+			AV9MsgComplementar = "Web Service no configurado para el esquema de la empresa." ;
+		}
+		else if ( AV8CodComplementar == 2 )
+		{
+			AV9MsgComplementar = "Servidor de Web Service está en blanco." ;
+		}
+		else if ( AV8CodComplementar == 3 )
+		{
+			AV9MsgComplementar = "Base URL de Web Service está en blanco." ;
+		}
+		else if ( AV8CodComplementar == 4 )
+		{
+			AV9MsgComplementar = "XML de respuesta en blanco." ;
+		}
+		else if ( AV8CodComplementar == 5 )
+		{
+			AV9MsgComplementar = "XML de respuesta no está en el formato correcto." ;
+		}
+		else if ( AV8CodComplementar == 6 )
+		{
+			AV9MsgComplementar = "Motivo: ejecución de un local distinto desde la última comunicación. Caso necesario el PDE puede ser bloqueado manualmente" ;
+		}
+		else if ( AV8CodComplementar == 7 )
+		{
+			AV9MsgComplementar = "Desbloqueo manual necesario" ;
+		}
+		else if ( AV8CodComplementar == 150 )
+		{
+			AV9MsgComplementar = "La estructura recibida por Web Services está incorrecta o vacía" ;
+		}
+		else if ( AV8CodComplementar == 151 )
+		{
+			AV9MsgComplementar = "CFE recibidos por el Web Service de integración." ;
+		}
+		else if ( AV8CodComplementar == 608 )
+		{
+			// In these templates "%%1" becomes "%1" and "%2" takes the billing indicator text, so
+			// a doubled percent sign is not a placeholder here.
+			AV9MsgComplementar = "Informe el indicador de faturación%%1 %2 cuando desea hacer la anulación de un comprobante ya emitido" ;
+			AV10TpFaturacao = 8;
+			// Builds "8 (description)", with the number trimmed from a two-digit field and the
+			// description taken from the billing-type domain.
+			AV12auxVarchar = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,AV10TpFaturacao) + ")";
+			AV9MsgComplementar = StringUtil.Format( AV9MsgComplementar, "1", AV12auxVarchar, "", "", "", "", "", "", "");
+		}
+		else if ( AV8CodComplementar == 609 )
+		{
+			AV9MsgComplementar = "Informe el indicador de faturación%%1 %2 cuando desea hacer la anulación de un comprobante ya emitido" ;
+			AV10TpFaturacao = 9;
+			AV12auxVarchar = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,AV10TpFaturacao) + ")";
+			AV9MsgComplementar = StringUtil.Format( AV9MsgComplementar, "1", AV12auxVarchar, "", "", "", "", "", "", "");
+		}
+		else if ( AV8CodComplementar == 610 )
+		{
+			// The indicator variable is reused for four values in turn, so each text must be built
+			// before the next assignment.
+			AV9MsgComplementar = "El Indicador de Facturación%%1 debe ser %2 o %3 o %4 o %5 en e-Factura de exportación" ;
+			AV10TpFaturacao = 10;
+			AV12auxVarchar = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,AV10TpFaturacao) + ")";
+			AV10TpFaturacao = 5;
+			AV13auxVarchar2 = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,AV10TpFaturacao) + ")";
+			AV10TpFaturacao = 6;
+			AV14auxVarchar3 = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,AV10TpFaturacao) + ")";
+			AV10TpFaturacao = 7;
+			AV15auxVarchar4 = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,AV10TpFaturacao) + ")";
+			// Slots fill in order: 10, 5, 6, 7, giving for example "%2" = "10 (...)" and "%5" = "7
+			// (...)".
+			AV9MsgComplementar = StringUtil.Format( AV9MsgComplementar, "1", AV12auxVarchar, AV13auxVarchar2, AV14auxVarchar3, AV15auxVarchar4, "", "", "", "");
+		}
+		else if ( AV8CodComplementar == 611 )
+		{
+			AV9MsgComplementar = "El indicador de facturación%%1 no debe ser %2 cuando los campos precio unitário%%3 y valor total del ítem%%4 tienen valor 0" ;
+			AV10TpFaturacao = 5;
+			AV12auxVarchar = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,AV10TpFaturacao) + ")";
+			// "%3" and "%4" take the literals "2" and "3", so the message shows field references
+			// such as "%2" and "%3" after the doubled signs are resolved.
+			AV9MsgComplementar = StringUtil.Format( AV9MsgComplementar, "1", AV12auxVarchar, "2", "3", "", "", "", "", "");
+		}
+		else if ( AV8CodComplementar == 612 )
+		{
+			AV9MsgComplementar = "El indicador de facturación%%1 debe ser vacio o %2 cuando los campos precio unitário%%3 y el valor del ítem%%4 son informados" ;
+			AV10TpFaturacao = 8;
+			AV12auxVarchar = StringUtil.Trim( StringUtil.Str( (decimal)(AV10TpFaturacao), 2, 0)) + " (" + gxdomaintpfaturacao.getDescription(context,AV10TpFaturacao) + ")";
+			AV9MsgComplementar = StringUtil.Format( AV9MsgComplementar, "1", AV12auxVarchar, "2", "3", "", "", "", "", "");
+		}
+		// cleanup also runs when no branch matched, so unknown codes still release resources.
+		cleanup();
+	}
+
+	public override void cleanup( )
+	{
+		CloseCursors();
+		if ( IsMain )
+		{
+			context.CloseConnections();
+		}
+		ExitApp();
+	}
+
+	public override void initialize( )
+	{
+		AV9MsgComplementar = "" ;
+		AV12auxVarchar = "" ;
+		AV13auxVarchar2 = "" ;
+		AV14auxVarchar3 = "" ;
+		AV15auxVarchar4 = "" ;
+	}
+
+	private short AV10TpFaturacao ;
+	private long AV8CodComplementar ;
+	private string AV9MsgComplementar ;
+	private string AV12auxVarchar ;
+	private string AV13auxVarchar2 ;
+	private string AV14auxVarchar3 ;
+	private string AV15auxVarchar4 ;
+	private string aP1_MsgComplementar ;
+}
+}

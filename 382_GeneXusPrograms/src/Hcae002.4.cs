@@ -1,0 +1,402 @@
+using GeneXus.Cryptography;
+using GeneXus.Configuration;
+using System;
+using System.Web;
+using System.Web.SessionState;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Http;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.WebControls;
+namespace GeneXus.Programs
+{
+	public partial class hcae002 : GXDataArea, IRequiresSessionState
+	{
+		/// <summary>
+		/// Connections are closed only by the instance that owns its context.
+		/// </summary>
+		public override void cleanup( )
+		{
+			this.CloseCursors() ;
+			if ( IsMain )
+			{
+				context.CloseConnections() ;
+			}
+		}
+
+		public override void initialize( )
+		{
+			gxfirstwebparm = "";
+			gxfirstwebparm_bkp = "";
+			sDynURL = "";
+			FormProcess = "";
+			bodyStyle = "";
+			GXKey = "";
+			AV44CAESerie = "";
+			AV47CAEDtaVencimento = DateTime.MinValue;
+			AV49CAEEspecial = "";
+			AV62filCAEPadrao = "";
+			AV41EmpRuc = "";
+			AV68Pgmname = "";
+			AV69Pgmdesc = "";
+			AV57HTML = "";
+			GX_FocusControl = "";
+			Form = new GXWebForm();
+			sPrefix = "";
+			lblTxtmensagem_Jsonclick = "";
+			TempTags = "";
+			ClassString = "";
+			StyleString = "";
+			bttBtnvoltar_Jsonclick = "";
+			lblTxbtopo_Jsonclick = "";
+			bttBtnexcluir_Jsonclick = "";
+			lblJs_Jsonclick = "";
+			bttBtnanular_Jsonclick = "";
+			Grid1Container = new GXWebGrid( context);
+			sStyleString = "";
+			sEvt = "";
+			EvtGridId = "";
+			EvtRowId = "";
+			sEvtType = "";
+			AV50EditarCFC = "";
+			AV59excluir = "";
+			AV35Empresas = "";
+			AV66anular = "";
+			AV55CAEIdGrid = "";
+			AV56CAETipoCFEGrid = "";
+			A149CAESerie = "";
+			AV40CAEPadrao = "";
+			A153CAEDtaVencimento = DateTime.MinValue;
+			AV52CAEEspecialHTML = "";
+			A1488CAEEspecial = "";
+			A154CAEPadrao = "";
+			A469CAERuc = "";
+			H00442_A523FxaCodigo = new long[1] ;
+			H00442_A469CAERuc = new string[] {""} ;
+			H00442_A1560EmpCAETpoEmissao = new short[1] ;
+			H00442_n1560EmpCAETpoEmissao = new bool[] {false} ;
+			H00442_A1692CAETipoCAEEspecial = new short[1] ;
+			H00442_n1692CAETipoCAEEspecial = new bool[] {false} ;
+			H00442_A154CAEPadrao = new string[] {""} ;
+			H00442_A1488CAEEspecial = new string[] {""} ;
+			H00442_n1488CAEEspecial = new bool[] {false} ;
+			H00442_A155CAETipoCFE = new short[1] ;
+			H00442_A148CAEId = new long[1] ;
+			H00442_A153CAEDtaVencimento = new DateTime[] {DateTime.MinValue} ;
+			H00442_A1387CAEQtdNroDisponiveis = new int[1] ;
+			H00442_n1387CAEQtdNroDisponiveis = new bool[] {false} ;
+			H00442_A151CAENroFim = new int[1] ;
+			H00442_A150CAENroIni = new int[1] ;
+			H00442_A149CAESerie = new string[] {""} ;
+			H00442_A30CAESeq = new long[1] ;
+			forbiddenHiddens = new GXProperties();
+			hsh = "";
+			H00443_AGRID1_nRecordCount = new long[1] ;
+			AV31TotalRegistors = "";
+			GXEncryptionTmp = "";
+			AV11VariaveisGlobais = new SdtVariaveisGlobais(context);
+			AV33SDTBRead = new SdtSDTBread(context);
+			AV34WebSession = context.GetSession();
+			H00444_A156EmpRuc = new string[] {""} ;
+			H00444_A563EmpNomSucursal = new string[] {""} ;
+			H00444_A1EmpCodigo = new long[1] ;
+			A156EmpRuc = "";
+			A563EmpNomSucursal = "";
+			AV48auxDateTime = (DateTime)(DateTime.MinValue);
+			GXt_dtime4 = (DateTime)(DateTime.MinValue);
+			AV54CAETipoCAEEspecialDescricao = "";
+			AV39Mensagem = "";
+			GXt_char5 = "";
+			AV60Window = new GXWindow();
+			lblTxttitulo_Jsonclick = "";
+			bttBtn_primeiro_Jsonclick = "";
+			bttBtn_anterior_Jsonclick = "";
+			bttBtn_proximo_Jsonclick = "";
+			bttBtn_ultimo_Jsonclick = "";
+			lblTextblock3_Jsonclick = "";
+			lblTextblock2_Jsonclick = "";
+			lblTextblock666_Jsonclick = "";
+			bttBtnfiltrar_Jsonclick = "";
+			bttBtnimportar_Jsonclick = "";
+			bttBtncadastrar_Jsonclick = "";
+			lblTextblock8_Jsonclick = "";
+			lblTextblock7_Jsonclick = "";
+			lblTextblock6_Jsonclick = "";
+			lblTbfilsuc_Jsonclick = "";
+			lblTextblock5_Jsonclick = "";
+			lblTextblock4_Jsonclick = "";
+			lblTextblock1_Jsonclick = "";
+			lblTextblock9_Jsonclick = "";
+			lblTextblock10_Jsonclick = "";
+			BackMsgLst = new msglist( );
+			LclMsgLst = new msglist( );
+			Grid1Row = new GXWebRow();
+			subGrid1_Linesclass = "";
+			ROClassString = "";
+			GXCCtl = "";
+			Grid1Column = new GXWebColumn();
+			// Each inner array lists the buffers that one cursor (0, 1, 2) fills for each row, in
+			// the order of that query's columns, so the two must change together. The n-prefixed
+			// bool arrays flag null values for the column listed just before them.
+			pr_default = new DataStoreProvider(context, new hcae002__default(),
+				new Object[][] {
+					new Object[] {
+					H00442_A523FxaCodigo, H00442_A469CAERuc, H00442_A1560EmpCAETpoEmissao, H00442_n1560EmpCAETpoEmissao, H00442_A1692CAETipoCAEEspecial, H00442_n1692CAETipoCAEEspecial, H00442_A154CAEPadrao, H00442_A1488CAEEspecial, H00442_n1488CAEEspecial, H00442_A155CAETipoCFE,
+					H00442_A148CAEId, H00442_A153CAEDtaVencimento, H00442_A1387CAEQtdNroDisponiveis, H00442_n1387CAEQtdNroDisponiveis, H00442_A151CAENroFim, H00442_A150CAENroIni, H00442_A149CAESerie, H00442_A30CAESeq
+					}
+					, new Object[] {
+					H00443_AGRID1_nRecordCount
+					}
+					, new Object[] {
+					H00444_A156EmpRuc, H00444_A563EmpNomSucursal, H00444_A1EmpCodigo
+					}
+				}
+			);
+			AV69Pgmdesc = "Lista de CAEs";
+			AV68Pgmname = "HCAE002";
+			/* GeneXus formulas. */
+			AV69Pgmdesc = "Lista de CAEs";
+			AV68Pgmname = "HCAE002";
+			// These buttons, the label and the grid's sequence column start hidden, and the grid's
+			// computed columns start read-only.
+			bttBtnexcluir_Visible = 0;
+			bttBtnanular_Visible = 0;
+			lblJs_Visible = 0;
+			edtavAuxcaeseq_Visible = 0;
+			edtavEditarcfc_Enabled = 0;
+			edtavExcluir_Enabled = 0;
+			edtavEmpresas_Enabled = 0;
+			edtavAnular_Enabled = 0;
+			edtavCaeidgrid_Enabled = 0;
+			edtavCaetipocfegrid_Enabled = 0;
+			edtavCaeespecialhtml_Enabled = 0;
+			edtavTotalregistors_Enabled = 0;
+			edtavTotalpaginas_Enabled = 0;
+		}
+	}
+
+	public class pnuc454 : GXProcedure
+	{
+		/// <summary>
+		/// Built with the caller's context, IsMain is false, so cleanup leaves the caller's
+		/// connections open.
+		/// </summary>
+		public pnuc454( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		/// <summary>
+		/// Stand-alone use creates its own context and loads the data stores, and with IsMain true
+		/// cleanup closes the connections.
+		/// </summary>
+		public pnuc454( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+			context.SetDefaultTheme("Blank", false);
+		}
+
+		public void execute( )
+		{
+			initialize();
+			ExecutePrivate();
+		}
+
+		public void executeSubmit( )
+		{
+			SubmitImpl();
+		}
+
+		protected override void ExecutePrivate( )
+		{
+			try
+			{
+				// The key comes back through an out parameter, so it passes through a temporary
+				// before it lands in the field.
+				GXt_char1 = AV8ChaveRedisStr;
+				new pred003(context ).execute(  "FusoHorario", out  GXt_char1) ;
+				AV8ChaveRedisStr = GXt_char1;
+				// The entry is deleted only when the Redis connection succeeds; otherwise nothing
+				// is removed.
+				AV11isRedisAtivo = GxRedis.connect() ;
+				if ( AV11isRedisAtivo )
+				{
+					GxRedisString = GxRedis.gxMth_string(AV8ChaveRedisStr) ;
+					GxRedisString.delete();
+				}
+			}
+			finally
+			{
+				// Runs whether or not the connection succeeded and even if the lookup or delete
+				// throws.
+				GxRedis.close() ;
+			}
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			this.CloseCursors() ;
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		public override void initialize( )
+		{
+			AV8ChaveRedisStr = "";
+			GXt_char1 = "";
+			GxRedis = new SdtGxRedis(context);
+			GxRedisString = new SdtGxRedisString(context);
+		}
+
+		private string GXt_char1 ;
+		private bool AV11isRedisAtivo ;
+		private string AV8ChaveRedisStr ;
+		private SdtGxRedis GxRedis ;
+		private SdtGxRedisString GxRedisString ;
+	}
+
+	public class pcae002 : GXProcedure
+	{
+		/// <summary>
+		/// Stand-alone use creates its own context, and with IsMain true cleanup closes the
+		/// connections.
+		/// </summary>
+		public pcae002( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			dsLogs = this.context.GetDataStore("Logs");
+			dsDefault = this.context.GetDataStore("Default");
+			IsMain = true;
+			context.SetDefaultTheme("Blank", false);
+		}
+
+		/// <summary>
+		/// Built with the caller's context, IsMain is false, so cleanup leaves the caller's
+		/// connections open.
+		/// </summary>
+		public pcae002( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+			dsLogs = context.GetDataStore("Logs");
+			dsDefault = context.GetDataStore("Default");
+		}
+
+		public void execute( long aP0_CAESeq ,
+							 string aP1_CAEPadrao )
+		{
+			this.AV10CAESeq = aP0_CAESeq;
+			this.AV8CAEPadrao = aP1_CAEPadrao;
+			initialize();
+			ExecutePrivate();
+		}
+
+		/// <summary>
+		/// The parameters are stored before SubmitImpl because the execution reads them from the
+		/// fields.
+		/// </summary>
+		public void executeSubmit( long aP0_CAESeq ,
+								   string aP1_CAEPadrao )
+		{
+			this.AV10CAESeq = aP0_CAESeq;
+			this.AV8CAEPadrao = aP1_CAEPadrao;
+			SubmitImpl();
+		}
+
+		/// <summary>
+		/// Sets CAEPadrao on the TCAE001 row whose CAESeq matches, then marks that table as updated
+		/// in the smart cache so later cached reads of TCAE001 fetch fresh rows.
+		/// </summary>
+		protected override void ExecutePrivate( )
+		{
+			/* Using cursors: */
+			pr_default.execute(0, new Object[] {AV8CAEPadrao, AV10CAESeq});
+			pr_default.close(0);
+			pr_default.SmartCacheProvider.SetUpdated("TCAE001") ;
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			// The update only becomes permanent here, so the commit has to run before the
+			// connections are closed below.
+			context.CommitDataStores("pcae002",pr_default);
+			this.CloseCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		public override void initialize( )
+		{
+			A154CAEPadrao = "";
+			pr_default = new DataStoreProvider(context, new pcae002__default(),
+				new Object[][] {
+					new Object[] {
+					}
+				}
+			);
+		}
+
+		private long AV10CAESeq ;
+		private string AV8CAEPadrao ;
+		private string A154CAEPadrao ;
+		private IGxDataStore dsDefault ;
+		private IDataStoreProvider pr_default ;
+		private IGxDataStore dsLogs ;
+	}
+
+	public class pcae002__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+				 new UpdateCursor(def[0])
+			 };
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP009S2;
+				// CAEPadrao is bound as a one-character NChar and CAESeq as a whole number of up
+				// to 10 digits.
+				prmP009S2 = new Object[] {
+				new ParDef("@CAEPadrao",GXType.NChar,1,0) ,
+				new ParDef("@AV10CAESeq",GXType.Decimal,10,0)
+				};
+				// The definition is static and built once, then shared by every instance of this
+				// helper.
+				def = new CursorDef[] {
+					new CursorDef("P009S2", "UPDATE [TCAE001] SET [CAEPadrao]=@CAEPadrao  WHERE [CAESeq] = @AV10CAESeq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP009S2)
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+								IFieldGetter rslt ,
+								Object[] buf )
+		{
+		}
+	}
+}

@@ -1,0 +1,449 @@
+using GeneXus;
+using System;
+using GeneXus.Procedure;
+using GeneXus.Expressions;
+using GeneXus.Application;
+using GeneXus.Services;
+using GeneXus.Utils;
+using GeneXus.Metadata;
+using System.Web;
+using System.Xml.Serialization;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	public class pact001__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		/// <summary>
+		/// Shared by all instances and built lazily on first use; the null check is not locked, so
+		/// two threads may both build the same definitions.
+		/// </summary>
+		private static CursorDef[] def;
+
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			// Slot positions are the cursor numbers callers pass to execute, so the order here
+			// must match the definition order below.
+			Cursor[] cursors = new Cursor[6];
+			cursors[0] = new ForEachCursor(def[0]);
+			cursors[1] = new ForEachCursor(def[1]);
+			cursors[2] = new ForEachCursor(def[2]);
+			cursors[3] = new UpdateCursor(def[3]);
+			cursors[4] = new ForEachCursor(def[4]);
+			cursors[5] = new UpdateCursor(def[5]);
+			return cursors ;
+		}
+
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				def = new CursorDef[] {
+					new CursorDef("P005F2", "SELECT COUNT(*) FROM [TENT001] WITH (NOLOCK) WHERE ([EmpRuc] = @AV49EmpRuc and [EntRutEmi] = @AV56SDTE_1Entrucemi) AND ([EntIdEmisor] = @AV56SDTE_2Entidemisor) ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new ParDef("@AV49EmpRuc",GXType.NChar,12,0) ,new ParDef("@AV56SDTE_1Entrucemi",GXType.NChar,12,0) ,new ParDef("@AV56SDTE_2Entidemisor",GXType.Decimal,10,0)},1, GxCacheFrequency.OFF ,true,false )
+					, new CursorDef("P005F3", "SELECT TOP 1 [EntNumero], [EntSerie], [EntTipo], [EntRutEmi], [EmpRuc], [EntFchHorFirma], [EntFchEmis], [EntDtaHraArqEE], [RepCodigo] FROM [TENT001] WITH (NOLOCK) WHERE [EmpRuc] = @AV49EmpRuc and [EntRutEmi] = @AV56SDTE_1Entrucemi and [EntTipo] = @AV57SDTE_5Enttipo and [EntSerie] = @AV57SDTE_4Entserie and [EntNumero] = @AV57SDTE_3Entnumero ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new ParDef("@AV49EmpRuc",GXType.NChar,12,0) ,new ParDef("@AV56SDTE_1Entrucemi",GXType.NChar,12,0) ,new ParDef("@AV57SDTE_5Enttipo",GXType.Int16,3,0) ,new ParDef("@AV57SDTE_4Entserie",GXType.NVarChar,2,0) ,new ParDef("@AV57SDTE_3Entnumero",GXType.Int32,7,0)},1, GxCacheFrequency.OFF ,true,true )
+					, new CursorDef("P005F4", "SELECT TOP 1 [RepCodigo], [RepNomeCompleto], [RepTipo] FROM [TNUC009] WITH (NOLOCK) WHERE [RepCodigo] = @AV81auxRepCodigo ORDER BY [RepCodigo] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new ParDef("@AV81auxRepCodigo",GXType.Decimal,10,0)},1, GxCacheFrequency.OFF ,false,true )
+					, new CursorDef("P005F5", "UPDATE [TENT001] SET [EntDtaHraArqEE]=@EntDtaHraArqEE  WHERE [EmpRuc] = @AV49EmpRuc and [EntRutEmi] = @AV56SDTE_1Entrucemi and [EntTipo] = @AV57SDTE_5Enttipo and [EntSerie] = @AV57SDTE_4Entserie and [EntNumero] = @AV57SDTE_3Entnumero", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,new Object[] {new ParDef("@EntDtaHraArqEE",GXType.DateTime,8,5){Nullable=true} ,new ParDef("@AV49EmpRuc",GXType.NChar,12,0) ,new ParDef("@AV56SDTE_1Entrucemi",GXType.NChar,12,0) ,new ParDef("@AV57SDTE_5Enttipo",GXType.Int16,3,0) ,new ParDef("@AV57SDTE_4Entserie",GXType.NVarChar,2,0) ,new ParDef("@AV57SDTE_3Entnumero",GXType.Int32,7,0)})
+					, new CursorDef("P005F6", "SELECT TOP 1 [EntNumero], [EntSerie], [EntTipo], [EntRutEmi], [EmpRuc], [EntFchHorFirma], [EntFchEmis] FROM [TENT001] WITH (NOLOCK) WHERE [EmpRuc] = @AV49EmpRuc and [EntRutEmi] = @AV56SDTE_1Entrucemi and [EntTipo] = @AV57SDTE_5Enttipo and [EntSerie] = @AV57SDTE_4Entserie and [EntNumero] = @AV57SDTE_3Entnumero ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new ParDef("@AV49EmpRuc",GXType.NChar,12,0) ,new ParDef("@AV56SDTE_1Entrucemi",GXType.NChar,12,0) ,new ParDef("@AV57SDTE_5Enttipo",GXType.Int16,3,0) ,new ParDef("@AV57SDTE_4Entserie",GXType.NVarChar,2,0) ,new ParDef("@AV57SDTE_3Entnumero",GXType.Int32,7,0)},1, GxCacheFrequency.OFF ,true,true )
+					, new CursorDef("P005F7", "UPDATE [TENT001] SET [EntAckCFERepCodigo]=@EntAckCFERepCodigo  WHERE [EmpRuc] = @AV49EmpRuc and [EntRutEmi] = @AV56SDTE_1Entrucemi and [EntTipo] = @AV57SDTE_5Enttipo and [EntSerie] = @AV57SDTE_4Entserie and [EntNumero] = @AV57SDTE_3Entnumero", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,new Object[] {new ParDef("@EntAckCFERepCodigo",GXType.Decimal,10,0){Nullable=true} ,new ParDef("@AV49EmpRuc",GXType.NChar,12,0) ,new ParDef("@AV56SDTE_1Entrucemi",GXType.NChar,12,0) ,new ParDef("@AV57SDTE_5Enttipo",GXType.Int16,3,0) ,new ParDef("@AV57SDTE_4Entserie",GXType.NVarChar,2,0) ,new ParDef("@AV57SDTE_3Entnumero",GXType.Int32,7,0)})
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+		{
+			switch ( cursor )
+			{
+				// Each case fills buf in the order of the SELECT columns; moving a column means
+				// changing both places.
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					return;
+				case 1 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 12);
+					((string[]) buf[4])[0] = rslt.getString(5, 12);
+					((DateTime[]) buf[5])[0] = rslt.getGXDateTime(6);
+					((DateTime[]) buf[6])[0] = rslt.getGXDate(7);
+					((DateTime[]) buf[7])[0] = rslt.getGXDateTime(8);
+					((bool[]) buf[8])[0] = rslt.wasNull(8);
+					((long[]) buf[9])[0] = rslt.getLong(9);
+					((bool[]) buf[10])[0] = rslt.wasNull(9);
+					return;
+				// Cursors 3 and 5 are updates and return no rows, so they have no case here.
+				case 2 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					((bool[]) buf[2])[0] = rslt.wasNull(2);
+					((short[]) buf[3])[0] = rslt.getShort(3);
+					return;
+				case 4 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 12);
+					((string[]) buf[4])[0] = rslt.getString(5, 12);
+					((DateTime[]) buf[5])[0] = rslt.getGXDateTime(6);
+					((DateTime[]) buf[6])[0] = rslt.getGXDate(7);
+					return;
+			}
+		}
+	}
+
+}
+namespace GeneXus.Programs {
+	public class pnuc280 : GXProcedure
+	{
+		/// <summary>
+		/// Stand-alone entry: owns a new context and closes its connections in cleanup.
+		/// </summary>
+		public pnuc280( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			dsLogs = context.GetDataStore("Logs");
+			dsDefault = context.GetDataStore("Default");
+			IsMain = true;
+			context.SetDefaultTheme("Blank", false);
+		}
+
+		/// <summary>
+		/// Called from another procedure: uses the caller's context and leaves its connections
+		/// open.
+		/// </summary>
+		public pnuc280( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+			dsLogs = context.GetDataStore("Logs");
+			dsDefault = context.GetDataStore("Default");
+		}
+
+		public void execute( long aP0_NotSequencial )
+		{
+			this.AV8NotSequencial = aP0_NotSequencial;
+			initialize();
+			ExecutePrivate();
+		}
+
+		public void executeSubmit( long aP0_NotSequencial )
+		{
+			this.AV8NotSequencial = aP0_NotSequencial;
+			SubmitImpl();
+		}
+
+		protected override void ExecutePrivate( )
+		{
+			// The completion time comes from pnuc140 rather than DateTime.Now, so the stored time
+			// follows whatever clock that procedure uses.
+			GXt_dtime1 = AV9Now;
+			new GeneXus.Programs.pnuc140(context ).execute( out  GXt_dtime1);
+			AV9Now = GXt_dtime1;
+			// Clearing the null flag makes the update write AV9Now; with the flag set the column
+			// would be written as NULL.
+			n1326FilFchHorEjecucion = false;
+			/* Using cursor P00RG2 */
+			pr_default.execute(0, new Object[] {n1326FilFchHorEjecucion, AV9Now, AV8NotSequencial});
+			pr_default.close(0);
+			// Tells the smart cache that TNUC021 changed, so cached reads of that table are not
+			// served stale after the update.
+			pr_default.SmartCacheProvider.SetUpdated("TNUC021") ;
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			// Commit happens before cursors and connections close; work done through a shared
+			// context is committed here too.
+			context.CommitDataStores("pnuc280",pr_default);
+			CloseCursors();
+			if (IsMain)
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		public override void initialize( )
+		{
+			AV9Now = (DateTime)(DateTime.MinValue);
+			GXt_dtime1 = (DateTime)(DateTime.MinValue);
+			A1326FilFchHorEjecucion = (DateTime)(DateTime.MinValue);
+			pr_default = new DataStoreProvider(context, new pnuc280__default(),
+				new Object[][] {
+					new Object[] {
+					}
+				}
+				);
+		}
+
+		private long AV8NotSequencial ;
+		private DateTime AV9Now ;
+		private DateTime GXt_dtime1 ;
+		private DateTime A1326FilFchHorEjecucion ;
+		private bool n1326FilFchHorEjecucion ;
+		private IGxDataStore dsLogs ;
+		private IGxDataStore dsDefault ;
+		private IDataStoreProvider pr_default ;
+	}
+
+	public class pnuc280__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		private static CursorDef[] def;
+
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			Cursor[] cursors = new Cursor[1];
+			cursors[0] = new UpdateCursor(def[0]);
+			return cursors ;
+		}
+
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				def = new CursorDef[] {
+					new CursorDef("P00RG2", "UPDATE [TNUC021] SET [FilFchHorEjecucion]=@FilFchHorEjecucion, [FilStatus]='C'  WHERE [NotSequencial] = @AV8NotSequencial", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,new Object[] {new ParDef("@FilFchHorEjecucion",GXType.DateTime,8,8){Nullable=true} ,new ParDef("@AV8NotSequencial",GXType.Decimal,10,0)})
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+		{
+		}
+	}
+
+}
+namespace GeneXus.Programs {
+	public class pstor003 : GXProcedure
+	{
+		public pstor003( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+			context.SetDefaultTheme("Blank", false);
+		}
+
+		public pstor003( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void execute( out bool aP0_isUsarStorage )
+		{
+			// Reset before running so a reused instance never reports the previous call's answer.
+			this.AV9isUsarStorage = false ;
+			initialize();
+			ExecutePrivate();
+			aP0_isUsarStorage=this.AV9isUsarStorage;
+		}
+
+		public bool executeUdp( )
+		{
+			// The out argument lands in a field and is ignored; the return value is the result.
+			execute(out aP0_isUsarStorage);
+			return AV9isUsarStorage ;
+		}
+
+		public void executeSubmit( out bool aP0_isUsarStorage )
+		{
+			this.AV9isUsarStorage = false ;
+			SubmitImpl();
+			aP0_isUsarStorage=this.AV9isUsarStorage;
+		}
+
+		protected override void ExecutePrivate( )
+		{
+			AV8GoogleAtivarCloudStorage = GxConfigs.getconfigs("GoogleAtivarCloudStorage");
+			// Only an exact "S" switches storage on; "s", "Y", an empty or a missing setting all
+			// give false.
+			if ( StringUtil.StrCmp(AV8GoogleAtivarCloudStorage, "S") == 0 )
+			{
+				AV9isUsarStorage = true;
+			}
+			else
+			{
+				AV9isUsarStorage = false;
+			}
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseCursors();
+			if (IsMain)
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		public override void initialize( )
+		{
+			AV8GoogleAtivarCloudStorage = "";
+			GxConfigs = new SdtGxConfigs(context);
+		}
+
+		private string AV8GoogleAtivarCloudStorage ;
+		private bool AV9isUsarStorage ;
+		private SdtGxConfigs GxConfigs ;
+		private bool aP0_isUsarStorage ;
+	}
+
+}
+namespace GeneXus.Programs.blacklistemails {
+	public class retornastatus : GXProcedure
+	{
+		public retornastatus( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			dsLogs = context.GetDataStore("Logs");
+			dsDefault = context.GetDataStore("Default");
+			IsMain = true;
+			context.SetDefaultTheme("Blank", false);
+		}
+
+		public retornastatus( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+			dsLogs = context.GetDataStore("Logs");
+			dsDefault = context.GetDataStore("Default");
+		}
+
+		public void execute( string aP0_BlkEmail ,
+                           out string aP1_BlkEstado )
+		{
+			this.AV8BlkEmail = aP0_BlkEmail;
+			this.AV9BlkEstado = "" ;
+			initialize();
+			ExecutePrivate();
+			aP1_BlkEstado=this.AV9BlkEstado;
+		}
+
+		public string executeUdp( string aP0_BlkEmail )
+		{
+			execute(aP0_BlkEmail, out aP1_BlkEstado);
+			return AV9BlkEstado ;
+		}
+
+		public void executeSubmit( string aP0_BlkEmail ,
+                                 out string aP1_BlkEstado )
+		{
+			this.AV8BlkEmail = aP0_BlkEmail;
+			this.AV9BlkEstado = "" ;
+			SubmitImpl();
+			aP1_BlkEstado=this.AV9BlkEstado;
+		}
+
+		protected override void ExecutePrivate( )
+		{
+			/* Using cursor P01FQ2 */
+			pr_default.execute(0, new Object[] {AV8BlkEmail});
+			// Status 101 means the cursor is past its last row, so the body runs at most once: the
+			// query is TOP 1 and the loop breaks after the first row.
+			while ( (pr_default.getStatus(0) != 101) )
+			{
+				A2068BlkEmail = P01FQ2_A2068BlkEmail[0];
+				// No row leaves the status at its initial "B", so an unknown or empty address
+				// reads as listed; only a found row replaces it.
+				A2197BlkEstado = P01FQ2_A2197BlkEstado[0];
+				OV9BlkEstado = AV9BlkEstado;
+				AV9BlkEstado = A2197BlkEstado;
+				/* Exiting from a For First loop. */
+				if (true) break;
+			}
+			pr_default.close(0);
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseCursors();
+			if (IsMain)
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		public override void initialize( )
+		{
+			// Default answer when the lookup finds nothing; execute and executeSubmit set ""
+			// first, then initialize overwrites it here.
+			AV9BlkEstado = "B";
+			P01FQ2_A2068BlkEmail = new string[] {""} ;
+			P01FQ2_A2197BlkEstado = new string[] {""} ;
+			A2068BlkEmail = "";
+			A2197BlkEstado = "";
+			OV9BlkEstado = "";
+			pr_default = new DataStoreProvider(context, new retornastatus__default(),
+				new Object[][] {
+					new Object[] {
+					P01FQ2_A2068BlkEmail, P01FQ2_A2197BlkEstado
+					}
+				}
+				);
+		}
+
+		private string AV8BlkEmail ;
+		private string AV9BlkEstado ;
+		private string A2068BlkEmail ;
+		private string A2197BlkEstado ;
+		private string OV9BlkEstado ;
+		private IGxDataStore dsLogs ;
+		private IGxDataStore dsDefault ;
+		private IDataStoreProvider pr_default ;
+		private string[] P01FQ2_A2068BlkEmail ;
+		private string[] P01FQ2_A2197BlkEstado ;
+		private string aP1_BlkEstado ;
+	}
+
+	public class retornastatus__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		private static CursorDef[] def;
+
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			Cursor[] cursors = new Cursor[1];
+			cursors[0] = new ForEachCursor(def[0]);
+			return cursors ;
+		}
+
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				def = new CursorDef[] {
+					new CursorDef("P01FQ2", "SELECT TOP 1 [BlkEmail], [BlkEstado] FROM [BlackList] WITH (NOLOCK) WHERE [BlkEmail] = @AV8BlkEmail ORDER BY [BlkEmail] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new ParDef("@AV8BlkEmail",GXType.NVarChar,100,0)},1, GxCacheFrequency.OFF ,false,true )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					return;
+			}
+		}
+	}
+
+}

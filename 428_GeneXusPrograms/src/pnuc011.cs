@@ -1,0 +1,126 @@
+using GeneXus;
+using System;
+using System.Threading;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Reports whether a CFE type code is a contingency type. Codes in the 200 range listed here
+   /// give true, and anything else, including unknown codes, gives false.
+   /// </summary>
+   public class pnuc011 : GXProcedure
+   {
+      public pnuc011( )
+      {
+         /* Constructor for standalone running */
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores(context);
+         IsMain = true;
+         context.SetDefaultTheme("Blank");
+      }
+
+      public pnuc011( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void release( )
+      {
+      }
+
+      /// <summary>
+      /// Returns only the flag and opens no cursors.
+      /// </summary>
+      public void execute( short aP0_CFETipo ,
+                           out bool aP1_isContingencia )
+      {
+         this.AV10CFETipo = aP0_CFETipo;
+         this.AV9isContingencia = false ;
+         initialize();
+         executePrivate();
+         aP1_isContingencia=this.AV9isContingencia;
+      }
+
+      public bool executeUdp( short aP0_CFETipo )
+      {
+         execute(aP0_CFETipo, out aP1_isContingencia);
+         return AV9isContingencia ;
+      }
+
+      /// <summary>
+      /// The pool thread runs a separate instance, and the flag copied back is this instance's
+      /// false, not the computed result.
+      /// </summary>
+      public void executeSubmit( short aP0_CFETipo ,
+                                 out bool aP1_isContingencia )
+      {
+         pnuc011 objpnuc011;
+         objpnuc011 = new pnuc011();
+         objpnuc011.AV10CFETipo = aP0_CFETipo;
+         objpnuc011.AV9isContingencia = false ;
+         objpnuc011.context.SetSubmitInitialConfig(context);
+         objpnuc011.initialize();
+         System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new WaitCallback(executePrivateCatch)), objpnuc011);
+         aP1_isContingencia=this.AV9isContingencia;
+      }
+
+      private void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            ((pnuc011)(stateInfo)).executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Upgrades for Versão 1.70.0.0 -", e);
+            throw;
+         }
+      }
+
+      void executePrivate( )
+      {
+         // Covers 201-203, 211-213, 221-224, 231-233, 241-243, 281 and 282. For example, 211 gives
+         // true and 111 gives false.
+         if ( ( AV10CFETipo == 211 ) || ( AV10CFETipo == 212 ) || ( AV10CFETipo == 213 ) || ( AV10CFETipo == 201 ) || ( AV10CFETipo == 202 ) || ( AV10CFETipo == 203 ) || ( AV10CFETipo == 281 ) || ( AV10CFETipo == 282 ) || ( AV10CFETipo == 221 ) || ( AV10CFETipo == 222 ) || ( AV10CFETipo == 223 ) || ( AV10CFETipo == 224 ) || ( AV10CFETipo == 241 ) || ( AV10CFETipo == 242 ) || ( AV10CFETipo == 243 ) || ( AV10CFETipo == 231 ) || ( AV10CFETipo == 232 ) || ( AV10CFETipo == 233 ) )
+         {
+            AV9isContingencia = true;
+         }
+         else if ( ( AV10CFETipo == 251 ) || ( AV10CFETipo == 252 ) || ( AV10CFETipo == 253 ) )
+         {
+            AV9isContingencia = true;
+         }
+         else
+         {
+            AV9isContingencia = false;
+         }
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         context.Gx_err = 0;
+      }
+
+      private short AV10CFETipo ;
+      private bool AV9isContingencia ;
+      private bool aP1_isContingencia ;
+   }
+
+}

@@ -1,0 +1,194 @@
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Mail;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs
+{
+	/// <summary>
+	/// Maps an electronic tax document type code to flags; at most one of invoice, ticket, waybill,
+	/// withholding receipt and receipt is set.
+	/// </summary>
+	public class pnuc010 : GXProcedure
+	{
+		public pnuc010( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+			context.SetDefaultTheme("Blank", false);
+		}
+
+		public pnuc010( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void execute( short aP0_CFEtipo ,
+		                        out bool aP1_isFactura ,
+		                        out bool aP2_isTicket ,
+		                        out bool aP3_isRemito ,
+		                        out bool aP4_isResguardo ,
+		                        out bool aP5_isExportacion ,
+		                        out bool aP6_isCuentaAjena ,
+		                        out bool aP7_isBoleta )
+		{
+			this.AV8CFEtipo = aP0_CFEtipo;
+			this.AV9isFactura = false ;
+			this.AV10isTicket = false ;
+			this.AV11isRemito = false ;
+			this.AV12isResguardo = false ;
+			this.AV13isExportacion = false ;
+			this.AV14isCuentaAjena = false ;
+			this.AV15isBoleta = false ;
+			initialize();
+			ExecutePrivate();
+			aP1_isFactura=this.AV9isFactura;
+			aP2_isTicket=this.AV10isTicket;
+			aP3_isRemito=this.AV11isRemito;
+			aP4_isResguardo=this.AV12isResguardo;
+			aP5_isExportacion=this.AV13isExportacion;
+			aP6_isCuentaAjena=this.AV14isCuentaAjena;
+			aP7_isBoleta=this.AV15isBoleta;
+		}
+
+		/// <summary>
+		/// Returns the receipt flag as its result, and the other flags come back through out
+		/// parameters.
+		/// </summary>
+		public bool executeUdp( short aP0_CFEtipo ,
+		                        out bool aP1_isFactura ,
+		                        out bool aP2_isTicket ,
+		                        out bool aP3_isRemito ,
+		                        out bool aP4_isResguardo ,
+		                        out bool aP5_isExportacion ,
+		                        out bool aP6_isCuentaAjena )
+		{
+			execute(aP0_CFEtipo, out aP1_isFactura, out aP2_isTicket, out aP3_isRemito, out aP4_isResguardo, out aP5_isExportacion, out aP6_isCuentaAjena, out aP7_isBoleta);
+			return AV15isBoleta ;
+		}
+
+		public void executeSubmit( short aP0_CFEtipo ,
+		                              out bool aP1_isFactura ,
+		                              out bool aP2_isTicket ,
+		                              out bool aP3_isRemito ,
+		                              out bool aP4_isResguardo ,
+		                              out bool aP5_isExportacion ,
+		                              out bool aP6_isCuentaAjena ,
+		                              out bool aP7_isBoleta )
+		{
+			this.AV8CFEtipo = aP0_CFEtipo;
+			this.AV9isFactura = false ;
+			this.AV10isTicket = false ;
+			this.AV11isRemito = false ;
+			this.AV12isResguardo = false ;
+			this.AV13isExportacion = false ;
+			this.AV14isCuentaAjena = false ;
+			this.AV15isBoleta = false ;
+			SubmitImpl();
+			aP1_isFactura=this.AV9isFactura;
+			aP2_isTicket=this.AV10isTicket;
+			aP3_isRemito=this.AV11isRemito;
+			aP4_isResguardo=this.AV12isResguardo;
+			aP5_isExportacion=this.AV13isExportacion;
+			aP6_isCuentaAjena=this.AV14isCuentaAjena;
+			aP7_isBoleta=this.AV15isBoleta;
+		}
+
+		protected override void ExecutePrivate()
+		{
+			// Every flag is cleared first, so a code that matches no list returns all flags false.
+			AV11isRemito = false;
+			AV12isResguardo = false;
+			AV10isTicket = false;
+			AV9isFactura = false;
+			AV13isExportacion = false;
+			AV14isCuentaAjena = false;
+			AV15isBoleta = false;
+			// These checks are nested if/else blocks, so only the first list a code matches sets a
+			// flag; for example 124 sets waybill and not invoice.
+			if ( ( AV8CFEtipo == 181 ) || ( AV8CFEtipo == 281 ) || ( AV8CFEtipo == 124 ) || ( AV8CFEtipo == 224 ) )
+			{
+				AV11isRemito = true;
+			}
+			else
+			{
+				if ( ( AV8CFEtipo == 182 ) || ( AV8CFEtipo == 282 ) )
+				{
+					AV12isResguardo = true;
+				}
+				else
+				{
+					// Each code here also has a matching code 100 higher, and the two are always
+					// listed as a pair, e.g. 101 and 201.
+					if ( ( AV8CFEtipo == 101 ) || ( AV8CFEtipo == 201 ) || ( AV8CFEtipo == 102 ) || ( AV8CFEtipo == 202 ) || ( AV8CFEtipo == 103 ) || ( AV8CFEtipo == 203 ) || ( AV8CFEtipo == 131 ) || ( AV8CFEtipo == 231 ) || ( AV8CFEtipo == 132 ) || ( AV8CFEtipo == 232 ) || ( AV8CFEtipo == 133 ) || ( AV8CFEtipo == 233 ) )
+					{
+						AV10isTicket = true;
+					}
+					else
+					{
+						if ( ( AV8CFEtipo == 111 ) || ( AV8CFEtipo == 211 ) || ( AV8CFEtipo == 112 ) || ( AV8CFEtipo == 212 ) || ( AV8CFEtipo == 113 ) || ( AV8CFEtipo == 213 ) || ( AV8CFEtipo == 121 ) || ( AV8CFEtipo == 221 ) || ( AV8CFEtipo == 122 ) || ( AV8CFEtipo == 222 ) || ( AV8CFEtipo == 123 ) || ( AV8CFEtipo == 223 ) || ( AV8CFEtipo == 141 ) || ( AV8CFEtipo == 241 ) || ( AV8CFEtipo == 142 ) || ( AV8CFEtipo == 242 ) || ( AV8CFEtipo == 143 ) || ( AV8CFEtipo == 243 ) )
+						{
+							AV9isFactura = true;
+						}
+						else
+						{
+							if ( ( AV8CFEtipo == 151 ) || ( AV8CFEtipo == 251 ) || ( AV8CFEtipo == 152 ) || ( AV8CFEtipo == 153 ) || ( AV8CFEtipo == 252 ) || ( AV8CFEtipo == 253 ) )
+							{
+								AV15isBoleta = true;
+							}
+						}
+					}
+				}
+			}
+			// The export flag is set on its own, apart from the chain above, and can sit alongside
+			// another flag: 121 to 123 and 221 to 223 are invoices, while 124 and 224 are
+			// waybills.
+			if ( ( AV8CFEtipo == 121 ) || ( AV8CFEtipo == 221 ) || ( AV8CFEtipo == 122 ) || ( AV8CFEtipo == 222 ) || ( AV8CFEtipo == 123 ) || ( AV8CFEtipo == 223 ) || ( AV8CFEtipo == 124 ) || ( AV8CFEtipo == 224 ) )
+			{
+				AV13isExportacion = true;
+			}
+			// The third-party flag can sit alongside another flag too: 131 to 133 and 231 to 233
+			// are tickets, and 141 to 143 and 241 to 243 are invoices.
+			if ( ( AV8CFEtipo == 141 ) || ( AV8CFEtipo == 241 ) || ( AV8CFEtipo == 142 ) || ( AV8CFEtipo == 242 ) || ( AV8CFEtipo == 143 ) || ( AV8CFEtipo == 243 ) || ( AV8CFEtipo == 131 ) || ( AV8CFEtipo == 231 ) || ( AV8CFEtipo == 132 ) || ( AV8CFEtipo == 232 ) || ( AV8CFEtipo == 133 ) || ( AV8CFEtipo == 233 ) )
+			{
+				AV14isCuentaAjena = true;
+			}
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		public override void initialize( )
+		{
+		}
+
+		private short AV8CFEtipo ;
+		private bool AV9isFactura ;
+		private bool AV10isTicket ;
+		private bool AV11isRemito ;
+		private bool AV12isResguardo ;
+		private bool AV13isExportacion ;
+		private bool AV14isCuentaAjena ;
+		private bool AV15isBoleta ;
+		private bool aP1_isFactura ;
+		private bool aP2_isTicket ;
+		private bool aP3_isRemito ;
+		private bool aP4_isResguardo ;
+		private bool aP5_isExportacion ;
+		private bool aP6_isCuentaAjena ;
+		private bool aP7_isBoleta ;
+	}
+
+}

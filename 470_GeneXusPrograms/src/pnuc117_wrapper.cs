@@ -1,0 +1,22 @@
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Resources;
+using GeneXus.Procedure;
+using GeneXus.Windows;
+using System.Xml.Serialization;
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// Wrapper that only forwards the handle and context to GXJWin; it adds no behaviour.
+   /// </summary>
+   public class pnuc117_wrapper : GXJWin
+   {
+      public pnuc117_wrapper( int hnd ,
+                              com.genexus.ModelContext jContext )
+                              :base( hnd ,
+                                    jContext )
+      {
+      }
+
+   }
+}

@@ -1,0 +1,22 @@
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Resources;
+using GeneXus.XML;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+   [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
+   public class pnuc196_wrapper : GeneXus.Windows.GXJWin
+   {
+      /// <summary>
+      /// COM-visible shell with an auto-dual class interface; it only forwards the window handle
+      /// and model context to the base class.
+      /// </summary>
+      public pnuc196_wrapper( int hnd , com.genexus.ModelContext jContext) : base(hnd, jContext)
+      {
+      }
+
+   }
+
+}

@@ -1,0 +1,11 @@
+using System.Security.Principal;
+
+namespace Migrate.Library.GeneXus
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    public class GxDirectory
+    {
+    }
+}

@@ -1,0 +1,81 @@
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+	/// <summary>
+	/// Checks whether a text is one e-mail address or a list of addresses separated by semicolons.
+	/// </summary>
+	public class pnuc114 : GXProcedure
+	{
+		public bool executeUdp( string aP0_Email )
+		{
+			execute(aP0_Email, out aP1_isValid);
+			return AV9isValid ;
+		}
+
+		public void executeSubmit( string aP0_Email ,
+								   out bool aP1_isValid )
+		{
+			this.AV8Email = aP0_Email;
+			this.AV9isValid = false ;
+			SubmitImpl();
+			aP1_isValid=this.AV9isValid;
+		}
+
+		public pnuc114( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public pnuc114( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores(context);
+			IsMain = true;
+			context.SetDefaultTheme("Blank", false);
+		}
+
+		public void execute( string aP0_Email ,
+							 out bool aP1_isValid )
+		{
+			this.AV8Email = aP0_Email;
+			this.AV9isValid = false ;
+			initialize();
+			ExecutePrivate();
+			aP1_isValid=this.AV9isValid;
+		}
+
+		protected override void ExecutePrivate( )
+		{
+			AV9isValid = GxRegex.IsMatch(AV8Email,"^(([a-zA-Z0-9.!#$%&'*+/=?^_`{|}~-]+@[a-zA-Z0-9](?:[a-zA-Z0-9-]{0,61}[a-zA-Z0-9])?(?:\\.[" +
+				"a-zA-Z0-9](?:[a-zA-Z0-9-]{0,61}[a-zA-Z0-9])?)*)(\\s*(;)\\s*|\\s*$))*$") ;
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		public override void initialize( )
+		{
+		}
+
+		private bool AV9isValid ;
+		private string AV8Email ;
+		/// <summary>
+		/// Receives the out value in executeUdp; the result is read from AV9isValid.
+		/// </summary>
+		private bool aP1_isValid ;
+	}
+
+}

@@ -1,0 +1,62 @@
+using Migrate.Core.Email.Interfaces.MailKit;
+using Migrate.Core.Common;
+using MailKit.Net.Smtp;
+using MimeKit;
+using System.Linq;
+
+namespace Migrate.Core.Email.MailKit
+{
+    /// <summary>
+    /// Sends mail over SMTP, connecting and disconnecting around each message.
+    /// </summary>
+    public class MailKitEmailSender : IEmailSender
+    {
+        private readonly IAuthenticator _authenticator;
+        private readonly MailKitConfiguration _configs;
+        private readonly SmtpClient _smtpClient = new SmtpClient();
+        public UserData UserData { get; private set; }
+        public MailKitEmailSender(MailKitConfiguration configs, IAuthenticator authenticator)
+        {
+            _configs = configs;
+            _authenticator = authenticator;
+            UserData = new UserData
+            {
+                Email = _configs.User
+            };
+            UserData.Name = this.UserData.Email.Split('@')[0];
+        }
+        private void Connect()
+        {
+            _smtpClient.Connect(_configs.Host, _configs.Port, _configs.Ssl);
+            _authenticator.AuthenticateSMTP(_smtpClient);
+        }
+        private void Disconnect()
+        {
+            _smtpClient.Disconnect(true);
+        }
+        public OperationResult Send(EMailData email)
+        {
+            Connect();
+
+            var message = new MimeMessage();
+
+            // The From address always comes from the configured user; email.Sender goes only to
+            // the Sender header.
+            message.From.Add(new MailboxAddress("From Text", _configs.User));
+            message.Subject = email.Subject;
+            message.Sender = new MailboxAddress("Sender Text", email.Sender);
+
+            // The body, content and attachments of email are not copied, so only headers and
+            // subject are sent.
+            message.Cc.AddRange(email.CcRecipients.Select(cc => new MailboxAddress("CcRecipients Text", cc)));
+            message.To.AddRange(email.ToRecipients.Select(cc => new MailboxAddress("ToRecipients Text", cc)));
+
+            // If Send throws, Disconnect is skipped and the connection stays open.
+            _smtpClient.Send(message);
+
+            Disconnect();
+
+            return OperationResult.Ok();
+        }
+    }
+}

@@ -1,0 +1,217 @@
+/*
+               File: PNUC019
+        Description: Buscar proximo codigo
+       Program type: Callable routine
+          Main DBMS: SQL Server
+*/
+using System;
+using System.Drawing.Imaging;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Http.Server;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Graphics;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Metadata;
+using GeneXus.Programs;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Hands out the next sequential code for the table name given, keeping one counter row per name
+   /// in TNUC015.
+   /// </summary>
+   public class pnuc019 : GXProcedure
+   {
+      public pnuc019( )
+      {
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         dsLogs = context.GetDataStore("Logs");
+         dsDefault = context.GetDataStore("Default");
+         IsMain = true;
+         context.SetDefaultTheme("Blank", false);
+      }
+
+      public pnuc019( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+         dsLogs = context.GetDataStore("Logs");
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      public void execute( string aP0_UnsTabela ,
+                           out long aP1_UnsCodigo )
+      {
+         this.A251UnsTabela = aP0_UnsTabela;
+         this.AV9UnsCodigo = 0 ;
+         initialize();
+         ExecutePrivate();
+         aP1_UnsCodigo=this.AV9UnsCodigo;
+      }
+
+      public long executeUdp( string aP0_UnsTabela )
+      {
+         // Fills the aP1_UnsCodigo field, then returns the same value.
+         execute(aP0_UnsTabela, out aP1_UnsCodigo);
+         return AV9UnsCodigo ;
+      }
+
+      public void executeSubmit( string aP0_UnsTabela ,
+                                 out long aP1_UnsCodigo )
+      {
+         this.A251UnsTabela = aP0_UnsTabela;
+         this.AV9UnsCodigo = 0 ;
+         SubmitImpl();
+         aP1_UnsCodigo=this.AV9UnsCodigo;
+      }
+
+      protected override void ExecutePrivate( )
+      {
+         AV10GXLvl3 = 0;
+         /* Using cursor P001B2 */
+         pr_default.execute(0, new Object[] {A251UnsTabela});
+         while ( (pr_default.getStatus(0) != 101) )
+         {
+            A252UnsCodigo = P001B2_A252UnsCodigo[0] ;
+            AV10GXLvl3 = 1;
+            // Next code is the stored one plus one, e.g. stored 41 gives 42, which is written back
+            // and returned.
+            AV9UnsCodigo = (long)(A252UnsCodigo+1) ;
+            A252UnsCodigo = AV9UnsCodigo;
+            /* Using cursor P001B3 */
+            pr_default.execute(1, new Object[] {A252UnsCodigo, A251UnsTabela});
+            pr_default.close(1);
+            pr_default.SmartCacheProvider.SetUpdated("TNUC015");
+            /* Exiting from a For First loop. */
+            break;
+         }
+         pr_default.close(0);
+         // No row for this table yet: the counter starts at 1 with UnsMaxCodigo 0.
+         if ( AV10GXLvl3 == 0 )
+         {
+            A252UnsCodigo = 1;
+            /* Using cursor P001B4 */
+            pr_default.execute(2, new Object[] {A251UnsTabela, A252UnsCodigo});
+            pr_default.close(2);
+            pr_default.SmartCacheProvider.SetUpdated("TNUC015");
+            // Status 1 on the insert means the row could not be added (another caller inserted it
+            // first); the error is recorded in Gx_err but 1 is still returned.
+            if ( (pr_default.getStatus(2) == 1) )
+            {
+               context.Gx_err = 1;
+               Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", "")) ;
+            }
+            else
+            {
+               context.Gx_err = 0;
+               Gx_emsg = "";
+            }
+            AV9UnsCodigo = 1 ;
+         }
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         // Commit releases the row lock; a caller passing its own context gets that context's
+         // pending work committed too.
+         context.CommitDataStores("pnuc019",pr_default);
+         CloseCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         ExitApp();
+      }
+
+      public override void initialize( )
+      {
+         P001B2_A251UnsTabela = new string[] {""} ;
+         P001B2_A252UnsCodigo = new long[1] ;
+         Gx_emsg = "";
+         pr_default = new DataStoreProvider(context, new pnuc019__default(),
+            new Object[][] {
+                new Object[] {
+               P001B2_A251UnsTabela, P001B2_A252UnsCodigo
+               }
+               , new Object[] {
+               }
+               , new Object[] {
+               }
+            }
+         );
+      }
+
+      private short AV10GXLvl3 ;
+      private int GX_INS36 ;
+      private long AV9UnsCodigo ;
+      private long A252UnsCodigo ;
+      private string Gx_emsg ;
+      private string A251UnsTabela ;
+      private IDataStoreProvider pr_default ;
+      private string[] P001B2_A251UnsTabela ;
+      private long[] P001B2_A252UnsCodigo ;
+      private long aP1_UnsCodigo ;
+      private IGxDataStore dsLogs ;
+      private IGxDataStore dsDefault ;
+   }
+
+   public class pnuc019__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+          new ForEachCursor(def[0])
+         ,new UpdateCursor(def[1])
+         ,new UpdateCursor(def[2])
+       };
+     }
+
+     private static CursorDef[] def;
+     private void cursorDefinitions( )
+     {
+        if ( def == null )
+        {
+           Object[] prmP001B2 ;
+           prmP001B2 = new Object[] {
+           new ParDef("@UnsTabela",GXType.NVarChar,10,0)
+           } ;
+           Object[] prmP001B3 ;
+           prmP001B3 = new Object[] {
+           new ParDef("@UnsCodigo",GXType.Int64,18,0) ,
+           new ParDef("@UnsTabela",GXType.NVarChar,10,0)
+           } ;
+           Object[] prmP001B4 ;
+           prmP001B4 = new Object[] {
+           new ParDef("@UnsTabela",GXType.NVarChar,10,0) ,
+           new ParDef("@UnsCodigo",GXType.Int64,18,0)
+           } ;
+           def= new CursorDef[] {
+               new CursorDef("P001B2", "SELECT [UnsTabela], [UnsCodigo] FROM [TNUC015] WITH (UPDLOCK) WHERE [UnsTabela] = @UnsTabela ORDER BY [UnsTabela] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001B2,1, GxCacheFrequency.OFF ,true,true )
+              ,new CursorDef("P001B3", "UPDATE [TNUC015] SET [UnsCodigo]=@UnsCodigo  WHERE [UnsTabela] = @UnsTabela", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001B3)
+              ,new CursorDef("P001B4", "INSERT INTO [TNUC015]([UnsTabela], [UnsCodigo], [UnsMaxCodigo]) VALUES(@UnsTabela, @UnsCodigo, convert(int, 0))", GxErrorMask.GX_NOMASK,prmP001B4)
+           };
+        }
+     }
+
+     public void getResults( int cursor ,
+                             IFieldGetter rslt ,
+                             Object[] buf )
+     {
+        switch ( cursor )
+        {
+              case 0 :
+                 ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                 ((long[]) buf[1])[0] = rslt.getLong(2);
+                 break;
+        }
+     }
+
+  }
+
+}

@@ -46,12 +46,9 @@ namespace Migrate.Redis
             Rename(this.Key, newKey);
         }
 
-        /// <summary>
-        /// This calls itself, not the base overload, so it recurses until the stack overflows.
-        /// </summary>
         public void Restore(string value)
         {
-            Restore(value);
+            Restore(this.Key, value);
         }
 
         public string Type()
@@ -156,7 +153,7 @@ namespace Migrate.Redis
 
         /// <summary>
         /// A zero, default or empty filter value means "no constraint". The date bounds are
-        /// inclusive. EmiCNPJ and the name fields are never checked.
+        /// inclusive. The name fields are never checked.
         /// </summary>
         private static bool Filter(Documentos z, DocumentosFiltro filtro)
         {
@@ -196,8 +193,8 @@ namespace Migrate.Redis
                 z.EmiIE != filtro.EmiIE)
                 return false;
             
-            if (!String.IsNullOrEmpty(filtro.DestIE) &&
-                z.DestIE != filtro.DestIE)
+            if (!String.IsNullOrEmpty(filtro.EmiCNPJ) &&
+                z.EmiCNPJ != filtro.EmiCNPJ)
                 return false;
 
             return true;

@@ -49,7 +49,7 @@ namespace Migrate.Redis
 
         public void Restore(string value)
         {
-            Restore(value);
+            Restore(this.Key, value);
         }
 
         public string Type()

@@ -46,12 +46,9 @@ namespace Migrate.Redis
             Rename(this.Key, newKey);
         }
 
-        /// <summary>
-        /// This calls itself with the same argument, not a base method, so it never returns.
-        /// </summary>
         public void Restore(string value)
         {
-            Restore(value);
+            Restore(this.Key, value);
         }
 
         public string Type()

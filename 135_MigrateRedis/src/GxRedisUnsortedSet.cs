@@ -52,7 +52,7 @@ namespace Migrate.Redis
 
         public void Restore(string value)
         {
-            this.Restore(value);
+            this.Restore(Key, value);
         }
 
         public string Type()

@@ -1,6 +1,5 @@
 using Migrate.DorraVia.Conector.Uruguai.Entidades.Interfaces;
 using Migrate.DorraVia.Conector.Uruguai.Entidades.Tabelas;
-using Migrate.DorraVia.Conector.Uruguai.Infrastructure;
 using SQLite;
 using System.Collections.Generic;
 using System.Linq;

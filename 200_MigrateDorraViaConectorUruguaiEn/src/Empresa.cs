@@ -1,7 +1,6 @@
 using Migrate.DorraVia.Conector.Uruguai.Common;
 using Migrate.DorraVia.Conector.Uruguai.Entidades.Interfaces;
 using Migrate.DorraVia.Conector.Uruguai.Entidades.Tabelas;
-using Migrate.DorraVia.Conector.Uruguai.Infrastructure;
 using SQLite;
 using System;
 using System.Collections.Generic;

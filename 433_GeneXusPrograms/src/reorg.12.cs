@@ -8,9 +8,7 @@ namespace GeneXus.Programs {
 	/// command field and the dsDefault data store, so the methods must run one after another, never
 	/// concurrently on one instance.
 	/// </summary>
-	public class reorg : GeneXus.Reorg.GXReorganization {
-		protected GeneXus.Data.IGxDataStore dsDefault;
-		protected GeneXus.Data.ADO.GxCommand RGZ;
+	public partial class reorg : GeneXus.Reorg.GXReorganization {
 		/// <summary>
 		/// Creates the printer settings table, keyed by [ImpApelido]. If the name is already taken
 		/// by a table, view or function, that object is dropped and the table is created again.

@@ -12,17 +12,8 @@ namespace GeneXus.Programs
 	/// object already uses that name (a table, then a view, then a function) and runs the same
 	/// CREATE again.
 	/// </summary>
-	public class reorg : GXReorganization
+	public partial class reorg : GXReorganization
 	{
-		/// <summary>
-		/// This is the data store whose connection runs every statement below.
-		/// </summary>
-		protected IGxDataStore dsDefault;
-		/// <summary>
-		/// This holds only the most recent command. Each step replaces it with a new command and
-		/// calls Drop after running it.
-		/// </summary>
-		protected GxCommand RGZ;
 		/// <summary>
 		/// This makes the line-level withholding table. Its key is the five-column item key plus
 		/// CBDCFEIteRetPercSeq, so each item can have up to 32767 rows with non-negative sequence

@@ -269,5 +269,13 @@ namespace GeneXus.Programs
 			SetMsg(185, GXResourceManager.GetMessage("GXM_filecrea", new  object[] {"TNUC003", ""}) );
 			SetMsg(186, GXResourceManager.GetMessage("GXM_filecrea", new  object[] {"TNUC001", ""}) );
 		}
+
+		/// <summary>
+		/// Referential-integrity blocks would be ordered here; ExecuteOnlyRisReorganization registers
+		/// none, so there is nothing to order.
+		/// </summary>
+		private void SetPrecedenceris()
+		{
+		}
 	}
 }

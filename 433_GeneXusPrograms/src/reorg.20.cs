@@ -6,7 +6,7 @@ namespace GeneXus.Programs {
    /// the default web users access, and drops and recreates the log, billing, partner and receiver
    /// tables with their indexes.
    /// </summary>
-   public class reorg : GeneXus.Reorg.GXReorganization {
+   public partial class reorg : GeneXus.Reorg.GXReorganization {
       protected short ErrCode ;
       protected short Count ;
       protected short Res ;
@@ -569,6 +569,28 @@ namespace GeneXus.Programs {
                RGZ.Drop();
             }
          }
+      }
+
+      /// <summary>
+      /// Sets up the cursors of PreviousCheck: P00012 (cursor 0) and P00023 (cursor 1) each read
+      /// the current schema into their AsSchemaVar / nsSchemaVar buffers.
+      /// </summary>
+      public void initialize( )
+      {
+         P00012_AsSchemaVar = new string[] {""} ;
+         P00012_nsSchemaVar = new bool[] {false} ;
+         P00023_AsSchemaVar = new string[] {""} ;
+         P00023_nsSchemaVar = new bool[] {false} ;
+         pr_default = new GeneXus.Data.NTier.DataStoreProvider(context, new GeneXus.Programs.reorg__default(),
+            new Object[][] {
+                new Object[] {
+               P00012_AsSchemaVar, P00012_nsSchemaVar
+               }
+               , new Object[] {
+               P00023_AsSchemaVar, P00023_nsSchemaVar
+               }
+            }
+         );
       }
 
    }

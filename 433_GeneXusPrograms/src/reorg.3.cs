@@ -10,10 +10,8 @@ namespace GeneXus.Programs
 	/// Creates the document line-item tables and their child tables. None declares a foreign key,
 	/// so the Create methods can run in any order.
 	/// </summary>
-	public class reorg : GeneXus.Reorg.GXReorganization
+	public partial class reorg : GeneXus.Reorg.GXReorganization
 	{
-		protected GeneXus.Data.IGxDataStore dsDefault;
-		protected GxCommand RGZ;
 		/// <summary>
 		/// Creates TENT001ItemsSubRecargos. If the first CREATE throws for any reason, an existing
 		/// table, view or function of that name is dropped and the CREATE is run once more.

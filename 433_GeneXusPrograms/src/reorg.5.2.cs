@@ -506,69 +506,6 @@ namespace GeneXus.Programs
 				RGZ.ExecuteStmt();
 				RGZ.Drop();
 			}
-		}		public void CreateTENT001ItemsSubRecargos()
-		{
-			string statement;
-			try
-			{
-				// The key is the document plus EntIteSecuencial and EntIteSubRcgSecuencial. The
-				// same sub-surcharge sequence may repeat under different items of one document.
-				statement = " CREATE TABLE [TENT001ItemsSubRecargos] ([EmpRuc] char(12) NOT NULL , [EntRutEmi] char(12) "+
-				"NOT NULL , [EntTipo] smallint NOT NULL , [EntSerie] varchar(2) NOT NULL , [EntNumero] int NOT NULL , [Ent"+
-				"IteSecuencial] smallint NOT NULL , [EntIteSubRcgSecuencial] smallint NOT NULL , [EntIteSubRcgTipo] smalli"+
-				"nt NOT NULL , [EntIteSubRcgMonto] decimal( 17, 2) NOT NULL , PRIMARY KEY([EmpRuc], [EntRutEmi], [EntTipo]"+
-				", [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteSubRcgSecuencial]))  ";
-				RGZ = new GxCommand(dsDefault.Db, statement, dsDefault, 0, true, false, null);
-				RGZ.ErrorMask = (GxErrorMask)(GxErrorMask.GX_MASKNOTFOUND|GxErrorMask.GX_MASKLOOPLOCK);
-				RGZ.ExecuteStmt();
-				RGZ.Drop();
-			}
-			catch
-			{
-				try
-				{
-					statement = " DROP TABLE [TENT001ItemsSubRecargos] ";
-					RGZ = new GxCommand(dsDefault.Db, statement, dsDefault, 0, true, false, null);
-					RGZ.ErrorMask = (GxErrorMask)(GxErrorMask.GX_MASKNOTFOUND|GxErrorMask.GX_MASKLOOPLOCK);
-					RGZ.ExecuteStmt();
-					RGZ.Drop();
-				}
-				catch
-				{
-					try
-					{
-						statement = " DROP VIEW [TENT001ItemsSubRecargos] ";
-						RGZ = new GxCommand(dsDefault.Db, statement, dsDefault, 0, true, false, null);
-						RGZ.ErrorMask = (GxErrorMask)(GxErrorMask.GX_MASKNOTFOUND|GxErrorMask.GX_MASKLOOPLOCK);
-						RGZ.ExecuteStmt();
-						RGZ.Drop();
-					}
-					catch
-					{
-						try
-						{
-							statement = " DROP FUNCTION [TENT001ItemsSubRecargos] ";
-							RGZ = new GxCommand(dsDefault.Db, statement, dsDefault, 0, true, false, null);
-							RGZ.ErrorMask = (GxErrorMask)(GxErrorMask.GX_MASKLOCKERR|GxErrorMask.GX_MASKLOOPLOCK);
-							RGZ.ExecuteStmt();
-							RGZ.Drop();
-						}
-						catch
-						{
-						}
-					}
-				}
-				// Keep identical to the first CREATE in this method.
-				statement = " CREATE TABLE [TENT001ItemsSubRecargos] ([EmpRuc] char(12) NOT NULL , [EntRutEmi] char(12) "+
-				"NOT NULL , [EntTipo] smallint NOT NULL , [EntSerie] varchar(2) NOT NULL , [EntNumero] int NOT NULL , [Ent"+
-				"IteSecuencial] smallint NOT NULL , [EntIteSubRcgSecuencial] smallint NOT NULL , [EntIteSubRcgTipo] smalli"+
-				"nt NOT NULL , [EntIteSubRcgMonto] decimal( 17, 2) NOT NULL , PRIMARY KEY([EmpRuc], [EntRutEmi], [EntTipo]"+
-				", [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteSubRcgSecuencial]))  ";
-				RGZ = new GxCommand(dsDefault.Db, statement, dsDefault, 0, true, false, null);
-				RGZ.ErrorMask = (GxErrorMask)(GxErrorMask.GX_MASKNOTFOUND|GxErrorMask.GX_MASKLOOPLOCK);
-				RGZ.ExecuteStmt();
-				RGZ.Drop();
-			}
 		}
 	}
 }

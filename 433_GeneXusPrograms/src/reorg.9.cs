@@ -3,10 +3,8 @@ using GeneXus.Data;
 
 namespace GeneXus.Programs
 {
-   public class reorg : GeneXus.Reorg.GXReorganization
+   public partial class reorg : GeneXus.Reorg.GXReorganization
    {
-      protected GeneXus.Data.IGxDataStore dsDefault ;
-      protected GeneXus.Data.ADO.GxCommand RGZ ;
       /// <summary>
       /// Creates TCFE001ItensCodi with the create, drop, recreate pattern shared by the other
       /// Create methods here.

@@ -68,10 +68,10 @@ public class FileUtils {
         {
             if (_appPathCache == null)
             {
-                // CodeBase is a file URI. Uri.LocalPath turns its directory back into a local file
-                // system path.
-                var uri = new Uri(Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase));
-                return uri.LocalPath;
+                // CodeBase is a file URI. Uri.LocalPath turns it back into a local file system
+                // path, whose directory is returned.
+                var uri = new Uri(Assembly.GetExecutingAssembly().CodeBase);
+                return Path.GetDirectoryName(uri.LocalPath);
             }
             return _appPathCache;
         }

@@ -735,8 +735,8 @@ namespace Migrate
 
             data = default(T);
 
-            // An empty machine name opens the local registry through the remote API.
-            using (RegistryKey regHive = RegistryKey.OpenRemoteBaseKey(hive, string.Empty))
+            // Opens the local registry (the remote API is not implemented under Mono).
+            using (RegistryKey regHive = RegistryKey.OpenBaseKey(hive, RegistryView.Default))
             {
                 if (regHive != null)
                 {

@@ -153,9 +153,10 @@ namespace Migrate.Library
                 var contents = new StringBuilder();
                 var buffer = new byte[1024];
 
-                while (Stream.Read(buffer, 0, buffer.Length) > 0)
+                int read;
+                while ((read = Stream.Read(buffer, 0, buffer.Length)) > 0)
                 {
-                    contents.Append(Encoding.UTF8.GetString(buffer));
+                    contents.Append(Encoding.UTF8.GetString(buffer, 0, read));
                 }
 
                 return contents.ToString();

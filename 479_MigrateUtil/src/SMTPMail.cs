@@ -215,12 +215,10 @@ namespace Migrate.Util
                     System.Net.Mail.MailMessage oMail = new System.Net.Mail.MailMessage();
                     SmtpClient oSmtp = new System.Net.Mail.SmtpClient(this._ServerHost, this._ServerPort);
 
-                    // When Authentication is off, the Windows credentials of the current process
-                    // are offered to the server instead.
+                    // When Authentication is off, no credentials are sent: Mono has no Windows
+                    // logon credentials to offer (UseDefaultCredentials throws there).
                     if (_Autentication)
                         oSmtp.Credentials = (new NetworkCredential(this._UserName, this._UserPassword));
-                    else
-                        oSmtp.UseDefaultCredentials = true;
 
                     oSmtp.EnableSsl = this._UseSSL;
                     oMail.From = new System.Net.Mail.MailAddress(this._SenderAddress, this._SenderName);

@@ -64,14 +64,9 @@ namespace Migrate.Util
         /// </summary>
         public string Validar()
         {
-            XmlSchema _s = new XmlSchema();
-            // The schema is only given a source URI, and no schema content is loaded or compiled
-            // here.
-            _s.SourceUri = this.PathSchema;
-
             XmlReaderSettings _settings = new XmlReaderSettings();
             _settings.ValidationType = ValidationType.Schema;
-            _settings.Schemas.Add(_s);
+            _settings.Schemas.Add(null, this.PathSchema);
 
             XmlReader sReader = null;
 

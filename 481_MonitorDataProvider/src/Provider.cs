@@ -7,7 +7,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Web;
-using MigrateRedis;
+using Migrate.Redis;
 
 namespace MonitorDataProvider
 {
@@ -49,7 +49,8 @@ namespace MonitorDataProvider
 
                 if (RAMCounter == null)
                 {
-                    RAMCounter = new PerformanceCounter("Memory", "Available MBytes", true);
+                    // Mono has no "Memory\Available MBytes" (it reads 0); its own counter gives bytes.
+                    RAMCounter = new PerformanceCounter("Mono Memory", "Available Physical Memory", true);
                 }
             }
         }
@@ -136,7 +137,7 @@ namespace MonitorDataProvider
                 var toRet = Memory.GetInstalledMemory();
                 var rr = (decimal) 0;
 
-                rr = (decimal) PerfCounters.RAMCounter.NextValue();
+                rr = (decimal) PerfCounters.RAMCounter.NextValue() / 1048576;
 
                 // Used memory is installed minus available megabytes, so installed memory must be
                 // in megabytes too; with 8192 installed and 2048 available, Usado is 6144.

@@ -19,6 +19,8 @@ namespace Migrate.GCP.Elderen.Utils
         public static string GoogleCertificatePathPubSub;
         public static string GoogleAuthMailBigQuery;
         public static string GoogleCertificatePathBigQuery;
+        public static string GoogleApiUrl;
+        public static string GoogleTokenUrl;
 
         private static readonly string GOOGLE_PROJECT_ID = "GoogleProjectId";
         private static readonly string GOOGLE_AUTH_MAIL = "GoogleAuthMail";
@@ -53,6 +55,9 @@ namespace Migrate.GCP.Elderen.Utils
             GoogleCertificatePathPubSub = GetConfig(GOOGLE_CERTIFICATE_PATH_PUBSUB);
             GoogleAuthMailBigQuery = GetConfig(GOOGLE_AUTH_MAIL_BIGQUERY);
             GoogleCertificatePathBigQuery = GetConfig(GOOGLE_CERTIFICATE_PATH_BIGQUERY);
+            // Where the Google APIs and the token endpoint answer; another address points the library elsewhere.
+            GoogleApiUrl = GetConfig("GoogleApiUrl") ?? "https://www.googleapis.com";
+            GoogleTokenUrl = GetConfig("GoogleTokenUrl") ?? "https://accounts.google.com/o/oauth2/token";
 
         }
 

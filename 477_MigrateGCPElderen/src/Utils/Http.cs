@@ -13,18 +13,18 @@ using Models = Migrate.GCP.Elderen.Models;
 
 namespace Migrate.GCP.Elderen.Utils
 {
-    public class Http
+    public class HttpCloudStorage
     {
         private static readonly HttpClient _HttpCLient;
         private static readonly string BUCKET_NAME;
         private static readonly string BUCKET_URL;
         private static readonly string BUCKET_UPLOAD_URL;
 
-        static Http()
+        static HttpCloudStorage()
         {
             BUCKET_NAME = "{bucket}";
-            BUCKET_URL = "https://www.googleapis.com/storage/v1/b/" + BUCKET_NAME + "/o";
-            BUCKET_UPLOAD_URL = "https://www.googleapis.com/upload/storage/v1/b/" + BUCKET_NAME + "/o";
+            BUCKET_URL = Config.GoogleApiUrl + "/storage/v1/b/" + BUCKET_NAME + "/o";
+            BUCKET_UPLOAD_URL = Config.GoogleApiUrl + "/upload/storage/v1/b/" + BUCKET_NAME + "/o";
 
             _HttpCLient = new HttpClient();
             // The authorization header is set once at type initialization, so the first use of
@@ -301,7 +301,7 @@ namespace Migrate.GCP.Elderen.Utils
             {
                 client.Encoding = System.Text.Encoding.UTF8;
                 
-                var url = "https://accounts.google.com/o/oauth2/token";
+                var url = Config.GoogleTokenUrl;
                 var data = new NameValueCollection();
                 data["assertion"] = jwt;
                 data["grant_type"] = "urn:ietf:params:oauth:grant-type:jwt-bearer";

@@ -55,12 +55,10 @@ namespace Migrate.Library.Mail
         [JsonProperty("Name")]
         public string Name;
         /// <summary>
-        /// Set locally after filtering and excluded from the incoming JSON, but still written when
-        /// the list is serialized back out.
+        /// Set locally after filtering (the incoming JSON has no such fields) and written when the
+        /// list is serialized back out.
         /// </summary>
-        [JsonIgnore]
         public string FileName;
-        [JsonIgnore]
         public string ExtensionName;
         [JsonProperty("ContentType")]
         public string ContentType;

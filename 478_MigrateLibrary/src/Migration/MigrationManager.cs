@@ -62,6 +62,10 @@ namespace Migrate.Library.Migration
 			{
 				Upgrades.Add(migration.FromVersion(), new List<IMigration>() { migration });
 			}
+
+			// Downgrades are looked up by the version they start from, which is the step's destination.
+			if (!Downgrades.ContainsKey(to)) Downgrades.Add(to, new List<IMigration>());
+			Downgrades[to].Add(migration);
 		}
 
 		/// <summary>

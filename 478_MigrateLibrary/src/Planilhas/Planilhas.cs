@@ -9,7 +9,6 @@ using System.IO;
 using ClosedXML.Excel;
 using DocumentFormat.OpenXml.Drawing;
 using DocumentFormat.OpenXml.Wordprocessing;
-using Anchor = DocumentFormat.OpenXml.Drawing.Spreadsheet.Anchor;
 
 namespace Migrate.Library.Planilhas
 {

@@ -51,7 +51,7 @@ namespace Migrate.Library.RabbitMQ
 
 				Error = null;
 
-				if (SendExpect200Or204(ApiUrl + "/api/permissions/" + VirtualHost + "/" + nome, "PUT", GetRequestPermission(write, read), out error))
+				if (SendExpect200Or204(ApiUrl + "/api/permissions/" + vHost + "/" + nome, "PUT", GetRequestPermission(write, read), out error))
 				{
 					return true;
 				}

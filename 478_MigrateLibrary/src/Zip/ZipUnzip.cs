@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
 using System.Text;
+using ZipFile = Ionic.Zip.ZipFile;
 
 namespace Migrate.Library.Zip
 {
@@ -27,7 +28,7 @@ namespace Migrate.Library.Zip
                 Process process = new Process();
 
                 process.StartInfo.UseShellExecute = false;
-                process.StartInfo.FileName = "7z.exe";
+                process.StartInfo.FileName = "7z";
                 process.StartInfo.Arguments = "a \"" + nomeZip + "\" \"" + diretorio + "\"";
                 process.StartInfo.CreateNoWindow = false;
 

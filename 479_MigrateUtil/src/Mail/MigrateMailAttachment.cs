@@ -69,9 +69,8 @@ namespace Migrate.Util.Mail
             this.Base64 = IsBase64String(fileContent);
             this.FileName = fileName;
 
-            // The null cast selects the overload taking a media type string rather than a
-            // ContentType.
-            this.Attachment = new Attachment(StreamFromString(fileContent), fileName, (string)null);
+            // No media type: the attachment goes as application/octet-stream (Mono rejects a null one).
+            this.Attachment = new Attachment(StreamFromString(fileContent), fileName);
             this.Loaded = true;
         }
 

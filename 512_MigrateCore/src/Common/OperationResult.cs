@@ -11,7 +11,7 @@ namespace Migrate.Core.Common
 
         public string Message { get; set; }
 
-        public static OperationResult Ok(string data) => new OperationResult() { Success = true, Data = data };
+        public static OperationResult Ok(string data = null) => new OperationResult() { Success = true, Data = data };
 
         public static OperationResult Fail(string message) => new OperationResult() { Success = false, Message = message };
     }

@@ -28,10 +28,10 @@ namespace Migrate.Core.Email
         {
             IAuthenticator authenticator;
 
-            // With OAuth2 set, only the user name is given here; the token passed is empty.
+            // With OAuth2 set, the configured password carries the access token.
             if (configs.OAuth2)
             {
-                authenticator = new OAuth2Authenticator(configs.User, "");
+                authenticator = new OAuth2Authenticator(configs.User, configs.Password);
             }
             else
             {

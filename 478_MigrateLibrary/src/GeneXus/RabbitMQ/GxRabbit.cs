@@ -102,8 +102,16 @@ namespace Migrate.Library.GeneXus.RabbitMQ
             }
         }
 
+        /// <summary>
+        /// Closes the shared pool and its connection; the next call opens a new one.
+        /// </summary>
         public static void Desconectar()
         {
+            lock (_lock)
+            {
+                _pool?.Close();
+                _pool = null;
+            }
         }
     }
 

@@ -1,4 +1,3 @@
-using Migrate.Library.GeneXus.Configuration;
 using Migrate.Library.RabbitMQ;
 using RabbitMQ.Client;
 using RabbitMQ.Client.Events;

@@ -46,8 +46,12 @@ namespace Migrate.Core.Email.MailKit
             message.Subject = email.Subject;
             message.Sender = new MailboxAddress("Sender Text", email.Sender);
 
-            // The body, content and attachments of email are not copied, so only headers and
-            // subject are sent.
+            // The content goes as plain text when ContentType is "text", else as HTML, with the
+            // attached files.
+            var body = new BodyBuilder();
+            if (email.ContentType?.ToLower() == "text") body.TextBody = email.Content; else body.HtmlBody = email.Content;
+            email.Attachments.ForEach(file => body.Attachments.Add(file));
+            message.Body = body.ToMessageBody();
             message.Cc.AddRange(email.CcRecipients.Select(cc => new MailboxAddress("CcRecipients Text", cc)));
             message.To.AddRange(email.ToRecipients.Select(cc => new MailboxAddress("ToRecipients Text", cc)));
 

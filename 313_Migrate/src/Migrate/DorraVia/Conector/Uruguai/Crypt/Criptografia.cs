@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using Encryption;
 
 namespace Migrate.DorraVia.Conector.Uruguai.Crypt
 {
@@ -40,7 +41,7 @@ namespace Migrate.DorraVia.Conector.Uruguai.Crypt
             return System.Convert.ToBase64String(EncryptBytesToBytes(msg, key));
         }
 
-        public static string DecryptBase64ToStringContent(string msg, string key)
+        public static string DecryptBase64ToStringContent(string msg, string key = "")
         {
             byte[] bytes=DecryptBytesToBytes(System.Convert.FromBase64String(msg), key);
             return Encoding.UTF8.GetString(bytes);
@@ -52,7 +53,7 @@ namespace Migrate.DorraVia.Conector.Uruguai.Crypt
             return System.Convert.ToBase64String(result);
         }
 
-        public static string EncryptStringToBase64String(string msg, string key)
+        public static string EncryptStringToBase64String(string msg, string key = "")
         {
             byte[] bytes=Encoding.UTF8.GetBytes(msg);
             return System.Convert.ToBase64String(EncryptBytesToBytes(bytes, key));

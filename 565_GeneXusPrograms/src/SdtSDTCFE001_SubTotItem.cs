@@ -1,0 +1,95 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTCFE001.SubTotItem")]
+   [XmlType(TypeName="SDTCFE001.SubTotItem" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTCFE001_SubTotItem : GxUserType
+   {
+      public SdtSDTCFE001_SubTotItem( )
+      {
+         /* Constructor for serialization */
+         gxTv_SdtSDTCFE001_SubTotItem_Cfesubtotdescricao = "";
+      }
+
+      public SdtSDTCFE001_SubTotItem( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("CFESubTotDescricao", gxTpr_Cfesubtotdescricao, false);
+         AddObjectProperty("CFESubTotValor", gxTpr_Cfesubtotvalor, false);
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="CFESubTotDescricao" )]
+      [XmlElement(ElementName="CFESubTotDescricao"  )]
+      public string gxTpr_Cfesubtotdescricao
+      {
+         get {
+            return gxTv_SdtSDTCFE001_SubTotItem_Cfesubtotdescricao ;
+         }
+         set {
+            gxTv_SdtSDTCFE001_SubTotItem_Cfesubtotdescricao = value;
+            SetDirty("Cfesubtotdescricao");
+         }
+      }
+
+      [SoapElement(ElementName="CFESubTotValor" )]
+      [XmlElement(ElementName="CFESubTotValor"  )]
+      public decimal gxTpr_Cfesubtotvalor
+      {
+         get {
+            return gxTv_SdtSDTCFE001_SubTotItem_Cfesubtotvalor ;
+         }
+         set {
+            gxTv_SdtSDTCFE001_SubTotItem_Cfesubtotvalor = value;
+            SetDirty("Cfesubtotvalor");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         gxTv_SdtSDTCFE001_SubTotItem_Cfesubtotdescricao = "";
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected string gxTv_SdtSDTCFE001_SubTotItem_Cfesubtotdescricao ;
+      protected decimal gxTv_SdtSDTCFE001_SubTotItem_Cfesubtotvalor ;
+      #endregion
+   }
+}

@@ -1,7 +1,8 @@
 // Shared by every starter (call_X.cs, see shared/design.md "Layout"): a starter loads its program's
 // class with Assembly.Load("<object name>"), as the original build had one assembly per object. Here
 // the classes are compiled once, in their program's assembly; this hook, run before Main, answers
-// such a load with the program's assembly that holds GeneXus.Programs.<object name>.
+// such a load with the program's assembly that holds GeneXus.Programs.<object name>, or its class
+// as the generator names it: a<object name> (a main procedure), u<object name> (a Windows panel).
 using System;
 using System.Reflection;
 
@@ -17,7 +18,7 @@ namespace System.Runtime.CompilerServices
 internal static partial class ProgramResolve
 {
 	/// <summary>The assemblies of the programs, the web program's first.</summary>
-	static readonly string[] Programs = { "GeneXus.Programs" };
+	static readonly string[] Programs = { "GeneXus.Programs", "GeneXus.Programs.Win" };
 
 	[System.Runtime.CompilerServices.ModuleInitializer]
 	internal static void Hook()
@@ -32,8 +33,9 @@ internal static partial class ProgramResolve
 				try
 				{
 					Assembly a = Assembly.Load(program);
-					if (a.GetType("GeneXus.Programs." + name, false, true) != null)
-						return a;
+					foreach (string prefix in new[] { "", "a", "u" })
+						if (a.GetType("GeneXus.Programs." + prefix + name, false, true) != null)
+							return a;
 				}
 				catch (System.IO.FileNotFoundException)
 				{

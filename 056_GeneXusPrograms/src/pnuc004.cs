@@ -6,6 +6,7 @@ using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Utils;
 using System;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
    /// Saves, loads or removes the signed-in user's global settings in the web session under one

@@ -63,7 +63,7 @@ namespace Migrate.Redis
         /// Builds options from Configs. Timeouts and client name override the defaults only when
         /// set: zero or negative timeouts and an empty name keep the library values.
         /// </summary>
-        private RedisProvider()
+        internal RedisProvider()
         {
             Configurations = new StackExchange.Redis.ConfigurationOptions
                 {

@@ -31,6 +31,12 @@ public class pcfe025 : GXProcedure
       IsMain = false;
    }
 
+   public pcfe025( IGxContext context ,
+                   int hnd ,
+                   com.genexus.ModelContext jContext ) : this( context)
+   {
+   }
+
    /// <summary>
    /// Maps AV12LogCodigo to its message and returns it in aP2_LogErrDescricao. If
    /// aP1_CodComplementar is non-zero, ": " and that code's description from pcfe026 are appended.

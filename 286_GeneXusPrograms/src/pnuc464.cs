@@ -7,6 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Utils;
+using GeneXus.Data.ADO;
 namespace GeneXus.Programs
 {
    public class pnuc464 : GXProcedure

@@ -22,6 +22,7 @@ using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Programs;
+using GeneXus.Data.ADO;
 
 namespace GeneXus.Programs {
    public class pnuc481 : GXProcedure

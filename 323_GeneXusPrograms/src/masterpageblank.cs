@@ -10,6 +10,8 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 using GeneXus.Http ;
 using GeneXus.Http.Server ;
 using GeneXus.Messaging ;

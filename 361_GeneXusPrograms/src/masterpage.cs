@@ -174,6 +174,356 @@ namespace GeneXus.Programs
 			GXKey = Crypto.GetSiteKey( );
 		}
 
+		protected void WS042( )
+		{
+			START042( ) ;
+			EVT042( ) ;
+		}
+
+		/// <summary>
+		/// Runs the frame's Start (STRUP040) and then the content page's, unless the frame's Start
+		/// asked for a redirect (for instance to the login page): the content page's Start clears
+		/// context.wjLoc, so running it then would drop that redirect.
+		/// </summary>
+		protected void START042( )
+		{
+			wbLoad = false;
+			wbEnd = 0;
+			wbStart = 0;
+			context.wjLoc = "";
+			context.nUserReturn = 0;
+			context.wbHandled = 0;
+			wbErr = false;
+			STRUP040( ) ;
+			if ( ! context.WillRedirect( ) )
+			{
+				if ( getDataAreaObject().ExecuteStartEvent() != 0 )
+				{
+					setAjaxCallMode();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Draws the frame: the content page's head and form, the header (user, top menu, logo,
+		/// company combo, notifications and settings), the side menu, the breadcrumb, the content
+		/// placeholder where the content page draws itself, the scripts the events built and the
+		/// hidden helper controls.
+		/// </summary>
+		protected void WB040( )
+		{
+			if ( context.isAjaxRequest( ) )
+			{
+				disableOutput();
+			}
+			if ( ! wbLoad )
+			{
+				RenderHtmlHeaders( ) ;
+				RenderHtmlOpenForm( ) ;
+				GxWebStd.gx_div_start( context, divAvisohomologacao_Internalname, divAvisohomologacao_Visible, 0, "px", 0, "px", "aviso_homologacao", "start", "top", "", "", "div");
+				context.WriteHtmlText( "Ambiente de Homologación") ;
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				GxWebStd.gx_div_start( context, divDivtudo_Internalname, 1, 0, "px", 0, "px", divDivtudo_Class, "start", "top", "", "", "div");
+				GxWebStd.gx_div_start( context, divDivtudocabecalho_Internalname, 1, 0, "px", 0, "px", "TOPO", "start", "top", "", "", "div");
+				GxWebStd.gx_div_start( context, divDados_user_logado_Internalname, 1, 0, "px", 0, "px", "dados_user_logado", "start", "top", "", "", "div");
+				GxWebStd.gx_label_ctrl( context, lblDiviconebemvindo_Internalname, "<i class=\"ico ico-user\"></i>", "", "", lblDiviconebemvindo_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+"EDADOSUSUARIO_MPAGE."+"'", "", "icon-usuario-topo", 5, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_label_ctrl( context, lblTxbboasvindas_Internalname, lblTxbboasvindas_Caption, "", "", lblTxbboasvindas_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+"EDADOSUSUARIO_MPAGE."+"'", "", "texto_bem_vindo", 5, "", 1, 1, 0, 0, "HLP_MasterPage.htm");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				GxWebStd.gx_div_start( context, divMenusuperior_Internalname, 1, 0, "px", 0, "px", "menu_superior", "start", "top", "", "", "div");
+				GxWebStd.gx_label_ctrl( context, lblExtensions_Internalname, lblExtensions_Caption, "", "", lblExtensions_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+"EOPENEXT_MPAGE."+"'", "", "link_menu", 5, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_label_ctrl( context, lblNews_Internalname, lblNews_Caption, "", "", lblNews_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "link_menu", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_label_ctrl( context, lblCt_inicio_Internalname, "Inicio", "", "", lblCt_inicio_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+"EINICIO_MPAGE."+"'", "", "Hyperlink link_menu", 5, "", 1, 1, 0, 0, "HLP_MasterPage.htm");
+				GxWebStd.gx_label_ctrl( context, lblTxtajuda_Internalname, lblTxtajuda_Caption, "", "", lblTxtajuda_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "link_menu", 0, "", lblTxtajuda_Visible, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_label_ctrl( context, lblCt_sair_Internalname, "Salir", "", "", lblCt_sair_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+"ESAIR_MPAGE."+"'", "", "Hyperlink link_menu", 5, "", 1, 1, 0, 0, "HLP_MasterPage.htm");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				GxWebStd.gx_label_ctrl( context, lblLogocomlink_Internalname, lblLogocomlink_Caption, "", "", lblLogocomlink_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_div_start( context, divMenu_config_Internalname, 1, 0, "px", 0, "px", "menu_config", "start", "top", "", "", "div");
+				GxWebStd.gx_label_ctrl( context, lblTxbhtmlempresasacess_Internalname, lblTxbhtmlempresasacess_Caption, "", "", lblTxbhtmlempresasacess_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_div_start( context, divSelecaoempresas_Internalname, 1, 0, "px", 0, "px", "selecao_empresas", "start", "top", "", "", "div");
+				TempTags = " onfocus=\"gx.evt.onfocus(this, 30,'',true,'',0)\"";
+				GxWebStd.gx_combobox_ctrl1( context, cmbavNovacombo, cmbavNovacombo_Internalname, StringUtil.RTrim( AV140NovaCombo), 1, cmbavNovacombo_Jsonclick, 0, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "svchar", "", 1, 1, 0, 0, 0, "em", 0, "", "", "combo_empresas", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,30);\"", "", true, "HLP_MasterPage.htm");
+				cmbavNovacombo.CurrentValue = StringUtil.RTrim( AV140NovaCombo);
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				/* The ids NOTIFICACOESTOPO and CONFIGURACOES are the ones Refresh's scripts remove for a user without those rights. */
+				context.WriteHtmlText( "<div id=\"NOTIFICACOESTOPO\" class=\"notificacoes_topo\">") ;
+				GxWebStd.gx_label_ctrl( context, lblIcobellnotif_Internalname, "<i class=\"ico ico-bell\"></i>", "", "", lblIcobellnotif_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_label_ctrl( context, lblQtdnotificacoes_Internalname, lblQtdnotificacoes_Caption, "", "", lblQtdnotificacoes_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "qtd_notificacoes", 0, "", lblQtdnotificacoes_Visible, 1, 0, 0, "HLP_MasterPage.htm");
+				GxWebStd.gx_div_start( context, divConteudo_notificacoes_Internalname, 1, 0, "px", 0, "px", "conteudo_notificacoes", "start", "top", "", "", "div");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				context.WriteHtmlText( "</div>") ;
+				context.WriteHtmlText( "<div id=\"CONFIGURACOES\" class=\"configuracoes\">") ;
+				GxWebStd.gx_label_ctrl( context, lblIcocogconfig_Internalname, "<i class=\"ico ico-cog\"></i>", "", "", lblIcocogconfig_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_div_start( context, divConteudo_configuracoes_Internalname, 1, 0, "px", 0, "px", "conteudo_configuracoes", "start", "top", "", "", "div");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				context.WriteHtmlText( "</div>") ;
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				GxWebStd.gx_div_start( context, divSidebar_wrapper_Internalname, 1, 0, "px", 0, "px", "sidebar_wrapper", "start", "top", "", "", "div");
+				GxWebStd.gx_div_start( context, divMenu_master_wrapper_Internalname, 1, 0, "px", 0, "px", "menu_master_wrapper", "start", "top", "", "", "div");
+				GxWebStd.gx_div_start( context, divMenu_master_Internalname, 1, 0, "px", 0, "px", "menu_master", "start", "top", "", "", "div");
+				GxWebStd.gx_div_start( context, divSandwich_menu_Internalname, 1, 0, "px", 0, "px", "menu_sanduiche", "start", "top", "", "", "div");
+				GxWebStd.gx_label_ctrl( context, lblTxbmenusandwich_Internalname, lblTxbmenusandwich_Caption, "", "", lblTxbmenusandwich_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				GxWebStd.gx_div_start( context, divMenu_principal_Internalname, 1, 0, "px", 0, "px", "menu_principal", "start", "top", "", "", "div");
+				GxWebStd.gx_label_ctrl( context, lblTxbinicio_Internalname, lblTxbinicio_Caption, "", "", lblTxbinicio_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_label_ctrl( context, lblTxbemitircfe_Internalname, lblTxbemitircfe_Caption, "", "", lblTxbemitircfe_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_label_ctrl( context, lblTxbconsultarcfe_Internalname, lblTxbconsultarcfe_Caption, "", "", lblTxbconsultarcfe_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_label_ctrl( context, lblTxbreporte_Internalname, lblTxbreporte_Caption, "", "", lblTxbreporte_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_label_ctrl( context, lblTxbcfesrecebidos_Internalname, lblTxbcfesrecebidos_Caption, "", "", lblTxbcfesrecebidos_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_label_ctrl( context, lblTxbpaineldecontrole_Internalname, lblTxbpaineldecontrole_Caption, "", "", lblTxbpaineldecontrole_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_label_ctrl( context, lblTxbdashboard_Internalname, lblTxbdashboard_Caption, "", "", lblTxbdashboard_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				GxWebStd.gx_div_start( context, divDivmobile_Internalname, divDivmobile_Visible, 0, "px", 0, "px", "menu_mobile", "start", "top", "", "", "div");
+				GxWebStd.gx_label_ctrl( context, lblTxbmenumobile_Internalname, lblTxbmenumobile_Caption, "", "", lblTxbmenumobile_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "rodape", "start", "top", "", "", "div");
+				GxWebStd.gx_label_ctrl( context, lblTxbboasvindas2_Internalname, lblTxbboasvindas2_Caption, "", "", lblTxbboasvindas2_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_label_ctrl( context, lblTextversao2_Internalname, lblTextversao2_Caption, "", "", lblTextversao2_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 0, "HLP_MasterPage.htm");
+				GxWebStd.gx_label_ctrl( context, lblTxbprivacidadrodape_Internalname, lblTxbprivacidadrodape_Caption, "", "", lblTxbprivacidadrodape_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				GxWebStd.gx_div_start( context, divBread_Internalname, 1, 0, "px", 0, "px", "bread", "start", "top", "", "", "div");
+				GxWebStd.gx_div_start( context, divConteudo_bread_Internalname, 1, 0, "px", 0, "px", "conteudo_bread", "start", "top", "", "", "div");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				/* Content placeholder */
+				context.WriteHtmlText( "<div") ;
+				GxWebStd.ClassAttribute( context, "gx-content-placeholder conteudo");
+				context.WriteHtmlText( ">") ;
+				Contholder1.Render(context);
+				context.WriteHtmlText( "</div>") ;
+				GxWebStd.gx_div_start( context, divSection1_Internalname, 1, 0, "px", 0, "px", "Section", "start", "top", "", "", "div");
+				GxWebStd.gx_label_ctrl( context, lblTxbhtmlnotificacao_Internalname, lblTxbhtmlnotificacao_Caption, "", "", lblTxbhtmlnotificacao_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_label_ctrl( context, lblTxbhtmlbread_Internalname, lblTxbhtmlbread_Caption, "", "", lblTxbhtmlbread_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_label_ctrl( context, lblTxbhtmlconfiguracoes_Internalname, lblTxbhtmlconfiguracoes_Caption, "", "", lblTxbhtmlconfiguracoes_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_label_ctrl( context, lblTxbjsbrowser_Internalname, lblTxbjsbrowser_Caption, "", "", lblTxbjsbrowser_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				GxWebStd.gx_div_start( context, divSection_Internalname, 1, 0, "px", 0, "px", "Section", "start", "top", "", "", "div");
+				GxWebStd.gx_div_start( context, divDivvariaveisocultas_Internalname, 1, 0, "px", 0, "px", "variaveis_ocultas", "start", "top", "", "", "div");
+				TempTags = " onfocus=\"gx.evt.onfocus(this, 90,'',true,'',0)\"";
+				GxWebStd.gx_combobox_ctrl1( context, cmbavTelaacaonotificacao, cmbavTelaacaonotificacao_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV70telaAcaoNotificacao), 2, 0)), 1, cmbavTelaacaonotificacao_Jsonclick, 0, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "int", "", cmbavTelaacaonotificacao.Visible, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,90);\"", "", true, "HLP_MasterPage.htm");
+				cmbavTelaacaonotificacao.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV70telaAcaoNotificacao), 2, 0));
+				TempTags = " onfocus=\"gx.evt.onfocus(this, 91,'',true,'',0)\"";
+				GxWebStd.gx_single_line_edit( context, edtavTelanotsequencial_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV73telaNotSequencial), 10, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV73telaNotSequencial), "ZZZZZZZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\";gx.evt.onblur(this,91);\"", "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "", "", "", edtavTelanotsequencial_Jsonclick, 0, "Attribute", "", "", "", "", edtavTelanotsequencial_Visible, 1, 0, "number", "1", 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, 0, true, "", "end", false, "", "HLP_MasterPage.htm");
+				GxWebStd.gx_label_ctrl( context, lblJs_Internalname, "", "", "", lblJs_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", lblJs_Visible, 1, 0, 1, "HLP_MasterPage.htm");
+				TempTags = " onfocus=\"gx.evt.onfocus(this, 93,'',true,'',0)\"";
+				GxWebStd.gx_single_line_edit( context, edtavDatahoraatual_Internalname, context.localUtil.TToC( AV116DataHoraAtual, 8, 5, 0, 3, "/", ":", " "), context.localUtil.Format( AV116DataHoraAtual, "99/99/99 99:99"), TempTags+" onchange=\"gx.date.valid_date(this, 8,'DMY',5,24,'spa',false,0);"+";gx.evt.onchange(this, event)\" "+" onblur=\"gx.date.valid_date(this, 8,'DMY',5,24,'spa',false,0);"+";gx.evt.onblur(this,93);\"", "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "", "", "", edtavDatahoraatual_Jsonclick, 0, "Attribute", "", "", "", "", edtavDatahoraatual_Visible, 1, 0, "text", "", 14, "chr", 1, "row", 14, 0, 0, 0, 1, -1, 0, true, "", "end", false, "", "HLP_MasterPage.htm");
+				wb_table1_94_042( true) ;
+				TempTags = " onfocus=\"gx.evt.onfocus(this, 125,'',true,'',0)\"";
+				ClassString = "Attribute";
+				StyleString = "";
+				GxWebStd.gx_checkbox_ctrl( context, chkavIsfirst_Internalname, StringUtil.BoolToStr( AV158isFirst), "", "", chkavIsfirst.Visible, 1, "true", "", StyleString, ClassString, "", "", TempTags+" onclick=\"gx.fn.checkboxClick(125, this, 'true', 'false',"+"'"+sPrefix+"'"+");"+"gx.evt.onchange(this, event);\""+" onblur=\""+""+";gx.evt.onblur(this,125);\"");
+				TempTags = " onfocus=\"gx.evt.onfocus(this, 126,'',true,'',0)\"";
+				ClassString = "Button";
+				StyleString = "";
+				GxWebStd.gx_button_ctrl( context, bttBtnauxcombo_Internalname, "", "Seleccionar", bttBtnauxcombo_Jsonclick, 5, "Seleccionar", "", StyleString, ClassString, bttBtnauxcombo_Visible, 1, "standard", "'"+sPrefix+"'"+",true,"+"'"+"ESELECT_MPAGE."+"'", TempTags, "", context.GetButtonType( ), "HLP_MasterPage.htm");
+				TempTags = " onfocus=\"gx.evt.onfocus(this, 127,'',true,'',0)\"";
+				GxWebStd.gx_button_ctrl( context, bttBtnsair_Internalname, "", "Salir", bttBtnsair_Jsonclick, 5, "Salir", "", StyleString, ClassString, bttBtnsair_Visible, 1, "standard", "'"+sPrefix+"'"+",true,"+"'"+"ESAIR_MPAGE."+"'", TempTags, "", context.GetButtonType( ), "HLP_MasterPage.htm");
+				GxWebStd.gx_label_ctrl( context, lblJsext_Internalname, lblJsext_Caption, "", "", lblJsext_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				TempTags = " onfocus=\"gx.evt.onfocus(this, 129,'',true,'',0)\"";
+				GxWebStd.gx_button_ctrl( context, bttOpenext_Internalname, "", "OpenExt", bttOpenext_Jsonclick, 5, "OpenExt", "", StyleString, ClassString, bttOpenext_Visible, 1, "standard", "'"+sPrefix+"'"+",true,"+"'"+"EOPENEXT_MPAGE."+"'", TempTags, "", context.GetButtonType( ), "HLP_MasterPage.htm");
+				TempTags = " onfocus=\"gx.evt.onfocus(this, 130,'',true,'',0)\"";
+				GxWebStd.gx_single_line_edit( context, edtavExtwlcolor_Internalname, AV157ExtWLColor, StringUtil.RTrim( context.localUtil.Format( AV157ExtWLColor, "")), TempTags+" onchange=\""+"gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,130);\"", "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "", "", "", edtavExtwlcolor_Jsonclick, 0, "Attribute", "", "", "", "", edtavExtwlcolor_Visible, 1, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, -1, true, "", "start", true, "", "HLP_MasterPage.htm");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				GxWebStd.gx_label_ctrl( context, lblTxbgoogleanalytics_Internalname, lblTxbgoogleanalytics_Caption, "", "", lblTxbgoogleanalytics_Jsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_MasterPage.htm");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+			}
+			wbLoad = true;
+		}
+
+		/// <summary>
+		/// The hidden table of the chosen company's data, which the company combo's script fills
+		/// before it presses BTNAUXCOMBO (event Select).
+		/// </summary>
+		protected void wb_table1_94_042( bool wbgen )
+		{
+			if ( wbgen )
+			{
+				/* Table start */
+				sStyleString = "";
+				if ( tblTableauxcombo_Visible == 0 )
+				{
+					sStyleString = sStyleString + "display:none;";
+				}
+				GxWebStd.gx_table_start( context, tblTableauxcombo_Internalname, tblTableauxcombo_Internalname, "", "Table", 0, "", "", 1, 2, sStyleString, "", "", 0);
+				context.WriteHtmlText( "<tbody>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td>") ;
+				/* Table start */
+				GxWebStd.gx_table_start( context, tblTable1_Internalname, tblTable1_Internalname, "", "Table", 0, "", "", 1, 2, "", "", "", 0);
+				context.WriteHtmlText( "<tbody>") ;
+				wb_row_042( lblTextblock1_Internalname, "Ambiente", lblTextblock1_Jsonclick) ;
+				GxWebStd.gx_combobox_ctrl1( context, cmbavDataempambiente, cmbavDataempambiente_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV132DATAEMPAMBIENTE), 1, 0)), 1, cmbavDataempambiente_Jsonclick, 0, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "int", "", 1, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "HLP_MasterPage.htm");
+				cmbavDataempambiente.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV132DATAEMPAMBIENTE), 1, 0));
+				context.WriteHtmlText( "</td></tr>") ;
+				wb_row_042( lblTextblock2_Internalname, "Cod. DGI Sucursal", lblTextblock2_Jsonclick) ;
+				GxWebStd.gx_single_line_edit( context, edtavDataempcoddgisucursal_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV133DATAEMPCODDGISucursal), 4, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV133DATAEMPCODDGISucursal), "ZZZ9")), "", "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "", "", "", edtavDataempcoddgisucursal_Jsonclick, 0, "Attribute", "", "", "", "", 1, 1, 0, "number", "1", 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, 0, true, "", "end", false, "", "HLP_MasterPage.htm");
+				context.WriteHtmlText( "</td></tr>") ;
+				wb_row_042( lblTextblock3_Internalname, "Código", lblTextblock3_Jsonclick) ;
+				GxWebStd.gx_single_line_edit( context, edtavDataempcodigo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV134DATAEMPCODIGO), 10, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV134DATAEMPCODIGO), "ZZZZZZZZZ9")), "", "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "", "", "", edtavDataempcodigo_Jsonclick, 0, "Attribute", "", "", "", "", 1, 1, 0, "number", "1", 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, 0, true, "", "end", false, "", "HLP_MasterPage.htm");
+				context.WriteHtmlText( "</td></tr>") ;
+				wb_row_042( lblTextblock4_Internalname, "Sucursal", lblTextblock4_Jsonclick) ;
+				GxWebStd.gx_single_line_edit( context, edtavDataempnomsucursal_Internalname, AV135DATAEMPNOMSUCURSAL, StringUtil.RTrim( context.localUtil.Format( AV135DATAEMPNOMSUCURSAL, "")), "", "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "", "", "", edtavDataempnomsucursal_Jsonclick, 0, "Attribute", "", "", "", "", 1, 1, 0, "text", "", 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, -1, true, "", "start", true, "", "HLP_MasterPage.htm");
+				context.WriteHtmlText( "</td></tr>") ;
+				wb_row_042( lblTextblock5_Internalname, "Razón Social", lblTextblock5_Jsonclick) ;
+				GxWebStd.gx_single_line_edit( context, edtavDataemprazsocial_Internalname, AV136DATAEMPRAZSOCIAL, StringUtil.RTrim( context.localUtil.Format( AV136DATAEMPRAZSOCIAL, "")), "", "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "", "", "", edtavDataemprazsocial_Jsonclick, 0, "Attribute", "", "", "", "", 1, 1, 0, "text", "", 80, "chr", 1, "row", 150, 0, 0, 0, 1, -1, -1, true, "", "start", true, "", "HLP_MasterPage.htm");
+				context.WriteHtmlText( "</td></tr>") ;
+				wb_row_042( lblTextblock6_Internalname, "Estado", lblTextblock6_Jsonclick) ;
+				GxWebStd.gx_combobox_ctrl1( context, cmbavDataempsucstatus, cmbavDataempsucstatus_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV137DATAEMPSUCSTATUS), 1, 0)), 1, cmbavDataempsucstatus_Jsonclick, 0, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "int", "", 1, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "HLP_MasterPage.htm");
+				cmbavDataempsucstatus.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV137DATAEMPSUCSTATUS), 1, 0));
+				context.WriteHtmlText( "</td></tr>") ;
+				wb_row_042( lblTextblock7_Internalname, "RUC", lblTextblock7_Jsonclick) ;
+				GxWebStd.gx_single_line_edit( context, edtavDataruc_Internalname, StringUtil.RTrim( AV138DATARUC), StringUtil.RTrim( context.localUtil.Format( AV138DATARUC, "")), "", "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "", "", "", edtavDataruc_Jsonclick, 0, "Attribute", "", "", "", "", 1, 1, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, -1, true, "", "start", true, "", "HLP_MasterPage.htm");
+				GxWebStd.gx_combobox_ctrl1( context, cmbavDatausrtipo, cmbavDatausrtipo_Internalname, StringUtil.RTrim( AV141DATAUSRTIPO), 1, cmbavDatausrtipo_Jsonclick, 0, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "char", "", 1, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "HLP_MasterPage.htm");
+				cmbavDatausrtipo.CurrentValue = StringUtil.RTrim( AV141DATAUSRTIPO);
+				context.WriteHtmlText( "</td></tr>") ;
+				context.WriteHtmlText( "</tbody>") ;
+				context.WriteHtmlText( "</table>") ;
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "</tbody>") ;
+				context.WriteHtmlText( "</table>") ;
+			}
+		}
+
+		/// <summary>
+		/// Opens a row of TABLE1 with its text block; the field follows in the second cell.
+		/// </summary>
+		protected void wb_row_042( string lblName ,
+		                           string lblCaption ,
+		                           string lblJsonclick )
+		{
+			context.WriteHtmlText( "<tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblName, lblCaption, "", "", lblJsonclick, "'"+sPrefix+"'"+",true,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 0, "HLP_MasterPage.htm");
+			context.WriteHtmlText( "</td><td>") ;
+		}
+
+		/// <summary>
+		/// The combos' names and items (the domains of the company's environment and status, the
+		/// user type and the notification action) and the isFirst checkbox.
+		/// </summary>
+		protected void init_web_controls( )
+		{
+			cmbavNovacombo.Name = "vNOVACOMBO_MPAGE";
+			cmbavNovacombo.WebTags = "";
+			cmbavTelaacaonotificacao.Name = "vTELAACAONOTIFICACAO_MPAGE";
+			cmbavTelaacaonotificacao.WebTags = "";
+			cmbavTelaacaonotificacao.addItem(StringUtil.Trim( StringUtil.Str( (decimal)(0), 2, 0)), "", 0);
+			AV162GXV1 = gxdomainacaonotificacao.getValues();
+			for ( AV163GXV2 = 1 ; AV163GXV2 <= AV162GXV1.Count ; AV163GXV2++ )
+			{
+				AV68AcaoNotificacao = (short)(AV162GXV1.GetNumeric(AV163GXV2));
+				cmbavTelaacaonotificacao.addItem(StringUtil.Trim( StringUtil.Str( (decimal)(AV68AcaoNotificacao), 2, 0)), gxdomainacaonotificacao.getDescription(context,AV68AcaoNotificacao), 0);
+			}
+			cmbavDataempambiente.Name = "vDATAEMPAMBIENTE_MPAGE";
+			cmbavDataempambiente.WebTags = "";
+			cmbavDataempambiente.addItem("1", "Testing", 0);
+			cmbavDataempambiente.addItem("2", "Homologación", 0);
+			cmbavDataempambiente.addItem("3", "Producción", 0);
+			cmbavDataempsucstatus.Name = "vDATAEMPSUCSTATUS_MPAGE";
+			cmbavDataempsucstatus.WebTags = "";
+			cmbavDataempsucstatus.addItem("1", "Liberada", 0);
+			cmbavDataempsucstatus.addItem("2", "Bloqueada", 0);
+			cmbavDataempsucstatus.addItem("3", "Inactiva", 0);
+			cmbavDatausrtipo.Name = "vDATAUSRTIPO_MPAGE";
+			cmbavDatausrtipo.WebTags = "";
+			cmbavDatausrtipo.addItem("N", "Normal", 0);
+			cmbavDatausrtipo.addItem("P", "Socio", 0);
+			cmbavDatausrtipo.addItem("A", "Administrador", 0);
+			chkavIsfirst.Name = "vISFIRST_MPAGE";
+			chkavIsfirst.WebTags = "";
+			chkavIsfirst.Caption = "";
+			AssignProp("", true, chkavIsfirst_Internalname, "TitleCaption", chkavIsfirst.Caption, true);
+			chkavIsfirst.CheckedValue = "false";
+			AV158isFirst = StringUtil.StrToBool( StringUtil.BoolToStr( AV158isFirst));
+			AssignAttri("", true, "AV158isFirst", AV158isFirst);
+		}
+
+		protected void init_default_properties( )
+		{
+			cmbavTelaacaonotificacao_Internalname = "vTELAACAONOTIFICACAO_MPAGE";
+			edtavTelanotsequencial_Internalname = "vTELANOTSEQUENCIAL_MPAGE";
+			lblJs_Internalname = "JS_MPAGE";
+			edtavDatahoraatual_Internalname = "vDATAHORAATUAL_MPAGE";
+			tblTableauxcombo_Internalname = "TABLEAUXCOMBO_MPAGE";
+			bttBtnauxcombo_Internalname = "BTNAUXCOMBO_MPAGE";
+			bttBtnsair_Internalname = "BTNSAIR_MPAGE";
+			bttOpenext_Internalname = "OPENEXT_MPAGE";
+			edtavExtwlcolor_Internalname = "vEXTWLCOLOR_MPAGE";
+			chkavIsfirst_Internalname = "vISFIRST_MPAGE";
+			divAvisohomologacao_Internalname = "AVISOHOMOLOGACAO_MPAGE";
+			divDivtudo_Internalname = "DIVTUDO_MPAGE";
+			divDivtudocabecalho_Internalname = "DIVTUDOCABECALHO_MPAGE";
+			divDados_user_logado_Internalname = "DADOS_USER_LOGADO_MPAGE";
+			lblDiviconebemvindo_Internalname = "DIVICONEBEMVINDO_MPAGE";
+			lblTxbboasvindas_Internalname = "TXBBOASVINDAS_MPAGE";
+			divMenusuperior_Internalname = "MENUSUPERIOR_MPAGE";
+			lblExtensions_Internalname = "EXTENSIONS_MPAGE";
+			lblNews_Internalname = "NEWS_MPAGE";
+			lblCt_inicio_Internalname = "CT_INICIO_MPAGE";
+			lblTxtajuda_Internalname = "TXTAJUDA_MPAGE";
+			lblCt_sair_Internalname = "CT_SAIR_MPAGE";
+			lblLogocomlink_Internalname = "LOGOCOMLINK_MPAGE";
+			divMenu_config_Internalname = "MENU_CONFIG_MPAGE";
+			lblTxbhtmlempresasacess_Internalname = "TXBHTMLEMPRESASACESS_MPAGE";
+			divSelecaoempresas_Internalname = "SELECAOEMPRESAS_MPAGE";
+			cmbavNovacombo_Internalname = "vNOVACOMBO_MPAGE";
+			lblIcobellnotif_Internalname = "ICOBELLNOTIF_MPAGE";
+			lblQtdnotificacoes_Internalname = "QTDNOTIFICACOES_MPAGE";
+			divConteudo_notificacoes_Internalname = "CONTEUDO_NOTIFICACOES_MPAGE";
+			lblIcocogconfig_Internalname = "ICOCOGCONFIG_MPAGE";
+			divConteudo_configuracoes_Internalname = "CONTEUDO_CONFIGURACOES_MPAGE";
+			divSidebar_wrapper_Internalname = "SIDEBAR_WRAPPER_MPAGE";
+			divMenu_master_wrapper_Internalname = "MENU_MASTER_WRAPPER_MPAGE";
+			divMenu_master_Internalname = "MENU_MASTER_MPAGE";
+			divSandwich_menu_Internalname = "SANDWICH_MENU_MPAGE";
+			lblTxbmenusandwich_Internalname = "TXBMENUSANDWICH_MPAGE";
+			divMenu_principal_Internalname = "MENU_PRINCIPAL_MPAGE";
+			lblTxbinicio_Internalname = "TXBINICIO_MPAGE";
+			lblTxbemitircfe_Internalname = "TXBEMITIRCFE_MPAGE";
+			lblTxbconsultarcfe_Internalname = "TXBCONSULTARCFE_MPAGE";
+			lblTxbreporte_Internalname = "TXBREPORTE_MPAGE";
+			lblTxbcfesrecebidos_Internalname = "TXBCFESRECEBIDOS_MPAGE";
+			lblTxbpaineldecontrole_Internalname = "TXBPAINELDECONTROLE_MPAGE";
+			lblTxbdashboard_Internalname = "TXBDASHBOARD_MPAGE";
+			divDivmobile_Internalname = "DIVMOBILE_MPAGE";
+			lblTxbmenumobile_Internalname = "TXBMENUMOBILE_MPAGE";
+			lblTxbboasvindas2_Internalname = "TXBBOASVINDAS2_MPAGE";
+			lblTextversao2_Internalname = "TEXTVERSAO2_MPAGE";
+			lblTxbprivacidadrodape_Internalname = "TXBPRIVACIDADRODAPE_MPAGE";
+			divBread_Internalname = "BREAD_MPAGE";
+			divConteudo_bread_Internalname = "CONTEUDO_BREAD_MPAGE";
+			divSection1_Internalname = "SECTION1_MPAGE";
+			lblTxbhtmlnotificacao_Internalname = "TXBHTMLNOTIFICACAO_MPAGE";
+			lblTxbhtmlbread_Internalname = "TXBHTMLBREAD_MPAGE";
+			lblTxbhtmlconfiguracoes_Internalname = "TXBHTMLCONFIGURACOES_MPAGE";
+			lblTxbjsbrowser_Internalname = "TXBJSBROWSER_MPAGE";
+			divSection_Internalname = "SECTION_MPAGE";
+			divDivvariaveisocultas_Internalname = "DIVVARIAVEISOCULTAS_MPAGE";
+			lblJsext_Internalname = "JSEXT_MPAGE";
+			lblTxbgoogleanalytics_Internalname = "TXBGOOGLEANALYTICS_MPAGE";
+			cmbavDataempambiente_Internalname = "vDATAEMPAMBIENTE_MPAGE";
+			edtavDataempcoddgisucursal_Internalname = "vDATAEMPCODDGISUCURSAL_MPAGE";
+			edtavDataempcodigo_Internalname = "vDATAEMPCODIGO_MPAGE";
+			edtavDataempnomsucursal_Internalname = "vDATAEMPNOMSUCURSAL_MPAGE";
+			edtavDataemprazsocial_Internalname = "vDATAEMPRAZSOCIAL_MPAGE";
+			cmbavDataempsucstatus_Internalname = "vDATAEMPSUCSTATUS_MPAGE";
+			edtavDataruc_Internalname = "vDATARUC_MPAGE";
+			cmbavDatausrtipo_Internalname = "vDATAUSRTIPO_MPAGE";
+			lblTextblock1_Internalname = "TEXTBLOCK1_MPAGE";
+			lblTextblock2_Internalname = "TEXTBLOCK2_MPAGE";
+			lblTextblock3_Internalname = "TEXTBLOCK3_MPAGE";
+			lblTextblock4_Internalname = "TEXTBLOCK4_MPAGE";
+			lblTextblock5_Internalname = "TEXTBLOCK5_MPAGE";
+			lblTextblock6_Internalname = "TEXTBLOCK6_MPAGE";
+			lblTextblock7_Internalname = "TEXTBLOCK7_MPAGE";
+			tblTable1_Internalname = "TABLE1_MPAGE";
+			Form.Internalname = "FORM_MPAGE";
+		}
+
 		private short nRcdExists_5 ;
 		private short nIsMod_5 ;
 		private short nRcdExists_4 ;

@@ -7,6 +7,7 @@ using GeneXus.Utils;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using System.Net;
+using GeneXus.Data.NTier.ADO;
 
 namespace GeneXus.Programs {
 	/// <summary>

@@ -572,9 +572,9 @@ namespace GeneXus.Programs
 	{
 		private static CursorDef[] def= new CursorDef[]
 		 {
-		 	new CursorDef("P00082", "SELECT UsrEmail, UsrTpoLogin, UsrAtivo, UsrEmailConfirmado, UsrEmailLimiteLogin, UsrTipo, UsrAutenticacao, UsrSal, UsrSenha, UsrCodigo FROM Usuario WHERE UsrEmail = @UsrEmail ORDER BY UsrEmail  OPTION(OPTIMIZE FOR UNKNOWN, FAST 1)")
-			,new CursorDef("P00083", "SELECT ParServidorLDAP, ParPortaLDAP, ParSegurancaLDAP, ParMetodoAuthLDAP, ParCodigo FROM Parametros ORDER BY ParCodigo  OPTION(OPTIMIZE FOR UNKNOWN, FAST 1)")
-			,new CursorDef("P00084", "SELECT ParSsoGoogle, ParSsoGoogleUsuarios, ParSsoGoogleDominios, ParSsoGoogleDominiosBloqueados, ParCodigo FROM Parametros ORDER BY ParCodigo  OPTION(OPTIMIZE FOR UNKNOWN, FAST 1)")
+		 	new CursorDef("P00082", "SELECT UsrEmail, UsrTpoLogin, UsrAtivo, UsrEmailConfirmado, UsrEmailLimiteLogin, UsrTipo, UsrAutenticacao, UsrSal, UsrSenha, UsrCodigo FROM TNUC002 WHERE UsrEmail = @UsrEmail ORDER BY UsrEmail  OPTION(OPTIMIZE FOR UNKNOWN, FAST 1)")
+			,new CursorDef("P00083", "SELECT ParServidorLDAP, ParPortaLDAP, ParSegurancaLDAP, ParMetodoAuthLDAP, ParCodigo FROM GALRORIO ORDER BY ParCodigo  OPTION(OPTIMIZE FOR UNKNOWN, FAST 1)")
+			,new CursorDef("P00084", "SELECT ParSsoGoogle, ParSsoGoogleUsuarios, ParSsoGoogleDominios, ParSsoGoogleDominiosBloqueados, ParCodigo FROM GALRORIO ORDER BY ParCodigo  OPTION(OPTIMIZE FOR UNKNOWN, FAST 1)")
 		 }
 		;
 		public ICursor[] getCursors( )

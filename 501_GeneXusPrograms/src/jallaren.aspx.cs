@@ -557,12 +557,12 @@ namespace GeneXus.Programs {
                      // The query string is trusted only if it decrypts with the site key, its last
                      // 6 characters match the checksum of the rest, and it starts with this page's
                      // name; anything else gets a 403 and GxWebError blocks later steps.
-                     if ( ( StringUtil.StrCmp(StringUtil.Right( GXDecQS, 6), Crypto.CheckSum( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), 6)) == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( GXDecQS, 1, 12), "jallaren.aspx") == 0 ) )
+                     if ( ( StringUtil.StrCmp(StringUtil.Right( GXDecQS, 6), Crypto.CheckSum( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), 6)) == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( GXDecQS, 1, 13), "jallaren.aspx") == 0 ) )
                      {
-                        // Strips the 6-character checksum from the end and the 12-character
+                        // Strips the 6-character checksum from the end and the 13-character
                         // "jallaren.aspx" prefix from the start, leaving only the parameters. For
                         // example, "jallaren.aspx3" plus a checksum becomes "3".
-                        SetQueryString( StringUtil.Right( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), (short)(StringUtil.Len( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)))-12)));
+                        SetQueryString( StringUtil.Right( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), (short)(StringUtil.Len( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)))-13)));
                      }
                      else
                      {
@@ -1044,9 +1044,9 @@ namespace GeneXus.Programs {
          AssignProp("", false, lblTeste_Internalname, "Caption", lblTeste_Caption, true);
          // Preconnects to the reCAPTCHA hosts ahead of time so the token request starts sooner.
          Form.Headerrawhtml += "<link rel=\"preconnect\" href=\"https://www.google.com\"><link rel=\"preconnect\" href=\"https://www.gstatic.com\" crossorigin>";
-         // When reCAPTCHA is on, the script returned by pnuc733 is added after the valorFirst
+         // When reCAPTCHA is on, the script returned by pnuc406 is added after the valorFirst
          // declaration, which must come first because verificaRecaptcha reads it.
-         new pnuc733(context ).execute( out  AV89AuxtokenValue, out  AV81isRecaptcha) ;
+         new pnuc406(context ).execute( out  AV89AuxtokenValue, out  AV81isRecaptcha) ;
          AssignAttri("", false, "AV81isRecaptcha", AV81isRecaptcha);
          lblRecaptcha_Caption = "<script> var valorFirst = true </script>";
          AssignProp("", false, lblRecaptcha_Internalname, "Caption", lblRecaptcha_Caption, true);
@@ -1223,7 +1223,7 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "AV88Url", AV88Url);
          // The reCAPTCHA setting is read again here instead of relying on the posted vISRECAPTCHA
          // value, so the hidden client checkbox cannot switch the check off.
-         new pnuc733(context ).execute( out  AV89AuxtokenValue, out  AV81isRecaptcha) ;
+         new pnuc406(context ).execute( out  AV89AuxtokenValue, out  AV81isRecaptcha) ;
          AssignAttri("", false, "AV81isRecaptcha", AV81isRecaptcha);
          if ( AV81isRecaptcha )
          {

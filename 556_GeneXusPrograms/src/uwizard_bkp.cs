@@ -1005,9 +1005,9 @@ namespace GeneXus.Programs {
 		{
 			/* 'CONFIGURARCONECTORES' Routine */
 			GXt_char2 = AV62Retorno;
-			new GeneXus.Programs.pnuc030(context, remoteHandle, base.context).execute( AV22DBHostName, AV23DBHostPort, AV25DBName, AV26DBUserName, AV27DBUserPassword, "WIN", out  GXt_char2) ;
+			new GeneXus.Programs.pwiz002(context, remoteHandle, base.context).execute( AV22DBHostName, AV23DBHostPort, AV25DBName, AV26DBUserName, AV27DBUserPassword, "WIN", out  GXt_char2) ;
 			AV62Retorno = GXt_char2;
-			// AV62Retorno keeps the result of the last pnuc030 call. S252 runs its steps only
+			// AV62Retorno keeps the result of the last pwiz002 call. S252 runs its steps only
 			// while it equals "OK".
 			if ( StringUtil.StrCmp(AV62Retorno, "OK") == 0 )
 			{
@@ -1039,14 +1039,14 @@ namespace GeneXus.Programs {
 		}
 		
 		/// <summary>
-		/// One pnuc030 call for the module named in AV67ServerName. A result other than "OK" sets
+		/// One pwiz002 call for the module named in AV67ServerName. A result other than "OK" sets
 		/// AV66Segue to 0.
 		/// </summary>
 		protected void S242( )
 		{
 			/* 'EXEC' Routine */
 			GXt_char2 = AV62Retorno;
-			new GeneXus.Programs.pnuc030(context, remoteHandle, base.context).execute( AV22DBHostName, AV23DBHostPort, AV25DBName, AV26DBUserName, AV27DBUserPassword, AV67ServerName, out  GXt_char2) ;
+			new GeneXus.Programs.pwiz002(context, remoteHandle, base.context).execute( AV22DBHostName, AV23DBHostPort, AV25DBName, AV26DBUserName, AV27DBUserPassword, AV67ServerName, out  GXt_char2) ;
 			AV62Retorno = GXt_char2;
 			if ( StringUtil.StrCmp(AV62Retorno, "OK") != 0 )
 			{
@@ -1622,7 +1622,7 @@ namespace GeneXus.Programs {
 				AV89GXV2 = 1;
 				while ( AV89GXV2 <= AV88GXV1.ItemCount )
 				{
-					AV36File = ((global::GxFile)AV88GXV1.Item(AV89GXV2));
+					AV36File = ((GxFile)AV88GXV1.Item(AV89GXV2));
 					AV10CaminhoCertificado = AV36File.GetAbsoluteName();
 					S342 ();
 					if (returnInSub) return;
@@ -2110,7 +2110,7 @@ namespace GeneXus.Programs {
 				AV20DBConnection.Connection.Disconnect();
 				AV20DBConnection.Connection.ShowPrompt = 2;
 				// Example: name "Fact" on host "srv01" gives "DATABASE=Fact;SERVER=srv01". The
-				// port field is not part of this string; only pnuc030 receives it.
+				// port field is not part of this string; only pwiz002 receives it.
 				AV20DBConnection.Connection.Data = "DATABASE="+AV25DBName+";SERVER="+AV22DBHostName;
 				AV20DBConnection.Connection.UserId = AV26DBUserName;
 				AV20DBConnection.Connection.UserPassword = AV27DBUserPassword;
@@ -2955,9 +2955,9 @@ namespace GeneXus.Programs {
 		protected GeneXus.Data.ADO.GxDataStore AV20DBConnection ;
 		[ObjectCollection(ItemType=typeof( String ))]
 		protected IGxCollection AV15CharacterCollection ;
-		protected global::GxFile AV36File ;
-		protected global::GxDirectory AV29Directory ;
-		protected global::GxFileCollection AV88GXV1 ;
+		protected GxFile AV36File ;
+		protected GxDirectory AV29Directory ;
+		protected GxFileCollection AV88GXV1 ;
 		protected SdtBackGroundService AV8BackGroundService ;
 		protected SdtMigrateDatabase AV45MigrateDatabase ;
 		protected SdtSDTParCBD001 AV65SDTParCBD001 ;

@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    /// <summary>
    /// The cursors of reorg.PreviousCheck: each reads the schema the connection works in, P00012 on

@@ -49,6 +49,7 @@ namespace WebHost
 				File.Copy(exe, copy, true);
 			var listener = new HttpListener();
 			listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+			listener.Prefixes.Add("http://localhost:" + port + "/");
 			listener.Start();
 			Console.WriteLine("Serving " + site + " at http://127.0.0.1:" + port + "/");
 			while (true)
@@ -75,6 +76,12 @@ namespace WebHost
 			HttpListenerResponse s = c.Response;
 			try
 			{
+				// As IIS does, the site's bin/ (the program's assemblies) is not served.
+				if (Uri.UnescapeDataString(q.Url.AbsolutePath).TrimStart('/').StartsWith("bin/", StringComparison.OrdinalIgnoreCase))
+				{
+					s.StatusCode = 404;
+					return;
+				}
 				var body = new MemoryStream();
 				q.InputStream.CopyTo(body);
 				var req = new Request
@@ -107,7 +114,7 @@ namespace WebHost
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e);
-				s.StatusCode = 500;
+				try { s.StatusCode = 500; } catch (Exception) { }
 			}
 			finally
 			{

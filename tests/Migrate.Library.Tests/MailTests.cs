@@ -101,6 +101,25 @@ public class MailTests
     }
 
     [Fact]
+    public void GoogleOAuth2SwitchesToTokenLoginAndTheGmailApi()
+    {
+        var msg = new SMTPMessage();
+        msg.FormMessage("sender@localhost", "oauth", "x", false, "");
+        msg.AddTo("tests@localhost");
+        msg.Prepare();
+        var smtp = new SMTPMail { ServerHost = "127.0.0.1", ServerPort = 2525, UserName = "tests@localhost", UserPassword = "tests", UseOAuth2Google = true };
+        string error;
+        Assert.False(smtp.Send(msg.Mail, out error));
+        Assert.Contains("Invalid authentication mechanism", error);
+
+        // The message is looked up among the Gmail ids that ConnectGoogle listed (none), not on a POP server.
+        var pop = new POPMail { UseOAuth2Google = true };
+        pop.Disconnect();
+        pop.GetMessage(1);
+        Assert.StartsWith("Erro genérico: Index was out of range", pop.ErrorDescription);
+    }
+
+    [Fact]
     public void ParserReadsSenderIpAndFiltersAttachments()
     {
         string raw = "Received: from mx (mx [127.0.0.1]) by localhost\r\nFrom: Ana <ana@localhost>\r\nTo: tests@localhost\r\nSubject: nota\r\n" +

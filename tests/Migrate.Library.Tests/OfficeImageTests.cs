@@ -41,6 +41,16 @@ public class OfficeImageTests
     }
 
     [Fact]
+    public void QrCodeTakesTheReportsSizeByDefault()
+    {
+        var qr = new Migrate.Library.QRCode.QRCodeUtil();
+        string jpeg = qr.GerarQRCode("https://localhost/cfe?id=123");
+        using (var bmp = new Bitmap(new MemoryStream(Convert.FromBase64String(jpeg))))
+            Assert.Equal(new Size(123, 123), bmp.Size);
+        Assert.Equal("https://localhost/cfe?id=123", qr.DecodificarQRCode(jpeg));
+    }
+
+    [Fact]
     public void ImageResizesAndGrowsCanvas()
     {
         string png;

@@ -135,6 +135,28 @@ public class RedisTests
     }
 
     [Fact]
+    public void ConnectionHandsOutKeysAndServerInfo()
+    {
+        var redis = new RedisConnection();
+        Assert.True(redis.Connect());
+        var s = redis.String(p + "s");
+        Assert.Null(s.Get());
+        Assert.True(s.SetExpireSeconds("-03:00", 60));
+        Assert.Equal(6, s.Length());
+        Assert.InRange(redis.GetDatabase().KeyTimeToLive(p + "s").Value.TotalSeconds, 1, 60);
+        s.Set("x");
+        Assert.Equal("x", s.Get());
+        Assert.Equal(0, redis.List(p + "s2").Length());
+        Assert.True(s.Delete());
+        Assert.StartsWith("# Keyspace", redis.GetSectionInfo("keyspace"));
+        Assert.Equal(redis.GetSingleInfo("server", "tcp_port"), redis.RedisPorta.ToString());
+        Assert.Equal("", redis.GetSingleInfo("server", "missing"));
+        Assert.Contains(redis.GetClientList(), c => c.Name == "Migrate.Redis.RedisProvider");
+        redis.Close();
+        Assert.Throws<ObjectDisposedException>(() => s.Get());
+    }
+
+    [Fact]
     public void ClientInfoCopiesTheLibraryClientList()
     {
         var clients = RedisProvider.Provider.GetServer().ClientList().Select(c => (GxRedisClientInfo)c).ToList();

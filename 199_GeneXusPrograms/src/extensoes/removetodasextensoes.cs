@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using GxEncryptionCryptoUtils = GeneXus.Encryption.GxEncryptionCryptoUtils;
 using System.Web.Services;
 using GeneXus;
 using GeneXus.Programs;

@@ -31,8 +31,15 @@ namespace Migrate.Library.Mail
 			set;
 		}
 
+		/// <summary>
+		/// Sends Connect, Disconnect, GetMessage and DeleteMessage to their Google variants.
+		/// </summary>
+		public bool UseOAuth2Google { get; set; }
+
 		public int Connect()
 		{
+            if (UseOAuth2Google)
+                return ConnectGoogle();
             try
             {
                 // An existing session is closed first so that calling Connect twice starts a fresh
@@ -77,6 +84,11 @@ namespace Migrate.Library.Mail
 
 		public void Disconnect()
 		{
+            if (UseOAuth2Google)
+            {
+                DisconnectGoogle();
+                return;
+            }
             try
             {
                 if (this.pop.Connected)
@@ -99,6 +111,11 @@ namespace Migrate.Library.Mail
 		/// </summary>
 		public void GetMessage(int i)
 		{
+            if (UseOAuth2Google)
+            {
+                GetMessageGoogle(i);
+                return;
+            }
             try
             {
                 this.mensagem = this.pop.GetMessage(i);
@@ -120,6 +137,11 @@ namespace Migrate.Library.Mail
 
 		public void DeleteMessage(int i)
 		{
+            if (UseOAuth2Google)
+            {
+                DeleteMessageGoogle(i);
+                return;
+            }
             try
             {
                 this.pop.DeleteMessage(i);

@@ -25,6 +25,7 @@ namespace Migrate.Library.Mail
         public string UserPassword { get; set; }
         public bool UseSSL { get; set; }
         public int authMethod { get; set; }
+        public bool UseOAuth2Google { get; set; }
 
         public bool Send(MimeMessage mail, out string error)
         {
@@ -47,9 +48,9 @@ namespace Migrate.Library.Mail
                 var client = new SmtpClient();
                 client.Timeout = Timeout;
                 client.Connect(this.ServerHost, this.ServerPort, secureSocketOptions);
-                // Only 0 (plain credentials) and 4 (OAuth2) authenticate; any other value sends
-                // the mail without logging in.
-                if (authMethod == 4)
+                // Only 0 (plain credentials) and 4 (OAuth2, also whenever UseOAuth2Google is set)
+                // authenticate; any other value sends the mail without logging in.
+                if (authMethod == 4 || UseOAuth2Google)
                 {
                     SaslMechanismOAuth2 oauth2 = new SaslMechanismOAuth2(cred);
                     client.Authenticate(oauth2);

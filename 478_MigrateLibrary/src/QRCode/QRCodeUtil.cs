@@ -30,6 +30,14 @@ namespace Migrate.Library.QRCode
 			return IMG_BASE64;
 		}
 
+		/// <summary>
+		/// At 123 x 123, the size at which the invoice reports draw it.
+		/// </summary>
+		public string GerarQRCode(string text)
+		{
+			return GerarQRCode(text, 123, 123);
+		}
+
 		public string DecodificarQRCode(string base64)
 		{
 			var ms = new MemoryStream(Convert.FromBase64String(base64));

@@ -12,6 +12,9 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
 namespace GeneXus.Programs.blacklistemails {
 	/// <summary>
 	/// Adds one to the block count of a blacklisted address and returns the new count. Addresses

@@ -11,6 +11,9 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
 namespace GeneXus.Programs.extensoes {
 	/// <summary>
 	/// Reads the parameter text of one extension row by sequence number. Returns an empty string

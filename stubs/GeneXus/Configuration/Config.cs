@@ -23,6 +23,20 @@ namespace GeneXus.Configuration
 			set { configFileName = value ?? ""; settings = null; }
 		}
 
+		/// <summary>Takes a "\config:file" argument out of args and reads that config file.</summary>
+		public static void ParseArgs(ref string[] args)
+		{
+			List<string> rest = new List<string>();
+			foreach (string arg in args)
+			{
+				if (arg.StartsWith(@"\config:", StringComparison.Ordinal))
+					ConfigFileName = arg.Substring(@"\config:".Length);
+				else
+					rest.Add(arg);
+			}
+			args = rest.ToArray();
+		}
+
 		internal static bool GetValueOf(string key, out string value) => Settings.TryGetValue(key, out value);
 
 		internal static IEnumerable<string> Keys => Settings.Keys;

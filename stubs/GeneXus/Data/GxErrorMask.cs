@@ -24,6 +24,18 @@ namespace GeneXus.Data
 		public static readonly GxErrorMask GX_MASKLOOPLOCK = new GxErrorMask(32);
 		public static readonly GxErrorMask GX_MASKLOCKERR = new GxErrorMask(64);
 		public static readonly GxErrorMask GX_MASKOBJECTNOTFOUND = new GxErrorMask(128);
+		// Kinds this runtime has no behaviour for tolerate nothing; the two loop kinds retry on locks.
+		public static readonly GxErrorMask GX_MASKKEYLOCK = new GxErrorMask(0);
+		public static readonly GxErrorMask GX_MASKLOOPLOCKQUERY = GX_MASKLOOPLOCK;
+		public static readonly GxErrorMask GX_NOENDINGCONCURRENCYNOLOCK = new GxErrorMask(0);
+		public static readonly GxErrorMask GX_MASK_LOOP = GX_MASKLOOPLOCK;
+		public static readonly GxErrorMask GX_FORCE_MEM = new GxErrorMask(0);
+		public static readonly GxErrorMask GX_MASKCURSORSCROLLSENSITIVITY = new GxErrorMask(0);
+		public static readonly GxErrorMask GX_MASKCURSORDEF = new GxErrorMask(0);
+		public static readonly GxErrorMask GX_NONMASKABLE = new GxErrorMask(0);
+		public static readonly GxErrorMask GX_MASKSKIPRULES = new GxErrorMask(0);
+		public static readonly GxErrorMask GX_MASKNULLTSELECT = new GxErrorMask(0);
+		public static readonly GxErrorMask GX_MASKMEMOUPD = new GxErrorMask(0);
 
 		public static GxErrorMask operator |(GxErrorMask a, GxErrorMask b) => new GxErrorMask(a.bits | b.bits);
 
@@ -35,8 +47,21 @@ namespace GeneXus.Data
 		internal bool Any(GxErrorMask kinds) => (bits & kinds.bits) != 0;
 	}
 
-	/// <summary>The error handler a command may be given; the reorganization passes none.</summary>
+	/// <summary>A routine of the program that handles a database error (it reads context.Gx_err/Gx_dbt).</summary>
+	public delegate void ErrorHandler();
+
+	/// <summary>
+	/// The error handler a cursor or command may be given: on an error its mask does not tolerate, the
+	/// routine runs with context.Gx_err/Gx_dbt set and Gx_eop at 1; a routine that clears Gx_eop has
+	/// handled the error and the program goes on, else the error is thrown.
+	/// </summary>
 	public partial class GxErrorHandler
 	{
+		public GxErrorHandler(ErrorHandler handler, object info)
+		{
+			Handler = handler;
+		}
+
+		internal ErrorHandler Handler { get; }
 	}
 }

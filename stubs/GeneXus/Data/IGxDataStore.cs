@@ -6,5 +6,8 @@ namespace GeneXus.Data
 	{
 		/// <summary>The database kind, which turns the generated SQL into the server's.</summary>
 		GxDataRecord Db { get; }
+
+		/// <summary>Where the program marks the tables it changed (nothing is cached, see SmartCacheProvider).</summary>
+		NTier.SmartCacheProvider SmartCacheProvider { get; }
 	}
 }

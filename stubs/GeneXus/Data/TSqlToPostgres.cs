@@ -13,8 +13,13 @@ namespace GeneXus.Data
 	/// N'..' becomes '..'; SELECT TOP n / TOP (n) becomes LIMIT n at the end of its (sub)query;
 	/// WITH (NOLOCK) and the other table hints are dropped, WITH (UPDLOCK) becomes FOR UPDATE OF
 	/// that table; OPTION (...) is dropped; CONVERT(type, x[, style]) becomes CAST(x AS type);
-	/// the SQL Server types become PostgreSQL's in CREATE/ALTER TABLE and casts; CLUSTERED,
-	/// NONCLUSTERED and ROWGUIDCOL are dropped; DROP INDEX [i] ON [t] becomes DROP INDEX "i".
+	/// the SQL Server types become PostgreSQL's in CREATE/ALTER TABLE and casts (BIT stays a number,
+	/// smallint, as the SQL compares it with 0 and 1; VARCHAR and NVARCHAR become citext, which
+	/// compares, sorts and matches LIKE without case, as SQL Server's default collation does);
+	/// CLUSTERED,
+	/// NONCLUSTERED and ROWGUIDCOL are dropped; DROP INDEX [i] ON [t] becomes DROP INDEX "i";
+	/// + next to a string literal becomes ||; DATEADD(unit, n, x) becomes x + n * INTERVAL '1 unit';
+	/// 0x.. literals become decimal ones; ? placeholders become $1, $2, ... in order.
 	/// </summary>
 	public partial class TSqlToPostgres
 	{
@@ -31,15 +36,23 @@ namespace GeneXus.Data
 
 		static readonly Dictionary<string, string> Types = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
 		{
-			{"DATETIME", "timestamp"}, {"DATETIME2", "timestamp"}, {"BIT", "boolean"},
+			{"DATETIME", "timestamp"}, {"DATETIME2", "timestamp"}, {"BIT", "smallint"},
 			{"MONEY", "numeric(19,4)"}, {"SMALLMONEY", "numeric(10,4)"}, {"UNIQUEIDENTIFIER", "uuid"},
-			{"NVARCHAR", "varchar"}, {"NCHAR", "char"}, {"VARBINARY", "bytea"},
+			{"VARCHAR", "citext"}, {"NVARCHAR", "citext"}, {"NCHAR", "char"}, {"VARBINARY", "bytea"},
 		};
 
 		// Functions written with empty parentheses in T-SQL whose PostgreSQL form takes none.
 		static readonly Dictionary<string, string> NiladicFunctions = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
 		{
 			{"SCHEMA_NAME", "current_schema"}, {"USER_NAME", "current_user"}, {"GETDATE", "localtimestamp"},
+		};
+
+		static readonly Dictionary<string, string> DateParts = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+		{
+			{"yy", "year"}, {"yyyy", "year"}, {"year", "year"}, {"mm", "month"}, {"m", "month"}, {"month", "month"},
+			{"dd", "day"}, {"d", "day"}, {"day", "day"}, {"wk", "week"}, {"ww", "week"}, {"week", "week"},
+			{"hh", "hour"}, {"hour", "hour"}, {"mi", "minute"}, {"n", "minute"}, {"minute", "minute"},
+			{"ss", "second"}, {"s", "second"}, {"second", "second"},
 		};
 
 		static readonly HashSet<string> Hints = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
@@ -54,7 +67,7 @@ namespace GeneXus.Data
 
 		readonly List<Tok> toks;
 		readonly bool ddl;
-		int pos;
+		int pos, placeholders;
 
 		TSqlToPostgres(string sql)
 		{
@@ -149,6 +162,13 @@ namespace GeneXus.Data
 			pos++;
 			switch (t.Kind)
 			{
+				case Kind.Punct when t.Text == "?":
+					string placeholder = "$" + ++placeholders;
+					sb.Append(placeholder);
+					return placeholder;
+				case Kind.Punct when t.Text == "+" && (prev != null && prev.StartsWith("'", StringComparison.Ordinal) || Next(pos) < toks.Count && toks[Next(pos)].Kind == Kind.Str):
+					sb.Append("||");
+					return "||";
 				case Kind.Str:
 				case Kind.Punct:
 					sb.Append(t.Text);
@@ -195,6 +215,17 @@ namespace GeneXus.Data
 				Convert(sb, next);
 				return ")";
 			}
+			if (upper == "DATEADD" && call)
+			{
+				DateAdd(sb, next);
+				return ")";
+			}
+			ulong hex;
+			if (upper.StartsWith("0X", StringComparison.Ordinal) && ulong.TryParse(w.Substring(2), System.Globalization.NumberStyles.HexNumber, null, out hex))
+			{
+				sb.Append(hex);
+				return hex.ToString();
+			}
 			if (Aggregates.Contains(w) && call || upper == "DISTINCT" || upper == "GROUP")
 				q.Aggregate = true;
 			string niladic;
@@ -214,7 +245,7 @@ namespace GeneXus.Data
 			return w;
 		}
 
-		bool IsType(string w) => Types.ContainsKey(w) || w.Equals("VARCHAR", StringComparison.OrdinalIgnoreCase);
+		bool IsType(string w) => Types.ContainsKey(w);
 
 		/// <summary>Reads the type word at pos-1 with its (length) and returns the PostgreSQL type.</summary>
 		string Type()
@@ -232,7 +263,7 @@ namespace GeneXus.Data
 			string mapped;
 			if (!Types.TryGetValue(w, out mapped))
 				mapped = w.ToLowerInvariant();
-			if (mapped == "bytea")
+			if (mapped == "bytea" || mapped == "citext")
 				return mapped;
 			if (max)
 				return "text";
@@ -243,6 +274,28 @@ namespace GeneXus.Data
 		void Convert(StringBuilder sb, int open)
 		{
 			int close = Close(open);
+			List<int> commas = Commas(open, close);
+			string type = Translate("CAST(x AS " + Text(open + 1, commas[0]).Trim() + ")");
+			type = type.Substring(10, type.Length - 11);
+			string expr = Translate(Text(commas[0] + 1, commas.Count > 1 ? commas[1] : close).Trim());
+			sb.Append("CAST(").Append(expr).Append(" AS ").Append(type).Append(')');
+			pos = close + 1;
+		}
+
+		/// <summary>DATEADD(unit, n, expr) at pos-1, its '(' at open: writes (expr + (n) * INTERVAL '1 unit').</summary>
+		void DateAdd(StringBuilder sb, int open)
+		{
+			int close = Close(open);
+			List<int> commas = Commas(open, close);
+			string n = Translate(Text(commas[0] + 1, commas[1]).Trim());
+			string expr = Translate(Text(commas[1] + 1, close).Trim());
+			sb.Append('(').Append(expr).Append(" + (").Append(n).Append(") * INTERVAL '1 ").Append(DateParts[Text(open + 1, commas[0]).Trim()]).Append("')");
+			pos = close + 1;
+		}
+
+		/// <summary>The commas between open and close that separate its arguments.</summary>
+		List<int> Commas(int open, int close)
+		{
 			List<int> commas = new List<int>();
 			int depth = 0;
 			for (int i = open + 1; i < close; i++)
@@ -251,11 +304,7 @@ namespace GeneXus.Data
 				else if (toks[i].IsPunct(")")) depth--;
 				else if (depth == 0 && toks[i].IsPunct(",")) commas.Add(i);
 			}
-			string type = Translate("CAST(x AS " + Text(open + 1, commas[0]).Trim() + ")");
-			type = type.Substring(10, type.Length - 11);
-			string expr = Translate(Text(commas[0] + 1, commas.Count > 1 ? commas[1] : close).Trim());
-			sb.Append("CAST(").Append(expr).Append(" AS ").Append(type).Append(')');
-			pos = close + 1;
+			return commas;
 		}
 
 		/// <summary>Reads the count after TOP: n, (n) or (@param).</summary>
@@ -273,6 +322,12 @@ namespace GeneXus.Data
 			{
 				n = toks[i].Text;
 				pos = i + 1;
+			}
+			int percent = Next(pos);
+			if (percent < toks.Count && toks[percent].Is("PERCENT"))
+			{
+				pos = percent + 1;
+				return null;	// TOP 100 PERCENT: every row
 			}
 			return n;
 		}
@@ -354,6 +409,13 @@ namespace GeneXus.Data
 					while (j < s.Length && (s[j] != end || j + 1 < s.Length && s[j + 1] == end && ++j > 0)) name.Append(s[j++]);
 					j = Math.Min(j + 1, s.Length);
 					list.Add(new Tok(Kind.Ident, name.ToString()));
+				}
+				else if (c == '$' && j < s.Length && s[j] == '$')
+				{
+					// A PostgreSQL $$..$$ body (the program's functions, see reorg.CreateStoredProcedures) stays as it is.
+					int end = s.IndexOf("$$", j + 1, StringComparison.Ordinal);
+					j = end < 0 ? s.Length : end + 2;
+					list.Add(new Tok(Kind.Str, s.Substring(i, j - i)));
 				}
 				else if (c == '-' && j < s.Length && s[j] == '-')
 				{

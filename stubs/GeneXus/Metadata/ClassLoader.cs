@@ -13,7 +13,7 @@ namespace GeneXus.Metadata
 		/// </summary>
 		public static object GetInstance(string assemblyName, string className, object[] args)
 		{
-			Type type = Assembly.Load(assemblyName).GetType(className, true);
+			Type type = FindType(assemblyName, className);
 			foreach (ConstructorInfo c in type.GetConstructors())
 			{
 				object[] fitted = Fit(c.GetParameters(), args);

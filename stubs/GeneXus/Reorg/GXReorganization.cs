@@ -6,12 +6,14 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using GeneXus.Application;
+using GeneXus.Data.ADO;
 
 namespace GeneXus.Reorg
 {
 	/// <summary>
 	/// A reorganization: ExecuteReorganization runs the derived class's steps (its FirstActions,
-	/// TablesCount, SetPrecedence and ExecuteTablesReorganization, whichever it has) in that order.
+	/// TablesCount, SetPrecedence and ExecuteTablesReorganization, then CreateStoredProcedures, the
+	/// stored procedures in PostgreSQL's form, whichever it has) in that order.
 	/// Messages go to ReorgLog and to the console; NotifyEnd/NotifyError set the exit code.
 	/// </summary>
 	public partial class GXReorganization
@@ -105,7 +107,10 @@ namespace GeneXus.Reorg
 
 		protected void ExecuteReorganization()
 		{
-			foreach (string step in new[] { "FirstActions", "TablesCount", "SetPrecedence", "ExecuteTablesReorganization" })
+			// Text columns are citext, case-insensitive as on SQL Server (see TSqlToPostgres).
+			GxDataStore ds = (GxDataStore)context.GetDataStore("Default");
+			new GxCommand(ds.Db, "CREATE EXTENSION IF NOT EXISTS citext", ds, 0, false, false).ExecuteStmt();
+			foreach (string step in new[] { "FirstActions", "TablesCount", "SetPrecedence", "ExecuteTablesReorganization", "CreateStoredProcedures" })
 				Invoke(this, step, BindingFlags.NonPublic | BindingFlags.Public, false);
 		}
 

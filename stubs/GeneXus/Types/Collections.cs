@@ -77,7 +77,10 @@ namespace GeneXus.Utils
 			return 0;
 		}
 
-		public decimal GetNumeric(int index) => Convert.ToDecimal(Item(index), CultureInfo.InvariantCulture);
+		decimal IGxCollection.GetNumeric(int index) => Convert.ToDecimal(Item(index), CultureInfo.InvariantCulture);
+
+		/// <summary>The item as the collection's number type (the callers assign it to a variable of that type).</summary>
+		public T GetNumeric(int index) => (T)JsonValues.ToType(Item(index), typeof(T));
 
 		public string GetString(int index) => Convert.ToString(Item(index), CultureInfo.InvariantCulture);
 

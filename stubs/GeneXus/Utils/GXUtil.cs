@@ -92,7 +92,7 @@ namespace GeneXus.Utils
 				ProcessStartInfo psi = new ProcessStartInfo(exe, args) { UseShellExecute = false };
 				if (exe.EndsWith(".exe", StringComparison.OrdinalIgnoreCase) && Path.DirectorySeparatorChar == '/')
 					psi = new ProcessStartInfo("mono", "\"" + exe + "\" " + args) { UseShellExecute = false };
-				using (Process p = Process.Start(psi))
+				using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(psi))
 				{
 					if (mode != 1)
 						return 0;

@@ -1,5 +1,6 @@
 // Stand-in for the GeneXus runtime (see shared/design.md): a statement run on a data store, as the
-// reorganization runs its DDL (each statement on its own, committed as it runs).
+// reorganization runs its DDL (each statement on its own, committed as it runs unless the program has
+// a transaction open on the store, in which it then runs).
 using System;
 using System.Threading;
 using Npgsql;
@@ -15,7 +16,7 @@ namespace GeneXus.Data.ADO
 		NpgsqlCommand command;
 
 		/// <param name="timeout">seconds; 0 keeps the provider's default</param>
-		public GxCommand(GxDataRecord db, string statement, IGxDataStore ds, int timeout, bool hold, bool hasNested, GxErrorHandler errorHandler)
+		public GxCommand(GxDataRecord db, string statement, IGxDataStore ds, int timeout, bool hold, bool hasNested, GxErrorHandler errorHandler = null)
 		{
 			this.db = db;
 			this.statement = statement;
@@ -29,14 +30,20 @@ namespace GeneXus.Data.ADO
 		/// <summary>Runs the statement; an error that ErrorMask does not tolerate is thrown.</summary>
 		public void ExecuteStmt()
 		{
-			command = new NpgsqlCommand(db.Translate(statement), ((GxDataStore)ds).Connection.Opened());
+			GxConnection connection = ((GxDataStore)ds).Connection;
+			command = new NpgsqlCommand(db.Translate(statement));
 			if (timeout > 0)
 				command.CommandTimeout = timeout;
 			while (true)
 			{
 				try
 				{
-					command.ExecuteNonQuery();
+					connection.Run(false, (c, tx) =>
+					{
+						command.Connection = c;
+						command.Transaction = tx;
+						return command.ExecuteNonQuery();
+					});
 					return;
 				}
 				catch (Exception e)

@@ -1,0 +1,112 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTCFE001.ItensItem.CodiItem")]
+   [XmlType(TypeName="SDTCFE001.ItensItem.CodiItem" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTCFE001_ItensItem_CodiItem : GxUserType
+   {
+      public SdtSDTCFE001_ItensItem_CodiItem( )
+      {
+         /* Constructor for serialization */
+         gxTv_SdtSDTCFE001_ItensItem_CodiItem_Cfeitecodcodigo = "";
+         gxTv_SdtSDTCFE001_ItensItem_CodiItem_Cfeitecodtpocodigo = "";
+      }
+
+      public SdtSDTCFE001_ItensItem_CodiItem( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("CFEIteCodCodigo", gxTpr_Cfeitecodcodigo, false);
+         AddObjectProperty("CFEIteCodSeq", gxTpr_Cfeitecodseq, false);
+         AddObjectProperty("CFEIteCodTpoCodigo", gxTpr_Cfeitecodtpocodigo, false);
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="CFEIteCodCodigo" )]
+      [XmlElement(ElementName="CFEIteCodCodigo"  )]
+      public string gxTpr_Cfeitecodcodigo
+      {
+         get {
+            return gxTv_SdtSDTCFE001_ItensItem_CodiItem_Cfeitecodcodigo ;
+         }
+         set {
+            gxTv_SdtSDTCFE001_ItensItem_CodiItem_Cfeitecodcodigo = value;
+            SetDirty("Cfeitecodcodigo");
+         }
+      }
+
+      [SoapElement(ElementName="CFEIteCodSeq" )]
+      [XmlElement(ElementName="CFEIteCodSeq"  )]
+      public short gxTpr_Cfeitecodseq
+      {
+         get {
+            return gxTv_SdtSDTCFE001_ItensItem_CodiItem_Cfeitecodseq ;
+         }
+         set {
+            gxTv_SdtSDTCFE001_ItensItem_CodiItem_Cfeitecodseq = value;
+            SetDirty("Cfeitecodseq");
+         }
+      }
+
+      [SoapElement(ElementName="CFEIteCodTpoCodigo" )]
+      [XmlElement(ElementName="CFEIteCodTpoCodigo"  )]
+      public string gxTpr_Cfeitecodtpocodigo
+      {
+         get {
+            return gxTv_SdtSDTCFE001_ItensItem_CodiItem_Cfeitecodtpocodigo ;
+         }
+         set {
+            gxTv_SdtSDTCFE001_ItensItem_CodiItem_Cfeitecodtpocodigo = value;
+            SetDirty("Cfeitecodtpocodigo");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         gxTv_SdtSDTCFE001_ItensItem_CodiItem_Cfeitecodcodigo = "";
+         gxTv_SdtSDTCFE001_ItensItem_CodiItem_Cfeitecodtpocodigo = "";
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected string gxTv_SdtSDTCFE001_ItensItem_CodiItem_Cfeitecodcodigo ;
+      protected short gxTv_SdtSDTCFE001_ItensItem_CodiItem_Cfeitecodseq ;
+      protected string gxTv_SdtSDTCFE001_ItensItem_CodiItem_Cfeitecodtpocodigo ;
+      #endregion
+   }
+}

@@ -1,0 +1,147 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTDIG008Entrada.Dados")]
+   [XmlType(TypeName="SDTDIG008Entrada.Dados" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTDIG008Entrada_Dados : GxUserType
+   {
+      public SdtSDTDIG008Entrada_Dados( )
+      {
+         /* Constructor for serialization */
+         gxTv_SdtSDTDIG008Entrada_Dados_Cfeserie = "";
+      }
+
+      public SdtSDTDIG008Entrada_Dados( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("CFENumero", gxTpr_Cfenumero, false);
+         AddObjectProperty("CFESerie", gxTpr_Cfeserie, false);
+         AddObjectProperty("CFETipo", gxTpr_Cfetipo, false);
+         AddObjectProperty("EmpCodigo", gxTpr_Empcodigo, false);
+         if ( gxTv_SdtSDTDIG008Entrada_Dados_Sdtdig006entrada != null )
+         {
+            AddObjectProperty("SDTDIG006Entrada", gxTv_SdtSDTDIG008Entrada_Dados_Sdtdig006entrada, false);
+         }
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="CFENumero" )]
+      [XmlElement(ElementName="CFENumero"  )]
+      public int gxTpr_Cfenumero
+      {
+         get {
+            return gxTv_SdtSDTDIG008Entrada_Dados_Cfenumero ;
+         }
+         set {
+            gxTv_SdtSDTDIG008Entrada_Dados_Cfenumero = value;
+            SetDirty("Cfenumero");
+         }
+      }
+
+      [SoapElement(ElementName="CFESerie" )]
+      [XmlElement(ElementName="CFESerie"  )]
+      public string gxTpr_Cfeserie
+      {
+         get {
+            return gxTv_SdtSDTDIG008Entrada_Dados_Cfeserie ;
+         }
+         set {
+            gxTv_SdtSDTDIG008Entrada_Dados_Cfeserie = value;
+            SetDirty("Cfeserie");
+         }
+      }
+
+      [SoapElement(ElementName="CFETipo" )]
+      [XmlElement(ElementName="CFETipo"  )]
+      public short gxTpr_Cfetipo
+      {
+         get {
+            return gxTv_SdtSDTDIG008Entrada_Dados_Cfetipo ;
+         }
+         set {
+            gxTv_SdtSDTDIG008Entrada_Dados_Cfetipo = value;
+            SetDirty("Cfetipo");
+         }
+      }
+
+      [SoapElement(ElementName="EmpCodigo" )]
+      [XmlElement(ElementName="EmpCodigo"  )]
+      public long gxTpr_Empcodigo
+      {
+         get {
+            return gxTv_SdtSDTDIG008Entrada_Dados_Empcodigo ;
+         }
+         set {
+            gxTv_SdtSDTDIG008Entrada_Dados_Empcodigo = value;
+            SetDirty("Empcodigo");
+         }
+      }
+
+      [SoapElement(ElementName="SDTDIG006Entrada" )]
+      [XmlElement(ElementName="SDTDIG006Entrada"  )]
+      public SdtSDTDIG006Entrada gxTpr_Sdtdig006entrada
+      {
+         get {
+            if ( gxTv_SdtSDTDIG008Entrada_Dados_Sdtdig006entrada == null )
+            {
+               gxTv_SdtSDTDIG008Entrada_Dados_Sdtdig006entrada = new SdtSDTDIG006Entrada(context);
+            }
+            return gxTv_SdtSDTDIG008Entrada_Dados_Sdtdig006entrada ;
+         }
+         set {
+            gxTv_SdtSDTDIG008Entrada_Dados_Sdtdig006entrada = value;
+            SetDirty("Sdtdig006entrada");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         gxTv_SdtSDTDIG008Entrada_Dados_Cfeserie = "";
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected int gxTv_SdtSDTDIG008Entrada_Dados_Cfenumero ;
+      protected string gxTv_SdtSDTDIG008Entrada_Dados_Cfeserie ;
+      protected short gxTv_SdtSDTDIG008Entrada_Dados_Cfetipo ;
+      protected long gxTv_SdtSDTDIG008Entrada_Dados_Empcodigo ;
+      protected SdtSDTDIG006Entrada gxTv_SdtSDTDIG008Entrada_Dados_Sdtdig006entrada=null ;
+      #endregion
+   }
+}

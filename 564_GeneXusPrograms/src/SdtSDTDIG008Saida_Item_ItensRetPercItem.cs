@@ -1,0 +1,191 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTDIG008Saida.Item.ItensRetPercItem")]
+   [XmlType(TypeName="SDTDIG008Saida.Item.ItensRetPercItem" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTDIG008Saida_Item_ItensRetPercItem : GxUserType
+   {
+      public SdtSDTDIG008Saida_Item_ItensRetPercItem( )
+      {
+         /* Constructor for serialization */
+         gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretperc = "";
+         gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretperccodigo = "";
+         gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercdescricao = "";
+         gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercinfoadicional = "";
+      }
+
+      public SdtSDTDIG008Saida_Item_ItensRetPercItem( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("CFEIteRetPerc", gxTpr_Cfeiteretperc, false);
+         AddObjectProperty("CFEIteRetPercCodigo", gxTpr_Cfeiteretperccodigo, false);
+         AddObjectProperty("CFEIteRetPercDescricao", gxTpr_Cfeiteretpercdescricao, false);
+         AddObjectProperty("CFEIteRetPercInfoAdicional", gxTpr_Cfeiteretpercinfoadicional, false);
+         AddObjectProperty("CFEIteRetPercSeq", gxTpr_Cfeiteretpercseq, false);
+         AddObjectProperty("CFEIteRetPercTaxa", gxTpr_Cfeiteretperctaxa, false);
+         AddObjectProperty("CFEIteRetPercValRetencao", gxTpr_Cfeiteretpercvalretencao, false);
+         AddObjectProperty("CFEIteRetPercValSujRetencao", gxTpr_Cfeiteretpercvalsujretencao, false);
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="CFEIteRetPerc" )]
+      [XmlElement(ElementName="CFEIteRetPerc"  )]
+      public string gxTpr_Cfeiteretperc
+      {
+         get {
+            return gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretperc ;
+         }
+         set {
+            gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretperc = value;
+            SetDirty("Cfeiteretperc");
+         }
+      }
+
+      [SoapElement(ElementName="CFEIteRetPercCodigo" )]
+      [XmlElement(ElementName="CFEIteRetPercCodigo"  )]
+      public string gxTpr_Cfeiteretperccodigo
+      {
+         get {
+            return gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretperccodigo ;
+         }
+         set {
+            gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretperccodigo = value;
+            SetDirty("Cfeiteretperccodigo");
+         }
+      }
+
+      [SoapElement(ElementName="CFEIteRetPercDescricao" )]
+      [XmlElement(ElementName="CFEIteRetPercDescricao"  )]
+      public string gxTpr_Cfeiteretpercdescricao
+      {
+         get {
+            return gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercdescricao ;
+         }
+         set {
+            gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercdescricao = value;
+            SetDirty("Cfeiteretpercdescricao");
+         }
+      }
+
+      [SoapElement(ElementName="CFEIteRetPercInfoAdicional" )]
+      [XmlElement(ElementName="CFEIteRetPercInfoAdicional"  )]
+      public string gxTpr_Cfeiteretpercinfoadicional
+      {
+         get {
+            return gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercinfoadicional ;
+         }
+         set {
+            gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercinfoadicional = value;
+            SetDirty("Cfeiteretpercinfoadicional");
+         }
+      }
+
+      [SoapElement(ElementName="CFEIteRetPercSeq" )]
+      [XmlElement(ElementName="CFEIteRetPercSeq"  )]
+      public short gxTpr_Cfeiteretpercseq
+      {
+         get {
+            return gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercseq ;
+         }
+         set {
+            gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercseq = value;
+            SetDirty("Cfeiteretpercseq");
+         }
+      }
+
+      [SoapElement(ElementName="CFEIteRetPercTaxa" )]
+      [XmlElement(ElementName="CFEIteRetPercTaxa"  )]
+      public decimal gxTpr_Cfeiteretperctaxa
+      {
+         get {
+            return gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretperctaxa ;
+         }
+         set {
+            gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretperctaxa = value;
+            SetDirty("Cfeiteretperctaxa");
+         }
+      }
+
+      [SoapElement(ElementName="CFEIteRetPercValRetencao" )]
+      [XmlElement(ElementName="CFEIteRetPercValRetencao"  )]
+      public decimal gxTpr_Cfeiteretpercvalretencao
+      {
+         get {
+            return gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercvalretencao ;
+         }
+         set {
+            gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercvalretencao = value;
+            SetDirty("Cfeiteretpercvalretencao");
+         }
+      }
+
+      [SoapElement(ElementName="CFEIteRetPercValSujRetencao" )]
+      [XmlElement(ElementName="CFEIteRetPercValSujRetencao"  )]
+      public decimal gxTpr_Cfeiteretpercvalsujretencao
+      {
+         get {
+            return gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercvalsujretencao ;
+         }
+         set {
+            gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercvalsujretencao = value;
+            SetDirty("Cfeiteretpercvalsujretencao");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretperc = "";
+         gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretperccodigo = "";
+         gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercdescricao = "";
+         gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercinfoadicional = "";
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected string gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretperc ;
+      protected string gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretperccodigo ;
+      protected string gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercdescricao ;
+      protected string gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercinfoadicional ;
+      protected short gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercseq ;
+      protected decimal gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretperctaxa ;
+      protected decimal gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercvalretencao ;
+      protected decimal gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercvalsujretencao ;
+      #endregion
+   }
+}

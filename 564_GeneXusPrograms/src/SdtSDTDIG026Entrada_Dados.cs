@@ -1,0 +1,148 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTDIG026Entrada.Dados")]
+   [XmlType(TypeName="SDTDIG026Entrada.Dados" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTDIG026Entrada_Dados : GxUserType
+   {
+      public SdtSDTDIG026Entrada_Dados( )
+      {
+         /* Constructor for serialization */
+         gxTv_SdtSDTDIG026Entrada_Dados_Cfeserie = "";
+      }
+
+      public SdtSDTDIG026Entrada_Dados( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         if ( gxTv_SdtSDTDIG026Entrada_Dados_Cfemeiopag != null )
+         {
+            AddObjectProperty("CFEMeioPag", gxTv_SdtSDTDIG026Entrada_Dados_Cfemeiopag, false);
+         }
+         AddObjectProperty("CFENumero", gxTpr_Cfenumero, false);
+         AddObjectProperty("CFESerie", gxTpr_Cfeserie, false);
+         AddObjectProperty("CFETipo", gxTpr_Cfetipo, false);
+         AddObjectProperty("EmpCodigo", gxTpr_Empcodigo, false);
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="CFEMeioPag" )]
+      [XmlArray(ElementName="CFEMeioPag"  )]
+      [XmlArrayItemAttribute(ElementName="CFEMeioPagItem" , IsNullable=false )]
+      public GXBaseCollection<SdtSDTDIG026Entrada_Dados_CFEMeioPagItem> gxTpr_Cfemeiopag
+      {
+         get {
+            if ( gxTv_SdtSDTDIG026Entrada_Dados_Cfemeiopag == null )
+            {
+               gxTv_SdtSDTDIG026Entrada_Dados_Cfemeiopag = new GXBaseCollection<SdtSDTDIG026Entrada_Dados_CFEMeioPagItem>( context, "SDTDIG026Entrada.Dados.CFEMeioPagItem", "");
+            }
+            return gxTv_SdtSDTDIG026Entrada_Dados_Cfemeiopag ;
+         }
+         set {
+            gxTv_SdtSDTDIG026Entrada_Dados_Cfemeiopag = value;
+            SetDirty("Cfemeiopag");
+         }
+      }
+
+      [SoapElement(ElementName="CFENumero" )]
+      [XmlElement(ElementName="CFENumero"  )]
+      public int gxTpr_Cfenumero
+      {
+         get {
+            return gxTv_SdtSDTDIG026Entrada_Dados_Cfenumero ;
+         }
+         set {
+            gxTv_SdtSDTDIG026Entrada_Dados_Cfenumero = value;
+            SetDirty("Cfenumero");
+         }
+      }
+
+      [SoapElement(ElementName="CFESerie" )]
+      [XmlElement(ElementName="CFESerie"  )]
+      public string gxTpr_Cfeserie
+      {
+         get {
+            return gxTv_SdtSDTDIG026Entrada_Dados_Cfeserie ;
+         }
+         set {
+            gxTv_SdtSDTDIG026Entrada_Dados_Cfeserie = value;
+            SetDirty("Cfeserie");
+         }
+      }
+
+      [SoapElement(ElementName="CFETipo" )]
+      [XmlElement(ElementName="CFETipo"  )]
+      public short gxTpr_Cfetipo
+      {
+         get {
+            return gxTv_SdtSDTDIG026Entrada_Dados_Cfetipo ;
+         }
+         set {
+            gxTv_SdtSDTDIG026Entrada_Dados_Cfetipo = value;
+            SetDirty("Cfetipo");
+         }
+      }
+
+      [SoapElement(ElementName="EmpCodigo" )]
+      [XmlElement(ElementName="EmpCodigo"  )]
+      public long gxTpr_Empcodigo
+      {
+         get {
+            return gxTv_SdtSDTDIG026Entrada_Dados_Empcodigo ;
+         }
+         set {
+            gxTv_SdtSDTDIG026Entrada_Dados_Empcodigo = value;
+            SetDirty("Empcodigo");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         gxTv_SdtSDTDIG026Entrada_Dados_Cfeserie = "";
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected GXBaseCollection<SdtSDTDIG026Entrada_Dados_CFEMeioPagItem> gxTv_SdtSDTDIG026Entrada_Dados_Cfemeiopag=null ;
+      protected int gxTv_SdtSDTDIG026Entrada_Dados_Cfenumero ;
+      protected string gxTv_SdtSDTDIG026Entrada_Dados_Cfeserie ;
+      protected short gxTv_SdtSDTDIG026Entrada_Dados_Cfetipo ;
+      protected long gxTv_SdtSDTDIG026Entrada_Dados_Empcodigo ;
+      #endregion
+   }
+}

@@ -1,0 +1,183 @@
+using System;
+using System.Collections;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTDescargaRecibidosRetorno.Encabezado")]
+   [XmlType(TypeName="SDTDescargaRecibidosRetorno.Encabezado" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTDescargaRecibidosRetorno_Encabezado : GxUserType
+   {
+      public SdtSDTDescargaRecibidosRetorno_Encabezado( )
+      {
+         /* Constructor for serialization */
+         gxTv_SdtSDTDescargaRecibidosRetorno_Encabezado_Msgdsc = "";
+      }
+
+      public SdtSDTDescargaRecibidosRetorno_Encabezado( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("EmpCodigo", gxTpr_Empcodigo, false);
+         AddObjectProperty("MsgCod", gxTpr_Msgcod, false);
+         AddObjectProperty("MsgDsc", gxTpr_Msgdsc, false);
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="EmpCodigo" )]
+      [XmlElement(ElementName="EmpCodigo"  )]
+      public long gxTpr_Empcodigo
+      {
+         get {
+            return gxTv_SdtSDTDescargaRecibidosRetorno_Encabezado_Empcodigo ;
+         }
+         set {
+            gxTv_SdtSDTDescargaRecibidosRetorno_Encabezado_Empcodigo = value;
+            SetDirty("Empcodigo");
+         }
+      }
+
+      [SoapElement(ElementName="MsgCod" )]
+      [XmlElement(ElementName="MsgCod"  )]
+      public short gxTpr_Msgcod
+      {
+         get {
+            return gxTv_SdtSDTDescargaRecibidosRetorno_Encabezado_Msgcod ;
+         }
+         set {
+            gxTv_SdtSDTDescargaRecibidosRetorno_Encabezado_Msgcod = value;
+            SetDirty("Msgcod");
+         }
+      }
+
+      [SoapElement(ElementName="MsgDsc" )]
+      [XmlElement(ElementName="MsgDsc"  )]
+      public string gxTpr_Msgdsc
+      {
+         get {
+            return gxTv_SdtSDTDescargaRecibidosRetorno_Encabezado_Msgdsc ;
+         }
+         set {
+            gxTv_SdtSDTDescargaRecibidosRetorno_Encabezado_Msgdsc = value;
+            SetDirty("Msgdsc");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         gxTv_SdtSDTDescargaRecibidosRetorno_Encabezado_Msgdsc = "";
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected long gxTv_SdtSDTDescargaRecibidosRetorno_Encabezado_Empcodigo ;
+      protected short gxTv_SdtSDTDescargaRecibidosRetorno_Encabezado_Msgcod ;
+      protected string gxTv_SdtSDTDescargaRecibidosRetorno_Encabezado_Msgdsc ;
+      #endregion
+   }
+
+   #region Rest interface
+   [DataContract(Name="SDTDescargaRecibidosRetorno.Encabezado" , Namespace="")]
+   public class SdtSDTDescargaRecibidosRetorno_Encabezado_RESTInterface : GxGenericCollectionItem<SdtSDTDescargaRecibidosRetorno_Encabezado>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTDescargaRecibidosRetorno_Encabezado_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTDescargaRecibidosRetorno_Encabezado_RESTInterface( SdtSDTDescargaRecibidosRetorno_Encabezado psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="EmpCodigo", Order=0 )]
+      public long gxTpr_Empcodigo
+      {
+         get {
+            return sdt.gxTpr_Empcodigo ;
+         }
+
+         set {
+            sdt.gxTpr_Empcodigo = value;
+         }
+      }
+
+      [DataMember( Name="MsgCod", Order=1 )]
+      public short gxTpr_Msgcod
+      {
+         get {
+            return sdt.gxTpr_Msgcod ;
+         }
+
+         set {
+            sdt.gxTpr_Msgcod = value;
+         }
+      }
+
+      [DataMember( Name="MsgDsc", Order=2 )]
+      public string gxTpr_Msgdsc
+      {
+         get {
+            return sdt.gxTpr_Msgdsc ;
+         }
+
+         set {
+            sdt.gxTpr_Msgdsc = value;
+         }
+      }
+
+      public SdtSDTDescargaRecibidosRetorno_Encabezado sdt
+      {
+         get {
+            return (SdtSDTDescargaRecibidosRetorno_Encabezado)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTDescargaRecibidosRetorno_Encabezado() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
+}

@@ -1,0 +1,114 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTENTAceptacion.ACKCFEItem.ACKCFE_DetItem.Motivo")]
+   [XmlType(TypeName="SDTENTAceptacion.ACKCFEItem.ACKCFE_DetItem.Motivo" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo : GxUserType
+   {
+      public SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo( )
+      {
+         /* Constructor for serialization */
+         gxTv_SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo_Detalle = "";
+         gxTv_SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo_Glosa = "";
+         gxTv_SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo_Motivo = "";
+      }
+
+      public SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("Detalle", gxTpr_Detalle, false);
+         AddObjectProperty("Glosa", gxTpr_Glosa, false);
+         AddObjectProperty("Motivo", gxTpr_Motivo, false);
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="Detalle" )]
+      [XmlElement(ElementName="Detalle"  )]
+      public string gxTpr_Detalle
+      {
+         get {
+            return gxTv_SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo_Detalle ;
+         }
+         set {
+            gxTv_SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo_Detalle = value;
+            SetDirty("Detalle");
+         }
+      }
+
+      [SoapElement(ElementName="Glosa" )]
+      [XmlElement(ElementName="Glosa"  )]
+      public string gxTpr_Glosa
+      {
+         get {
+            return gxTv_SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo_Glosa ;
+         }
+         set {
+            gxTv_SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo_Glosa = value;
+            SetDirty("Glosa");
+         }
+      }
+
+      [SoapElement(ElementName="Motivo" )]
+      [XmlElement(ElementName="Motivo"  )]
+      public string gxTpr_Motivo
+      {
+         get {
+            return gxTv_SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo_Motivo ;
+         }
+         set {
+            gxTv_SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo_Motivo = value;
+            SetDirty("Motivo");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         gxTv_SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo_Detalle = "";
+         gxTv_SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo_Glosa = "";
+         gxTv_SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo_Motivo = "";
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected string gxTv_SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo_Detalle ;
+      protected string gxTv_SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo_Glosa ;
+      protected string gxTv_SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo_Motivo ;
+      #endregion
+   }
+}

@@ -1,0 +1,187 @@
+using System;
+using System.Collections;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTEntradaConsultaCFE.Encabezado")]
+   [XmlType(TypeName="SDTEntradaConsultaCFE.Encabezado" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTEntradaConsultaCFE_Encabezado : GxUserType
+   {
+      public SdtSDTEntradaConsultaCFE_Encabezado( )
+      {
+         /* Constructor for serialization */
+         gxTv_SdtSDTEntradaConsultaCFE_Encabezado_Empck = "";
+         gxTv_SdtSDTEntradaConsultaCFE_Encabezado_Empcodigo = "";
+         gxTv_SdtSDTEntradaConsultaCFE_Encabezado_Emppk = "";
+      }
+
+      public SdtSDTEntradaConsultaCFE_Encabezado( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("EmpCK", gxTpr_Empck, false);
+         AddObjectProperty("EmpCodigo", gxTpr_Empcodigo, false);
+         AddObjectProperty("EmpPK", gxTpr_Emppk, false);
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="EmpCK" )]
+      [XmlElement(ElementName="EmpCK"  )]
+      public string gxTpr_Empck
+      {
+         get {
+            return gxTv_SdtSDTEntradaConsultaCFE_Encabezado_Empck ;
+         }
+         set {
+            gxTv_SdtSDTEntradaConsultaCFE_Encabezado_Empck = value;
+            SetDirty("Empck");
+         }
+      }
+
+      [SoapElement(ElementName="EmpCodigo" )]
+      [XmlElement(ElementName="EmpCodigo"  )]
+      public string gxTpr_Empcodigo
+      {
+         get {
+            return gxTv_SdtSDTEntradaConsultaCFE_Encabezado_Empcodigo ;
+         }
+         set {
+            gxTv_SdtSDTEntradaConsultaCFE_Encabezado_Empcodigo = value;
+            SetDirty("Empcodigo");
+         }
+      }
+
+      [SoapElement(ElementName="EmpPK" )]
+      [XmlElement(ElementName="EmpPK"  )]
+      public string gxTpr_Emppk
+      {
+         get {
+            return gxTv_SdtSDTEntradaConsultaCFE_Encabezado_Emppk ;
+         }
+         set {
+            gxTv_SdtSDTEntradaConsultaCFE_Encabezado_Emppk = value;
+            SetDirty("Emppk");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         gxTv_SdtSDTEntradaConsultaCFE_Encabezado_Empck = "";
+         gxTv_SdtSDTEntradaConsultaCFE_Encabezado_Empcodigo = "";
+         gxTv_SdtSDTEntradaConsultaCFE_Encabezado_Emppk = "";
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected string gxTv_SdtSDTEntradaConsultaCFE_Encabezado_Empck ;
+      protected string gxTv_SdtSDTEntradaConsultaCFE_Encabezado_Empcodigo ;
+      protected string gxTv_SdtSDTEntradaConsultaCFE_Encabezado_Emppk ;
+      #endregion
+   }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaConsultaCFE.Encabezado" , Namespace="")]
+   public class SdtSDTEntradaConsultaCFE_Encabezado_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaConsultaCFE_Encabezado>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaConsultaCFE_Encabezado_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaConsultaCFE_Encabezado_RESTInterface( SdtSDTEntradaConsultaCFE_Encabezado psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="EmpCK", Order=0 )]
+      public string gxTpr_Empck
+      {
+         get {
+            return sdt.gxTpr_Empck ;
+         }
+
+         set {
+            sdt.gxTpr_Empck = value;
+         }
+      }
+
+      [DataMember( Name="EmpCodigo", Order=1 )]
+      public string gxTpr_Empcodigo
+      {
+         get {
+            return sdt.gxTpr_Empcodigo ;
+         }
+
+         set {
+            sdt.gxTpr_Empcodigo = value;
+         }
+      }
+
+      [DataMember( Name="EmpPK", Order=2 )]
+      public string gxTpr_Emppk
+      {
+         get {
+            return sdt.gxTpr_Emppk ;
+         }
+
+         set {
+            sdt.gxTpr_Emppk = value;
+         }
+      }
+
+      public SdtSDTEntradaConsultaCFE_Encabezado sdt
+      {
+         get {
+            return (SdtSDTEntradaConsultaCFE_Encabezado)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaConsultaCFE_Encabezado() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
+}

@@ -1,0 +1,332 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTEntradaEnvioCFE.CFEItem")]
+   [XmlType(TypeName="SDTEntradaEnvioCFE.CFEItem" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTEntradaEnvioCFE_CFEItem : GxUserType
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem( )
+      {
+         /* Constructor for serialization */
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras != null )
+         {
+            AddObjectProperty("Codbarras", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras, false);
+         }
+         if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Detalle != null )
+         {
+            AddObjectProperty("Detalle", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Detalle, false);
+         }
+         if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Dscrcgglobal != null )
+         {
+            AddObjectProperty("DscRcgGlobal", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Dscrcgglobal, false);
+         }
+         if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor != null )
+         {
+            AddObjectProperty("Emisor", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor, false);
+         }
+         if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Iddoc != null )
+         {
+            AddObjectProperty("Iddoc", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Iddoc, false);
+         }
+         if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mandante != null )
+         {
+            AddObjectProperty("Mandante", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mandante, false);
+         }
+         if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mediospago != null )
+         {
+            AddObjectProperty("MediosPago", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mediospago, false);
+         }
+         if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia != null )
+         {
+            AddObjectProperty("Propietariomercaderia", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia, false);
+         }
+         if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor != null )
+         {
+            AddObjectProperty("Receptor", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor, false);
+         }
+         if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Referencia != null )
+         {
+            AddObjectProperty("Referencia", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Referencia, false);
+         }
+         if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Subtotinfo != null )
+         {
+            AddObjectProperty("SubTotInfo", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Subtotinfo, false);
+         }
+         if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales != null )
+         {
+            AddObjectProperty("Totales", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales, false);
+         }
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="Codbarras" )]
+      [XmlElement(ElementName="Codbarras"  )]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras gxTpr_Codbarras
+      {
+         get {
+            if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras == null )
+            {
+               gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras = new SdtSDTEntradaEnvioCFE_CFEItem_Codbarras(context);
+            }
+            return gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras ;
+         }
+         set {
+            gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras = value;
+            SetDirty("Codbarras");
+         }
+      }
+
+      [SoapElement(ElementName="Detalle" )]
+      [XmlArray(ElementName="Detalle"  )]
+      [XmlArrayItemAttribute(ElementName="Item" , IsNullable=false )]
+      public GXBaseCollection<SdtSDTEntradaEnvioCFE_CFEItem_Item> gxTpr_Detalle
+      {
+         get {
+            if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Detalle == null )
+            {
+               gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Detalle = new GXBaseCollection<SdtSDTEntradaEnvioCFE_CFEItem_Item>( context, "SDTEntradaEnvioCFE.CFEItem.Item", "");
+            }
+            return gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Detalle ;
+         }
+         set {
+            gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Detalle = value;
+            SetDirty("Detalle");
+         }
+      }
+
+      [SoapElement(ElementName="DscRcgGlobal" )]
+      [XmlArray(ElementName="DscRcgGlobal"  )]
+      [XmlArrayItemAttribute(ElementName="DRGItem" , IsNullable=false )]
+      public GXBaseCollection<SdtSDTEntradaEnvioCFE_CFEItem_DRGItem> gxTpr_Dscrcgglobal
+      {
+         get {
+            if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Dscrcgglobal == null )
+            {
+               gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Dscrcgglobal = new GXBaseCollection<SdtSDTEntradaEnvioCFE_CFEItem_DRGItem>( context, "SDTEntradaEnvioCFE.CFEItem.DRGItem", "");
+            }
+            return gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Dscrcgglobal ;
+         }
+         set {
+            gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Dscrcgglobal = value;
+            SetDirty("Dscrcgglobal");
+         }
+      }
+
+      [SoapElement(ElementName="Emisor" )]
+      [XmlElement(ElementName="Emisor"  )]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Emisor gxTpr_Emisor
+      {
+         get {
+            if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor == null )
+            {
+               gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor = new SdtSDTEntradaEnvioCFE_CFEItem_Emisor(context);
+            }
+            return gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor ;
+         }
+         set {
+            gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor = value;
+            SetDirty("Emisor");
+         }
+      }
+
+      [SoapElement(ElementName="Iddoc" )]
+      [XmlElement(ElementName="Iddoc"  )]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Iddoc gxTpr_Iddoc
+      {
+         get {
+            if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Iddoc == null )
+            {
+               gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Iddoc = new SdtSDTEntradaEnvioCFE_CFEItem_Iddoc(context);
+            }
+            return gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Iddoc ;
+         }
+         set {
+            gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Iddoc = value;
+            SetDirty("Iddoc");
+         }
+      }
+
+      [SoapElement(ElementName="Mandante" )]
+      [XmlElement(ElementName="Mandante"  )]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Mandante gxTpr_Mandante
+      {
+         get {
+            if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mandante == null )
+            {
+               gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mandante = new SdtSDTEntradaEnvioCFE_CFEItem_Mandante(context);
+            }
+            return gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mandante ;
+         }
+         set {
+            gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mandante = value;
+            SetDirty("Mandante");
+         }
+      }
+
+      [SoapElement(ElementName="MediosPago" )]
+      [XmlArray(ElementName="MediosPago"  )]
+      [XmlArrayItemAttribute(ElementName="MediosPagoItem" , IsNullable=false )]
+      public GXBaseCollection<SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem> gxTpr_Mediospago
+      {
+         get {
+            if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mediospago == null )
+            {
+               gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mediospago = new GXBaseCollection<SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem>( context, "SDTEntradaEnvioCFE.CFEItem.MediosPagoItem", "");
+            }
+            return gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mediospago ;
+         }
+         set {
+            gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mediospago = value;
+            SetDirty("Mediospago");
+         }
+      }
+
+      [SoapElement(ElementName="Propietariomercaderia" )]
+      [XmlElement(ElementName="Propietariomercaderia"  )]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia gxTpr_Propietariomercaderia
+      {
+         get {
+            if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia == null )
+            {
+               gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia = new SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia(context);
+            }
+            return gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia ;
+         }
+         set {
+            gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia = value;
+            SetDirty("Propietariomercaderia");
+         }
+      }
+
+      [SoapElement(ElementName="Receptor" )]
+      [XmlElement(ElementName="Receptor"  )]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Receptor gxTpr_Receptor
+      {
+         get {
+            if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor == null )
+            {
+               gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor = new SdtSDTEntradaEnvioCFE_CFEItem_Receptor(context);
+            }
+            return gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor ;
+         }
+         set {
+            gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor = value;
+            SetDirty("Receptor");
+         }
+      }
+
+      [SoapElement(ElementName="Referencia" )]
+      [XmlArray(ElementName="Referencia"  )]
+      [XmlArrayItemAttribute(ElementName="ReferenciaItem" , IsNullable=false )]
+      public GXBaseCollection<SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem> gxTpr_Referencia
+      {
+         get {
+            if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Referencia == null )
+            {
+               gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Referencia = new GXBaseCollection<SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem>( context, "SDTEntradaEnvioCFE.CFEItem.ReferenciaItem", "");
+            }
+            return gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Referencia ;
+         }
+         set {
+            gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Referencia = value;
+            SetDirty("Referencia");
+         }
+      }
+
+      [SoapElement(ElementName="SubTotInfo" )]
+      [XmlArray(ElementName="SubTotInfo"  )]
+      [XmlArrayItemAttribute(ElementName="STIItem" , IsNullable=false )]
+      public GXBaseCollection<SdtSDTEntradaEnvioCFE_CFEItem_STIItem> gxTpr_Subtotinfo
+      {
+         get {
+            if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Subtotinfo == null )
+            {
+               gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Subtotinfo = new GXBaseCollection<SdtSDTEntradaEnvioCFE_CFEItem_STIItem>( context, "SDTEntradaEnvioCFE.CFEItem.STIItem", "");
+            }
+            return gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Subtotinfo ;
+         }
+         set {
+            gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Subtotinfo = value;
+            SetDirty("Subtotinfo");
+         }
+      }
+
+      [SoapElement(ElementName="Totales" )]
+      [XmlElement(ElementName="Totales"  )]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Totales gxTpr_Totales
+      {
+         get {
+            if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales == null )
+            {
+               gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales = new SdtSDTEntradaEnvioCFE_CFEItem_Totales(context);
+            }
+            return gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales ;
+         }
+         set {
+            gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales = value;
+            SetDirty("Totales");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected SdtSDTEntradaEnvioCFE_CFEItem_Codbarras gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras=null ;
+      protected GXBaseCollection<SdtSDTEntradaEnvioCFE_CFEItem_Item> gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Detalle=null ;
+      protected GXBaseCollection<SdtSDTEntradaEnvioCFE_CFEItem_DRGItem> gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Dscrcgglobal=null ;
+      protected SdtSDTEntradaEnvioCFE_CFEItem_Emisor gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor=null ;
+      protected SdtSDTEntradaEnvioCFE_CFEItem_Iddoc gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Iddoc=null ;
+      protected SdtSDTEntradaEnvioCFE_CFEItem_Mandante gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mandante=null ;
+      protected GXBaseCollection<SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem> gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mediospago=null ;
+      protected SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia=null ;
+      protected SdtSDTEntradaEnvioCFE_CFEItem_Receptor gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor=null ;
+      protected GXBaseCollection<SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem> gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Referencia=null ;
+      protected GXBaseCollection<SdtSDTEntradaEnvioCFE_CFEItem_STIItem> gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Subtotinfo=null ;
+      protected SdtSDTEntradaEnvioCFE_CFEItem_Totales gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales=null ;
+      #endregion
+   }
+}

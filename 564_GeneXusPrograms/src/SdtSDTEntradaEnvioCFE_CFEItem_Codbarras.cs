@@ -1,0 +1,107 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTEntradaEnvioCFE.CFEItem.Codbarras")]
+   [XmlType(TypeName="SDTEntradaEnvioCFE.CFEItem.Codbarras" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_Codbarras : GxUserType
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras( )
+      {
+         /* Constructor for serialization */
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab != null )
+         {
+            AddObjectProperty("Codbarabitab", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab, false);
+         }
+         if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos != null )
+         {
+            AddObjectProperty("Codbarredpagos", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos, false);
+         }
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="Codbarabitab" )]
+      [XmlElement(ElementName="Codbarabitab"  )]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab gxTpr_Codbarabitab
+      {
+         get {
+            if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab == null )
+            {
+               gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab = new SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab(context);
+            }
+            return gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab ;
+         }
+         set {
+            gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab = value;
+            SetDirty("Codbarabitab");
+         }
+      }
+
+      [SoapElement(ElementName="Codbarredpagos" )]
+      [XmlElement(ElementName="Codbarredpagos"  )]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos gxTpr_Codbarredpagos
+      {
+         get {
+            if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos == null )
+            {
+               gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos = new SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos(context);
+            }
+            return gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos ;
+         }
+         set {
+            gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos = value;
+            SetDirty("Codbarredpagos");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab=null ;
+      protected SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos=null ;
+      #endregion
+   }
+}

@@ -1,0 +1,97 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTEntradaRegistroEmpresa.Encabezado")]
+   [XmlType(TypeName="SDTEntradaRegistroEmpresa.Encabezado" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTEntradaRegistroEmpresa_Encabezado : GxUserType
+   {
+      public SdtSDTEntradaRegistroEmpresa_Encabezado( )
+      {
+         /* Constructor for serialization */
+         gxTv_SdtSDTEntradaRegistroEmpresa_Encabezado_Empck = "";
+         gxTv_SdtSDTEntradaRegistroEmpresa_Encabezado_Emppk = "";
+      }
+
+      public SdtSDTEntradaRegistroEmpresa_Encabezado( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("EmpCK", gxTpr_Empck, false);
+         AddObjectProperty("EmpPK", gxTpr_Emppk, false);
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="EmpCK" )]
+      [XmlElement(ElementName="EmpCK"  )]
+      public string gxTpr_Empck
+      {
+         get {
+            return gxTv_SdtSDTEntradaRegistroEmpresa_Encabezado_Empck ;
+         }
+         set {
+            gxTv_SdtSDTEntradaRegistroEmpresa_Encabezado_Empck = value;
+            SetDirty("Empck");
+         }
+      }
+
+      [SoapElement(ElementName="EmpPK" )]
+      [XmlElement(ElementName="EmpPK"  )]
+      public string gxTpr_Emppk
+      {
+         get {
+            return gxTv_SdtSDTEntradaRegistroEmpresa_Encabezado_Emppk ;
+         }
+         set {
+            gxTv_SdtSDTEntradaRegistroEmpresa_Encabezado_Emppk = value;
+            SetDirty("Emppk");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         gxTv_SdtSDTEntradaRegistroEmpresa_Encabezado_Empck = "";
+         gxTv_SdtSDTEntradaRegistroEmpresa_Encabezado_Emppk = "";
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected string gxTv_SdtSDTEntradaRegistroEmpresa_Encabezado_Empck ;
+      protected string gxTv_SdtSDTEntradaRegistroEmpresa_Encabezado_Emppk ;
+      #endregion
+   }
+}

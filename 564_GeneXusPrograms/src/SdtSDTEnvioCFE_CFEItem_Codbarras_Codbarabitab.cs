@@ -1,0 +1,232 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTEnvioCFE.CFEItem.Codbarras.Codbarabitab")]
+   [XmlType(TypeName="SDTEnvioCFE.CFEItem.Codbarras.Codbarabitab" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab : GxUserType
+   {
+      public SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab( )
+      {
+         /* Constructor for serialization */
+         gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtcodempresa = "";
+         gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtpagoeletronico = "";
+      }
+
+      public SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("CodBarAbtCodEmpresa", gxTpr_Codbarabtcodempresa, false);
+         AddObjectProperty("CodBarAbtCuenta", gxTpr_Codbarabtcuenta, false);
+         AddObjectProperty("CodBarAbtCuota", gxTpr_Codbarabtcuota, false);
+         AddObjectProperty("CodBarAbtFchVencimiento", DateTimeUtil.TToC2( gxTpr_Codbarabtfchvencimiento), false);
+         AddObjectProperty("Codbarabtimpimponible", gxTpr_Codbarabtimpimponible, false);
+         AddObjectProperty("CodBarAbtImporte", gxTpr_Codbarabtimporte, false);
+         AddObjectProperty("CodBarAbtMoneda", gxTpr_Codbarabtmoneda, false);
+         AddObjectProperty("CodBarAbtMora", gxTpr_Codbarabtmora, false);
+         AddObjectProperty("CodBarAbtNroCliente", gxTpr_Codbarabtnrocliente, false);
+         AddObjectProperty("Codbarabtpagoeletronico", gxTpr_Codbarabtpagoeletronico, false);
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="CodBarAbtCodEmpresa" )]
+      [XmlElement(ElementName="CodBarAbtCodEmpresa"  )]
+      public string gxTpr_Codbarabtcodempresa
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtcodempresa ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtcodempresa = value;
+            SetDirty("Codbarabtcodempresa");
+         }
+      }
+
+      [SoapElement(ElementName="CodBarAbtCuenta" )]
+      [XmlElement(ElementName="CodBarAbtCuenta"  )]
+      public int gxTpr_Codbarabtcuenta
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtcuenta ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtcuenta = value;
+            SetDirty("Codbarabtcuenta");
+         }
+      }
+
+      [SoapElement(ElementName="CodBarAbtCuota" )]
+      [XmlElement(ElementName="CodBarAbtCuota"  )]
+      public short gxTpr_Codbarabtcuota
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtcuota ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtcuota = value;
+            SetDirty("Codbarabtcuota");
+         }
+      }
+
+      [SoapElement(ElementName="CodBarAbtFchVencimiento" )]
+      [XmlElement(ElementName="CodBarAbtFchVencimiento" , IsNullable=true )]
+      public string gxTpr_Codbarabtfchvencimiento_Nullable
+      {
+         get {
+            if ( gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtfchvencimiento == DateTime.MinValue)
+               return null;
+            return new GxDatetimeString(gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtfchvencimiento).value ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtfchvencimiento = DateTimeUtil.CToT2(value);
+         }
+      }
+
+      [SoapIgnore]
+      [XmlIgnore]
+      public DateTime gxTpr_Codbarabtfchvencimiento
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtfchvencimiento ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtfchvencimiento = value;
+            SetDirty("Codbarabtfchvencimiento");
+         }
+      }
+
+      [SoapElement(ElementName="Codbarabtimpimponible" )]
+      [XmlElement(ElementName="Codbarabtimpimponible"  )]
+      public decimal gxTpr_Codbarabtimpimponible
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtimpimponible ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtimpimponible = value;
+            SetDirty("Codbarabtimpimponible");
+         }
+      }
+
+      [SoapElement(ElementName="CodBarAbtImporte" )]
+      [XmlElement(ElementName="CodBarAbtImporte"  )]
+      public decimal gxTpr_Codbarabtimporte
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtimporte ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtimporte = value;
+            SetDirty("Codbarabtimporte");
+         }
+      }
+
+      [SoapElement(ElementName="CodBarAbtMoneda" )]
+      [XmlElement(ElementName="CodBarAbtMoneda"  )]
+      public short gxTpr_Codbarabtmoneda
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtmoneda ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtmoneda = value;
+            SetDirty("Codbarabtmoneda");
+         }
+      }
+
+      [SoapElement(ElementName="CodBarAbtMora" )]
+      [XmlElement(ElementName="CodBarAbtMora"  )]
+      public short gxTpr_Codbarabtmora
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtmora ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtmora = value;
+            SetDirty("Codbarabtmora");
+         }
+      }
+
+      [SoapElement(ElementName="CodBarAbtNroCliente" )]
+      [XmlElement(ElementName="CodBarAbtNroCliente"  )]
+      public int gxTpr_Codbarabtnrocliente
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtnrocliente ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtnrocliente = value;
+            SetDirty("Codbarabtnrocliente");
+         }
+      }
+
+      [SoapElement(ElementName="Codbarabtpagoeletronico" )]
+      [XmlElement(ElementName="Codbarabtpagoeletronico"  )]
+      public string gxTpr_Codbarabtpagoeletronico
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtpagoeletronico ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtpagoeletronico = value;
+            SetDirty("Codbarabtpagoeletronico");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtcodempresa = "";
+         gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtfchvencimiento = DateTime.MinValue;
+         gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtpagoeletronico = "";
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected string gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtcodempresa ;
+      protected int gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtcuenta ;
+      protected short gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtcuota ;
+      protected DateTime gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtfchvencimiento ;
+      protected decimal gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtimpimponible ;
+      protected decimal gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtimporte ;
+      protected short gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtmoneda ;
+      protected short gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtmora ;
+      protected int gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtnrocliente ;
+      protected string gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtpagoeletronico ;
+      #endregion
+   }
+}

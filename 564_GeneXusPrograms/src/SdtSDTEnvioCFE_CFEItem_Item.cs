@@ -1,0 +1,420 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTEnvioCFE.CFEItem.Item")]
+   [XmlType(TypeName="SDTEnvioCFE.CFEItem.Item" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTEnvioCFE_CFEItem_Item : GxUserType
+   {
+      public SdtSDTEnvioCFE_CFEItem_Item( )
+      {
+         /* Constructor for serialization */
+         gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itedscitem = "";
+         gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteindagenteresp = "";
+         gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itencm = "";
+         gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itenomitem = "";
+         gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteunimed = "";
+      }
+
+      public SdtSDTEnvioCFE_CFEItem_Item( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         if ( gxTv_SdtSDTEnvioCFE_CFEItem_Item_Coditem != null )
+         {
+            AddObjectProperty("CodItem", gxTv_SdtSDTEnvioCFE_CFEItem_Item_Coditem, false);
+         }
+         AddObjectProperty("IteCantidad", gxTpr_Itecantidad, false);
+         AddObjectProperty("IteDescuentoMonto", gxTpr_Itedescuentomonto, false);
+         AddObjectProperty("IteDescuentoPct", gxTpr_Itedescuentopct, false);
+         AddObjectProperty("IteDscItem", gxTpr_Itedscitem, false);
+         AddObjectProperty("Iteimesi", gxTpr_Iteimesi, false);
+         AddObjectProperty("IteIndAgenteResp", gxTpr_Iteindagenteresp, false);
+         AddObjectProperty("IteIndFact", gxTpr_Iteindfact, false);
+         AddObjectProperty("IteMontoItem", gxTpr_Itemontoitem, false);
+         AddObjectProperty("IteNCM", gxTpr_Itencm, false);
+         AddObjectProperty("IteNomItem", gxTpr_Itenomitem, false);
+         AddObjectProperty("Iteotratasa", gxTpr_Iteotratasa, false);
+         AddObjectProperty("Iteotravalor", gxTpr_Iteotravalor, false);
+         AddObjectProperty("ItePrecioUnitario", gxTpr_Itepreciounitario, false);
+         AddObjectProperty("Iteqtddecimais", gxTpr_Iteqtddecimais, false);
+         AddObjectProperty("IteRecargoMnt", gxTpr_Iterecargomnt, false);
+         AddObjectProperty("IteRecargoPct", gxTpr_Iterecargopct, false);
+         AddObjectProperty("IteUniMed", gxTpr_Iteunimed, false);
+         if ( gxTv_SdtSDTEnvioCFE_CFEItem_Item_Retencpercep != null )
+         {
+            AddObjectProperty("RetencPercep", gxTv_SdtSDTEnvioCFE_CFEItem_Item_Retencpercep, false);
+         }
+         if ( gxTv_SdtSDTEnvioCFE_CFEItem_Item_Subdescuento != null )
+         {
+            AddObjectProperty("SubDescuento", gxTv_SdtSDTEnvioCFE_CFEItem_Item_Subdescuento, false);
+         }
+         if ( gxTv_SdtSDTEnvioCFE_CFEItem_Item_Subrecargo != null )
+         {
+            AddObjectProperty("SubRecargo", gxTv_SdtSDTEnvioCFE_CFEItem_Item_Subrecargo, false);
+         }
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="CodItem" )]
+      [XmlArray(ElementName="CodItem"  )]
+      [XmlArrayItemAttribute(ElementName="CodItemItem" , IsNullable=false )]
+      public GXBaseCollection<SdtSDTEnvioCFE_CFEItem_Item_CodItemItem> gxTpr_Coditem
+      {
+         get {
+            if ( gxTv_SdtSDTEnvioCFE_CFEItem_Item_Coditem == null )
+            {
+               gxTv_SdtSDTEnvioCFE_CFEItem_Item_Coditem = new GXBaseCollection<SdtSDTEnvioCFE_CFEItem_Item_CodItemItem>( context, "SDTEnvioCFE.CFEItem.Item.CodItemItem", "");
+            }
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Coditem ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Coditem = value;
+            SetDirty("Coditem");
+         }
+      }
+
+      [SoapElement(ElementName="IteCantidad" )]
+      [XmlElement(ElementName="IteCantidad"  )]
+      public decimal gxTpr_Itecantidad
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itecantidad ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itecantidad = value;
+            SetDirty("Itecantidad");
+         }
+      }
+
+      [SoapElement(ElementName="IteDescuentoMonto" )]
+      [XmlElement(ElementName="IteDescuentoMonto"  )]
+      public decimal gxTpr_Itedescuentomonto
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itedescuentomonto ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itedescuentomonto = value;
+            SetDirty("Itedescuentomonto");
+         }
+      }
+
+      [SoapElement(ElementName="IteDescuentoPct" )]
+      [XmlElement(ElementName="IteDescuentoPct"  )]
+      public decimal gxTpr_Itedescuentopct
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itedescuentopct ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itedescuentopct = value;
+            SetDirty("Itedescuentopct");
+         }
+      }
+
+      [SoapElement(ElementName="IteDscItem" )]
+      [XmlElement(ElementName="IteDscItem"  )]
+      public string gxTpr_Itedscitem
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itedscitem ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itedscitem = value;
+            SetDirty("Itedscitem");
+         }
+      }
+
+      [SoapElement(ElementName="Iteimesi" )]
+      [XmlElement(ElementName="Iteimesi"  )]
+      public decimal gxTpr_Iteimesi
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteimesi ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteimesi = value;
+            SetDirty("Iteimesi");
+         }
+      }
+
+      [SoapElement(ElementName="IteIndAgenteResp" )]
+      [XmlElement(ElementName="IteIndAgenteResp"  )]
+      public string gxTpr_Iteindagenteresp
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteindagenteresp ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteindagenteresp = value;
+            SetDirty("Iteindagenteresp");
+         }
+      }
+
+      [SoapElement(ElementName="IteIndFact" )]
+      [XmlElement(ElementName="IteIndFact"  )]
+      public short gxTpr_Iteindfact
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteindfact ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteindfact = value;
+            SetDirty("Iteindfact");
+         }
+      }
+
+      [SoapElement(ElementName="IteMontoItem" )]
+      [XmlElement(ElementName="IteMontoItem"  )]
+      public decimal gxTpr_Itemontoitem
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itemontoitem ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itemontoitem = value;
+            SetDirty("Itemontoitem");
+         }
+      }
+
+      [SoapElement(ElementName="IteNCM" )]
+      [XmlElement(ElementName="IteNCM"  )]
+      public string gxTpr_Itencm
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itencm ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itencm = value;
+            SetDirty("Itencm");
+         }
+      }
+
+      [SoapElement(ElementName="IteNomItem" )]
+      [XmlElement(ElementName="IteNomItem"  )]
+      public string gxTpr_Itenomitem
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itenomitem ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itenomitem = value;
+            SetDirty("Itenomitem");
+         }
+      }
+
+      [SoapElement(ElementName="Iteotratasa" )]
+      [XmlElement(ElementName="Iteotratasa"  )]
+      public decimal gxTpr_Iteotratasa
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteotratasa ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteotratasa = value;
+            SetDirty("Iteotratasa");
+         }
+      }
+
+      [SoapElement(ElementName="Iteotravalor" )]
+      [XmlElement(ElementName="Iteotravalor"  )]
+      public decimal gxTpr_Iteotravalor
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteotravalor ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteotravalor = value;
+            SetDirty("Iteotravalor");
+         }
+      }
+
+      [SoapElement(ElementName="ItePrecioUnitario" )]
+      [XmlElement(ElementName="ItePrecioUnitario"  )]
+      public decimal gxTpr_Itepreciounitario
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itepreciounitario ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itepreciounitario = value;
+            SetDirty("Itepreciounitario");
+         }
+      }
+
+      [SoapElement(ElementName="Iteqtddecimais" )]
+      [XmlElement(ElementName="Iteqtddecimais"  )]
+      public short gxTpr_Iteqtddecimais
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteqtddecimais ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteqtddecimais = value;
+            SetDirty("Iteqtddecimais");
+         }
+      }
+
+      [SoapElement(ElementName="IteRecargoMnt" )]
+      [XmlElement(ElementName="IteRecargoMnt"  )]
+      public decimal gxTpr_Iterecargomnt
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iterecargomnt ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iterecargomnt = value;
+            SetDirty("Iterecargomnt");
+         }
+      }
+
+      [SoapElement(ElementName="IteRecargoPct" )]
+      [XmlElement(ElementName="IteRecargoPct"  )]
+      public decimal gxTpr_Iterecargopct
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iterecargopct ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iterecargopct = value;
+            SetDirty("Iterecargopct");
+         }
+      }
+
+      [SoapElement(ElementName="IteUniMed" )]
+      [XmlElement(ElementName="IteUniMed"  )]
+      public string gxTpr_Iteunimed
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteunimed ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteunimed = value;
+            SetDirty("Iteunimed");
+         }
+      }
+
+      [SoapElement(ElementName="RetencPercep" )]
+      [XmlArray(ElementName="RetencPercep"  )]
+      [XmlArrayItemAttribute(ElementName="RetencPercepItem" , IsNullable=false )]
+      public GXBaseCollection<SdtSDTEnvioCFE_CFEItem_Item_RetencPercepItem> gxTpr_Retencpercep
+      {
+         get {
+            if ( gxTv_SdtSDTEnvioCFE_CFEItem_Item_Retencpercep == null )
+            {
+               gxTv_SdtSDTEnvioCFE_CFEItem_Item_Retencpercep = new GXBaseCollection<SdtSDTEnvioCFE_CFEItem_Item_RetencPercepItem>( context, "SDTEnvioCFE.CFEItem.Item.RetencPercepItem", "");
+            }
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Retencpercep ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Retencpercep = value;
+            SetDirty("Retencpercep");
+         }
+      }
+
+      [SoapElement(ElementName="SubDescuento" )]
+      [XmlArray(ElementName="SubDescuento"  )]
+      [XmlArrayItemAttribute(ElementName="SubDescuentoItem" , IsNullable=false )]
+      public GXBaseCollection<SdtSDTEnvioCFE_CFEItem_Item_SubDescuentoItem> gxTpr_Subdescuento
+      {
+         get {
+            if ( gxTv_SdtSDTEnvioCFE_CFEItem_Item_Subdescuento == null )
+            {
+               gxTv_SdtSDTEnvioCFE_CFEItem_Item_Subdescuento = new GXBaseCollection<SdtSDTEnvioCFE_CFEItem_Item_SubDescuentoItem>( context, "SDTEnvioCFE.CFEItem.Item.SubDescuentoItem", "");
+            }
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Subdescuento ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Subdescuento = value;
+            SetDirty("Subdescuento");
+         }
+      }
+
+      [SoapElement(ElementName="SubRecargo" )]
+      [XmlArray(ElementName="SubRecargo"  )]
+      [XmlArrayItemAttribute(ElementName="SubRecargoItem" , IsNullable=false )]
+      public GXBaseCollection<SdtSDTEnvioCFE_CFEItem_Item_SubRecargoItem> gxTpr_Subrecargo
+      {
+         get {
+            if ( gxTv_SdtSDTEnvioCFE_CFEItem_Item_Subrecargo == null )
+            {
+               gxTv_SdtSDTEnvioCFE_CFEItem_Item_Subrecargo = new GXBaseCollection<SdtSDTEnvioCFE_CFEItem_Item_SubRecargoItem>( context, "SDTEnvioCFE.CFEItem.Item.SubRecargoItem", "");
+            }
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_Subrecargo ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_Subrecargo = value;
+            SetDirty("Subrecargo");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itedscitem = "";
+         gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteindagenteresp = "";
+         gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itencm = "";
+         gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itenomitem = "";
+         gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteunimed = "";
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected GXBaseCollection<SdtSDTEnvioCFE_CFEItem_Item_CodItemItem> gxTv_SdtSDTEnvioCFE_CFEItem_Item_Coditem=null ;
+      protected decimal gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itecantidad ;
+      protected decimal gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itedescuentomonto ;
+      protected decimal gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itedescuentopct ;
+      protected string gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itedscitem ;
+      protected decimal gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteimesi ;
+      protected string gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteindagenteresp ;
+      protected short gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteindfact ;
+      protected decimal gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itemontoitem ;
+      protected string gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itencm ;
+      protected string gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itenomitem ;
+      protected decimal gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteotratasa ;
+      protected decimal gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteotravalor ;
+      protected decimal gxTv_SdtSDTEnvioCFE_CFEItem_Item_Itepreciounitario ;
+      protected short gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteqtddecimais ;
+      protected decimal gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iterecargomnt ;
+      protected decimal gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iterecargopct ;
+      protected string gxTv_SdtSDTEnvioCFE_CFEItem_Item_Iteunimed ;
+      protected GXBaseCollection<SdtSDTEnvioCFE_CFEItem_Item_RetencPercepItem> gxTv_SdtSDTEnvioCFE_CFEItem_Item_Retencpercep=null ;
+      protected GXBaseCollection<SdtSDTEnvioCFE_CFEItem_Item_SubDescuentoItem> gxTv_SdtSDTEnvioCFE_CFEItem_Item_Subdescuento=null ;
+      protected GXBaseCollection<SdtSDTEnvioCFE_CFEItem_Item_SubRecargoItem> gxTv_SdtSDTEnvioCFE_CFEItem_Item_Subrecargo=null ;
+      #endregion
+   }
+}

@@ -1,0 +1,93 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTEnvioCFE.CFEItem.Item.SubDescuentoItem")]
+   [XmlType(TypeName="SDTEnvioCFE.CFEItem.Item.SubDescuentoItem" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTEnvioCFE_CFEItem_Item_SubDescuentoItem : GxUserType
+   {
+      public SdtSDTEnvioCFE_CFEItem_Item_SubDescuentoItem( )
+      {
+         /* Constructor for serialization */
+      }
+
+      public SdtSDTEnvioCFE_CFEItem_Item_SubDescuentoItem( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("SubDescDescTipo", gxTpr_Subdescdesctipo, false);
+         AddObjectProperty("SubDescDescVal", gxTpr_Subdescdescval, false);
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="SubDescDescTipo" )]
+      [XmlElement(ElementName="SubDescDescTipo"  )]
+      public short gxTpr_Subdescdesctipo
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_SubDescuentoItem_Subdescdesctipo ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_SubDescuentoItem_Subdescdesctipo = value;
+            SetDirty("Subdescdesctipo");
+         }
+      }
+
+      [SoapElement(ElementName="SubDescDescVal" )]
+      [XmlElement(ElementName="SubDescDescVal"  )]
+      public decimal gxTpr_Subdescdescval
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_Item_SubDescuentoItem_Subdescdescval ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_Item_SubDescuentoItem_Subdescdescval = value;
+            SetDirty("Subdescdescval");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected short gxTv_SdtSDTEnvioCFE_CFEItem_Item_SubDescuentoItem_Subdescdesctipo ;
+      protected decimal gxTv_SdtSDTEnvioCFE_CFEItem_Item_SubDescuentoItem_Subdescdescval ;
+      #endregion
+   }
+}

@@ -1,0 +1,140 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTEnvioCFE.CFEItem.MediosPagoItem")]
+   [XmlType(TypeName="SDTEnvioCFE.CFEItem.MediosPagoItem" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTEnvioCFE_CFEItem_MediosPagoItem : GxUserType
+   {
+      public SdtSDTEnvioCFE_CFEItem_MediosPagoItem( )
+      {
+         /* Constructor for serialization */
+         gxTv_SdtSDTEnvioCFE_CFEItem_MediosPagoItem_Medpagglosamp = "";
+      }
+
+      public SdtSDTEnvioCFE_CFEItem_MediosPagoItem( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("MedPagCodMP", gxTpr_Medpagcodmp, false);
+         AddObjectProperty("MedPagGlosaMP", gxTpr_Medpagglosamp, false);
+         AddObjectProperty("MedPagNroLinMP", gxTpr_Medpagnrolinmp, false);
+         AddObjectProperty("MedPagOrdenMP", gxTpr_Medpagordenmp, false);
+         AddObjectProperty("MedPagValorPago", gxTpr_Medpagvalorpago, false);
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="MedPagCodMP" )]
+      [XmlElement(ElementName="MedPagCodMP"  )]
+      public short gxTpr_Medpagcodmp
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_MediosPagoItem_Medpagcodmp ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_MediosPagoItem_Medpagcodmp = value;
+            SetDirty("Medpagcodmp");
+         }
+      }
+
+      [SoapElement(ElementName="MedPagGlosaMP" )]
+      [XmlElement(ElementName="MedPagGlosaMP"  )]
+      public string gxTpr_Medpagglosamp
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_MediosPagoItem_Medpagglosamp ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_MediosPagoItem_Medpagglosamp = value;
+            SetDirty("Medpagglosamp");
+         }
+      }
+
+      [SoapElement(ElementName="MedPagNroLinMP" )]
+      [XmlElement(ElementName="MedPagNroLinMP"  )]
+      public short gxTpr_Medpagnrolinmp
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_MediosPagoItem_Medpagnrolinmp ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_MediosPagoItem_Medpagnrolinmp = value;
+            SetDirty("Medpagnrolinmp");
+         }
+      }
+
+      [SoapElement(ElementName="MedPagOrdenMP" )]
+      [XmlElement(ElementName="MedPagOrdenMP"  )]
+      public short gxTpr_Medpagordenmp
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_MediosPagoItem_Medpagordenmp ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_MediosPagoItem_Medpagordenmp = value;
+            SetDirty("Medpagordenmp");
+         }
+      }
+
+      [SoapElement(ElementName="MedPagValorPago" )]
+      [XmlElement(ElementName="MedPagValorPago"  )]
+      public decimal gxTpr_Medpagvalorpago
+      {
+         get {
+            return gxTv_SdtSDTEnvioCFE_CFEItem_MediosPagoItem_Medpagvalorpago ;
+         }
+         set {
+            gxTv_SdtSDTEnvioCFE_CFEItem_MediosPagoItem_Medpagvalorpago = value;
+            SetDirty("Medpagvalorpago");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         gxTv_SdtSDTEnvioCFE_CFEItem_MediosPagoItem_Medpagglosamp = "";
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected short gxTv_SdtSDTEnvioCFE_CFEItem_MediosPagoItem_Medpagcodmp ;
+      protected string gxTv_SdtSDTEnvioCFE_CFEItem_MediosPagoItem_Medpagglosamp ;
+      protected short gxTv_SdtSDTEnvioCFE_CFEItem_MediosPagoItem_Medpagnrolinmp ;
+      protected short gxTv_SdtSDTEnvioCFE_CFEItem_MediosPagoItem_Medpagordenmp ;
+      protected decimal gxTv_SdtSDTEnvioCFE_CFEItem_MediosPagoItem_Medpagvalorpago ;
+      #endregion
+   }
+}

@@ -1,0 +1,110 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTImpresionPDERetorno.Encabezado")]
+   [XmlType(TypeName="SDTImpresionPDERetorno.Encabezado" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTImpresionPDERetorno_Encabezado : GxUserType
+   {
+      public SdtSDTImpresionPDERetorno_Encabezado( )
+      {
+         /* Constructor for serialization */
+         gxTv_SdtSDTImpresionPDERetorno_Encabezado_Errordsc = "";
+      }
+
+      public SdtSDTImpresionPDERetorno_Encabezado( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("ErrorCode", gxTpr_Errorcode, false);
+         AddObjectProperty("ErrorDsc", gxTpr_Errordsc, false);
+         AddObjectProperty("PdeCodigo", gxTpr_Pdecodigo, false);
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="ErrorCode" )]
+      [XmlElement(ElementName="ErrorCode"  )]
+      public long gxTpr_Errorcode
+      {
+         get {
+            return gxTv_SdtSDTImpresionPDERetorno_Encabezado_Errorcode ;
+         }
+         set {
+            gxTv_SdtSDTImpresionPDERetorno_Encabezado_Errorcode = value;
+            SetDirty("Errorcode");
+         }
+      }
+
+      [SoapElement(ElementName="ErrorDsc" )]
+      [XmlElement(ElementName="ErrorDsc"  )]
+      public string gxTpr_Errordsc
+      {
+         get {
+            return gxTv_SdtSDTImpresionPDERetorno_Encabezado_Errordsc ;
+         }
+         set {
+            gxTv_SdtSDTImpresionPDERetorno_Encabezado_Errordsc = value;
+            SetDirty("Errordsc");
+         }
+      }
+
+      [SoapElement(ElementName="PdeCodigo" )]
+      [XmlElement(ElementName="PdeCodigo"  )]
+      public long gxTpr_Pdecodigo
+      {
+         get {
+            return gxTv_SdtSDTImpresionPDERetorno_Encabezado_Pdecodigo ;
+         }
+         set {
+            gxTv_SdtSDTImpresionPDERetorno_Encabezado_Pdecodigo = value;
+            SetDirty("Pdecodigo");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         gxTv_SdtSDTImpresionPDERetorno_Encabezado_Errordsc = "";
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected long gxTv_SdtSDTImpresionPDERetorno_Encabezado_Errorcode ;
+      protected string gxTv_SdtSDTImpresionPDERetorno_Encabezado_Errordsc ;
+      protected long gxTv_SdtSDTImpresionPDERetorno_Encabezado_Pdecodigo ;
+      #endregion
+   }
+}

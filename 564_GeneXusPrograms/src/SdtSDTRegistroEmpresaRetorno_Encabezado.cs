@@ -1,0 +1,95 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTRegistroEmpresaRetorno.Encabezado")]
+   [XmlType(TypeName="SDTRegistroEmpresaRetorno.Encabezado" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTRegistroEmpresaRetorno_Encabezado : GxUserType
+   {
+      public SdtSDTRegistroEmpresaRetorno_Encabezado( )
+      {
+         /* Constructor for serialization */
+         gxTv_SdtSDTRegistroEmpresaRetorno_Encabezado_Msgdsc = "";
+      }
+
+      public SdtSDTRegistroEmpresaRetorno_Encabezado( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("MsgCod", gxTpr_Msgcod, false);
+         AddObjectProperty("MsgDsc", gxTpr_Msgdsc, false);
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="MsgCod" )]
+      [XmlElement(ElementName="MsgCod"  )]
+      public short gxTpr_Msgcod
+      {
+         get {
+            return gxTv_SdtSDTRegistroEmpresaRetorno_Encabezado_Msgcod ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresaRetorno_Encabezado_Msgcod = value;
+            SetDirty("Msgcod");
+         }
+      }
+
+      [SoapElement(ElementName="MsgDsc" )]
+      [XmlElement(ElementName="MsgDsc"  )]
+      public string gxTpr_Msgdsc
+      {
+         get {
+            return gxTv_SdtSDTRegistroEmpresaRetorno_Encabezado_Msgdsc ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresaRetorno_Encabezado_Msgdsc = value;
+            SetDirty("Msgdsc");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         gxTv_SdtSDTRegistroEmpresaRetorno_Encabezado_Msgdsc = "";
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected short gxTv_SdtSDTRegistroEmpresaRetorno_Encabezado_Msgcod ;
+      protected string gxTv_SdtSDTRegistroEmpresaRetorno_Encabezado_Msgdsc ;
+      #endregion
+   }
+}

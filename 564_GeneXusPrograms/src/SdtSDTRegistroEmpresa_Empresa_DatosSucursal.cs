@@ -1,0 +1,424 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTRegistroEmpresa.Empresa.DatosSucursal")]
+   [XmlType(TypeName="SDTRegistroEmpresa.Empresa.DatosSucursal" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTRegistroEmpresa_Empresa_DatosSucursal : GxUserType
+   {
+      public SdtSDTRegistroEmpresa_Empresa_DatosSucursal( )
+      {
+         /* Constructor for serialization */
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucapodo = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Succiudad = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Succorreorepimpresa = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Succorreorespsucursal = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucdepartamento = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucdomfiscal = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucinfadicional = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suclogo = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suclogonombre = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucnomcomercial = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suctelefono = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suctelefono2 = "";
+      }
+
+      public SdtSDTRegistroEmpresa_Empresa_DatosSucursal( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         if ( gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Codigossucursal != null )
+         {
+            AddObjectProperty("CodigosSucursal", gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Codigossucursal, false);
+         }
+         if ( gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Confintegracion != null )
+         {
+            AddObjectProperty("Confintegracion", gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Confintegracion, false);
+         }
+         AddObjectProperty("EmpCodigo", gxTpr_Empcodigo, false);
+         if ( gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion != null )
+         {
+            AddObjectProperty("Impresion", gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion, false);
+         }
+         if ( gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Licenciamento != null )
+         {
+            AddObjectProperty("Licenciamento", gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Licenciamento, false);
+         }
+         AddObjectProperty("SucAccion", gxTpr_Sucaccion, false);
+         AddObjectProperty("SucApodo", gxTpr_Sucapodo, false);
+         AddObjectProperty("SucCiudad", gxTpr_Succiudad, false);
+         AddObjectProperty("SucCodSucursal", gxTpr_Succodsucursal, false);
+         AddObjectProperty("SucCorreoRepImpresa", gxTpr_Succorreorepimpresa, false);
+         AddObjectProperty("SucCorreoRespSucursal", gxTpr_Succorreorespsucursal, false);
+         AddObjectProperty("SucDepartamento", gxTpr_Sucdepartamento, false);
+         AddObjectProperty("SucDomFiscal", gxTpr_Sucdomfiscal, false);
+         AddObjectProperty("SucInfAdicional", gxTpr_Sucinfadicional, false);
+         AddObjectProperty("SucLogo", gxTpr_Suclogo, false);
+         AddObjectProperty("SucLogoNombre", gxTpr_Suclogonombre, false);
+         AddObjectProperty("SucNomComercial", gxTpr_Sucnomcomercial, false);
+         AddObjectProperty("SucTelefono", gxTpr_Suctelefono, false);
+         AddObjectProperty("SucTelefono2", gxTpr_Suctelefono2, false);
+         if ( gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Usuarios != null )
+         {
+            AddObjectProperty("Usuarios", gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Usuarios, false);
+         }
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="CodigosSucursal" )]
+      [XmlArray(ElementName="CodigosSucursal"  )]
+      [XmlArrayItemAttribute(ElementName="CodigosSucursalItem" , IsNullable=false )]
+      public GXBaseCollection<SdtSDTRegistroEmpresa_Empresa_DatosSucursal_CodigosSucursalItem> gxTpr_Codigossucursal
+      {
+         get {
+            if ( gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Codigossucursal == null )
+            {
+               gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Codigossucursal = new GXBaseCollection<SdtSDTRegistroEmpresa_Empresa_DatosSucursal_CodigosSucursalItem>( context, "SDTRegistroEmpresa.Empresa.DatosSucursal.CodigosSucursalItem", "");
+            }
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Codigossucursal ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Codigossucursal = value;
+            SetDirty("Codigossucursal");
+         }
+      }
+
+      [SoapElement(ElementName="Confintegracion" )]
+      [XmlElement(ElementName="Confintegracion"  )]
+      public SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Confintegracion gxTpr_Confintegracion
+      {
+         get {
+            if ( gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Confintegracion == null )
+            {
+               gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Confintegracion = new SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Confintegracion(context);
+            }
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Confintegracion ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Confintegracion = value;
+            SetDirty("Confintegracion");
+         }
+      }
+
+      [SoapElement(ElementName="EmpCodigo" )]
+      [XmlElement(ElementName="EmpCodigo"  )]
+      public long gxTpr_Empcodigo
+      {
+         get {
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Empcodigo ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Empcodigo = value;
+            SetDirty("Empcodigo");
+         }
+      }
+
+      [SoapElement(ElementName="Impresion" )]
+      [XmlElement(ElementName="Impresion"  )]
+      public SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion gxTpr_Impresion
+      {
+         get {
+            if ( gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion == null )
+            {
+               gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion = new SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion(context);
+            }
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion = value;
+            SetDirty("Impresion");
+         }
+      }
+
+      [SoapElement(ElementName="Licenciamento" )]
+      [XmlElement(ElementName="Licenciamento"  )]
+      public SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Licenciamento gxTpr_Licenciamento
+      {
+         get {
+            if ( gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Licenciamento == null )
+            {
+               gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Licenciamento = new SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Licenciamento(context);
+            }
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Licenciamento ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Licenciamento = value;
+            SetDirty("Licenciamento");
+         }
+      }
+
+      [SoapElement(ElementName="SucAccion" )]
+      [XmlElement(ElementName="SucAccion"  )]
+      public short gxTpr_Sucaccion
+      {
+         get {
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucaccion ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucaccion = value;
+            SetDirty("Sucaccion");
+         }
+      }
+
+      [SoapElement(ElementName="SucApodo" )]
+      [XmlElement(ElementName="SucApodo"  )]
+      public string gxTpr_Sucapodo
+      {
+         get {
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucapodo ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucapodo = value;
+            SetDirty("Sucapodo");
+         }
+      }
+
+      [SoapElement(ElementName="SucCiudad" )]
+      [XmlElement(ElementName="SucCiudad"  )]
+      public string gxTpr_Succiudad
+      {
+         get {
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Succiudad ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Succiudad = value;
+            SetDirty("Succiudad");
+         }
+      }
+
+      [SoapElement(ElementName="SucCodSucursal" )]
+      [XmlElement(ElementName="SucCodSucursal"  )]
+      public short gxTpr_Succodsucursal
+      {
+         get {
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Succodsucursal ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Succodsucursal = value;
+            SetDirty("Succodsucursal");
+         }
+      }
+
+      [SoapElement(ElementName="SucCorreoRepImpresa" )]
+      [XmlElement(ElementName="SucCorreoRepImpresa"  )]
+      public string gxTpr_Succorreorepimpresa
+      {
+         get {
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Succorreorepimpresa ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Succorreorepimpresa = value;
+            SetDirty("Succorreorepimpresa");
+         }
+      }
+
+      [SoapElement(ElementName="SucCorreoRespSucursal" )]
+      [XmlElement(ElementName="SucCorreoRespSucursal"  )]
+      public string gxTpr_Succorreorespsucursal
+      {
+         get {
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Succorreorespsucursal ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Succorreorespsucursal = value;
+            SetDirty("Succorreorespsucursal");
+         }
+      }
+
+      [SoapElement(ElementName="SucDepartamento" )]
+      [XmlElement(ElementName="SucDepartamento"  )]
+      public string gxTpr_Sucdepartamento
+      {
+         get {
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucdepartamento ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucdepartamento = value;
+            SetDirty("Sucdepartamento");
+         }
+      }
+
+      [SoapElement(ElementName="SucDomFiscal" )]
+      [XmlElement(ElementName="SucDomFiscal"  )]
+      public string gxTpr_Sucdomfiscal
+      {
+         get {
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucdomfiscal ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucdomfiscal = value;
+            SetDirty("Sucdomfiscal");
+         }
+      }
+
+      [SoapElement(ElementName="SucInfAdicional" )]
+      [XmlElement(ElementName="SucInfAdicional"  )]
+      public string gxTpr_Sucinfadicional
+      {
+         get {
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucinfadicional ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucinfadicional = value;
+            SetDirty("Sucinfadicional");
+         }
+      }
+
+      [SoapElement(ElementName="SucLogo" )]
+      [XmlElement(ElementName="SucLogo"  )]
+      public string gxTpr_Suclogo
+      {
+         get {
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suclogo ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suclogo = value;
+            SetDirty("Suclogo");
+         }
+      }
+
+      [SoapElement(ElementName="SucLogoNombre" )]
+      [XmlElement(ElementName="SucLogoNombre"  )]
+      public string gxTpr_Suclogonombre
+      {
+         get {
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suclogonombre ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suclogonombre = value;
+            SetDirty("Suclogonombre");
+         }
+      }
+
+      [SoapElement(ElementName="SucNomComercial" )]
+      [XmlElement(ElementName="SucNomComercial"  )]
+      public string gxTpr_Sucnomcomercial
+      {
+         get {
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucnomcomercial ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucnomcomercial = value;
+            SetDirty("Sucnomcomercial");
+         }
+      }
+
+      [SoapElement(ElementName="SucTelefono" )]
+      [XmlElement(ElementName="SucTelefono"  )]
+      public string gxTpr_Suctelefono
+      {
+         get {
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suctelefono ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suctelefono = value;
+            SetDirty("Suctelefono");
+         }
+      }
+
+      [SoapElement(ElementName="SucTelefono2" )]
+      [XmlElement(ElementName="SucTelefono2"  )]
+      public string gxTpr_Suctelefono2
+      {
+         get {
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suctelefono2 ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suctelefono2 = value;
+            SetDirty("Suctelefono2");
+         }
+      }
+
+      [SoapElement(ElementName="Usuarios" )]
+      [XmlArray(ElementName="Usuarios"  )]
+      [XmlArrayItemAttribute(ElementName="UsuariosItem" , IsNullable=false )]
+      public GXBaseCollection<SdtSDTRegistroEmpresa_Empresa_DatosSucursal_UsuariosItem> gxTpr_Usuarios
+      {
+         get {
+            if ( gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Usuarios == null )
+            {
+               gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Usuarios = new GXBaseCollection<SdtSDTRegistroEmpresa_Empresa_DatosSucursal_UsuariosItem>( context, "SDTRegistroEmpresa.Empresa.DatosSucursal.UsuariosItem", "");
+            }
+            return gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Usuarios ;
+         }
+         set {
+            gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Usuarios = value;
+            SetDirty("Usuarios");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucapodo = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Succiudad = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Succorreorepimpresa = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Succorreorespsucursal = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucdepartamento = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucdomfiscal = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucinfadicional = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suclogo = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suclogonombre = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucnomcomercial = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suctelefono = "";
+         gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suctelefono2 = "";
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected GXBaseCollection<SdtSDTRegistroEmpresa_Empresa_DatosSucursal_CodigosSucursalItem> gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Codigossucursal=null ;
+      protected SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Confintegracion gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Confintegracion=null ;
+      protected long gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Empcodigo ;
+      protected SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion=null ;
+      protected SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Licenciamento gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Licenciamento=null ;
+      protected short gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucaccion ;
+      protected string gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucapodo ;
+      protected string gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Succiudad ;
+      protected short gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Succodsucursal ;
+      protected string gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Succorreorepimpresa ;
+      protected string gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Succorreorespsucursal ;
+      protected string gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucdepartamento ;
+      protected string gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucdomfiscal ;
+      protected string gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucinfadicional ;
+      protected string gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suclogo ;
+      protected string gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suclogonombre ;
+      protected string gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Sucnomcomercial ;
+      protected string gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suctelefono ;
+      protected string gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Suctelefono2 ;
+      protected GXBaseCollection<SdtSDTRegistroEmpresa_Empresa_DatosSucursal_UsuariosItem> gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Usuarios=null ;
+      #endregion
+   }
+}

@@ -1,0 +1,96 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTWebSincronizar.Encabezado")]
+   [XmlType(TypeName="SDTWebSincronizar.Encabezado" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTWebSincronizar_Encabezado : GxUserType
+   {
+      public SdtSDTWebSincronizar_Encabezado( )
+      {
+         /* Constructor for serialization */
+         gxTv_SdtSDTWebSincronizar_Encabezado_Empruc = "";
+      }
+
+      public SdtSDTWebSincronizar_Encabezado( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("EmpRuc", gxTpr_Empruc, false);
+         AddObjectProperty("ReqIdInHouse", gxTpr_Reqidinhouse, false);
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="EmpRuc" )]
+      [XmlElement(ElementName="EmpRuc"  )]
+      public string gxTpr_Empruc
+      {
+         get {
+            return gxTv_SdtSDTWebSincronizar_Encabezado_Empruc ;
+         }
+         set {
+            gxTv_SdtSDTWebSincronizar_Encabezado_Empruc = value;
+            SetDirty("Empruc");
+         }
+      }
+
+      [SoapElement(ElementName="ReqIdInHouse" )]
+      [XmlElement(ElementName="ReqIdInHouse"  )]
+      public Guid gxTpr_Reqidinhouse
+      {
+         get {
+            return gxTv_SdtSDTWebSincronizar_Encabezado_Reqidinhouse ;
+         }
+         set {
+            gxTv_SdtSDTWebSincronizar_Encabezado_Reqidinhouse = value;
+            SetDirty("Reqidinhouse");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         gxTv_SdtSDTWebSincronizar_Encabezado_Empruc = "";
+         gxTv_SdtSDTWebSincronizar_Encabezado_Reqidinhouse = Guid.Empty;
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected string gxTv_SdtSDTWebSincronizar_Encabezado_Empruc ;
+      protected Guid gxTv_SdtSDTWebSincronizar_Encabezado_Reqidinhouse ;
+      #endregion
+   }
+}

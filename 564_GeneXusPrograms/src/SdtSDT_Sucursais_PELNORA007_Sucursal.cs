@@ -1,0 +1,78 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="Sucursal")]
+   [XmlType(TypeName="Sucursal" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDT_Sucursais_PELNORA007_Sucursal : GxUserType
+   {
+      public SdtSDT_Sucursais_PELNORA007_Sucursal( )
+      {
+         /* Constructor for serialization */
+      }
+
+      public SdtSDT_Sucursais_PELNORA007_Sucursal( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("EmpCodigo", gxTpr_Empcodigo, false);
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="EmpCodigo" )]
+      [XmlElement(ElementName="EmpCodigo"  )]
+      public long gxTpr_Empcodigo
+      {
+         get {
+            return gxTv_SdtSDT_Sucursais_PELNORA007_Sucursal_Empcodigo ;
+         }
+         set {
+            gxTv_SdtSDT_Sucursais_PELNORA007_Sucursal_Empcodigo = value;
+            SetDirty("Empcodigo");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected long gxTv_SdtSDT_Sucursais_PELNORA007_Sucursal_Empcodigo ;
+      #endregion
+   }
+}

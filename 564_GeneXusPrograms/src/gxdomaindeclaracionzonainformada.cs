@@ -1,0 +1,31 @@
+using System;
+using System.Collections;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Reported zone of a declaration, as the DecZonaInformada combo lists it.
+   /// </summary>
+   public class gxdomaindeclaracionzonainformada
+   {
+      private static Hashtable domain = new Hashtable();
+
+      static gxdomaindeclaracionzonainformada()
+      {
+         domain[(short)1] = "Detalle de soluciones y procesos";
+         domain[(short)2] = "Detalle de clientes";
+         domain[(short)3] = "Informe Completo";
+      }
+
+      public static string getDescription( IGxContext context ,
+                                           short key )
+      {
+         // An unknown key yields an empty description rather than null.
+         string value = (string)(domain[key] ?? "");
+         return value;
+      }
+
+   }
+
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Collections;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Kind of cloud migration, as the MigTipo combos list it.
+   /// </summary>
+   public class gxdomaintipomigracionnube
+   {
+      private static Hashtable domain = new Hashtable();
+
+      static gxdomaintipomigracionnube()
+      {
+         domain[(short)1] = "Migrar nueva(s) empresa(s)";
+         domain[(short)2] = "Migrar más datos de empresa(s) ya migrada(s)";
+      }
+
+      public static string getDescription( IGxContext context ,
+                                           short key )
+      {
+         // An unknown key yields an empty description rather than null.
+         string value = (string)(domain[key] ?? "");
+         return value;
+      }
+
+   }
+
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Text.RegularExpressions;
+
+namespace GeneXus.Programs.Tests
+{
+	/// <summary>
+	/// The web program as its users reach it: its own database (reorganized by the program), a site
+	/// folder with the program's web.config pointed at that database and its bin/, served by the web
+	/// host (stubs/WebHost) on a free port of 127.0.0.1.
+	/// </summary>
+	public sealed class WebProgramSite : IDisposable
+	{
+		public readonly ProgramDatabase Db = new ProgramDatabase();
+		readonly string site = Path.Combine(Path.GetTempPath(), "gxsite_" + Guid.NewGuid().ToString("N").Substring(0, 8));
+		readonly Process host;
+		public readonly string Url;
+
+		public WebProgramSite()
+		{
+			new reorganization().execute();
+			Directory.CreateDirectory(Path.Combine(site, "bin"));
+			File.Copy(Db.ConfigFile, Path.Combine(site, "web.config"));
+			foreach (string f in Directory.GetFiles(Path.Combine(ProgramDatabase.Repo, "WebProgram", "bin"), "*", SearchOption.AllDirectories))
+			{
+				string to = Path.Combine(site, "bin", f.Substring(Path.Combine(ProgramDatabase.Repo, "WebProgram", "bin").Length + 1));
+				Directory.CreateDirectory(Path.GetDirectoryName(to));
+				File.Copy(f, to);
+			}
+			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			Url = "http://127.0.0.1:" + port + "/";
+			host = Process.Start(new ProcessStartInfo("mono", Path.Combine(ProgramDatabase.Repo, "stubs", "WebHost", "bin", "Debug", "WebHost.exe") + " " + site + " " + port)
+			{ UseShellExecute = false, RedirectStandardOutput = true });
+			string line;
+			while ((line = host.StandardOutput.ReadLine()) != null && !line.StartsWith("Serving"))
+			{
+			}
+		}
+
+		/// <summary>One user's browser: it keeps the session cookie and does not follow redirects.</summary>
+		public sealed class Browser
+		{
+			readonly CookieContainer cookies = new CookieContainer();
+			readonly string url;
+			public Browser(string url) => this.url = url;
+			public int Status;
+			public string Location;
+
+			public string Get(string page) => Send(page, null);
+
+			public string Post(string page, string form) => Send(page, form);
+
+			string Send(string page, string form)
+			{
+				HttpWebRequest r = (HttpWebRequest)WebRequest.Create(url + page);
+				r.CookieContainer = cookies;
+				r.AllowAutoRedirect = false;
+				r.Timeout = 120000;
+				if (form != null)
+				{
+					r.Method = "POST";
+					r.ContentType = "application/x-www-form-urlencoded";
+					byte[] body = Encoding.UTF8.GetBytes(form);
+					using (Stream s = r.GetRequestStream())
+						s.Write(body, 0, body.Length);
+				}
+				HttpWebResponse response;
+				try { response = (HttpWebResponse)r.GetResponse(); }
+				catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
+				using (response)
+				using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+				{
+					Status = (int)response.StatusCode;
+					Location = response.Headers["Location"];
+					return reader.ReadToEnd();
+				}
+			}
+
+			/// <summary>Posts the page's own form (its action and state) with these fields and the event to run.</summary>
+			public string Submit(string html, string eventName, params string[] fields)
+			{
+				string action = WebUtility.HtmlDecode(Regex.Match(html, "<form [^>]*action=\"([^\"]+)\"").Groups[1].Value);
+				string state = WebUtility.HtmlDecode(Regex.Match(html, "name=\"GXState\" id=\"GXState\" value=\"([^\"]*)\"").Groups[1].Value);
+				StringBuilder form = new StringBuilder("_EventName=" + Uri.EscapeDataString(eventName) + "&GXState=" + Uri.EscapeDataString(state));
+				for (int i = 0; i + 1 < fields.Length; i += 2)
+					form.Append("&" + fields[i] + "=" + Uri.EscapeDataString(fields[i + 1]));
+				return Post(action, form.ToString());
+			}
+		}
+
+		public void Dispose()
+		{
+			if (!host.HasExited)
+				host.Kill();
+			host.WaitForExit();
+			Db.Dispose();
+			Directory.Delete(site, true);
+		}
+	}
+}

@@ -1,0 +1,157 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Security.Principal;
+using System.Threading;
+using System.Windows.Forms;
+using GeneXus.Configuration;
+using Microsoft.Win32;
+using Xunit;
+
+namespace GeneXus.Programs.Win.Tests
+{
+	/// <summary>
+	/// The installation wizard (uwizard_bkp) as its starters open it, on the machine it is run on before
+	/// the database exists: the modules the setup package records in the registry (a registry of the
+	/// tests' own, MONO_REGISTRY_PATH), ASP.NET 4.0 where the wizard looks for it, and a database that
+	/// is not there yet. Run as root: the wizard restarts itself elevated otherwise.
+	/// </summary>
+	public class WizardTests : IClassFixture<WizardTests.Machine>
+	{
+		public sealed class Machine : IDisposable
+		{
+			readonly System.Diagnostics.Process xvfb;
+			readonly string folder = Path.Combine(Path.GetTempPath(), "gxwizard_" + Guid.NewGuid().ToString("N").Substring(0, 8));
+
+			public Machine()
+			{
+				if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
+				{
+					int n = 90;
+					while (File.Exists("/tmp/.X" + n + "-lock"))
+						n++;
+					xvfb = System.Diagnostics.Process.Start(new ProcessStartInfo("Xvfb", ":" + n + " -screen 0 1024x768x24 -nolisten tcp") { UseShellExecute = false });
+					for (int i = 0; i < 100 && !File.Exists("/tmp/.X11-unix/X" + n); i++)
+						Thread.Sleep(100);
+					Environment.SetEnvironmentVariable("DISPLAY", ":" + n);
+				}
+				Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(folder, "registry"));
+				using (RegistryKey modules = Registry.LocalMachine.CreateSubKey(@"Software\Migrate\DorraVia"))
+					foreach (string module in new[] { "DorraVia", "DorraViaWeb", "DorraViaFirma" })
+						modules.SetValue(module, "Sim");
+				string aspnet = Path.Combine(folder, "c:", "Windows", "Microsoft.NET", "Framework", "v4.0.30319");
+				Directory.CreateDirectory(aspnet);
+				File.WriteAllText(Path.Combine(aspnet, "aspnet_regiis.exe"), "");
+				string db = "Host=127.0.0.1;Port=5432;Username=gxprograms;Password=gxprograms;Database=gxwizard_none";
+				File.WriteAllText(Path.Combine(folder, "client.exe.config"), "<configuration><appSettings><add key=\"Connection-Default-ConnectionString\" value=\"" + db
+					+ "\" /></appSettings><Default><add key=\"Connection-Default-DBMS\" value=\"sqlserver\" /></Default></configuration>");
+				Directory.SetCurrentDirectory(folder);
+				Config.ConfigFileName = Path.Combine(folder, "client.exe.config");
+			}
+
+			public void Dispose()
+			{
+				Directory.SetCurrentDirectory(Path.GetTempPath());
+				Directory.Delete(folder, true);
+				if (xvfb != null)
+					System.Diagnostics.Process.Start("kill", xvfb.Id.ToString()).WaitForExit();
+			}
+		}
+
+		Thread thread;
+
+		/// <summary>Starts the wizard as call_wizard does and waits for its window.</summary>
+		Form Open()
+		{
+			Assert.True(new WindowsPrincipal(WindowsIdentity.GetCurrent()).IsInRole(WindowsBuiltInRole.Administrator), "the wizard needs administrator rights (root)");
+			thread = new Thread(() =>
+			{
+				java.lang.Class cls = java.lang.Class.FromType(typeof(uwizard_bkp));
+				com.genexus.Application.init(cls);
+				new uwizard_bkp(-1, new com.genexus.ModelContext(cls)).execute();
+			});
+			thread.SetApartmentState(ApartmentState.STA);
+			thread.Start();
+			return Find(f => f.Text == "Wizard_BKP");
+		}
+
+		static Form Find(Func<Form, bool> which)
+		{
+			for (int i = 0; i < 300; i++)
+			{
+				try
+				{
+					Form f = System.Windows.Forms.Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && which(x));
+					if (f != null)
+						return f;
+				}
+				catch (InvalidOperationException)
+				{
+				}
+				Thread.Sleep(100);
+			}
+			throw new TimeoutException("no such window");
+		}
+
+		static T On<T>(Form form, Func<T> f) => (T)form.Invoke(f);
+
+		static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
+
+		static Button ButtonOf(Form form, string caption) => On(form, () => All(form).OfType<Button>().Single(b => b.Text == caption));
+
+		static string Page(Form form) => On(form, () => All(form).OfType<TabControl>().Single().SelectedTab.Text);
+
+		void Close(Form form)
+		{
+			form.Invoke((Action)form.Close);
+			Assert.True(thread.Join(10000));
+		}
+
+		[Fact]
+		public void FirstWindowOpensWithItsControls()
+		{
+			Form wizard = Open();
+			try
+			{
+				List<string> texts = On(wizard, () => All(wizard).Select(c => c.Text).ToList());
+				Assert.Equal("Inicial", Page(wizard));
+				Assert.Contains("Bienvenido al asistente de instalación de DorraVia", texts);
+				Assert.Contains(texts, t => t.StartsWith("Sea bienvenido al asistente de instalación del DorraVia 1."));
+				Assert.Contains("El ASP.NET está instalado.", texts);
+				Assert.Contains("Usuario", texts);
+				Assert.Contains("Nombre o IP del servidor del banco de datos", texts);
+				Assert.False(On(wizard, () => ButtonOf(wizard, "Atrás").Enabled));
+				Assert.True(On(wizard, () => ButtonOf(wizard, "Continuar").Enabled && ButtonOf(wizard, "Cerrar").Enabled));
+			}
+			finally
+			{
+				Close(wizard);
+			}
+		}
+
+		[Fact]
+		public void NextWithTheDatabaseFieldsEmptyShowsTheWizardsMessage()
+		{
+			Form wizard = Open();
+			try
+			{
+				Button next = ButtonOf(wizard, "Continuar");
+				wizard.Invoke((Action)next.PerformClick);
+				Assert.Equal("Banco de datos", Page(wizard));
+
+				IAsyncResult click = wizard.BeginInvoke((Action)next.PerformClick);
+				Form message = Find(f => f != wizard);
+				Assert.Equal("¡Es necesario informar los campos relativos al base de datos!", On(message, () => All(message).OfType<Label>().Single().Text));
+				message.Invoke((Action)message.Close);
+				wizard.EndInvoke(click);
+				Assert.Equal("Banco de datos", Page(wizard));
+			}
+			finally
+			{
+				Close(wizard);
+			}
+		}
+	}
+}

@@ -35,6 +35,8 @@ namespace GeneXus.Programs {
          IsMain = false;
       }
 
+      public pcfe025( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context ) { }
+
       public void release( )
       {
       }

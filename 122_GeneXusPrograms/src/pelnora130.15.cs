@@ -122,7 +122,7 @@ namespace GeneXus.Programs
                AV183AuxCFEStatusGrid = (short)(Math.Round(NumberUtil.Val( cmbavAuxcfestatusgrid.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV183AuxCFEStatusGrid), 2, 0))), "."), 18, MidpointRounding.ToEven));
             }
          }
-         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavAuxcfestatusgrid,(String)cmbavAuxcfestatusgrid_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(AV183AuxCFEStatusGrid), 2, 0)),(short)1,(String)cmbavAuxcfestatusgrid_Jsonclick,(short)0,(String)"'',false,''",(String)"int",(String)"",(short)0,(bool)cmbavAuxcfestatusgrid.Enabled,(short)0,(short)0,(short)168,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)" onchange=\";gx.evt.onchange(this, event)\" ",(String)"",(bool)true,(short)1});
+         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavAuxcfestatusgrid,(String)cmbavAuxcfestatusgrid_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(AV183AuxCFEStatusGrid), 2, 0)),(short)1,(String)cmbavAuxcfestatusgrid_Jsonclick,(short)0,(String)"'',false,''",(String)"int",(String)"",(short)0,(short)cmbavAuxcfestatusgrid.Enabled,(short)0,(short)0,(short)168,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)" onchange=\";gx.evt.onchange(this, event)\" ",(String)"",(bool)true,(short)1});
          // The selected value must use the same trimmed text as the value passed to the column, or
          // the combo would not match any item.
          cmbavAuxcfestatusgrid.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV183AuxCFEStatusGrid), 2, 0));
@@ -191,7 +191,7 @@ namespace GeneXus.Programs
                AV182AuxCFETipoGrid = (short)(Math.Round(NumberUtil.Val( cmbavAuxcfetipogrid.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV182AuxCFETipoGrid), 3, 0))), "."), 18, MidpointRounding.ToEven));
             }
          }
-         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavAuxcfetipogrid,(String)cmbavAuxcfetipogrid_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(AV182AuxCFETipoGrid), 3, 0)),(short)1,(String)cmbavAuxcfetipogrid_Jsonclick,(short)0,(String)"'',false,''",(String)"int",(String)"",(short)0,(bool)cmbavAuxcfetipogrid.Enabled,(short)0,(short)0,(short)476,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)" onchange=\";gx.evt.onchange(this, event)\" ",(String)"",(bool)true,(short)1});
+         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavAuxcfetipogrid,(String)cmbavAuxcfetipogrid_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(AV182AuxCFETipoGrid), 3, 0)),(short)1,(String)cmbavAuxcfetipogrid_Jsonclick,(short)0,(String)"'',false,''",(String)"int",(String)"",(short)0,(short)cmbavAuxcfetipogrid.Enabled,(short)0,(short)0,(short)476,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)" onchange=\";gx.evt.onchange(this, event)\" ",(String)"",(bool)true,(short)1});
          // Keep the selected type in the same three-digit text form used for the column value.
          cmbavAuxcfetipogrid.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV182AuxCFETipoGrid), 3, 0));
          // Send the type item list to the client, under the same refresh rule as the status list.

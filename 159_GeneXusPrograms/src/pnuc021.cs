@@ -31,6 +31,8 @@ namespace GeneXus.Programs {
          IsMain = false;
       }
 
+      public pnuc021( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context ) { }
+
       public void release( )
       {
       }

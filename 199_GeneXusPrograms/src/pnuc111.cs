@@ -9,6 +9,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
+using GeneXus.Programs.integracionbcu;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
@@ -33,6 +34,8 @@ namespace GeneXus.Programs
          this.context = context;
 			IsMain = false;
       }
+
+      public pnuc111( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context ) { }
 
       public void release( )
       {

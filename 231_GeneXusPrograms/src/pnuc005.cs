@@ -26,6 +26,8 @@ namespace GeneXus.Programs
 			IsMain = false;
 		}
 
+		public pnuc005( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context ) { }
+
 		public void release( )
 		{
 		}

@@ -30,6 +30,8 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
+      public pnuc025( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context ) { }
+
       public void release( )
       {
       }

@@ -30,6 +30,8 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
+      public pnuc095( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context ) { }
+
       public void execute( string aP0_UnrTabela ,
                            string aP1_UnrChvSequencial ,
                            out long aP2_ProxCodigo )

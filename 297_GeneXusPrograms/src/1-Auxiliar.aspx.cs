@@ -184,6 +184,7 @@ namespace GeneXus.Programs {
             }
             if ( AV11VariaveisGlobais_Empresas.Count > 0 )
             {
+               AV26isFirst = true;
                AV42GXV1 = 1;
                while ( AV42GXV1 <= AV11VariaveisGlobais_Empresas.Count )
                {

@@ -39,6 +39,8 @@ namespace GeneXus.Programs {
          IsMain = false;
       }
 
+      public pnuc115( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context ) { }
+
       public void release( )
       {
       }

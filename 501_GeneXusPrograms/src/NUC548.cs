@@ -6,6 +6,10 @@ using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Application;
 using GeneXus.Programs;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -34,6 +34,8 @@ public class pnuc001 : GXProcedure
 		dsDefault = context.GetDataStore("Default");
 	}
 
+	public pnuc001( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context ) { }
+
 	public override void initialize( )
 	{
 		P00042_A1EmpCodigo = new long[1] ;

@@ -8,6 +8,7 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus;
+using GeneXus.Data.ADO;
 
 namespace GeneXus.Programs
 {

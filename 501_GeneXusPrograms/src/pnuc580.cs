@@ -18,6 +18,8 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.XMLSerialize;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 namespace GeneXus.Programs
 {
    /// <summary>

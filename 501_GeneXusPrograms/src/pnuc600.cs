@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Data.ADO;
 namespace GeneXus.Programs {
    /// <summary>
    /// Replaces a user's password-recovery entry. It deletes any rows for the user, then inserts one

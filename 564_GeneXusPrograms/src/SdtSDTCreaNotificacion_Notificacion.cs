@@ -124,7 +124,7 @@ namespace GeneXus.Programs
 
       [SoapElement(ElementName="NotCFENumero" )]
       [XmlElement(ElementName="NotCFENumero"  )]
-      public long gxTpr_Notcfenumero
+      public int gxTpr_Notcfenumero
       {
          get {
             return gxTv_SdtSDTCreaNotificacion_Notificacion_Notcfenumero ;
@@ -355,7 +355,7 @@ namespace GeneXus.Programs
       protected long gxTv_SdtSDTCreaNotificacion_Notificacion_Notcaefxasecuencial ;
       protected long gxTv_SdtSDTCreaNotificacion_Notificacion_Notcaesecuencial ;
       protected long gxTv_SdtSDTCreaNotificacion_Notificacion_Notcersecuencial ;
-      protected long gxTv_SdtSDTCreaNotificacion_Notificacion_Notcfenumero ;
+      protected int gxTv_SdtSDTCreaNotificacion_Notificacion_Notcfenumero ;
       protected string gxTv_SdtSDTCreaNotificacion_Notificacion_Notcfeserie ;
       protected short gxTv_SdtSDTCreaNotificacion_Notificacion_Notcfetipo ;
       protected short gxTv_SdtSDTCreaNotificacion_Notificacion_Notcodigo ;

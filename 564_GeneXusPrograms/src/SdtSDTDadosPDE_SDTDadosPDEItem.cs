@@ -39,18 +39,47 @@ namespace GeneXus.Programs
 
       public override void ToJSON( bool includeState)
       {
+         AddObjectProperty("PdeCodigo", gxTpr_Pdecodigo, false);
+         AddObjectProperty("PdeApodo", gxTpr_Pdeapodo, false);
          return  ;
       }
 
       #endregion
 
       #region GeneXus properties
+      [SoapElement(ElementName="PdeCodigo" )]
+      [XmlElement(ElementName="PdeCodigo"  )]
+      public long gxTpr_Pdecodigo
+      {
+         get {
+            return gxTv_SdtSDTDadosPDE_SDTDadosPDEItem_Pdecodigo ;
+         }
+         set {
+            gxTv_SdtSDTDadosPDE_SDTDadosPDEItem_Pdecodigo = value;
+            SetDirty("Pdecodigo");
+         }
+      }
+
+      [SoapElement(ElementName="PdeApodo" )]
+      [XmlElement(ElementName="PdeApodo"  )]
+      public string gxTpr_Pdeapodo
+      {
+         get {
+            return gxTv_SdtSDTDadosPDE_SDTDadosPDEItem_Pdeapodo ;
+         }
+         set {
+            gxTv_SdtSDTDadosPDE_SDTDadosPDEItem_Pdeapodo = value;
+            SetDirty("Pdeapodo");
+         }
+      }
+
       #endregion
 
       #region Initialization
 
       public void initialize( )
       {
+         gxTv_SdtSDTDadosPDE_SDTDadosPDEItem_Pdeapodo = "";
          return  ;
       }
 
@@ -58,6 +87,8 @@ namespace GeneXus.Programs
 
       #region Declaration
       private static Hashtable mapper;
+      protected long gxTv_SdtSDTDadosPDE_SDTDadosPDEItem_Pdecodigo ;
+      protected string gxTv_SdtSDTDadosPDE_SDTDadosPDEItem_Pdeapodo ;
       #endregion
    }
 }

@@ -59,7 +59,7 @@ namespace GeneXus.Programs
       #region GeneXus properties
       [SoapElement(ElementName="CAESeq" )]
       [XmlElement(ElementName="CAESeq"  )]
-      public int gxTpr_Caeseq
+      public long gxTpr_Caeseq
       {
          get {
             return gxTv_SdtSDTDig001Saida_Caeseq ;
@@ -190,7 +190,7 @@ namespace GeneXus.Programs
 
       #region Declaration
       private static Hashtable mapper;
-      protected int gxTv_SdtSDTDig001Saida_Caeseq ;
+      protected long gxTv_SdtSDTDig001Saida_Caeseq ;
       protected int gxTv_SdtSDTDig001Saida_Cfenumero ;
       protected string gxTv_SdtSDTDig001Saida_Cfeserie ;
       protected short gxTv_SdtSDTDig001Saida_Cfetipo ;

@@ -48,6 +48,7 @@ namespace GeneXus.Programs
       {
          AddObjectProperty("CFECobranzaPropia", gxTpr_Cfecobranzapropia, false);
          AddObjectProperty("CFEDatEmiss", DateTimeUtil.DToC2( gxTpr_Cfedatemiss), false);
+         AddObjectProperty("CFEDatAssinatura", DateTimeUtil.DToC2( gxTpr_Cfedatassinatura), false);
          AddObjectProperty("CFEDatInclusao", DateTimeUtil.TToC2( gxTpr_Cfedatinclusao), false);
          AddObjectProperty("CFEEnvIntentos", gxTpr_Cfeenvintentos, false);
          AddObjectProperty("CFENSU", gxTpr_Cfensu, false);
@@ -107,6 +108,33 @@ namespace GeneXus.Programs
          set {
             gxTv_SdtSDT_CFE_EMITIDOS_CFE_Cfedatemiss = value;
             SetDirty("Cfedatemiss");
+         }
+      }
+
+      [SoapElement(ElementName="CFEDatAssinatura" )]
+      [XmlElement(ElementName="CFEDatAssinatura" , IsNullable=true )]
+      public string gxTpr_Cfedatassinatura_Nullable
+      {
+         get {
+            if ( gxTv_SdtSDT_CFE_EMITIDOS_CFE_Cfedatassinatura == DateTime.MinValue)
+               return null;
+            return new GxDateString(gxTv_SdtSDT_CFE_EMITIDOS_CFE_Cfedatassinatura).value ;
+         }
+         set {
+            gxTv_SdtSDT_CFE_EMITIDOS_CFE_Cfedatassinatura = DateTimeUtil.CToD2(value);
+         }
+      }
+
+      [SoapIgnore]
+      [XmlIgnore]
+      public DateTime gxTpr_Cfedatassinatura
+      {
+         get {
+            return gxTv_SdtSDT_CFE_EMITIDOS_CFE_Cfedatassinatura ;
+         }
+         set {
+            gxTv_SdtSDT_CFE_EMITIDOS_CFE_Cfedatassinatura = value;
+            SetDirty("Cfedatassinatura");
          }
       }
 
@@ -339,6 +367,7 @@ namespace GeneXus.Programs
       public void initialize( )
       {
          gxTv_SdtSDT_CFE_EMITIDOS_CFE_Cfedatemiss = DateTime.MinValue;
+         gxTv_SdtSDT_CFE_EMITIDOS_CFE_Cfedatassinatura = DateTime.MinValue;
          gxTv_SdtSDT_CFE_EMITIDOS_CFE_Cfedatinclusao = DateTime.MinValue;
          gxTv_SdtSDT_CFE_EMITIDOS_CFE_Cfercpemail = "";
          gxTv_SdtSDT_CFE_EMITIDOS_CFE_Cfercprazsocial = "";
@@ -356,6 +385,7 @@ namespace GeneXus.Programs
       private static Hashtable mapper;
       protected short gxTv_SdtSDT_CFE_EMITIDOS_CFE_Cfecobranzapropia ;
       protected DateTime gxTv_SdtSDT_CFE_EMITIDOS_CFE_Cfedatemiss ;
+      protected DateTime gxTv_SdtSDT_CFE_EMITIDOS_CFE_Cfedatassinatura ;
       protected DateTime gxTv_SdtSDT_CFE_EMITIDOS_CFE_Cfedatinclusao ;
       protected long gxTv_SdtSDT_CFE_EMITIDOS_CFE_Cfeenvintentos ;
       protected long gxTv_SdtSDT_CFE_EMITIDOS_CFE_Cfensu ;

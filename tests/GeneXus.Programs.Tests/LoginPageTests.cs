@@ -47,10 +47,37 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("&#161;Usuario o Contrase&#241;a no v&#225;lidos!", answer);
 			Assert.Contains("name=\"vUSRSENHA\" value=\"\"", answer);
 
-			// The right password: the session gets the user and the browser is sent on (a user with no company chooses one first).
+			// The right password: the session gets the user, who has no company yet and is welcomed by
+			// pelnora056 in the master page, which offers to register one.
 			browser.Submit(page, "E'LOGIN'.", "vUSREMAIL", "ANA@example.com", "vUSRSENHA", "secreta");
 			Assert.Equal(302, browser.Status);
 			Assert.Contains("pelnora056.aspx?", browser.Location);
+			string welcome = browser.Get(browser.Location.TrimStart('/'));
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("id=\"BTNNOVAEMPRESA\"", welcome);
+			Assert.Contains("ana@example.com", welcome);
+			browser.Submit(welcome, "E'NOVAEMPRESA'.");
+			Assert.Equal(302, browser.Status);
+			Assert.Contains("pelnora026.aspx?", browser.Location);
+		}
+
+		[Fact]
+		public void APageOfTheMasterPageSendsAVisitorWithoutSessionToTheLogin()
+		{
+			WebProgramSite.Browser browser = new WebProgramSite.Browser(site.Url);
+			browser.Get("pelnora056.aspx");
+			Assert.Equal(302, browser.Status);
+			Assert.Contains("jallaren.aspx?", browser.Location);
+		}
+
+		[Fact]
+		public void TheForgottenPasswordPageChecksTheEmail()
+		{
+			WebProgramSite.Browser browser = new WebProgramSite.Browser(site.Url);
+			string page = browser.Get("pelnora034.aspx");
+			Assert.Contains("name=\"vUSREMAIL\"", page);
+			string answer = browser.Submit(page, "EENTER.", "vUSREMAIL", "");
+			Assert.Contains("&#161;Informe su e-mail!", answer);
 		}
 
 		[Fact]

@@ -188,17 +188,22 @@ namespace GeneXus.Utils
 
 		/// <summary>A single line edit; a password (isPassword -1) hides its text; a read-only one (enabled 0) shows its formatted value.</summary>
 		public static void gx_single_line_edit(IGxContext context, string name, string value, string formattedValue, string tags, string jsEvent, string link, string linkTarget, string tooltip, string placeholder, string jsonClick, int eventType, string cls, string style, string roClass, string s15, string s16, int visible, int enabled, int readOnly, string inputType, string step, int size, string sizeUnit, int rows, string rowsUnit, int maxLength, int isPassword, int p28, int p29, int p30, int p31, int p32, bool p33, string domain, string align, bool p36, string p37, string helpFile) =>
-			Edit(context, name, value, formattedValue, tags, link, linkTarget, tooltip, placeholder, cls, style, visible, enabled, size, sizeUnit, maxLength, isPassword, align);
+			Edit(context, name, value, formattedValue, tags, link, linkTarget, tooltip, placeholder, cls, style, visible, enabled, size, sizeUnit, maxLength, isPassword, align, domain);
 
 		public static void gx_single_line_edit(IGxContext context, string name, string value, string formattedValue, string tags, string jsEvent, string link, string linkTarget, string tooltip, string placeholder, string jsonClick, int eventType, string cls, string style, string roClass, string s15, string s16, int visible, int enabled, int readOnly, string inputType, string step, int size, string sizeUnit, int rows, string rowsUnit, int maxLength, int isPassword, int p28, int p29, int p30, int p31, int p32, bool p33, string domain, string align, bool p36, string helpFile) =>
-			Edit(context, name, value, formattedValue, tags, link, linkTarget, tooltip, placeholder, cls, style, visible, enabled, size, sizeUnit, maxLength, isPassword, align);
+			Edit(context, name, value, formattedValue, tags, link, linkTarget, tooltip, placeholder, cls, style, visible, enabled, size, sizeUnit, maxLength, isPassword, align, domain);
 
 		public static void gx_single_line_edit(IGxContext context, string name, string value, string formattedValue, string tags, string jsEvent, string link, string linkTarget, string tooltip, string placeholder, string jsonClick, int eventType, string cls, string style, string roClass, string s15, int visible, int enabled, int readOnly, string inputType, string step, int size, string sizeUnit, int rows, string rowsUnit, int maxLength, int isPassword, int p28, int p29, int p30, int p31, int p32, bool p33, string domain, string align, string helpFile) =>
-			Edit(context, name, value, formattedValue, tags, link, linkTarget, tooltip, placeholder, cls, style, visible, enabled, size, sizeUnit, maxLength, isPassword, align);
+			Edit(context, name, value, formattedValue, tags, link, linkTarget, tooltip, placeholder, cls, style, visible, enabled, size, sizeUnit, maxLength, isPassword, align, domain);
 
-		static void Edit(IGxContext context, string name, string value, string formattedValue, string tags, string link, string linkTarget, string tooltip, string placeholder, string cls, string style, int visible, int enabled, int size, string sizeUnit, int maxLength, int isPassword, string align)
+		static void Edit(IGxContext context, string name, string value, string formattedValue, string tags, string link, string linkTarget, string tooltip, string placeholder, string cls, string style, int visible, int enabled, int size, string sizeUnit, int maxLength, int isPassword, string align, string domain)
 		{
 			string width = Size(size, sizeUnit);
+			if (enabled == 0 && domain == "GeneXus\\Html")	// a read-only value of the HTML domain is markup the page built
+			{
+				Write(context, "<span" + Attr("id", name) + Attr("class", cls) + Style(visible, style) + ">" + value + "</span>");
+				return;
+			}
 			string html = "<input type=\"" + (isPassword == -1 ? "password" : "text") + "\"" + Attr("id", name) + " name=\"" + Enc(name) + "\" value=\"" + Enc(enabled == 0 && !string.IsNullOrEmpty(formattedValue) ? formattedValue : value) + "\"" + Attr("class", cls)
 				+ Style(visible, style, (width.Length > 0 ? "width:" + width + ";" : "") + (align == "right" || align == "end" ? "text-align:right;" : ""))
 				+ (maxLength > 0 ? " maxlength=\"" + maxLength + "\"" : "") + Attr("placeholder", placeholder) + Attr("title", tooltip) + (enabled == 0 ? " readonly" : "") + " " + (tags ?? "") + ">";

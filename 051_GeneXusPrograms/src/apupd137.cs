@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.Threading;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 namespace GeneXus.Programs {
    public class apupd137 : GXProcedure
    {

@@ -6,6 +6,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Xml.Serialization;
+using GeneXus.Data.ADO;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Builds SdtSDTCFE001 from the submitted document by calling pnuc128, adds the issuer's

@@ -5,6 +5,7 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.IO;
+using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs
 {

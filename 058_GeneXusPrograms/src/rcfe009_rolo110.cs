@@ -9,6 +9,7 @@ using GeneXus.Security;
 using GeneXus.Procedure;
 using GeneXus.Mail;
 using GeneXus.Resources;
+using GeneXus.Data.ADO;
 #pragma warning disable GX0100
 namespace GeneXus.Programs
 {

@@ -132,6 +132,8 @@ namespace GeneXus.Programs
             dsDefault = context.GetDataStore("Default");
         }
 
+        public pnuc245( GeneXus.Application.IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context ) { }
+
         public void release( )
         {
         }

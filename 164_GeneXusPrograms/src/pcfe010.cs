@@ -20,6 +20,8 @@ public class pcfe010 : GXProcedure
       IsMain = false;
    }
 
+   public pcfe010( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context ) { }
+
    public void release( )
    {
    }

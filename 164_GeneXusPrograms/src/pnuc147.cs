@@ -5,6 +5,8 @@ using GeneXus.Programs;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 namespace GeneXus.Programs {
    /// <summary>
    /// Builds the e-mail subject and body for one sending type of one company, falling back to

@@ -13,6 +13,8 @@ using GeneXus.Xml;
 using GeneXus.WebControls;
 using System.Threading;
 using GeneXus.Http.Client;
+using GeneXus.Procedure;
+using GeneXus.Data.ADO;
 namespace GeneXus.Programs {
    /// <summary>
    /// Signs an invoice XML for a company tax ID. It signs in-process (pfir005) when the signing

@@ -33,6 +33,8 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
+      public pupd110( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context ) { }
+
       public void release( )
       {
       }

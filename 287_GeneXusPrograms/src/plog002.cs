@@ -8,6 +8,7 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
 	/// <summary>

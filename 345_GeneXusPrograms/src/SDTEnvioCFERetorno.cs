@@ -9,6 +9,7 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Web.Security;
 using GeneXus.Application;
+using GeneXus.Procedure;
 
 namespace GeneXus.Programs
 {

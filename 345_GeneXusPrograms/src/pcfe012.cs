@@ -15,6 +15,8 @@ using GeneXus.Data;
 using GeneXus.WebControls;
 using GeneXus.Metadata;
 using GeneXus.Programs;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 namespace GeneXus.Programs {
 	public class pcfe012 : GeneXus.Procedure.GXProcedure
 	{

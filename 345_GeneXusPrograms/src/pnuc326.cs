@@ -4,6 +4,7 @@ using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Utils;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
 	/// <summary>

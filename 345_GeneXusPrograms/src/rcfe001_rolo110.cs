@@ -5,6 +5,7 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Printer;
 using GeneXus.Utils;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -22,6 +22,8 @@ namespace GeneXus.Programs
 			IsMain = false;
 		}
 
+		public pnuc234( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context ) { }
+
 		public void release( )
 		{
 		}

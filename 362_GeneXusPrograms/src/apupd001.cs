@@ -7,6 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Utils;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    /// <summary>
    /// Runs one step of the schema upgrade per call. It reads the stored version, runs the routine

@@ -10,6 +10,8 @@ using GeneXus.Utils;
 using GeneXus.Reorg;
 using GeneXus.Windows;
 using GeneXus.XML;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 namespace GeneXus.Programs {
    /// <summary>
    /// Procedure that signs an XML document with the company's newest active certificate and returns

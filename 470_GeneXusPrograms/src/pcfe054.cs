@@ -1,7 +1,7 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Config;
+using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;

@@ -8,6 +8,8 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Threading;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 
 namespace GeneXus.Programs {
    public class pent008 : GXWinProcedure

@@ -13,6 +13,8 @@ using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Programs;
 using GeneXus.Resources;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 namespace GeneXus.Programs
 {
 	public class pcbd005 : GXWinProcedure

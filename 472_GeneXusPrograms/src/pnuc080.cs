@@ -6,6 +6,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Windows;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	public class pnuc080 : GXWinProcedure {
 		public pnuc080( int remoteHandle ,

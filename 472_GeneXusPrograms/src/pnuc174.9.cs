@@ -10,8 +10,6 @@ using GeneXus.Windows;
 using GeneXus.XML;
 using GeneXus.Http.Client;
 using System.Drawing.Imaging;
-using Excel4DotNet;
-using Spreadsheet;
 using System.Diagnostics.CodeAnalysis;
 using System.Security;
 using System.Net.Mail;

@@ -6,6 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
+using GeneXus.Data.NTier.ADO;
 
 namespace GeneXus.Programs {
 	public class pnuc294:GXWinProcedure {

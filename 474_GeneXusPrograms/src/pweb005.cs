@@ -6,6 +6,8 @@ namespace GeneXus.Programs {
    using GeneXus.Procedure;
    using GeneXus.Utils;
    using System;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier.ADO;
    /// <summary>
    /// Syncs the company's local records with the web portal and records each item's result.
    /// </summary>

@@ -5,6 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
+using GeneXus.Data.NTier.ADO;
 
 namespace GeneXus.Programs {
    public class apupd082 : GeneXus.Windows.GXWinProcedure {
@@ -1227,6 +1228,7 @@ namespace GeneXus.Programs {
 
 public class apupd082__default : DataStoreHelperBase, IDataStoreHelper
 {
+   private static CursorDef[] def;
    public ICursor[] getCursors( )
    {
       cursorDefinitions();

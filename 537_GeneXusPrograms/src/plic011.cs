@@ -20,6 +20,7 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Http.Server;
 using GeneXus.XML;
+using GeneXus.Windows;
 namespace GeneXus.Programs {
    /// <summary>
    /// Builds the licence status text for one company and encrypts it with the key from pnuc005.

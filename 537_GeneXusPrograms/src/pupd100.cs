@@ -22,6 +22,7 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Http.Server;
 using GeneXus.XML;
+using GeneXus.Windows;
 namespace GeneXus.Programs {
    /// <summary>
    /// One-time upgrade step. It changes the company and product tables for whichever engine pnuc089

@@ -20,6 +20,7 @@ using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Utils;
 using GeneXus.Windows;
+using GeneXus.Data.ADO;
 namespace GeneXus.Programs {
    public class pnuc293 : GXWinProcedure
    {

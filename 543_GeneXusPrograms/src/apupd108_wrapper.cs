@@ -7,9 +7,9 @@ namespace GeneXus.Programs {
 	using GeneXus.Data.NTier;
 	using GeneXus.Programs;
 	/// <summary>
-	/// Main passes this subclass to Application.init and registers it as the main program.
+	/// Main passes this class to Application.init and registers it as the main program.
 	/// </summary>
-	public class apupd108_wrapper : apupd108 {
+	public class apupd108_wrapper : GeneXus.Windows.GXJWin {
 		public apupd108_wrapper( int remoteHandle ,
 					 com.genexus.ModelContext context ): base( remoteHandle , context)
 		{

@@ -9,6 +9,8 @@ using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.XML;
 using com.genexus;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 
 namespace GeneXus.Programs
 {

@@ -8,9 +8,9 @@ public class call_dorraviawebsincronizacionold
      long maxAmountRecords1 = ( (0 >= args.Length) ? 0 : (long)(GeneXus.Utils.NumberUtil.Val( args[(long) (0)], ".")));
      object[] args1 = new object [] {maxAmountRecords1};
      string entryPointMethod1 = "execute";
-     string assemblyName1 = "dorraviawebsincronizacionold";
-     string gXClassName1 = "GeneXus.Programs.udorraviawebsincronizacionold";
-	 java.lang.Class classToLoad1 = java.lang.Class.FromType(System.Reflection.Assembly.Load("dorraviawebsincronizacionold").GetType("GeneXus.Programs.udorraviawebsincronizacionold"));
+     string assemblyName1 = "dorraviawebsincronizacion";
+     string gXClassName1 = "GeneXus.Programs.udorraviawebsincronizacion";
+	 java.lang.Class classToLoad1 = java.lang.Class.FromType(System.Reflection.Assembly.Load("dorraviawebsincronizacion").GetType("GeneXus.Programs.udorraviawebsincronizacion"));
      // The application is initialized with the loaded class before the context and instance are
      // created from it.
      com.genexus.Application.init(classToLoad1);

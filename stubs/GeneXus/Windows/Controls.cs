@@ -1,7 +1,7 @@
 // Stand-in for the GeneXus runtime (see shared/design.md): the controls of the Windows program's panels,
 // as Windows Forms controls. A component (edit, check box, list, radio buttons) holds a value; a
 // GUIObject puts it on its panel and gives it the value of the variable it shows, as a string or a
-// short. Values the program sets raise no events; the user's changes do.
+// short (a date: GeneXus.Windows.GUIObjectDatetime). Values the program sets raise no events; the user's changes do.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -84,9 +84,13 @@ namespace com.genexus.ui
 	public partial class GXEdit : GXComponent
 	{
 		public GXEdit(int length, string picture, Font font, int x, int y, int width, int height, GXPanel panel, bool password, int border, int type, bool a, bool b)
-			: base(new TextBox { MaxLength = length, PasswordChar = password ? '*' : '\0', Font = font })
+			: base(new TextBox { MaxLength = type == com.genexus.GXTypeConstants.DATE ? picture.Length : length, PasswordChar = password ? '*' : '\0', Font = font })
 		{
+			Picture = picture;
 		}
+
+		/// <summary>The picture the value is shown in (a date's: 99/99/9999 or 99/99/99).</summary>
+		internal readonly string Picture;
 
 		/// <summary>0 left, 1 right, 2 centre.</summary>
 		public void setAlignment(int alignment) => ((TextBox)Control).TextAlign = alignment == 1 ? HorizontalAlignment.Right : alignment == 2 ? HorizontalAlignment.Center : HorizontalAlignment.Left;
@@ -229,6 +233,8 @@ namespace com.genexus.ui
 		public short getValue() => Convert.ToInt16(Get());
 
 		public void setValue(short value) => Set(value);
+
+		public void setValue(long value) => Set((short)value);
 	}
 
 	/// <summary>Tab pages, numbered from 1 in the order they are made.</summary>
@@ -258,5 +264,26 @@ namespace com.genexus.ui
 		}
 
 		public GXPanel getGXPanel() => panel;
+	}
+}
+
+namespace GeneXus.Windows
+{
+	/// <summary>A control showing a date variable: its edit's text in the edit's picture, the date in the locale's order; blank is the empty date.</summary>
+	public partial class GUIObjectDatetime : com.genexus.ui.GUIObject
+	{
+		readonly GeneXus.Utils.LocalUtil local;
+		readonly string picture;
+
+		public GUIObjectDatetime(com.genexus.ui.GXComponent component, com.genexus.ui.GXPanel panel, int x, int y, int width, int height, int background, int foreground, Font font, bool enabled, string name)
+			: base(component, panel, x, y, width, height, background, foreground, font, enabled, name)
+		{
+			local = panel.Workpanel.LocalUtil;
+			picture = (component as com.genexus.ui.GXEdit)?.Picture;
+		}
+
+		public DateTime getValue() => local.CToT(Convert.ToString(Get())).Date;
+
+		public void setValue(DateTime value) => Set(local.Format(value.Date, picture));
 	}
 }

@@ -97,6 +97,19 @@ namespace com.genexus.ui
 			};
 			setIBackground(getFrmBackground());
 			setIForeground(getFrmForeground());
+			if (hasStatusBar())
+			{
+				StatusStrip strip = new StatusStrip();
+				ToolStripStatusLabel label = new ToolStripStatusLabel();
+				strip.Items.Add(label);
+				Form.Controls.Add(strip);
+				Form.ClientSize = new Size(Form.ClientSize.Width, Form.ClientSize.Height + strip.Height);
+				context.Status = text =>
+				{
+					label.Text = text;
+					strip.Refresh();
+				};
+			}
 			string icon = Path.Combine(System.Windows.Forms.Application.StartupPath, getFormIcon() ?? "");
 			if (File.Exists(icon))
 				Form.Icon = new Icon(icon);
@@ -146,6 +159,9 @@ namespace com.genexus.ui
 
 		protected void stopThreads() => refresh?.Stop();
 
+		/// <summary>The context's local formats (the text of dates in the controls).</summary>
+		internal GeneXus.Utils.LocalUtil LocalUtil => context.localUtil;
+
 		/// <summary>The panel, as the owner of the messages it shows.</summary>
 		protected GXWorkpanel me() => this;
 
@@ -165,8 +181,16 @@ namespace com.genexus.ui
 		/// <summary>The field the user is on.</summary>
 		protected void setGXCursor(object cursor) => this.cursor = cursor;
 
-		/// <summary>The "Enter" event of the panel: none of the panels defines one, so the key stays with the control.</summary>
-		protected bool triggerEventEnter(object eventSource, int keyCode) => false;
+		/// <summary>The panel's Enter event (a panel without one has nothing to run).</summary>
+		public virtual void GXEnter()
+		{
+		}
+
+		/// <summary>Whether the key runs the panel's Enter event: the Enter key, on a panel that has one; else the key stays with the control.</summary>
+		protected bool triggerEventEnter(object eventSource, int keyCode) => keyCode == (int)Keys.Enter && GetType().GetMethod(nameof(GXEnter)).DeclaringType != typeof(GXWorkpanel);
+
+		/// <summary>Whether the window has a status bar (the text of context.msgStatus).</summary>
+		public virtual bool hasStatusBar() => false;
 
 		/// <summary>Runs an event of the user (after the window is shown, while it is open).</summary>
 		void Run(Action action)

@@ -20,7 +20,9 @@ namespace com.genexus
 
 	public static partial class GXTypeConstants
 	{
+		public const int CHAR = 1;
 		public const int VARCHAR = 12;
+		public const int DATE = 91;
 	}
 
 	/// <summary>A message window: the text, and OK (or Yes and No for a question). Its owner is the panel that shows it.</summary>

@@ -42,6 +42,8 @@ namespace GeneXus.Programs {
 			dsDefault = (GeneXus.Data.IGxDataStore) context.GetDataStore("Default");
 		}
 
+		public pupd005( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context ) { }
+
 		public void release( )
 		{
 		}

@@ -1,0 +1,72 @@
+using System;
+using System.Collections;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// The external object apupd147: the update step apupd147 (165_GeneXusPrograms/src/apupd147.cs), run in the caller's context.
+   /// </summary>
+   [Serializable]
+   public class Sdtapupd147 : GxUserType, IGxExternalObject
+   {
+      public Sdtapupd147( )
+      {
+      }
+
+      public Sdtapupd147( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public void execute( short gxTp_TipoDorraVia ,
+                         out short gxTp_ErrorCode ,
+                         out string gxTp_ErrorDsc )
+      {
+         Instance.execute(gxTp_TipoDorraVia, out gxTp_ErrorCode, out gxTp_ErrorDsc);
+      }
+
+      public Object ExternalInstance
+      {
+         get {
+            if ( externalReference == null )
+            {
+               externalReference = new GeneXus.Programs.apupd147(context);
+            }
+            return externalReference ;
+         }
+
+         set {
+            externalReference = (GeneXus.Programs.apupd147)(value);
+         }
+
+      }
+
+      GeneXus.Programs.apupd147 Instance
+      {
+         get {
+            return (GeneXus.Programs.apupd147)ExternalInstance ;
+         }
+
+      }
+
+      public void initialize( )
+      {
+         return  ;
+      }
+
+      protected GeneXus.Programs.apupd147 externalReference=null ;
+      private static Hashtable mapper ;
+   }
+
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Collections;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// The external object apupd161: the update step apupd161 (046_GeneXusPrograms/src/apupd161.cs), run in the caller's context.
+   /// </summary>
+   [Serializable]
+   public class Sdtapupd161 : GxUserType, IGxExternalObject
+   {
+      public Sdtapupd161( )
+      {
+      }
+
+      public Sdtapupd161( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public void execute( short gxTp_TipoDorraVia ,
+                         out short gxTp_ErrorCode ,
+                         out string gxTp_ErrorDsc )
+      {
+         Instance.execute(gxTp_TipoDorraVia, out gxTp_ErrorCode, out gxTp_ErrorDsc);
+      }
+
+      public Object ExternalInstance
+      {
+         get {
+            if ( externalReference == null )
+            {
+               externalReference = new GeneXus.Programs.apupd161(context);
+            }
+            return externalReference ;
+         }
+
+         set {
+            externalReference = (GeneXus.Programs.apupd161)(value);
+         }
+
+      }
+
+      GeneXus.Programs.apupd161 Instance
+      {
+         get {
+            return (GeneXus.Programs.apupd161)ExternalInstance ;
+         }
+
+      }
+
+      public void initialize( )
+      {
+         return  ;
+      }
+
+      protected GeneXus.Programs.apupd161 externalReference=null ;
+      private static Hashtable mapper ;
+   }
+
+}

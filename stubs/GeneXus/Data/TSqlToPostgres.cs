@@ -76,6 +76,8 @@ namespace GeneXus.Data
 			int second = Next(first + 1);
 			ddl = first < toks.Count && (toks[first].Is("CREATE") || toks[first].Is("ALTER"))
 				&& second < toks.Count && toks[second].Is("TABLE");
+			if (ddl)
+				AddEach();
 		}
 
 		/// <summary>The PostgreSQL form of one T-SQL statement.</summary>
@@ -83,6 +85,9 @@ namespace GeneXus.Data
 		{
 			if (string.IsNullOrEmpty(sql))
 				return sql;
+			string guarded = Guarded(sql);
+			if (guarded != null)
+				return guarded;
 			TSqlToPostgres t = new TSqlToPostgres(sql);
 			StringBuilder sb = new StringBuilder(sql.Length + 16);
 			while (t.pos < t.toks.Count)

@@ -110,6 +110,8 @@ namespace GeneXus.Reorg
 			// Text columns are citext, case-insensitive as on SQL Server (see TSqlToPostgres).
 			GxDataStore ds = (GxDataStore)context.GetDataStore("Default");
 			new GxCommand(ds.Db, "CREATE EXTENSION IF NOT EXISTS citext", ds, 0, false, false).ExecuteStmt();
+			// Npgsql keeps the types it read per connection string: read them again, now with citext.
+			ds.Connection.Opened().ReloadTypes();
 			foreach (string step in new[] { "FirstActions", "TablesCount", "SetPrecedence", "ExecuteTablesReorganization", "CreateStoredProcedures" })
 				Invoke(this, step, BindingFlags.NonPublic | BindingFlags.Public, false);
 		}

@@ -77,6 +77,16 @@ namespace GeneXus.Programs.Win.Tests
 		}
 
 		[Fact]
+		public void Pupd087KeepsTheLicenceStatusOfEachProduct()
+		{
+			db.Execute("ALTER TABLE tnuc007produtos DROP COLUMN empstatuslicenca");
+			Row(db, "tnuc007produtos", "empcodigo,procodigo,empchvcript,emplic", 1, 24, "", "");
+			Starters.Run("call_pupd087");
+			// The program's product (24) without a key gets one (plic009), and the status its licence holds (none: 0).
+			Assert.Equal(new[] { "0|True" }, db.Read("SELECT empstatuslicenca, empchvcript <> '' FROM tnuc007produtos"));
+		}
+
+		[Fact]
 		public void Pupd091GrantsTheImportOfReceivedInvoicesAndAddsTheWhiteLabelColumns()
 		{
 			foreach (string column in new[] { "tnuc007produtos DROP COLUMN empwlativo", "tnuc030 DROP COLUMN wlbprotocolo", "tnuc030 DROP COLUMN wlbporta", "tnuc030 DROP COLUMN wlbdireccion" })

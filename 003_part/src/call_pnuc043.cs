@@ -30,7 +30,9 @@ public class call_pnuc043
       Assembly _gx_ad ;
       _gx_ad = Assembly.Load("pnuc043");
       Type _gx_prgType;
-      _gx_prgType = _gx_ad.GetType("GeneXus.Programs.apnuc043") ;
+      // apnuc043 is an older build of apwiz004 (the same cursors, under other names), whose row no
+      // longer fits the program's GALRORIO: the fullest build runs.
+      _gx_prgType = _gx_ad.GetType("GeneXus.Programs.apwiz004") ;
       java.lang.Class cls;
       cls = java.lang.Class.FromType( _gx_prgType);
       // The runtime must be initialised with the program's class before the context is built from
@@ -38,13 +40,13 @@ public class call_pnuc043
       com.genexus.Application.init( cls) ;
       com.genexus.ModelContext context = new com.genexus.ModelContext( cls);
       System.String assemblyName = "pnuc043";
-      System.String programName = "GeneXus.Programs.apnuc043_wrapper";
+      System.String programName = "GeneXus.Programs.apwiz004_wrapper";
       Object[] ctorParms = new Object[]{ -1 , context };
       Object instance = GeneXus.Metadata.ClassLoader.GetInstance(assemblyName, programName, ctorParms);
       // The wrapper instance, not the procedure itself, is registered as the main program.
       com.genexus.Application.realMainProgram = instance;
       System.String entryPointAssemblyName = "pnuc043";
-      System.String entryPointName = "GeneXus.Programs.apnuc043";
+      System.String entryPointName = "GeneXus.Programs.apwiz004";
       Object[] parms = new Object[]{ -1 , context };
       // The mode and number reach the procedure through "execute", always in this order.
       GeneXus.Metadata.ClassLoader.Execute(entryPointAssemblyName, entryPointName, parms, "execute",aParms);

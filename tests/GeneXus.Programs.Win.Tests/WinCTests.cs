@@ -1,21 +1,25 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using GeneXus.Encryption;
 using Xunit;
 
 namespace GeneXus.Programs.Win.Tests
 {
 	/// <summary>
-	/// The installation's first-data starters (run by the wizard from the installation's win folder
-	/// after it creates the database), on a database of the test's own.
+	/// The starters that the installation wizard runs from the installation's win folder (the settings,
+	/// then the first data), on a database of the test's own.
 	/// </summary>
-	public class FirstDataTests : IDisposable
+	public class WizardStepTests : IDisposable
 	{
 		readonly Starters db = new Starters();
 		readonly string previous = Directory.GetCurrentDirectory();
 		readonly string install = Path.Combine(Path.GetTempPath(), "gxinstall_" + Guid.NewGuid().ToString("N").Substring(0, 8));
 
 		/// <summary>The installation the starters run in: win/ (the current folder, with its config) beside web/DorraVia/ (the connector's package).</summary>
-		public FirstDataTests()
+		public WizardStepTests()
 		{
 			Directory.CreateDirectory(Path.Combine(install, "web", "DorraVia"));
 			foreach (string package in new[] { "", "_completo", "_simplificado" })
@@ -30,6 +34,35 @@ namespace GeneXus.Programs.Win.Tests
 			Directory.SetCurrentDirectory(previous);
 			Directory.Delete(install, true);
 			db.Dispose();
+		}
+
+		/// <summary>
+		/// Runs the starter as a process from the win folder, its exe there: pwiz002 reads the settings from
+		/// the program's folder and checks and writes them from the current one, which are one folder when
+		/// installed.
+		/// </summary>
+		void Installed(string starter, params string[] args)
+		{
+			string win = Path.Combine(install, "win");
+			foreach (string f in Directory.GetFiles(Path.Combine(Starters.Repo, "starters", starter, "bin", "Debug")))
+				File.Copy(f, Path.Combine(win, Path.GetFileName(f)), true);
+			ProcessStartInfo start = new ProcessStartInfo("mono", Path.Combine(win, starter + ".exe") + " " + string.Join(" ", args)) { UseShellExecute = false, WorkingDirectory = win };
+			using (Process p = Process.Start(start))
+				Assert.True(p.WaitForExit(60000));
+		}
+
+		/// <summary>The web program's settings, where the wizard's pwiz002 step points them at the database it was given.</summary>
+		[Fact]
+		public void Pwiz002PointsTheWebProgramsSettingsAtTheDatabase()
+		{
+			string config = Path.Combine(install, "web", "web.config");
+			File.WriteAllText(config, "<configuration><appSettings>\n" + string.Concat(new[] { "Datasource|sqlhost", "Port|1433", "User|sa", "Password|sa", "DB|old" }.Select(
+				e => "<add key=\"Connection-Default-" + e.Replace("|", "\" value=\"") + "\" />\n")) + "</appSettings></configuration>");
+			Installed("call_pwiz002", "127.0.0.1", "5432", "dorravia", "gxuser", "secret", "WEB");
+			XElement[] settings = XElement.Load(config).Element("appSettings").Elements().ToArray();
+			Assert.Equal(new[] { "127.0.0.1", "5432", "dorravia" }, new[] { 0, 1, 4 }.Select(i => settings[i].Attribute("value").Value));
+			Assert.StartsWith("gxuser", Crypto.Decrypt64(settings[2].Attribute("value").Value, Crypto.GetSiteKey()));
+			Assert.StartsWith("secret", Crypto.Decrypt64(settings[3].Attribute("value").Value, Crypto.GetSiteKey()));
 		}
 
 		/// <summary>apnuc043.exe as the wizard runs it: the files folder (its spaces as '%') and the web type.</summary>

@@ -183,7 +183,7 @@ namespace GeneXus.Programs {
          n1081ParUICotizacion = false;
          // Both outputs go straight into the parameter row with their null flags cleared, so they
          // are stored even when empty.
-         new GeneXus.Programs.pnuc133(context ).execute( "DorraViaConectorUY.zip", out  AV15ParVerHASH, out  AV16ParVerConector) ;
+         new GeneXus.Programs.pnuc133(context, remoteHandle, jContext ).execute( out  AV15ParVerHASH, out  AV16ParVerConector) ;
          A1085ParVerHASH = AV15ParVerHASH;
          n1085ParVerHASH = false;
          A1084ParVerConector = AV16ParVerConector;

@@ -65,6 +65,15 @@ public class pnuc133 : GeneXus.Windows.GXWinProcedure
       aP1_ParVerConector=this.AV9ParVerConector;
    }
 
+   /// <summary>The same for the package of that name (pwiz004 hashes each of its packages).</summary>
+   public void execute( string aP0_NomeDoZIP ,
+                        out string aP1_ParVerHASH ,
+                        out string aP2_ParVerConector )
+   {
+      this.AV17NomeDoZIP = aP0_NomeDoZIP;
+      execute(out aP1_ParVerHASH, out aP2_ParVerConector);
+   }
+
    /// <summary>
    /// Returns the connector version and gives the hash through the out parameter.
    /// </summary>
@@ -164,7 +173,7 @@ public class pnuc133 : GeneXus.Windows.GXWinProcedure
    void S111( )
    {
       /* 'GENERATEHASH' Routine */
-      AV10CaminhoArquivoUpd = AV11CaminhoDorraVia+"DorraViaConectorUY.zip";
+      AV10CaminhoArquivoUpd = AV11CaminhoDorraVia+(String.IsNullOrEmpty(StringUtil.RTrim( AV17NomeDoZIP)) ? "DorraViaConectorUY.zip" : StringUtil.Trim( AV17NomeDoZIP));
       // The hash is computed from the update package in the installation folder; the path is built
       // by plain concatenation, so the folder must end with a separator.
       new pnuc046(context, remoteHandle, jContext ).gxep_md5file(  AV10CaminhoArquivoUpd,  out  AV8ParVerHASH) ;
@@ -204,6 +213,7 @@ public class pnuc133 : GeneXus.Windows.GXWinProcedure
    private String AV10CaminhoArquivoUpd ;
    private String AV12CaminhoDllVersao ;
    private String AV8ParVerHASH ;
+   private String AV17NomeDoZIP ;
    private String aP0_ParVerHASH ;
    private String aP1_ParVerConector ;
    private GxFile AV15File ;

@@ -391,7 +391,7 @@ namespace GeneXus.Programs {
          {
             // The hash and connector come from pnuc133 and are written in one statement. A failure
             // in either step lands in the same handler below.
-            new pnuc133(context ).execute( "DorraViaConectorUY.zip", out  AV12ParVerHASH, out  AV13ParVerConector );
+            new pnuc133(context, remoteHandle, jContext ).execute( out  AV12ParVerHASH, out  AV13ParVerConector );
             /* Using cursor P007V2 */
             pr_default.execute(0, new Object[] {n1085ParVerHASH, AV12ParVerHASH, n1084ParVerConector, AV13ParVerConector});
             pr_default.close(0);

@@ -8,40 +8,46 @@ using System.Windows.Forms;
 using Npgsql;
 using Xunit;
 
+namespace System.Runtime.CompilerServices
+{
+	/// <summary>Marks a method the runtime calls when the module loads (C# 9 module initializer; mono 6.8 runs it).</summary>
+	[AttributeUsage(AttributeTargets.Method, Inherited = false)]
+	internal sealed class ModuleInitializerAttribute : Attribute
+	{
+	}
+}
+
 namespace GeneXus.Programs.Win.Tests
 {
+	/// <summary>
+	/// One X display for all the tests' windows (Windows Forms keeps its first display for the whole
+	/// process): $DISPLAY, else an Xvfb started before any test and stopped when the tests end.
+	/// </summary>
+	static class Display
+	{
+		[System.Runtime.CompilerServices.ModuleInitializer]
+		internal static void Start()
+		{
+			if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
+				return;
+			int n = 90;
+			while (File.Exists("/tmp/.X" + n + "-lock"))
+				n++;
+			Process xvfb = Process.Start(new ProcessStartInfo("Xvfb", ":" + n + " -screen 0 1024x768x24 -nolisten tcp") { UseShellExecute = false });
+			for (int i = 0; i < 100 && !File.Exists("/tmp/.X11-unix/X" + n); i++)
+				Thread.Sleep(100);
+			Environment.SetEnvironmentVariable("DISPLAY", ":" + n);
+			AppDomain.CurrentDomain.ProcessExit += (s, e) => xvfb.Kill();
+		}
+	}
+
 	/// <summary>
 	/// The windows that the starters open (their README commands: starters/&lt;name&gt;/bin/Debug/&lt;name&gt;.exe, no
 	/// arguments), on an X display ($DISPLAY, else an Xvfb of their own) and a database of the test's own:
 	/// each opens with its controls, and one of its events runs.
 	/// </summary>
-	public class WinDTests : IClassFixture<WinDTests.Display>, IDisposable
+	public class WinDTests : IDisposable
 	{
-		public sealed class Display : IDisposable
-		{
-			readonly Process xvfb;
-
-			public Display()
-			{
-				string display = Environment.GetEnvironmentVariable("DISPLAY");
-				if (!string.IsNullOrEmpty(display) && File.Exists("/tmp/.X11-unix/X" + display.TrimStart(':').Split('.')[0]))
-					return;
-				int n = 90;
-				while (File.Exists("/tmp/.X" + n + "-lock"))
-					n++;
-				xvfb = Process.Start(new ProcessStartInfo("Xvfb", ":" + n + " -screen 0 1024x768x24 -nolisten tcp") { UseShellExecute = false });
-				for (int i = 0; i < 100 && !File.Exists("/tmp/.X11-unix/X" + n); i++)
-					Thread.Sleep(100);
-				Environment.SetEnvironmentVariable("DISPLAY", ":" + n);
-			}
-
-			public void Dispose()
-			{
-				if (xvfb != null)
-					Process.Start("kill", xvfb.Id.ToString()).WaitForExit();
-			}
-		}
-
 		readonly Starters db = new Starters();
 		Thread thread;
 		Exception failure;

@@ -52,16 +52,6 @@ namespace GeneXus.Programs.Win.Tests
 		Thread thread;
 		Exception failure;
 
-		public WinDTests()
-		{
-			// The reorganization made citext in this process after Npgsql had read the database's types.
-			using (NpgsqlConnection c = new NpgsqlConnection(Starters.Server + db.Name))
-			{
-				c.Open();
-				c.ReloadTypes();
-			}
-		}
-
 		public void Dispose() => db.Dispose();
 
 		/// <summary>Runs the starter (it blocks while its window is open) and waits for the window.</summary>

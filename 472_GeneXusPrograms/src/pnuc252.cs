@@ -27,6 +27,7 @@ using System.Drawing.Imaging;
 using System.Threading;
 using System.Web.UI;
 using System.Windows.Forms;
+using Cursor = GeneXus.Data.NTier.ADO.Cursor;
 using System.Xml.Serialization;
 
 namespace GeneXus.Programs {

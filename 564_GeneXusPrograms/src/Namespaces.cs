@@ -5,6 +5,8 @@ namespace GeneXus.Programs.Common { internal static partial class NamespaceMarke
 namespace GeneXus.Programs.eFacturaV2.ParametrosGral { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.genexussecurity { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.genexusserverless { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Programs.genexussymbols { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Programs.genexusutil { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.homologacaonuc { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.providercssfile { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.providercssfile_impl { internal static partial class NamespaceMarker { } }

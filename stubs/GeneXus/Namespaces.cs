@@ -32,6 +32,7 @@ namespace GeneXus.Data.Engine.AsyncActions { internal static partial class Names
 namespace GeneXus.Data.GXCursor { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.GxCache { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.GxEncryption { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.Helpers { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.PatternMatching { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.SQL { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Synchronization { internal static partial class NamespaceMarker { } }
@@ -75,6 +76,7 @@ namespace GeneXus.Mail.Message { internal static partial class NamespaceMarker {
 namespace GeneXus.Mail.Model { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Model.MessageSearch { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Protocol { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mail.Utils { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Management { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Messages { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Messaging { internal static partial class NamespaceMarker { } }
@@ -100,6 +102,7 @@ namespace GeneXus.Print { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Printer { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Procedure.Management { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Procedures { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Prompts { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Properties { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Randomization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reorganization { internal static partial class NamespaceMarker { } }
@@ -120,6 +123,7 @@ namespace GeneXus.Seguridad { internal static partial class NamespaceMarker { } 
 namespace GeneXus.Service { internal static partial class NamespaceMarker { } }
 namespace GeneXus.ServiceModel { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Services { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Services.WFInbox { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sessions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sql { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static partial class NamespaceMarker { } }
@@ -149,6 +153,7 @@ namespace GeneXus.WebSocket { internal static partial class NamespaceMarker { } 
 namespace GeneXus.WebSockets { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebWrapper { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webservice { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Websocket.Connections { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Widgets { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Win.Forms { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Windows.Forms { internal static partial class NamespaceMarker { } }
@@ -175,9 +180,14 @@ namespace Model { internal static partial class NamespaceMarker { } }
 namespace com.genexus.cfg { internal static partial class NamespaceMarker { } }
 namespace com.genexus.db { internal static partial class NamespaceMarker { } }
 namespace com.genexus.db.driver { internal static partial class NamespaceMarker { } }
+namespace com.genexus.distributed.confidence.interfaces { internal static partial class NamespaceMarker { } }
+namespace com.genexus.launcher { internal static partial class NamespaceMarker { } }
 namespace com.genexus.reports { internal static partial class NamespaceMarker { } }
 namespace com.genexus.trn { internal static partial class NamespaceMarker { } }
 namespace com.genexus.webpanels { internal static partial class NamespaceMarker { } }
+namespace com.genexus.win { internal static partial class NamespaceMarker { } }
 namespace com.genexus.ws { internal static partial class NamespaceMarker { } }
+namespace com.genexus.xml { internal static partial class NamespaceMarker { } }
 namespace java.sql { internal static partial class NamespaceMarker { } }
+namespace java.util { internal static partial class NamespaceMarker { } }
 namespace log4net { internal static partial class NamespaceMarker { } }

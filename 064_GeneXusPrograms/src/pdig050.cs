@@ -4,6 +4,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 namespace GeneXus.Programs {
    /// <summary>
    /// Loads the barcode (GTIN) codes of one item for the current company's RUC and stores them as

@@ -223,6 +223,16 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
+      /// Logs the access row just added or removed, as the dashboard page logs its keys.
+      /// </summary>
+      protected void S121( )
+      {
+         /* 'LOG' Routine */
+         returnInSub = false;
+         (new GeneXus.Core.genexus.common.SdtLog(context)).warning( "[DashExtRutGravar] RUT " + StringUtil.Trim( AV10Ruc) + " " + AV16Acao + " · socio " + StringUtil.Trim( AV8ChaveParceiro) + " · usuario " + StringUtil.Trim( StringUtil.Str( (decimal)(AV12UsuarioCodigo), 18, 0)), "dash_v1");
+      }
+
+      /// <summary>
       /// Removes the access row for this partner and tax ID. At most one row is deleted per call,
       /// and a tax ID without a row changes nothing and is not counted.
       /// </summary>

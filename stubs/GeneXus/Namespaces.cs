@@ -33,6 +33,7 @@ namespace GeneXus.Data.GXCursor { internal static partial class NamespaceMarker 
 namespace GeneXus.Data.GxCache { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.GxEncryption { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.PatternMatching { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.QueryConstraints { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.SQL { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Synchronization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Synchronization.Sync { internal static partial class NamespaceMarker { } }
@@ -42,6 +43,7 @@ namespace GeneXus.DataAccess { internal static partial class NamespaceMarker { }
 namespace GeneXus.DataLogging { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Database { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Db { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Db.DataStores { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Definitions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Deploy { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Deploy.AzureFunctions.HttpHandlerFactory { internal static partial class NamespaceMarker { } }
@@ -75,6 +77,7 @@ namespace GeneXus.Mail.Message { internal static partial class NamespaceMarker {
 namespace GeneXus.Mail.Model { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Model.MessageSearch { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Protocol { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mail.Repository { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Management { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Messages { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Messaging { internal static partial class NamespaceMarker { } }
@@ -87,6 +90,10 @@ namespace GeneXus.Models { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Navigation { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Notifications { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Notifications.Push { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Notifications.Service { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Notifications.Service.Firebase { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Notifications.Service.Firebase.GXCMMessage { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Notifications.Service.Firebase.GXFCMMessage { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Objects { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Office { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Office.Hpdf { internal static partial class NamespaceMarker { } }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 
 namespace GeneXus.Programs.Tests
@@ -31,6 +32,14 @@ namespace GeneXus.Programs.Tests
 			return browser;
 		}
 
+		/// <summary>The spreadsheet that the list's export event writes, from the download link (renvivel017) of its answer.</summary>
+		static ClosedXML.Excel.XLWorkbook Exported(string answer)
+		{
+			string query = System.Text.RegularExpressions.Regex.Match(answer, "renvivel017.aspx\\?([^\"]+)").Groups[1].Value;
+			string parameters = GeneXus.Encryption.Crypto.Decrypt64(query, GeneXus.Encryption.Crypto.GetSiteKey());
+			return new ClosedXML.Excel.XLWorkbook(Uri.UnescapeDataString(parameters.Substring("renvivel017.aspx".Length).Split(',')[0]).Replace('\\', '/'));
+		}
+
 		/// <summary>The link as the program writes it: "page.aspx?parameters" with the parameters encrypted and checksummed under the site key.</summary>
 		static string Link(string page)
 		{
@@ -45,6 +54,8 @@ namespace GeneXus.Programs.Tests
 		[InlineData("pelnora106.aspx", "<title>Empresas del White Label</title>")]
 		[InlineData("dashextdashboard.aspx", "<title>Extensi&#243;n Dashboard</title>")]
 		[InlineData("pelnora138.aspx?1", "<title>Historial de solicitud de licencia</title>")]
+		[InlineData("pelnora064.aspx", "<title>Tareas Programadas</title>")]
+		[InlineData("pelnora076.aspx", "value=\"bea@example.com\"")]
 		public void ThePageAnswersALoggedUser(string page, string title)
 		{
 			WebProgramSite.Browser browser = LoggedUser();
@@ -63,17 +74,35 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("Tornillo", list);
 			Assert.DoesNotContain("Clavo", list);
 
-			// The answer downloads the spreadsheet through renvivel017, its path in the link's parameters.
-			string answer = browser.Submit(list, "E'EXPORTAR'.");
-			string query = System.Text.RegularExpressions.Regex.Match(answer, "renvivel017.aspx\\?([^\"]+)").Groups[1].Value;
-			string parameters = GeneXus.Encryption.Crypto.Decrypt64(query, GeneXus.Encryption.Crypto.GetSiteKey());
-			string path = Uri.UnescapeDataString(parameters.Substring("renvivel017.aspx".Length).Split(',')[0]).Replace('\\', '/');
-			using (ClosedXML.Excel.XLWorkbook book = new ClosedXML.Excel.XLWorkbook(path))
+			using (ClosedXML.Excel.XLWorkbook book = Exported(browser.Submit(list, "E'EXPORTAR'.")))
 			{
 				ClosedXML.Excel.IXLWorksheet sheet = book.Worksheet(1);
 				Assert.Equal("Nombre", sheet.Cell(1, 1).GetString());
 				Assert.Equal("Tornillo", sheet.Cell(2, 1).GetString());
 				Assert.Equal(12.5, sheet.Cell(2, 4).GetDouble());
+				Assert.True(sheet.Cell(3, 1).IsEmpty());
+			}
+		}
+
+		[Fact]
+		public void TheReceiverListFiltersTheCompanysReceiversAndExportsThem()
+		{
+			WebProgramSite.Browser browser = LoggedUser();
+			site.Db.Execute("INSERT INTO tnuc018 (empruc, cadrcpcodigo, cadrcprazsocial, cadrcptipdoc, cadrcpnrodocumento, cadrcpemail) " +
+				"VALUES ('210000000012', 1, 'Acme SA', 2, '211111110019', 'acme@example.com'), ('210000000012', 2, 'Beta SRL', 3, '12345672', NULL), ('999999999999', 3, 'Otra', 2, '1', '')");
+			string list = browser.Get("pelnora052.aspx");
+			Assert.Contains("Acme SA", list);
+			Assert.Contains("Beta SRL", list);
+			Assert.DoesNotContain("Otra", list);
+
+			string filtered = browser.Submit(list, "EENTER.", "vFILTRORAZSOCIAL", "Ac");
+			Assert.Contains("Acme SA", filtered);
+			Assert.DoesNotContain("Beta SRL", filtered);
+
+			using (ClosedXML.Excel.XLWorkbook book = Exported(browser.Submit(filtered, "E'EXPORTAR'.", "vFILTRORAZSOCIAL", "Ac")))
+			{
+				ClosedXML.Excel.IXLWorksheet sheet = book.Worksheet(1);
+				Assert.Contains("acme@example.com", sheet.RangeUsed().Cells().Select(c => c.GetString()));
 				Assert.True(sheet.Cell(3, 1).IsEmpty());
 			}
 		}

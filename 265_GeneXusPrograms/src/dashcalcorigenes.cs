@@ -14,6 +14,8 @@ namespace GeneXus.Programs {
 	using GeneXus.Utils;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
 	/// <summary>
 	/// Counts dtcfe001 rows whose dcfedatassinatura falls between Desde and Hasta, grouped by
 	/// origin, and returns them as a JSON array of origin and quantity items.

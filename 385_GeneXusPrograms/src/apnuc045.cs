@@ -7,6 +7,7 @@ using System;
 using System.Web.UI;
 using System.IO;
 using System.Security;
+using GeneXus.Http;
 
 namespace GeneXus.Programs
 {

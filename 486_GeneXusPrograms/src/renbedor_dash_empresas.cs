@@ -9,6 +9,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http.Server;
 using GeneXus.Encryption;
 using System.Web.SessionState;
+using GeneXus.Http;
 namespace GeneXus.Programs {
    public class renbedor_dash_empresas : GXWebProcedure, IRequiresSessionState
    {

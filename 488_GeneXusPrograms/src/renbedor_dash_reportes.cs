@@ -24,6 +24,7 @@ using System.ServiceModel;
 using System.ServiceModel.Web;
 using System.ServiceModel.Activation;
 using GeneXus.Programs;
+using GeneXus.Data.ADO;
 namespace GeneXus.Programs
 {
 	[System.ServiceModel.Activation.AspNetCompatibilityRequirements(RequirementsMode=System.ServiceModel.Activation.AspNetCompatibilityRequirementsMode.Allowed)]

@@ -49,7 +49,7 @@ namespace GeneXus.Programs
       #region GeneXus properties
       [SoapElement(ElementName="CANTIDAD" )]
       [XmlElement(ElementName="CANTIDAD"  )]
-      public short gxTpr_Cantidad
+      public decimal gxTpr_Cantidad
       {
          get {
             return gxTv_SdtDashAcuses_DashAcusesItem_Cantidad ;
@@ -86,7 +86,7 @@ namespace GeneXus.Programs
 
       #region Declaration
       private static Hashtable mapper;
-      protected short gxTv_SdtDashAcuses_DashAcusesItem_Cantidad ;
+      protected decimal gxTv_SdtDashAcuses_DashAcusesItem_Cantidad ;
       protected decimal gxTv_SdtDashAcuses_DashAcusesItem_Estado ;
       #endregion
    }

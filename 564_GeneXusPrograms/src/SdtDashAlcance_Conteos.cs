@@ -76,7 +76,7 @@ namespace GeneXus.Programs
 
       [SoapElement(ElementName="Sucursales" )]
       [XmlElement(ElementName="Sucursales"  )]
-      public int gxTpr_Sucursales
+      public decimal gxTpr_Sucursales
       {
          get {
             return gxTv_SdtDashAlcance_Conteos_Sucursales ;
@@ -102,7 +102,7 @@ namespace GeneXus.Programs
       private static Hashtable mapper;
       protected decimal gxTv_SdtDashAlcance_Conteos_Ruts ;
       protected decimal gxTv_SdtDashAlcance_Conteos_Socios ;
-      protected int gxTv_SdtDashAlcance_Conteos_Sucursales ;
+      protected decimal gxTv_SdtDashAlcance_Conteos_Sucursales ;
       #endregion
    }
 }

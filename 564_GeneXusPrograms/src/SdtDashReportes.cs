@@ -52,7 +52,7 @@ namespace GeneXus.Programs
       #region GeneXus properties
       [SoapElement(ElementName="Omitidos" )]
       [XmlElement(ElementName="Omitidos"  )]
-      public short gxTpr_Omitidos
+      public decimal gxTpr_Omitidos
       {
          get {
             return gxTv_SdtDashReportes_Omitidos ;
@@ -94,7 +94,7 @@ namespace GeneXus.Programs
 
       #region Declaration
       private static Hashtable mapper;
-      protected short gxTv_SdtDashReportes_Omitidos ;
+      protected decimal gxTv_SdtDashReportes_Omitidos ;
       protected GXBaseCollection<SdtDashReportes_porEstadoItem> gxTv_SdtDashReportes_Porestado=null ;
       #endregion
    }

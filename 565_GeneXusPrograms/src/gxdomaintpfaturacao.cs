@@ -42,6 +42,18 @@ namespace GeneXus.Programs {
          return value;
       }
 
+      public static GxSimpleCollection<short> getValues( )
+      {
+         GxSimpleCollection<short> value = new GxSimpleCollection<short>();
+         ArrayList keys = new ArrayList(domain.Keys);
+         keys.Sort();
+         foreach (short key_item in keys)
+         {
+            value.Add(key_item);
+         }
+         return value;
+      }
+
    }
 
 }

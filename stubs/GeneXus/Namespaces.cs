@@ -44,6 +44,7 @@ namespace GeneXus.Database { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Db { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Definitions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Deploy { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Deploy.AzureFunctions.HttpHandler { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Deploy.AzureFunctions.HttpHandlerFactory { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Description { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Diagnostics { internal static partial class NamespaceMarker { } }
@@ -51,6 +52,7 @@ namespace GeneXus.Drawing { internal static partial class NamespaceMarker { } }
 namespace GeneXus.ExStruct { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Excel.Print { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Export { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Filters { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Forms { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Genexus_commonDLLCommon { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Graph { internal static partial class NamespaceMarker { } }
@@ -59,6 +61,8 @@ namespace GeneXus.Gx { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Handlers.ErrorHandling { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Handlers.Validation { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Html { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Http.HttpSoap { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Http.Model { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.Util { internal static partial class NamespaceMarker { } }
 namespace GeneXus.I18N { internal static partial class NamespaceMarker { } }
 namespace GeneXus.IO { internal static partial class NamespaceMarker { } }
@@ -72,6 +76,7 @@ namespace GeneXus.Mail.Core { internal static partial class NamespaceMarker { } 
 namespace GeneXus.Mail.GXMailRecipient { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.MIME { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Message { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mail.MimeMessage { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Model { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Model.MessageSearch { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Protocol { internal static partial class NamespaceMarker { } }
@@ -103,6 +108,7 @@ namespace GeneXus.Procedures { internal static partial class NamespaceMarker { }
 namespace GeneXus.Properties { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Randomization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reorganization { internal static partial class NamespaceMarker { } }
+namespace GeneXus.ReportNetCore { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reports { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reports.PDF { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reports.PDFReportNet { internal static partial class NamespaceMarker { } }
@@ -117,9 +123,11 @@ namespace GeneXus.Searchable { internal static partial class NamespaceMarker { }
 namespace GeneXus.Secure { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Security { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Seguridad { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Serialization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Service { internal static partial class NamespaceMarker { } }
 namespace GeneXus.ServiceModel { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Services { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Servlet { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sessions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sql { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static partial class NamespaceMarker { } }
@@ -129,6 +137,7 @@ namespace GeneXus.Telemetry { internal static partial class NamespaceMarker { } 
 namespace GeneXus.Transactions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.UI { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.GxGeneralDB { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Utils.Helpers { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.SmartArrays { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.Tree { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Controls { internal static partial class NamespaceMarker { } }
@@ -147,8 +156,11 @@ namespace GeneXus.WebServices { internal static partial class NamespaceMarker { 
 namespace GeneXus.WebSession { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSocket { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal static partial class NamespaceMarker { } }
+namespace GeneXus.WebSpeech { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebWrapper { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Webhook { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webservice { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Webservices { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Widgets { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Win.Forms { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Windows.Forms { internal static partial class NamespaceMarker { } }
@@ -166,6 +178,7 @@ namespace GeneXus.XMLSerialize { internal static partial class NamespaceMarker {
 namespace GeneXus.XMLSerializer { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XMLWize { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XPath { internal static partial class NamespaceMarker { } }
+namespace GeneXus.XSD { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Xml { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Data { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Helpers { internal static partial class NamespaceMarker { } }
@@ -181,3 +194,4 @@ namespace com.genexus.webpanels { internal static partial class NamespaceMarker 
 namespace com.genexus.ws { internal static partial class NamespaceMarker { } }
 namespace java.sql { internal static partial class NamespaceMarker { } }
 namespace log4net { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Text { internal static partial class NamespaceMarker { } }

@@ -1,0 +1,112 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+	/// <summary>The web program's services (REST at /rest/..., web procedures at /name.aspx), called as their clients call them.</summary>
+	public class Web3ServicesTests : IClassFixture<WebProgramSite>
+	{
+		readonly WebProgramSite site;
+
+		public Web3ServicesTests(WebProgramSite site)
+		{
+			this.site = site;
+		}
+
+		/// <summary>Sends a request with these headers ("Name: value") and body; returns the status and the answer.</summary>
+		(int, string) Send(string method, string path, string body, params string[] headers)
+		{
+			HttpWebRequest r = (HttpWebRequest)WebRequest.Create(site.Url + path);
+			r.Method = method;
+			r.Timeout = 120000;
+			foreach (string h in headers)
+				r.Headers.Add(h);
+			if (body != null)
+				using (StreamWriter w = new StreamWriter(r.GetRequestStream()))
+					w.Write(body);
+			HttpWebResponse response;
+			try { response = (HttpWebResponse)r.GetResponse(); }
+			catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
+			using (response)
+			using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+				return ((int)response.StatusCode, reader.ReadToEnd());
+		}
+
+		/// <summary>The key of the API services' bodies, from the site's settings (as pnuc463 reads it there).</summary>
+		string Key => System.Xml.Linq.XDocument.Load(site.Db.ConfigFile).Root.Element("appSettings").Elements().First(e => (string)e.Attribute("key") == "CriptoKeyMicroServicesGX").Attribute("value").Value;
+
+		/// <summary>The API services' bodies: JSON, gzipped and encrypted with the program's key.</summary>
+		string Seal(string json)
+		{
+			string key = Key;
+			return new SdtMigrateGxCrypt().gxencryptstringtobase64string(new SdtGxZipUnzip().compactargzipdorravia(json), key);
+		}
+
+		JToken Open(string answer)
+		{
+			JObject reply = JObject.Parse(answer);
+			Assert.True((bool)reply["Request"]["Ok"], answer);
+			return JToken.Parse(new SdtGxZipUnzip().descompactargzipdorravia(new SdtMigrateGxCrypt().gxdecryptbase64tostringcontent((string)reply["Data"]["Responsedata"], Key)));
+		}
+
+		[Fact]
+		public void CalcularMontosItemComputesTheItemsAmountsAndRefusesAZeroQuantity()
+		{
+			(int status, string answer) = Send("POST", "rest/api_calcularmontositem", Seal("{\"ValorItem\":100,\"QntdItem\":3,\"Tipodescontoitem\":1,\"Percdescontoitem\":10}"));
+			Assert.Equal(200, status);
+			JToken monto = Open(answer);
+			Assert.Equal(300m, (decimal)monto["Subtotalitem"]);
+			Assert.Equal(270m, (decimal)monto["TotalItem"]);
+
+			(_, answer) = Send("POST", "rest/api_calcularmontositem", Seal("{\"ValorItem\":100,\"QntdItem\":0}"));
+			JObject error = JObject.Parse(answer);
+			Assert.False((bool)error["Request"]["Ok"]);
+			Assert.Equal(872, (int)error["Error"]["code"]);
+		}
+
+		[Fact]
+		public void IndicadoresFacturacionListsTheIndicatorsOfAReceiptType()
+		{
+			(int status, string answer) = Send("GET", "renbedor_indicadoresfacturacion.aspx", null, "CFETipo: 101");
+			Assert.Equal(200, status);
+			JArray items = (JArray)Open(answer);
+			Assert.Equal(10, items.Count);
+			Assert.Contains(items, i => (string)i["Tpfaturacaodsc"] == "Gravado a Tasa Básica");
+		}
+
+		[Fact]
+		public void QuaranexTestsTheSmtpServerOfAQueuedMail()
+		{
+			(int status, string answer) = Send("POST", "quaranex.aspx", "{\"Configuracao\":{\"Host\":\"127.0.0.1\",\"Port\":2525,\"Ssl\":\"N\",\"TimeOut\":10,\"user\":\"tests@localhost\",\"senha\":\"tests\"}}");
+			Assert.Equal(200, status);
+			Assert.True((bool)JObject.Parse(answer)["r"], answer);
+
+			(_, answer) = Send("POST", "quaranex.aspx", "{\"Configuracao\":{}}");
+			Assert.False((bool)JObject.Parse(answer)["r"]);
+			Assert.NotEqual("", (string)JObject.Parse(answer)["Err"]);
+		}
+
+		[Fact]
+		public void TheDashboardGivesALoggedUserATokenAndRefusesACallWithoutOne()
+		{
+			Guid salt = Guid.Empty;
+			new pnuc408().execute("secreta", ref salt, out string hash);
+			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo, usrsal, usrtpologin) " +
+				"VALUES (52, 'dash@example.com', @p0, 'Dash', 0, 1, 0, 0, 0, 'A', @p1, 1)", hash, salt);
+			WebProgramSite.Browser browser = new WebProgramSite.Browser(site.Url);
+			browser.Submit(browser.Get("jallaren.aspx"), "E'LOGIN'.", "vUSREMAIL", "dash@example.com", "vUSRSENHA", "secreta");
+			string answer0 = browser.Get("adashsessaotoken.aspx");
+			string token = (string)JObject.Parse(answer0)["data"]["token"];
+			Assert.StartsWith("dashs_52|A||", token);
+
+			(int status, string answer) = Send("GET", "rest/apidash/alcance", null);
+			Assert.Equal(401, status);
+			Assert.Equal("NO_AUTENTICADO", (string)JObject.Parse(answer)["error"]["code"]);
+		}
+	}
+}

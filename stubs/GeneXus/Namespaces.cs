@@ -47,6 +47,7 @@ namespace GeneXus.Db { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Db.DataStores { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Definitions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Deploy { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Deploy.AzureFunctions.HttpHandler { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Deploy.AzureFunctions.HttpHandlerFactory { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Description { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Diagnostics { internal static partial class NamespaceMarker { } }
@@ -54,6 +55,7 @@ namespace GeneXus.Drawing { internal static partial class NamespaceMarker { } }
 namespace GeneXus.ExStruct { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Excel.Print { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Export { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Filters { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Forms { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Genexus_commonDLLCommon { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Graph { internal static partial class NamespaceMarker { } }
@@ -62,6 +64,8 @@ namespace GeneXus.Gx { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Handlers.ErrorHandling { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Handlers.Validation { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Html { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Http.HttpSoap { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Http.Model { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.Util { internal static partial class NamespaceMarker { } }
 namespace GeneXus.I18N { internal static partial class NamespaceMarker { } }
 namespace GeneXus.IO { internal static partial class NamespaceMarker { } }
@@ -75,6 +79,7 @@ namespace GeneXus.Mail.Core { internal static partial class NamespaceMarker { } 
 namespace GeneXus.Mail.GXMailRecipient { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.MIME { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Message { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mail.MimeMessage { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Model { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Model.MessageSearch { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Protocol { internal static partial class NamespaceMarker { } }
@@ -113,6 +118,7 @@ namespace GeneXus.Prompts { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Properties { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Randomization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reorganization { internal static partial class NamespaceMarker { } }
+namespace GeneXus.ReportNetCore { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reports { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reports.PDF { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reports.PDFReportNet { internal static partial class NamespaceMarker { } }
@@ -127,10 +133,12 @@ namespace GeneXus.Searchable { internal static partial class NamespaceMarker { }
 namespace GeneXus.Secure { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Security { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Seguridad { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Serialization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Service { internal static partial class NamespaceMarker { } }
 namespace GeneXus.ServiceModel { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Services { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Services.WFInbox { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Servlet { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sessions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sql { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static partial class NamespaceMarker { } }
@@ -140,6 +148,7 @@ namespace GeneXus.Telemetry { internal static partial class NamespaceMarker { } 
 namespace GeneXus.Transactions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.UI { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.GxGeneralDB { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Utils.Helpers { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.SmartArrays { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.Tree { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Controls { internal static partial class NamespaceMarker { } }
@@ -158,9 +167,12 @@ namespace GeneXus.WebServices { internal static partial class NamespaceMarker { 
 namespace GeneXus.WebSession { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSocket { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal static partial class NamespaceMarker { } }
+namespace GeneXus.WebSpeech { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebWrapper { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Webhook { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webservice { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Websocket.Connections { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Webservices { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Widgets { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Win.Forms { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Windows.Forms { internal static partial class NamespaceMarker { } }
@@ -178,6 +190,7 @@ namespace GeneXus.XMLSerialize { internal static partial class NamespaceMarker {
 namespace GeneXus.XMLSerializer { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XMLWize { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XPath { internal static partial class NamespaceMarker { } }
+namespace GeneXus.XSD { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Xml { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Data { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Helpers { internal static partial class NamespaceMarker { } }
@@ -198,3 +211,4 @@ namespace com.genexus.xml { internal static partial class NamespaceMarker { } }
 namespace java.sql { internal static partial class NamespaceMarker { } }
 namespace java.util { internal static partial class NamespaceMarker { } }
 namespace log4net { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Text { internal static partial class NamespaceMarker { } }

@@ -1,6 +1,6 @@
 // Stand-in for the GeneXus runtime (see shared/design.md): the base of the Windows program's
-// procedures, which run as the web program's do (GXProcedure); the handle and the context a starter
-// passes are not needed by it.
+// procedures, which run as the web program's do (GXProcedure); the model context the caller passes
+// is kept for the procedure's status messages (jContext.msgStatus).
 using GeneXus.Procedure;
 
 namespace GeneXus.Procedure
@@ -29,6 +29,7 @@ namespace GeneXus.Windows
 
 		public GXWinProcedure(int handle, com.genexus.ModelContext jContext)
 		{
+			this.jContext = jContext;
 		}
 	}
 }

@@ -85,7 +85,7 @@ namespace GeneXus.Data
 		{
 			if (string.IsNullOrEmpty(sql))
 				return sql;
-			string guarded = Guarded(sql);
+			string guarded = Guarded(sql) ?? Altered(sql);
 			if (guarded != null)
 				return guarded;
 			TSqlToPostgres t = new TSqlToPostgres(sql);

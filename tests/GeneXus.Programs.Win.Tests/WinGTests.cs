@@ -1,0 +1,56 @@
+using System;
+using Xunit;
+
+namespace GeneXus.Programs.Win.Tests
+{
+	/// <summary>Update steps whose SQL Server-only DDL runs on PostgreSQL, each on a database of its own as it stood before the step.</summary>
+	public class ColumnChangeStepTests : IDisposable
+	{
+		readonly Starters db = new Starters();
+
+		public void Dispose() => db.Dispose();
+
+		string Column(string table, string column) => string.Join(",", db.Read("SELECT is_nullable || '|' || coalesce(column_default, '') FROM information_schema.columns WHERE table_name = '" + table + "' AND column_name = '" + column + "'"));
+
+		[Fact]
+		public void Pupd090DropsTheStatusDefaultEncryptsTheStatusAndGrantsTheDailyReport()
+		{
+			db.Execute("ALTER TABLE galrorio DROP COLUMN parbmsdtahraerro");
+			db.Execute("ALTER TABLE tnuc007 DROP COLUMN empimpdadosemissor, ADD empestrucexternaimp char(1), ADD empresnumero decimal(10)");
+			db.Execute("ALTER TABLE tnuc007produtos ALTER COLUMN empstatuslicenca DROP NOT NULL, ALTER COLUMN empstatuslicenca SET DEFAULT 'A'");
+			UpdateStepTests.Row(db, "tnuc007", "empcodigo,empruc,empestrucexternaimp", 1, "211111110018", "1");
+			UpdateStepTests.Row(db, "tnuc007produtos", "empcodigo,procodigo,empstatuslicenca", 1, 1, "A");
+			Starters.Run("call_pupd090");
+			Assert.Equal("NO|", Column("tnuc007produtos", "empstatuslicenca"));
+			Assert.NotEqual(new[] { "A" }, db.Read("SELECT empstatuslicenca FROM tnuc007produtos"));
+			Assert.Equal("YES|", Column("galrorio", "parbmsdtahraerro"));
+			Assert.Equal(new[] { "S" }, db.Read("SELECT empimpdadosemissor FROM tnuc007"));
+			Assert.Equal(new[] { "2|EXPORTACIÓN DE CFE RECIBIDOS", "2|EXPORTACIÓN DE REPORTE DIÁRIO", "3|EXPORTACIÓN DE CFE RECIBIDOS", "3|EXPORTACIÓN DE REPORTE DIÁRIO", "3|IMPORTACIÓN DE REPORTE DIARIO" },
+				db.Read("SELECT percodigo, sisobjnome FROM tnuc006 WHERE empruc = '211111110018' ORDER BY 1, 2"));
+		}
+			[Fact]
+		public void Pupd082AddsTheAnsweredFlagWithoutItsDefaultAndClearsTheProfilesOfCommonUsers()
+		{
+			db.Execute("DROP TABLE tnuc029, tnuc030");
+			db.Execute("ALTER TABLE tcae001 DROP COLUMN caeqtdnrodisponiveis");
+			db.Execute("ALTER TABLE tcae001empresas DROP COLUMN empcaeqtdnrodisponiveis");
+			db.Execute("ALTER TABLE tent001 DROP COLUMN entestrespondido");
+			db.Execute("ALTER TABLE tnuc021 DROP COLUMN filusrcodigo");
+			db.Execute("ALTER TABLE tcfe001 DROP COLUMN cfefilseqorigem, DROP COLUMN cfeusrcodigo");
+			db.Execute("ALTER TABLE tnuc003 DROP COLUMN sisobjgrupo, DROP COLUMN sisobjadcdescricao");
+			db.Execute("ALTER TABLE tnuc002 DROP COLUMN usrchaveparceiro, DROP COLUMN usrtipo, DROP COLUMN usrchavewhitelabel");
+			db.Execute("ALTER TABLE tnuc002empresas ALTER COLUMN percodigo SET NOT NULL");
+			db.Execute("ALTER TABLE tnuc005 ADD usrchaveparceiro varchar(40)");
+			UpdateStepTests.Row(db, "tent001", "empruc,entrutemi,entserie,entnumero,entestrespuesta", "211111110018", "211111110026", "A", 1, 3);
+			UpdateStepTests.Row(db, "tent001", "empruc,entrutemi,entserie,entnumero,entestrespuesta", "211111110018", "211111110026", "A", 2, 1);
+			UpdateStepTests.Row(db, "tnuc002", "usrcodigo,usrnome,usrcorporativo", 1, "ANA", 0);
+			UpdateStepTests.Row(db, "tnuc002empresas", "usrcodigo,empcodigo,percodigo", 1, 1, 2);
+			Starters.Run("call_pupd082");
+			Assert.Equal("NO|", Column("tent001", "entestrespondido"));
+			Assert.Equal(new[] { "1|0", "2|1" }, db.Read("SELECT entnumero, entestrespondido FROM tent001 ORDER BY 1"));
+			Assert.Equal(new[] { "" }, db.Read("SELECT percodigo FROM tnuc002empresas"));
+			Assert.Equal(new[] { "A" }, db.Read("SELECT usrtipo FROM tnuc002"));
+			Assert.Single(db.Read("SELECT 1 FROM information_schema.tables WHERE table_name = 'tnuc030'"));
+		}
+	}
+}

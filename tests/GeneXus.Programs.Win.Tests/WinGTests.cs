@@ -53,4 +53,23 @@ namespace GeneXus.Programs.Win.Tests
 			Assert.Single(db.Read("SELECT 1 FROM information_schema.tables WHERE table_name = 'tnuc030'"));
 		}
 	}
+
+	/// <summary>The installation wizard's web-service step (call_pnuc062) on a database of its own.</summary>
+	public class WebServiceStepTests : IDisposable
+	{
+		readonly Starters db = new Starters();
+
+		public void Dispose() => db.Dispose();
+
+		[Fact]
+		public void Pnuc062WritesTheWebServicesOfTheServersGiven()
+		{
+			UpdateStepTests.Row(db, "tnuc011", "wsvcodigo,wsvservidor,wsvurlbase,wsvdescricao", 12, "old.example", "Old/", "Old");
+			Starters.Run("call_pnuc062", "firma.example", "127.0.0.1", "127.0.0.1", "1", "1");
+			Assert.Equal(new[] { "12|127.0.0.1|DorraVia/|443|https://127.0.0.1/DorraVia/", "13|127.0.0.1|DorraViaWeb/|443|https://127.0.0.1/DorraViaWeb/" },
+				db.Read("SELECT wsvcodigo, wsvservidor, wsvurlbase, wsvporta, wsvdireccion FROM tnuc011 WHERE wsvcodigo IN (12, 13) ORDER BY 1"));
+			Assert.Equal(new[] { "firma.example" }, db.Read("SELECT DISTINCT wsvservidor FROM tnuc011 WHERE wsvcodigo = 9"));
+			Assert.Equal(new[] { "100" }, db.Read("SELECT unscodigo FROM tnuc015 WHERE unstabela = 'TNUC011'"));
+		}
+	}
 }

@@ -239,6 +239,7 @@ namespace GeneXus.Programs {
                cleanup();
                if (true) return;
             }
+            context.CommitDataStores( "PUPD094");
          }
          catch ( Exception e )
          {

@@ -83,6 +83,7 @@ namespace GeneXus.Data
 		{
 			if (string.IsNullOrEmpty(sql))
 				return sql;
+			sql = AlterTable(sql);
 			TSqlToPostgres t = new TSqlToPostgres(sql);
 			StringBuilder sb = new StringBuilder(sql.Length + 16);
 			while (t.pos < t.toks.Count)

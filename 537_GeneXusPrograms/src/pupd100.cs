@@ -306,6 +306,7 @@ namespace GeneXus.Programs {
                this.cleanup();
                return;
             }
+            context.CommitDataStores("PUPD100");
          }
          catch ( Exception e )
          {

@@ -262,6 +262,7 @@ namespace GeneXus.Programs {
 					cleanup();
 					return;
 				}
+				context.CommitDataStores("PUPD101");
 			}
 			catch ( Exception e )
 			{

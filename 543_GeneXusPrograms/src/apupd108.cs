@@ -327,6 +327,7 @@ namespace GeneXus.Programs
 					cleanup();
 					if (true) return;
 				}
+				context.CommitDataStores("PUPD108");
 			}
 			catch (Exception e)
 			{

@@ -257,6 +257,7 @@ namespace GeneXus.Programs {
 				S131 ();
 				if (returnInSub) {cleanup(); return;}
 			}
+				context.CommitDataStores("PUPD109");
 			}
 			catch( Exception e )
 			{

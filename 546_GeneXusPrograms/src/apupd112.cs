@@ -210,6 +210,7 @@ namespace GeneXus.Programs
 				// which they create.
 				S121 ();
 				if (returnInSub) { cleanup(); return; }
+				context.CommitDataStores("PUPD112");
 			}
 			catch ( Exception e )
 			{
@@ -479,31 +480,27 @@ namespace GeneXus.Programs
 			} ;
 			 Object[] prmP00VP3;
 			 prmP00VP3 = new Object[] {
-			new ParDef("@AV39EmpRuc",GXType.NChar,15,0){Nullable=true}
+			new ParDef("@AV39EmpRuc",GXType.NChar,15,0)
 			} ;
 			 Object[] prmP00VP4;
 			 prmP00VP4 = new Object[] {
-			new ParDef("@AV39EmpRuc",GXType.NChar,15,0){Nullable=true}
+			new ParDef("@AV39EmpRuc",GXType.NChar,15,0)
 			} ;
 			 Object[] prmP00VP5;
-			 // The first two entries both bind @EmpCerFchVencimiento, as null flag and value.
-			 // EmpCodigo selects the row.
 			 prmP00VP5 = new Object[] {
 			new ParDef("@EmpCerFchVencimiento",GXType.DateTime,8,5){Nullable=true} ,
-			new ParDef("EmpCerFchVencimiento",GXType.DateTime,8,5){Nullable=true} ,
 			new ParDef("EmpCodigo",GXType.Int64,10,0)
 			} ;
 			 Object[] prmP00VP6;
 			 prmP00VP6 = new Object[] {
 			new ParDef("@EmpCerFchVencimiento",GXType.DateTime,8,5){Nullable=true} ,
-			new ParDef("@AV40CerFchVencimiento",GXType.DateTime,8,5){Nullable=true} ,
-			new ParDef("@AV39EmpRuc",GXType.NChar,15,0){Nullable=true}
+			new ParDef("@AV39EmpRuc",GXType.NChar,15,0)
 			} ;
 			// The position in this array is the cursor number used by pr_default.execute,
 			// getResults and getCursors. Indices 3 and 4 are updates and return no rows.
 			def = new CursorDef[] {
-			 new CursorDef("P00VP2", "SELECT EmpVerDados, EmpRuc FROM TNUC007 ORDER BY EmpRuc ASC ",true, GxErrorMask.GX_NOMASK, false, this,prmP00VP2,100, GxCacheFrequency.OFF ,true,false )
-			,new CursorDef("P00VP3", "SELECT CerAtivoInativo, EmpRuc, CerFchVencimiento, CerSequencial FROM TNUC005 WHERE (EmpRuc = @AV39EmpRuc) AND (CerAtivoInativo = 'A') ORDER BY CerFchVencimiento DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP00VP3,100, GxCacheFrequency.OFF ,true,true )
+			 new CursorDef("P00VP2", "SELECT EmpVerDados, EmpRuc FROM TNUC007RUT ORDER BY EmpRuc ASC ",true, GxErrorMask.GX_NOMASK, false, this,prmP00VP2,100, GxCacheFrequency.OFF ,true,false )
+			,new CursorDef("P00VP3", "SELECT CerAtivoInativo, EmpRuc, CerFchVencimiento, CerSequencial FROM TNUC007Certificados WHERE (EmpRuc = @AV39EmpRuc) AND (CerAtivoInativo = 'A') ORDER BY CerFchVencimiento DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP00VP3,100, GxCacheFrequency.OFF ,true,true )
 			,new CursorDef("P00VP4", "SELECT EmpRuc, EmpCerFchVencimiento, EmpCodigo FROM TNUC007 WHERE EmpRuc = @AV39EmpRuc ORDER BY EmpRuc ASC ",true, GxErrorMask.GX_NOMASK, false, this,prmP00VP4,100, GxCacheFrequency.OFF ,true,false )
 			,new CursorDef("P00VP5", "UPDATE TNUC007 SET EmpCerFchVencimiento=@EmpCerFchVencimiento  WHERE EmpCodigo = @EmpCodigo", GxErrorMask.GX_NOMASK,prmP00VP5)
 			,new CursorDef("P00VP6", "UPDATE TNUC007 SET EmpCerFchVencimiento=@EmpCerFchVencimiento  WHERE EmpRuc = @AV39EmpRuc", GxErrorMask.GX_NOMASK,prmP00VP6)

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.IO;
 using Xunit;
 
 namespace GeneXus.Programs.Win.Tests
@@ -8,8 +10,32 @@ namespace GeneXus.Programs.Win.Tests
 	/// </summary>
 	public class WinBUpdateTests
 	{
+		/// <summary>Runs the starter from its folder, as its README command does (pnuc089 reads the DBMS from client.exe.config there).</summary>
+		static void Run(string starter)
+		{
+			Directory.SetCurrentDirectory(Path.Combine(Starters.Repo, "starters", starter, "bin", "Debug"));
+			Starters.Run(starter);
+		}
+
 		static string Columns(Starters s, string table) =>
 			string.Join(",", s.Read("SELECT column_name FROM information_schema.columns WHERE table_name='" + table + "' ORDER BY column_name"));
+
+		/// <summary>Inserts a row with these values (@p0, @p1... in order), its other required columns zero, blank or now.</summary>
+		static void Row(Starters s, string table, string columns, params object[] values)
+		{
+			List<string> names = new List<string>(columns.Split(',')), exprs = new List<string>();
+			for (int i = 0; i < names.Count; i++)
+				exprs.Add("@p" + i);
+			foreach (string c in s.Read("SELECT column_name, data_type FROM information_schema.columns WHERE table_name='" + table + "' AND is_nullable='NO' AND column_default IS NULL"))
+			{
+				string[] nt = c.Split('|');
+				if (names.Contains(nt[0]))
+					continue;
+				names.Add(nt[0]);
+				exprs.Add(nt[1].StartsWith("timestamp") || nt[1] == "date" ? "now()" : nt[1] == "uuid" ? "gen_random_uuid()" : nt[1].Contains("char") || nt[1] == "text" || nt[1] == "USER-DEFINED" ? "''" : "0");
+			}
+			s.Execute("INSERT INTO " + table + " (" + string.Join(",", names) + ") VALUES (" + string.Join(",", exprs) + ")", values);
+		}
 
 		static bool Table(Starters s, string table) => s.Read("SELECT 1 FROM information_schema.tables WHERE table_name='" + table + "'").Count == 1;
 
@@ -19,7 +45,7 @@ namespace GeneXus.Programs.Win.Tests
 			using (Starters s = new Starters())
 			{
 				s.Execute("ALTER TABLE tcfe001 DROP cfetpoanulacao; ALTER TABLE tnuc026 DROP pdetimeoutbloqueio, DROP pdetimeout, DROP pdeemissaooffline, DROP pdedtahraatualizacao, DROP pdeversao, DROP pdefalhaatualizacao, DROP pdelmtatualizacoes; ALTER TABLE tnuc007 DROP empimpcotacao, DROP empimpmontototal; DROP TABLE tnuc031");
-				Starters.Run("call_pupd092");
+				Run("call_pupd092");
 				Assert.Contains("cfetpoanulacao", Columns(s, "tcfe001"));
 				Assert.True(Table(s, "tnuc031"));
 			}
@@ -33,7 +59,7 @@ namespace GeneXus.Programs.Win.Tests
 				// The step was written for tables of an older version: their columns that it reads are put back.
 				s.Execute("ALTER TABLE tnuc007 DROP empwebsncboleta; ALTER TABLE tnuc008 ADD wsacodigo int, ADD wsacamdirdocumento text;"
 					+ " ALTER TABLE tnuc007 ADD empresnumero numeric(10), ADD emprazsocial text, ADD empwlativo smallint; ALTER TABLE tcfe003 ADD mdasaldobasecalculo numeric(17,2); ALTER TABLE galrorio ADD agrnumsecactual int, ADD agrnumglobal numeric(16)");
-				Starters.Run("call_pupd094");
+				Run("call_pupd094");
 				Assert.Contains("empwebsncboleta", Columns(s, "tnuc007"));
 			}
 		}
@@ -48,7 +74,7 @@ namespace GeneXus.Programs.Win.Tests
 					+ " ALTER TABLE tcfe001 DROP cfeempnormaexoneracion, DROP cfeempcontriexonerado, DROP cfeprmcodpais, DROP cfeprmrznsoc, DROP cfeprmnumdoc, DROP cfeprmtipdocdsc, DROP cfeprmtipdoc, DROP cfeprmcoddorravia, DROP cfemrcterceiros, DROP cfesecretoprofesional, DROP cfeivaaldia;"
 					+ " ALTER TABLE tcbd001 DROP cbdcfesecretoprofesional, DROP cbdprmcodpais, DROP cbdprmrznsocial, DROP cbdprmnrodocumento, DROP cbdprmtipdocdsc, DROP cbdprmtipdocumento;"
 					+ " ALTER TABLE tent001 DROP entivaaldia, DROP entcausalcaeesp, DROP entcaeespecial");
-				Starters.Run("call_pupd095");
+				Run("call_pupd095");
 				Assert.True(Table(s, "tnuc032"));
 				Assert.Contains("entcaeespecial", Columns(s, "tent001"));
 			}
@@ -60,7 +86,7 @@ namespace GeneXus.Programs.Win.Tests
 			using (Starters s = new Starters())
 			{
 				s.Execute("ALTER TABLE galrorio DROP parlogrequisicoes; DROP TABLE tnuc034");
-				Starters.Run("call_pupd096");
+				Run("call_pupd096");
 				Assert.Contains("parlogrequisicoes", Columns(s, "galrorio"));
 				Assert.True(Table(s, "tnuc034"));
 			}
@@ -75,7 +101,7 @@ namespace GeneXus.Programs.Win.Tests
 					+ " ALTER TABLE tnuc007 DROP empsucverdadlimpeza, DROP empsucverdados; ALTER TABLE galrorio DROP parverdados; ALTER TABLE tcae001 DROP caeverdados;"
 					+ " ALTER TABLE tnuc007certificados DROP cerverdados; ALTER TABLE tnuc026 DROP pdeverdados; ALTER TABLE tcfe001itensitensretperc DROP cfeiteretpercinfoadicional;"
 					+ " ALTER TABLE tcbd001itensitensretperc DROP cbditeretpercinfoadicional; ALTER TABLE tent001itemsretencionespercepc DROP entiteretperinfoadicional");
-				Starters.Run("call_pupd097");
+				Run("call_pupd097");
 				Assert.Contains("empvocchave", Columns(s, "tnuc007rut"));
 				Assert.Equal(new[] { "14|60", "15|1440", "16|1440" }, s.Read("SELECT tartipo, tarintervalo FROM tnuc022 ORDER BY tartipo"));
 			}
@@ -87,7 +113,7 @@ namespace GeneXus.Programs.Win.Tests
 			using (Starters s = new Starters())
 			{
 				s.Execute("ALTER TABLE tnuc007produtos DROP empdatsollicenca; ALTER TABLE tnuc007 DROP empimpfonte, DROP empimpdesrecitens");
-				Starters.Run("call_pupd100");
+				Run("call_pupd100");
 				Assert.Contains("empdatsollicenca", Columns(s, "tnuc007produtos"));
 				Assert.Contains("empimpdesrecitens", Columns(s, "tnuc007"));
 			}
@@ -99,7 +125,10 @@ namespace GeneXus.Programs.Win.Tests
 			using (Starters s = new Starters())
 			{
 				s.Execute("ALTER TABLE tnuc007 DROP empimppercivarollo");
-				Starters.Run("call_pupd101");
+				Row(s, "galrorio", "parcodigo,parwebtipo", 1L, 1);
+				Row(s, "tnuc030", "wlbcodigo", 1L);
+				Run("call_pupd101");
+				Assert.Equal(new[] { "0" }, s.Read("SELECT wlbwebsincronizar FROM tnuc030"));
 				Assert.Contains("wlbwebsincronizar", Columns(s, "tnuc030"));
 				Assert.Contains("empimppercivarollo", Columns(s, "tnuc007"));
 			}
@@ -111,7 +140,7 @@ namespace GeneXus.Programs.Win.Tests
 			using (Starters s = new Starters())
 			{
 				s.Execute("ALTER TABLE tnuc007ruttareasagendadas DROP emptardatainicio; ALTER TABLE tnuc007rut DROP empresmes; ALTER TABLE tcae001empresas DROP empcaetpoemissao");
-				Starters.Run("call_pupd102");
+				Run("call_pupd102");
 				Assert.Contains("empcaetpoemissao", Columns(s, "tcae001empresas"));
 			}
 		}
@@ -122,8 +151,12 @@ namespace GeneXus.Programs.Win.Tests
 			using (Starters s = new Starters())
 			{
 				s.Execute("ALTER TABLE tnuc007 DROP empimpdescrecacimanetorollo110, DROP empimpsubtottoporollo110, DROP empimpdescrecacimanetohoja, DROP empimpsubtottopohoja");
-				Starters.Run("call_pupd108");
+				Row(s, "galrorio", "parcodigo,parwsvinvweb", 1L, 5L);
+				Row(s, "tnuc011", "wsvcodigo,wsvdireccion", 5L, "https://127.0.0.1/ws");
+				Row(s, "tnuc007", "empcodigo,empenddorraviaweb", 1L, "");
+				Run("call_pupd108");
 				Assert.Contains("empimpsubtottopohoja", Columns(s, "tnuc007"));
+				Assert.Equal(new[] { "https://127.0.0.1/ws" }, s.Read("SELECT empenddorraviaweb::text FROM tnuc007"));
 			}
 		}
 
@@ -135,8 +168,11 @@ namespace GeneXus.Programs.Win.Tests
 				s.Execute("ALTER TABLE tnuc030 DROP wlbiconrepcodigo, DROP wlbiconreptipo, DROP wlbwebiconrepcodigo; ALTER TABLE tnuc007 DROP empimpdestacaradenda, DROP empimpadendaabajotot;"
 					+ " ALTER TABLE tcfe001 DROP cfetotmntgrid, DROP cfecobranzapropia, DROP cfepagocuentaterceros; ALTER TABLE tcbd001 DROP cbdcfecobranzapropia, DROP cbdcfepagocuentaterceros;"
 					+ " ALTER TABLE tent001 DROP entcobranzapropia, DROP entpagocuentaterceros, DROP entsecretoprofesional; ALTER TABLE trpt001resumototais DROP respagosctaterceros");
-				Starters.Run("call_pupd109");
+				Row(s, "galrorio", "parcodigo", 1L);
+				Row(s, "tnuc007", "empcodigo,empimpnvoformato", 1L, "2");
+				Run("call_pupd109");
 				Assert.Contains("entsecretoprofesional", Columns(s, "tent001"));
+				Assert.Equal(new[] { "19|3" }, s.Read("SELECT parverxsd, empimpnvoformato::text FROM galrorio, tnuc007"));
 			}
 		}
 
@@ -146,8 +182,11 @@ namespace GeneXus.Programs.Win.Tests
 			using (Starters s = new Starters())
 			{
 				s.Execute("ALTER TABLE tnuc007 DROP empcerfchvencimiento; ALTER TABLE galrorio DROP parqtdrangoanular, DROP parutipelnora130");
-				Starters.Run("call_pupd112");
-				Assert.Contains("empcerfchvencimiento", Columns(s, "tnuc007"));
+				Row(s, "tnuc007rut", "empruc", "R1");
+				Row(s, "tnuc007", "empcodigo,empruc", 1L, "R1");
+				Row(s, "tnuc007certificados", "empruc,cersequencial,cerativoinativo,cerfchvencimiento", "R1", 1L, "A", new System.DateTime(2030, 1, 2));
+				Run("call_pupd112");
+				Assert.Equal(new[] { "2030-01-02" }, s.Read("SELECT to_char(empcerfchvencimiento, 'YYYY-MM-DD') FROM tnuc007"));
 			}
 		}
 	}

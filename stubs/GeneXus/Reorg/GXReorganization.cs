@@ -110,6 +110,7 @@ namespace GeneXus.Reorg
 			// Text columns are citext, case-insensitive as on SQL Server (see TSqlToPostgres).
 			GxDataStore ds = (GxDataStore)context.GetDataStore("Default");
 			new GxCommand(ds.Db, "CREATE EXTENSION IF NOT EXISTS citext", ds, 0, false, false).ExecuteStmt();
+			ds.Connection.Opened().ReloadTypes();	// the types read before the extension lack citext
 			foreach (string step in new[] { "FirstActions", "TablesCount", "SetPrecedence", "ExecuteTablesReorganization", "CreateStoredProcedures" })
 				Invoke(this, step, BindingFlags.NonPublic | BindingFlags.Public, false);
 		}

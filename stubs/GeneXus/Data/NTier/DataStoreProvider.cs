@@ -140,12 +140,12 @@ namespace GeneXus.Data.NTier
 		readonly Object[][] dynConstraints;
 		GxErrorHandler errorHandler;
 
-		/// <param name="buffers">per cursor, the arrays its getResults fills</param>
+		/// <param name="buffers">per cursor, the arrays its getResults fills (some generated code wraps them in one more array)</param>
 		public DataStoreProvider(IGxContext context, IDataStoreHelper helper, Object[][] buffers)
 		{
 			this.context = context;
 			this.helper = helper;
-			this.buffers = buffers;
+			this.buffers = buffers.Length == 1 && buffers[0] is Object[][] inner ? inner : buffers;
 			cursors = Array.ConvertAll(helper.getCursors(), c => (Cursor)c);
 			dynConstraints = new Object[cursors.Length][];
 		}

@@ -1,9 +1,7 @@
-// Stand-in for the GeneXus runtime (see shared/design.md): the update steps change columns in SQL Server's forms,
-// which PostgreSQL writes otherwise:
-// "ALTER TABLE t ALTER COLUMN c type [NOT] NULL" sets the type and the nullability in two clauses;
-// a default is no constraint in PostgreSQL, so dropping a named default "<Column><Table>_DEFAULT" drops the
-// column's default, and the dynamic drop of a server-named default found in sysconstraints
-// ('DF__<table>__<column prefix>%') drops the default of the columns of that prefix;
+// Stand-in for the GeneXus runtime (see shared/design.md): the T-SQL forms of ALTER TABLE that the
+// database update procedures (pupdNNN) run, put in the shape PostgreSQL's ALTER TABLE takes before
+// Translate turns their names and types; the dynamic drop of a server-named default found in
+// sysconstraints ('DF__<table>__<column prefix>%') drops the default of the columns of that prefix;
 // a PERSIST after an UPDATE is dropped.
 using System.Text.RegularExpressions;
 
@@ -11,34 +9,50 @@ namespace GeneXus.Data
 {
 	public partial class TSqlToPostgres
 	{
+		static readonly Regex AlterStart = new Regex(@"^\s*ALTER\s+TABLE\s+\[?(\w+)\]?\s+", RegexOptions.IgnoreCase);
+		static readonly Regex AlterColumn = new Regex(@"^ALTER\s+COLUMN\s+(\S+)\s+(.+?)\s+(NOT\s+)?NULL\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 		const RegexOptions Options = RegexOptions.IgnoreCase | RegexOptions.Singleline;
-		static readonly Regex AlterColumn = new Regex(@"^\s*ALTER\s+TABLE\s+(\S+)\s+ALTER\s+COLUMN\s+(\S+)\s+(.*?)\s+(NOT\s+)?NULL\s*;?\s*$", Options);
-		static readonly Regex DropDefault = new Regex(@"^\s*ALTER\s+TABLE\s+\[?(\w+)\]?\s+DROP\s+CONSTRAINT\s+\[?(\w+)\]?\s*;?\s*$", Options);
 		static readonly Regex DroppedDefaults = new Regex(@"^\s*IF\s+EXISTS\s*\(\s*select\s+object_name\(constid\)\s+from\s+sysconstraints\s+where\s+object_name\(id\)\s*=\s*'(\w+)'\s+and\s+object_name\(constid\)\s+like\s+'DF__\w*?__(\w+)%'\s*\).*EXEC\s*\(\s*@\w+\s*\)\s*;?\s*$", Options);
 		static readonly Regex Persist = new Regex(@"^(\s*UPDATE\s.*?)\s+PERSIST\s*;?\s*$", Options);
+		static readonly Regex DropDefault = new Regex(@"^DROP\s+CONSTRAINT\s+(\w+)_DEFAULT\s*$", RegexOptions.IgnoreCase);
 
-		/// <summary>The PostgreSQL form of these column changes; null for any other SQL.</summary>
+		/// <summary>The PostgreSQL form of these two statements; null for any other SQL.</summary>
 		static string Altered(string sql)
 		{
-			Match m = AlterColumn.Match(sql);
-			if (m.Success)
-			{
-				string column = Translate(m.Groups[2].Value), type = Translate("CAST(x AS " + m.Groups[3].Value.Trim() + ")");
-				type = type.Substring(10, type.Length - 11);
-				return "ALTER TABLE " + Translate(m.Groups[1].Value) + " ALTER COLUMN " + column + " TYPE " + type + " USING " + column + "::" + type
-					+ ", ALTER COLUMN " + column + (m.Groups[4].Success ? " SET" : " DROP") + " NOT NULL";
-			}
-			m = DropDefault.Match(sql);
-			string suffix = m.Success ? m.Groups[1].Value + "_DEFAULT" : null;
-			if (m.Success && m.Groups[2].Value.Length > suffix.Length && m.Groups[2].Value.EndsWith(suffix, System.StringComparison.OrdinalIgnoreCase))
-				return "ALTER TABLE " + QuoteIdent(m.Groups[1].Value) + " ALTER COLUMN " + QuoteIdent(m.Groups[2].Value.Substring(0, m.Groups[2].Value.Length - suffix.Length)) + " DROP DEFAULT";
-			m = DroppedDefaults.Match(sql);
+			Match m = DroppedDefaults.Match(sql);
 			if (m.Success)
 				return "DO $$ DECLARE c text; BEGIN FOR c IN SELECT column_name FROM information_schema.columns WHERE table_schema = current_schema() AND table_name = '"
 					+ m.Groups[1].Value.ToLowerInvariant() + "' AND column_name LIKE '" + m.Groups[2].Value.ToLowerInvariant()
 					+ "%' AND column_default IS NOT NULL LOOP EXECUTE format('ALTER TABLE %I ALTER COLUMN %I DROP DEFAULT', '" + m.Groups[1].Value.ToLowerInvariant() + "', c); END LOOP; END $$";
 			m = Persist.Match(sql);
 			return m.Success ? Translate(m.Groups[1].Value) : null;
+		}
+
+		/// <summary>
+		/// INSERT t (..) becomes INSERT INTO t (..);
+		/// ALTER COLUMN c type [NOT] NULL becomes
+		/// ALTER COLUMN c TYPE type, ALTER COLUMN c SET/DROP NOT NULL; WITH VALUES is dropped (PostgreSQL
+		/// fills the rows with a new column's default); DROP CONSTRAINT &lt;column&gt;&lt;table&gt;_DEFAULT, the
+		/// name the SQL gives a column's default, becomes ALTER COLUMN &lt;column&gt; DROP DEFAULT; a second
+		/// ALTER TABLE written right after the first (T-SQL needs no separator) becomes a statement of its own.
+		/// </summary>
+		static string AlterTable(string sql)
+		{
+			sql = Regex.Replace(sql, @"^(\s*INSERT)\s+(?!INTO\b)", "$1 INTO ", RegexOptions.IgnoreCase);
+			Match m = AlterStart.Match(sql);
+			if (!m.Success)
+				return sql;
+			Match next = new Regex(@"ALTER\s+TABLE\s", RegexOptions.IgnoreCase).Match(sql, m.Length);
+			if (next.Success)
+				return AlterTable(sql.Substring(0, next.Index)) + "; " + AlterTable(sql.Substring(next.Index));
+			string table = m.Groups[1].Value, rest = Regex.Replace(sql.Substring(m.Length), @"\s+WITH\s+VALUES\b", "", RegexOptions.IgnoreCase);
+			Match c = AlterColumn.Match(rest);
+			Match d = DropDefault.Match(rest);
+			if (c.Success)
+				rest = "ALTER COLUMN " + c.Groups[1].Value + " TYPE " + c.Groups[2].Value + ", ALTER COLUMN " + c.Groups[1].Value + (c.Groups[3].Success ? " SET" : " DROP") + " NOT NULL";
+			else if (d.Success && d.Groups[1].Value.EndsWith(table, System.StringComparison.OrdinalIgnoreCase))
+				rest = "ALTER COLUMN [" + d.Groups[1].Value.Substring(0, d.Groups[1].Value.Length - table.Length) + "] DROP DEFAULT";
+			return sql.Substring(0, m.Length) + rest;
 		}
 	}
 }

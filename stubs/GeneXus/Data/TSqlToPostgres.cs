@@ -88,6 +88,7 @@ namespace GeneXus.Data
 			string guarded = Guarded(sql) ?? Altered(sql);
 			if (guarded != null)
 				return guarded;
+			sql = AlterTable(sql);
 			TSqlToPostgres t = new TSqlToPostgres(sql);
 			StringBuilder sb = new StringBuilder(sql.Length + 16);
 			while (t.pos < t.toks.Count)

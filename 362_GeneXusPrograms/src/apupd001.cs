@@ -699,13 +699,16 @@ namespace GeneXus.Programs {
          {
             if ( String.IsNullOrEmpty(StringUtil.RTrim( AV10ErrorDsc)) )
             {
-               new pupd002(context ).execute( out  AV12ErrorCode, out  AV10ErrorDsc) ;
+               // pupd002 stands in no part: it is loaded by name, as the update steps are.
+               Object[] gxargs = new Object[] {""} ;
+               GeneXus.Metadata.ClassLoader.Execute("pupd002", "GeneXus.Programs.pupd002", new Object[] {context}, "execute", gxargs);
+               AV10ErrorDsc = (string)(gxargs[0]) ;
             }
             if ( String.IsNullOrEmpty(StringUtil.RTrim( AV10ErrorDsc)) )
             {
                if ( AV50isInHouse || AV52isNubePruebas )
                {
-                  new pupd058(context ).execute( out  AV12ErrorCode, out  AV10ErrorDsc) ;
+                  new pupd058(context ).execute( out  AV10ErrorDsc) ;
                }
             }
             if ( String.IsNullOrEmpty(StringUtil.RTrim( AV10ErrorDsc)) )
@@ -716,15 +719,15 @@ namespace GeneXus.Programs {
          if ( String.IsNullOrEmpty(StringUtil.RTrim( AV10ErrorDsc)) )
          {
             // The "S" argument is passed unchanged to pnuc014.
-            new pnuc014(context ).execute( "S", out  AV12ErrorCode, out  AV10ErrorDsc) ;
+            new pnuc014(context ).execute( "S", out  AV10ErrorDsc) ;
          }
          if ( String.IsNullOrEmpty(StringUtil.RTrim( AV10ErrorDsc)) )
          {
-            new pupd006(context ).execute( out  AV12ErrorCode, out  AV10ErrorDsc) ;
+            new pupd006(context ).execute( out  AV10ErrorDsc) ;
          }
          if ( String.IsNullOrEmpty(StringUtil.RTrim( AV10ErrorDsc)) )
          {
-            new pupd004(context ).execute( out  AV12ErrorCode, out  AV10ErrorDsc) ;
+            new pupd004(context ).execute( out  AV10ErrorDsc) ;
          }
       }
 

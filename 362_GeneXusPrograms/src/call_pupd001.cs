@@ -30,11 +30,12 @@ public class call_pupd001 {
          pstrObservaciones = "";
       }
    
-      // The two slots are positional: hours first, remarks second, and Execute passes them to
-      // "execute" in that order.
-      obj = new System.Object[2];
+      // The slots are positional, as apupd001's execute takes them: the version (first argument),
+      // the error code and the error description (second argument).
+      obj = new System.Object[3];
       ((System.Object[])(obj))[0] = pdblTotalHoras;
-      ((System.Object[])(obj))[1] = pstrObservaciones;
+      ((System.Object[])(obj))[1] = (short)(0);
+      ((System.Object[])(obj))[2] = pstrObservaciones;
    
       cls = java.lang.Class.FromType(System.Reflection.Assembly.Load(sPackage).GetType("GeneXus.Programs.apupd001"));
       // Application.init must run before the ModelContext is built, so the context sees the

@@ -58,7 +58,7 @@ namespace GeneXus.Programs.extensoes
       #region GeneXus properties
       [SoapElement(ElementName="CantidadMaxClientes" )]
       [XmlElement(ElementName="CantidadMaxClientes"  )]
-      public short gxTpr_Cantidadmaxclientes
+      public int gxTpr_Cantidadmaxclientes
       {
          get {
             return gxTv_SdtSDTParametrosDeclaracionProv_1_62_Cantidadmaxclientes ;
@@ -260,7 +260,7 @@ namespace GeneXus.Programs.extensoes
 
       #region Declaration
       private static Hashtable mapper;
-      protected short gxTv_SdtSDTParametrosDeclaracionProv_1_62_Cantidadmaxclientes ;
+      protected int gxTv_SdtSDTParametrosDeclaracionProv_1_62_Cantidadmaxclientes ;
       protected short gxTv_SdtSDTParametrosDeclaracionProv_1_62_Cantidadmaxclientesprocesos ;
       protected short gxTv_SdtSDTParametrosDeclaracionProv_1_62_Cantidadmaxclientessoluciones ;
       protected short gxTv_SdtSDTParametrosDeclaracionProv_1_62_Cantidadmaxprocesos ;

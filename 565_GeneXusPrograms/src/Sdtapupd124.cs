@@ -1,11 +1,13 @@
 using System;
 using System.Collections;
 using GeneXus.Application;
+using GeneXus.Metadata;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// The external object apupd124: the update step apupd124 (191_GeneXusPrograms/src/apupd124.cs), run in the caller's context.
+   /// The external object apupd124: the update step apupd124, loaded by its name in the caller's context;
+   /// its procedure (191_GeneXusPrograms/src/apupd124.cs) calls pnuc422, plic022 and its data-store helper, which no part holds, so it stays out of the build and the run stops there with its error.
    /// </summary>
    [Serializable]
    public class Sdtapupd124 : GxUserType, IGxExternalObject
@@ -32,7 +34,10 @@ namespace GeneXus.Programs
       public void execute( out short gxTp_ErrorCode ,
                          out string gxTp_ErrorDsc )
       {
-         Instance.execute(out gxTp_ErrorCode, out gxTp_ErrorDsc);
+         Object[] args = new Object[] {(short)0, ""} ;
+         ClassLoader.ExecuteRef(ExternalInstance, "execute", args);
+         gxTp_ErrorCode = (short)(args[0]) ;
+         gxTp_ErrorDsc = (string)(args[1]) ;
       }
 
       public Object ExternalInstance
@@ -40,21 +45,13 @@ namespace GeneXus.Programs
          get {
             if ( externalReference == null )
             {
-               externalReference = new GeneXus.Programs.apupd124(context);
+               externalReference = ClassLoader.GetInstance("apupd124", "GeneXus.Programs.apupd124", new Object[] {context});
             }
             return externalReference ;
          }
 
          set {
-            externalReference = (GeneXus.Programs.apupd124)(value);
-         }
-
-      }
-
-      GeneXus.Programs.apupd124 Instance
-      {
-         get {
-            return (GeneXus.Programs.apupd124)ExternalInstance ;
+            externalReference = value;
          }
 
       }
@@ -64,7 +61,7 @@ namespace GeneXus.Programs
          return  ;
       }
 
-      protected GeneXus.Programs.apupd124 externalReference=null ;
+      protected Object externalReference=null ;
       private static Hashtable mapper ;
    }
 

@@ -1,11 +1,13 @@
 using System;
 using System.Collections;
 using GeneXus.Application;
+using GeneXus.Metadata;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// The external object apupd152: the update step apupd152 (024_GeneXusPrograms/src/apupd152.cs), run in the caller's context.
+   /// The external object apupd152: the update step apupd152, loaded by its name in the caller's context;
+   /// its procedure (024_GeneXusPrograms/src/apupd152.cs) calls pupd153, reorg_1_56_0_0 and its data-store helper, which no part holds, so it stays out of the build and the run stops there with its error.
    /// </summary>
    [Serializable]
    public class Sdtapupd152 : GxUserType, IGxExternalObject
@@ -33,7 +35,10 @@ namespace GeneXus.Programs
                          out short gxTp_ErrorCode ,
                          out string gxTp_ErrorDsc )
       {
-         Instance.execute(gxTp_TipoDorraVia, out gxTp_ErrorCode, out gxTp_ErrorDsc);
+         Object[] args = new Object[] {gxTp_TipoDorraVia, (short)0, ""} ;
+         ClassLoader.ExecuteRef(ExternalInstance, "execute", args);
+         gxTp_ErrorCode = (short)(args[1]) ;
+         gxTp_ErrorDsc = (string)(args[2]) ;
       }
 
       public Object ExternalInstance
@@ -41,21 +46,13 @@ namespace GeneXus.Programs
          get {
             if ( externalReference == null )
             {
-               externalReference = new GeneXus.Programs.apupd152(context);
+               externalReference = ClassLoader.GetInstance("apupd152", "GeneXus.Programs.apupd152", new Object[] {context});
             }
             return externalReference ;
          }
 
          set {
-            externalReference = (GeneXus.Programs.apupd152)(value);
-         }
-
-      }
-
-      GeneXus.Programs.apupd152 Instance
-      {
-         get {
-            return (GeneXus.Programs.apupd152)ExternalInstance ;
+            externalReference = value;
          }
 
       }
@@ -65,7 +62,7 @@ namespace GeneXus.Programs
          return  ;
       }
 
-      protected GeneXus.Programs.apupd152 externalReference=null ;
+      protected Object externalReference=null ;
       private static Hashtable mapper ;
    }
 

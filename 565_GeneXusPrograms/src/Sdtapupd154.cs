@@ -1,11 +1,13 @@
 using System;
 using System.Collections;
 using GeneXus.Application;
+using GeneXus.Metadata;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// The external object apupd154: the update step apupd154 (042_GeneXusPrograms/src/apupd154.cs), run in the caller's context.
+   /// The external object apupd154: the update step apupd154, loaded by its name in the caller's context;
+   /// its procedure (042_GeneXusPrograms/src/apupd154.cs) calls reorg_1_57_0_0, which no part holds, so it stays out of the build and the run stops there with its error.
    /// </summary>
    [Serializable]
    public class Sdtapupd154 : GxUserType, IGxExternalObject
@@ -33,7 +35,10 @@ namespace GeneXus.Programs
                          out short gxTp_ErrorCode ,
                          out string gxTp_ErrorDsc )
       {
-         Instance.execute(gxTp_TipoDorraVia, out gxTp_ErrorCode, out gxTp_ErrorDsc);
+         Object[] args = new Object[] {gxTp_TipoDorraVia, (short)0, ""} ;
+         ClassLoader.ExecuteRef(ExternalInstance, "execute", args);
+         gxTp_ErrorCode = (short)(args[1]) ;
+         gxTp_ErrorDsc = (string)(args[2]) ;
       }
 
       public Object ExternalInstance
@@ -41,21 +46,13 @@ namespace GeneXus.Programs
          get {
             if ( externalReference == null )
             {
-               externalReference = new GeneXus.Programs.apupd154(context);
+               externalReference = ClassLoader.GetInstance("apupd154", "GeneXus.Programs.apupd154", new Object[] {context});
             }
             return externalReference ;
          }
 
          set {
-            externalReference = (GeneXus.Programs.apupd154)(value);
-         }
-
-      }
-
-      GeneXus.Programs.apupd154 Instance
-      {
-         get {
-            return (GeneXus.Programs.apupd154)ExternalInstance ;
+            externalReference = value;
          }
 
       }
@@ -65,7 +62,7 @@ namespace GeneXus.Programs
          return  ;
       }
 
-      protected GeneXus.Programs.apupd154 externalReference=null ;
+      protected Object externalReference=null ;
       private static Hashtable mapper ;
    }
 

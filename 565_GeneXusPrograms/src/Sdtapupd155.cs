@@ -1,11 +1,13 @@
 using System;
 using System.Collections;
 using GeneXus.Application;
+using GeneXus.Metadata;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// The external object apupd155: the update step apupd155 (044_GeneXusPrograms/src/apupd155.cs), run in the caller's context.
+   /// The external object apupd155: the update step apupd155, loaded by its name in the caller's context;
+   /// its procedure (044_GeneXusPrograms/src/apupd155.cs) calls its data-store helper, which no part holds, so it stays out of the build and the run stops there with its error.
    /// </summary>
    [Serializable]
    public class Sdtapupd155 : GxUserType, IGxExternalObject
@@ -33,7 +35,10 @@ namespace GeneXus.Programs
                          out short gxTp_ErrorCode ,
                          out string gxTp_ErrorDsc )
       {
-         Instance.execute(gxTp_TipoDorraVia, out gxTp_ErrorCode, out gxTp_ErrorDsc);
+         Object[] args = new Object[] {gxTp_TipoDorraVia, (short)0, ""} ;
+         ClassLoader.ExecuteRef(ExternalInstance, "execute", args);
+         gxTp_ErrorCode = (short)(args[1]) ;
+         gxTp_ErrorDsc = (string)(args[2]) ;
       }
 
       public Object ExternalInstance
@@ -41,21 +46,13 @@ namespace GeneXus.Programs
          get {
             if ( externalReference == null )
             {
-               externalReference = new GeneXus.Programs.apupd155(context);
+               externalReference = ClassLoader.GetInstance("apupd155", "GeneXus.Programs.apupd155", new Object[] {context});
             }
             return externalReference ;
          }
 
          set {
-            externalReference = (GeneXus.Programs.apupd155)(value);
-         }
-
-      }
-
-      GeneXus.Programs.apupd155 Instance
-      {
-         get {
-            return (GeneXus.Programs.apupd155)ExternalInstance ;
+            externalReference = value;
          }
 
       }
@@ -65,7 +62,7 @@ namespace GeneXus.Programs
          return  ;
       }
 
-      protected GeneXus.Programs.apupd155 externalReference=null ;
+      protected Object externalReference=null ;
       private static Hashtable mapper ;
    }
 

@@ -1,11 +1,13 @@
 using System;
 using System.Collections;
 using GeneXus.Application;
+using GeneXus.Metadata;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// The external object apupd162: the update step apupd162 (026_GeneXusPrograms/src/apupd162.cs), run in the caller's context.
+   /// The external object apupd162: the update step apupd162, loaded by its name in the caller's context;
+   /// its procedure (026_GeneXusPrograms/src/apupd162.cs) calls pupd163, which no part holds, so it stays out of the build and the run stops there with its error.
    /// </summary>
    [Serializable]
    public class Sdtapupd162 : GxUserType, IGxExternalObject
@@ -33,7 +35,10 @@ namespace GeneXus.Programs
                          out short gxTp_ErrorCode ,
                          out string gxTp_ErrorDsc )
       {
-         Instance.execute(gxTp_TipoDorraVia, out gxTp_ErrorCode, out gxTp_ErrorDsc);
+         Object[] args = new Object[] {gxTp_TipoDorraVia, (short)0, ""} ;
+         ClassLoader.ExecuteRef(ExternalInstance, "execute", args);
+         gxTp_ErrorCode = (short)(args[1]) ;
+         gxTp_ErrorDsc = (string)(args[2]) ;
       }
 
       public Object ExternalInstance
@@ -41,21 +46,13 @@ namespace GeneXus.Programs
          get {
             if ( externalReference == null )
             {
-               externalReference = new GeneXus.Programs.apupd162(context);
+               externalReference = ClassLoader.GetInstance("apupd162", "GeneXus.Programs.apupd162", new Object[] {context});
             }
             return externalReference ;
          }
 
          set {
-            externalReference = (GeneXus.Programs.apupd162)(value);
-         }
-
-      }
-
-      GeneXus.Programs.apupd162 Instance
-      {
-         get {
-            return (GeneXus.Programs.apupd162)ExternalInstance ;
+            externalReference = value;
          }
 
       }
@@ -65,7 +62,7 @@ namespace GeneXus.Programs
          return  ;
       }
 
-      protected GeneXus.Programs.apupd162 externalReference=null ;
+      protected Object externalReference=null ;
       private static Hashtable mapper ;
    }
 

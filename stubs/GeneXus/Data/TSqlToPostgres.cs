@@ -77,7 +77,7 @@ namespace GeneXus.Data
 			ddl = first < toks.Count && (toks[first].Is("CREATE") || toks[first].Is("ALTER"))
 				&& second < toks.Count && toks[second].Is("TABLE");
 			if (ddl)
-				AddEach();
+				{ AddEach(); AlterColumn(); }
 		}
 
 		/// <summary>The PostgreSQL form of one T-SQL statement.</summary>

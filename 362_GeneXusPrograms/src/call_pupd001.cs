@@ -11,7 +11,7 @@ public class call_pupd001 {
       com.genexus.ModelContext context;
       object realmain;
    
-      // A missing hours argument becomes zero and a missing remarks argument becomes an empty
+      // A missing first argument (the version) becomes zero and a missing second one an empty
       // string, so the procedure always receives both values.
       if ( 0 < args.Length )
       {

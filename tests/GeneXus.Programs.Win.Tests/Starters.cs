@@ -13,7 +13,7 @@ namespace GeneXus.Programs.Win.Tests
 	/// <summary>
 	/// The starters as their README commands run them (starters/&lt;name&gt;/bin/Debug/&lt;name&gt;.exe), their Main
 	/// run in the test's process, with the program's settings (client.exe.config) pointed at a database of
-	/// the test's own on the local PostgreSQL, which the reorganization's starter fills with the tables.
+	/// the test's own on the local PostgreSQL, which the reorganization fills with the tables.
 	/// </summary>
 	public sealed class Starters : IDisposable
 	{
@@ -28,7 +28,11 @@ namespace GeneXus.Programs.Win.Tests
 			string config = File.ReadAllText(Path.Combine(Repo, "WebProgram", "client.exe.config"));
 			File.WriteAllText(ConfigFile, config.Replace("Database=gxprograms;", "Pooling=false;Database=" + Name + ";"));
 			Config.ConfigFileName = ConfigFile;
-			Run("call_reorganization");
+			// The reorganization of the web program, as its starter runs it; not through the starter, whose
+			// lookup of objects by name would answer the other starters' lookups with the web program.
+			Assembly web = Assembly.LoadFrom(Path.Combine(Repo, "starters", "call_reorganization", "bin", "Debug", "GeneXus.Programs.dll"));
+			object reorganization = Activator.CreateInstance(web.GetType("GeneXus.Programs.reorganization"));
+			reorganization.GetType().GetMethod("execute", Type.EmptyTypes).Invoke(reorganization, null);
 		}
 
 		public static string Repo => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(Starters).Assembly.Location), "..", "..", "..", ".."));

@@ -10,11 +10,11 @@ namespace GeneXus.Data
 	public partial class TSqlToPostgres
 	{
 		static readonly Regex AlterStart = new Regex(@"^\s*ALTER\s+TABLE\s+\[?(\w+)\]?\s+", RegexOptions.IgnoreCase);
-		static readonly Regex AlterColumn = new Regex(@"^ALTER\s+COLUMN\s+(\S+)\s+(.+?)\s+(NOT\s+)?NULL\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+		static readonly Regex AlterColumn = new Regex(@"^ALTER\s+COLUMN\s+(\S+)\s+(.+?)\s+(NOT\s+)?NULL\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 		const RegexOptions Options = RegexOptions.IgnoreCase | RegexOptions.Singleline;
 		static readonly Regex DroppedDefaults = new Regex(@"^\s*IF\s+EXISTS\s*\(\s*select\s+object_name\(constid\)\s+from\s+sysconstraints\s+where\s+object_name\(id\)\s*=\s*'(\w+)'\s+and\s+object_name\(constid\)\s+like\s+'DF__\w*?__(\w+)%'\s*\).*EXEC\s*\(\s*@\w+\s*\)\s*;?\s*$", Options);
 		static readonly Regex Persist = new Regex(@"^(\s*UPDATE\s.*?)\s+PERSIST\s*;?\s*$", Options);
-		static readonly Regex DropDefault = new Regex(@"^DROP\s+CONSTRAINT\s+(\w+)_DEFAULT\s*$", RegexOptions.IgnoreCase);
+		static readonly Regex DropDefault = new Regex(@"^DROP\s+CONSTRAINT\s+(\w+)_DEFAULT\s*;?\s*$", RegexOptions.IgnoreCase);
 
 		/// <summary>The PostgreSQL form of these two statements; null for any other SQL.</summary>
 		static string Altered(string sql)

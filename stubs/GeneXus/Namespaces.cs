@@ -59,6 +59,7 @@ namespace GeneXus.Gx { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Handlers.ErrorHandling { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Handlers.Validation { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Html { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Http.Services { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.Util { internal static partial class NamespaceMarker { } }
 namespace GeneXus.I18N { internal static partial class NamespaceMarker { } }
 namespace GeneXus.IO { internal static partial class NamespaceMarker { } }
@@ -104,6 +105,7 @@ namespace GeneXus.Properties { internal static partial class NamespaceMarker { }
 namespace GeneXus.Randomization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reorganization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reports { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Reports.Errors { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reports.PDF { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reports.PDFReportNet { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Resorces { internal static partial class NamespaceMarker { } }
@@ -137,6 +139,7 @@ namespace GeneXus.Web.Notification { internal static partial class NamespaceMark
 namespace GeneXus.Web.Notifications { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.SecurityModes { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Web.Services { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.ToExcel { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.ComponentPreview { internal static partial class NamespaceMarker { } }

@@ -170,6 +170,9 @@ namespace WebHost
 		public override string GetFilePath() => path;
 		public override string GetFilePathTranslated() => MapPath(path);
 		public override string GetPathInfo() => "";
+		// A gateway's answer is not chunked: the listener sends the whole body with its length, also
+		// when a page flushes its output before it ends (Mono's HttpResponse chunks only outside a CGI).
+		public override string GetServerVariable(string name) => name == "GATEWAY_INTERFACE" ? "CGI/1.1" : null;
 		public override string MapPath(string virtualPath) =>
 			Path.Combine(HttpRuntime.AppDomainAppPath, virtualPath.TrimStart('~', '/').Replace('/', Path.DirectorySeparatorChar));
 

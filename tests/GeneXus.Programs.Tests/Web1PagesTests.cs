@@ -1,0 +1,67 @@
+using System;
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+	/// <summary>Pages of the web program's back office and company screens, through the web host, as a logged user of a company.</summary>
+	public class Web1PagesTests : IClassFixture<WebProgramSite>
+	{
+		readonly WebProgramSite site;
+
+		public Web1PagesTests(WebProgramSite site)
+		{
+			this.site = site;
+		}
+
+		/// <summary>A browser logged in (through jallaren) as a user of company 1, made once per site.</summary>
+		WebProgramSite.Browser LoggedUser()
+		{
+			if (site.Db.Read("SELECT usrcodigo, usrcodigo FROM tnuc002 WHERE usrcodigo = 51").Count == 0)
+			{
+				Guid salt = Guid.Empty;
+				new pnuc408().execute("secreta", ref salt, out string hash);
+				site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo, usrsal, usrtpologin) " +
+					"VALUES (51, 'eva@example.com', @p0, 'Eva', 0, 1, 0, 0, 0, 'A', @p1, 1)", hash, salt);
+				site.Db.Execute("INSERT INTO tnuc007 (empcodigo, empnomcomercial, empruc, empchaveacesso, empnomsucursal, empcidade, empdepartamento, empdomfiscal, empwebsincronizar, empwebsncticket, empwebsncfactura, empwebsncremito, empwebsncresguardo, empcfedatosavanzados, empvalidardadosv15, empimpnvoformato, empimpcolcodigo, empimpindfaturacao, empimpparceiro, empformaenvio, empsucstatus, empintxmladenda, empimpdadosemissor, empwebsncboleta, empimpdesrecitens, empimpadendaabajotot, empimpmontototala5, empimpsubtottopoa5, empimpdescrecacimanetoa5, empimpdadosemissora5, empcasaprincipal, empimpvalorpesovuelto) " +
+					"VALUES (1, 'Demo', '210000000012', '', 'Casa Central', 'Montevideo', 'Montevideo', 'Av. 18 de Julio 1', 0, 0, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'N', 1, 'N', 'N', 0, 'N', 'N', 'N', 'N', 'N', 'N', 'S', 'N')");
+				site.Db.Execute("INSERT INTO tnuc002empresas (usrcodigo, empcodigo) VALUES (51, 1)");
+				site.Db.Execute("INSERT INTO tnuc002preferencias VALUES (51, 0, 5, '[{\"CodigoEmpresa\":1,\"RucEmpresa\":\"210000000012\",\"EmpSucStatus\":1}]')");
+			}
+			WebProgramSite.Browser browser = new WebProgramSite.Browser(site.Url);
+			browser.Submit(browser.Get("jallaren.aspx"), "E'LOGIN'.", "vUSREMAIL", "eva@example.com", "vUSRSENHA", "secreta");
+			Assert.Equal("pelnora130.aspx", browser.Location);
+			return browser;
+		}
+
+		/// <summary>A link to a page with its parameters encrypted and signed, as the program's own links carry them.</summary>
+		static string Link(string page, string parameters)
+		{
+			string text = page + parameters;
+			return page + "?" + GeneXus.Encryption.Crypto.UriEncrypt64(text + GeneXus.Encryption.Crypto.CheckSum(text, 6), GeneXus.Encryption.Crypto.GetSiteKey());
+		}
+
+		[Fact]
+		public void TheMigrationPageOfAnInstallationOutsideTheCloudReturnsAtOnce()
+		{
+			site.Db.Execute("INSERT INTO tmig001 (migsec, migtipo, migruc, migrazsocial, migestado, migfechaprog, migfechainicio, migfechafin, migusuarionombre, migusuarioemail, migsecremoto) " +
+				"VALUES (7, 1, '210000000012', 'Demo SA', 3, '2024-05-01 10:00', '2024-05-01 10:00', '2024-05-01 11:30', 'Eva', 'eva@example.com', 0)");
+			site.Db.Execute("INSERT INTO tmig001datos (migsec, migdatosmigracion, migdatestado, migdatfechainicio, migdatfechafin, migdattotalregistros, migdatregistrosmigrados) " +
+				"VALUES (7, 1, 3, '2024-05-01 10:00', '2024-05-01 11:30', 2000, 2000)");
+			WebProgramSite.Browser browser = LoggedUser();
+			string page = browser.Get(Link("hmig008.aspx", "7"));
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("name=\"vMIGSEC\" id=\"vMIGSEC\" value=\"7\"", page);
+			// Only the cloud installation (TipoDorraVia 2) shows the migration's data.
+			Assert.DoesNotContain("Demo SA", page);
+		}
+
+		[Fact]
+		public void TheAnsweredReceiptsPageWithNoAnswersInTheSessionGoesBackToTheReceivedReceipts()
+		{
+			WebProgramSite.Browser browser = LoggedUser();
+			browser.Get("hent020.aspx");
+			Assert.Equal(302, browser.Status);
+			Assert.Contains("norvato.aspx", browser.Location);
+		}
+	}
+}

@@ -63,5 +63,16 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(302, browser.Status);
 			Assert.Contains("norvato.aspx", browser.Location);
 		}
+
+		[Fact]
+		public void TheProcessesPageOfAnInstallationOutsideTheCloudReturnsAtOnce()
+		{
+			WebProgramSite.Browser browser = LoggedUser();
+			string page = browser.Get("hext003.aspx");
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("name=\"TEXTBLOCK9_Caption\"", page);
+			// Its permissions routine lets only the cloud installation (TipoDorraVia 2) draw the page.
+			Assert.DoesNotContain("Bienvenido(a), Eva", page);
+		}
 	}
 }

@@ -74,5 +74,19 @@ namespace GeneXus.Programs.Tests
 			// Its permissions routine lets only the cloud installation (TipoDorraVia 2) draw the page.
 			Assert.DoesNotContain("Bienvenido(a), Eva", page);
 		}
+
+		[Fact]
+		public void TheNotificationsPageListsTheCompanysNotifications()
+		{
+			site.Db.Execute("INSERT INTO tnuc017 (notsequencial, notempcodigo, notempruc, notacao, notstatus, notdescricao, notdatahora, notcodigo) VALUES " +
+				"(1, 1, '210000000012', 1, 1, 'Certificado por vencer', now(), 1), (2, 1, '210000000012', 1, 2, 'Rango de CAE agotado', now(), 1), (3, 9, '219999999999', 1, 1, 'Otra empresa', now(), 1)");
+			WebProgramSite.Browser browser = LoggedUser();
+			string page = browser.Get(Link("pelnora018.aspx", ""));
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("Certificado por vencer", page);
+			Assert.Contains("Rango de CAE agotado", page);
+			Assert.DoesNotContain("Otra empresa", page);
+
+		}
 	}
 }

@@ -88,5 +88,16 @@ namespace GeneXus.Programs.Tests
 			Assert.DoesNotContain("Otra empresa", page);
 
 		}
+
+		[Fact]
+		public void ThePaymentMethodsPageListsTheCompanysPaymentMethods()
+		{
+			site.Db.Execute("INSERT INTO tnuc007meiospagamento (empcodigo, empmeipagcodigo, empmeipagdescricao) VALUES (1, 1, 'EFECTIVO'), (1, 2, 'TARJETA DE CREDITO')");
+			WebProgramSite.Browser browser = LoggedUser();
+			string page = browser.Get("pelnora182.aspx");
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("EFECTIVO", page);
+			Assert.Contains("TARJETA DE CREDITO", page);
+		}
 	}
 }

@@ -66,6 +66,7 @@ namespace GeneXus.Handlers.Validation { internal static partial class NamespaceM
 namespace GeneXus.Html { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.HttpSoap { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.Model { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Http.Services { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.Util { internal static partial class NamespaceMarker { } }
 namespace GeneXus.I18N { internal static partial class NamespaceMarker { } }
 namespace GeneXus.IO { internal static partial class NamespaceMarker { } }
@@ -120,6 +121,7 @@ namespace GeneXus.Randomization { internal static partial class NamespaceMarker 
 namespace GeneXus.Reorganization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.ReportNetCore { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reports { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Reports.Errors { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reports.PDF { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reports.PDFReportNet { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Resorces { internal static partial class NamespaceMarker { } }
@@ -157,6 +159,7 @@ namespace GeneXus.Web.Notification { internal static partial class NamespaceMark
 namespace GeneXus.Web.Notifications { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.SecurityModes { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Web.Services { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.ToExcel { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.ComponentPreview { internal static partial class NamespaceMarker { } }

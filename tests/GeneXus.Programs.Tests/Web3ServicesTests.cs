@@ -37,8 +37,10 @@ namespace GeneXus.Programs.Tests
 				return ((int)response.StatusCode, reader.ReadToEnd());
 		}
 
+		string Setting(string key) => System.Xml.Linq.XDocument.Load(site.Db.ConfigFile).Root.Element("appSettings").Elements().First(e => (string)e.Attribute("key") == key).Attribute("value").Value;
+
 		/// <summary>The key of the API services' bodies, from the site's settings (as pnuc463 reads it there).</summary>
-		string Key => System.Xml.Linq.XDocument.Load(site.Db.ConfigFile).Root.Element("appSettings").Elements().First(e => (string)e.Attribute("key") == "CriptoKeyMicroServicesGX").Attribute("value").Value;
+		string Key => Setting("CriptoKeyMicroServicesGX");
 
 		/// <summary>The API services' bodies: JSON, gzipped and encrypted with the program's key.</summary>
 		string Seal(string json)
@@ -107,6 +109,45 @@ namespace GeneXus.Programs.Tests
 			(int status, string answer) = Send("GET", "rest/apidash/alcance", null);
 			Assert.Equal(401, status);
 			Assert.Equal("NO_AUTENTICADO", (string)JObject.Parse(answer)["error"]["code"]);
+		}
+	
+		/// <summary>The bounce webhook lets in only the mail service's token (the log it then writes, tlog005 of the Logs store, has no schema in the program).</summary>
+		[Fact]
+		public void TheBounceWebhookRefusesACallWithoutTheToken()
+		{
+			string bounce = "{\"SDT_PostMark_Bounce\":{\"EMail\":\"gone@example.com\",\"Recordtype\":\"Bounce\"}}";
+			(int status, string answer) = Send("POST", "rest/postmarkwebhookapi/PostmarkWebhookAPI/PostMarkBounce", bounce, "Authorization: other");
+			Assert.Equal(400, status);
+			Assert.Contains("Token Invalido", answer);
+			(status, _) = Send("POST", "rest/postmarkwebhookapi/PostmarkWebhookAPI/PostMarkBounce", bounce);
+			Assert.Equal(401, status);
+		}
+	
+		/// <summary>The user business component (tnuc002_bc) as pnuc003 runs it: a new user saved and read back; another user with that e-mail refused.</summary>
+		[Fact]
+		public void TheUserBusinessComponentSavesAUserAndRefusesAnEmailInUse()
+		{
+			// The reorganization of this process made the text type (citext) after the driver had read the database's types.
+			using (Npgsql.NpgsqlConnection c = new Npgsql.NpgsqlConnection(Setting("Connection-Default-ConnectionString")))
+			{
+				c.Open();
+				c.ReloadTypes();
+			}
+			GeneXus.Application.GxContext context = new GeneXus.Application.GxContext();
+			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+			SdtTNUC002 user = new SdtTNUC002(context) { gxTpr_Usrcodigo = 63, gxTpr_Usremail = "bc@example.com", gxTpr_Usrativo = true, gxTpr_Usrtipo = "A", gxTpr_Usrnome = "Beatriz", gxTpr_Usrautenticacao = 1 };
+			user.Save();
+			Assert.True(user.Success());
+			context.CommitDataStores();
+			SdtTNUC002 read = new SdtTNUC002(context);
+			read.Load(63);
+			Assert.Equal("Beatriz", read.gxTpr_Usrnome);
+
+			SdtTNUC002 other = new SdtTNUC002(context) { gxTpr_Usrcodigo = 64, gxTpr_Usremail = "bc@example.com", gxTpr_Usrativo = true, gxTpr_Usrtipo = "A", gxTpr_Usrnome = "Otro", gxTpr_Usrautenticacao = 1 };
+			other.Save();
+			Assert.False(other.Success());
+			context.RollbackDataStores("tests");
+			Assert.Empty(site.Db.Read("SELECT usrcodigo, usrnome FROM tnuc002 WHERE usrcodigo = 64"));
 		}
 	}
 }

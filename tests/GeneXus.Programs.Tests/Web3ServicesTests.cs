@@ -94,7 +94,7 @@ namespace GeneXus.Programs.Tests
 		}
 
 		[Fact]
-		public void TheDashboardGivesALoggedUserATokenAndRefusesACallWithoutOne()
+		public void ALoggedUserGetsADashboardTokenAndTheCompaniesCombo()
 		{
 			Guid salt = Guid.Empty;
 			new pnuc408().execute("secreta", ref salt, out string hash);
@@ -109,6 +109,10 @@ namespace GeneXus.Programs.Tests
 			(int status, string answer) = Send("GET", "rest/apidash/alcance", null);
 			Assert.Equal(401, status);
 			Assert.Equal("NO_AUTENTICADO", (string)JObject.Parse(answer)["error"]["code"]);
+
+			JObject combo = JObject.Parse(browser.Get("aws_default_combo_empresas.aspx"));
+			Assert.Equal("Últimas empresas utilizadas", (string)combo["results"][0]["EmpNomSucursal"]);
+			Assert.True((bool)JObject.Parse(new WebProgramSite.Browser(site.Url).Get("aws_default_combo_empresas.aspx"))["logoff"]);
 		}
 	
 		/// <summary>The bounce webhook lets in only the mail service's token (the log it then writes, tlog005 of the Logs store, has no schema in the program).</summary>
@@ -148,6 +152,16 @@ namespace GeneXus.Programs.Tests
 			Assert.False(other.Success());
 			context.RollbackDataStores("tests");
 			Assert.Empty(site.Db.Read("SELECT usrcodigo, usrnome FROM tnuc002 WHERE usrcodigo = 64"));
+		}
+	
+		[Fact]
+		public void TheMonitorReportsTheServersStatus()
+		{
+			(int status, string answer) = Send("POST", "awsmonitor.aspx", "{\"Dados\":{\"Nome\":\"portal\"}}");
+			Assert.Equal(200, status);
+			JObject report = JObject.Parse(answer);
+			Assert.Equal("portal", (string)report["NOme"]);
+			Assert.Equal(1, (int)report["Status"]["StatusProduto"]["Statusdb"]["Status"]);
 		}
 	}
 }

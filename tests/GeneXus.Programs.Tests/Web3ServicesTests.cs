@@ -163,5 +163,15 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("portal", (string)report["NOme"]);
 			Assert.Equal(1, (int)report["Status"]["StatusProduto"]["Statusdb"]["Status"]);
 		}
+	
+		/// <summary>The receipt's print link (repimpresa) holds a checksum of its values: a link whose checksum does not match goes back to the login.</summary>
+		[Fact]
+		public void APrintLinkWithAWrongChecksumGoesToTheLogin()
+		{
+			WebProgramSite.Browser browser = new WebProgramSite.Browser(site.Url);
+			browser.Get("repimpresa.aspx?CK=0123456789abcdef&TabelnorteRia=cfe1&EmpRuc=210000000012&EmpCodigo=1&EntRutEmi=&CFETipo=101&CFESerie=A&CFENumero=1&CFEVldCodigo=0");
+			Assert.Equal(302, browser.Status);
+			Assert.StartsWith("jallaren.aspx?", browser.Location);
+		}
 	}
 }

@@ -173,5 +173,21 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(302, browser.Status);
 			Assert.StartsWith("jallaren.aspx?", browser.Location);
 		}
+	
+		/// <summary>apnuc045 sends the file its link names (the link encrypted with the site key, as the program writes its links); a forged link is refused.</summary>
+		[Fact]
+		public void TheDownloadSendsTheFileOfAnEncryptedLinkOnly()
+		{
+			string file = Path.GetTempFileName();
+			File.WriteAllText(file, "contenido");
+			string text = "apnuc045.aspx" + Uri.EscapeDataString(file) + "," + Uri.EscapeDataString("informe.txt");
+			string link = "apnuc045.aspx?" + GeneXus.Encryption.Crypto.UriEncrypt64(text + GeneXus.Encryption.Crypto.CheckSum(text, 6), Setting("SITE_KEY"));
+			(int status, string answer) = Send("GET", link, null);
+			Assert.Equal(200, status);
+			Assert.Equal("contenido", answer);
+			(status, _) = Send("GET", "apnuc045.aspx?" + GeneXus.Encryption.Crypto.UriEncrypt64(text, Setting("SITE_KEY")), null);
+			Assert.Equal(403, status);
+			File.Delete(file);
+		}
 	}
 }

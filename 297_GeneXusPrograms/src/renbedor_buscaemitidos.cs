@@ -22,6 +22,7 @@ namespace GeneXus.Programs
 	using System.Xml.Serialization;
 	using GeneXus.XML;
 	using System.Web.Services;
+using GeneXus.Http;
 	public class renbedor_buscaemitidos : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
 	{
 		public override void webExecute( )

@@ -189,5 +189,21 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(403, status);
 			File.Delete(file);
 		}
+	
+		/// <summary>The search of a company's issued receipts (GET renbedor_buscaemitidos, the service api_buscaemitidos) answers a user who may work on the company (pnuc469: an administrator) and refuses one who may not.</summary>
+		[Fact]
+		public void TheIssuedReceiptsSearchAnswersOnlyAUserWithAccessToTheCompany()
+		{
+			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo) " +
+				"VALUES (81, 'adm@example.com', '', 'Adm', 0, 1, 0, 0, 0, 'A'), (82, 'usr@example.com', '', 'Usr', 0, 1, 0, 0, 0, 'N')");
+			(int status, string answer) = Send("GET", "renbedor_buscaemitidos.aspx", null, "UsrCodigo: 81", "EmpCodigo: 1", "PeriodoFecha: 1");
+			Assert.Equal(200, status);
+			Open(answer);
+
+			(_, answer) = Send("GET", "renbedor_buscaemitidos.aspx", null, "UsrCodigo: 82", "EmpCodigo: 1", "PeriodoFecha: 1");
+			JObject refused = JObject.Parse(answer);
+			Assert.False((bool)refused["Request"]["Ok"]);
+			Assert.Equal("General error", (string)refused["Error"]["Message"]);
+		}
 	}
 }

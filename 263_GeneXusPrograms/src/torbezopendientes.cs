@@ -5,6 +5,7 @@ using GeneXus.Encryption;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Http;
 namespace GeneXus.Programs
 {
    public class torbezopendientes : GXWebProcedure, System.Web.SessionState.IRequiresSessionState

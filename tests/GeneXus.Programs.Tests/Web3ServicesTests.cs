@@ -205,5 +205,15 @@ namespace GeneXus.Programs.Tests
 			Assert.False((bool)refused["Request"]["Ok"]);
 			Assert.Equal("General error", (string)refused["Error"]["Message"]);
 		}
+	
+		/// <summary>The pending notifications (GET torbezopendientes, the service api_notificacionespendientes): an active notification of the company is pending; none for another company.</summary>
+		[Fact]
+		public void ACompanysActiveNotificationIsPending()
+		{
+			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo) VALUES (91, 'not@example.com', '', 'Not', 0, 1, 0, 0, 0, 'A')");
+			site.Db.Execute("INSERT INTO tnuc017 (notsequencial, notempcodigo, notacao, notstatus, notcodigo) VALUES (1, 5, 1, 1, 1)");
+			Assert.Equal("{\"notification\":true}", (string)JObject.Parse(Send("GET", "torbezopendientes.aspx", null, "UsrCodigo: 91", "EmpCodigo: 5").Item2)["Data"]["Responsedata"]);
+			Assert.Equal("{\"notification\":false}", (string)JObject.Parse(Send("GET", "torbezopendientes.aspx", null, "UsrCodigo: 91", "EmpCodigo: 6").Item2)["Data"]["Responsedata"]);
+		}
 	}
 }

@@ -10,6 +10,7 @@ namespace GeneXus.Programs {
    using GeneXus.Encryption;
    using GeneXus.Procedure;
    using GeneXus.Utils;
+using GeneXus.Http;
    public class apred001 : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
    {
       public override void webExecute( )
@@ -278,7 +279,7 @@ namespace GeneXus.Programs {
          AV23RegExMatchCollection = new GxUnknownObjectCollection();
          AV24RegExMatch = new GxRegexMatch();
          AV20SDTInfoRedis_Db = new SdtSDTInfoRedis_Db(context);
-         GxRedisClientInfoCollection = new GxExternalCollection( context, "SdtGxRedisClientInfo", "GeneXus.Programs");
+         GxRedisClientInfoCollection = new GXExternalCollection<SdtGxRedisClientInfo>( context, "SdtGxRedisClientInfo", "GeneXus.Programs");
          GxRedisClientInfo = new SdtGxRedisClientInfo(context);
          AV10SDTInfoRedis_Client = new SdtSDTInfoRedis_Client(context);
          AV8Out = "";

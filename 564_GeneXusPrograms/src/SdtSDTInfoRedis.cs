@@ -313,7 +313,7 @@ namespace GeneXus.Programs
 
       [SoapElement(ElementName="version" )]
       [XmlElement(ElementName="version"  )]
-      public decimal gxTpr_Version
+      public string gxTpr_Version
       {
          get {
             return gxTv_SdtSDTInfoRedis_Version ;
@@ -332,6 +332,7 @@ namespace GeneXus.Programs
       {
          gxTv_SdtSDTInfoRedis_Errordsc = "";
          gxTv_SdtSDTInfoRedis_Os = "";
+         gxTv_SdtSDTInfoRedis_Version = "";
          gxTv_SdtSDTInfoRedis_Redisclientname = "";
          gxTv_SdtSDTInfoRedis_Redishost = "";
          return  ;
@@ -358,7 +359,7 @@ namespace GeneXus.Programs
       protected short gxTv_SdtSDTInfoRedis_Redisport ;
       protected int gxTv_SdtSDTInfoRedis_Redisresponsetimeout ;
       protected long gxTv_SdtSDTInfoRedis_Uptimedays ;
-      protected decimal gxTv_SdtSDTInfoRedis_Version ;
+      protected string gxTv_SdtSDTInfoRedis_Version ;
       #endregion
    }
 }

@@ -94,7 +94,7 @@ namespace GeneXus.Programs.Tests
 		}
 
 		[Fact]
-		public void ALoggedUserGetsADashboardTokenAndTheCompaniesCombo()
+		public void ALoggedUserGetsADashboardTokenTheCompaniesComboAndTheCacheServersState()
 		{
 			Guid salt = Guid.Empty;
 			new pnuc408().execute("secreta", ref salt, out string hash);
@@ -113,6 +113,10 @@ namespace GeneXus.Programs.Tests
 			JObject combo = JObject.Parse(browser.Get("aws_default_combo_empresas.aspx"));
 			Assert.Equal("Últimas empresas utilizadas", (string)combo["results"][0]["EmpNomSucursal"]);
 			Assert.True((bool)JObject.Parse(new WebProgramSite.Browser(site.Url).Get("aws_default_combo_empresas.aspx"))["logoff"]);
+
+			JObject redis = JObject.Parse(browser.Get("apred001.aspx"));
+			Assert.True((bool)redis["active"], redis.ToString());
+			Assert.Equal(101, (int)JObject.Parse(new WebProgramSite.Browser(site.Url).Get("apred001.aspx"))["ErrorCode"]);
 		}
 	
 		/// <summary>The bounce webhook lets in only the mail service's token (the log it then writes, tlog005 of the Logs store, has no schema in the program).</summary>

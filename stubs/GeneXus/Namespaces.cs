@@ -127,7 +127,6 @@ namespace GeneXus.Serialization { internal static partial class NamespaceMarker 
 namespace GeneXus.Service { internal static partial class NamespaceMarker { } }
 namespace GeneXus.ServiceModel { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Services { internal static partial class NamespaceMarker { } }
-namespace GeneXus.Servlet { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sessions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sql { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static partial class NamespaceMarker { } }
@@ -156,7 +155,6 @@ namespace GeneXus.WebServices { internal static partial class NamespaceMarker { 
 namespace GeneXus.WebSession { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSocket { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal static partial class NamespaceMarker { } }
-namespace GeneXus.WebSpeech { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebWrapper { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webhook { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webservice { internal static partial class NamespaceMarker { } }
@@ -194,4 +192,3 @@ namespace com.genexus.webpanels { internal static partial class NamespaceMarker 
 namespace com.genexus.ws { internal static partial class NamespaceMarker { } }
 namespace java.sql { internal static partial class NamespaceMarker { } }
 namespace log4net { internal static partial class NamespaceMarker { } }
-namespace GeneXus.Text { internal static partial class NamespaceMarker { } }

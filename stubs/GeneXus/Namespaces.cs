@@ -170,7 +170,6 @@ namespace GeneXus.WebServices { internal static partial class NamespaceMarker { 
 namespace GeneXus.WebSession { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSocket { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal static partial class NamespaceMarker { } }
-namespace GeneXus.WebSpeech { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebWrapper { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webhook { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webservice { internal static partial class NamespaceMarker { } }
@@ -214,4 +213,3 @@ namespace com.genexus.xml { internal static partial class NamespaceMarker { } }
 namespace java.sql { internal static partial class NamespaceMarker { } }
 namespace java.util { internal static partial class NamespaceMarker { } }
 namespace log4net { internal static partial class NamespaceMarker { } }
-namespace GeneXus.Text { internal static partial class NamespaceMarker { } }

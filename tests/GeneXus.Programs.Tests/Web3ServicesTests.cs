@@ -37,8 +37,10 @@ namespace GeneXus.Programs.Tests
 				return ((int)response.StatusCode, reader.ReadToEnd());
 		}
 
+		string Setting(string key) => System.Xml.Linq.XDocument.Load(site.Db.ConfigFile).Root.Element("appSettings").Elements().First(e => (string)e.Attribute("key") == key).Attribute("value").Value;
+
 		/// <summary>The key of the API services' bodies, from the site's settings (as pnuc463 reads it there).</summary>
-		string Key => System.Xml.Linq.XDocument.Load(site.Db.ConfigFile).Root.Element("appSettings").Elements().First(e => (string)e.Attribute("key") == "CriptoKeyMicroServicesGX").Attribute("value").Value;
+		string Key => Setting("CriptoKeyMicroServicesGX");
 
 		/// <summary>The API services' bodies: JSON, gzipped and encrypted with the program's key.</summary>
 		string Seal(string json)
@@ -92,7 +94,7 @@ namespace GeneXus.Programs.Tests
 		}
 
 		[Fact]
-		public void TheDashboardGivesALoggedUserATokenAndRefusesACallWithoutOne()
+		public void ALoggedUserGetsADashboardTokenTheCompaniesComboAndTheCacheServersState()
 		{
 			Guid salt = Guid.Empty;
 			new pnuc408().execute("secreta", ref salt, out string hash);
@@ -107,6 +109,115 @@ namespace GeneXus.Programs.Tests
 			(int status, string answer) = Send("GET", "rest/apidash/alcance", null);
 			Assert.Equal(401, status);
 			Assert.Equal("NO_AUTENTICADO", (string)JObject.Parse(answer)["error"]["code"]);
+
+			JObject combo = JObject.Parse(browser.Get("aws_default_combo_empresas.aspx"));
+			Assert.Equal("Últimas empresas utilizadas", (string)combo["results"][0]["EmpNomSucursal"]);
+			Assert.True((bool)JObject.Parse(new WebProgramSite.Browser(site.Url).Get("aws_default_combo_empresas.aspx"))["logoff"]);
+
+			JObject redis = JObject.Parse(browser.Get("apred001.aspx"));
+			Assert.True((bool)redis["active"], redis.ToString());
+			Assert.Equal(101, (int)JObject.Parse(new WebProgramSite.Browser(site.Url).Get("apred001.aspx"))["ErrorCode"]);
+		}
+	
+		/// <summary>The bounce webhook lets in only the mail service's token (the log it then writes, tlog005 of the Logs store, has no schema in the program).</summary>
+		[Fact]
+		public void TheBounceWebhookRefusesACallWithoutTheToken()
+		{
+			string bounce = "{\"SDT_PostMark_Bounce\":{\"EMail\":\"gone@example.com\",\"Recordtype\":\"Bounce\"}}";
+			(int status, string answer) = Send("POST", "rest/postmarkwebhookapi/PostmarkWebhookAPI/PostMarkBounce", bounce, "Authorization: other");
+			Assert.Equal(400, status);
+			Assert.Contains("Token Invalido", answer);
+			(status, _) = Send("POST", "rest/postmarkwebhookapi/PostmarkWebhookAPI/PostMarkBounce", bounce);
+			Assert.Equal(401, status);
+		}
+	
+		/// <summary>The user business component (tnuc002_bc) as pnuc003 runs it: a new user saved and read back; another user with that e-mail refused.</summary>
+		[Fact]
+		public void TheUserBusinessComponentSavesAUserAndRefusesAnEmailInUse()
+		{
+			// The reorganization of this process made the text type (citext) after the driver had read the database's types.
+			using (Npgsql.NpgsqlConnection c = new Npgsql.NpgsqlConnection(Setting("Connection-Default-ConnectionString")))
+			{
+				c.Open();
+				c.ReloadTypes();
+			}
+			GeneXus.Application.GxContext context = new GeneXus.Application.GxContext();
+			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+			SdtTNUC002 user = new SdtTNUC002(context) { gxTpr_Usrcodigo = 63, gxTpr_Usremail = "bc@example.com", gxTpr_Usrativo = true, gxTpr_Usrtipo = "A", gxTpr_Usrnome = "Beatriz", gxTpr_Usrautenticacao = 1 };
+			user.Save();
+			Assert.True(user.Success());
+			context.CommitDataStores();
+			SdtTNUC002 read = new SdtTNUC002(context);
+			read.Load(63);
+			Assert.Equal("Beatriz", read.gxTpr_Usrnome);
+
+			SdtTNUC002 other = new SdtTNUC002(context) { gxTpr_Usrcodigo = 64, gxTpr_Usremail = "bc@example.com", gxTpr_Usrativo = true, gxTpr_Usrtipo = "A", gxTpr_Usrnome = "Otro", gxTpr_Usrautenticacao = 1 };
+			other.Save();
+			Assert.False(other.Success());
+			context.RollbackDataStores("tests");
+			Assert.Empty(site.Db.Read("SELECT usrcodigo, usrnome FROM tnuc002 WHERE usrcodigo = 64"));
+		}
+	
+		[Fact]
+		public void TheMonitorReportsTheServersStatus()
+		{
+			(int status, string answer) = Send("POST", "awsmonitor.aspx", "{\"Dados\":{\"Nome\":\"portal\"}}");
+			Assert.Equal(200, status);
+			JObject report = JObject.Parse(answer);
+			Assert.Equal("portal", (string)report["NOme"]);
+			Assert.Equal(1, (int)report["Status"]["StatusProduto"]["Statusdb"]["Status"]);
+		}
+	
+		/// <summary>The receipt's print link (repimpresa) holds a checksum of its values: a link whose checksum does not match goes back to the login.</summary>
+		[Fact]
+		public void APrintLinkWithAWrongChecksumGoesToTheLogin()
+		{
+			WebProgramSite.Browser browser = new WebProgramSite.Browser(site.Url);
+			browser.Get("repimpresa.aspx?CK=0123456789abcdef&TabelnorteRia=cfe1&EmpRuc=210000000012&EmpCodigo=1&EntRutEmi=&CFETipo=101&CFESerie=A&CFENumero=1&CFEVldCodigo=0");
+			Assert.Equal(302, browser.Status);
+			Assert.StartsWith("jallaren.aspx?", browser.Location);
+		}
+	
+		/// <summary>apnuc045 sends the file its link names (the link encrypted with the site key, as the program writes its links); a forged link is refused.</summary>
+		[Fact]
+		public void TheDownloadSendsTheFileOfAnEncryptedLinkOnly()
+		{
+			string file = Path.GetTempFileName();
+			File.WriteAllText(file, "contenido");
+			string text = "apnuc045.aspx" + Uri.EscapeDataString(file) + "," + Uri.EscapeDataString("informe.txt");
+			string link = "apnuc045.aspx?" + GeneXus.Encryption.Crypto.UriEncrypt64(text + GeneXus.Encryption.Crypto.CheckSum(text, 6), Setting("SITE_KEY"));
+			(int status, string answer) = Send("GET", link, null);
+			Assert.Equal(200, status);
+			Assert.Equal("contenido", answer);
+			(status, _) = Send("GET", "apnuc045.aspx?" + GeneXus.Encryption.Crypto.UriEncrypt64(text, Setting("SITE_KEY")), null);
+			Assert.Equal(403, status);
+			File.Delete(file);
+		}
+	
+		/// <summary>The search of a company's issued receipts (GET renbedor_buscaemitidos, the service api_buscaemitidos) answers a user who may work on the company (pnuc469: an administrator) and refuses one who may not.</summary>
+		[Fact]
+		public void TheIssuedReceiptsSearchAnswersOnlyAUserWithAccessToTheCompany()
+		{
+			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo) " +
+				"VALUES (81, 'adm@example.com', '', 'Adm', 0, 1, 0, 0, 0, 'A'), (82, 'usr@example.com', '', 'Usr', 0, 1, 0, 0, 0, 'N')");
+			(int status, string answer) = Send("GET", "renbedor_buscaemitidos.aspx", null, "UsrCodigo: 81", "EmpCodigo: 1", "PeriodoFecha: 1");
+			Assert.Equal(200, status);
+			Open(answer);
+
+			(_, answer) = Send("GET", "renbedor_buscaemitidos.aspx", null, "UsrCodigo: 82", "EmpCodigo: 1", "PeriodoFecha: 1");
+			JObject refused = JObject.Parse(answer);
+			Assert.False((bool)refused["Request"]["Ok"]);
+			Assert.Equal("General error", (string)refused["Error"]["Message"]);
+		}
+	
+		/// <summary>The pending notifications (GET torbezopendientes, the service api_notificacionespendientes): an active notification of the company is pending; none for another company.</summary>
+		[Fact]
+		public void ACompanysActiveNotificationIsPending()
+		{
+			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo) VALUES (91, 'not@example.com', '', 'Not', 0, 1, 0, 0, 0, 'A')");
+			site.Db.Execute("INSERT INTO tnuc017 (notsequencial, notempcodigo, notacao, notstatus, notcodigo) VALUES (1, 5, 1, 1, 1)");
+			Assert.Equal("{\"notification\":true}", (string)JObject.Parse(Send("GET", "torbezopendientes.aspx", null, "UsrCodigo: 91", "EmpCodigo: 5").Item2)["Data"]["Responsedata"]);
+			Assert.Equal("{\"notification\":false}", (string)JObject.Parse(Send("GET", "torbezopendientes.aspx", null, "UsrCodigo: 91", "EmpCodigo: 6").Item2)["Data"]["Responsedata"]);
 		}
 	}
 }

@@ -65,6 +65,14 @@ namespace GeneXus.Programs.Tests
 		}
 	
 		[Fact]
+		public void TheReplyToReceivedReceiptsSendsBackToTheirListWhenNoneIsSelected()
+		{
+			WebProgramSite.Browser browser = LoggedUser();
+			browser.Get("hent022.aspx");
+			Assert.Equal("norvato.aspx", browser.Location);
+		}
+
+		[Fact]
 		public void TheItemListShowsTheCompanysItemsAndExportsThemToASpreadsheet()
 		{
 			WebProgramSite.Browser browser = LoggedUser();

@@ -17,7 +17,7 @@ namespace System.Runtime.CompilerServices
 
 internal static partial class ProgramResolve
 {
-	/// <summary>The assemblies of the programs, the web program's first.</summary>
+	/// <summary>The assemblies of the programs; a starter looks in the one beside it.</summary>
 	static readonly string[] Programs = { "GeneXus.Programs", "GeneXus.Programs.Win" };
 
 	[System.Runtime.CompilerServices.ModuleInitializer]
@@ -30,6 +30,8 @@ internal static partial class ProgramResolve
 			{
 				if (name == program)
 					return null;
+				if (!System.IO.File.Exists(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(ProgramResolve).Assembly.Location), program + ".dll")))
+					continue;
 				try
 				{
 					Assembly a = Assembly.Load(program);

@@ -22,6 +22,10 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("Blank");
       }
 
+      public pnuc004( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
+      }
+
       public pnuc004( IGxContext context )
       {
          this.context = context;

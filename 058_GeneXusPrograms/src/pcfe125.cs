@@ -17,6 +17,10 @@ namespace GeneXus.Programs
 
 		}
 
+		public pcfe125( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		public pcfe125( IGxContext context )
 		{
 			this.context = context;

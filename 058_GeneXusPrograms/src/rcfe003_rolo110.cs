@@ -21,6 +21,10 @@ namespace GeneXus.Programs {
 			context.SetDefaultTheme("Blank" , false);
 		}
 
+		public rcfe003_rolo110( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		public rcfe003_rolo110( IGxContext context )
 		{
 			this.context = context;

@@ -29,6 +29,10 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("Blank", false);
       }
 
+      public rcfe004_rolo110( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
+      }
+
       /// <summary>
       /// Used when called from another report. It shares the caller's context, and cleanup leaves
       /// that context's connections open.

@@ -19,6 +19,10 @@ namespace GeneXus.Programs {
 			context.SetDefaultTheme("Blank");
 		}
 
+		public pnuc161( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		public pnuc161( IGxContext context )
 		{
 			this.context = context;

@@ -31,6 +31,10 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme("Blank");
 		}
 
+		public pnuc020( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		/// <summary>
 		/// Nested entry: shares the caller's context, and cleanup leaves it open.
 		/// </summary>

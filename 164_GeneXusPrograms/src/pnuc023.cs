@@ -36,6 +36,10 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme("Blank");
 		}
 
+		public pnuc023( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		/// <summary>
 		/// Nested entry: borrows the caller's context, so cleanup leaves the caller's connections
 		/// open.

@@ -19,6 +19,10 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("Blank");
       }
 
+      public pcfe027( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
+      }
+
       public pcfe027( IGxContext context )
       {
          this.context = context;

@@ -49,6 +49,10 @@ namespace GeneXus.Programs
          context.SetDefaultTheme("Blank");
       }
 
+      public pnuc067( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
+      }
+
       public pnuc067( IGxContext context )
       {
          this.context = context;

@@ -24,6 +24,10 @@ namespace GeneXus.Programs {
 			context.SetDefaultTheme("Blank");
 		}
 
+		public pnuc098( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		public pnuc098( IGxContext context )
 		{
 			this.context = context;

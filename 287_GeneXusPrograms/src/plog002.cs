@@ -25,6 +25,10 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme("Blank");
 		}
 
+		public plog002( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		/// <summary>
 		/// This shares the caller's context, so the caller's connections stay open after cleanup.
 		/// </summary>

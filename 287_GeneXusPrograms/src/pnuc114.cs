@@ -29,6 +29,10 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme("Blank");
 		}
 
+		public pnuc114( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		/// <summary>
 		/// This constructor shares the caller's context. IsMain is false, so cleanup leaves the
 		/// caller's connections open.

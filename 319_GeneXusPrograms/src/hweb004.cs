@@ -224,6 +224,10 @@ namespace GeneXus.Programs
          context.SetDefaultTheme("Blank");
       }
 
+      public pcfe028( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
+      }
+
       public pcfe028( IGxContext context )
       {
          this.context = context;

@@ -27,6 +27,10 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("Blank");
       }
 
+      public plog004( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
+      }
+
       public plog004( IGxContext context )
       {
          this.context = context;

@@ -7,6 +7,7 @@ using GeneXus.Data;
 using System.Windows.Forms;
 using com.genexus.ui;
 using com.genexus.uifactory;
+using GeneXus.Utils;
 
 namespace GeneXus.Programs {
 	/// <summary>

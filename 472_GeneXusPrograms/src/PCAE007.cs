@@ -420,7 +420,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      protected override int getOutputType( )
+      public override int getOutputType( )
       {
          return GxReportUtils.OUTPUT_RVIEWER_DLL ;
       }

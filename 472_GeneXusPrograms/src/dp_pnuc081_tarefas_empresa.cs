@@ -3,6 +3,7 @@ using System.Data;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Windows.Forms;
+using Cursor = GeneXus.Data.NTier.ADO.Cursor;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using GeneXus.Application;

@@ -422,7 +422,7 @@ namespace GeneXus.Programs {
 			AV178CFEDtaVencimentoStr = "";
 			AV176IntermedioDsc = "";
 			AV177IntermedioValor = "";
-			AV140textos = new GxSimpleCollection();
+			AV140textos = new GxSimpleCollection<string>();
 			AV181auxCFEMndRazSocial = "";
 			context.Gx_err = 0;
 		}
@@ -463,7 +463,7 @@ namespace GeneXus.Programs {
 		private int aP2_Gx_page ;
 		private string aP3_Gx_out ;
 		[ObjectCollection(ItemType=typeof( string ))]
-		private IGxCollection AV140textos ;
+		private GxSimpleCollection<string> AV140textos ;
 		private SdtSDTCFE001 AV124SDTCFE001 ;
 		private SdtSDTRepImpresa AV129SDTRepImpresa ;
 	}

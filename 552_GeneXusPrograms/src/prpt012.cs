@@ -4,6 +4,7 @@ using System.Drawing.Printing;
 using System.Data;
 using System.Web;
 using System.Windows.Forms;
+using Cursor = GeneXus.Data.NTier.ADO.Cursor;
 using GeneXus.Application;
 using GeneXus.Graphics;
 using GeneXus.Procedure;

@@ -52,6 +52,7 @@ namespace GeneXus.Drawing { internal static partial class NamespaceMarker { } }
 namespace GeneXus.ExStruct { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Excel.Print { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Export { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Expressions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Forms { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Genexus_commonDLLCommon { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Graph { internal static partial class NamespaceMarker { } }

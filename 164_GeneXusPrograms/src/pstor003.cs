@@ -356,6 +356,10 @@ namespace GeneXus.Programs {
 			context.SetDefaultTheme("Blank");
 		}
 
+		public pnuc024( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		public pnuc024( IGxContext context )
 		{
 			this.context = context;

@@ -6,6 +6,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Data.NTier.ADO;
 
 namespace GeneXus.Programs {
    public class pcfe001 : GXProcedure {
@@ -16,6 +17,10 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
          IsMain = true;
          context.SetDefaultTheme("Blank");
+      }
+
+      public pcfe001( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
       }
 
       public pcfe001( IGxContext context )

@@ -9,6 +9,8 @@ using GeneXus.XML;
 using com.genexus;
 using System;
 using System.Threading;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 
 namespace GeneXus.Programs {
    public class pnuc205 : GXWinProcedure

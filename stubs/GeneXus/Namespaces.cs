@@ -33,6 +33,7 @@ namespace GeneXus.Data.GXCursor { internal static partial class NamespaceMarker 
 namespace GeneXus.Data.GxCache { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.GxEncryption { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Helpers { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.Filters { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.PatternMatching { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.SQL { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Synchronization { internal static partial class NamespaceMarker { } }
@@ -83,6 +84,7 @@ namespace GeneXus.Messages { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Messaging { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Messaging.Common { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Method { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Midpoint { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Migration { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mime { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mock { internal static partial class NamespaceMarker { } }
@@ -101,12 +103,14 @@ namespace GeneXus.Presentation { internal static partial class NamespaceMarker {
 namespace GeneXus.Presentation.Web { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Print { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Printer { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Printer.Metadata { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Procedure.Management { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Procedures { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Prompts { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Properties { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Randomization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reorganization { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Report { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reports { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reports.PDF { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reports.PDFReportNet { internal static partial class NamespaceMarker { } }

@@ -24,6 +24,10 @@ namespace GeneXus.Programs {
 			context.SetDefaultTheme("Blank");
 		}
 
+		public pnuc039( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		public pnuc039( IGxContext context )
 		{
 			this.context = context;

@@ -26,6 +26,10 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("Blank");
       }
 
+      public pfir003( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
+      }
+
       public pfir003( IGxContext context )
       {
          this.context = context;

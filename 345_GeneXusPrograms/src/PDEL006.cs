@@ -21,6 +21,10 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme("Blank");
 		}
 
+		public pdel006( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		public pdel006( IGxContext context )
 		{
 			this.context = context;

@@ -41,6 +41,10 @@ namespace GeneXus.Programs {
 			context.SetDefaultTheme("Blank", false );
 		}
 
+		public pnuc107( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		public pnuc107( IGxContext context )
 		{
 			this.context = context;

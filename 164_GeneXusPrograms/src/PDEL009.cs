@@ -20,6 +20,10 @@ namespace GeneXus.Programs {
 			context.SetDefaultTheme("Blank");
 		}
 
+		public pdel009( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		public pdel009( IGxContext context )
 		{
 			this.context = context;

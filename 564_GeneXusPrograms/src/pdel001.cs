@@ -25,6 +25,10 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("Blank", false);
       }
 
+      public pdel001( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
+      }
+
       public pdel001( IGxContext context )
       {
          this.context = context;

@@ -14,7 +14,7 @@ case "$1" in
     fi
     pg $BIN/pg_ctl -D $D status >/dev/null ||
       pg $BIN/pg_ctl -D $D -l $D/server.log -w -s -o "-c listen_addresses=127.0.0.1 -p 5432 -k /tmp -c fsync=off" start || exit 1
-    [ "$(sql "select 1 from pg_roles where rolname='$DB'")" = 1 ] || sql "create role $DB login createdb password '$DB'" || exit 1
+    [ "$(sql "select 1 from pg_roles where rolname='$DB'")" = 1 ] || sql "create role $DB login createdb password '$DB' in role pg_signal_backend" || exit 1
     [ "$(sql "select 1 from pg_database where datname='$DB'")" = 1 ] || sql "create database $DB owner $DB" ;;
   stop)  [ -s $D/postmaster.pid ] && pg $BIN/pg_ctl -D $D -w -s -m fast stop; exit 0 ;;
   psql)  shift; pg $BIN/psql -h /tmp -p 5432 -U postgres -d $DB "$@" ;;

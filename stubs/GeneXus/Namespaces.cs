@@ -33,6 +33,7 @@ namespace GeneXus.Data.GXCursor { internal static partial class NamespaceMarker 
 namespace GeneXus.Data.GxCache { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.GxEncryption { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Helpers { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.Filters { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.PatternMatching { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.QueryConstraints { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.SQL { internal static partial class NamespaceMarker { } }
@@ -56,6 +57,7 @@ namespace GeneXus.ExStruct { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Excel.Print { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Export { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Filters { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Expressions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Forms { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Genexus_commonDLLCommon { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Graph { internal static partial class NamespaceMarker { } }
@@ -91,6 +93,7 @@ namespace GeneXus.Messages { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Messaging { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Messaging.Common { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Method { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Midpoint { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Migration { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mime { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mock { internal static partial class NamespaceMarker { } }
@@ -113,6 +116,7 @@ namespace GeneXus.Presentation { internal static partial class NamespaceMarker {
 namespace GeneXus.Presentation.Web { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Print { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Printer { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Printer.Metadata { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Procedure.Management { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Procedures { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Prompts { internal static partial class NamespaceMarker { } }
@@ -120,6 +124,7 @@ namespace GeneXus.Properties { internal static partial class NamespaceMarker { }
 namespace GeneXus.Randomization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reorganization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.ReportNetCore { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Report { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reports { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reports.Errors { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reports.PDF { internal static partial class NamespaceMarker { } }

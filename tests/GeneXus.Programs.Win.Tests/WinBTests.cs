@@ -11,10 +11,18 @@ namespace GeneXus.Programs.Win.Tests
 	public class WinBUpdateTests
 	{
 		/// <summary>Runs the starter from its folder, as its README command does (pnuc089 reads the DBMS from client.exe.config there).</summary>
-		static void Run(string starter)
+		internal static void Run(string starter, params string[] args)
 		{
+			string previous = Directory.GetCurrentDirectory();
 			Directory.SetCurrentDirectory(Path.Combine(Starters.Repo, "starters", starter, "bin", "Debug"));
-			Starters.Run(starter);
+			try
+			{
+				Starters.Run(starter, args);
+			}
+			finally
+			{
+				Directory.SetCurrentDirectory(previous);
+			}
 		}
 
 		static string Columns(Starters s, string table) =>

@@ -8,6 +8,7 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Reorganization;
 using GeneXus.Programs;
+using GeneXus.Programs.funcionalidades;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -29,6 +29,13 @@ namespace GeneXus.Programs.Tests
 			return context;
 		}
 
+		/// <summary>A company (TNUC007) with that code and trade name.</summary>
+		void Company(long code, string name)
+		{
+			site.Db.Execute("INSERT INTO tnuc007 (empcodigo, empnomcomercial, empruc, empchaveacesso, empnomsucursal, empcidade, empdepartamento, empdomfiscal, empwebsincronizar, empwebsncticket, empwebsncfactura, empwebsncremito, empwebsncresguardo, empcfedatosavanzados, empvalidardadosv15, empimpnvoformato, empimpcolcodigo, empimpindfaturacao, empimpparceiro, empformaenvio, empsucstatus, empintxmladenda, empimpdadosemissor, empwebsncboleta, empimpdesrecitens, empimpadendaabajotot, empimpmontototala5, empimpsubtottopoa5, empimpdescrecacimanetoa5, empimpdadosemissora5, empcasaprincipal, empimpvalorpesovuelto) " +
+				"VALUES (@p0, @p1, '210000000012', '', 'Casa Central', 'Montevideo', 'Montevideo', 'Av. 18 de Julio 1', 0, 0, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'N', 1, 'N', 'N', 0, 'N', 'N', 'N', 'N', 'N', 'N', 'S', 'N')", code, name);
+		}
+
 		static void Refused(GxSilentTrnSdt sdt, string message)
 		{
 			Assert.False(sdt.Success());
@@ -52,6 +59,27 @@ namespace GeneXus.Programs.Tests
 			SdtTNUC008 other = new SdtTNUC008(context) { gxTpr_Esqcodigo = 802, gxTpr_Esqativoinativo = "A", gxTpr_Esqdescricao = "CFE 2.0", gxTpr_Esqambiente = 4, gxTpr_Esqwsvcodigo = 801 };
 			other.Save();
 			Refused(other, "Campo Ambiente fuera de rango");
+			context.RollbackDataStores("tests");
+		}
+	
+		[Fact]
+		public void TheCaeComponentSavesAnAuthorizationWithACompanysRangeAndRefusesAnUnknownDefaultFlag()
+		{
+			Company(901, "Rango SA");
+			GxContext context = Context();
+			SdtTCAE001 cae = new SdtTCAE001(context) { gxTpr_Caeseq = 901, gxTpr_Caeruc = "210000000012", gxTpr_Caeid = 90000001, gxTpr_Caeserie = "A", gxTpr_Caenroini = 1, gxTpr_Caenrofim = 1000, gxTpr_Caepadrao = "S", gxTpr_Caetipocfe = 101, gxTpr_Caedtaautorizacao = new System.DateTime(2024, 1, 2), gxTpr_Caedtavencimento = new System.DateTime(2026, 1, 2) };
+			cae.gxTpr_Rangos.Add(new SdtTCAE001_Rangos(context) { gxTpr_Fxacodigo = 1, gxTpr_Empcodigo = 901, gxTpr_Fxaapelido = "Caja 1", gxTpr_Empcaenroini = 1, gxTpr_Empcaenrofim = 500, gxTpr_Empcaeproxnumutilizar = 1, gxTpr_Modified = 1 });
+			cae.Save();
+			Assert.True(cae.Success());
+			context.CommitDataStores();
+			SdtTCAE001 read = new SdtTCAE001(context);
+			read.Load(901);
+			Assert.Equal(1000, read.gxTpr_Caenrofim);
+			Assert.Equal("Rango SA", read.gxTpr_Rangos.Item(1).gxTpr_Empnomcomercial.Trim());
+
+			SdtTCAE001 other = new SdtTCAE001(context) { gxTpr_Caeseq = 902, gxTpr_Caeruc = "210000000012", gxTpr_Caeid = 90000002, gxTpr_Caeserie = "B", gxTpr_Caenroini = 1, gxTpr_Caenrofim = 10, gxTpr_Caepadrao = "X", gxTpr_Caetipocfe = 101, gxTpr_Caedtaautorizacao = new System.DateTime(2024, 1, 2), gxTpr_Caedtavencimento = new System.DateTime(2026, 1, 2) };
+			other.Save();
+			Refused(other, "Campo CAEPadrao fuera de rango");
 			context.RollbackDataStores("tests");
 		}
 	}

@@ -82,5 +82,25 @@ namespace GeneXus.Programs.Tests
 			Refused(other, "Campo CAEPadrao fuera de rango");
 			context.RollbackDataStores("tests");
 		}
+	
+		[Fact]
+		public void TheCurrencyComponentSavesACurrencyWithADaysRateAndRefusesAnUnknownBankGroup()
+		{
+			GxContext context = Context();
+			SdtTCFE003 currency = new SdtTCFE003(context) { gxTpr_Mdasequencial = 701, gxTpr_Mdacodigo = "USD", gxTpr_Mdadescricao = "Dólar", gxTpr_Mdabcubuscar = "S", gxTpr_Mdabcugrupo = 1, gxTpr_Mdabcucotventa = 39.5m };
+			currency.gxTpr_Historico.Add(new SdtTCFE003_Historico(context) { gxTpr_Histmdabcufecha = new System.DateTime(2024, 3, 1), gxTpr_Histmdacodigo = "USD", gxTpr_Histmdabcucotventa = 39.25m, gxTpr_Modified = 1 });
+			currency.Save();
+			Assert.True(currency.Success());
+			context.CommitDataStores();
+			SdtTCFE003 read = new SdtTCFE003(context);
+			read.Load(701);
+			Assert.Equal(39.5m, read.gxTpr_Mdabcucotventa);
+			Assert.Equal(39.25m, read.gxTpr_Historico.Item(1).gxTpr_Histmdabcucotventa);
+
+			SdtTCFE003 other = new SdtTCFE003(context) { gxTpr_Mdasequencial = 702, gxTpr_Mdacodigo = "EUR", gxTpr_Mdadescricao = "Euro", gxTpr_Mdabcubuscar = "S", gxTpr_Mdabcugrupo = 3 };
+			other.Save();
+			Refused(other, "Campo Indica onde está a moeda no BCU. No grupo de \"Cotizaciones Interbancarias\" ou \"Arbitrajes Internacionales\". fuera de rango");
+			context.RollbackDataStores("tests");
+		}
 	}
 }

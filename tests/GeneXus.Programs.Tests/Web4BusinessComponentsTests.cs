@@ -102,5 +102,25 @@ namespace GeneXus.Programs.Tests
 			Refused(other, "Campo Indica onde está a moeda no BCU. No grupo de \"Cotizaciones Interbancarias\" ou \"Arbitrajes Internacionales\". fuera de rango");
 			context.RollbackDataStores("tests");
 		}
+	
+		[Fact]
+		public void TheReceiverComponentSavesACompanysReceiverAndRefusesAnUnknownDocumentType()
+		{
+			site.Db.Execute("INSERT INTO tnuc007rut (empruc, empemlentauthmethod, empemailtimeout, rutwebsincronizar, emprazsocial, empsite, empvldnumreferencia, empstatus, empemisiondigitacion, empemisionws, empemisionconector, empemisionbd, empemailestado, empemailisgoogle, empemailisoauth, empemlestado, empemlisgoogle, empemlisoauth) " +
+				"VALUES ('210000000032', 0, 0, 0, 'Empresa', '', 'N', 1, 0, 0, 0, 0, 'A', 0, 0, 'A', 0, 0)");
+			GxContext context = Context();
+			SdtTNUC032 receiver = new SdtTNUC032(context) { gxTpr_Empruc = "210000000032", gxTpr_Prmcodigo = 1, gxTpr_Prmtipdocumento = 2, gxTpr_Prmnrodocumento = "219999830019", gxTpr_Prmrznsocial = "Cliente SA", gxTpr_Prmcodpais = "UY" };
+			receiver.Save();
+			Assert.True(receiver.Success());
+			context.CommitDataStores();
+			SdtTNUC032 read = new SdtTNUC032(context);
+			read.Load("210000000032", 1);
+			Assert.Equal("Cliente SA", read.gxTpr_Prmrznsocial);
+
+			SdtTNUC032 other = new SdtTNUC032(context) { gxTpr_Empruc = "210000000032", gxTpr_Prmcodigo = 2, gxTpr_Prmtipdocumento = 1, gxTpr_Prmrznsocial = "Otro" };
+			other.Save();
+			Refused(other, "Campo Tipo de documento fuera de rango");
+			context.RollbackDataStores("tests");
+		}
 	}
 }

@@ -36,6 +36,13 @@ namespace GeneXus.Programs.Tests
 				"VALUES (@p0, @p1, '210000000012', '', 'Casa Central', 'Montevideo', 'Montevideo', 'Av. 18 de Julio 1', 0, 0, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'N', 1, 'N', 'N', 0, 'N', 'N', 'N', 'N', 'N', 'N', 'S', 'N')", code, name);
 		}
 
+		/// <summary>A company's RUT (TNUC007RUT).</summary>
+		void Ruc(string ruc)
+		{
+			site.Db.Execute("INSERT INTO tnuc007rut (empruc, empemlentauthmethod, empemailtimeout, rutwebsincronizar, emprazsocial, empsite, empvldnumreferencia, empstatus, empemisiondigitacion, empemisionws, empemisionconector, empemisionbd, empemailestado, empemailisgoogle, empemailisoauth, empemlestado, empemlisgoogle, empemlisoauth) " +
+				"VALUES (@p0, 0, 0, 0, 'Empresa', '', 'N', 1, 0, 0, 0, 0, 'A', 0, 0, 'A', 0, 0)", ruc);
+		}
+
 		static void Refused(GxSilentTrnSdt sdt, string message)
 		{
 			Assert.False(sdt.Success());
@@ -106,8 +113,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void TheReceiverComponentSavesACompanysReceiverAndRefusesAnUnknownDocumentType()
 		{
-			site.Db.Execute("INSERT INTO tnuc007rut (empruc, empemlentauthmethod, empemailtimeout, rutwebsincronizar, emprazsocial, empsite, empvldnumreferencia, empstatus, empemisiondigitacion, empemisionws, empemisionconector, empemisionbd, empemailestado, empemailisgoogle, empemailisoauth, empemlestado, empemlisgoogle, empemlisoauth) " +
-				"VALUES ('210000000032', 0, 0, 0, 'Empresa', '', 'N', 1, 0, 0, 0, 0, 'A', 0, 0, 'A', 0, 0)");
+			Ruc("210000000032");
 			GxContext context = Context();
 			SdtTNUC032 receiver = new SdtTNUC032(context) { gxTpr_Empruc = "210000000032", gxTpr_Prmcodigo = 1, gxTpr_Prmtipdocumento = 2, gxTpr_Prmnrodocumento = "219999830019", gxTpr_Prmrznsocial = "Cliente SA", gxTpr_Prmcodpais = "UY" };
 			receiver.Save();
@@ -120,6 +126,26 @@ namespace GeneXus.Programs.Tests
 			SdtTNUC032 other = new SdtTNUC032(context) { gxTpr_Empruc = "210000000032", gxTpr_Prmcodigo = 2, gxTpr_Prmtipdocumento = 1, gxTpr_Prmrznsocial = "Otro" };
 			other.Save();
 			Refused(other, "Campo Tipo de documento fuera de rango");
+			context.RollbackDataStores("tests");
+		}
+	
+		[Fact]
+		public void TheItemComponentSavesACompanysItemAndRefusesAnUnknownBillingIndicator()
+		{
+			Ruc("210000000019");
+			GxContext context = Context();
+			SdtTNUC019 item = new SdtTNUC019(context) { gxTpr_Empruc = "210000000019", gxTpr_Caditecodigo = 1, gxTpr_Caditenome = "Tornillo", gxTpr_Caditedescricao = "Tornillo 5 mm", gxTpr_Caditeageresponsavel = "0", gxTpr_Caditeindfaturacao = 3, gxTpr_Caditeunimedida = "Unid", gxTpr_Caditevalunitario = 12.5m };
+			item.Save();
+			Assert.True(item.Success());
+			context.CommitDataStores();
+			SdtTNUC019 read = new SdtTNUC019(context);
+			read.Load("210000000019", 1);
+			Assert.Equal("Tornillo 5 mm", read.gxTpr_Caditedescricao);
+			Assert.Equal(12.5m, read.gxTpr_Caditevalunitario);
+
+			SdtTNUC019 other = new SdtTNUC019(context) { gxTpr_Empruc = "210000000019", gxTpr_Caditecodigo = 2, gxTpr_Caditenome = "Tuerca", gxTpr_Caditeageresponsavel = "0", gxTpr_Caditeindfaturacao = 0, gxTpr_Caditeunimedida = "Unid" };
+			other.Save();
+			Refused(other, "Campo Indicador Facturación fuera de rango");
 			context.RollbackDataStores("tests");
 		}
 	}

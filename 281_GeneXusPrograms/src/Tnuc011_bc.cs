@@ -11,6 +11,7 @@ using GeneXus.Transactions;
 using GeneXus.Web.Security;
 using GeneXus.Application;
 using GeneXus.Http.Server;
+using GeneXus.Programs.integracionbcu;
 
 namespace GeneXus.Programs {
 	public class tnuc011_bc : GeneXus.Http.GXHttpHandler, IGxSilentTrn

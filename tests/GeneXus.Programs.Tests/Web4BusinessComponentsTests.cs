@@ -148,5 +148,25 @@ namespace GeneXus.Programs.Tests
 			Refused(other, "Campo Indicador Facturación fuera de rango");
 			context.RollbackDataStores("tests");
 		}
+	
+		[Fact]
+		public void TheWebServiceComponentSavesAWebServiceUnderTheNextCodeAndRefusesOneWithoutServer()
+		{
+			GxContext context = Context();
+			SdtTNUC011 service = new SdtTNUC011(context) { gxTpr_Wsvcodigo = 601, gxTpr_Wsvdescricao = "Consulta RUT", gxTpr_Wsvambiente = 3, gxTpr_Wsvprotocolo = 1, gxTpr_Wsvservidor = "127.0.0.1", gxTpr_Wsvurlbase = "/rut", gxTpr_Wsvporta = 8443 };
+			service.Save();
+			Assert.True(service.Success());
+			context.CommitDataStores();
+			// The key comes from the program's sequence (pnuc019), and the address is built from the parts.
+			SdtTNUC011 read = new SdtTNUC011(context);
+			read.Load(service.gxTpr_Wsvcodigo);
+			Assert.Equal("/rut", read.gxTpr_Wsvurlbase);
+			Assert.Contains("127.0.0.1", read.gxTpr_Wsvdireccion);
+
+			SdtTNUC011 other = new SdtTNUC011(context) { gxTpr_Wsvcodigo = 602, gxTpr_Wsvdescricao = "Sin servidor", gxTpr_Wsvambiente = 1, gxTpr_Wsvurlbase = "/x" };
+			other.Save();
+			Refused(other, "El servidor del webservice es obligatorio");
+			context.RollbackDataStores("tests");
+		}
 	}
 }

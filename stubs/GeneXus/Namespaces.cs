@@ -85,8 +85,8 @@ namespace GeneXus.Mail.MimeMessage { internal static partial class NamespaceMark
 namespace GeneXus.Mail.Model { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Model.MessageSearch { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Protocol { internal static partial class NamespaceMarker { } }
-namespace GeneXus.Mail.Repository { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Utils { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mail.Repository { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Management { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Messages { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Messaging { internal static partial class NamespaceMarker { } }
@@ -174,8 +174,8 @@ namespace GeneXus.WebSockets { internal static partial class NamespaceMarker { }
 namespace GeneXus.WebWrapper { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webhook { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webservice { internal static partial class NamespaceMarker { } }
-namespace GeneXus.Webservices { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Websocket.Connections { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Webservices { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Widgets { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Win.Forms { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Windows.Forms { internal static partial class NamespaceMarker { } }

@@ -23,6 +23,7 @@ namespace GeneXus.CryptoProvider { internal static partial class NamespaceMarker
 namespace GeneXus.Cryptography { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Cryptography.Openssl { internal static partial class NamespaceMarker { } }
 namespace GeneXus.D4Support { internal static partial class NamespaceMarker { } }
+namespace GeneXus.DB { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Adapter { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Common { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Cursors { internal static partial class NamespaceMarker { } }

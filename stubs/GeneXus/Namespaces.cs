@@ -213,3 +213,4 @@ namespace com.genexus.xml { internal static partial class NamespaceMarker { } }
 namespace java.sql { internal static partial class NamespaceMarker { } }
 namespace java.util { internal static partial class NamespaceMarker { } }
 namespace log4net { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.PreparedStatements { internal static partial class NamespaceMarker { } }

@@ -10,7 +10,7 @@ using GeneXus.Programs.wwpbaseobjects;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
-using GeneXus.Programs.galtavan;
+using GeneXus.Procedure;
 namespace GeneXus.Programs {
    public class indexaelasticsearch : GXProcedure
    {

@@ -1,5 +1,7 @@
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;

@@ -228,9 +228,11 @@ namespace GeneXus.Http
 			return parmIndex < p.Length ? ParmValue(p[parmIndex++]) : "";
 		}
 
-		/// <summary>A parameter by name (query string name=value, else a posted field).</summary>
+		/// <summary>A parameter by name (query string name=value; in the comma form, the next value after GetFirstPar), else a posted field.</summary>
 		protected string GetPar(string name)
 		{
+			if (!namedParms && parmIndex > 0 && parmIndex < RequestParms().Length)
+				return GetNextPar();
 			string named = RequestParms().FirstOrDefault(x => namedParms && x.StartsWith(name + "=", StringComparison.OrdinalIgnoreCase));
 			return named != null ? ParmValue(named) : cgiGet(name);
 		}

@@ -6,6 +6,7 @@ namespace Artech.Core.RuleParser.BackendMappingAttributes { internal static part
 namespace Artech.Core.RuleParser.BackendMappingAttributes.Permissions { internal static partial class NamespaceMarker { } }
 namespace Artech.Security { internal static partial class NamespaceMarker { } }
 namespace GX { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Apis { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Attributes { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Breeze { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Buffers { internal static partial class NamespaceMarker { } }
@@ -64,6 +65,7 @@ namespace GeneXus.Gx { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Handlers.ErrorHandling { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Handlers.Validation { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Html { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Http.Encryption { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.HttpSoap { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.Model { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.Services { internal static partial class NamespaceMarker { } }
@@ -84,8 +86,8 @@ namespace GeneXus.Mail.MimeMessage { internal static partial class NamespaceMark
 namespace GeneXus.Mail.Model { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Model.MessageSearch { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Protocol { internal static partial class NamespaceMarker { } }
-namespace GeneXus.Mail.Utils { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Repository { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mail.Utils { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Management { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Messages { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Messaging { internal static partial class NamespaceMarker { } }
@@ -173,8 +175,8 @@ namespace GeneXus.WebSockets { internal static partial class NamespaceMarker { }
 namespace GeneXus.WebWrapper { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webhook { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webservice { internal static partial class NamespaceMarker { } }
-namespace GeneXus.Websocket.Connections { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webservices { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Websocket.Connections { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Widgets { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Win.Forms { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Windows.Forms { internal static partial class NamespaceMarker { } }

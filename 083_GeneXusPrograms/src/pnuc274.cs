@@ -5,6 +5,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 
 #pragma warning disable 162
 namespace GeneXus.Programs
@@ -41,6 +43,10 @@ namespace GeneXus.Programs
 			dsDashboards = context.GetDataStore("Dashboards");
 			dsLogs = context.GetDataStore("Logs");
 			dsDefault = context.GetDataStore("Default");
+		}
+
+		public pnuc274( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
 		}
 
 		public void execute( out short aP0_QtdEmpresas ,
@@ -320,7 +326,7 @@ namespace GeneXus.Programs
 		private GeneXus.Data.IGxDataStore dsLogs ;
 		private GeneXus.Data.IGxDataStore dsDefault ;
 		private GxSimpleCollection<string> AV21EmpRucProducaoCollection ;
-		private GXBaseCollection<SdtSDTReceptoresElectronicos_Item> AV32SDTReceptoresElectronicos ;
+		private IGxCollection AV32SDTReceptoresElectronicos ;
 		private GxSimpleCollection<string> AV24EmpRucCollection ;
 		private IDataStoreProvider pr_default ;
 		private string[] P00QF2_A156EmpRuc ;

@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Security;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -71,19 +75,58 @@ namespace GeneXus.Programs.Win.Tests
 			Assert.Null(failure);
 		}
 
+		/// <summary>Answers every POST, as the company's web service would, with the SOAP reply given.</summary>
+		static HttpListener Service(string reply, out int port)
+		{
+			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+			free.Start();
+			port = ((IPEndPoint)free.LocalEndpoint).Port;
+			free.Stop();
+			HttpListener listener = new HttpListener();
+			listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+			listener.Start();
+			new Thread(() =>
+			{
+				while (listener.IsListening)
+				{
+					try
+					{
+						HttpListenerContext call = listener.GetContext();
+						byte[] body = Encoding.UTF8.GetBytes(reply);
+						call.Response.ContentType = "text/xml";
+						call.Response.OutputStream.Write(body, 0, body.Length);
+						call.Response.Close();
+					}
+					catch (Exception e) when (e is HttpListenerException || e is ObjectDisposedException)
+					{
+					}
+				}
+			}) { IsBackground = true }.Start();
+			return listener;
+		}
+
 		[Fact]
-		public void Wupd094StopsWhenNoCompanyIsInProduction()
+		public void Wupd094WritesTheResolutionDateOfTheCompaniesInProduction()
 		{
 			UpdateStepTests.Row(db, "tnuc007rut", "empruc,empstatus", "211111110018", 1);
-			Form window = Open("call_wupd094", "Actualiza Mes y Año de la Resolución Autorizadora de las empresas en producción.");
-			try
+			UpdateStepTests.Row(db, "tnuc007", "empcodigo,empruc,empsucstatus", 1, "211111110018", 1);
+			UpdateStepTests.Row(db, "tnuc007produtos", "empcodigo,procodigo,empambiente", 1, 1, 3);
+			string receivers = Convert.ToBase64String(Encoding.UTF8.GetBytes("[{\"RecRUC\":\"211111110018\",\"RecFchInicio\":\"2019-07-15T00:00:00\"}]"));
+			string reply = "<ComunicacionMigrateRetorno><Datos><Isultimolotedereceptores>true</Isultimolotedereceptores><Receptoreselectronicos>" + receivers + "</Receptoreselectronicos></Datos></ComunicacionMigrateRetorno>";
+			using (HttpListener service = Service("<Envelope><Body><Xmlretorno>" + SecurityElement.Escape(reply) + "</Xmlretorno></Body></Envelope>", out int port))
 			{
-				Assert.Contains("Nota: El proceso puede ser lento.", On(window, () => All(window).Select(c => c.Text).ToList()));
-				Assert.Equal("¡Error!Proceso no fue ejecutado hasta el final.¡ Ejecute nuevamente!", Click(window, "Iniciar"));
-			}
-			finally
-			{
-				Close(window);
+				UpdateStepTests.Row(db, "tnuc011", "wsvcodigo,wsvtipo,wsvservidor,wsvprotocolo,wsvporta,wsvurlbase", 1, 6, "127.0.0.1", 0, port, "/ws");
+				Form window = Open("call_wupd094", "Actualiza Mes y Año de la Resolución Autorizadora de las empresas en producción.");
+				try
+				{
+					Assert.Contains("Nota: El proceso puede ser lento.", On(window, () => All(window).Select(c => c.Text).ToList()));
+					Assert.StartsWith("Mes y Año de 1 empresa en producción fueran actualizados.", Click(window, "Iniciar"));
+					Assert.Equal(new[] { "15|7|2019" }, db.Read("SELECT empresdia, empresmes, empresano FROM tnuc007rut"));
+				}
+				finally
+				{
+					Close(window);
+				}
 			}
 		}
 	}

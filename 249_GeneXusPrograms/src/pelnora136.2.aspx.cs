@@ -11,6 +11,8 @@ using GeneXus.WebControls;
 using System.Xml.Serialization;
 using GeneXus.Http;
 using GeneXus.Http.Server;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 namespace GeneXus.Programs {
    public class pelnora136 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -2318,8 +2318,8 @@ namespace GeneXus.Programs {
           new ParDef("AV78AuthContaSeq",GXType.Int64,18,0)
           };
           def= new CursorDef[] {
-              new CursorDef("H00F32", "SELECT [EmailSeq], [EmailUsuario], [EmailTipoSMTP], [EmailApodo], [EmailRemetente], [EmailNombreRemetente], [EmailSenha], [EmailHost], [EmailPorta], [EmailSSL], [EmailTimeOut], [EmailIsOAuth], [AuthContaSeq] FROM [EMAIL] WITH (NOLOCK) WHERE [EmailSeq] = @AV52EmailSeq ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00F32,1, GxCacheFrequency.OFF ,false,false )
-             ,new CursorDef("H00F33", "SELECT [AuthContaSeq], [AuthContaEmail] FROM [AUTHCONTA] WITH (NOLOCK) WHERE [AuthContaSeq] = @AV78AuthContaSeq ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00F33,1, GxCacheFrequency.OFF ,false,false )
+              new CursorDef("H00F32", "SELECT [EmailSeq], [EmailUsuario], [EmailTipoSMTP], [EmailApodo], [EmailRemetente], [EmailNombreRemetente], [EmailSenha], [EmailHost], [EmailPorta], [EmailSSL], [EmailTimeOut], [EmailIsOAuth], [AuthContaSeq] FROM [TNUC038] WITH (NOLOCK) WHERE [EmailSeq] = @AV52EmailSeq ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00F32,1, GxCacheFrequency.OFF ,false,false )
+             ,new CursorDef("H00F33", "SELECT [AuthContaSeq], [AuthContaEmail] FROM [TAUTH003] WITH (NOLOCK) WHERE [AuthContaSeq] = @AV78AuthContaSeq ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00F33,1, GxCacheFrequency.OFF ,false,false )
           };
        }
     }

@@ -55,7 +55,14 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("value=\"smtp.gmail.com\"", page);
 			browser.Submit(page, "E'SALVAR'.", "hsh", Hidden(page, "hsh"), "vEMAILTIPOSMTP", "1", "vEMAILAPODO", "Ventas", "vEMAILUSUARIO", "ventas@gmail.com", "vEMAILREMETENTE", "ventas@gmail.com",
 				"vEMAILNOMBREREMETENTE", "Ventas", "vUSRSENHA", "clave", "vEMAILHOST", "smtp.gmail.com", "vEMAILPORTA", "587", "vEMAILSSL", "S", "vEMAILTIMEOUT", "30");
-			Assert.Equal(new[] { "Ventas|smtp.gmail.com" }, site.Db.Read("SELECT emailapodo, emailhost FROM tnuc038 WHERE emailusuario = 'ventas@gmail.com'"));
+			string seq = site.Db.Read("SELECT emailseq, emailapodo FROM tnuc038 WHERE emailusuario = 'ventas@gmail.com'")[0].Split('|')[0];
+			// Opened again, the page shows the saved account, and saving it rewrites the same row.
+			page = browser.Get(Link("pelnora136.aspx", "UPD," + seq));
+			Assert.Contains("Detalles SMTP", page);
+			Assert.Contains("value=\"Ventas\"", page);
+			browser.Submit(page, "E'SALVAR'.", "hsh", Hidden(page, "hsh"), "vEMAILTIPOSMTP", "1", "vEMAILAPODO", "Ventas 2", "vEMAILUSUARIO", "ventas@gmail.com", "vEMAILREMETENTE", "ventas@gmail.com",
+				"vEMAILNOMBREREMETENTE", "Ventas", "vUSRSENHA", "clave", "vEMAILHOST", "smtp.gmail.com", "vEMAILPORTA", "587", "vEMAILSSL", "S", "vEMAILTIMEOUT", "30", "vEMAILSEQ", seq);
+			Assert.Equal(new[] { "Ventas 2|smtp.gmail.com" }, site.Db.Read("SELECT emailapodo, emailhost FROM tnuc038 WHERE emailusuario = 'ventas@gmail.com'"));
 		}
 	}
 }

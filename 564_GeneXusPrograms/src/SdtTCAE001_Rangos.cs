@@ -95,6 +95,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTCAE001_Rangos_Fxaapelido ;
          }
          set {
+            gxTv_SdtTCAE001_Rangos_Modified = 1;
             gxTv_SdtTCAE001_Rangos_Fxaapelido = value;
             SetDirty("Fxaapelido");
          }
@@ -108,6 +109,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTCAE001_Rangos_Empcodigo ;
          }
          set {
+            gxTv_SdtTCAE001_Rangos_Modified = 1;
             gxTv_SdtTCAE001_Rangos_Empcodigo = value;
             SetDirty("Empcodigo");
          }
@@ -121,6 +123,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTCAE001_Rangos_Empnomcomercial ;
          }
          set {
+            gxTv_SdtTCAE001_Rangos_Modified = 1;
             gxTv_SdtTCAE001_Rangos_Empnomcomercial = value;
             SetDirty("Empnomcomercial");
          }
@@ -134,6 +137,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTCAE001_Rangos_Empcaenroini ;
          }
          set {
+            gxTv_SdtTCAE001_Rangos_Modified = 1;
             gxTv_SdtTCAE001_Rangos_Empcaenroini = value;
             SetDirty("Empcaenroini");
          }
@@ -147,6 +151,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTCAE001_Rangos_Empcaenrofim ;
          }
          set {
+            gxTv_SdtTCAE001_Rangos_Modified = 1;
             gxTv_SdtTCAE001_Rangos_Empcaenrofim = value;
             SetDirty("Empcaenrofim");
          }
@@ -161,6 +166,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtTCAE001_Rangos_Empcaeqtdnrodisponiveis_N = 0;
+            gxTv_SdtTCAE001_Rangos_Modified = 1;
             gxTv_SdtTCAE001_Rangos_Empcaeqtdnrodisponiveis = value;
             SetDirty("Empcaeqtdnrodisponiveis");
          }
@@ -175,6 +181,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtTCAE001_Rangos_Fxacodigoinhouse_N = 0;
+            gxTv_SdtTCAE001_Rangos_Modified = 1;
             gxTv_SdtTCAE001_Rangos_Fxacodigoinhouse = value;
             SetDirty("Fxacodigoinhouse");
          }
@@ -189,6 +196,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtTCAE001_Rangos_Empcaetpoemissao_N = 0;
+            gxTv_SdtTCAE001_Rangos_Modified = 1;
             gxTv_SdtTCAE001_Rangos_Empcaetpoemissao = value;
             SetDirty("Empcaetpoemissao");
          }
@@ -202,6 +210,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTCAE001_Rangos_Empcaeproxnumutilizar ;
          }
          set {
+            gxTv_SdtTCAE001_Rangos_Modified = 1;
             gxTv_SdtTCAE001_Rangos_Empcaeproxnumutilizar = value;
             SetDirty("Empcaeproxnumutilizar");
          }
@@ -216,6 +225,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtTCAE001_Rangos_Fxacodigo_N = 0;
+            gxTv_SdtTCAE001_Rangos_Modified = 1;
             gxTv_SdtTCAE001_Rangos_Fxacodigo = value;
             SetDirty("Fxacodigo");
          }

@@ -53,6 +53,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTCAE001_Rangos_Sucursales_Fsuempnomcomercial ;
          }
          set {
+            gxTv_SdtTCAE001_Rangos_Sucursales_Modified = 1;
             gxTv_SdtTCAE001_Rangos_Sucursales_Fsuempnomcomercial = value;
             SetDirty("Fsuempnomcomercial");
          }
@@ -66,6 +67,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTCAE001_Rangos_Sucursales_Fsuempcodigo ;
          }
          set {
+            gxTv_SdtTCAE001_Rangos_Sucursales_Modified = 1;
             gxTv_SdtTCAE001_Rangos_Sucursales_Fsuempcodigo = value;
             SetDirty("Fsuempcodigo");
          }

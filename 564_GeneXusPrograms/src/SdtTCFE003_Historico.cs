@@ -61,6 +61,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTCFE003_Historico_Histmdacodigo ;
          }
          set {
+            gxTv_SdtTCFE003_Historico_Modified = 1;
             gxTv_SdtTCFE003_Historico_Histmdacodigo = value;
             SetDirty("Histmdacodigo");
          }
@@ -74,6 +75,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTCFE003_Historico_Histmdabcuemisor ;
          }
          set {
+            gxTv_SdtTCFE003_Historico_Modified = 1;
             gxTv_SdtTCFE003_Historico_Histmdabcuemisor = value;
             SetDirty("Histmdabcuemisor");
          }
@@ -87,6 +89,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTCFE003_Historico_Histmdabcucotcompra ;
          }
          set {
+            gxTv_SdtTCFE003_Historico_Modified = 1;
             gxTv_SdtTCFE003_Historico_Histmdabcucotcompra = value;
             SetDirty("Histmdabcucotcompra");
          }
@@ -100,6 +103,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTCFE003_Historico_Histmdabcucotventa ;
          }
          set {
+            gxTv_SdtTCFE003_Historico_Modified = 1;
             gxTv_SdtTCFE003_Historico_Histmdabcucotventa = value;
             SetDirty("Histmdabcucotventa");
          }
@@ -113,6 +117,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTCFE003_Historico_Histmdabcuarbitraje ;
          }
          set {
+            gxTv_SdtTCFE003_Historico_Modified = 1;
             gxTv_SdtTCFE003_Historico_Histmdabcuarbitraje = value;
             SetDirty("Histmdabcuarbitraje");
          }
@@ -126,6 +131,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTCFE003_Historico_Histmdabcufecha ;
          }
          set {
+            gxTv_SdtTCFE003_Historico_Modified = 1;
             gxTv_SdtTCFE003_Historico_Histmdabcufecha = value;
             SetDirty("Histmdabcufecha");
          }

@@ -54,6 +54,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC002_Empresas_Empcodigo ;
          }
          set {
+            gxTv_SdtTNUC002_Empresas_Modified = 1;
             gxTv_SdtTNUC002_Empresas_Empcodigo = value;
             SetDirty("Empcodigo");
          }
@@ -68,6 +69,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtTNUC002_Empresas_Percodigo_N = 0;
+            gxTv_SdtTNUC002_Empresas_Modified = 1;
             gxTv_SdtTNUC002_Empresas_Percodigo = value;
             SetDirty("Percodigo");
          }

@@ -56,6 +56,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007RUT_Informes_Empinfenviar ;
          }
          set {
+            gxTv_SdtTNUC007RUT_Informes_Modified = 1;
             gxTv_SdtTNUC007RUT_Informes_Empinfenviar = value;
             SetDirty("Empinfenviar");
          }
@@ -70,6 +71,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtTNUC007RUT_Informes_Empinfdatultimo_N = 0;
+            gxTv_SdtTNUC007RUT_Informes_Modified = 1;
             gxTv_SdtTNUC007RUT_Informes_Empinfdatultimo = value;
             SetDirty("Empinfdatultimo");
          }
@@ -83,6 +85,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007RUT_Informes_Empinftipo ;
          }
          set {
+            gxTv_SdtTNUC007RUT_Informes_Modified = 1;
             gxTv_SdtTNUC007RUT_Informes_Empinftipo = value;
             SetDirty("Empinftipo");
          }

@@ -53,6 +53,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007RUT_LimitesCAE_Emplimcaevalor ;
          }
          set {
+            gxTv_SdtTNUC007RUT_LimitesCAE_Modified = 1;
             gxTv_SdtTNUC007RUT_LimitesCAE_Emplimcaevalor = value;
             SetDirty("Emplimcaevalor");
          }
@@ -66,6 +67,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007RUT_LimitesCAE_Emplimcaetipocfe ;
          }
          set {
+            gxTv_SdtTNUC007RUT_LimitesCAE_Modified = 1;
             gxTv_SdtTNUC007RUT_LimitesCAE_Emplimcaetipocfe = value;
             SetDirty("Emplimcaetipocfe");
          }

@@ -56,6 +56,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007RUT_Notificacoes_Empnotmodo ;
          }
          set {
+            gxTv_SdtTNUC007RUT_Notificacoes_Modified = 1;
             gxTv_SdtTNUC007RUT_Notificacoes_Empnotmodo = value;
             SetDirty("Empnotmodo");
          }
@@ -70,6 +71,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtTNUC007RUT_Notificacoes_Empnotsuportelink_N = 0;
+            gxTv_SdtTNUC007RUT_Notificacoes_Modified = 1;
             gxTv_SdtTNUC007RUT_Notificacoes_Empnotsuportelink = value;
             SetDirty("Empnotsuportelink");
          }
@@ -83,6 +85,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007RUT_Notificacoes_Empnotacao ;
          }
          set {
+            gxTv_SdtTNUC007RUT_Notificacoes_Modified = 1;
             gxTv_SdtTNUC007RUT_Notificacoes_Empnotacao = value;
             SetDirty("Empnotacao");
          }

@@ -57,6 +57,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007RUT_Soluciones_Solnomsoftware ;
          }
          set {
+            gxTv_SdtTNUC007RUT_Soluciones_Modified = 1;
             gxTv_SdtTNUC007RUT_Soluciones_Solnomsoftware = value;
             SetDirty("Solnomsoftware");
          }
@@ -70,6 +71,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007RUT_Soluciones_Empsolstatus ;
          }
          set {
+            gxTv_SdtTNUC007RUT_Soluciones_Modified = 1;
             gxTv_SdtTNUC007RUT_Soluciones_Empsolstatus = value;
             SetDirty("Empsolstatus");
          }
@@ -83,6 +85,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007RUT_Soluciones_Empsoldtainativacao ;
          }
          set {
+            gxTv_SdtTNUC007RUT_Soluciones_Modified = 1;
             gxTv_SdtTNUC007RUT_Soluciones_Empsoldtainativacao = value;
             SetDirty("Empsoldtainativacao");
          }
@@ -96,6 +99,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007RUT_Soluciones_Solsequencial ;
          }
          set {
+            gxTv_SdtTNUC007RUT_Soluciones_Modified = 1;
             gxTv_SdtTNUC007RUT_Soluciones_Solsequencial = value;
             SetDirty("Solsequencial");
          }

@@ -60,6 +60,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtTNUC007RUT_TareasAgendadas_Emptardatainicio_N = 0;
+            gxTv_SdtTNUC007RUT_TareasAgendadas_Modified = 1;
             gxTv_SdtTNUC007RUT_TareasAgendadas_Emptardatainicio = value;
             SetDirty("Emptardatainicio");
          }
@@ -74,6 +75,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtTNUC007RUT_TareasAgendadas_Emptarqtdintentos_N = 0;
+            gxTv_SdtTNUC007RUT_TareasAgendadas_Modified = 1;
             gxTv_SdtTNUC007RUT_TareasAgendadas_Emptarqtdintentos = value;
             SetDirty("Emptarqtdintentos");
          }
@@ -87,6 +89,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007RUT_TareasAgendadas_Emptarstatus ;
          }
          set {
+            gxTv_SdtTNUC007RUT_TareasAgendadas_Modified = 1;
             gxTv_SdtTNUC007RUT_TareasAgendadas_Emptarstatus = value;
             SetDirty("Emptarstatus");
          }
@@ -100,6 +103,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007RUT_TareasAgendadas_Emptartipo ;
          }
          set {
+            gxTv_SdtTNUC007RUT_TareasAgendadas_Modified = 1;
             gxTv_SdtTNUC007RUT_TareasAgendadas_Emptartipo = value;
             SetDirty("Emptartipo");
          }

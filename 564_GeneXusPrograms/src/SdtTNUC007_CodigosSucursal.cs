@@ -56,6 +56,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_CodigosSucursal_Empsuccoddgi ;
          }
          set {
+            gxTv_SdtTNUC007_CodigosSucursal_Modified = 1;
             gxTv_SdtTNUC007_CodigosSucursal_Empsuccoddgi = value;
             SetDirty("Empsuccoddgi");
          }
@@ -70,6 +71,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtTNUC007_CodigosSucursal_Empsucfechavigencia_N = 0;
+            gxTv_SdtTNUC007_CodigosSucursal_Modified = 1;
             gxTv_SdtTNUC007_CodigosSucursal_Empsucfechavigencia = value;
             SetDirty("Empsucfechavigencia");
          }
@@ -83,6 +85,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_CodigosSucursal_Empsucsequencial ;
          }
          set {
+            gxTv_SdtTNUC007_CodigosSucursal_Modified = 1;
             gxTv_SdtTNUC007_CodigosSucursal_Empsucsequencial = value;
             SetDirty("Empsucsequencial");
          }

@@ -53,6 +53,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_MeiosPagamento_Empmeipagdescricao ;
          }
          set {
+            gxTv_SdtTNUC007_MeiosPagamento_Modified = 1;
             gxTv_SdtTNUC007_MeiosPagamento_Empmeipagdescricao = value;
             SetDirty("Empmeipagdescricao");
          }
@@ -66,6 +67,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_MeiosPagamento_Empmeipagcodigo ;
          }
          set {
+            gxTv_SdtTNUC007_MeiosPagamento_Modified = 1;
             gxTv_SdtTNUC007_MeiosPagamento_Empmeipagcodigo = value;
             SetDirty("Empmeipagcodigo");
          }

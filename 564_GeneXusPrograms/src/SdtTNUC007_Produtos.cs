@@ -105,6 +105,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_Produtos_Empchvcript ;
          }
          set {
+            gxTv_SdtTNUC007_Produtos_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Empchvcript = value;
             SetDirty("Empchvcript");
          }
@@ -119,6 +120,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtTNUC007_Produtos_Empchvlicenca_N = 0;
+            gxTv_SdtTNUC007_Produtos_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Empchvlicenca = value;
             SetDirty("Empchvlicenca");
          }
@@ -132,6 +134,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_Produtos_Empdadrelevantes ;
          }
          set {
+            gxTv_SdtTNUC007_Produtos_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Empdadrelevantes = value;
             SetDirty("Empdadrelevantes");
          }
@@ -145,6 +148,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_Produtos_Emplic ;
          }
          set {
+            gxTv_SdtTNUC007_Produtos_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Emplic = value;
             SetDirty("Emplic");
          }
@@ -158,6 +162,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_Produtos_Empambiente ;
          }
          set {
+            gxTv_SdtTNUC007_Produtos_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Empambiente = value;
             SetDirty("Empambiente");
          }
@@ -171,6 +176,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_Produtos_Empchaveparceiro ;
          }
          set {
+            gxTv_SdtTNUC007_Produtos_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Empchaveparceiro = value;
             SetDirty("Empchaveparceiro");
          }
@@ -184,6 +190,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_Produtos_Empstatuslicenca ;
          }
          set {
+            gxTv_SdtTNUC007_Produtos_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Empstatuslicenca = value;
             SetDirty("Empstatuslicenca");
          }
@@ -198,6 +205,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtTNUC007_Produtos_Empdatsollicenca_N = 0;
+            gxTv_SdtTNUC007_Produtos_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Empdatsollicenca = value;
             SetDirty("Empdatsollicenca");
          }
@@ -212,6 +220,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtTNUC007_Produtos_Empdatativacaolic_N = 0;
+            gxTv_SdtTNUC007_Produtos_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Empdatativacaolic = value;
             SetDirty("Empdatativacaolic");
          }
@@ -226,6 +235,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtTNUC007_Produtos_Empdatinativacaolic_N = 0;
+            gxTv_SdtTNUC007_Produtos_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Empdatinativacaolic = value;
             SetDirty("Empdatinativacaolic");
          }
@@ -239,6 +249,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_Produtos_Emplicmigradainhouse ;
          }
          set {
+            gxTv_SdtTNUC007_Produtos_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Emplicmigradainhouse = value;
             SetDirty("Emplicmigradainhouse");
          }
@@ -253,6 +264,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtTNUC007_Produtos_Empmodcomercial_N = 0;
+            gxTv_SdtTNUC007_Produtos_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Empmodcomercial = value;
             SetDirty("Empmodcomercial");
          }
@@ -267,6 +279,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtTNUC007_Produtos_Empwlativo_N = 0;
+            gxTv_SdtTNUC007_Produtos_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Empwlativo = value;
             SetDirty("Empwlativo");
          }
@@ -280,6 +293,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_Produtos_Procodigo ;
          }
          set {
+            gxTv_SdtTNUC007_Produtos_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Procodigo = value;
             SetDirty("Procodigo");
          }

@@ -69,6 +69,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtTNUC007_Produtos_Historico_Emphistusrcodigo_N = 0;
+            gxTv_SdtTNUC007_Produtos_Historico_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Historico_Emphistusrcodigo = value;
             SetDirty("Emphistusrcodigo");
          }
@@ -82,6 +83,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_Produtos_Historico_Emphistacao ;
          }
          set {
+            gxTv_SdtTNUC007_Produtos_Historico_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Historico_Emphistacao = value;
             SetDirty("Emphistacao");
          }
@@ -95,6 +97,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_Produtos_Historico_Emphistdatahora ;
          }
          set {
+            gxTv_SdtTNUC007_Produtos_Historico_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Historico_Emphistdatahora = value;
             SetDirty("Emphistdatahora");
          }
@@ -108,6 +111,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_Produtos_Historico_Emphistchaveparceiro ;
          }
          set {
+            gxTv_SdtTNUC007_Produtos_Historico_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Historico_Emphistchaveparceiro = value;
             SetDirty("Emphistchaveparceiro");
          }
@@ -121,6 +125,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_Produtos_Historico_Emphistmodcomercial ;
          }
          set {
+            gxTv_SdtTNUC007_Produtos_Historico_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Historico_Emphistmodcomercial = value;
             SetDirty("Emphistmodcomercial");
          }
@@ -134,6 +139,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_Produtos_Historico_Emphistambiente ;
          }
          set {
+            gxTv_SdtTNUC007_Produtos_Historico_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Historico_Emphistambiente = value;
             SetDirty("Emphistambiente");
          }
@@ -147,6 +153,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_Produtos_Historico_Emphiststatuslicenca ;
          }
          set {
+            gxTv_SdtTNUC007_Produtos_Historico_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Historico_Emphiststatuslicenca = value;
             SetDirty("Emphiststatuslicenca");
          }
@@ -160,6 +167,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_Produtos_Historico_Emphistsucstatus ;
          }
          set {
+            gxTv_SdtTNUC007_Produtos_Historico_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Historico_Emphistsucstatus = value;
             SetDirty("Emphistsucstatus");
          }
@@ -173,6 +181,7 @@ namespace GeneXus.Programs
             return gxTv_SdtTNUC007_Produtos_Historico_Emphistseq ;
          }
          set {
+            gxTv_SdtTNUC007_Produtos_Historico_Modified = 1;
             gxTv_SdtTNUC007_Produtos_Historico_Emphistseq = value;
             SetDirty("Emphistseq");
          }

@@ -56,6 +56,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtTNUC026_Empresas_Pdefchhoreliminado_N = 0;
+            gxTv_SdtTNUC026_Empresas_Modified = 1;
             gxTv_SdtTNUC026_Empresas_Pdefchhoreliminado = value;
             SetDirty("Pdefchhoreliminado");
          }
@@ -70,6 +71,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtTNUC026_Empresas_Empcodigo_N = 0;
+            gxTv_SdtTNUC026_Empresas_Modified = 1;
             gxTv_SdtTNUC026_Empresas_Empcodigo = value;
             SetDirty("Empcodigo");
          }

@@ -75,7 +75,7 @@ namespace GeneXus.Programs.Tests
 			Company(901, "Rango SA");
 			GxContext context = Context();
 			SdtTCAE001 cae = new SdtTCAE001(context) { gxTpr_Caeseq = 901, gxTpr_Caeruc = "210000000012", gxTpr_Caeid = 90000001, gxTpr_Caeserie = "A", gxTpr_Caenroini = 1, gxTpr_Caenrofim = 1000, gxTpr_Caepadrao = "S", gxTpr_Caetipocfe = 101, gxTpr_Caedtaautorizacao = new System.DateTime(2024, 1, 2), gxTpr_Caedtavencimento = new System.DateTime(2026, 1, 2) };
-			cae.gxTpr_Rangos.Add(new SdtTCAE001_Rangos(context) { gxTpr_Fxacodigo = 1, gxTpr_Empcodigo = 901, gxTpr_Fxaapelido = "Caja 1", gxTpr_Empcaenroini = 1, gxTpr_Empcaenrofim = 500, gxTpr_Empcaeproxnumutilizar = 1, gxTpr_Modified = 1 });
+			cae.gxTpr_Rangos.Add(new SdtTCAE001_Rangos(context) { gxTpr_Fxacodigo = 1, gxTpr_Empcodigo = 901, gxTpr_Fxaapelido = "Caja 1", gxTpr_Empcaenroini = 1, gxTpr_Empcaenrofim = 500, gxTpr_Empcaeproxnumutilizar = 1 });
 			cae.Save();
 			Assert.True(cae.Success());
 			context.CommitDataStores();
@@ -95,7 +95,7 @@ namespace GeneXus.Programs.Tests
 		{
 			GxContext context = Context();
 			SdtTCFE003 currency = new SdtTCFE003(context) { gxTpr_Mdasequencial = 701, gxTpr_Mdacodigo = "USD", gxTpr_Mdadescricao = "Dólar", gxTpr_Mdabcubuscar = "S", gxTpr_Mdabcugrupo = 1, gxTpr_Mdabcucotventa = 39.5m };
-			currency.gxTpr_Historico.Add(new SdtTCFE003_Historico(context) { gxTpr_Histmdabcufecha = new System.DateTime(2024, 3, 1), gxTpr_Histmdacodigo = "USD", gxTpr_Histmdabcucotventa = 39.25m, gxTpr_Modified = 1 });
+			currency.gxTpr_Historico.Add(new SdtTCFE003_Historico(context) { gxTpr_Histmdabcufecha = new System.DateTime(2024, 3, 1), gxTpr_Histmdacodigo = "USD", gxTpr_Histmdabcucotventa = 39.25m });
 			currency.Save();
 			Assert.True(currency.Success());
 			context.CommitDataStores();

@@ -152,13 +152,13 @@ namespace GeneXus.Programs {
          A981EmpEmailTimeout = (short)(obj100.gxTpr_Empemailtimeout);
          A979EmpEmailArchivos = obj100.gxTpr_Empemailarchivos;
          n979EmpEmailArchivos = false;
-         A1941EmpEmailEstado = (short)(obj100.gxTpr_Empemailestado);
+         A1941EmpEmailEstado = (obj100.gxTpr_Empemailestado);
          A1942EmpEmailIsGoogle = obj100.gxTpr_Empemailisgoogle;
          A1943EmpEmailIsOAuth = obj100.gxTpr_Empemailisoauth;
          A980EmpEmlEntAuthMethod = (short)(obj100.gxTpr_Empemlentauthmethod);
          A2089EmpEmlEntMailKitAuth = obj100.gxTpr_Empemlentmailkitauth;
          n2089EmpEmlEntMailKitAuth = false;
-         A1947EmpEmlEstado = (short)(obj100.gxTpr_Empemlestado);
+         A1947EmpEmlEstado = (obj100.gxTpr_Empemlestado);
          A1948EmpEmlIsGoogle = obj100.gxTpr_Empemlisgoogle;
          A1949EmpEmlIsOAuth = obj100.gxTpr_Empemlisoauth;
          A997RutWebSincronizar = obj100.gxTpr_Rutwebsincronizar;
@@ -196,7 +196,7 @@ namespace GeneXus.Programs {
          Z166EmpEmailPort = (short)(obj100.gxTpr_Empemailport_Z);
          Z981EmpEmailTimeout = (short)(obj100.gxTpr_Empemailtimeout_Z);
          Z979EmpEmailArchivos = obj100.gxTpr_Empemailarchivos_Z;
-         Z1941EmpEmailEstado = (short)(obj100.gxTpr_Empemailestado_Z);
+         Z1941EmpEmailEstado = (obj100.gxTpr_Empemailestado_Z);
          Z1942EmpEmailIsGoogle = obj100.gxTpr_Empemailisgoogle_Z;
          Z1943EmpEmailIsOAuth = obj100.gxTpr_Empemailisoauth_Z;
          Z1971EmpEmailAuthContaSeq = (short)(obj100.gxTpr_Empemailauthcontaseq_Z);
@@ -211,7 +211,7 @@ namespace GeneXus.Programs {
          Z463EmpEmlEntAutentica = obj100.gxTpr_Empemlentautentica_Z;
          Z974EmpEmlEntGravar = obj100.gxTpr_Empemlentgravar_Z;
          Z975EmpEmlEntDirGravar = obj100.gxTpr_Empemlentdirgravar_Z;
-         Z1947EmpEmlEstado = (short)(obj100.gxTpr_Empemlestado_Z);
+         Z1947EmpEmlEstado = (obj100.gxTpr_Empemlestado_Z);
          Z1948EmpEmlIsGoogle = obj100.gxTpr_Empemlisgoogle_Z;
          Z1949EmpEmlIsOAuth = obj100.gxTpr_Empemlisoauth_Z;
          Z1970EmpEmlAuthContaSeq = (short)(obj100.gxTpr_Empemlauthcontaseq_Z);

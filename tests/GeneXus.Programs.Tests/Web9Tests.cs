@@ -62,5 +62,26 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains(other.GetMessages().Cast<SdtMessages_Message>(), m => m.gxTpr_Description == "No existe 'Cadastro de Empresas'.");
 			context.RollbackDataStores("tests");
 		}
+
+		[Fact]
+		public void TheRutComponentSavesARutWithItsNotificationsAndRefusesOneWithoutBusinessName()
+		{
+			GxContext context = Context();
+			SdtTNUC007RUT rut = new SdtTNUC007RUT(context) { gxTpr_Empruc = "219000000025", gxTpr_Emprazsocial = "Empresa Nueva SA", gxTpr_Empstatus = 1, gxTpr_Empvldnumreferencia = "N", gxTpr_Empemailestado = "A", gxTpr_Empemlestado = "A" };
+			rut.gxTpr_Notificacoes.Add(new SdtTNUC007RUT_Notificacoes(context) { gxTpr_Empnotacao = 2, gxTpr_Empnotmodo = 2 });
+			rut.Save();
+			Assert.True(rut.Success(), string.Join("; ", rut.GetMessages().Cast<SdtMessages_Message>().Select(m => m.gxTpr_Description)));
+			context.CommitDataStores();
+			SdtTNUC007RUT read = new SdtTNUC007RUT(context);
+			read.Load("219000000025");
+			Assert.Equal("Empresa Nueva SA", read.gxTpr_Emprazsocial.Trim());
+			Assert.Equal(2, read.gxTpr_Notificacoes.Item(1).gxTpr_Empnotmodo);
+
+			SdtTNUC007RUT other = new SdtTNUC007RUT(context) { gxTpr_Empruc = "219000000033", gxTpr_Empstatus = 1, gxTpr_Empvldnumreferencia = "N", gxTpr_Empemailestado = "A", gxTpr_Empemlestado = "A" };
+			other.Save();
+			Assert.False(other.Success());
+			Assert.Contains(other.GetMessages().Cast<SdtMessages_Message>(), m => m.gxTpr_Description == "Razón Social es obligatorio");
+			context.RollbackDataStores("tests");
+		}
 	}
 }

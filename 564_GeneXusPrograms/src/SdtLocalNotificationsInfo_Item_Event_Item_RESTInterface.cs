@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using GeneXus.Utils;
-namespace EldeRen.Core.elderen.sd.notifications
+namespace GeneXus.Core.genexus.sd.notifications
 {
    #region Rest interface
    [DataContract(Name="LocalNotificationsInfo.Item.Event.Item" , Namespace="")]

@@ -222,3 +222,4 @@ namespace java.sql { internal static partial class NamespaceMarker { } }
 namespace java.util { internal static partial class NamespaceMarker { } }
 namespace log4net { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.PreparedStatements { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Links { internal static partial class NamespaceMarker { } }

@@ -1,23 +1,23 @@
 using System;
 using System.Collections;
-using EldeRen.Application;
-using EldeRen.Cache;
-using EldeRen.Data;
-using EldeRen.Messages;
-using EldeRen.Procedure;
-using EldeRen.Metadata;
-using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Objects;
-using EldeRen.Services;
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data;
+using GeneXus.Messages;
+using GeneXus.Procedure;
+using GeneXus.Metadata;
+using GeneXus.Utils;
+using GeneXus.Resources;
+using GeneXus.Objects;
+using GeneXus.Services;
 using System.Xml.Serialization;
 using System.Xml;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using EldeRen.Web.Security;
-using EldeRen.Core.elderen.common.notifications;
+using GeneXus.Web.Security;
+using GeneXus.Core.genexus.common.notifications;
 
-namespace EldeRen.Core.elderen.common
+namespace GeneXus.Core.genexus.common
 {
    /// <summary>
    /// Route-directions request: start and end points, optional waypoints and their reordering,

@@ -6,10 +6,10 @@ using System.ServiceModel;
 using System.Web.Services;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using EldeRen.Application;
-using EldeRen.Utils;
-using EldeRen.Web.Security;
-namespace EldeRen.Core.elderen.common
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Web.Security;
+namespace GeneXus.Core.genexus.common
 {
 	/// <summary>
 	/// Route record serialized to XML, SOAP, JSON and REST; advisory notices may be null and are
@@ -28,7 +28,7 @@ namespace EldeRen.Core.elderen.common
 			gxTv_SdtRoute_Distance = (decimal)(0);
 			gxTv_SdtRoute_Expectedtraveltime = (decimal)(0);
 			gxTv_SdtRoute_Transporttype = "";
-			gxTv_SdtRoute_Geoline = new EldeRen.Utils.Geospatial("");
+			gxTv_SdtRoute_Geoline = new GeneXus.Utils.Geospatial("");
 		}
 
 		public SdtRoute( IGxContext context )
@@ -229,7 +229,7 @@ namespace EldeRen.Core.elderen.common
 
 		[SoapElement(ElementName="geoline")]
 		[XmlElement(ElementName="geoline", IsNullable=false)]
-		public EldeRen.Utils.Geospatial gxTpr_Geoline
+		public GeneXus.Utils.Geospatial gxTpr_Geoline
 		{
 			get {
 				return gxTv_SdtRoute_Geoline; 
@@ -258,7 +258,7 @@ namespace EldeRen.Core.elderen.common
 			// The notices field itself stays null; only the null flag is set here.
 			gxTv_SdtRoute_Advisorynotices_N = true;
 			gxTv_SdtRoute_Transporttype = "";
-			gxTv_SdtRoute_Geoline = new EldeRen.Utils.Geospatial("");
+			gxTv_SdtRoute_Geoline = new GeneXus.Utils.Geospatial("");
 			return  ;
 		}
 
@@ -277,12 +277,12 @@ namespace EldeRen.Core.elderen.common
 		protected decimal gxTv_SdtRoute_Expectedtraveltime;
  
 		protected string gxTv_SdtRoute_Transporttype;
-		protected EldeRen.Utils.Geospatial gxTv_SdtRoute_Geoline;
+		protected GeneXus.Utils.Geospatial gxTv_SdtRoute_Geoline;
 		#endregion
 
 		#region Static TypeMetadata
 
-		protected override EldeRen.Utils.GXTypeInfo TypeInfo {
+		protected override GeneXus.Utils.GXTypeInfo TypeInfo {
 			get {return _typeProps;}
 			set {_typeProps = value;}
 		}
@@ -362,7 +362,7 @@ namespace EldeRen.Core.elderen.common
 		{
 			get { return sdt.gxTpr_Geoline.ToString(); }
 			
-			set { sdt.gxTpr_Geoline = new EldeRen.Utils.Geospatial(value); }
+			set { sdt.gxTpr_Geoline = new GeneXus.Utils.Geospatial(value); }
 		}
 
 		#endregion

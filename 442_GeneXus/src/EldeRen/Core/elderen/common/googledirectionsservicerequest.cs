@@ -1,10 +1,10 @@
 using System.Web.Services;
 using System.Xml.Serialization;
-using EldeRen.Application;
-using EldeRen.Data.NTier;
-using EldeRen.Procedure;
-using EldeRen.Utils;
-namespace EldeRen.Core.elderen.common
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Core.genexus.common
 {
 	/// <summary>
 	/// Public entry for a directions request; it delegates the HTTP call and parsing to

@@ -1,12 +1,12 @@
 using System;
 using System.Web.Services;
 using System.Xml.Serialization;
-using EldeRen.Application;
-using EldeRen.Data.NTier;
-using EldeRen.Procedure;
-using EldeRen.Utils;
-using EldeRen.Http.Client;
-namespace EldeRen.Core.elderen.common
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Http.Client;
+namespace GeneXus.Core.genexus.common
 {
 	/// <summary>
 	/// Builds the Directions API query from the request parameters, sends one GET over HTTPS, and
@@ -138,7 +138,7 @@ namespace EldeRen.Core.elderen.common
 				AV21GXV1 = 1;
 				while ( AV21GXV1 <= AV10DirectionsRequestParameters.gxTpr_Additionalparameters.Count )
 				{
-					AV13KeyValue = ((EldeRen.Core.elderen.common.notifications.SdtConfigurationProperty)AV10DirectionsRequestParameters.gxTpr_Additionalparameters.Item(AV21GXV1));
+					AV13KeyValue = ((GeneXus.Core.genexus.common.notifications.SdtConfigurationProperty)AV10DirectionsRequestParameters.gxTpr_Additionalparameters.Item(AV21GXV1));
 					AV18queryString = AV18queryString + "&" + AV13KeyValue.gxTpr_Propertyname + "=" + AV13KeyValue.gxTpr_Propertyvalue;
 					AV21GXV1 = (int)(AV21GXV1+1);
 				}
@@ -149,7 +149,7 @@ namespace EldeRen.Core.elderen.common
 		{
 			/* 'PREPARE HTTP REQUEST' Routine */
 			returnInSub = false;
-			AV8APIKey = new EldeRen.Core.elderen.common.configuration.SdtConfigurationManager(context).getvalue("GoogleApiKey");
+			AV8APIKey = new GeneXus.Core.genexus.common.configuration.SdtConfigurationManager(context).getvalue("GoogleApiKey");
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( AV8APIKey)) )
 			{
 				// Logs the problem and sets returnInSub so ExecutePrivate stops before building
@@ -180,7 +180,7 @@ namespace EldeRen.Core.elderen.common
 			AV17longitudeStr = "";
 			AV20waypoints = "";
 			GXt_char2 = "";
-			AV13KeyValue = new EldeRen.Core.elderen.common.notifications.SdtConfigurationProperty(context);
+			AV13KeyValue = new GeneXus.Core.genexus.common.notifications.SdtConfigurationProperty(context);
 		}
 
 		private int AV21GXV1 ;
@@ -197,7 +197,7 @@ namespace EldeRen.Core.elderen.common
 		private SdtDirectionsRequestParameters AV10DirectionsRequestParameters ;
 		private SdtDirections AV9Directions ;
 		private SdtDirections GXt_SdtDirections1 ;
-		private EldeRen.Core.elderen.common.notifications.SdtConfigurationProperty AV13KeyValue ;
+		private GeneXus.Core.genexus.common.notifications.SdtConfigurationProperty AV13KeyValue ;
 		private SdtDirections aP1_Directions ;
 	}
 

@@ -3,13 +3,13 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
-using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Cryptography;
+using GeneXus.Utils;
+using GeneXus.Resources;
+using GeneXus.Application;
+using GeneXus.Metadata;
+using GeneXus.Cryptography;
 using System.ServiceModel;
-namespace EldeRen.Core.elderen.common {
+namespace GeneXus.Core.genexus.common {
 /// <summary>
 /// Holds one leg of a route: its steps, duration and distance. Element and type names in XML carry
 /// dots, so they must match the service's wire names exactly.

@@ -3,13 +3,13 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
-using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Cryptography;
+using GeneXus.Utils;
+using GeneXus.Resources;
+using GeneXus.Application;
+using GeneXus.Metadata;
+using GeneXus.Cryptography;
 using System.ServiceModel;
-namespace EldeRen.Core.elderen.common {
+namespace GeneXus.Core.genexus.common {
 /// <summary>
 /// The leg's duration as a whole number in a long.
 /// </summary>

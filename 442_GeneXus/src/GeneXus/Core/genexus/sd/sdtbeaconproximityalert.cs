@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using GeneXus.Utils;
-using GeneXus.Reflection;
 using GeneXus.Application;
 using GeneXus.Mail;
 using GeneXus.Mime;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using GeneXus.Utils;
-using GeneXus.Reflection;
 using GeneXus.Application;
 using GeneXus.Mail;
 using GeneXus.Mime;

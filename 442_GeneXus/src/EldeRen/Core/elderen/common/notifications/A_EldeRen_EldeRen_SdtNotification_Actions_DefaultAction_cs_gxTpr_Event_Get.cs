@@ -1,12 +1,12 @@
-using EldeRen.Application;
-using EldeRen.Utils;
-using EldeRen.Resources;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Resources;
 using System;
 using System.Collections;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;
-namespace EldeRen.Core.elderen.common.notifications
+namespace GeneXus.Core.genexus.common.notifications
 {
    /// <summary>
    /// XML-serializable default action, holding only the event raised when the notification itself
@@ -63,14 +63,14 @@ namespace EldeRen.Core.elderen.common.notifications
 
       [XmlElement(ElementName = "Event")]
       [SoapElement(ElementName = "Event" )]
-      public EldeRen.Core.SdtEvent gxTpr_Event
+      public GeneXus.Core.genexus.common.notifications.SdtEvent gxTpr_Event
       {
          get {
             // Lazy creation means a read makes the event non-null, and from then on it is included
             // in JSON.
             if ( gxTv_SdtNotification_Actions_DefaultAction_Event == null )
             {
-               gxTv_SdtNotification_Actions_DefaultAction_Event = new EldeRen.Core.SdtEvent(context);
+               gxTv_SdtNotification_Actions_DefaultAction_Event = new GeneXus.Core.genexus.common.notifications.SdtEvent(context);
                // Marked dirty only when created, unlike the Actions getter, which marks on every
                // read.
                SetDirty("Event");
@@ -128,7 +128,7 @@ namespace EldeRen.Core.elderen.common.notifications
 
       }
 
-      protected EldeRen.Core.SdtEvent gxTv_SdtNotification_Actions_DefaultAction_Event=null ;
+      protected GeneXus.Core.genexus.common.notifications.SdtEvent gxTv_SdtNotification_Actions_DefaultAction_Event=null ;
       [SoapIgnore]
       [XmlIgnore]
       private static GXTypeInfo _typeProps;
@@ -144,7 +144,7 @@ namespace EldeRen.Core.elderen.common.notifications
    }
 
    [DataContractAttribute( Name = @"Notification.Actions.DefaultAction", Namespace = "EldeRen")]
-   [EldeRen.Utils.GxJsonSerialization("default")]
+   [GeneXus.Utils.GxJsonSerialization("default")]
    public class SdtNotification_Actions_DefaultAction_RESTInterface : GxGenericCollectionItem<SdtNotification_Actions_DefaultAction>, System.Web.SessionState.IRequiresSessionState
    {
       public SdtNotification_Actions_DefaultAction_RESTInterface( ) : base()
@@ -158,11 +158,11 @@ namespace EldeRen.Core.elderen.common.notifications
       #region Rest Properties
       [DataMemberAttribute( Name = "Event", Order = 0, EmitDefaultValue = false )]
 
-      public  EldeRen.Core.SdtEvent_RESTInterface gxTpr_Event
+      public  GeneXus.Core.genexus.common.notifications.SdtEvent_RESTInterface gxTpr_Event
       {
          get {
             // Checks the field first so serializing an unset event does not create one.
-            if ( sdt.ShouldSerializegxTpr_Event_Json()) return new EldeRen.Core.SdtEvent_RESTInterface(sdt.gxTpr_Event); else return null;		}
+            if ( sdt.ShouldSerializegxTpr_Event_Json()) return new GeneXus.Core.genexus.common.notifications.SdtEvent_RESTInterface(sdt.gxTpr_Event); else return null;		}
 
          set {
             // A null value throws; use the SetNull method on the underlying type to clear the

@@ -1,12 +1,12 @@
-using EldeRen.Application;
-using EldeRen.Utils;
-using EldeRen.Resources;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Resources;
 using System;
 using System.Collections;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;
-namespace EldeRen.Core.elderen.common.notifications
+namespace GeneXus.Core.genexus.common.notifications
 {
    /// <summary>
    /// XML-serializable actions of a notification: one optional default action and a list of custom
@@ -68,14 +68,14 @@ namespace EldeRen.Core.elderen.common.notifications
 
       [XmlElement(ElementName = "DefaultAction")]
       [SoapElement(ElementName = "DefaultAction" )]
-      public EldeRen.Core.elderen.common.notifications.SdtNotification_Actions_DefaultAction gxTpr_Defaultaction
+      public GeneXus.Core.genexus.common.notifications.SdtNotification_Actions_DefaultAction gxTpr_Defaultaction
       {
          // Reading this property creates the default action if missing and clears its null flag,
          // so a plain read makes it count as set.
          get {
             if ( gxTv_SdtNotification_Actions_Defaultaction == null )
             {
-               gxTv_SdtNotification_Actions_Defaultaction = new EldeRen.Core.elderen.common.notifications.SdtNotification_Actions_DefaultAction(context);
+               gxTv_SdtNotification_Actions_Defaultaction = new GeneXus.Core.genexus.common.notifications.SdtNotification_Actions_DefaultAction(context);
             }
             gxTv_SdtNotification_Actions_Defaultaction_N = false;
             // SetDirty runs on every read, not only when the object is created.
@@ -121,7 +121,7 @@ namespace EldeRen.Core.elderen.common.notifications
       [XmlArray(ElementName = "CustomUIActions" )]
       [XmlArrayItemAttribute(ElementName="Action" , IsNullable=false )]
       [SoapElement(ElementName = "CustomUIActions" )]
-      public GXBaseCollection<EldeRen.Core.elderen.common.notifications.SdtNotification_Actions_Action> gxTpr_Customuiactions
+      public GXBaseCollection<GeneXus.Core.genexus.common.notifications.SdtNotification_Actions_Action> gxTpr_Customuiactions
       {
          // Like the default action, a read creates an empty collection; unlike it, the null flag
          // is not cleared here.
@@ -130,7 +130,7 @@ namespace EldeRen.Core.elderen.common.notifications
             {
                // The collection is created with the item type name "Notification.Actions.Action"
                // so its items serialize as that type.
-               gxTv_SdtNotification_Actions_Customuiactions = new GXBaseCollection<EldeRen.Core.elderen.common.notifications.SdtNotification_Actions_Action>( context, "Notification.Actions.Action", "");
+               gxTv_SdtNotification_Actions_Customuiactions = new GXBaseCollection<GeneXus.Core.genexus.common.notifications.SdtNotification_Actions_Action>( context, "Notification.Actions.Action", "");
             }
             SetDirty("Customuiactions");
             return gxTv_SdtNotification_Actions_Customuiactions ;
@@ -188,8 +188,8 @@ namespace EldeRen.Core.elderen.common.notifications
 
       }
 
-      protected EldeRen.Core.elderen.common.notifications.SdtNotification_Actions_DefaultAction gxTv_SdtNotification_Actions_Defaultaction=null ;
-      protected GXBaseCollection<EldeRen.Core.elderen.common.notifications.SdtNotification_Actions_Action> gxTv_SdtNotification_Actions_Customuiactions=null ;
+      protected GeneXus.Core.genexus.common.notifications.SdtNotification_Actions_DefaultAction gxTv_SdtNotification_Actions_Defaultaction=null ;
+      protected GXBaseCollection<GeneXus.Core.genexus.common.notifications.SdtNotification_Actions_Action> gxTv_SdtNotification_Actions_Customuiactions=null ;
       [SoapIgnore]
       [XmlIgnore]
       private static GXTypeInfo _typeProps;
@@ -205,7 +205,7 @@ namespace EldeRen.Core.elderen.common.notifications
    }
 
    [DataContractAttribute( Name = @"Notification.Actions", Namespace = "EldeRen")]
-   [EldeRen.Utils.GxJsonSerialization("default")]
+   [GeneXus.Utils.GxJsonSerialization("default")]
    public class SdtNotification_Actions_RESTInterface : GxGenericCollectionItem<SdtNotification_Actions>, System.Web.SessionState.IRequiresSessionState
    {
       public SdtNotification_Actions_RESTInterface( ) : base()
@@ -219,12 +219,12 @@ namespace EldeRen.Core.elderen.common.notifications
       #region Rest Properties
       [DataMemberAttribute( Name = "DefaultAction", Order = 0, EmitDefaultValue = false )]
 
-      public  EldeRen.Core.elderen.common.notifications.SdtNotification_Actions_DefaultAction_RESTInterface gxTpr_Defaultaction
+      public  GeneXus.Core.genexus.common.notifications.SdtNotification_Actions_DefaultAction_RESTInterface gxTpr_Defaultaction
       {
          get {
             // Checked before the getter is touched so serializing does not create an empty default
             // action as a side effect.
-            if ( sdt.ShouldSerializegxTpr_Defaultaction_Json()) return new EldeRen.Core.elderen.common.notifications.SdtNotification_Actions_DefaultAction_RESTInterface(sdt.gxTpr_Defaultaction); else return null;		}
+            if ( sdt.ShouldSerializegxTpr_Defaultaction_Json()) return new GeneXus.Core.genexus.common.notifications.SdtNotification_Actions_DefaultAction_RESTInterface(sdt.gxTpr_Defaultaction); else return null;		}
 
          set {
             sdt.gxTpr_Defaultaction = value.sdt;
@@ -234,11 +234,11 @@ namespace EldeRen.Core.elderen.common.notifications
 
       [DataMemberAttribute( Name = "CustomUIActions", Order = 1, EmitDefaultValue = false )]
 
-      public GxGenericCollection< EldeRen.Core.elderen.common.notifications.SdtNotification_Actions_Action_RESTInterface> gxTpr_Customuiactions
+      public GxGenericCollection< GeneXus.Core.genexus.common.notifications.SdtNotification_Actions_Action_RESTInterface> gxTpr_Customuiactions
       {
          get {
             // The collection wrapper is rebuilt on every read from the current items.
-            if ( sdt.ShouldSerializegxTpr_Customuiactions_GxSimpleCollection_Json()) return new GxGenericCollection< EldeRen.Core.elderen.common.notifications.SdtNotification_Actions_Action_RESTInterface>(sdt.gxTpr_Customuiactions); else return null;		}
+            if ( sdt.ShouldSerializegxTpr_Customuiactions_GxSimpleCollection_Json()) return new GxGenericCollection< GeneXus.Core.genexus.common.notifications.SdtNotification_Actions_Action_RESTInterface>(sdt.gxTpr_Customuiactions); else return null;		}
 
          set {
             // Incoming items are loaded into the existing collection, creating it through the

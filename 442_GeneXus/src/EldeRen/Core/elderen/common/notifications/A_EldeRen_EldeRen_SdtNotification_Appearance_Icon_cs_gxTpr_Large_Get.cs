@@ -1,12 +1,12 @@
-using EldeRen.Application;
-using EldeRen.Utils;
-using EldeRen.Resources;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Resources;
 using System;
 using System.Collections;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;
-namespace EldeRen.Core.elderen.common.notifications
+namespace GeneXus.Core.genexus.common.notifications
 {
    /// <summary>
    /// XML-serializable form of the notification icon with a large and a small image reference.
@@ -152,7 +152,7 @@ namespace EldeRen.Core.elderen.common.notifications
    /// REST wrapper for the icon; reads trim trailing blanks, writes store the value unchanged.
    /// </summary>
    [DataContractAttribute( Name = @"Notification.Appearance.Icon", Namespace = "EldeRen")]
-   [EldeRen.Utils.GxJsonSerialization("default")]
+   [GeneXus.Utils.GxJsonSerialization("default")]
    public class SdtNotification_Appearance_Icon_RESTInterface : GxGenericCollectionItem<SdtNotification_Appearance_Icon>, System.Web.SessionState.IRequiresSessionState
    {
       public SdtNotification_Appearance_Icon_RESTInterface( ) : base()

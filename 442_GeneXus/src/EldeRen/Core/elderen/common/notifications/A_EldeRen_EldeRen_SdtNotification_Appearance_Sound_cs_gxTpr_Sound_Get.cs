@@ -1,12 +1,12 @@
-using EldeRen.Application;
-using EldeRen.Utils;
-using EldeRen.Resources;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Resources;
 using System;
 using System.Collections;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;
-namespace EldeRen.Core.elderen.common.notifications
+namespace GeneXus.Core.genexus.common.notifications
 {
    /// <summary>
    /// XML-serializable sound setting: a flag plus an optional custom sound name.
@@ -143,7 +143,7 @@ namespace EldeRen.Core.elderen.common.notifications
    /// REST wrapper for the sound setting.
    /// </summary>
    [DataContractAttribute( Name = @"Notification.Appearance.Sound", Namespace = "EldeRen")]
-   [EldeRen.Utils.GxJsonSerialization("default")]
+   [GeneXus.Utils.GxJsonSerialization("default")]
    public class SdtNotification_Appearance_Sound_RESTInterface : GxGenericCollectionItem<SdtNotification_Appearance_Sound>, System.Web.SessionState.IRequiresSessionState
    {
       public SdtNotification_Appearance_Sound_RESTInterface( ) : base()

@@ -1,11 +1,11 @@
-using EldeRen.Application;
-using EldeRen.Utils;
-using EldeRen.Resources;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Resources;
 using System;
 using System.Collections;
 using System.ServiceModel;
 using System.Xml.Serialization;
-namespace EldeRen.Core.elderen.common.notifications
+namespace GeneXus.Core.genexus.common.notifications
 {
    /// <summary>
    /// XML-serializable custom action button: an event, an id, localized text and an icon.
@@ -77,13 +77,13 @@ namespace EldeRen.Core.elderen.common.notifications
 
       [XmlElement(ElementName = "Event")]
       [SoapElement(ElementName = "Event" )]
-      public EldeRen.Core.SdtEvent gxTpr_Event
+      public GeneXus.Core.genexus.common.notifications.SdtEvent gxTpr_Event
       {
          get {
             // Reading creates an empty event, which makes it appear in the next JSON output.
             if ( gxTv_SdtNotification_Actions_Action_Event == null )
             {
-               gxTv_SdtNotification_Actions_Action_Event = new EldeRen.Core.SdtEvent(context);
+               gxTv_SdtNotification_Actions_Action_Event = new GeneXus.Core.genexus.common.notifications.SdtEvent(context);
                SetDirty("Event");
             }
             return gxTv_SdtNotification_Actions_Action_Event ;
@@ -139,14 +139,14 @@ namespace EldeRen.Core.elderen.common.notifications
 
       [XmlElement(ElementName = "Text")]
       [SoapElement(ElementName = "Text" )]
-      public EldeRen.Core.SdtLocalizedText gxTpr_Text
+      public GeneXus.Core.genexus.common.notifications.SdtLocalizedText gxTpr_Text
       {
          get {
             // Like Event, reading Text creates it, so inspect with IsNull to avoid adding an empty
             // text to the output.
             if ( gxTv_SdtNotification_Actions_Action_Text == null )
             {
-               gxTv_SdtNotification_Actions_Action_Text = new EldeRen.Core.SdtLocalizedText(context);
+               gxTv_SdtNotification_Actions_Action_Text = new GeneXus.Core.genexus.common.notifications.SdtLocalizedText(context);
                SetDirty("Text");
             }
             return gxTv_SdtNotification_Actions_Action_Text ;
@@ -231,8 +231,8 @@ namespace EldeRen.Core.elderen.common.notifications
 
       }
 
-      protected EldeRen.Core.SdtEvent gxTv_SdtNotification_Actions_Action_Event=null ;
-      protected EldeRen.Core.SdtLocalizedText gxTv_SdtNotification_Actions_Action_Text=null ;
+      protected GeneXus.Core.genexus.common.notifications.SdtEvent gxTv_SdtNotification_Actions_Action_Event=null ;
+      protected GeneXus.Core.genexus.common.notifications.SdtLocalizedText gxTv_SdtNotification_Actions_Action_Text=null ;
       [SoapIgnore]
       [XmlIgnore]
       private static GXTypeInfo _typeProps;

@@ -1,12 +1,12 @@
-using EldeRen.Utils;
+using GeneXus.Utils;
 using System.Runtime.Serialization;
-namespace EldeRen.Core.elderen.common.notifications {
+namespace GeneXus.Core.genexus.common.notifications {
    /// <summary>
    /// REST wrapper around SdtNotification_Appearance; every property reads and writes through the
    /// wrapped sdt instance, so the wrapper holds no state of its own.
    /// </summary>
    [System.Runtime.Serialization.DataContractAttribute( Name = @"Notification.Appearance", Namespace = "EldeRen")]
-   [EldeRen.Utils.GxJsonSerialization("default")]
+   [GeneXus.Utils.GxJsonSerialization("default")]
    public class SdtNotification_Appearance_RESTInterface : GxGenericCollectionItem<SdtNotification_Appearance>, System.Web.SessionState.IRequiresSessionState
    {
       public SdtNotification_Appearance_RESTInterface( ) : base()
@@ -54,12 +54,12 @@ namespace EldeRen.Core.elderen.common.notifications {
       /// </summary>
       [System.Runtime.Serialization.DataMemberAttribute( Name = "Icon", Order = 2, EmitDefaultValue = false )]
 
-      public  EldeRen.Core.elderen.common.notifications.SdtNotification_Appearance_Icon_RESTInterface gxTpr_Icon
+      public  GeneXus.Core.genexus.common.notifications.SdtNotification_Appearance_Icon_RESTInterface gxTpr_Icon
       {
          get {
             // A new wrapper is built on every read, so changes made to a returned wrapper's sdt
             // still reach the same underlying Icon object.
-            if ( sdt.ShouldSerializegxTpr_Icon_Json()) return new EldeRen.Core.elderen.common.notifications.SdtNotification_Appearance_Icon_RESTInterface(sdt.gxTpr_Icon); else return null;		}
+            if ( sdt.ShouldSerializegxTpr_Icon_Json()) return new GeneXus.Core.genexus.common.notifications.SdtNotification_Appearance_Icon_RESTInterface(sdt.gxTpr_Icon); else return null;		}
 
          set {
             // A null value throws here, because value.sdt is read without a check.
@@ -70,12 +70,12 @@ namespace EldeRen.Core.elderen.common.notifications {
 
       [System.Runtime.Serialization.DataMemberAttribute( Name = "Sound", Order = 3, EmitDefaultValue = false )]
 
-      public  EldeRen.Core.elderen.common.notifications.SdtNotification_Appearance_Sound_RESTInterface gxTpr_Sound
+      public  GeneXus.Core.genexus.common.notifications.SdtNotification_Appearance_Sound_RESTInterface gxTpr_Sound
       {
          get {
             // Sound is omitted unless the wrapped appearance says it should be serialized; the
             // getter never creates a Sound itself.
-            if ( sdt.ShouldSerializegxTpr_Sound_Json()) return new EldeRen.Core.elderen.common.notifications.SdtNotification_Appearance_Sound_RESTInterface(sdt.gxTpr_Sound); else return null;		}
+            if ( sdt.ShouldSerializegxTpr_Sound_Json()) return new GeneXus.Core.genexus.common.notifications.SdtNotification_Appearance_Sound_RESTInterface(sdt.gxTpr_Sound); else return null;		}
 
          set {
             // As with Icon, a null assignment throws rather than clearing the sound.

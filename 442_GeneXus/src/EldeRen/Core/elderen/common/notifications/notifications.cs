@@ -5,10 +5,10 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using EldeRen.Application;
-using EldeRen.Utils;
+using GeneXus.Application;
+using GeneXus.Utils;
 using System.Xml;
-namespace EldeRen.Core.elderen.common.notifications
+namespace GeneXus.Core.genexus.common.notifications
 {
 	[XmlRoot(ElementName="Event")]
 	[XmlType(TypeName="Event", Namespace="EldeRen" )]
@@ -195,7 +195,7 @@ namespace EldeRen.Core.elderen.common.notifications
 
 		protected bool gxTv_SdtEvent_Parameters_N;
 
-		protected EldeRen.Utils.GXBaseCollection<SdtEvent_Parameter> gxTv_SdtEvent_Parameters = null ;
+		protected GeneXus.Utils.GXBaseCollection<SdtEvent_Parameter> gxTv_SdtEvent_Parameters = null ;
 
 		#endregion
 

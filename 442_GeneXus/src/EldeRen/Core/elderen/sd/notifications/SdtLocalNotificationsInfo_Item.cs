@@ -2,12 +2,12 @@ using System;
 using System.Collections;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using EldeRen.Application;
-using EldeRen.Utils;
+using GeneXus.Application;
+using GeneXus.Utils;
 using GxClasses.Web;
-using EldeRen.XML;
+using GeneXus.XML;
 
-namespace EldeRen.Core.elderen.sd.notifications
+namespace GeneXus.Core.genexus.sd.notifications
 {
 	/// <summary>
 	/// One scheduled local notification: a date and time, a text and an optional event.

@@ -1,9 +1,9 @@
 using System.Runtime.Serialization;
-using EldeRen.Utils;
-using EldeRen.Application;
+using GeneXus.Utils;
+using GeneXus.Application;
 using GxClasses.Web;
-using EldeRen.XML;
-namespace EldeRen.Core.elderen.sd.notifications {
+using GeneXus.XML;
+namespace GeneXus.Core.genexus.sd.notifications {
    /// <summary>
    /// REST wrapper for a notification event; Parameters is left out of the output when it is absent
    /// or empty.

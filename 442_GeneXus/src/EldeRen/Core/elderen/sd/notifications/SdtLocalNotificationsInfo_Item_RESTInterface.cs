@@ -1,10 +1,10 @@
 using System;
 using System.Runtime.Serialization;
-using EldeRen.Utils;
-using EldeRen.Application;
+using GeneXus.Utils;
+using GeneXus.Application;
 using GxClasses.Web;
-using EldeRen.XML;
-namespace EldeRen.Core.elderen.sd.notifications {
+using GeneXus.XML;
+namespace GeneXus.Core.genexus.sd.notifications {
    /// <summary>
    /// REST wrapper for a notification item; uses "wrapped" JSON serialization, unlike the other
    /// wrappers here, which use "default".

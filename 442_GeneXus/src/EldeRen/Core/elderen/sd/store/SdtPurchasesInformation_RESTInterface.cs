@@ -1,9 +1,9 @@
 using System.Runtime.Serialization;
-using EldeRen.Utils;
-using EldeRen.Application;
+using GeneXus.Utils;
+using GeneXus.Application;
 using GxClasses.Web;
-using EldeRen.XML;
-namespace EldeRen.Core.elderen.sd.store {
+using GeneXus.XML;
+namespace GeneXus.Core.genexus.sd.store {
    /// <summary>
    /// REST wrapper for purchase information; Purchases is left out of the output when it is null or
    /// empty.

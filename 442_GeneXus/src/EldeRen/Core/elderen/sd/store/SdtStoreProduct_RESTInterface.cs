@@ -1,9 +1,9 @@
 using System.Runtime.Serialization;
-using EldeRen.Utils;
-using EldeRen.Application;
+using GeneXus.Utils;
+using GeneXus.Application;
 using GxClasses.Web;
-using EldeRen.XML;
-namespace EldeRen.Core.elderen.sd.store {
+using GeneXus.XML;
+namespace GeneXus.Core.genexus.sd.store {
    /// <summary>
    /// REST wrapper for a store product; each property reads and writes through the wrapped
    /// SdtStoreProduct, so the wrapper holds no state of its own.

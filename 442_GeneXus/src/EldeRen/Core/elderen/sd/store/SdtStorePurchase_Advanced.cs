@@ -3,12 +3,12 @@ using System.Collections;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using EldeRen;
-using EldeRen.Application;
-using EldeRen.Utils;
-using EldeRen.Metadata;
-using EldeRen.Mime;
-namespace EldeRen.Core.elderen.sd.store{
+using GeneXus;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Metadata;
+using GeneXus.Mime;
+namespace GeneXus.Core.genexus.sd.store{
 	/// <summary>
 	/// Purchase details beyond the basic result. OriginalPurchase and AcknowledgementState are
 	/// optional and left out of JSON until set; the other five fields are always written.
@@ -295,13 +295,13 @@ namespace EldeRen.Core.elderen.sd.store{
 	[DataContract(Name=@"StorePurchase.Advanced", Namespace="EldeRen")]
 	[GxJsonName("advanced")]
 	[GxJsonSerialization("default")]
-	public class SdtStorePurchase_Advanced_RESTInterface : GxGenericCollectionItem<EldeRen.Core.elderen.sd.store.SdtStorePurchase_Advanced>, System.Web.SessionState.IRequiresSessionState
+	public class SdtStorePurchase_Advanced_RESTInterface : GxGenericCollectionItem<GeneXus.Core.genexus.sd.store.SdtStorePurchase_Advanced>, System.Web.SessionState.IRequiresSessionState
 	{
 		public SdtStorePurchase_Advanced_RESTInterface( ) : base()
 		{	
 		}
 
-		public SdtStorePurchase_Advanced_RESTInterface(EldeRen.Core.elderen.sd.store.SdtStorePurchase_Advanced psdt) : base(psdt)
+		public SdtStorePurchase_Advanced_RESTInterface(GeneXus.Core.genexus.sd.store.SdtStorePurchase_Advanced psdt) : base(psdt)
 		{	
 		}
 

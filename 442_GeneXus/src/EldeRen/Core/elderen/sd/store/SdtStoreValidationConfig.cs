@@ -3,12 +3,12 @@ using System.Collections;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using EldeRen;
-using EldeRen.Application;
-using EldeRen.Utils;
-using EldeRen.Metadata;
-using EldeRen.Mime;
-namespace EldeRen.Core.elderen.sd.store{
+using GeneXus;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Metadata;
+using GeneXus.Mime;
+namespace GeneXus.Core.genexus.sd.store{
 	/// <summary>
 	/// Store credentials: a Google Play service account with its certificate path and password, and
 	/// an App Store key. All four are always written to JSON and XML, including the password and
@@ -193,13 +193,13 @@ namespace EldeRen.Core.elderen.sd.store{
 	#region Rest interface
 	[DataContract(Name=@"StoreValidationConfig", Namespace="EldeRen")]
 	[GxJsonSerialization("default")]
-	public class SdtStoreValidationConfig_RESTInterface : GxGenericCollectionItem<EldeRen.Core.elderen.sd.store.SdtStoreValidationConfig>, System.Web.SessionState.IRequiresSessionState
+	public class SdtStoreValidationConfig_RESTInterface : GxGenericCollectionItem<GeneXus.Core.genexus.sd.store.SdtStoreValidationConfig>, System.Web.SessionState.IRequiresSessionState
 	{
 		public SdtStoreValidationConfig_RESTInterface( ) : base()
 		{	
 		}
 
-		public SdtStoreValidationConfig_RESTInterface(EldeRen.Core.elderen.sd.store.SdtStoreValidationConfig psdt) : base(psdt)
+		public SdtStoreValidationConfig_RESTInterface(GeneXus.Core.genexus.sd.store.SdtStoreValidationConfig psdt) : base(psdt)
 		{	
 		}
 

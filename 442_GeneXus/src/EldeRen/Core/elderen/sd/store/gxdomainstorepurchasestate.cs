@@ -1,10 +1,10 @@
 using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
-using EldeRen;
-using EldeRen.Application;
-using EldeRen.Utils;
-namespace EldeRen.Core.elderen.sd.store
+using GeneXus;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Core.genexus.sd.store
 {
 	/// <summary>
 	/// Purchase state codes 1 to 5; 0 is not listed, so it has no description and no name.

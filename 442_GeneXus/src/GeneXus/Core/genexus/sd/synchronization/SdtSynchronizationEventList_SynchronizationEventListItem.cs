@@ -7,7 +7,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Mail;
-using GeneXus.Text;
 using GeneXus.Http.Server;
 using System.Web.SessionState;
 namespace GeneXus.Core.genexus.sd.synchronization

@@ -40,5 +40,18 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("22222222-2222-2222-2222-222222222222", (string)results[1]["EventId"]);
 			Assert.Equal(4, (int)results[1]["EventStatus"]);
 		}
+
+		[Fact]
+		public void DirectionsResponseBecomesRoutesWithTheirLine()
+		{
+			string response = "{\"status\":\"OK\",\"routes\":[{\"summary\":\"R1\",\"legs\":[{\"distance\":{\"value\":1000},\"duration\":{\"value\":60}," +
+				"\"steps\":[{\"travel_mode\":\"DRIVING\",\"polyline\":{\"points\":\"_p~iF~ps|U_ulLnnqC\"}}]}]}]}";
+			var directions = new GeneXus.Core.genexus.common.parsegoogledirectionsserviceresponse(new GeneXus.Application.GxContext()).executeUdp(response);
+			var route = (GeneXus.Core.genexus.common.SdtRoute)directions.gxTpr_Routes.Item(1);
+			Assert.Equal("R1", route.gxTpr_Name);
+			Assert.Equal(1000m, route.gxTpr_Distance);
+			Assert.Equal("LINESTRING (-120.2 38.5,-120.95 40.7)", route.gxTpr_Geoline.ToString());
+			Assert.Equal(0, directions.gxTpr_Messages.Count);
+		}
 	}
 }

@@ -134,27 +134,7 @@ namespace WebHost
 			HttpRuntime.ProcessRequest(w);
 			w.Done.WaitOne();
 			w.Answer.Body = w.Output.ToArray();
-			// A response flushed before its end is written in chunks (HTTP/1.1); the listener frames it itself.
-			if (w.Answer.Headers.Any(h => h[0].Equals("Transfer-Encoding", StringComparison.OrdinalIgnoreCase) && h[1].Contains("chunked")))
-				w.Answer.Body = Unchunk(w.Answer.Body);
 			return w.Answer;
-		}
-
-		static byte[] Unchunk(byte[] body)
-		{
-			var data = new MemoryStream();
-			int at = 0;
-			while (at < body.Length)
-			{
-				int eol = Array.IndexOf(body, (byte)'\n', at);
-				string line = System.Text.Encoding.ASCII.GetString(body, at, eol - at).Trim();
-				int size = line == "" ? 0 : Convert.ToInt32(line.Split(';')[0], 16);
-				if (line == "0")
-					break;
-				data.Write(body, eol + 1, size);
-				at = eol + 1 + size;
-			}
-			return data.ToArray();
 		}
 	}
 

@@ -17,23 +17,13 @@ namespace GeneXus.Programs.Win.Tests
 
 		string Column(string table, string column) => string.Join(",", db.Read("SELECT udt_name FROM information_schema.columns WHERE table_name = '" + table + "' AND column_name = '" + column + "'"));
 
-		/// <summary>Inserts a row of these columns, every other NOT NULL column at its type's empty value.</summary>
-		internal static void Row(Starters db, string table, string columns, params object[] values)
-		{
-			string[] named = columns.Split(',');
-			string[][] rest = db.Read("SELECT column_name, CASE WHEN data_type IN ('smallint', 'integer', 'numeric', 'bigint') THEN '0' WHEN data_type LIKE 'timestamp%' OR data_type = 'date' THEN '''1753-01-01''' ELSE '''''' END FROM information_schema.columns WHERE table_name = '"
-				+ table + "' AND is_nullable = 'NO' AND column_default IS NULL").Select(r => r.Split('|')).Where(c => !named.Contains(c[0])).ToArray();
-			db.Execute("INSERT INTO " + table + " (" + string.Join(",", named.Concat(rest.Select(c => c[0]))) + ") VALUES ("
-				+ string.Join(",", named.Select((c, i) => "@p" + i).Concat(rest.Select(c => c[1]))) + ")", values);
-		}
-
 		[Fact]
 		public void Pupd080JoinsTheRangesThatBranchesShare()
 		{
 			db.Execute("DROP TABLE tcae001rangossucursales");
-			Row(db, "tcae001", "caeseq,caeruc", 1, "211111110018");
-			Row(db, "tcae001empresas", "caeseq,fxacodigo,empcodigo,empcaenroini,empcaenrofim,empcaeproxnumutilizar", 1, 1, 10, 1, 100, 5);
-			Row(db, "tcae001empresas", "caeseq,fxacodigo,empcodigo,empcaenroini,empcaenrofim,empcaeproxnumutilizar", 1, 2, 20, 1, 100, 9);
+			WinBUpdateTests.Row(db, "tcae001", "caeseq,caeruc", 1, "211111110018");
+			WinBUpdateTests.Row(db, "tcae001empresas", "caeseq,fxacodigo,empcodigo,empcaenroini,empcaenrofim,empcaeproxnumutilizar", 1, 1, 10, 1, 100, 5);
+			WinBUpdateTests.Row(db, "tcae001empresas", "caeseq,fxacodigo,empcodigo,empcaenroini,empcaenrofim,empcaeproxnumutilizar", 1, 2, 20, 1, 100, 9);
 			Starters.Run("call_pupd080", "true");
 			// One range is kept (the rows come in no set order), now shared by both branches.
 			Assert.Equal(new[] { "0|9" }, db.Read("SELECT empcodigo, empcaeproxnumutilizar FROM tcae001empresas"));
@@ -44,7 +34,7 @@ namespace GeneXus.Programs.Win.Tests
 		public void Pupd085AddsTheDownloadLimitAndDropsTheOldIndexes()
 		{
 			db.Execute("ALTER TABLE tnuc007rut DROP COLUMN empemlqtddownload");
-			Row(db, "tnuc007rut", "empruc", "211111110018");
+			WinBUpdateTests.Row(db, "tnuc007rut", "empruc", "211111110018");
 			Starters.Run("call_pupd085");
 			Assert.Equal(new[] { "50" }, db.Read("SELECT empemlqtddownload FROM tnuc007rut"));
 			Assert.Empty(db.Read("SELECT indexname FROM pg_indexes WHERE indexname = 'utcae0012'"));
@@ -71,7 +61,7 @@ namespace GeneXus.Programs.Win.Tests
 		public void Pupd083AddsTheAddendaSettingOfTheCompanies()
 		{
 			db.Execute("ALTER TABLE tnuc007 DROP COLUMN empintxmladenda");
-			Row(db, "tnuc007", "empcodigo,empruc", 1, "211111110018");
+			WinBUpdateTests.Row(db, "tnuc007", "empcodigo,empruc", 1, "211111110018");
 			Starters.Run("call_pupd083", "true");
 			Assert.Equal(new[] { "I" }, db.Read("SELECT empintxmladenda FROM tnuc007"));
 		}
@@ -80,7 +70,7 @@ namespace GeneXus.Programs.Win.Tests
 		public void Pupd087KeepsTheLicenceStatusOfEachProduct()
 		{
 			db.Execute("ALTER TABLE tnuc007produtos DROP COLUMN empstatuslicenca");
-			Row(db, "tnuc007produtos", "empcodigo,procodigo,empchvcript,emplic", 1, 24, "", "");
+			WinBUpdateTests.Row(db, "tnuc007produtos", "empcodigo,procodigo,empchvcript,emplic", 1, 24, "", "");
 			Starters.Run("call_pupd087");
 			// The program's product (24) without a key gets one (plic009), and the status its licence holds (none: 0).
 			Assert.Equal(new[] { "0|True" }, db.Read("SELECT empstatuslicenca, empchvcript <> '' FROM tnuc007produtos"));
@@ -91,7 +81,7 @@ namespace GeneXus.Programs.Win.Tests
 		{
 			foreach (string column in new[] { "tnuc007produtos DROP COLUMN empwlativo", "tnuc030 DROP COLUMN wlbprotocolo", "tnuc030 DROP COLUMN wlbporta", "tnuc030 DROP COLUMN wlbdireccion" })
 				db.Execute("ALTER TABLE " + column);
-			Row(db, "tnuc007rut", "empruc", "211111110018");
+			WinBUpdateTests.Row(db, "tnuc007rut", "empruc", "211111110018");
 			Starters.Run("call_pupd091");
 			Assert.Equal(new[] { "211111110018|IMPORTACIÓN de CFE RECIBIDO|3" }, db.Read("SELECT empruc, sisobjnome, percodigo FROM tnuc006"));
 			Assert.Equal("citext", Column("tnuc030", "wlbdireccion"));

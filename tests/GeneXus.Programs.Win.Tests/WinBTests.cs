@@ -29,7 +29,7 @@ namespace GeneXus.Programs.Win.Tests
 			string.Join(",", s.Read("SELECT column_name FROM information_schema.columns WHERE table_name='" + table + "' ORDER BY column_name"));
 
 		/// <summary>Inserts a row with these values (@p0, @p1... in order), its other required columns zero, blank or now.</summary>
-		static void Row(Starters s, string table, string columns, params object[] values)
+		internal static void Row(Starters s, string table, string columns, params object[] values)
 		{
 			List<string> names = new List<string>(columns.Split(',')), exprs = new List<string>();
 			for (int i = 0; i < names.Count; i++)

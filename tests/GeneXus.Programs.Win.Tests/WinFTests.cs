@@ -21,7 +21,7 @@ namespace GeneXus.Programs.Win.Tests
 			foreach (string t in new[] { "tcbd001refer DROP COLUMN cbdref", "tcfe001refer DROP COLUMN cferef", "tent001referencias DROP COLUMN entref" })
 				db.Execute("ALTER TABLE " + t + "tpomoneda, DROP COLUMN " + t.Substring(t.Length - 6) + "monto, DROP COLUMN " + t.Substring(t.Length - 6) + "tipcambio");
 			db.Execute("ALTER TABLE tcbd001 ALTER COLUMN cbdemigiroemis SET NOT NULL");
-			UpdateStepTests.Row(db, "galrorio", "parcodigo,partipodorravia,parverdatabase", 1, (short)1, 119m);
+			WinBUpdateTests.Row(db, "galrorio", "parcodigo,partipodorravia,parverdatabase", 1, (short)1, 119m);
 			WinBUpdateTests.Run("call_pupd001", "119");
 			Assert.Equal(new[] { "120.0000|N" }, db.Read("SELECT parverdatabase, parformatov25 FROM galrorio"));
 			Assert.Equal(new[] { "cbdemigiroemis|YES", "cfereftpomoneda|YES" }, db.Read("SELECT column_name, is_nullable FROM information_schema.columns WHERE column_name IN ('cbdemigiroemis', 'cfereftpomoneda') ORDER BY 1"));

@@ -18,8 +18,8 @@ namespace GeneXus.Programs.Win.Tests
 			db.Execute("ALTER TABLE galrorio DROP COLUMN parbmsdtahraerro");
 			db.Execute("ALTER TABLE tnuc007 DROP COLUMN empimpdadosemissor, ADD empestrucexternaimp char(1), ADD empresnumero decimal(10)");
 			db.Execute("ALTER TABLE tnuc007produtos ALTER COLUMN empstatuslicenca DROP NOT NULL, ALTER COLUMN empstatuslicenca SET DEFAULT 'A'");
-			UpdateStepTests.Row(db, "tnuc007", "empcodigo,empruc,empestrucexternaimp", 1, "211111110018", "1");
-			UpdateStepTests.Row(db, "tnuc007produtos", "empcodigo,procodigo,empstatuslicenca", 1, 1, "A");
+			WinBUpdateTests.Row(db, "tnuc007", "empcodigo,empruc,empestrucexternaimp", 1, "211111110018", "1");
+			WinBUpdateTests.Row(db, "tnuc007produtos", "empcodigo,procodigo,empstatuslicenca", 1, 1, "A");
 			Starters.Run("call_pupd090");
 			Assert.Equal("NO|", Column("tnuc007produtos", "empstatuslicenca"));
 			Assert.NotEqual(new[] { "A" }, db.Read("SELECT empstatuslicenca FROM tnuc007produtos"));
@@ -41,10 +41,10 @@ namespace GeneXus.Programs.Win.Tests
 			db.Execute("ALTER TABLE tnuc002 DROP COLUMN usrchaveparceiro, DROP COLUMN usrtipo, DROP COLUMN usrchavewhitelabel");
 			db.Execute("ALTER TABLE tnuc002empresas ALTER COLUMN percodigo SET NOT NULL");
 			db.Execute("ALTER TABLE tnuc005 ADD usrchaveparceiro varchar(40)");
-			UpdateStepTests.Row(db, "tent001", "empruc,entrutemi,entserie,entnumero,entestrespuesta", "211111110018", "211111110026", "A", 1, 3);
-			UpdateStepTests.Row(db, "tent001", "empruc,entrutemi,entserie,entnumero,entestrespuesta", "211111110018", "211111110026", "A", 2, 1);
-			UpdateStepTests.Row(db, "tnuc002", "usrcodigo,usrnome,usrcorporativo", 1, "ANA", 0);
-			UpdateStepTests.Row(db, "tnuc002empresas", "usrcodigo,empcodigo,percodigo", 1, 1, 2);
+			WinBUpdateTests.Row(db, "tent001", "empruc,entrutemi,entserie,entnumero,entestrespuesta", "211111110018", "211111110026", "A", 1, 3);
+			WinBUpdateTests.Row(db, "tent001", "empruc,entrutemi,entserie,entnumero,entestrespuesta", "211111110018", "211111110026", "A", 2, 1);
+			WinBUpdateTests.Row(db, "tnuc002", "usrcodigo,usrnome,usrcorporativo", 1, "ANA", 0);
+			WinBUpdateTests.Row(db, "tnuc002empresas", "usrcodigo,empcodigo,percodigo", 1, 1, 2);
 			Starters.Run("call_pupd082");
 			Assert.Equal("NO|", Column("tent001", "entestrespondido"));
 			Assert.Equal(new[] { "1|0", "2|1" }, db.Read("SELECT entnumero, entestrespondido FROM tent001 ORDER BY 1"));
@@ -64,7 +64,7 @@ namespace GeneXus.Programs.Win.Tests
 		[Fact]
 		public void Pnuc062WritesTheWebServicesOfTheServersGiven()
 		{
-			UpdateStepTests.Row(db, "tnuc011", "wsvcodigo,wsvservidor,wsvurlbase,wsvdescricao", 12, "old.example", "Old/", "Old");
+			WinBUpdateTests.Row(db, "tnuc011", "wsvcodigo,wsvservidor,wsvurlbase,wsvdescricao", 12, "old.example", "Old/", "Old");
 			Starters.Run("call_pnuc062", "firma.example", "127.0.0.1", "127.0.0.1", "1", "1");
 			Assert.Equal(new[] { "12|127.0.0.1|DorraVia/|443|https://127.0.0.1/DorraVia/", "13|127.0.0.1|DorraViaWeb/|443|https://127.0.0.1/DorraViaWeb/" },
 				db.Read("SELECT wsvcodigo, wsvservidor, wsvurlbase, wsvporta, wsvdireccion FROM tnuc011 WHERE wsvcodigo IN (12, 13) ORDER BY 1"));

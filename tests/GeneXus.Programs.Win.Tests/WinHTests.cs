@@ -82,20 +82,20 @@ namespace GeneXus.Programs.Win.Tests
 
 		void Company()
 		{
-			UpdateStepTests.Row(db, "tnuc007produtos", "empcodigo,procodigo,empambiente", 1, 1, 3);
-			UpdateStepTests.Row(db, "tnuc007", "empcodigo,empruc,empsucstatus", 1, "211111110018", 1);
+			WinBUpdateTests.Row(db, "tnuc007produtos", "empcodigo,procodigo,empambiente", 1, 1, 3);
+			WinBUpdateTests.Row(db, "tnuc007", "empcodigo,empruc,empsucstatus", 1, "211111110018", 1);
 		}
 
 		[Fact]
 		public void Wupd092CountsTheNumbersLeftInEveryRange()
 		{
 			Company();
-			UpdateStepTests.Row(db, "tcae001", "caeseq,caeruc,caetipocfe,caeserie", 1, "211111110018", 101, "A");
-			UpdateStepTests.Row(db, "tcae001empresas", "caeseq,fxacodigo,empcaenroini,empcaenrofim", 1, 1, 1, 100);
-			UpdateStepTests.Row(db, "tcae001empresas", "caeseq,fxacodigo,empcaenroini,empcaenrofim", 1, 2, 101, 150);
-			UpdateStepTests.Row(db, "tcae001rangossucursales", "caeseq,fxacodigo,fsuempcodigo", 1, 1, 1);
+			WinBUpdateTests.Row(db, "tcae001", "caeseq,caeruc,caetipocfe,caeserie", 1, "211111110018", 101, "A");
+			WinBUpdateTests.Row(db, "tcae001empresas", "caeseq,fxacodigo,empcaenroini,empcaenrofim", 1, 1, 1, 100);
+			WinBUpdateTests.Row(db, "tcae001empresas", "caeseq,fxacodigo,empcaenroini,empcaenrofim", 1, 2, 101, 150);
+			WinBUpdateTests.Row(db, "tcae001rangossucursales", "caeseq,fxacodigo,fsuempcodigo", 1, 1, 1);
 			foreach (int number in new[] { 5, 6, 200 })
-				UpdateStepTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero", 1, 101, "A", number);
+				WinBUpdateTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero", 1, 101, "A", number);
 			Form window = Open("call_wupd092", "Corrige las numeraciones de la CAE.");
 			try
 			{
@@ -118,9 +118,9 @@ namespace GeneXus.Programs.Win.Tests
 			// turns its type and count into encrypted text.
 			db.Execute("DROP TABLE tnuc029; CREATE TABLE tnuc029 (tcosequencial numeric(18) PRIMARY KEY, tcoano smallint, tcomes smallint, tcoruc char(12), tcocoddgisucursal smallint, tcoorigem varchar(1), tcotipo smallint, tcocantidad numeric(18))");
 			Company();
-			UpdateStepTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfedatassinatura,cfeempruc,cfeempcoddgisucursal", 1, 101, "A", 1, 2, first, "211111110018", 3);
-			UpdateStepTests.Row(db, "tnuc007rut", "empruc,empstatus", "211111110018", 1);
-			UpdateStepTests.Row(db, "tent001", "empruc,entrutemi,enttipo,entserie,entnumero,entestado,entdtahraimportacao", "211111110018", "219999990015", 111, "B", 1, 5, first);
+			WinBUpdateTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfedatassinatura,cfeempruc,cfeempcoddgisucursal", 1, 101, "A", 1, 2, first, "211111110018", 3);
+			WinBUpdateTests.Row(db, "tnuc007rut", "empruc,empstatus", "211111110018", 1);
+			WinBUpdateTests.Row(db, "tent001", "empruc,entrutemi,enttipo,entserie,entnumero,entestado,entdtahraimportacao", "211111110018", "219999990015", 111, "B", 1, 5, first);
 			Form window = Open("call_wupd084", "Fechas para cargar datos del Informe de Volumen - v1.13.0.0");
 			try
 			{

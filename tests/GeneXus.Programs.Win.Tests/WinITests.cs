@@ -108,14 +108,14 @@ namespace GeneXus.Programs.Win.Tests
 		[Fact]
 		public void Wupd094WritesTheResolutionDateOfTheCompaniesInProduction()
 		{
-			UpdateStepTests.Row(db, "tnuc007rut", "empruc,empstatus", "211111110018", 1);
-			UpdateStepTests.Row(db, "tnuc007", "empcodigo,empruc,empsucstatus", 1, "211111110018", 1);
-			UpdateStepTests.Row(db, "tnuc007produtos", "empcodigo,procodigo,empambiente", 1, 1, 3);
+			WinBUpdateTests.Row(db, "tnuc007rut", "empruc,empstatus", "211111110018", 1);
+			WinBUpdateTests.Row(db, "tnuc007", "empcodigo,empruc,empsucstatus", 1, "211111110018", 1);
+			WinBUpdateTests.Row(db, "tnuc007produtos", "empcodigo,procodigo,empambiente", 1, 1, 3);
 			string receivers = Convert.ToBase64String(Encoding.UTF8.GetBytes("[{\"RecRUC\":\"211111110018\",\"RecFchInicio\":\"2019-07-15T00:00:00\"}]"));
 			string reply = "<ComunicacionMigrateRetorno><Datos><Isultimolotedereceptores>true</Isultimolotedereceptores><Receptoreselectronicos>" + receivers + "</Receptoreselectronicos></Datos></ComunicacionMigrateRetorno>";
 			using (HttpListener service = Service("<Envelope><Body><Xmlretorno>" + SecurityElement.Escape(reply) + "</Xmlretorno></Body></Envelope>", out int port))
 			{
-				UpdateStepTests.Row(db, "tnuc011", "wsvcodigo,wsvtipo,wsvservidor,wsvprotocolo,wsvporta,wsvurlbase", 1, 6, "127.0.0.1", 0, port, "/ws");
+				WinBUpdateTests.Row(db, "tnuc011", "wsvcodigo,wsvtipo,wsvservidor,wsvprotocolo,wsvporta,wsvurlbase", 1, 6, "127.0.0.1", 0, port, "/ws");
 				Form window = Open("call_wupd094", "Actualiza Mes y Año de la Resolución Autorizadora de las empresas en producción.");
 				try
 				{

@@ -22,21 +22,10 @@ namespace GeneXus.Programs.Win.Tests
 	{
 		public sealed class Machine : IDisposable
 		{
-			readonly System.Diagnostics.Process xvfb;
 			readonly string folder = Path.Combine(Path.GetTempPath(), "gxwizard_" + Guid.NewGuid().ToString("N").Substring(0, 8));
 
 			public Machine()
 			{
-				if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
-				{
-					int n = 90;
-					while (File.Exists("/tmp/.X" + n + "-lock"))
-						n++;
-					xvfb = System.Diagnostics.Process.Start(new ProcessStartInfo("Xvfb", ":" + n + " -screen 0 1024x768x24 -nolisten tcp") { UseShellExecute = false });
-					for (int i = 0; i < 100 && !File.Exists("/tmp/.X11-unix/X" + n); i++)
-						Thread.Sleep(100);
-					Environment.SetEnvironmentVariable("DISPLAY", ":" + n);
-				}
 				Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(folder, "registry"));
 				using (RegistryKey modules = Registry.LocalMachine.CreateSubKey(@"Software\Migrate\DorraVia"))
 					foreach (string module in new[] { "DorraVia", "DorraViaWeb", "DorraViaFirma" })
@@ -55,8 +44,6 @@ namespace GeneXus.Programs.Win.Tests
 			{
 				Directory.SetCurrentDirectory(Path.GetTempPath());
 				Directory.Delete(folder, true);
-				if (xvfb != null)
-					System.Diagnostics.Process.Start("kill", xvfb.Id.ToString()).WaitForExit();
 			}
 		}
 

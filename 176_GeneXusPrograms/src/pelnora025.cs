@@ -1223,7 +1223,7 @@ namespace GeneXus.Programs {
                   else
                   {
                      GXt_int8 = (short)(Convert.ToInt16(AV26isErro));
-                     new pnuc157(context ).execute(  AV10VariaveisGlobais.gxTpr_Rucempresa,  AV42EmailTeste,  AV29EmpEmailHost,  AV30EmpEmailUser,  AV88UsrSenha,  AV31EmpEmailRemetente,  AV95EmailNombreRemetente,  AV32EmpEmailPort,  AV33EmpEmailSSL,  AV40EmpEmailTimeout,  AV38EmpEmailArchivos,  AV89isOAuth,  AV90AuthContaSeq,  AV92hostApp,  AV97EmpEmailAutenticaServer, out  AV35ErrorDsc, out  GXt_int8) ;
+                     new pnuc157(context ).execute(  AV10VariaveisGlobais.gxTpr_Rucempresa,  AV42EmailTeste,  AV29EmpEmailHost,  AV30EmpEmailUser,  AV88UsrSenha,  AV31EmpEmailRemetente,  AV95EmailNombreRemetente,  AV32EmpEmailPort,  AV33EmpEmailSSL,  AV40EmpEmailTimeout,  AV38EmpEmailArchivos,  AV89isOAuth,  AV90AuthContaSeq,  AV92hostApp, out  AV35ErrorDsc, out  GXt_int8) ;
                      AV26isErro = (bool)(Convert.ToBoolean(GXt_int8));
                      AssignAttri("", false, "AV35ErrorDsc", AV35ErrorDsc);
                   }

@@ -3,7 +3,9 @@ using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs
@@ -33,8 +35,9 @@ namespace GeneXus.Programs
       /// Runs inside the caller's context. IsMain stays false, so cleanup leaves the connections
       /// open for the caller.
       /// </summary>
-      public pnuc091( IGxContext context ) :base(context)
+      public pnuc091( IGxContext context )
       {
+         this.context = context;
          dsDashboards = context.GetDataStore("Dashboards");
 
          dsLogs = context.GetDataStore("Logs");

@@ -1,0 +1,90 @@
+using System;
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+	/// <summary>Pages of the company's mail settings, as a logged user of a company.</summary>
+	public class Web13Tests : IClassFixture<WebProgramSite>
+	{
+		readonly WebProgramSite site;
+
+		public Web13Tests(WebProgramSite site)
+		{
+			this.site = site;
+		}
+
+		/// <summary>A browser logged in (through jallaren) as a user of company 1 (RUC 210000000012), kept as preference 5 as pnuc481 reads it.</summary>
+		WebProgramSite.Browser LoggedUser()
+		{
+			Guid salt = Guid.Empty;
+			new pnuc408().execute("secreta", ref salt, out string hash);
+			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo, usrsal, usrtpologin) " +
+				"VALUES (78, 'ines@example.com', @p0, 'Ines', 0, 1, 0, 0, 0, 'A', @p1, 1) ON CONFLICT DO NOTHING", hash, salt);
+			site.Db.Execute("INSERT INTO tnuc007 (empcodigo, empnomcomercial, empruc, empchaveacesso, empnomsucursal, empcidade, empdepartamento, empdomfiscal, empwebsincronizar, empwebsncticket, empwebsncfactura, empwebsncremito, empwebsncresguardo, empcfedatosavanzados, empvalidardadosv15, empimpnvoformato, empimpcolcodigo, empimpindfaturacao, empimpparceiro, empformaenvio, empsucstatus, empintxmladenda, empimpdadosemissor, empwebsncboleta, empimpdesrecitens, empimpadendaabajotot, empimpmontototala5, empimpsubtottopoa5, empimpdescrecacimanetoa5, empimpdadosemissora5, empcasaprincipal, empimpvalorpesovuelto) " +
+				"VALUES (1, 'Demo', '210000000012', '', 'Casa Central', 'Montevideo', 'Montevideo', 'Av. 18 de Julio 1', 0, 0, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'N', 1, 'N', 'N', 0, 'N', 'N', 'N', 'N', 'N', 'N', 'S', 'N') ON CONFLICT DO NOTHING");
+			site.Db.Execute("INSERT INTO tnuc002empresas (usrcodigo, empcodigo) VALUES (78, 1) ON CONFLICT DO NOTHING");
+			site.Db.Execute("INSERT INTO tnuc002preferencias VALUES (78, 0, 5, '[{\"CodigoEmpresa\":1,\"RucEmpresa\":\"210000000012\",\"EmpSucStatus\":1}]') ON CONFLICT DO NOTHING");
+			site.Db.Execute("INSERT INTO tnuc007rut (empruc, empemlentauthmethod, empemailtimeout, rutwebsincronizar, emprazsocial, empsite, empvldnumreferencia, empstatus, empemisiondigitacion, empemisionws, empemisionconector, empemisionbd, empemailestado, empemailisgoogle, empemailisoauth, empemlestado, empemlisgoogle, empemlisoauth, empemailhost, empemailuser, empemailport, empemailssl) " +
+				"VALUES ('210000000012', 1, 45, 0, 'Demo S.A.', '', 'N', 1, 1, 0, 0, 0, 'I', 0, 0, 'I', 0, 0, 'smtp.viejo.com.uy', 'avisos@viejo.com.uy', 587, 'S') ON CONFLICT DO NOTHING");
+			WebProgramSite.Browser browser = new WebProgramSite.Browser(site.Url);
+			browser.Submit(browser.Get("jallaren.aspx"), "E'LOGIN'.", "vUSREMAIL", "ines@example.com", "vUSRSENHA", "secreta");
+			Assert.Equal("pelnora130.aspx", browser.Location);
+			return browser;
+		}
+
+		/// <summary>A link to a page with its parameters encrypted and signed, as the program's own links carry them.</summary>
+		static string Link(string page, string parameters)
+		{
+			string text = page + parameters;
+			return page + "?" + GeneXus.Encryption.Crypto.UriEncrypt64(text + GeneXus.Encryption.Crypto.CheckSum(text, 6), GeneXus.Encryption.Crypto.GetSiteKey());
+		}
+
+		/// <summary>The value of a field of the page (the signed hash "hsh" a post must send back, or an input).</summary>
+		static string Hidden(string page, string name) =>
+			System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Match(page, "name=\"" + name + "\"[^>]* value=\"([^\"]*)\"").Groups[1].Value);
+
+		static string[] Account(string page, string timeout) => new[] { "hsh", Hidden(page, "hsh"), "vISFIRST", "true", "vEMPEMAILUSER", "ventas@gmail.com", "vUSRSENHA", "clave",
+			"vEMPEMAILHOST", "smtp.gmail.com", "vEMPEMAILPORT", "465", "vEMPEMAILSSL", "S", "vEMPEMAILTIMEOUT", timeout, "vEMPEMAILREMETENTE", "ventas@gmail.com",
+			"vEMAILNOMBREREMETENTE", "Ventas", "vEMPEMAILARCHIVOS", "2", "vEMPEMAILAUTENTICASERVER", "N" };
+
+		[Fact]
+		public void TheSendingAccountPageShowsTheCompanysAccountAndSavesANewOne()
+		{
+			site.Db.Execute("INSERT INTO tnuc041 (provsequencial, provnome, provhostsmtp, provportasmtp, provsslsmtp, provhostpop3, provportapop3, provsslpop3, provautpop3, provmetodoaut, provisgoogle, provismicrosoft) " +
+				"VALUES (1, 'Google', 'smtp.gmail.com', 587, 'S', 'pop.gmail.com', 995, 'S', 'S', 2, 1, 0) ON CONFLICT DO NOTHING");
+			WebProgramSite.Browser browser = LoggedUser();
+			// In update mode the page shows the account that the company's row holds.
+			string page = browser.Get(Link("pelnora025.aspx", "UPD"));
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("Detalles cuenta de e-mail", page);
+			Assert.Equal("smtp.viejo.com.uy", Hidden(page, "vEMPEMAILHOST"));
+			Assert.Equal("avisos@viejo.com.uy", Hidden(page, "vEMPEMAILUSER"));
+			// A new account (insert mode starts empty) is saved on the company's row (pnuc091), its password
+			// encrypted, the account marked active, and Google's host marked as Google's (pnuc558).
+			page = browser.Get(Link("pelnora025.aspx", "INS"));
+			Assert.Equal("", Hidden(page, "vEMPEMAILHOST"));
+			page = browser.Submit(page, "E'SALVAR'.", Account(page, "60"));
+			Assert.Contains("Datos guardados correctamente", page);
+			Assert.Equal(new[] { "smtp.gmail.com|ventas@gmail.com" }, site.Db.Read("SELECT empemailhost, empemailuser FROM tnuc007rut WHERE empruc = '210000000012'"));
+			Assert.Equal(new[] { "A|1" }, site.Db.Read("SELECT empemailestado, empemailisgoogle FROM tnuc007rut WHERE empruc = '210000000012'"));
+			string stored = site.Db.Read("SELECT empemailsenha, empemailtimeout FROM tnuc007rut WHERE empruc = '210000000012'")[0];
+			Assert.NotEqual("clave|60", stored);
+			Assert.EndsWith("|60", stored);
+			// Opened again, the page decrypts the stored password back into its field.
+			page = browser.Get(Link("pelnora025.aspx", "UPD"));
+			Assert.Equal("smtp.gmail.com", Hidden(page, "vEMPEMAILHOST"));
+			Assert.Equal("clave", Hidden(page, "vUSRSENHA"));
+		}
+
+		[Fact]
+		public void TheSendingAccountPageRefusesATimeoutOutOfItsRange()
+		{
+			WebProgramSite.Browser browser = LoggedUser();
+			var before = site.Db.Read("SELECT empemailhost, empemailtimeout FROM tnuc007rut WHERE empruc = '210000000012'");
+			string page = browser.Get(Link("pelnora025.aspx", "UPD"));
+			page = browser.Submit(page, "E'SALVAR'.", Account(page, "10"));
+			Assert.Contains("El periodo de Time Out permitido es entre 30 y 180 segundos.", page);
+			Assert.Equal(before, site.Db.Read("SELECT empemailhost, empemailtimeout FROM tnuc007rut WHERE empruc = '210000000012'"));
+		}
+	}
+}

@@ -1104,7 +1104,7 @@ namespace GeneXus.Programs {
                         AV59SDTTestSmtpPop3.gxTpr_Usrcodigo = AV10VariaveisGlobais.gxTpr_Usuariologado;
                         context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV59SDTTestSmtpPop3", AV59SDTTestSmtpPop3);
                         GXt_dtime3 = AV59SDTTestSmtpPop3.gxTpr_Testdatetime;
-                        new pnuc140(context ).execute(  "S", out  GXt_dtime3) ;
+                        new pnuc140(context ).execute( out  GXt_dtime3) ;
                         AV59SDTTestSmtpPop3.gxTpr_Testdatetime = GXt_dtime3;
                         context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV59SDTTestSmtpPop3", AV59SDTTestSmtpPop3);
                         AV59SDTTestSmtpPop3.gxTpr_Empemailhost = AV21EmpEmlEntHost;

@@ -86,5 +86,49 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("El periodo de Time Out permitido es entre 30 y 180 segundos.", page);
 			Assert.Equal(before, site.Db.Read("SELECT empemailhost, empemailtimeout FROM tnuc007rut WHERE empruc = '210000000012'"));
 		}
+
+		static string[] Incoming(string page, string user, string download) => new[] { "hsh", Hidden(page, "hsh"), "vFILESDIRETORIO", Hidden(page, "vFILESDIRETORIO"),
+			"vEMPEMLENTUSER", user, "vUSRSENHA", "clave", "vEMPEMLENTHOST", "127.0.0.1", "vEMPEMLENTPORT", "1", "vEMPEMLENTSSL", "N", "vEMPEMLENTAUTHMETHOD", "1",
+			"vEMPEMLENTMAILKITAUTH", "0", "vEMPEMLQTDDOWNLOAD", download, "vEMPEMLENTGRAVAR", "N", "vEMPEMLENTDIRGRAVAR", "" };
+
+		[Fact]
+		public void TheIncomingAccountPageFillsTheProvidersServerAndSavesTheAccountItCouldNotReach()
+		{
+			site.Db.Execute("INSERT INTO tnuc041 (provsequencial, provnome, provhostsmtp, provportasmtp, provsslsmtp, provhostpop3, provportapop3, provsslpop3, provautpop3, provmetodoaut, provisgoogle, provismicrosoft) " +
+				"VALUES (1, 'Google', 'smtp.gmail.com', 587, 'S', 'pop.gmail.com', 995, 'S', 'S', 2, 1, 0) ON CONFLICT DO NOTHING");
+			WebProgramSite.Browser browser = LoggedUser();
+			site.Db.Execute("UPDATE tnuc007rut SET empemlenthost = 'pop.viejo.com.uy', empemlentuser = 'cfe@viejo.com.uy', empemlqtddownload = 20 WHERE empruc = '210000000012'");
+			string page = browser.Get(Link("pelnora049.aspx", "false,0,UPD"));
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("Detalles cuenta", page);
+			Assert.Equal("pop.viejo.com.uy", Hidden(page, "vEMPEMLENTHOST"));
+			Assert.Equal("20", Hidden(page, "vEMPEMLQTDDOWNLOAD"));
+			// Typing the address looks up its domain's POP3 server (pnuc452).
+			page = browser.Submit(page, "E'BUSCADOMINIO'.", "hsh", Hidden(page, "hsh"), "vFILESDIRETORIO", Hidden(page, "vFILESDIRETORIO"), "vEMPEMLENTUSER", "cfe@gmail.com");
+			Assert.Equal("pop.gmail.com", Hidden(page, "vEMPEMLENTHOST"));
+			Assert.Equal("995", Hidden(page, "vEMPEMLENTPORT"));
+			// Saving tries the server (pnuc101, nothing listens there) and keeps the account (pnuc092) with a warning.
+			page = browser.Submit(page, "EENTER.", Incoming(page, "cfe@demo.com.uy", "30"));
+			Assert.Contains("Datos grabados con", page);
+			Assert.Contains("falla en la validaci", page);
+			Assert.Equal(new[] { "127.0.0.1|cfe@demo.com.uy" }, site.Db.Read("SELECT empemlenthost, empemlentuser FROM tnuc007rut WHERE empruc = '210000000012'"));
+			Assert.Equal(new[] { "1|30" }, site.Db.Read("SELECT empemlentport, empemlqtddownload FROM tnuc007rut WHERE empruc = '210000000012'"));
+		}
+
+		[Fact]
+		public void TheIncomingAccountPageRefusesTheNotificationAddressAndAnOutOfRangeDownload()
+		{
+			WebProgramSite.Browser browser = LoggedUser();
+			site.Db.Execute("UPDATE tnuc007 SET empemailresponsavel = 'avisos@demo.com.uy' WHERE empcodigo = 1");
+			var before = site.Db.Read("SELECT empemlenthost, empemlqtddownload FROM tnuc007rut WHERE empruc = '210000000012'");
+			string page = browser.Get(Link("pelnora049.aspx", "false,0,UPD"));
+			// The branch's notification address can't receive the CFE too.
+			string answer = browser.Submit(page, "EENTER.", Incoming(page, "avisos@demo.com.uy", "30"));
+			Assert.Contains("El correo para recibir los CFE debe ser diferente", answer);
+			answer = browser.Submit(page, "EENTER.", Incoming(page, "cfe@demo.com.uy", "0"));
+			Assert.Contains("por conexi", answer);
+			Assert.Contains("permitida es entre 1 y 100.", answer);
+			Assert.Equal(before, site.Db.Read("SELECT empemlenthost, empemlqtddownload FROM tnuc007rut WHERE empruc = '210000000012'"));
+		}
 	}
 }

@@ -130,5 +130,36 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("permitida es entre 1 y 100.", answer);
 			Assert.Equal(before, site.Db.Read("SELECT empemlenthost, empemlqtddownload FROM tnuc007rut WHERE empruc = '210000000012'"));
 		}
+
+		/// <summary>The posted fields of a row of the task grid (its state, type and signed hash), the type as given. The page
+		/// writes a row's hash field twice, and a browser's post carries both, of which the last one counts: the test sends that one.</summary>
+		static string[] TaskRow(string page, string row, string type)
+		{
+			var hashes = System.Text.RegularExpressions.Regex.Matches(page, "name=\"hsh_10_" + row + "\"[^>]* value=\"([^\"]*)\"");
+			return new[] { "vTARATIVA_" + row, Hidden(page, "vTARATIVA_" + row), "vTARTIPO_" + row, type, "hsh_10_" + row, hashes[hashes.Count - 1].Groups[1].Value };
+		}
+
+		[Fact]
+		public void TheScheduledTasksPageListsTheTasksAndSwitchesAnInactiveOneOn()
+		{
+			WebProgramSite.Browser browser = LoggedUser();
+			site.Db.Execute("INSERT INTO tnuc007produtos (empcodigo, procodigo, empchvcript, empdadrelevantes, emplic, empambiente, empchaveparceiro, empstatuslicenca, emplicmigradainhouse) VALUES (1, 1, '', '', '', 3, '', '', 0) ON CONFLICT DO NOTHING");
+			site.Db.Execute("INSERT INTO tnuc007ruttareasagendadas (empruc, emptartipo, emptarstatus) VALUES ('210000000012', 6, 'I') ON CONFLICT DO NOTHING");
+			string page = browser.Get("pelnora090.aspx");
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("Tareas programadas de la empresa", page);
+			// One row per task type; the daily report (6) is the fifth, stored inactive, the types without a row show active.
+			Assert.Equal("6", Hidden(page, "vTARTIPO_0005"));
+			Assert.Equal("I", Hidden(page, "vTARATIVA_0005"));
+			Assert.Equal("A", Hidden(page, "vTARATIVA_0001"));
+			// A row whose posted values don't match its signed hash is refused.
+			browser.Submit(page, "EVATIVDESATIV.CLICK.0005", TaskRow(page, "0005", "7"));
+			Assert.Equal(403, browser.Status);
+			Assert.Equal(new[] { "6|I" }, site.Db.Read("SELECT emptartipo, emptarstatus FROM tnuc007ruttareasagendadas WHERE empruc = '210000000012'"));
+			// Clicking the inactive task's switch turns it on (pnuc171).
+			page = browser.Submit(page, "EVATIVDESATIV.CLICK.0005", TaskRow(page, "0005", "6"));
+			Assert.Equal(200, browser.Status);
+			Assert.Equal(new[] { "6|A" }, site.Db.Read("SELECT emptartipo, emptarstatus FROM tnuc007ruttareasagendadas WHERE empruc = '210000000012'"));
+		}
 	}
 }

@@ -69,6 +69,8 @@ namespace GeneXus.Handlers.ErrorHandling { internal static partial class Namespa
 namespace GeneXus.Handlers.Validation { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Html { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.Encryption { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Http.GxNet { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Http.GxValueUtils { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.HttpSoap { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.Model { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.Services { internal static partial class NamespaceMarker { } }
@@ -205,6 +207,7 @@ namespace GeneXus.Xml { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Data { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Helpers { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Web { internal static partial class NamespaceMarker { } }
+namespace GxClasses.Web.Middleware { internal static partial class NamespaceMarker { } }
 namespace GxWebSearch { internal static partial class NamespaceMarker { } }
 namespace Model { internal static partial class NamespaceMarker { } }
 namespace com.genexus.cfg { internal static partial class NamespaceMarker { } }

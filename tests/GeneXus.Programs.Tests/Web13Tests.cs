@@ -161,5 +161,45 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(200, browser.Status);
 			Assert.Equal(new[] { "6|A" }, site.Db.Read("SELECT emptartipo, emptarstatus FROM tnuc007ruttareasagendadas WHERE empruc = '210000000012'"));
 		}
+
+		/// <summary>A spreadsheet of receivers as the import reads it: one row each, 13 columns from the name to the extra information.</summary>
+		static byte[] Receivers(params string[][] rows)
+		{
+			using (var book = new ClosedXML.Excel.XLWorkbook())
+			using (var file = new System.IO.MemoryStream())
+			{
+				var sheet = book.AddWorksheet("Receptores");
+				for (int r = 0; r < rows.Length; r++)
+					for (int c = 0; c < rows[r].Length; c++)
+						sheet.Cell(r + 1, c + 1).Value = rows[r][c];
+				book.SaveAs(file);
+				return file.ToArray();
+			}
+		}
+
+		[Fact]
+		public void TheReceiversImportRegistersTheRowsOfTheSpreadsheetAndCountsTheRefusedOnes()
+		{
+			WebProgramSite.Browser browser = LoggedUser();
+			string page = browser.Get(Link("renvivel071.aspx", "210000000012"));
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("Importación Receptores de la digitación", System.Net.WebUtility.HtmlDecode(page));
+			Assert.Contains("name=\"vFILEBLOB\"", page);
+			// No file chosen: nothing is read.
+			string answer = browser.Submit(page, "EENTER.");
+			Assert.Contains("Ningún archivo seleccionado", System.Net.WebUtility.HtmlDecode(answer));
+			// Two rows: the first is registered (pdig003), the second refused for the quote in its name.
+			byte[] xlsx = Receivers(
+				new[] { "Cliente Uno", "4", "Pasaporte", "P123456", "Calle 1", "Buenos Aires", "CABA", "1000", "AR", "Argentina", "Calle 1", "", "" },
+				new[] { "Cliente 'Dos'", "4", "Pasaporte", "P654321", "Calle 2", "Buenos Aires", "CABA", "1000", "AR", "Argentina", "Calle 2", "", "" });
+			answer = System.Net.WebUtility.HtmlDecode(browser.SubmitFile(page, "EENTER.", "vFILEBLOB", "receptores.xlsx", xlsx));
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("1 receptores fueron importados con éxito, 1 receptores no fueron importados", answer);
+			Assert.Equal(new[] { "Cliente Uno|P123456" }, site.Db.Read("SELECT cadrcprazsocial, cadrcpnrodocumento FROM tnuc018 WHERE empruc = '210000000012'"));
+			// The same spreadsheet again: the registered receiver is there already.
+			answer = System.Net.WebUtility.HtmlDecode(browser.SubmitFile(page, "EENTER.", "vFILEBLOB", "receptores.xlsx", xlsx));
+			Assert.Contains("0 receptores fueron importados con éxito, 2 receptores no fueron importados", answer);
+			Assert.Single(site.Db.Read("SELECT cadrcprazsocial, cadrcpnrodocumento FROM tnuc018 WHERE empruc = '210000000012'"));
+		}
 	}
 }

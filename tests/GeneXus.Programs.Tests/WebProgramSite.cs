@@ -93,6 +93,41 @@ namespace GeneXus.Programs.Tests
 					form.Append("&" + fields[i] + "=" + Uri.EscapeDataString(fields[i + 1]));
 				return Post(action, form.ToString());
 			}
+
+			/// <summary>Posts the page's own form as a browser posts a form with a file field (multipart): the file under its
+			/// field, then the event, the state and these fields.</summary>
+			public string SubmitFile(string html, string eventName, string fileField, string fileName, byte[] file, params string[] fields)
+			{
+				string boundary = "----gx" + Guid.NewGuid().ToString("N");
+				HttpWebRequest r = (HttpWebRequest)WebRequest.Create(url + WebUtility.HtmlDecode(Regex.Match(html, "<form [^>]*action=\"([^\"]+)\"").Groups[1].Value));
+				r.CookieContainer = cookies;
+				r.AllowAutoRedirect = false;
+				r.Method = "POST";
+				r.ContentType = "multipart/form-data; boundary=" + boundary;
+				string[] all = new string[fields.Length + 4];
+				new[] { "_EventName", eventName, "GXState", WebUtility.HtmlDecode(Regex.Match(html, "name=\"GXState\" id=\"GXState\" value=\"([^\"]*)\"").Groups[1].Value) }.CopyTo(all, 0);
+				fields.CopyTo(all, 4);
+				using (Stream s = r.GetRequestStream())
+				{
+					byte[] head = Encoding.UTF8.GetBytes("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + fileField + "\"; filename=\"" + fileName + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
+					s.Write(head, 0, head.Length);
+					s.Write(file, 0, file.Length);
+					StringBuilder rest = new StringBuilder("\r\n");
+					for (int i = 0; i + 1 < all.Length; i += 2)
+						rest.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + all[i] + "\"\r\n\r\n" + all[i + 1] + "\r\n");
+					byte[] tail = Encoding.UTF8.GetBytes(rest + "--" + boundary + "--\r\n");
+					s.Write(tail, 0, tail.Length);
+				}
+				HttpWebResponse response;
+				try { response = (HttpWebResponse)r.GetResponse(); }
+				catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
+				using (response)
+				using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+				{
+					Status = (int)response.StatusCode;
+					return reader.ReadToEnd();
+				}
+			}
 		}
 
 		public void Dispose()

@@ -240,7 +240,7 @@ namespace GeneXus.Http
 		protected object getParm(object[] parms, int index) => parms != null && index < parms.Length ? parms[index] : null;
 
 		/// <summary>
-		/// A posted field. A field posted more than once (a submit button sends _EventName beside the form's
+		/// A posted field (a posted file: the path it is kept at). A field posted more than once (a submit button sends _EventName beside the form's
 		/// empty one) gives its last non-empty value; one the form did not post comes from its GXState field.
 		/// </summary>
 		public string cgiGet(string name)
@@ -251,10 +251,22 @@ namespace GeneXus.Http
 			HttpContext http = context.HttpContext;
 			if (http == null)
 				return "";
+			HttpPostedFile upload = http.Request.Files[name];
+			if (upload != null && upload.ContentLength > 0)
+				return postChanges[name] = SaveUpload(upload);
 			string[] posted = http.Request.Form.GetValues(name);
 			if (posted != null)
 				return posted.LastOrDefault(x => x.Length > 0) ?? "";
 			return context.httpAjaxContext.PostedState(name) ?? "";
+		}
+
+		/// <summary>A file posted by a file field (a blob variable): kept in the temporary folder under a new name with its
+		/// extension; the field's value is that file's path.</summary>
+		static string SaveUpload(HttpPostedFile upload)
+		{
+			string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + System.IO.Path.GetExtension(upload.FileName));
+			upload.SaveAs(path);
+			return path;
 		}
 
 		/// <summary>Changes (or empties) a posted field as the page reads it from now on.</summary>

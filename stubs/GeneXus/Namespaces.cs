@@ -35,6 +35,7 @@ namespace GeneXus.Data.GXCursor { internal static partial class NamespaceMarker 
 namespace GeneXus.Data.GxCache { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.GxEncryption { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Helpers { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.Expressions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.Filters { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.PatternMatching { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.QueryConstraints { internal static partial class NamespaceMarker { } }

@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using GeneXus.Application;
 using Xunit;
 
 namespace GeneXus.Programs.Tests
@@ -50,6 +52,39 @@ namespace GeneXus.Programs.Tests
 			// the resolution is looked up: no form and no title are drawn.
 			Assert.DoesNotContain("MAINFORM", page);
 			Assert.DoesNotContain("Datos de la Resol", page);
+		}
+
+		/// <summary>A context on the site's database, as the page's procedures run in it.</summary>
+		GxContext Context()
+		{
+			string cs = System.Xml.Linq.XDocument.Load(site.Db.ConfigFile).Root.Element("appSettings").Elements().First(e => (string)e.Attribute("key") == "Connection-Default-ConnectionString").Attribute("value").Value;
+			using (Npgsql.NpgsqlConnection c = new Npgsql.NpgsqlConnection(cs))
+			{
+				c.Open();
+				c.ReloadTypes();
+			}
+			GxContext context = new GxContext();
+			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+			return context;
+		}
+
+		[Fact]
+		public void TheResolutionsConfirmationSchedulesTheCompanysTaskAndMovesItsStartOnceScheduled()
+		{
+			GxContext context = Context();
+			// hlic005's Confirm schedules the daily report (task 6) through pnuc266: a new task starts active.
+			new pnuc266(context).execute("219000000017", 6, new DateTime(2026, 3, 2), out short code, out string message);
+			Assert.Equal(0, code);
+			Assert.Equal(new[] { "A|03/02/2026 00:00:00" }, site.Db.Read("SELECT emptarstatus, to_char(emptardatainicio, 'MM/DD/YYYY HH24:MI:SS') FROM tnuc007ruttareasagendadas WHERE empruc = '219000000017' AND emptartipo = 6"));
+			site.Db.Execute("UPDATE tnuc007ruttareasagendadas SET emptarstatus = 'P' WHERE empruc = '219000000017'");
+			// Confirmed again, the task keeps its status and only its start moves.
+			new pnuc266(context).execute("219000000017", 6, new DateTime(2026, 4, 2), out code, out message);
+			Assert.Equal(new[] { "P|04/02/2026 00:00:00" }, site.Db.Read("SELECT emptarstatus, to_char(emptardatainicio, 'MM/DD/YYYY HH24:MI:SS') FROM tnuc007ruttareasagendadas WHERE empruc = '219000000017' AND emptartipo = 6"));
+			// Without a start date nothing is scheduled: error 827.
+			new pnuc266(context).execute("219000000017", 7, DateTime.MinValue, out code, out message);
+			Assert.Equal(827, code);
+			Assert.Equal("Error al guardar los datos. Por favor, llene con datos válidos.", message);
+			Assert.Empty(site.Db.Read("SELECT empruc, emptartipo FROM tnuc007ruttareasagendadas WHERE emptartipo = 7"));
 		}
 	}
 }

@@ -6,6 +6,8 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Metadata;
@@ -1058,14 +1060,14 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "gxhash_vEMPRUC", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV33empRuc, "")), context));
          AV17SessionTiposDeCodigo = "TiposDeCodigo"+AV13HashCFE;
          // The code types are fetched only when the flag is false. The flag round-trips in a
-         // hidden checkbox, so later postbacks reuse the page's state instead of calling pcfe160
+         // hidden checkbox, so later postbacks reuse the page's state instead of reading the code types
          // again.
          if ( ! AV15isBuscouDadosCombo )
          {
             AV15isBuscouDadosCombo = true;
             AssignAttri("", false, "AV15isBuscouDadosCombo", AV15isBuscouDadosCombo);
             GXt_objcol_SdtSDTTiposDeCodigo_item2 = AV16SDTTiposDeCodigo;
-            new pcfe160(context ).execute( out  GXt_objcol_SdtSDTTiposDeCodigo_item2) ;
+            new dp_tiposdecodigo(context ).execute(  "",  "",  1,  0, out  GXt_objcol_SdtSDTTiposDeCodigo_item2) ;
             AV16SDTTiposDeCodigo = GXt_objcol_SdtSDTTiposDeCodigo_item2;
          }
          // The type combo is rebuilt every time Start runs. It always begins with an empty entry,

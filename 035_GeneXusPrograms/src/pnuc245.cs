@@ -6,6 +6,8 @@ using System;
  using GeneXus.Procedure;
  using GeneXus.Data.NTier;
  using GeneXus.Data;
+ using GeneXus.Data.NTier.ADO;
+ using GeneXus.Data.ADO;
  namespace GeneXus.Programs {
    /// <summary>
    /// This procedure raises one record's data-version counter and stamps its change time, so

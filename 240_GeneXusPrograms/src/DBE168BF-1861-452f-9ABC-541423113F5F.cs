@@ -18,6 +18,7 @@ using GeneXus.Db;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 namespace GeneXus.Programs {
    /// <summary>
    /// Data store helper holding one cursor, P00MU2, which reads a single company row by code.

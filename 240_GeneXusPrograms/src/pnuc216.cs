@@ -3,6 +3,7 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Utils;
@@ -920,6 +921,7 @@ namespace GeneXus.Programs {
        };
     }
 
+    private static CursorDef[] def;
     private void cursorDefinitions( )
     {
        Object[] prmP00MH2;

@@ -3,6 +3,7 @@
 namespace GeneXus.Core.genexus.common { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.Common { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.eFacturaV2.ParametrosGral { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Programs.general { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.genexussecurity { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.genexusserverless { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.genexussymbols { internal static partial class NamespaceMarker { } }

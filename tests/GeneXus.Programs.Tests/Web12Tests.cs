@@ -55,5 +55,20 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("El tipo de código y el código son obligatorios", System.Net.WebUtility.HtmlDecode(page));
 			Assert.Single(site.Db.Read("SELECT caditecodigo, caditegtincod FROM tnuc019gtin"));
 		}
+		[Fact]
+		public void TheCleanupPageShowsTheStepsOfTheChosenCompanyAndTheirFailure()
+		{
+			// Company 1's cleanup: its first step done, the second failed (as pnuc229 records them).
+			site.Db.Execute("INSERT INTO tnuc031 (empcodigo, cextpoprocesso, cexstatus, cexdtahrainicio, cexdtahrafim, cexmsgerro) VALUES " +
+				"(1, 1, 2, '2026-01-05 10:00:00', '2026-01-05 10:00:30', ''), (1, 2, 3, '2026-01-05 10:00:30', '2026-01-05 10:00:40', 'disco lleno') ON CONFLICT DO NOTHING");
+			WebProgramSite.Browser browser = LoggedUser();
+			string page = browser.Get("miriria.aspx");
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("name=\"vAUXEMPCODIGO\"", page);
+			// Choosing the company (selempresa's event) shows its steps: the failed one's message, and the later ones skipped.
+			page = browser.Submit(page, "E'DETALHESEMPRESA'.", "vAUXEMPCODIGO", "1", "vAUXEMPNOMSUCURSAL", "Casa Central");
+			Assert.Contains("Detalles Casa Central", page);
+			Assert.Contains("disco lleno", page);
+		}
 	}
 }

@@ -35,6 +35,8 @@ namespace GeneXus.Application
 		void SetSubmitInitialConfig(IGxContext caller);
 		/// <summary>The runtime's message of that key.</summary>
 		string GetMessage(string key, string language);
+		/// <summary>A context on the same request with data stores (connections, transactions) of its own.</summary>
+		IGxContext UtlClone();
 	}
 
 	public partial class GxContext : IGxContext
@@ -91,5 +93,12 @@ namespace GeneXus.Application
 		}
 
 		public string GetMessage(string key, string language) => GXResourceManager.GetMessage(key);
+
+		public IGxContext UtlClone()
+		{
+			GxContext clone = new GxContext(0, new Dictionary<string, IGxDataStore>(), HttpContext);
+			DataStoreUtil.LoadDataStores(clone);
+			return clone;
+		}
 	}
 }

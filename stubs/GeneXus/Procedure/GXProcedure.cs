@@ -55,9 +55,12 @@ namespace GeneXus.Procedure
 		/// <summary>The end of the procedure's run: a procedure that runs as a program lets go of its connections.</summary>
 		protected void ExitApp()
 		{
-			if (IsMain)
+			if (IsMain || DisconnectAtCleanup)
 				context.CloseConnections();
 		}
+
+		/// <summary>Set by a procedure that works on a context of its own (UtlClone): its end lets go of those connections too.</summary>
+		protected bool DisconnectAtCleanup;
 
 		protected void exitApplication() => ExitApp();
 

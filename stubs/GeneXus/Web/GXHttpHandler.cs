@@ -378,6 +378,10 @@ namespace GeneXus.Http
 		/// <summary>The commands for the client script (a window to open...), in GXState.</summary>
 		protected void SendServerCommands() => context.httpAjaxContext.ajax_rsp_assign_hidden("GX_SRV_COMMANDS", context.httpAjaxContext.CommandsJson());
 
+		/// <summary>A method of a user control of the page (a timer's Start or Stop...), for the client script: a command in GXState.</summary>
+		protected void executeUsercontrolMethod(string prefix, bool isMasterPage, string container, string method, string input, object[] parms) =>
+			context.httpAjaxContext.AddCommand("ucmethod", Newtonsoft.Json.JsonConvert.SerializeObject(new { c = prefix + container, m = method, p = parms }));
+
 		/// <summary>The page's GXState field: the values it keeps between its requests.</summary>
 		protected void SendState() => GxWebStd.gx_hidden_field(context, "GXState", context.httpAjaxContext.StateJson());
 

@@ -54,6 +54,11 @@ namespace GeneXus.Programs.Tests
 			page = browser.Submit(page, "EENTER.", "vCFEITECODTPOCODIGO", "INT1", "vCFEITECODCODIGO", "");
 			Assert.Contains("El tipo de código y el código son obligatorios", System.Net.WebUtility.HtmlDecode(page));
 			Assert.Single(site.Db.Read("SELECT caditecodigo, caditegtincod FROM tnuc019gtin"));
+			// Deleting the grid's row removes the stored code of the item too (codigosdelitem, DLT).
+			string seq = System.Text.RegularExpressions.Regex.Match(page, "name=\"CTLCADITEGTINSEQ_0001\" value=\"([0-9]+)\"").Groups[1].Value;
+			page = browser.Submit(page, "EVEXCLUIR.CLICK.0001", "CTLCFEITECODTPOCODIGO_0001", "INT1", "CTLCFEITECODCODIGO_0001", "A-100", "CTLCADITEGTINSEQ_0001", seq);
+			Assert.DoesNotContain("value=\"A-100\"", page);
+			Assert.Empty(site.Db.Read("SELECT caditecodigo, caditegtincod FROM tnuc019gtin"));
 		}
 		[Fact]
 		public void TheCleanupPageShowsTheStepsOfTheChosenCompanyAndTheirFailure()

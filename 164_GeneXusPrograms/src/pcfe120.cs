@@ -28,6 +28,10 @@ namespace GeneXus.Programs
 		/// This constructor shares the caller's context. IsMain is false, so cleanup leaves the
 		/// caller's connections open.
 		/// </summary>
+		public pcfe120( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		public pcfe120( IGxContext context )
 		{
 			this.context = context;

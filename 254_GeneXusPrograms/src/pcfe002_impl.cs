@@ -20,6 +20,10 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("Blank");
       }
 
+      public pcfe002( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
+      }
+
       public pcfe002( IGxContext context )
       {
          this.context = context;

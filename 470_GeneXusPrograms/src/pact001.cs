@@ -459,7 +459,7 @@ namespace GeneXus.Programs {
             // On success this clears or marks the pending notification for the receiver, not for a
             // single document.
             AV75CollectionNotCodigo.Clear();
-            AV75CollectionNotCodigo.Add((object)(71), 0);
+            AV75CollectionNotCodigo.Add(71, 0);
             AV76BrancoCFETipo = 0;
             AV77EmptyDate = DateTime.MinValue;
             new pcfe120(context, remoteHandle, jContext ).execute(  AV49EmpRuc,  0,  AV76BrancoCFETipo,  "",  0,  7,  0,  AV75CollectionNotCodigo,  AV77EmptyDate) ;
@@ -670,7 +670,7 @@ namespace GeneXus.Programs {
          AV67SDTENTAceptacion_ACKCFE_ACKCFE_Det_Motivo = new SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo(context);
          AV32SDTWsFirmaPCFE021Saida = new SdtSDTWsFirmaPCFE021Saida(context);
          AV38ErrorDsc = "";
-         AV75CollectionNotCodigo = new GxSimpleCollection();
+         AV75CollectionNotCodigo = new GxSimpleCollection<short>();
          AV77EmptyDate = (DateTime)(DateTime.MinValue);
          AV73NotDescricao = "";
          AV68SDTCreaNotificacion = new SdtSDTCreaNotificacion(context);
@@ -802,7 +802,7 @@ namespace GeneXus.Programs {
       private string aP4_XMLEnvio ;
       private GXXMLWriter AV8XMLWriter ;
       [ObjectCollection(ItemType=typeof( double ))]
-      private IGxCollection AV75CollectionNotCodigo ;
+      private GxSimpleCollection<short> AV75CollectionNotCodigo ;
       private SdtSDTCreaNotificacion AV68SDTCreaNotificacion ;
       private SdtSDTCreaNotificacion_Notificacion AV69SDTCreaNotificacion_Notificaciones ;
       private SdtSDTENTAceptacion_ACKCFEItem AV56SDTENTAceptacion_ACKCFE ;
@@ -817,7 +817,7 @@ namespace GeneXus.Programs {
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
-         return new Cursor[] {
+         return new GeneXus.Data.NTier.ADO.Cursor[] {
           new ForEachCursor(def[0])
          ,new ForEachCursor(def[1])
          ,new ForEachCursor(def[2])

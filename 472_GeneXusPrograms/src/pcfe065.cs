@@ -390,7 +390,7 @@ namespace GeneXus.Programs {
 			AV31SDTWsFirmaPCFE021Saida = new SdtSDTWsFirmaPCFE021Saida(context);
 			AV49Base64 = "" ;
 			AV50EmptyRepEmiRuc = "" ;
-			AV44CollectionNotCodigo = new GxSimpleCollection();
+			AV44CollectionNotCodigo = new GxSimpleCollection<short>();
 			AV47EmptyDate = DateTime.MinValue;
 			AV26NomArquivoCompleto = "" ;
 			AV42NotDescricao = "" ;
@@ -452,7 +452,7 @@ namespace GeneXus.Programs {
 		private string aP8_NomArquivo ;
 		private GXXMLWriter AV20XMLWriter ;
 		[ObjectCollection(ItemType=typeof( double ))]
-		private IGxCollection AV44CollectionNotCodigo ;
+		private GxSimpleCollection<short> AV44CollectionNotCodigo ;
 		private SdtSDTCreaNotificacion AV35SDTCreaNotificacion ;
 		private SdtSDTCreaNotificacion_Notificacion AV36SDTCreaNotificacion_Notificacion ;
 		private SdtSDTWsFirmaPCFE021 AV34SDTWsFirmaPCFE021 ;

@@ -26,6 +26,10 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("Blank", false);
       }
 
+      public pcfe020( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
+      }
+
       public pcfe020( IGxContext context )
       {
          this.context = context;

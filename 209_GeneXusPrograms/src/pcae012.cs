@@ -60,6 +60,10 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Nested call that shares the caller's context; cleanup leaves its connections open.
       /// </summary>
+      public pcae012( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
+      }
+
       public pcae012( IGxContext context )
       {
          this.context = context;

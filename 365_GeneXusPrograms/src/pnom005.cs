@@ -22,6 +22,10 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme("Blank", false);
 		}
 
+		public pnom005( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		public pnom005( IGxContext context )
 		{
 			this.context = context;

@@ -1,6 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
@@ -465,7 +466,7 @@ namespace GeneXus.Programs {
          Gx_emsg = "" ;
          GXt_char2 = "" ;
          A525FxaApelido = "" ;
-         AV36CollectionNotCodigo = new GxSimpleCollection();
+         AV36CollectionNotCodigo = new GxSimpleCollection<short>();
          AV37EmptyDate = DateTime.MinValue;
          AV48Pgmname = "" ;
          AV39SDTFaixasCollection = new GxObjectCollection( context, "SDTFaixas", "KB_DorraViaUY", "SdtSDTFaixas", "GeneXus.Programs");
@@ -556,7 +557,7 @@ namespace GeneXus.Programs {
       private short aP8_MsgCod ;
       private string aP9_MsgRetorno ;
       [ObjectCollection(ItemType=typeof( double ))]
-      private IGxCollection AV36CollectionNotCodigo ;
+      private GxSimpleCollection<short> AV36CollectionNotCodigo ;
       [ObjectCollection(ItemType=typeof( SdtSDTFaixas ))]
       private IGxCollection AV39SDTFaixasCollection ;
       [ObjectCollection(ItemType=typeof( SdtSDTFaixas ))]

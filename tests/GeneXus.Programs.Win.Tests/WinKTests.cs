@@ -1,0 +1,58 @@
+using System;
+using System.Linq;
+using GeneXus.Utils;
+using Xunit;
+
+namespace GeneXus.Programs.Win.Tests
+{
+	/// <summary>
+	/// Procedures of parts 470 and 472 that no starter runs yet (their callers stand on procedures no
+	/// part holds): their rules through their own classes, on a database of the test's own.
+	/// </summary>
+	public class WinKTests : IDisposable
+	{
+		readonly Starters db = new Starters();
+
+		public void Dispose() => db.Dispose();
+
+		static System.Collections.Generic.IEnumerable<SdtSDTFaixas> Items(IGxCollection c) => Enumerable.Range(1, c.Count).Select(i => (SdtSDTFaixas)c.Item(i));
+
+		[Fact]
+		public void Pnuc117SynchronizesAnInvoicePrintedAsATicketByTheTicketFlag()
+		{
+			WinBUpdateTests.Row(db, "tnuc007", "empcodigo,empruc,empwebsncticket,empwebsncfactura", 1, "211111110018", 1, 0);
+			WinBUpdateTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfeimpformato", 1, 111, "A", 7, 1);
+			WinBUpdateTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfeimpformato", 1, 111, "A", 8, 2);
+			new pnuc117().execute(1, 111, "A", 7, out bool asTicket);
+			new pnuc117().execute(1, 111, "A", 8, out bool asInvoice);
+			new pnuc117().execute(1, 101, "A", 9, out bool ticket);
+			Assert.True(asTicket);
+			Assert.False(asInvoice);
+			Assert.True(ticket);
+		}
+
+		[Fact]
+		public void Pcfe118FindsTheStoredFileWhoseRangeCoversTheDocument()
+		{
+			WinBUpdateTests.Row(db, "tnuc009", "repcodigo,reptipo,repcfenumini,repcfenumfim,repcfeserie,reptipcfe,empcodigo,repempruc", 1, 8, 5, 10, "A", 111, 1, "211111110018");
+			Assert.True(new pcfe118().executeUdp(8, 1, 111, "A", 7, "211111110018"));
+			Assert.False(new pcfe118().executeUdp(8, 1, 111, "A", 11, "211111110018"));
+			Assert.False(new pcfe118().executeUdp(9, 1, 111, "A", 7, "211111110018"));
+			Assert.False(new pcfe118().executeUdp(8, 1, 111, "A", 7, "219999990015"));
+		}
+
+		[Fact]
+		public void DpfaixasListsTheRangesOfACaeWithTheirBranches()
+		{
+			WinBUpdateTests.Row(db, "tcae001empresas", "caeseq,fxacodigo,fxaapelido,empcaenroini,empcaenrofim,empcaeqtdnrodisponiveis", 1, 1, "Casa", 1, 100, 98);
+			WinBUpdateTests.Row(db, "tcae001empresas", "caeseq,fxacodigo,fxaapelido,empcaenroini,empcaenrofim", 1, 2, "Sucursal", 101, 150);
+			WinBUpdateTests.Row(db, "tcae001empresas", "caeseq,fxacodigo,fxaapelido,empcaenroini,empcaenrofim", 2, 1, "Otra", 1, 10);
+			WinBUpdateTests.Row(db, "tcae001rangossucursales", "caeseq,fxacodigo,fsuempcodigo", 1, 1, 3);
+			WinBUpdateTests.Row(db, "tcae001rangossucursales", "caeseq,fxacodigo,fsuempcodigo", 1, 1, 4);
+			IGxCollection all = new dpfaixas().executeUdp(1, 0);
+			IGxCollection one = new dpfaixas().executeUdp(1, 2);
+			Assert.Equal(new[] { "Casa|1|100|98|3,4", "Sucursal|101|150|0|" }, Items(all).Select(f => f.gxTpr_Fxaapelido + "|" + f.gxTpr_Empcaenroini + "|" + f.gxTpr_Empcaenrofim + "|" + f.gxTpr_Empcaeqtdnrodisponiveis + "|" + string.Join(",", f.gxTpr_Fsuempcodigocollection.Cast<object>())));
+			Assert.Equal(new long[] { 2 }, Items(one).Select(f => f.gxTpr_Fxacodigo));
+		}
+	}
+}

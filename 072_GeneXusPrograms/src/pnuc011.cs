@@ -21,14 +21,14 @@ namespace GeneXus.Programs {
 			context.SetDefaultTheme("Blank");
 		}
 
-		public pnuc011( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
-		{
-		}
-
 		public pnuc011( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
+		}
+
+		public pnuc011( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
 		}
 
 		public void release( )

@@ -28,15 +28,15 @@ namespace GeneXus.Programs
 		/// This constructor shares the caller's context. IsMain is false, so cleanup leaves the
 		/// caller's connections open.
 		/// </summary>
-		public pcfe120( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
-		{
-		}
-
 		public pcfe120( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
 			dsDefault = context.GetDataStore("Default");
+		}
+
+		public pcfe120( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
 		}
 
 		public void release( )

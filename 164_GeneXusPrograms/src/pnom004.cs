@@ -21,14 +21,14 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme("Blank");
 		}
 
-		public pnom004( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
-		{
-		}
-
 		public pnom004( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
+		}
+
+		public pnom004( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
 		}
 
 		public void release( )

@@ -60,10 +60,6 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Nested call that shares the caller's context; cleanup leaves its connections open.
       /// </summary>
-      public pcae012( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
-      {
-      }
-
       public pcae012( IGxContext context )
       {
          this.context = context;
@@ -71,6 +67,10 @@ namespace GeneXus.Programs {
          dsDashboards = context.GetDataStore("Dashboards");
          dsLogs = context.GetDataStore("Logs");
          dsDefault = context.GetDataStore("Default");
+      }
+
+      public pcae012( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
       }
 
       public void execute( long aP0_CAESeq ,

@@ -20,15 +20,15 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("Blank");
       }
 
-      public pcfe002( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
-      {
-      }
-
       public pcfe002( IGxContext context )
       {
          this.context = context;
          IsMain = false;
          dsDefault = context.GetDataStore("Default");
+      }
+
+      public pcfe002( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
       }
 
       public void release( )

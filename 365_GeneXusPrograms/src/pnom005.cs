@@ -22,14 +22,14 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme("Blank", false);
 		}
 
-		public pnom005( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
-		{
-		}
-
 		public pnom005( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
+		}
+
+		public pnom005( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
 		}
 
 		public void execute( long aP0_FxaCodigo ,

@@ -47,10 +47,6 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("Blank", false);
       }
 
-      public pnuc052( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
-      {
-      }
-
       public pnuc052( IGxContext context )
       {
          // Nested use: it shares the caller's context and connections, and IsMain stays false so

@@ -26,16 +26,16 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("Blank", false);
       }
 
-      public pcfe020( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
-      {
-      }
-
       public pcfe020( IGxContext context )
       {
          this.context = context;
          IsMain = false;
          dsLogs = context.GetDataStore("Logs");
          dsDefault = context.GetDataStore("Default");
+      }
+
+      public pcfe020( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
       }
 
       public void execute( string aP0_EmpRuc ,

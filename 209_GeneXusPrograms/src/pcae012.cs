@@ -69,6 +69,10 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
+      public pcae012( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
+      }
+
       public void execute( long aP0_CAESeq ,
                            long aP1_FxaCodigo ,
                            string aP2_EmpRUC ,

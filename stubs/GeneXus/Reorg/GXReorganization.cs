@@ -12,8 +12,9 @@ namespace GeneXus.Reorg
 {
 	/// <summary>
 	/// A reorganization: ExecuteReorganization runs the derived class's steps (its FirstActions,
-	/// TablesCount, SetPrecedence and ExecuteTablesReorganization, then CreateStoredProcedures, the
-	/// stored procedures in PostgreSQL's form, whichever it has) in that order.
+	/// TablesCount, SetPrecedence and ExecuteTablesReorganization, then CreateDataStoresTables, the
+	/// tables of the other data stores, and CreateStoredProcedures, the stored procedures in
+	/// PostgreSQL's form, whichever it has) in that order.
 	/// Messages go to ReorgLog and to the console; NotifyEnd/NotifyError set the exit code.
 	/// </summary>
 	public partial class GXReorganization
@@ -112,7 +113,7 @@ namespace GeneXus.Reorg
 			new GxCommand(ds.Db, "CREATE EXTENSION IF NOT EXISTS citext", ds, 0, false, false).ExecuteStmt();
 			// Npgsql keeps the types it read per connection string: read them again, now with citext.
 			ds.Connection.Opened().ReloadTypes();
-			foreach (string step in new[] { "FirstActions", "TablesCount", "SetPrecedence", "ExecuteTablesReorganization", "CreateStoredProcedures" })
+			foreach (string step in new[] { "FirstActions", "TablesCount", "SetPrecedence", "ExecuteTablesReorganization", "CreateDataStoresTables", "CreateStoredProcedures" })
 				Invoke(this, step, BindingFlags.NonPublic | BindingFlags.Public, false);
 		}
 

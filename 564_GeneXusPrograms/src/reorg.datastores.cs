@@ -1,0 +1,66 @@
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// The tables of the program's other data stores, Dashboards and Logs, which the reorganization of
+   /// the Default store does not create: each with the columns that the built cursors of that store
+   /// select, insert, update and filter on, the types that their parameters and getResults give,
+   /// and the keys that they look rows up by. The dashboard tables mirror the Default store's (d +
+   /// the Default name); dempresa, drpt and omis are the older names that renbedor_dash_reportes reads.
+   /// </summary>
+   public partial class reorg : GeneXus.Reorg.GXReorganization
+   {
+      public void CreateDataStoresTables( )
+      {
+         IGxDataStore dsDashboards = context.GetDataStore("Dashboards");
+         CreateStoreTable(dsDashboards, "dtnuc035", "[dsocsequencial] decimal( 10) NOT NULL , [dsocclavesocio] varchar(40) NULL , [dsocrazaosocial] varchar(150) NULL , [dsocapikey] varchar(64) NULL , [dsocativo] varchar(1) NULL , PRIMARY KEY([dsocsequencial])");
+         CreateStoreTable(dsDashboards, "dtnuc007", "[dempcodigo] decimal( 10) NOT NULL , [dempruc] char(12) NULL , [dempnomsucursal] varchar(34) NULL , [dempsucstatus] smallint NULL , [demplimitecae] int NULL , [dempcasaprincipal] varchar(1) NULL , PRIMARY KEY([dempcodigo])");
+         CreateStoreTable(dsDashboards, "dtnuc007rut", "[dempruc] char(12) NOT NULL , [demprazsocial] varchar(150) NULL , PRIMARY KEY([dempruc])");
+         CreateStoreTable(dsDashboards, "dtnuc007produtos", "[dempcodigo] decimal( 10) NOT NULL , [dprocodigo] decimal( 10) NOT NULL , [dempchaveparceiro] varchar(40) NULL , PRIMARY KEY([dempcodigo], [dprocodigo])");
+         CreateStoreTable(dsDashboards, "dtnuc007rutlimitescae", "[dempruc] char(12) NOT NULL , [demplimcaetipocfe] smallint NOT NULL , [demplimcaevalor] int NULL , PRIMARY KEY([dempruc], [demplimcaetipocfe])");
+         CreateStoreTable(dsDashboards, "dtnuc007certificados", "[dempruc] char(12) NOT NULL , [dcersequencial] decimal( 10) NOT NULL , [dcerid] varchar(500) NULL , [dcerfchvencimiento] datetime NULL , [dcerativoinativo] varchar(1) NULL , PRIMARY KEY([dempruc], [dcersequencial])");
+         CreateStoreTable(dsDashboards, "dtnuc002empresas", "[dusrcodigo] decimal( 10) NOT NULL , [dempcodigo] decimal( 10) NOT NULL , PRIMARY KEY([dusrcodigo], [dempcodigo])");
+         CreateStoreTable(dsDashboards, "dtextdashrut", "[dextdashsocio] varchar(40) NOT NULL , [dextdashruc] char(12) NOT NULL , [dextdashdata] datetime NULL , [dextdashusuario] decimal( 10) NULL , PRIMARY KEY([dextdashsocio], [dextdashruc])");
+         CreateStoreTable(dsDashboards, "dtcfe001", "[dempcodigo] decimal( 10) NOT NULL , [dcfetipo] smallint NOT NULL , [dcfeserie] varchar(2) NOT NULL , [dcfenumero] int NOT NULL , [dcfedatassinatura] datetime NULL , [dcfedathorassinatura] datetime NULL , [dcfestatus] smallint NULL , [dcfestatusacuse] smallint NULL , [dcfeorigem] smallint NULL , [dcfetottipcambio] decimal( 10, 4) NULL , [dcfetotmnttotal] decimal( 17, 2) NULL , [dcfetotivabasica] decimal( 17, 2) NULL , [dcfetotivaminima] decimal( 17, 2) NULL , [dcfetotmntpagar] decimal( 17, 2) NULL , PRIMARY KEY([dempcodigo], [dcfetipo], [dcfeserie], [dcfenumero])");
+         CreateStoreTable(dsDashboards, "dtcae001", "[dcaeseq] decimal( 10) NOT NULL , [dcaeruc] char(12) NULL , [dcaetipocfe] smallint NULL , [dcaedtavencimento] datetime NULL , [dcaeqtdnrodisponiveis] int NULL , [dcaeespecial] varchar(1) NULL , [dcaetipocaeespecial] smallint NULL , [dcaedtaenvmaillimite] datetime NULL , PRIMARY KEY([dcaeseq])");
+         CreateStoreTable(dsDashboards, "dtrpt001", "[drptrucemi] char(12) NOT NULL , [drptdtaassinatura] datetime NOT NULL , [drptseq] int NOT NULL , [drptstatus] smallint NULL , PRIMARY KEY([drptrucemi], [drptdtaassinatura], [drptseq])");
+         CreateStoreTable(dsDashboards, "dtrpt002omisos", "[domirptrucemi] char(12) NOT NULL , [domirptdtaassinatura] datetime NOT NULL , PRIMARY KEY([domirptrucemi], [domirptdtaassinatura])");
+         CreateStoreTable(dsDashboards, "dtent001", "[dempruc] char(12) NULL , [dentdtahraimportacao] datetime NULL");
+         CreateStoreTable(dsDashboards, "dempresa", "[dempcodigo] decimal( 10) NOT NULL , [dprocodigo] decimal( 10) NOT NULL , [dempruc] char(14) NULL , [dempchaveparceiro] char(20) NULL , [dempsucstatus] smallint NULL , [demptoken] decimal( 18) NULL , PRIMARY KEY([dempcodigo], [dprocodigo])");
+         CreateStoreTable(dsDashboards, "drpt", "[drptrucemi] char(14) NOT NULL , [drptdtaassinatura] datetime NOT NULL , [drptseq] int NOT NULL , [drptstatus] smallint NULL , PRIMARY KEY([drptrucemi], [drptdtaassinatura], [drptseq])");
+         CreateStoreTable(dsDashboards, "omis", "[omisrucemi] char(14) NULL , [omisdtaentrada] datetime NULL , [omisdtaconsumo] datetime NULL");
+         IGxDataStore dsLogs = context.GetDataStore("Logs");
+         CreateStoreTable(dsLogs, "tlog005", "[lgsequencial] decimal( 10) NOT NULL , [lgcreatedat] datetime NULL , [lgrecordtype] varchar(40) NULL , [lgemail] varchar(100) NULL , [lgcontent] varchar(MAX) NULL , PRIMARY KEY([lgsequencial])");
+         CreateStoreTable(dsLogs, "tlog004", "[lgrptrucemi] char(12) NULL , [lgrptsecuencial] decimal( 10) NULL , [lglgrptdtaassinatura] datetime NULL , [lgrptretsecuencial] decimal( 10) NULL , [lgrptretfchhora] datetime NULL , [lgrptretobjeto] varchar(100) NULL , [lgrptretlogtipo] smallint NULL , [lgrptretlogorigem] smallint NULL , [lgrptreterrcodigo] smallint NULL , [lgrptreterrdescricao] varchar(255) NULL , [lgrptretrchmotivo] varchar(3) NULL , [lgrptretrchglosa] varchar(50) NULL , [lgrptretrchdetalle] varchar(255) NULL , [lgrptretorigem] smallint NULL , [lgrptretuidthread] decimal( 10) NULL , [lgrptretnommaquina] varchar(200) NULL , [lgrptretqtdmemoria] decimal( 18) NULL , [lgrptretsesid] varchar(40) NULL");
+      }
+
+      /// <summary>Creates the table on that store; one that stands already is dropped and created again.</summary>
+      private void CreateStoreTable( IGxDataStore store ,
+                                     string table ,
+                                     string columns )
+      {
+         string create = " CREATE TABLE [" + table + "] (" + columns + ")  " ;
+         try
+         {
+            ExecuteStoreDDL(store, create) ;
+         }
+         catch
+         {
+            ExecuteStoreDDL(store, " DROP TABLE [" + table + "] ") ;
+            ExecuteStoreDDL(store, create) ;
+         }
+      }
+
+      private void ExecuteStoreDDL( IGxDataStore store ,
+                                    string cmdBuffer )
+      {
+         RGZ = new GxCommand(store.Db, cmdBuffer, store, 0, true, false, null) ;
+         RGZ.ErrorMask = GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK ;
+         RGZ.ExecuteStmt() ;
+         RGZ.Drop() ;
+      }
+
+   }
+
+}

@@ -1,0 +1,114 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+	/// <summary>The tables of the Dashboards and Logs stores, which the reorganization creates, as the dashboard's key page, its API and the bounce webhook use them.</summary>
+	public class Web15DataStoresTests : IClassFixture<WebProgramSite>
+	{
+		readonly WebProgramSite site;
+
+		public Web15DataStoresTests(WebProgramSite site)
+		{
+			this.site = site;
+		}
+
+		(int, string) Send(string method, string path, string body, params string[] headers)
+		{
+			HttpWebRequest r = (HttpWebRequest)WebRequest.Create(site.Url + path);
+			r.Method = method;
+			r.Timeout = 120000;
+			foreach (string h in headers)
+				r.Headers.Add(h);
+			if (body != null)
+				using (StreamWriter w = new StreamWriter(r.GetRequestStream()))
+					w.Write(body);
+			HttpWebResponse response;
+			try { response = (HttpWebResponse)r.GetResponse(); }
+			catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
+			using (response)
+			using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+				return ((int)response.StatusCode, reader.ReadToEnd());
+		}
+
+		string Setting(string key) => System.Xml.Linq.XDocument.Load(site.Db.ConfigFile).Root.Element("appSettings").Elements().First(e => (string)e.Attribute("key") == key).Attribute("value").Value;
+
+		[Fact]
+		public void TheReorganizationCreatesTheDashboardsAndLogsTables()
+		{
+			string columns = string.Join(",", site.Db.Read("SELECT table_name, column_name FROM information_schema.columns " +
+				"WHERE table_schema = current_schema AND table_name IN ('dtnuc035', 'dtcfe001', 'dempresa', 'tlog005') ORDER BY 1, 2"));
+			Assert.Contains("dtnuc035|dsocapikey", columns);
+			Assert.Contains("dtcfe001|dcfestatusacuse", columns);
+			Assert.Contains("dempresa|demptoken", columns);
+			Assert.Contains("tlog005|lgcontent", columns);
+		}
+
+		/// <summary>
+		/// An administrator generates a partner's key on the dashboard page (dashextdashboard, its hash kept in dtnuc035); the
+		/// dashboard API (apidash) then answers that key with the partner's company from dtnuc007 and dtnuc007rut, once
+		/// the company's RUT is active for the partner (dtextdashrut); another key is refused.
+		/// </summary>
+		[Fact]
+		public void APartnersGeneratedKeyReadsItsCompanyThroughTheDashboardApi()
+		{
+			Guid salt = Guid.Empty;
+			new pnuc408().execute("secreta", ref salt, out string hash);
+			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo, usrsal, usrtpologin) " +
+				"VALUES (152, 'dash15@example.com', @p0, 'Dash', 0, 1, 0, 0, 0, 'A', @p1, 1)", hash, salt);
+			site.Db.Execute("INSERT INTO dtnuc035 VALUES (1, 'SOCIO15', 'Socio Quince', NULL, 'A')");
+			site.Db.Execute("INSERT INTO dtnuc007 (dempcodigo, dempruc, dempnomsucursal, dempsucstatus) VALUES (15, '215000000019', 'Casa Quince', 1)");
+			site.Db.Execute("INSERT INTO dtnuc007rut VALUES ('215000000019', 'Quince SA')");
+			site.Db.Execute("INSERT INTO dtnuc007produtos VALUES (15, 1, 'SOCIO15')");
+			WebProgramSite.Browser browser = new WebProgramSite.Browser(site.Url);
+			browser.Submit(browser.Get("jallaren.aspx"), "E'LOGIN'.", "vUSREMAIL", "dash15@example.com", "vUSRSENHA", "secreta");
+			string page = browser.Submit(browser.Get("dashextdashboard.aspx"), "E'GENERAR'.", "vCHAVEPARCEIRO", "SOCIO15");
+			string key = Regex.Match(page, "name=\"vCHAVECLARA\"[^>]*value=\"([^\"]*)\"|value=\"([^\"]*)\"[^>]*name=\"vCHAVECLARA\"").Groups.Cast<Group>().Skip(1).First(g => g.Success).Value;
+			Assert.StartsWith("dash_", key);
+			Assert.Single(site.Db.Read("SELECT dsocsequencial, dsocapikey FROM dtnuc035 WHERE dsocapikey IS NOT NULL"));
+
+			(int status, string answer) = Send("GET", "rest/apidash/alcance?sucursal=15", null, "Authorization: Bearer " + key);
+			Assert.Equal(403, status);
+			Assert.Equal("SIN_RUT_ACTIVO", (string)JObject.Parse(answer)["error"]["code"]);
+
+			site.Db.Execute("INSERT INTO dtextdashrut VALUES ('SOCIO15', '215000000019', now(), 152)");
+			(status, answer) = Send("GET", "rest/apidash/alcance?sucursal=15", null, "Authorization: Bearer " + key);
+			Assert.Equal(200, status);
+			Assert.Contains("Quince SA", answer);
+			Assert.Contains("Casa Quince", answer);
+
+			(status, _) = Send("GET", "rest/apidash/alcance?sucursal=15", null, "Authorization: Bearer dash_" + new string('x', 43));
+			Assert.Equal(401, status);
+		}
+
+		/// <summary>The acknowledgements' API (api_dash_acuses) counts a partner's receipts of the period per acknowledgement status, from dtcfe001.</summary>
+		[Fact]
+		public void TheAcknowledgementsApiCountsThePartnersReceiptsPerStatus()
+		{
+			site.Db.Execute("INSERT INTO dtnuc007 (dempcodigo, dempruc, dempsucstatus) VALUES (16, '216000000018', 1), (17, '217000000017', 1)");
+			site.Db.Execute("INSERT INTO dtnuc007produtos VALUES (16, 1, 'SOCIO16'), (17, 1, 'SOCIO16')");
+			site.Db.Execute("INSERT INTO dtcfe001 (dempcodigo, dcfetipo, dcfeserie, dcfenumero, dcfedatassinatura, dcfestatusacuse) VALUES " +
+				"(16, 111, 'A', 1, '2026-03-02', 1), (17, 111, 'A', 2, '2026-03-03', 1), (16, 111, 'A', 3, '2026-03-04', 2), (16, 111, 'A', 4, '2026-05-01', 1)");
+			(int status, string answer) = Send("POST", "rest/api_dash_acuses", "{}", "EmpCodigo: 16", "DataInicial: 01/03/2026", "DataFinal: 31/03/2026");
+			Assert.Equal(200, status);
+			JArray counts = JArray.Parse(answer);
+			Assert.Equal(2, (int)counts.First(c => (int)c["StatusAcuse"] == 1)["qtdCFEs"]);
+			Assert.Equal(1, (int)counts.First(c => (int)c["StatusAcuse"] == 2)["qtdCFEs"]);
+		}
+
+		/// <summary>The bounce webhook called with the mail service's token keeps the notification in the Logs store's tlog005.</summary>
+		[Fact]
+		public void TheBounceWebhookLeavesItsRowInTheLogsTable()
+		{
+			string bounce = "{\"SDT_PostMark_Bounce\":{\"EMail\":\"gone15@example.com\",\"Recordtype\":\"Bounce\"}}";
+			(int status, string answer) = Send("POST", "rest/postmarkwebhookapi/PostmarkWebhookAPI/PostMarkBounce", bounce, "Authorization: " + Setting("TokenPostMark"));
+			Assert.Equal(200, status);
+			Assert.StartsWith("Bounce|{", Assert.Single(site.Db.Read("SELECT lgrecordtype, lgcontent FROM tlog005 WHERE lgemail = 'gone15@example.com'")));
+		}
+	}
+}

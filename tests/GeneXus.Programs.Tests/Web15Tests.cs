@@ -101,6 +101,27 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(1, (int)counts.First(c => (int)c["StatusAcuse"] == 2)["qtdCFEs"]);
 		}
 
+		/// <summary>
+		/// The reports' API (api_dash_reportes) finds the partner of the company token (dempresa), and counts the reports of
+		/// the partner's RUTs in the period per status (drpt) and their omitted reports (omis).
+		/// </summary>
+		[Fact]
+		public void TheReportsApiCountsThePartnersReportsPerStatusAndTheOmittedOnes()
+		{
+			site.Db.Execute("INSERT INTO dempresa VALUES (18, 1, '218000000016', 'SOCIO18', 1, 9018), (19, 1, '219000000015', 'SOCIO18', 1, NULL), (20, 1, '220000000011', 'OTRO', 1, NULL)");
+			site.Db.Execute("INSERT INTO drpt VALUES ('218000000016', '2026-04-02', 1, 2), ('219000000015', '2026-04-03', 1, 2), ('219000000015', '2026-04-04', 2, 3), " +
+				"('220000000011', '2026-04-05', 1, 2), ('218000000016', '2026-06-01', 1, 2)");
+			site.Db.Execute("INSERT INTO omis VALUES ('218000000016', '2026-04-10', '2026-04-20'), ('220000000011', '2026-04-10', '2026-04-20')");
+			(int status, string answer) = Send("POST", "rest/api_dash_reportes", "{}", "EmpCodigo: 9018", "DataInicial: 01/04/2026", "DataFinal: 30/04/2026");
+			Assert.Equal(200, status);
+			JObject reports = JObject.Parse(answer);
+			Assert.Equal(1, (int)reports["Rptqtdomissos"]);
+			JToken received = reports["ReportePorStatus"].Single(s => (int)s["RptStatus"] == 2);
+			Assert.Equal(2, (int)received["Rptqtd"]);
+			Assert.Equal("Reporte Recibido", (string)received["Rptstatusdescritivo"]);
+			Assert.Equal(1, (int)reports["ReportePorStatus"].Single(s => (int)s["RptStatus"] == 3)["Rptqtd"]);
+		}
+
 		/// <summary>The bounce webhook called with the mail service's token keeps the notification in the Logs store's tlog005.</summary>
 		[Fact]
 		public void TheBounceWebhookLeavesItsRowInTheLogsTable()

@@ -119,7 +119,7 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(101, (int)JObject.Parse(new WebProgramSite.Browser(site.Url).Get("apred001.aspx"))["ErrorCode"]);
 		}
 	
-		/// <summary>The bounce webhook lets in only the mail service's token (the log it then writes, tlog005 of the Logs store, has no schema in the program).</summary>
+		/// <summary>The bounce webhook lets in only the mail service's token.</summary>
 		[Fact]
 		public void TheBounceWebhookRefusesACallWithoutTheToken()
 		{

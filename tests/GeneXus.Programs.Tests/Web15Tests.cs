@@ -122,14 +122,29 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(1, (int)reports["ReportePorStatus"].Single(s => (int)s["RptStatus"] == 3)["Rptqtd"]);
 		}
 
-		/// <summary>The bounce webhook called with the mail service's token keeps the notification in the Logs store's tlog005.</summary>
+		/// <summary>The bounce webhook called with the mail service's token keeps the notification in the Logs store's tlog005, where the mail log page finds it.</summary>
 		[Fact]
-		public void TheBounceWebhookLeavesItsRowInTheLogsTable()
+		public void TheBounceWebhookLeavesItsRowInTheLogsTableAndTheMailLogPageListsIt()
 		{
 			string bounce = "{\"SDT_PostMark_Bounce\":{\"EMail\":\"gone15@example.com\",\"Recordtype\":\"Bounce\"}}";
 			(int status, string answer) = Send("POST", "rest/postmarkwebhookapi/PostmarkWebhookAPI/PostMarkBounce", bounce, "Authorization: " + Setting("TokenPostMark"));
 			Assert.Equal(200, status);
 			Assert.StartsWith("Bounce|{", Assert.Single(site.Db.Read("SELECT lgrecordtype, lgcontent FROM tlog005 WHERE lgemail = 'gone15@example.com'")));
+
+			// The mail log page (pelnora194), which an administrator of the cloud installation (galrorio's ParTipoDorraVia 2) opens, lists it.
+			string[][] required = site.Db.Read("SELECT column_name, data_type FROM information_schema.columns WHERE table_name = 'galrorio' AND is_nullable = 'NO'").Select(c => c.Split('|')).ToArray();
+			site.Db.Execute("INSERT INTO galrorio (" + string.Join(", ", required.Select(c => c[0])) + ") VALUES (" +
+				string.Join(", ", required.Select(c => c[1] == "numeric" || c[1] == "smallint" || c[1] == "integer" ? "0" : c[1].StartsWith("timestamp") ? "now()" : "''")) + ")");
+			site.Db.Execute("UPDATE galrorio SET partipodorravia = 2");
+			Guid salt = Guid.Empty;
+			new pnuc408().execute("secreta", ref salt, out string hash);
+			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo, usrsal, usrtpologin) " +
+				"VALUES (153, 'mail15@example.com', @p0, 'Mail', 0, 1, 0, 0, 0, 'A', @p1, 1)", hash, salt);
+			WebProgramSite.Browser browser = new WebProgramSite.Browser(site.Url);
+			browser.Submit(browser.Get("jallaren.aspx"), "E'LOGIN'.", "vUSREMAIL", "mail15@example.com", "vUSRSENHA", "secreta");
+			string page = browser.Get("pelnora194.aspx");
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("gone15@example.com", page);
 		}
 	}
 }

@@ -37,6 +37,10 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
+      public pnuc259( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
+      }
+
       public void release( )
       {
       }

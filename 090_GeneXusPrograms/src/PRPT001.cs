@@ -25,6 +25,10 @@ namespace GeneXus.Programs
 			dsDefault = context.GetDataStore("Default");
 		}
 
+		public prpt001( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		public void release( )
 		{
 		}

@@ -37,6 +37,10 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
+      public prpt006( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
+      }
+
       public void release( )
       {
       }
@@ -466,7 +470,7 @@ namespace GeneXus.Programs {
       private bool aP6_isError ;
       private string aP7_ErrorDsc ;
       private GXBaseCollection<SdtSDTCFEErroRetorno> AV53SDTCFEErroRetornoCollection ;
-      private GXBaseCollection<SdtSDTRespostaReporteDiario_Respuesta> AV60SDTRespostaReporteDiario ;
+      private IGxCollection AV60SDTRespostaReporteDiario ;
       private SdtSDT_ReporteDiario_Retorno AV20SDT_ReporteDiario_Retorno ;
       private SdtSDTCreaNotificacion AV49SDTCreaNotificacion ;
       private SdtSDTCreaNotificacion_Notificacion AV50SDTCreaNotificacion_Notificacion ;

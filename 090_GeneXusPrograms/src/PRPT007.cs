@@ -25,6 +25,10 @@ namespace GeneXus.Programs {
          IsMain = false;
       }
 
+      public prpt007( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
+      }
+
       public void release( )
       {
       }

@@ -32,6 +32,10 @@ namespace GeneXus.Programs {
 			dsDefault = context.GetDataStore("Default");
 		}
 
+		public prpt015( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		public void execute( string aP0_EmpRUC ,
 							 DateTime aP1_DataReporte ,
 							 out long aP2_Ret_RptIntentosRechazo )

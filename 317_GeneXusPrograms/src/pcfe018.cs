@@ -4,6 +4,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using System;
 using GeneXus.Procedure;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 
 namespace GeneXus.Programs
 {
@@ -28,6 +30,10 @@ namespace GeneXus.Programs
          this.context = context;
          IsMain = false;
          dsDefault = context.GetDataStore("Default");
+      }
+
+      public pcfe018( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
       }
 
       public void release( )

@@ -437,7 +437,7 @@ namespace GeneXus.Programs
 			AV59EmptyCFESerie = "";
 			AV13emptyDate = (DateTime)(DateTime.MinValue);
 			AV14XMLRetorno = "";
-			AV15SDTCFEErroRetornoCollection = new GxObjectCollection( context, "SDTCFEErroRetorno", "KB_DorraViaUY", "SdtSDTCFEErroRetorno", "GeneXus.Programs");
+			AV15SDTCFEErroRetornoCollection = new GXBaseCollection<SdtSDTCFEErroRetorno>( context, "SDTCFEErroRetorno", "KB_DorraViaUY");
 			AV17ErrorDsc = "";
 			AV34SDTAckConsultaEnviosReporte = new SdtSDTAckConsultaEnviosReporte(context);
 			AV22auxErrorDsc = "";
@@ -507,7 +507,7 @@ namespace GeneXus.Programs
 		private string[] P00LL2_A388RptRucEmi ;
 		private short[] P00LL2_A393RptStatus ;
 		[ObjectCollection(ItemType=typeof( SdtSDTCFEErroRetorno ))]
-		private IGxCollection AV15SDTCFEErroRetornoCollection ;
+		private GXBaseCollection<SdtSDTCFEErroRetorno> AV15SDTCFEErroRetornoCollection ;
 		private SdtSDTAckConsultaEnviosReporte AV34SDTAckConsultaEnviosReporte ;
 		private SdtSDTAckConsultaEnviosReporte_DatosReporte AV35SDTAckConsultaEnviosReporte_DatosReporte ;
 		private SdtSDTCreaNotificacion AV44SDTCreaNotificacion ;

@@ -745,7 +745,7 @@ namespace GeneXus.Programs
 				AV110EmptyRepIdLote = 0 ;
 				new pnuc098(context, remoteHandle, jContext ).execute(  "", ref  AV48XMLEnvio, ref  AV112Base64) ;
 				GXt_int3 = AV88RepCodigo ;
-				new pcfe001(context, remoteHandle, jContext ).execute(  7,  AV104EmptyCaminhoArquivo,  AV112Base64,  AV91NomArquivo,  AV105EmptyRepCAESeq,  AV106EmptyRepTipCFE,  AV107EmptyRepCFESerie,  AV108EmptyRepCFENumero,  AV109EmptyEmpCodigo,  AV49RptRucEmi,  AV110EmptyRepIdLote, out  GXt_int3) ;
+				new pcfe001(context, remoteHandle, jContext ).execute(  7,  AV104EmptyCaminhoArquivo,  AV112Base64,  AV91NomArquivo,  AV105EmptyRepCAESeq,  AV106EmptyRepTipCFE,  AV107EmptyRepCFESerie,  AV108EmptyRepCFENumero,  AV109EmptyEmpCodigo,  AV49RptRucEmi,  AV110EmptyRepIdLote,  "", out  GXt_int3) ;
 				AV88RepCodigo = GXt_int3 ;
 			}
 			catch ( Exception e )

@@ -179,7 +179,7 @@ namespace GeneXus.Programs
 
       [SoapElement(ElementName="ParWsvDorraVia" )]
       [XmlElement(ElementName="ParWsvDorraVia"  )]
-      public short gxTpr_Parwsvdorravia
+      public long gxTpr_Parwsvdorravia
       {
          get {
             return gxTv_SdtSDTParametros_Parwsvdorravia ;
@@ -192,7 +192,7 @@ namespace GeneXus.Programs
 
       [SoapElement(ElementName="ParWsvInvFirma" )]
       [XmlElement(ElementName="ParWsvInvFirma"  )]
-      public short gxTpr_Parwsvinvfirma
+      public long gxTpr_Parwsvinvfirma
       {
          get {
             return gxTv_SdtSDTParametros_Parwsvinvfirma ;
@@ -229,8 +229,8 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTParametros_Invservidor ;
       protected long gxTv_SdtSDTParametros_Invtimeout ;
       protected string gxTv_SdtSDTParametros_Invurlbase ;
-      protected short gxTv_SdtSDTParametros_Parwsvdorravia ;
-      protected short gxTv_SdtSDTParametros_Parwsvinvfirma ;
+      protected long gxTv_SdtSDTParametros_Parwsvdorravia ;
+      protected long gxTv_SdtSDTParametros_Parwsvinvfirma ;
       #endregion
    }
 }

@@ -34,6 +34,10 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
+      public pcfe020( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
+      }
+
       public void execute( string aP0_EmpRuc ,
                            string aP1_XML ,
                            short aP2_TipoDocumento ,

@@ -37,11 +37,15 @@ namespace GeneXus.Data
 		}
 
 		/// <summary>prefix + the items as SQL literals, separated by ", " + postfix (e.g. "[X] IN (" 1, 2 ")").</summary>
-		public string ValueList(IList items, string prefix, string postfix)
+		public string ValueList(IEnumerable items, string prefix, string postfix)
 		{
 			StringBuilder sb = new StringBuilder(prefix);
-			for (int i = 0; i < items.Count; i++)
-				sb.Append(i == 0 ? "" : ", ").Append(Literal(items[i]));
+			string separator = "";
+			foreach (object item in items)
+			{
+				sb.Append(separator).Append(Literal(item));
+				separator = ", ";
+			}
 			return sb.Append(postfix).ToString();
 		}
 

@@ -14,7 +14,7 @@ using Newtonsoft.Json.Linq;
 namespace GeneXus.Utils
 {
 	/// <summary>A collection whatever its item type, as the generated code passes it around.</summary>
-	public interface IGxCollection : ICloneable
+	public interface IGxCollection : ICloneable, IEnumerable
 	{
 		int Count { get; }
 		object CurrentItem { get; set; }
@@ -25,6 +25,7 @@ namespace GeneXus.Utils
 		int IndexOf(object value);
 		decimal GetNumeric(int index);
 		string GetString(int index);
+		DateTime GetDatetime(int index);
 		string ToJSonString(bool includeState);
 		bool FromJSonString(string s);
 		bool FromJSonString(string s, GXBaseCollection<SdtMessages_Message> Messages);

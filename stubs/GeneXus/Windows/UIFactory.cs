@@ -21,10 +21,15 @@ namespace com.genexus.uifactory
 		bool isEventSource(object eventSource);
 	}
 
-	public partial interface ILabel
+	/// <summary>A control that the program repaints after changing it.</summary>
+	public interface IComponent
+	{
+		void repaint();
+	}
+
+	public partial interface ILabel : IComponent
 	{
 		void setCaption(string caption);
-		void repaint();
 		void setGXVisible(int visible);
 	}
 

@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace GeneXus.Programs.Win.Tests
+{
+	/// <summary>
+	/// The daily report (prpt001) through the windows that run it, opened by their starters (README:
+	/// starters/&lt;name&gt;/bin/Debug/&lt;name&gt;.exe) on the shared X display and a database of the test's own,
+	/// with an issuer in production whose receipts of one day have no report yet.
+	/// </summary>
+	public class WinJTests : IDisposable
+	{
+		const string Ruc = "211111110018";
+		readonly Starters db = new Starters();
+		readonly DateTime day = DateTime.Today.AddDays(-3);
+		Thread thread;
+		Exception failure;
+
+		public void Dispose() => db.Dispose();
+
+		/// <summary>The issuer, its company in production with a valid certificate, and its receipts of the day.</summary>
+		void Issuer()
+		{
+			WinBUpdateTests.Row(db, "tnuc007rut", "empruc,empstatus", Ruc, 1);
+			WinBUpdateTests.Row(db, "tnuc007", "empcodigo,empruc,empsucstatus", 1, Ruc, 1);
+			WinBUpdateTests.Row(db, "tnuc007produtos", "empcodigo,procodigo,empambiente", 1, 24, 3);
+			WinBUpdateTests.Row(db, "tnuc007certificados", "empruc,cersequencial,cerativoinativo,cerfchvencimiento", Ruc, 1, "A", DateTime.Today.AddYears(1));
+			// e-Tickets of series A: 1-3 and 7 authorized, 4 cancelled.
+			foreach (int[] n in new[] { new[] { 1, 5 }, new[] { 2, 5 }, new[] { 3, 5 }, new[] { 4, 6 }, new[] { 7, 5 } })
+				WinBUpdateTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfeempruc,cfedatassinatura,cfedatemiss,cfetottipmoeda,cfetotmntnaogravado,cfetotmntivabasica,cfetotivabasica,cfetotivataxbasica,cfeacimaui",
+					1, 101, "A", n[0], n[1], Ruc, day, day, "UYU", 10m, 100m, 22m, 22, "N");
+		}
+
+		/// <summary>The summary rows of the issuer's reports: type, used, cancelled, issued; then the ranges and totals.</summary>
+		List<string> Summary() =>
+			db.Read("SELECT restipcfe, rescantdocsutil, rescantdocsanulados, rescantdocsemi FROM trpt001resumo ORDER BY 1")
+			.Concat(db.Read("SELECT 'U', resutiserie, resutinrode, resutinroate FROM trpt001resumoutilizados ORDER BY resutiseq"))
+			.Concat(db.Read("SELECT 'A', resanuserie, resanunrode, resanunroate FROM trpt001resumoanulados ORDER BY resanuseq"))
+			.Concat(db.Read("SELECT 'T', restotmntnogrv, restotmntivatasabas, resmntivatasabas, restotmnttotal FROM trpt001resumototais")).ToList();
+
+		Form Open(string starter, string title)
+		{
+			thread = new Thread(() =>
+			{
+				try
+				{
+					WinBUpdateTests.Run(starter);
+				}
+				catch (Exception e)
+				{
+					failure = e;
+				}
+			});
+			thread.SetApartmentState(ApartmentState.STA);
+			thread.Start();
+			return Find(f => f.Text == title);
+		}
+
+		Form Find(Func<Form, bool> which)
+		{
+			for (int i = 0; i < 600 && failure == null; i++)
+			{
+				try
+				{
+					Form f = System.Windows.Forms.Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && which(x));
+					if (f != null)
+						return f;
+				}
+				catch (InvalidOperationException)
+				{
+				}
+				Thread.Sleep(100);
+			}
+			throw new TimeoutException("no such window", failure);
+		}
+
+		static T On<T>(Form form, Func<T> f) => (T)form.Invoke(f);
+
+		static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
+
+		/// <summary>Clicks the button; the text the event leaves in the status bar.</summary>
+		static string Click(Form form, string caption)
+		{
+			Button button = On(form, () => All(form).OfType<Button>().Single(b => b.Text == caption));
+			form.Invoke((Action)button.PerformClick);
+			return On(form, () => All(form).OfType<StatusStrip>().Single().Items[0].Text);
+		}
+
+		void Close(Form form)
+		{
+			if (On(form, () => !form.IsDisposed))
+				form.Invoke((Action)form.Close);
+			Assert.True(thread.Join(10000));
+			Assert.Null(failure);
+		}
+
+		/// <summary>
+		/// Runs the starter as a program of its own (its window ends the process when its work is done), from
+		/// a copy of its folder whose client.exe.config is the test's; its exit code.
+		/// </summary>
+		int RunAlone(string starter)
+		{
+			string bin = Path.Combine(Starters.Repo, "starters", starter, "bin", "Debug"), dir = Path.Combine(Path.GetTempPath(), db.Name + "_" + starter);
+			Directory.CreateDirectory(dir);
+			try
+			{
+				foreach (string file in Directory.GetFiles(bin))
+					File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
+				File.Copy(db.ConfigFile, Path.Combine(dir, "client.exe.config"), true);
+				using (Process p = Process.Start(new ProcessStartInfo("mono", starter + ".exe") { WorkingDirectory = dir, UseShellExecute = false }))
+				{
+					Assert.True(p.WaitForExit(300000));
+					return p.ExitCode;
+				}
+			}
+			finally
+			{
+				Directory.Delete(dir, true);
+			}
+		}
+
+		[Fact]
+		public void Wupd089WritesTheMissingDailyReport()
+		{
+			Issuer();
+			// Reports of every day from the second of the six months' window to yesterday but the one of
+			// the receipts (the window's first day, before the first report, is not missing).
+			DateTime first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-6).AddDays(1);
+			db.Execute("INSERT INTO trpt001 (rptrucemi, rptdtaassinatura, rptseq, rpttmstassreporte, rptstatus) SELECT @p0, d, 1, now(), 2 FROM generate_series(@p1::timestamp, @p2::timestamp, interval '1 day') d WHERE d <> @p3",
+				Ruc, first, DateTime.Today.AddDays(-1), day);
+			Form window = Open("call_wupd089", "Corregir Reportes Diarios");
+			try
+			{
+				// The report is written; sending it (prpt006) stops at pstor013, whose statements name
+				// tables of another schema, so the run ends at that issuer.
+				Assert.Equal("Procesando el RUT " + Ruc, Click(window, "Iniciar"));
+				// Its signing is not set up here: the report stays rejected (3) with the reason in its log.
+				Assert.Contains("999|Falla al generar el reporte diario para el día " + day.ToString("dd/MM/yyyy") + " [Falla en lo proceso de firma [Servidor de Firma no está configurado en los parámetros generales.]]",
+					db.Read("SELECT rptreterrcodigo, rptreterrdescricao FROM trpt001retornos"));
+				Assert.Equal(new[] { "1|3" }, db.Read("SELECT rptseq, rptstatus FROM trpt001 WHERE rptdtaassinatura = '" + day.ToString("yyyy-MM-dd") + "'"));
+				Assert.Equal(new[] { "101|5|1|4", "U|A|1|4", "U|A|7|7", "A|A|4|4", "T|40.00|400.00|88.00|528.00" }, Summary());
+			}
+			finally
+			{
+				Close(window);
+			}
+		}
+
+		[Fact]
+		public void ReporteDiarioWritesTheReportsOfTheDaysSinceTheLastOne()
+		{
+			Issuer();
+			// The tax office is in service (ParStatusDGI 1); the last report sent is the one of the day before.
+			WinBUpdateTests.Row(db, "galrorio", "parcodigo,parstatusdgi", 1, 1);
+			db.Execute("INSERT INTO trpt001 (rptrucemi, rptdtaassinatura, rptseq, rpttmstassreporte, rptstatus) VALUES (@p0, @p1, 1, now(), 2)", Ruc, day.AddDays(-1));
+			Assert.Equal(0, RunAlone("call_reportediario"));
+			// One report a day up to yesterday, each rejected as its signing is not set up; the receipts' day holds them.
+			Assert.Equal(new[] { 0, 1, 2 }.Select(d => day.AddDays(d).ToString("yyyy-MM-dd") + "|1|3"), db.Read("SELECT to_char(rptdtaassinatura, 'YYYY-MM-DD'), rptseq, rptstatus FROM trpt001 WHERE rptdtaassinatura >= '" + day.ToString("yyyy-MM-dd") + "' ORDER BY 1"));
+			Assert.Equal(new[] { "101|5|1|4", "U|A|1|4", "U|A|7|7", "A|A|4|4", "T|40.00|400.00|88.00|528.00" }, Summary());
+		}
+	}
+}

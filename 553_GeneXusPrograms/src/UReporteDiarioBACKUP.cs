@@ -489,7 +489,7 @@ namespace GeneXus.Programs {
                new pdbg001(context, remoteHandle, base.context ).execute(  AV21Pgmname,  "INICIO-Cria XML "+context.localUtil.DToC( AV6Data, 2, "/"),  "") ;
                // prpt001 overwrites AV11RptSeq, AV9ErrorCode and AV14ErrorDsc through its out
                // parameters.
-               new prpt001(context, remoteHandle, base.context ).execute(  AV8EmpRUC, AV6Data, AV6Data, AV6Data, out  AV11RptSeq, out  AV9ErrorCode, out  AV14ErrorDsc) ;
+               new prpt001(context, remoteHandle, base.context ).execute(  AV8EmpRUC, AV6Data, AV21Pgmname, 1L, out  AV11RptSeq, out _, out  AV9ErrorCode, out  AV14ErrorDsc) ;
                new pdbg001(context, remoteHandle, base.context ).execute(  AV21Pgmname,  "FIM-Cria XML "+context.localUtil.DToC( AV6Data, 2, "/"),  "") ;
                new pdbg001(context, remoteHandle, base.context ).execute(  AV21Pgmname,  "INICIO-Envia Reporte "+context.localUtil.DToC( AV6Data, 2, "/"),  "") ;
                AV24GXLvl139 = 0;
@@ -504,7 +504,7 @@ namespace GeneXus.Programs {
                   A439RptRepCodigo = W001K5_A439RptRepCodigo[0];
                   n439RptRepCodigo = W001K5_n439RptRepCodigo[0];
                   AV24GXLvl139 = 1;
-                  new prpt006(context, remoteHandle, base.context ).execute(  0L,  A388RptRucEmi,  A389RptDtaAssinatura,  A390RptSeq,  A439RptRepCodigo, out  AV10isError, out  AV14ErrorDsc) ;
+                  new prpt006(context, remoteHandle, base.context ).execute(  0L,  A388RptRucEmi,  A389RptDtaAssinatura,  A390RptSeq,  A439RptRepCodigo, out _, out  AV10isError, out  AV14ErrorDsc) ;
                   pr_default.readNext(3);
                }
                pr_default.close(3);
@@ -549,7 +549,7 @@ namespace GeneXus.Programs {
             A390RptSeq = W001K6_A390RptSeq[0];
             A439RptRepCodigo = W001K6_A439RptRepCodigo[0];
             n439RptRepCodigo = W001K6_n439RptRepCodigo[0];
-            new prpt006(context, remoteHandle, base.context ).execute(  0L,  A388RptRucEmi,  A389RptDtaAssinatura,  A390RptSeq,  A439RptRepCodigo, out  AV10isError, out  AV14ErrorDsc) ;
+            new prpt006(context, remoteHandle, base.context ).execute(  0L,  A388RptRucEmi,  A389RptDtaAssinatura,  A390RptSeq,  A439RptRepCodigo, out _, out  AV10isError, out  AV14ErrorDsc) ;
             pr_default.readNext(4);
          }
          pr_default.close(4);

@@ -104,7 +104,7 @@ namespace GeneXus.Programs.Win.Tests
 		/// Runs the starter as a program of its own (its window ends the process when its work is done), from
 		/// a copy of its folder whose client.exe.config is the test's; its exit code.
 		/// </summary>
-		int RunAlone(string starter)
+		int RunAlone(string starter, string args = "")
 		{
 			string bin = Path.Combine(Starters.Repo, "starters", starter, "bin", "Debug"), dir = Path.Combine(Path.GetTempPath(), db.Name + "_" + starter);
 			Directory.CreateDirectory(dir);
@@ -113,7 +113,7 @@ namespace GeneXus.Programs.Win.Tests
 				foreach (string file in Directory.GetFiles(bin))
 					File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
 				File.Copy(db.ConfigFile, Path.Combine(dir, "client.exe.config"), true);
-				using (Process p = Process.Start(new ProcessStartInfo("mono", starter + ".exe") { WorkingDirectory = dir, UseShellExecute = false }))
+				using (Process p = Process.Start(new ProcessStartInfo("mono", starter + ".exe " + args) { WorkingDirectory = dir, UseShellExecute = false }))
 				{
 					Assert.True(p.WaitForExit(300000));
 					return p.ExitCode;
@@ -161,6 +161,17 @@ namespace GeneXus.Programs.Win.Tests
 			db.Execute("INSERT INTO trpt001 (rptrucemi, rptdtaassinatura, rptseq, rpttmstassreporte, rptstatus) VALUES (@p0, @p1, 1, now(), 2)", Ruc, day.AddDays(-1));
 			Assert.Equal(0, RunAlone("call_reportediario"));
 			// One report a day up to yesterday, each rejected as its signing is not set up; the receipts' day holds them.
+			Assert.Equal(new[] { 0, 1, 2 }.Select(d => day.AddDays(d).ToString("yyyy-MM-dd") + "|1|3"), db.Read("SELECT to_char(rptdtaassinatura, 'YYYY-MM-DD'), rptseq, rptstatus FROM trpt001 WHERE rptdtaassinatura >= '" + day.ToString("yyyy-MM-dd") + "' ORDER BY 1"));
+			Assert.Equal(new[] { "101|5|1|4", "U|A|1|4", "U|A|7|7", "A|A|4|4", "T|40.00|400.00|88.00|528.00" }, Summary());
+		}
+
+		[Fact]
+		public void ReporteDiarioBackupWritesTheReportsOfOneCompanysIssuer()
+		{
+			Issuer();
+			db.Execute("INSERT INTO trpt001 (rptrucemi, rptdtaassinatura, rptseq, rpttmstassreporte, rptstatus) VALUES (@p0, @p1, 1, now(), 2)", Ruc, day.AddDays(-1));
+			// The company's code as the argument; the window ends its own process when done.
+			RunAlone("call_reportediariobackup", "1");
 			Assert.Equal(new[] { 0, 1, 2 }.Select(d => day.AddDays(d).ToString("yyyy-MM-dd") + "|1|3"), db.Read("SELECT to_char(rptdtaassinatura, 'YYYY-MM-DD'), rptseq, rptstatus FROM trpt001 WHERE rptdtaassinatura >= '" + day.ToString("yyyy-MM-dd") + "' ORDER BY 1"));
 			Assert.Equal(new[] { "101|5|1|4", "U|A|1|4", "U|A|7|7", "A|A|4|4", "T|40.00|400.00|88.00|528.00" }, Summary());
 		}

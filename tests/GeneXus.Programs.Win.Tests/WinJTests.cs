@@ -24,13 +24,13 @@ namespace GeneXus.Programs.Win.Tests
 
 		public void Dispose() => db.Dispose();
 
-		/// <summary>The issuer, its company in production with a valid certificate, and its receipts of the day.</summary>
-		void Issuer()
+		/// <summary>The issuer, its company in production with its certificate (valid by default), and its receipts of the day.</summary>
+		void Issuer(int certificateDays = 365)
 		{
 			WinBUpdateTests.Row(db, "tnuc007rut", "empruc,empstatus", Ruc, 1);
 			WinBUpdateTests.Row(db, "tnuc007", "empcodigo,empruc,empsucstatus", 1, Ruc, 1);
 			WinBUpdateTests.Row(db, "tnuc007produtos", "empcodigo,procodigo,empambiente", 1, 24, 3);
-			WinBUpdateTests.Row(db, "tnuc007certificados", "empruc,cersequencial,cerativoinativo,cerfchvencimiento", Ruc, 1, "A", DateTime.Today.AddYears(1));
+			WinBUpdateTests.Row(db, "tnuc007certificados", "empruc,cersequencial,cerativoinativo,cerfchvencimiento", Ruc, 1, "A", DateTime.Today.AddDays(certificateDays));
 			// e-Tickets of series A: 1-3 and 7 authorized, 4 cancelled.
 			foreach (int[] n in new[] { new[] { 1, 5 }, new[] { 2, 5 }, new[] { 3, 5 }, new[] { 4, 6 }, new[] { 7, 5 } })
 				WinBUpdateTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfeempruc,cfedatassinatura,cfedatemiss,cfetottipmoeda,cfetotmntnaogravado,cfetotmntivabasica,cfetotivabasica,cfetotivataxbasica,cfeacimaui",
@@ -92,6 +92,27 @@ namespace GeneXus.Programs.Win.Tests
 			return On(form, () => All(form).OfType<StatusStrip>().Single().Items[0].Text);
 		}
 
+		/// <summary>Clicks the button and answers the message it shows; the message's text.</summary>
+		string Answer(Form form, string caption)
+		{
+			Button button = On(form, () => All(form).OfType<Button>().Single(b => b.Text == caption));
+			IAsyncResult click = form.BeginInvoke((Action)button.PerformClick);
+			Form message = Find(f => f != form);
+			string text = On(message, () => All(message).OfType<Label>().Single().Text);
+			message.Invoke((Action)message.Close);
+			form.EndInvoke(click);
+			return text;
+		}
+
+		/// <summary>Reports of every day from the second of the six months' window to yesterday but the one of
+		/// the receipts (the window's first day, before the first report, is not missing).</summary>
+		void ReportsButTheDay()
+		{
+			DateTime first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-6).AddDays(1);
+			db.Execute("INSERT INTO trpt001 (rptrucemi, rptdtaassinatura, rptseq, rpttmstassreporte, rptstatus) SELECT @p0, d, 1, now(), 2 FROM generate_series(@p1::timestamp, @p2::timestamp, interval '1 day') d WHERE d <> @p3",
+				Ruc, first, DateTime.Today.AddDays(-1), day);
+		}
+
 		void Close(Form form)
 		{
 			if (On(form, () => !form.IsDisposed))
@@ -129,11 +150,7 @@ namespace GeneXus.Programs.Win.Tests
 		public void Wupd089WritesTheMissingDailyReport()
 		{
 			Issuer();
-			// Reports of every day from the second of the six months' window to yesterday but the one of
-			// the receipts (the window's first day, before the first report, is not missing).
-			DateTime first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-6).AddDays(1);
-			db.Execute("INSERT INTO trpt001 (rptrucemi, rptdtaassinatura, rptseq, rpttmstassreporte, rptstatus) SELECT @p0, d, 1, now(), 2 FROM generate_series(@p1::timestamp, @p2::timestamp, interval '1 day') d WHERE d <> @p3",
-				Ruc, first, DateTime.Today.AddDays(-1), day);
+			ReportsButTheDay();
 			Form window = Open("call_wupd089", "Corregir Reportes Diarios");
 			try
 			{
@@ -174,6 +191,39 @@ namespace GeneXus.Programs.Win.Tests
 			RunAlone("call_reportediariobackup", "1");
 			Assert.Equal(new[] { 0, 1, 2 }.Select(d => day.AddDays(d).ToString("yyyy-MM-dd") + "|1|3"), db.Read("SELECT to_char(rptdtaassinatura, 'YYYY-MM-DD'), rptseq, rptstatus FROM trpt001 WHERE rptdtaassinatura >= '" + day.ToString("yyyy-MM-dd") + "' ORDER BY 1"));
 			Assert.Equal(new[] { "101|5|1|4", "U|A|1|4", "U|A|7|7", "A|A|4|4", "T|40.00|400.00|88.00|528.00" }, Summary());
+		}
+
+		[Fact]
+		public void NoReportIsWrittenWhileTheIssuersCertificateHasExpired()
+		{
+			Issuer(-1);
+			ReportsButTheDay();
+			Form window = Open("call_wupd089", "Corregir Reportes Diarios");
+			try
+			{
+				Assert.Equal("¡Proceso completado con éxito!", Answer(window, "Iniciar"));
+				Assert.Empty(db.Read("SELECT 1 FROM trpt001 WHERE rptdtaassinatura = '" + day.ToString("yyyy-MM-dd") + "'"));
+				Assert.Contains("295", db.Read("SELECT rptreterrcodigo FROM trpt001retornos"));
+			}
+			finally
+			{
+				Close(window);
+			}
+		}
+
+		[Fact]
+		public void ARejectedReportIsWrittenAgainWithOneMoreAttempt()
+		{
+			Issuer();
+			WinBUpdateTests.Row(db, "galrorio", "parcodigo,parstatusdgi", 1, 1);
+			// The daily-report task allows 3 attempts; the day's report was rejected once.
+			WinBUpdateTests.Row(db, "tnuc022", "tarempcodigo,tartipo,tarconfqtdintentos", 1, 6, 3);
+			db.Execute("INSERT INTO trpt001 (rptrucemi, rptdtaassinatura, rptseq, rpttmstassreporte, rptstatus, rptintentosrechazo) VALUES (@p0, @p1, 1, now(), 2, NULL), (@p0, @p2, 1, now(), 3, 1)", Ruc, day.AddDays(-1), day);
+			WinBUpdateTests.Row(db, "trpt001resumo", "rptrucemi,rptdtaassinatura,rptseq,restipcfe,rescantdocsutil", Ruc, day, 1, 111, 9);
+			Assert.Equal(0, RunAlone("call_reportediario"));
+			Assert.Equal(new[] { "1|3|2" }, db.Read("SELECT rptseq, rptstatus, rptintentosrechazo FROM trpt001 WHERE rptdtaassinatura = '" + day.ToString("yyyy-MM-dd") + "'"));
+			// The rejected report's rows went with it.
+			Assert.Equal("101|5|1|4", Assert.Single(db.Read("SELECT restipcfe, rescantdocsutil, rescantdocsanulados, rescantdocsemi FROM trpt001resumo")));
 		}
 	}
 }

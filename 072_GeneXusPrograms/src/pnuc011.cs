@@ -27,10 +27,6 @@ namespace GeneXus.Programs {
 			IsMain = false;
 		}
 
-		public pnuc011( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
-		{
-		}
-
 		public void release( )
 		{
 		}

@@ -478,7 +478,7 @@ namespace GeneXus.Programs {
 			P00415_n1549EmpDatSolLicenca = new bool[] {false} ;
 			P00415_A1435EmpStatusLicenca = new string[] {""} ;
 			GXt_char2 = "";
-			AV52CollectionNotCodigo = new GxSimpleCollection();
+			AV52CollectionNotCodigo = new GxSimpleCollection<short>();
 			AV54EmptyDate = (DateTime)(DateTime.MinValue);
 			AV64Pgmname = "";
 			pr_default = new DataStoreProvider(context, new plic002__default(),
@@ -571,7 +571,7 @@ namespace GeneXus.Programs {
 		private GXXMLWriter AV33XMLWriter ;
 		private GxHttpClient AV38HttpClient ;
 		[ObjectCollection(ItemType=typeof( double ))]
-		private IGxCollection AV52CollectionNotCodigo ;
+		private GxSimpleCollection<short> AV52CollectionNotCodigo ;
 		private SdtDadosRelevantes AV30DadosRelevantes ;
 		private SdtDadosLicenca AV28Licenca ;
 		private SdtDadosLicenca GXt_SdtDadosLicenca1 ;

@@ -1,4 +1,6 @@
 using System;
+using GeneXus.Http;
+using GeneXus.Utils;
 
 namespace GeneXus.Programs
 {

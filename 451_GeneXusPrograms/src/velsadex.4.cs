@@ -25,7 +25,7 @@ namespace GeneXus.Programs {
             // label caption is replaced only when the notice has text, so an empty or blank notice
             // leaves the caption as it was.
             GXt_char1 = AV70auxHTML;
-            new pnuc038(context ).execute( out  GXt_char1) ;
+            new pnuc038(context ).execute( "", out  GXt_char1) ;
             AV70auxHTML = GXt_char1;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV70auxHTML", AV70auxHTML);
             if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV70auxHTML)) )

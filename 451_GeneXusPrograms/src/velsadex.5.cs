@@ -18,87 +18,11 @@ using System.Web.SessionState;
 using System.Web.UI;
 
 using System.Xml.Serialization;
+using GeneXus.Programs.funcionalidades;
 namespace GeneXus.Programs
 {
 	public partial class velsadex : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{
-		private short TBLSUCURSAIS_nEOF ;
-		private short A157EmpCodDGISucursal ;
-		private short A1285EmpSucStatus ;
-		private short A451EmpAmbiente ;
-		private short wbStart ;
-		private short AV79gridAmbiente ;
-		private short AV47gridEmpCodDGISucursal ;
-		private short AV67StatusSolLicenca ;
-		private short AV73EmpSucStatus ;
-		private short AV17Ambiente ;
-		private short AV65EmpCodDGISucursal ;
-		private short AV52NullAmbienteWS ;
-		private short AV83StatusIdLicenca ;
-		private short AV82AmbienteLicenca ;
-		private short AV15ErrorCode ;
-		private int subTblsucursais_Rows ;
-		private int subTblsucursais_Islastpage ;
-		private int edtavStatuslicenca_Forecolor ;
-		private int AV103GXV4 ;
-		private int AV104GXV5 ;
-		private int AV105GXV6 ;
-		private long TBLSUCURSAIS_nFirstRecordOnPage ;
-		private long A1EmpCodigo ;
-		private long AV45gridEmpCodigo ;
-		private long TBLSUCURSAIS_nCurrentRecord ;
-		private long AV19EmpCodigo ;
-		private string A156EmpRuc ;
-		private string A170EmpChvCript ;
-		private string lblTxbmensagem_Internalname ;
-		private string lblTxbmensagem_Caption ;
-		private string AV22EmpChvCript ;
-		private string AV46gridEmpRuc ;
-		private string AV74gridEmpSucStatus ;
-		private string AV68EmpRuc ;
-		private string lV68EmpRuc ;
-		private string AV38RUCAux ;
-		private string AV39DGISucursalAux ;
-		private string GXt_char1 ;
-		private string lblTxbmensagem2_Caption ;
-		private string lblTxbmensagem2_Internalname ;
-		private bool AV44isFiltrarRUC ;
-		private bool AV75isParceiro ;
-		private bool AV21Solicitar ;
-		private bool returnInSub ;
-		private bool AV78isTemWL ;
-		private bool AV85isLicencaValida ;
-		private bool AV86isTemProducao ;
-		private bool AV87isSomenteUmRUTSelecionado ;
-		private string A563EmpNomSucursal ;
-		private string A508EmpChaveParceiro ;
-		private string A1435EmpStatusLicenca ;
-		private string AV63gridEmpNomSucursal ;
-		private string AV24StatusLicenca ;
-		private string AV77EmpWLAtivo ;
-		private string AV60EmpNomSucursal ;
-		private string AV23EmpChvLicenca ;
-		private string lV60EmpNomSucursal ;
-		private string AV16LogErrDescricao ;
-		private IDataStoreProvider pr_default ;
-		private string[] H004G4_A508EmpChaveParceiro ;
-		private short[] H004G4_A1285EmpSucStatus ;
-		private short[] H004G4_A157EmpCodDGISucursal ;
-		private string[] H004G4_A156EmpRuc ;
-		private string[] H004G4_A563EmpNomSucursal ;
-		private long[] H004G4_A1EmpCodigo ;
-		private string[] H004G4_A170EmpChvCript ;
-		private string[] H004G4_A1435EmpStatusLicenca ;
-		private short[] H004G4_A451EmpAmbiente ;
-		private IGxSession AV26WebSession ;
-		[ObjectCollection(ItemType=typeof( SdtSDTEmpresasSelecionadas ))]
-		private IGxCollection AV37SDTEmpresasSelecionadasCollection ;
-		private SdtPRD004SolicitaLicenca_LicenseItem AV12LicenceItem ;
-		private SdtPRD004RetornoLicenca AV14PRD004RetornoLicenca ;
-		private SdtPRD004SolicitaLicenca AV13PRD004SolicitaLicenca ;
-		private SdtSDTContagemEmpresasLicenciamento AV55SDTContagemEmpresasLicenciamento ;
-		private SdtSDTEmpresasSelecionadas AV36SDTEmpresasSelecionadas ;
-		private SdtVariaveisGlobais AV11VariaveisGlobais ;
 		/* Load Method */
 		private void E204G2( )
 		{

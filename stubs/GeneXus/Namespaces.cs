@@ -161,6 +161,7 @@ namespace GeneXus.UI { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.GxGeneralDB { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.Helpers { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.SmartArrays { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Utils.SdtMessages { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.Tree { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Controls { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Form { internal static partial class NamespaceMarker { } }
@@ -203,6 +204,7 @@ namespace GeneXus.XMLWize { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XPath { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XSD { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Xml { internal static partial class NamespaceMarker { } }
+namespace GxEncryption { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Data { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Helpers { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Web { internal static partial class NamespaceMarker { } }

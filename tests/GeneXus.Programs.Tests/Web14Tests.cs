@@ -71,7 +71,7 @@ namespace GeneXus.Programs.Tests
 		}
 
 		[Fact]
-		public void TheLicensingPageRefusesAnUnsignedLinkAndARequestWithoutThePartnersData()
+		public void TheLicensingPageRefusesAnUnsignedLinkAnIncompleteRequestAndTheLicenceServersRefusal()
 		{
 			WebProgramSite.Browser browser = LoggedUser();
 			browser.Get("velsadex.aspx?true");
@@ -81,6 +81,13 @@ namespace GeneXus.Programs.Tests
 			page = browser.Submit(page, "E'SOLICITAR LICENçA'.", "CTLPARTNERID", "", "CTLPERSONNAME", "Lia", "CTLPERSONEMAIL", "", "vAMBIENTE", "3", "vMOSTRANDO2", "10");
 			Assert.Contains("Todos los datos anteriores son obligatorios.", page);
 			Assert.Equal(new[] { "|" }, site.Db.Read("SELECT empstatuslicenca, empchaveparceiro FROM tnuc007produtos WHERE empcodigo = 1"));
+			// With the data, the request goes to the licence server of web service 10 (here a closed port of this
+			// machine): refused, the error is shown and the branch stays without a licence, its partner recorded.
+			site.Db.Execute("INSERT INTO tnuc011 (wsvcodigo, wsvambiente, wsvprotocolo, wsvservidor, wsvurlbase, wsvporta, wsvdescricao) VALUES (10, 3, 0, '127.0.0.1', '/licencas', 9, 'Licencias') ON CONFLICT DO NOTHING");
+			page = browser.Submit(page, "E'SOLICITAR LICENçA'.", "CTLPARTNERID", "SOC1", "CTLPERSONNAME", "Lia", "CTLPERSONEMAIL", "lia@example.com", "vAMBIENTE", "3", "vMOSTRANDO2", "10");
+			Assert.Contains("[800] - ERROR", page);
+			Assert.DoesNotContain("correctamente", page);
+			Assert.Equal(new[] { "|SOC1" }, site.Db.Read("SELECT empstatuslicenca, empchaveparceiro FROM tnuc007produtos WHERE empcodigo = 1"));
 		}
 	}
 }

@@ -537,12 +537,12 @@ namespace GeneXus.Programs
 						// renvivel071.aspx, ends the request with 403.
 						if ( StringUtil.StrCmp(StringUtil.Right( GXDecQS, 6), Crypto.CheckSum( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), 6)) == 0 )
 						{
-							if ( StringUtil.StrCmp(StringUtil.Substring( GXDecQS, 1, 12), "renvivel071.aspx") == 0 )
+							if ( StringUtil.StrCmp(StringUtil.Substring( GXDecQS, 1, 16), "renvivel071.aspx") == 0 )
 							{
-								// Strips the 12-character page name and the 6-character checksum,
+								// Strips the 16-character page name and the 6-character checksum,
 								// leaving only the parameter text; for example, "renvivel071.aspx" + p
 								// + 6 checksum characters leaves p.
-								SetQueryString(StringUtil.Right( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), (short)(StringUtil.Len( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)))-12)));
+								SetQueryString(StringUtil.Right( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), (short)(StringUtil.Len( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)))-16)));
 							}
 							else
 							{
@@ -907,7 +907,7 @@ namespace GeneXus.Programs
 				// cells.
 				S152 ();
 				if (returnInSub) return;
-				new pdig003(context ).execute( ref  AV43SDTDIG003Entrada, out  AV44SDTDIG003Saida) ;
+				new pdig003(context ).execute( AV43SDTDIG003Entrada, out  AV44SDTDIG003Saida) ;
 				if ( AV44SDTDIG003Saida.gxTpr_Erro )
 				{
 					AV9auxErrorDsc = "Error al importar receptor de línea [ "+StringUtil.Trim( StringUtil.Str( (decimal)(AV33row), 4, 0))+" ] - "+StringUtil.Trim( AV44SDTDIG003Saida.gxTpr_Msgretorno);

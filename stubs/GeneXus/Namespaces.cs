@@ -70,6 +70,8 @@ namespace GeneXus.Handlers.ErrorHandling { internal static partial class Namespa
 namespace GeneXus.Handlers.Validation { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Html { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.Encryption { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Http.GxNet { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Http.GxValueUtils { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.HttpSoap { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.Model { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.Services { internal static partial class NamespaceMarker { } }
@@ -204,6 +206,7 @@ namespace GeneXus.XMLWize { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XPath { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XSD { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Xml { internal static partial class NamespaceMarker { } }
+namespace GxClasses.Web.Middleware { internal static partial class NamespaceMarker { } }
 namespace GxEncryption { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Data { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Helpers { internal static partial class NamespaceMarker { } }

@@ -89,5 +89,17 @@ namespace GeneXus.Programs.Tests
 			Assert.DoesNotContain("correctamente", page);
 			Assert.Equal(new[] { "|SOC1" }, site.Db.Read("SELECT empstatuslicenca, empchaveparceiro FROM tnuc007produtos WHERE empcodigo = 1"));
 		}
+
+		[Fact]
+		public void TheReceiversImportPageAsksForTheFileBeforeImporting()
+		{
+			WebProgramSite.Browser browser = LoggedUser();
+			string page = browser.Get(Link("renvivel071.aspx", "210000000012"));
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("name=\"vFILEBLOB\"", page);
+			Assert.Contains("Importar", page);
+			page = browser.Submit(page, "EENTER.");
+			Assert.Contains("Debe seleccionar un archivo XLSX", page);
+		}
 	}
 }

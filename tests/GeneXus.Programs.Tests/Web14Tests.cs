@@ -91,7 +91,7 @@ namespace GeneXus.Programs.Tests
 		}
 
 		[Fact]
-		public void TheReceiversImportPageAsksForTheFileBeforeImporting()
+		public void TheReceiversImportPageAsksForTheFileAndImportsTheSheetsValidRows()
 		{
 			WebProgramSite.Browser browser = LoggedUser();
 			string page = browser.Get(Link("renvivel071.aspx", "210000000012"));
@@ -100,6 +100,24 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("Importar", page);
 			page = browser.Submit(page, "EENTER.");
 			Assert.Contains("Debe seleccionar un archivo XLSX", page);
+			// A sheet already uploaded (the file field's _gxBlob): one receiver per row, columns by position; a
+			// name with a single quote is refused, the other row is recorded for the company's RUC.
+			string sheet = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "receptores-" + Guid.NewGuid().ToString("N") + ".xlsx");
+			using (ClosedXML.Excel.XLWorkbook book = new ClosedXML.Excel.XLWorkbook())
+			{
+				ClosedXML.Excel.IXLWorksheet ws = book.AddWorksheet("Receptores");
+				string[][] rows = { new[] { "Cliente Uno", "4", "Pasaporte", "AR-100", "Calle 1", "Buenos Aires", "CABA", "1000", "AR", "Argentina", "", "", "" },
+					new[] { "O'Hara", "4", "Pasaporte", "AR-200", "Calle 2", "Buenos Aires", "CABA", "1000", "AR", "Argentina", "", "", "" } };
+				for (int r = 0; r < rows.Length; r++)
+					for (int c = 0; c < rows[r].Length; c++)
+						ws.Cell(r + 1, c + 1).Value = rows[r][c];
+				book.SaveAs(sheet);
+			}
+			page = browser.Submit(page, "EENTER.", "vFILEBLOB_gxBlob", sheet);
+			Assert.Contains("1 receptores fueron importados con", page);
+			Assert.Contains("1 receptores no fueron importados", page);
+			Assert.Equal(new[] { "Cliente Uno|AR-100" }, site.Db.Read("SELECT cadrcprazsocial, cadrcpnrodocumento FROM tnuc018 WHERE empruc = '210000000012'"));
+			System.IO.File.Delete(sheet);
 		}
 	}
 }

@@ -57,6 +57,9 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("name=\"vSOLICITAR_0001\"", page);
 			Assert.Contains("value=\"Casa Central\"", page);
 			Assert.Contains("No licenciada", page);
+			// Below the grid: the paging and the licence request.
+			Assert.Contains("name=\"vMOSTRANDO2\"", page);
+			Assert.Contains("name=\"CTLPARTNERID\"", page);
 			// Checking the branch keeps it in the session for the next pages.
 			page = SelectFirstBranch(browser, page);
 			Assert.Contains("1 empresas seleccionadas para solicitud de licencia", page);

@@ -27,6 +27,10 @@ namespace GeneXus.Programs
 			IsMain = false;
 		}
 
+		public pnom004( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		public void release( )
 		{
 		}

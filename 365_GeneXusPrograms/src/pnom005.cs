@@ -28,6 +28,10 @@ namespace GeneXus.Programs
 			IsMain = false;
 		}
 
+		public pnom005( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		public void execute( long aP0_FxaCodigo ,
                            out string aP1_Filename )
 		{

@@ -4,27 +4,71 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursors of pdig003 (a receiver of the company, typed in or imported): P00612/P00613 read and
-   /// update it (the third cursor, P00614, is not used), P00615/P00616 read and delete it, P00617 looks for another
-   /// receiver of the RUC with the same document, P00618 inserts it.
+   /// Cursor helper of pdig003 (076_GeneXusPrograms/src/pdig003.cs), which keeps a company's
+   /// receivers (TNUC018) as the digitation sends them: P00612 locks a receiver for its update P00613
+   /// (P00614, which the procedure never runs, stands as the same update), P00615 locks one for its
+   /// delete P00616, P00617 looks for another receiver with the same document (its own code left out
+   /// when it has one), P00618 inserts a new one.
    /// </summary>
    public class pdig003__default : DataStoreHelperBase, IDataStoreHelper
    {
+      protected Object[] conditional_P00617( IGxContext context ,
+                                             long AV8SDTD_1Cadrcpcodigo ,
+                                             long A531CadRcpCodigo ,
+                                             string AV8SDTD_2Empruc ,
+                                             short AV8SDTD_3Cadrcptipdoc ,
+                                             string AV8SDTD_4Cadrcpnrodocumento ,
+                                             string A156EmpRuc ,
+                                             short A533CadRcpTipDoc ,
+                                             string A534CadRcpNroDocumento )
+      {
+         System.Text.StringBuilder sWhereString = new System.Text.StringBuilder();
+         string scmdbuf;
+         short[] GXv_int1 = new short[4];
+         Object[] GXv_Object2 = new Object[2];
+         scmdbuf = "SELECT TOP 1 [CadRcpCodigo], [CadRcpNroDocumento], [CadRcpTipDoc], [EmpRuc] FROM [TNUC018] WITH (NOLOCK)";
+         AddWhere(sWhereString, "([EmpRuc] = @AV8SDTD_2Empruc and [CadRcpTipDoc] = @AV8SDTD_3Cadrcptipdoc and [CadRcpNroDocumento] = @AV8SDTD_4Cadrcpnrodocumento)");
+         if ( AV8SDTD_1Cadrcpcodigo != 0 )
+         {
+            AddWhere(sWhereString, "([CadRcpCodigo] <> @AV8SDTD_1Cadrcpcodigo)");
+         }
+         else
+         {
+            GXv_int1[3] = 1;
+         }
+         scmdbuf = scmdbuf + sWhereString;
+         scmdbuf += " ORDER BY [EmpRuc], [CadRcpCodigo]";
+         GXv_Object2[0] = scmdbuf;
+         GXv_Object2[1] = GXv_int1;
+         return GXv_Object2 ;
+      }
+
+      public override Object [] getDynamicStatement( int cursor ,
+                                                     IGxContext context ,
+                                                     Object [] dynConstraints )
+      {
+         switch ( cursor )
+         {
+               case 5 :
+                  return conditional_P00617(context, (long)dynConstraints[0] , (long)dynConstraints[1] , (string)dynConstraints[2] , (short)dynConstraints[3] , (string)dynConstraints[4] , (string)dynConstraints[5] , (short)dynConstraints[6] , (string)dynConstraints[7] );
+         }
+         return base.getDynamicStatement(cursor, context, dynConstraints);
+      }
+
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
          return new Cursor[] {
           new ForEachCursor(def[0])
          ,new UpdateCursor(def[1])
-         ,null
-         ,new ForEachCursor(def[2])
-         ,new UpdateCursor(def[3])
-         ,new ForEachCursor(def[4])
-         ,new UpdateCursor(def[5])
-         };
+         ,new UpdateCursor(def[2])
+         ,new ForEachCursor(def[3])
+         ,new UpdateCursor(def[4])
+         ,new ForEachCursor(def[5])
+         ,new UpdateCursor(def[6])
+       };
       }
 
       private static CursorDef[] def;
@@ -34,26 +78,26 @@ namespace GeneXus.Programs {
          {
             Object[] prmP00612;
             prmP00612 = new Object[] {
-            new ParDef("@AV8SDTDI_1Empruc",GXType.NChar,12,0) ,
-            new ParDef("@AV8SDTDI_2Cadrcpcodigo",GXType.Decimal,10,0)
+            new ParDef("@AV8SDTD_2Empruc",GXType.NChar,12,0) ,
+            new ParDef("@AV8SDTD_1Cadrcpcodigo",GXType.Decimal,10,0)
             };
             Object[] prmP00613;
             prmP00613 = new Object[] {
-            new ParDef("@CadRcpRazSocial",GXType.NVarChar,150,0),
-            new ParDef("@CadRcpTipDoc",GXType.Int16,1,0){Nullable=true},
-            new ParDef("@CadRcpTipDocDsc",GXType.NVarChar,150,0){Nullable=true},
-            new ParDef("@CadRcpNroDocumento",GXType.NVarChar,20,0){Nullable=true},
-            new ParDef("@CadRcpEndereco",GXType.NVarChar,200,0){Nullable=true},
-            new ParDef("@CadRcpEmail",GXType.NVarChar,200,0){Nullable=true},
-            new ParDef("@CadRcpDepartamento",GXType.NVarChar,50,0){Nullable=true},
-            new ParDef("@CadRcpCodPostal",GXType.Int32,8,0){Nullable=true},
-            new ParDef("@CadRcpCodPais",GXType.NChar,2,0){Nullable=true},
-            new ParDef("@CadRcpCidade",GXType.NVarChar,50,0){Nullable=true},
-            new ParDef("@CadRcpInfoAdicional",GXType.NVarChar,150,0){Nullable=true},
-            new ParDef("@CadRcpEndPais",GXType.NVarChar,100,0){Nullable=true},
-            new ParDef("@CadRcpEndDstEntrega",GXType.NVarChar,100,0){Nullable=true},
-            new ParDef("@CadRcpEmlArchivos",GXType.Int16,1,0){Nullable=true},
-            new ParDef("@EmpRuc",GXType.NChar,12,0),
+            new ParDef("@CadRcpRazSocial",GXType.NVarChar,150,0) ,
+            new ParDef("@CadRcpTipDoc",GXType.Int16,4,0){Nullable=true} ,
+            new ParDef("@CadRcpTipDocDsc",GXType.NVarChar,17,0){Nullable=true} ,
+            new ParDef("@CadRcpNroDocumento",GXType.NVarChar,20,0){Nullable=true} ,
+            new ParDef("@CadRcpEndereco",GXType.NVarChar,70,0){Nullable=true} ,
+            new ParDef("@CadRcpEmail",GXType.NVarChar,300,0){Nullable=true} ,
+            new ParDef("@CadRcpDepartamento",GXType.NVarChar,30,0){Nullable=true} ,
+            new ParDef("@CadRcpCodPostal",GXType.Int32,9,0){Nullable=true} ,
+            new ParDef("@CadRcpCodPais",GXType.NChar,2,0){Nullable=true} ,
+            new ParDef("@CadRcpCidade",GXType.NVarChar,30,0){Nullable=true} ,
+            new ParDef("@CadRcpInfoAdicional",GXType.NVarChar,150,0){Nullable=true} ,
+            new ParDef("@CadRcpEndPais",GXType.NVarChar,30,0){Nullable=true} ,
+            new ParDef("@CadRcpEndDstEntrega",GXType.NVarChar,100,0){Nullable=true} ,
+            new ParDef("@CadRcpEmlArchivos",GXType.Int16,4,0){Nullable=true} ,
+            new ParDef("@EmpRuc",GXType.NChar,12,0) ,
             new ParDef("@CadRcpCodigo",GXType.Decimal,10,0)
             };
             Object[] prmP00616;
@@ -61,33 +105,41 @@ namespace GeneXus.Programs {
             new ParDef("@EmpRuc",GXType.NChar,12,0) ,
             new ParDef("@CadRcpCodigo",GXType.Decimal,10,0)
             };
+            Object[] prmP00617;
+            prmP00617 = new Object[] {
+            new ParDef("@AV8SDTD_2Empruc",GXType.NChar,12,0) ,
+            new ParDef("@AV8SDTD_3Cadrcptipdoc",GXType.Int16,4,0) ,
+            new ParDef("@AV8SDTD_4Cadrcpnrodocumento",GXType.NVarChar,20,0) ,
+            new ParDef("@AV8SDTD_1Cadrcpcodigo",GXType.Decimal,10,0)
+            };
             Object[] prmP00618;
             prmP00618 = new Object[] {
-            new ParDef("@EmpRuc",GXType.NChar,12,0),
-            new ParDef("@CadRcpCodigo",GXType.Decimal,10,0),
-            new ParDef("@CadRcpRazSocial",GXType.NVarChar,150,0),
-            new ParDef("@CadRcpTipDoc",GXType.Int16,1,0){Nullable=true},
-            new ParDef("@CadRcpNroDocumento",GXType.NVarChar,20,0){Nullable=true},
-            new ParDef("@CadRcpEndereco",GXType.NVarChar,200,0){Nullable=true},
-            new ParDef("@CadRcpEmail",GXType.NVarChar,200,0){Nullable=true},
-            new ParDef("@CadRcpDepartamento",GXType.NVarChar,50,0){Nullable=true},
-            new ParDef("@CadRcpCodPostal",GXType.Int32,8,0){Nullable=true},
-            new ParDef("@CadRcpCodPais",GXType.NChar,2,0){Nullable=true},
-            new ParDef("@CadRcpCidade",GXType.NVarChar,50,0){Nullable=true},
-            new ParDef("@CadRcpInfoAdicional",GXType.NVarChar,150,0){Nullable=true},
-            new ParDef("@CadRcpEndPais",GXType.NVarChar,100,0){Nullable=true},
-            new ParDef("@CadRcpEndDstEntrega",GXType.NVarChar,100,0){Nullable=true},
-            new ParDef("@CadRcpEmlArchivos",GXType.Int16,1,0){Nullable=true},
-            new ParDef("@CadRcpTipDocDsc",GXType.NVarChar,150,0){Nullable=true}
+            new ParDef("@EmpRuc",GXType.NChar,12,0) ,
+            new ParDef("@CadRcpCodigo",GXType.Decimal,10,0) ,
+            new ParDef("@CadRcpRazSocial",GXType.NVarChar,150,0) ,
+            new ParDef("@CadRcpTipDoc",GXType.Int16,4,0){Nullable=true} ,
+            new ParDef("@CadRcpNroDocumento",GXType.NVarChar,20,0){Nullable=true} ,
+            new ParDef("@CadRcpEndereco",GXType.NVarChar,70,0){Nullable=true} ,
+            new ParDef("@CadRcpEmail",GXType.NVarChar,300,0){Nullable=true} ,
+            new ParDef("@CadRcpDepartamento",GXType.NVarChar,30,0){Nullable=true} ,
+            new ParDef("@CadRcpCodPostal",GXType.Int32,9,0){Nullable=true} ,
+            new ParDef("@CadRcpCodPais",GXType.NChar,2,0){Nullable=true} ,
+            new ParDef("@CadRcpCidade",GXType.NVarChar,30,0){Nullable=true} ,
+            new ParDef("@CadRcpInfoAdicional",GXType.NVarChar,150,0){Nullable=true} ,
+            new ParDef("@CadRcpEndPais",GXType.NVarChar,30,0){Nullable=true} ,
+            new ParDef("@CadRcpEndDstEntrega",GXType.NVarChar,100,0){Nullable=true} ,
+            new ParDef("@CadRcpEmlArchivos",GXType.Int16,4,0){Nullable=true} ,
+            new ParDef("@CadRcpTipDocDsc",GXType.NVarChar,17,0){Nullable=true}
             };
+            string update = "UPDATE [TNUC018] SET [CadRcpRazSocial]=@CadRcpRazSocial, [CadRcpTipDoc]=@CadRcpTipDoc, [CadRcpTipDocDsc]=@CadRcpTipDocDsc, [CadRcpNroDocumento]=@CadRcpNroDocumento, [CadRcpEndereco]=@CadRcpEndereco, [CadRcpEmail]=@CadRcpEmail, [CadRcpDepartamento]=@CadRcpDepartamento, [CadRcpCodPostal]=@CadRcpCodPostal, [CadRcpCodPais]=@CadRcpCodPais, [CadRcpCidade]=@CadRcpCidade, [CadRcpInfoAdicional]=@CadRcpInfoAdicional, [CadRcpEndPais]=@CadRcpEndPais, [CadRcpEndDstEntrega]=@CadRcpEndDstEntrega, [CadRcpEmlArchivos]=@CadRcpEmlArchivos  WHERE [EmpRuc] = @EmpRuc AND [CadRcpCodigo] = @CadRcpCodigo";
             def= new CursorDef[] {
-                new CursorDef("P00612", "SELECT [CadRcpCodigo], [EmpRuc], [CadRcpRazSocial], [CadRcpTipDoc], [CadRcpTipDocDsc], [CadRcpNroDocumento], [CadRcpEndereco], [CadRcpEmail], [CadRcpDepartamento], [CadRcpCodPostal], [CadRcpCodPais], [CadRcpCidade], [CadRcpInfoAdicional], [CadRcpEndPais], [CadRcpEndDstEntrega], [CadRcpEmlArchivos] FROM [TNUC018] WITH (UPDLOCK) WHERE [EmpRuc] = @AV8SDTDI_1Empruc and [CadRcpCodigo] = @AV8SDTDI_2Cadrcpcodigo ORDER BY [EmpRuc], [CadRcpCodigo] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00612,1, GxCacheFrequency.OFF ,true,true )
-               ,new CursorDef("P00613", "UPDATE [TNUC018] SET [CadRcpRazSocial]=@CadRcpRazSocial, [CadRcpTipDoc]=@CadRcpTipDoc, [CadRcpTipDocDsc]=@CadRcpTipDocDsc, [CadRcpNroDocumento]=@CadRcpNroDocumento, [CadRcpEndereco]=@CadRcpEndereco, [CadRcpEmail]=@CadRcpEmail, [CadRcpDepartamento]=@CadRcpDepartamento, [CadRcpCodPostal]=@CadRcpCodPostal, [CadRcpCodPais]=@CadRcpCodPais, [CadRcpCidade]=@CadRcpCidade, [CadRcpInfoAdicional]=@CadRcpInfoAdicional, [CadRcpEndPais]=@CadRcpEndPais, [CadRcpEndDstEntrega]=@CadRcpEndDstEntrega, [CadRcpEmlArchivos]=@CadRcpEmlArchivos  WHERE [EmpRuc] = @EmpRuc AND [CadRcpCodigo] = @CadRcpCodigo", GxErrorMask.GX_NOMASK,prmP00613)
-               ,new CursorDef("P00615", "SELECT [CadRcpCodigo], [EmpRuc] FROM [TNUC018] WITH (UPDLOCK) WHERE [EmpRuc] = @AV8SDTDI_1Empruc and [CadRcpCodigo] = @AV8SDTDI_2Cadrcpcodigo ORDER BY [EmpRuc], [CadRcpCodigo] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00612,1, GxCacheFrequency.OFF ,true,true )
-               ,new CursorDef("P00616", "DELETE FROM [TNUC018]  WHERE [EmpRuc] = @EmpRuc AND [CadRcpCodigo] = @CadRcpCodigo", GxErrorMask.GX_NOMASK,prmP00616)
-               ,new CursorDef("P00617", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new ParDef("@AV8SDTDI_1Empruc",GXType.NChar,12,0) ,new ParDef("@AV8SDTDI_3Cadrcptipdoc",GXType.Int16,1,0) ,new ParDef("@AV8SDTDI_4Cadrcpnrodocumento",GXType.NVarChar,20,0) ,new ParDef("@AV8SDTDI_2Cadrcpcodigo",GXType.Decimal,10,0) }
-               ,1, GxCacheFrequency.OFF ,true,true )
-               ,new CursorDef("P00618", "INSERT INTO [TNUC018]([EmpRuc], [CadRcpCodigo], [CadRcpRazSocial], [CadRcpTipDoc], [CadRcpNroDocumento], [CadRcpEndereco], [CadRcpEmail], [CadRcpDepartamento], [CadRcpCodPostal], [CadRcpCodPais], [CadRcpCidade], [CadRcpInfoAdicional], [CadRcpEndPais], [CadRcpEndDstEntrega], [CadRcpEmlArchivos], [CadRcpTipDocDsc]) VALUES(@EmpRuc, @CadRcpCodigo, @CadRcpRazSocial, @CadRcpTipDoc, @CadRcpNroDocumento, @CadRcpEndereco, @CadRcpEmail, @CadRcpDepartamento, @CadRcpCodPostal, @CadRcpCodPais, @CadRcpCidade, @CadRcpInfoAdicional, @CadRcpEndPais, @CadRcpEndDstEntrega, @CadRcpEmlArchivos, @CadRcpTipDocDsc)", GxErrorMask.GX_NOMASK,prmP00618)
+                new CursorDef("P00612", "SELECT TOP 1 [CadRcpCodigo], [EmpRuc], [CadRcpRazSocial], [CadRcpTipDoc], [CadRcpTipDocDsc], [CadRcpNroDocumento], [CadRcpEndereco], [CadRcpEmail], [CadRcpDepartamento], [CadRcpCodPostal], [CadRcpCodPais], [CadRcpCidade], [CadRcpInfoAdicional], [CadRcpEndPais], [CadRcpEndDstEntrega], [CadRcpEmlArchivos] FROM [TNUC018] WITH (UPDLOCK) WHERE [EmpRuc] = @AV8SDTD_2Empruc and [CadRcpCodigo] = @AV8SDTD_1Cadrcpcodigo ORDER BY [EmpRuc], [CadRcpCodigo] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00612,1, GxCacheFrequency.OFF ,false,true )
+               ,new CursorDef("P00613", update, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00613)
+               ,new CursorDef("P00614", update, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00613)
+               ,new CursorDef("P00615", "SELECT TOP 1 [CadRcpCodigo], [EmpRuc] FROM [TNUC018] WITH (UPDLOCK) WHERE [EmpRuc] = @AV8SDTD_2Empruc and [CadRcpCodigo] = @AV8SDTD_1Cadrcpcodigo ORDER BY [EmpRuc], [CadRcpCodigo] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00612,1, GxCacheFrequency.OFF ,false,true )
+               ,new CursorDef("P00616", "DELETE FROM [TNUC018]  WHERE [EmpRuc] = @EmpRuc AND [CadRcpCodigo] = @CadRcpCodigo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00616)
+               ,new CursorDef("P00617", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00617,1, GxCacheFrequency.OFF ,false,true )
+               ,new CursorDef("P00618", "INSERT INTO [TNUC018]([EmpRuc], [CadRcpCodigo], [CadRcpRazSocial], [CadRcpTipDoc], [CadRcpNroDocumento], [CadRcpEndereco], [CadRcpEmail], [CadRcpDepartamento], [CadRcpCodPostal], [CadRcpCodPais], [CadRcpCidade], [CadRcpInfoAdicional], [CadRcpEndPais], [CadRcpEndDstEntrega], [CadRcpEmlArchivos], [CadRcpTipDocDsc], [CadRcpMigradoInHouse], [CadRcpCodInterno]) VALUES(@EmpRuc, @CadRcpCodigo, @CadRcpRazSocial, @CadRcpTipDoc, @CadRcpNroDocumento, @CadRcpEndereco, @CadRcpEmail, @CadRcpDepartamento, @CadRcpCodPostal, @CadRcpCodPais, @CadRcpCidade, @CadRcpInfoAdicional, @CadRcpEndPais, @CadRcpEndDstEntrega, @CadRcpEmlArchivos, @CadRcpTipDocDsc, NULL, NULL)", GxErrorMask.GX_NOMASK,prmP00618)
             };
          }
       }
@@ -142,48 +194,6 @@ namespace GeneXus.Programs {
                   ((string[]) buf[5])[0] = rslt.getString(4, 12);
                   return;
          }
-      }
-
-      /// <summary>
-      /// The statement of P00617: a receiver of the RUC with this document type and number, other
-      /// than the receiver being changed (when it has a code).
-      /// </summary>
-      protected Object[] conditional_P00617( IGxContext context ,
-                                             long AV8SDTDI_2Cadrcpcodigo )
-      {
-         System.Text.StringBuilder sWhereString = new System.Text.StringBuilder();
-         string scmdbuf;
-         short[] GXv_int1 = new short[4];
-         Object[] GXv_Object2 = new Object[2];
-         scmdbuf = "SELECT TOP 1 [CadRcpCodigo], [CadRcpNroDocumento], [CadRcpTipDoc], [EmpRuc] FROM [TNUC018] WITH (NOLOCK)";
-         AddWhere(sWhereString, "([EmpRuc] = @AV8SDTDI_1Empruc)");
-         AddWhere(sWhereString, "([CadRcpTipDoc] = @AV8SDTDI_3Cadrcptipdoc)");
-         AddWhere(sWhereString, "([CadRcpNroDocumento] = @AV8SDTDI_4Cadrcpnrodocumento)");
-         if ( ! (0==AV8SDTDI_2Cadrcpcodigo) )
-         {
-            AddWhere(sWhereString, "([CadRcpCodigo] <> @AV8SDTDI_2Cadrcpcodigo)");
-         }
-         else
-         {
-            GXv_int1[3] = 1;
-         }
-         scmdbuf = scmdbuf + sWhereString;
-         scmdbuf = scmdbuf + " ORDER BY [EmpRuc], [CadRcpCodigo]";
-         GXv_Object2[0] = scmdbuf;
-         GXv_Object2[1] = GXv_int1;
-         return GXv_Object2 ;
-      }
-
-      public override Object[] getDynamicStatement( int cursor ,
-                                                    IGxContext context ,
-                                                    Object[] dynConstraints )
-      {
-         switch ( cursor )
-         {
-               case 5 :
-                     return conditional_P00617(context, (long)dynConstraints[0] );
-         }
-         return base.getDynamicStatement(cursor, context, dynConstraints);
       }
 
    }

@@ -5,8 +5,9 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor of the receivers' import page: H00I12 looks for a receiver of the company (RUC) with the
-   /// same name, document type and description, document number and country.
+   /// Cursor helper of the page renvivel071 (406_GeneXusPrograms/src/renvivel071.cs), the import of
+   /// receivers from a spreadsheet: H00I12 finds a receiver of the company (TNUC018) with the row's
+   /// name, document type and text, number and country, which the page refuses as already there.
    /// </summary>
    public class renvivel071__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -15,7 +16,7 @@ namespace GeneXus.Programs {
          cursorDefinitions();
          return new Cursor[] {
           new ForEachCursor(def[0])
-         };
+       };
       }
 
       private static CursorDef[] def;
@@ -27,8 +28,8 @@ namespace GeneXus.Programs {
             prmH00I12 = new Object[] {
             new ParDef("@AV17EmpRuc",GXType.NChar,12,0) ,
             new ParDef("@AV34SDT__1Cadrcprazsocial",GXType.NVarChar,150,0) ,
-            new ParDef("@AV34SDT__2Cadrcptipdoc",GXType.Int16,1,0) ,
-            new ParDef("@AV34SDT__3Cadrcptipdocdsc",GXType.NVarChar,150,0) ,
+            new ParDef("@AV34SDT__2Cadrcptipdoc",GXType.Int16,4,0) ,
+            new ParDef("@AV34SDT__3Cadrcptipdocdsc",GXType.NVarChar,17,0) ,
             new ParDef("@AV34SDT__4Cadrcpnrodocumento",GXType.NVarChar,20,0) ,
             new ParDef("@AV34SDT__5Cadrcpcodpais",GXType.NChar,2,0)
             };

@@ -206,11 +206,11 @@ namespace GeneXus.XMLWize { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XPath { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XSD { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Xml { internal static partial class NamespaceMarker { } }
-namespace GxClasses.Web.Middleware { internal static partial class NamespaceMarker { } }
 namespace GxEncryption { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Data { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Helpers { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Web { internal static partial class NamespaceMarker { } }
+namespace GxClasses.Web.Middleware { internal static partial class NamespaceMarker { } }
 namespace GxWebSearch { internal static partial class NamespaceMarker { } }
 namespace Model { internal static partial class NamespaceMarker { } }
 namespace com.genexus.cfg { internal static partial class NamespaceMarker { } }

@@ -22,13 +22,13 @@ namespace GeneXus.Programs {
             {
                GXDecQS = UriDecrypt64( context.GetRequestQueryString( ), GXKey ) ;
                // The decrypted query string must end in a 6-character checksum of everything
-               // before it and must begin with this page's 12-character name; either mismatch is
+               // before it and must begin with this page's name (renvivel028.aspx); either mismatch is
                // answered with 403 instead of loading parameters.
-               if ( ( StringUtil.StrCmp(StringUtil.Right( GXDecQS, 6), Crypto.CheckSum( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), 6)) == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( GXDecQS, 1, 12), "renvivel028.aspx") == 0 ) )
+               if ( ( StringUtil.StrCmp(StringUtil.Right( GXDecQS, 6), Crypto.CheckSum( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), 6)) == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( GXDecQS, 1, StringUtil.Len( "renvivel028.aspx")), "renvivel028.aspx") == 0 ) )
                {
-                  // Strips the trailing 6-character checksum and the leading 12-character page
-                  // name, so only the parameter part reaches SetQueryString.
-                  SetQueryString( StringUtil.Right( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), (short)(StringUtil.Len( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)))-12))) ;
+                  // Strips the trailing 6-character checksum and the leading page name, so only
+                  // the parameter part reaches SetQueryString.
+                  SetQueryString( StringUtil.Right( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), (short)(StringUtil.Len( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)))-StringUtil.Len( "renvivel028.aspx")))) ;
                }
                else
                {

@@ -212,6 +212,25 @@ namespace GeneXus.Programs.Win.Tests
 		}
 
 		[Fact]
+		public void NoReportIsWrittenWhileAReceiptOfTheDayIsSignedButNotSent()
+		{
+			Issuer();
+			WinBUpdateTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfeempruc,cfedatassinatura,cfedatemiss", 1, 101, "A", 8, 2, Ruc, day, day);
+			ReportsButTheDay();
+			Form window = Open("call_wupd089", "Corregir Reportes Diarios");
+			try
+			{
+				Assert.Equal("¡Proceso completado con éxito!", Answer(window, "Iniciar"));
+				Assert.Empty(db.Read("SELECT 1 FROM trpt001 WHERE rptdtaassinatura = '" + day.ToString("yyyy-MM-dd") + "'"));
+				Assert.Contains("404", db.Read("SELECT rptreterrcodigo FROM trpt001retornos"));
+			}
+			finally
+			{
+				Close(window);
+			}
+		}
+
+		[Fact]
 		public void ARejectedReportIsWrittenAgainWithOneMoreAttempt()
 		{
 			Issuer();

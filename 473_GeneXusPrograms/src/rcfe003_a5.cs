@@ -157,7 +157,7 @@ namespace GeneXus.Programs {
     {
       // rcfe018_a5 reports the line capacity, in AV448TotalLinhas, that the current count is
       // compared against. It may also change the page by ref.
-      new rcfe018_a5(context, remoteHandle, jContext ).execute( ref  AV295SDTRepImpresa,  false,  AV447TamanhoFonte,  AV230linhas,  0,  false, out  AV448TotalLinhas, ref  Gx_page) ;
+      new rcfe018_a5(context).execute( ref  AV295SDTRepImpresa,  false,  AV447TamanhoFonte,  AV230linhas,  0,  false, out  AV448TotalLinhas, ref  Gx_page) ;
       // Stays false when the count is still below the capacity, so the caller keeps printing on
       // this page.
       AV446IsNovaPagina = false;
@@ -169,12 +169,12 @@ namespace GeneXus.Programs {
          // Order matters. rcfe013_a5 runs first, then rcfe017_a5, and only then is the count
          // zeroed, so rcfe006_a5 starts the new page from 0. The boolean result returned here is
          // not read afterwards.
-         new rcfe013_a5(context, remoteHandle, jContext ).execute( ref  AV295SDTRepImpresa,  AV132isCFEEntrada,  AV145isPreVisualizacao,  AV447TamanhoFonte,  AV144isNegrito, ref  AV446IsNovaPagina, ref  AV230linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out,  false,  false, out  GXt_boolean1) ;
+         new rcfe013_a5(context).execute( ref  AV295SDTRepImpresa,  AV132isCFEEntrada,  AV145isPreVisualizacao,  AV447TamanhoFonte,  AV144isNegrito, ref  AV446IsNovaPagina, ref  AV230linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out,  false,  false, out  GXt_boolean1) ;
          new rcfe017_a5(context, remoteHandle, jContext ).execute( ref  AV295SDTRepImpresa,  AV132isCFEEntrada,  AV145isPreVisualizacao,  AV447TamanhoFonte,  AV144isNegrito, ref  AV446IsNovaPagina, ref  AV230linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out) ;
          AV230linhas = 0;
          // Parts called before this can change the flag by ref. It is forced back to true
          // afterwards, so the caller always learns that a page break happened.
-         new rcfe006_a5(context, remoteHandle, jContext ).execute( ref  AV295SDTRepImpresa,  AV132isCFEEntrada,  AV145isPreVisualizacao,  AV447TamanhoFonte,  AV144isNegrito, ref  AV446IsNovaPagina, ref  AV230linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out) ;
+         new rcfe006_a5(context).execute( ref  AV295SDTRepImpresa,  AV132isCFEEntrada,  AV145isPreVisualizacao,  AV447TamanhoFonte,  AV144isNegrito, ref  AV446IsNovaPagina, ref  AV230linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out) ;
          AV446IsNovaPagina = true;
       }
       // There is no interruption handler here, so a print interruption raised by the called parts

@@ -203,7 +203,7 @@ namespace GeneXus.Programs {
                // One line is requested from rcfe011_a5 on every pass.
                AV451QtdLinhas = 1;
                HV40( false, 0) ;
-               new rcfe011_a5(context, remoteHandle, jContext ).execute( ref  AV295SDTRepImpresa,  AV451QtdLinhas,  AV450IsItemVazio,  AV132isCFEEntrada,  AV145isPreVisualizacao,  AV447TamanhoFonte,  AV144isNegrito, ref  AV448IsNovaPagina, ref  AV230linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out, out  AV449IsVaiCaber) ;
+               new rcfe011_a5(context).execute( ref  AV295SDTRepImpresa,  AV451QtdLinhas,  AV450IsItemVazio,  AV132isCFEEntrada,  AV145isPreVisualizacao,  AV447TamanhoFonte,  AV144isNegrito, ref  AV448IsNovaPagina, ref  AV230linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out, out  AV449IsVaiCaber) ;
                if ( AV449IsVaiCaber )
                {
                   // After each drawn row, one unit is added to the tally and 10 page units are
@@ -233,7 +233,7 @@ namespace GeneXus.Programs {
                // starts on that row instead of below it.
                Gx_line = Gx_OldLine;
                HV40( false, 0) ;
-               new rcfe019_a5(context, remoteHandle, jContext ).execute( ref  AV295SDTRepImpresa,  AV132isCFEEntrada,  AV145isPreVisualizacao,  AV447TamanhoFonte,  AV144isNegrito, ref  AV448IsNovaPagina, ref  AV230linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out) ;
+               new rcfe019_a5(context).execute( ref  AV295SDTRepImpresa,  AV132isCFEEntrada,  AV145isPreVisualizacao,  AV447TamanhoFonte,  AV144isNegrito, ref  AV448IsNovaPagina, ref  AV230linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out) ;
             }
             HV40( false, 0) ;
          }

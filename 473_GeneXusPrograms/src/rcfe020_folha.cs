@@ -489,7 +489,7 @@ namespace GeneXus.Programs {
 						if ( AV463IsPrint )
 						{
 							HRM0( false, 0) ;
-							new GeneXus.Programs.rcfe011_folha(context, remoteHandle, jContext ).execute( ref  AV301SDTRepImpresa,  AV456QtdLinhas,  AV458IsItemVazio,  AV138isCFEEntrada,  AV151isPreVisualizacao,  AV454TamanhoFonte,  AV150isNegrito, ref  AV455IsNovaPagina, ref  AV236linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out, out  AV457IsVaiCaber) ;
+							new GeneXus.Programs.rcfe011_folha(context).execute( ref  AV301SDTRepImpresa,  AV456QtdLinhas,  AV458IsItemVazio,  AV138isCFEEntrada,  AV151isPreVisualizacao,  AV454TamanhoFonte,  AV150isNegrito, ref  AV455IsNovaPagina, ref  AV236linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out, out  AV457IsVaiCaber) ;
 							if ( AV457IsVaiCaber )
 							{
 								// The title takes 4 logical lines: a 10-point gap plus a 30-point
@@ -531,7 +531,7 @@ namespace GeneXus.Programs {
 						if ( AV463IsPrint )
 						{
 							HRM0( false, 0) ;
-							new GeneXus.Programs.rcfe011_folha(context, remoteHandle, jContext ).execute( ref  AV301SDTRepImpresa,  AV456QtdLinhas,  AV458IsItemVazio,  AV138isCFEEntrada,  AV151isPreVisualizacao,  AV454TamanhoFonte,  AV150isNegrito, ref  AV455IsNovaPagina, ref  AV236linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out, out  AV457IsVaiCaber) ;
+							new GeneXus.Programs.rcfe011_folha(context).execute( ref  AV301SDTRepImpresa,  AV456QtdLinhas,  AV458IsItemVazio,  AV138isCFEEntrada,  AV151isPreVisualizacao,  AV454TamanhoFonte,  AV150isNegrito, ref  AV455IsNovaPagina, ref  AV236linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out, out  AV457IsVaiCaber) ;
 							if ( AV457IsVaiCaber )
 							{
 								AV236linhas = (decimal)(AV236linhas+4);
@@ -556,7 +556,7 @@ namespace GeneXus.Programs {
 						if ( AV463IsPrint )
 						{
 							HRM0( false, 0) ;
-							new GeneXus.Programs.rcfe011_folha(context, remoteHandle, jContext ).execute( ref  AV301SDTRepImpresa,  AV456QtdLinhas,  AV458IsItemVazio,  AV138isCFEEntrada,  AV151isPreVisualizacao,  AV454TamanhoFonte,  AV150isNegrito, ref  AV455IsNovaPagina, ref  AV236linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out, out  AV457IsVaiCaber) ;
+							new GeneXus.Programs.rcfe011_folha(context).execute( ref  AV301SDTRepImpresa,  AV456QtdLinhas,  AV458IsItemVazio,  AV138isCFEEntrada,  AV151isPreVisualizacao,  AV454TamanhoFonte,  AV150isNegrito, ref  AV455IsNovaPagina, ref  AV236linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out, out  AV457IsVaiCaber) ;
 							if ( AV457IsVaiCaber )
 							{
 								AV236linhas = (decimal)(AV236linhas+1.5m);
@@ -719,7 +719,7 @@ namespace GeneXus.Programs {
 				{
 					// A parse exception is caught below and shown as the invalid-XML message
 					// instead of stopping the report.
-					new GeneXus.Programs.pnuc233(context, remoteHandle, jContext ).execute( ref  AV41CFEAdenda, out  AV31AuxSDTDatosAdenda) ;
+					new GeneXus.Programs.pnuc233(context).execute( ref  AV41CFEAdenda, out  AV31AuxSDTDatosAdenda) ;
 					S121 ();
 					if (returnInSub) return;
 					if ( AV140isErrImpColunasAdenda )
@@ -741,7 +741,7 @@ namespace GeneXus.Programs {
 					// The file name combines the temp folder, the current time without colons and
 					// a random number, so repeated runs don't reuse the same file.
 					AV17AdendaImagemFilename = AV301SDTRepImpresa.gxTpr_Tempdiretorio + "Adenda" + StringUtil.StringReplace( Gx_time, ":", "") + StringUtil.Trim( StringUtil.Str( (decimal)(10000*NumberUtil.Random( )), 10, 0));
-					new GeneXus.Programs.pcfe124(context, remoteHandle, jContext ).execute(  AV16AdendaImagem,  AV245MaxLarguraAdendaImagem, ref  AV17AdendaImagemFilename, out  AV330TamanhoImagemAdenda, out  AV26auxErrorCode, out  AV27auxErrorDsc) ;
+					new GeneXus.Programs.pcfe124(context).execute(  AV16AdendaImagem,  AV245MaxLarguraAdendaImagem, ref  AV17AdendaImagemFilename, out  AV330TamanhoImagemAdenda, out  AV26auxErrorCode, out  AV27auxErrorDsc) ;
 					// If the image can't be produced, the file name is cleared, so the rest of the
 					// run treats the adenda as having no image.
 					if ( ! ( 0 == AV26auxErrorCode ) )
@@ -750,14 +750,14 @@ namespace GeneXus.Programs {
 					}
 				}
 				GXt_char1 = "";
-				new GeneXus.Programs.pcfe128(context, remoteHandle, jContext ).execute(  AV291SDTCFE001.gxTpr_Cfeadenda, out  AV24AuxCFEAdenda, out  GXt_char1) ;
+				new GeneXus.Programs.pcfe128(context).execute(  AV291SDTCFE001.gxTpr_Cfeadenda, out  AV24AuxCFEAdenda, out  GXt_char1) ;
 				// If pcfe128 yields empty text, the raw adenda field is used instead.
 				if ( String.IsNullOrEmpty(StringUtil.RTrim( AV24AuxCFEAdenda)) )
 				{
 					AV24AuxCFEAdenda = AV291SDTCFE001.gxTpr_Cfeadenda;
 				}
 				GXt_objcol_char2 = AV15AdendaCollection;
-				new GeneXus.Programs.pcfe070(context, remoteHandle, jContext ).execute(  AV24AuxCFEAdenda, out  GXt_objcol_char2) ;
+				new GeneXus.Programs.pcfe070(context).execute(  AV24AuxCFEAdenda, out  GXt_objcol_char2) ;
 				AV15AdendaCollection = GXt_objcol_char2;
 			}
 		}
@@ -803,7 +803,7 @@ namespace GeneXus.Programs {
 				// rcfe011_folha reports through its last argument whether the requested number of
 				// lines still fits on the current page. When it doesn't, S141 ejects the page and
 				// reprints the title.
-				new GeneXus.Programs.rcfe011_folha(context, remoteHandle, jContext ).execute( ref  AV301SDTRepImpresa,  AV456QtdLinhas,  AV458IsItemVazio,  AV138isCFEEntrada,  AV151isPreVisualizacao,  AV454TamanhoFonte,  AV150isNegrito, ref  AV455IsNovaPagina, ref  AV236linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out, out  AV457IsVaiCaber) ;
+				new GeneXus.Programs.rcfe011_folha(context).execute( ref  AV301SDTRepImpresa,  AV456QtdLinhas,  AV458IsItemVazio,  AV138isCFEEntrada,  AV151isPreVisualizacao,  AV454TamanhoFonte,  AV150isNegrito, ref  AV455IsNovaPagina, ref  AV236linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out, out  AV457IsVaiCaber) ;
 				if ( AV457IsVaiCaber )
 				{
 					AV236linhas = (decimal)(AV236linhas+4);
@@ -836,7 +836,7 @@ namespace GeneXus.Programs {
 			if ( AV463IsPrint )
 			{
 				HRM0( false, 0) ;
-				new GeneXus.Programs.rcfe011_folha(context, remoteHandle, jContext ).execute( ref  AV301SDTRepImpresa,  AV456QtdLinhas,  AV458IsItemVazio,  AV138isCFEEntrada,  AV151isPreVisualizacao,  AV454TamanhoFonte,  AV150isNegrito, ref  AV455IsNovaPagina, ref  AV236linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out, out  AV457IsVaiCaber) ;
+				new GeneXus.Programs.rcfe011_folha(context).execute( ref  AV301SDTRepImpresa,  AV456QtdLinhas,  AV458IsItemVazio,  AV138isCFEEntrada,  AV151isPreVisualizacao,  AV454TamanhoFonte,  AV150isNegrito, ref  AV455IsNovaPagina, ref  AV236linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out, out  AV457IsVaiCaber) ;
 				if ( ! AV457IsVaiCaber )
 				{
 					AV236linhas = (decimal)(AV236linhas+0.1m);
@@ -1064,7 +1064,7 @@ namespace GeneXus.Programs {
 			{
 				AV456QtdLinhas = (decimal)(1);
 				HRM0( false, 0) ;
-				new GeneXus.Programs.rcfe011_folha(context, remoteHandle, jContext ).execute( ref  AV301SDTRepImpresa,  AV456QtdLinhas,  AV458IsItemVazio,  AV138isCFEEntrada,  AV151isPreVisualizacao,  AV454TamanhoFonte,  AV150isNegrito, ref  AV455IsNovaPagina, ref  AV236linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out, out  AV457IsVaiCaber) ;
+				new GeneXus.Programs.rcfe011_folha(context).execute( ref  AV301SDTRepImpresa,  AV456QtdLinhas,  AV458IsItemVazio,  AV138isCFEEntrada,  AV151isPreVisualizacao,  AV454TamanhoFonte,  AV150isNegrito, ref  AV455IsNovaPagina, ref  AV236linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out, out  AV457IsVaiCaber) ;
 				if ( AV457IsVaiCaber )
 				{
 					AV236linhas = (decimal)(AV236linhas+1);
@@ -1075,7 +1075,7 @@ namespace GeneXus.Programs {
 			}
 			AV236linhas = (decimal)(AV236linhas+112);
 			HRM0( false, 0) ;
-			new GeneXus.Programs.rcfe003_folha(context, remoteHandle, jContext ).execute( ref  AV301SDTRepImpresa,  AV138isCFEEntrada,  AV151isPreVisualizacao,  AV454TamanhoFonte,  AV150isNegrito, ref  AV455IsNovaPagina, ref  AV236linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out) ;
+			new GeneXus.Programs.rcfe003_folha(context).execute( ref  AV301SDTRepImpresa,  AV138isCFEEntrada,  AV151isPreVisualizacao,  AV454TamanhoFonte,  AV150isNegrito, ref  AV455IsNovaPagina, ref  AV236linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out) ;
 			S131 ();
 			if (returnInSub) return;
 		}
@@ -1414,13 +1414,13 @@ namespace GeneXus.Programs {
 			AV169LblAdendaLinha2Ing = "";
 			AV170LblCabAdenda = "";
 			AV165LblAdendaBoletaIng = "";
-			AV15AdendaCollection = new GxSimpleCollection();
+			AV15AdendaCollection = new GxSimpleCollection<string>();
 			AV17AdendaImagemFilename = "";
 			AV133imgAdenda = "";
 			AV474Imgadenda_GXI = "";
 			AV14Adenda = "";
 			AV21AuxAdenda = "";
-			AV369textosAdenda = new GxSimpleCollection();
+			AV369textosAdenda = new GxSimpleCollection<string>();
 			AV31AuxSDTDatosAdenda = new SdtSDTDatosAdenda(context);
 			AV428ValCabColunasAdenda = "";
 			AV41CFEAdenda = "";
@@ -1429,7 +1429,7 @@ namespace GeneXus.Programs {
 			AV27auxErrorDsc = "";
 			AV24AuxCFEAdenda = "";
 			GXt_char1 = "";
-			GXt_objcol_char2 = new GxSimpleCollection();
+			GXt_objcol_char2 = new GxSimpleCollection<string>();
 			AV133imgAdenda = "";
 			AV430ValorColunasAdenda = "";
 			AV90ConcatTitulos = "";
@@ -1556,11 +1556,11 @@ namespace GeneXus.Programs {
 		private string AV133imgAdenda ;
 		private string Imgadenda ;
 		[ObjectCollection(ItemType=typeof( string ))]
-		private IGxCollection AV15AdendaCollection ;
+		private GxSimpleCollection<string> AV15AdendaCollection ;
 		[ObjectCollection(ItemType=typeof( string ))]
-		private IGxCollection GXt_objcol_char2 ;
+		private GxSimpleCollection<string> GXt_objcol_char2 ;
 		[ObjectCollection(ItemType=typeof( string ))]
-		private IGxCollection AV369textosAdenda ;
+		private GxSimpleCollection<string> AV369textosAdenda ;
 		private SdtSDTDatosAdenda AV31AuxSDTDatosAdenda ;
 		private SdtSDTDatosAdenda AV300SDTDatosAdenda ;
 		private SdtSDTDatosAdenda_CFEAdendaColItem AV25AuxCFEAdendaColItem ;

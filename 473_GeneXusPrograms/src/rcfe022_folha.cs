@@ -243,7 +243,7 @@ namespace GeneXus.Programs
 				// A zero-height check only forces a new page when a skip is pending or the line is
 				// already past the page end.
 				HUN0( false, 0 );
-				new rcfe003_folha(context, remoteHandle, jContext ).execute( ref  AV301SDTRepImpresa,  AV138isCFEEntrada,  AV151isPreVisualizacao,  AV454TamanhoFonte,  AV150isNegrito, ref  AV455IsNovaPagina, ref  AV236linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out) ;
+				new rcfe003_folha(context).execute( ref  AV301SDTRepImpresa,  AV138isCFEEntrada,  AV151isPreVisualizacao,  AV454TamanhoFonte,  AV150isNegrito, ref  AV455IsNovaPagina, ref  AV236linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out) ;
 				HUN0( false, 0 );
 			}
 			catch( ProcessInterruptedException )

@@ -44,8 +44,17 @@ namespace GeneXus.Programs.Win.Tests
 				WinBUpdateTests.Row(s, "tnuc032", "empruc,prmcodigo", "R1", 7L);
 				GxContext context = new GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				string error;
-				new pupd098(context).execute(out error);
+				string error, previous = System.IO.Directory.GetCurrentDirectory();
+				// From the starter's folder, as WinBUpdateTests.Run: pnuc089 reads the DBMS from client.exe.config there.
+				System.IO.Directory.SetCurrentDirectory(System.IO.Path.Combine(Starters.Repo, "starters", "call_pupd098", "bin", "Debug"));
+				try
+				{
+					new pupd098(context).execute(out error);
+				}
+				finally
+				{
+					System.IO.Directory.SetCurrentDirectory(previous);
+				}
 				Assert.Equal("", error);
 				context.CommitDataStores("PUPD001");
 				context.CloseConnections();

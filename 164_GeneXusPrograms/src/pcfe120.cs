@@ -35,6 +35,10 @@ namespace GeneXus.Programs
 			dsDefault = context.GetDataStore("Default");
 		}
 
+		public pcfe120( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		public void release( )
 		{
 		}

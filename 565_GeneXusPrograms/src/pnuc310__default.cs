@@ -1,13 +1,11 @@
 using System;
-using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The statement of pnuc310 (473): P00T72 reads the first settings row's files folder (GALRORIO).
+   /// The cursor of pnuc310 (473): the files folder of the first parameter row of GALRORIO, read into
+   /// P00T72_A246ParDirArquivos and P00T72_A224ParCodigo.
    /// </summary>
    public class pnuc310__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -24,8 +22,11 @@ namespace GeneXus.Programs {
       {
          if ( def == null )
          {
+            Object[] prmP00T72;
+            prmP00T72 = new Object[] {
+            } ;
             def= new CursorDef[] {
-                new CursorDef("P00T72", "SELECT TOP 1 [ParDirArquivos], [ParCodigo] FROM [GALRORIO] WITH (NOLOCK) ORDER BY [ParCodigo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {},1, GxCacheFrequency.OFF ,false,true )
+                new CursorDef("P00T72", "SELECT TOP 1 [ParDirArquivos], [ParCodigo] FROM [GALRORIO] WITH (NOLOCK) ORDER BY [ParCodigo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00T72, 1,GxCacheFrequency.OFF ,false,true )
             };
          }
       }
@@ -42,7 +43,6 @@ namespace GeneXus.Programs {
                   return;
          }
       }
-
    }
 
 }

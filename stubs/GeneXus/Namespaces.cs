@@ -35,6 +35,7 @@ namespace GeneXus.Data.GXCursor { internal static partial class NamespaceMarker 
 namespace GeneXus.Data.GxCache { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.GxEncryption { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Helpers { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.Expressions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.Filters { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.PatternMatching { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.QueryConstraints { internal static partial class NamespaceMarker { } }
@@ -69,6 +70,8 @@ namespace GeneXus.Handlers.ErrorHandling { internal static partial class Namespa
 namespace GeneXus.Handlers.Validation { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Html { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.Encryption { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Http.GxNet { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Http.GxValueUtils { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.HttpSoap { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.Model { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.Services { internal static partial class NamespaceMarker { } }
@@ -160,6 +163,7 @@ namespace GeneXus.UI { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.GxGeneralDB { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.Helpers { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.SmartArrays { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Utils.SdtMessages { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.Tree { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Controls { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Form { internal static partial class NamespaceMarker { } }
@@ -202,9 +206,11 @@ namespace GeneXus.XMLWize { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XPath { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XSD { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Xml { internal static partial class NamespaceMarker { } }
+namespace GxEncryption { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Data { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Helpers { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Web { internal static partial class NamespaceMarker { } }
+namespace GxClasses.Web.Middleware { internal static partial class NamespaceMarker { } }
 namespace GxWebSearch { internal static partial class NamespaceMarker { } }
 namespace Model { internal static partial class NamespaceMarker { } }
 namespace com.genexus.cfg { internal static partial class NamespaceMarker { } }

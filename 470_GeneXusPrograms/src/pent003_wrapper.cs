@@ -8,8 +8,6 @@ using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Mobile;
-using GeneXus.Sd;
 using GeneXus.Reorg;
 using GeneXus.Reports;
 using GeneXus.Reports.PDF;
@@ -24,8 +22,6 @@ using GeneXus.Utils;
 using GeneXus.Properties;
 using GeneXus.Windows;
 using GeneXus.WebControls;
-using Echolib;
-using Utility;
 
 using GeneXus.Programs;
 using WinForms = System.Windows.Forms;

@@ -54,5 +54,17 @@ namespace GeneXus.Programs.Win.Tests
 			Assert.Equal(new[] { "Casa|1|100|98|3,4", "Sucursal|101|150|0|" }, Items(all).Select(f => f.gxTpr_Fxaapelido + "|" + f.gxTpr_Empcaenroini + "|" + f.gxTpr_Empcaenrofim + "|" + f.gxTpr_Empcaeqtdnrodisponiveis + "|" + string.Join(",", f.gxTpr_Fsuempcodigocollection.Cast<object>())));
 			Assert.Equal(new long[] { 2 }, Items(one).Select(f => f.gxTpr_Fxacodigo));
 		}
+
+		[Fact]
+		public void Pnuc205RefusesADailyReportAlreadyStored()
+		{
+			WinBUpdateTests.Row(db, "trpt001", "rptrucemi,rptdtaassinatura,rptseq", "211111110018", new DateTime(2024, 1, 2), 1);
+			string xml = "<Reporte><Caratula><RUCEmisor>211111110018</RUCEmisor><FechaResumen>2024-01-02</FechaResumen><SecEnvio>{0}</SecEnvio><TmstFirmaEnv>2024-01-03T10:00:00</TmstFirmaEnv></Caratula></Reporte>";
+			new pnuc205().execute("211111110018", string.Format(xml, 1), out SdtSDTTRPT001 stored, out short storedCode, out string storedMessage);
+			new pnuc205().execute("211111110018", string.Format(xml, 2), out SdtSDTTRPT001 next, out short nextCode, out string nextMessage);
+			Assert.Equal(414, storedCode);
+			Assert.Equal(0, nextCode);
+			Assert.Equal(2, next.gxTpr_Rptseq);
+		}
 	}
 }

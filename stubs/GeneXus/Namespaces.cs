@@ -5,6 +5,7 @@
 namespace Artech.Core.RuleParser.BackendMappingAttributes { internal static partial class NamespaceMarker { } }
 namespace Artech.Core.RuleParser.BackendMappingAttributes.Permissions { internal static partial class NamespaceMarker { } }
 namespace Artech.Security { internal static partial class NamespaceMarker { } }
+namespace Echolib { internal static partial class NamespaceMarker { } }
 namespace GX { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Apis { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Attributes { internal static partial class NamespaceMarker { } }
@@ -102,6 +103,7 @@ namespace GeneXus.Method { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Midpoint { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Migration { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mime { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mobile { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mock { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Models { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Navigation { internal static partial class NamespaceMarker { } }
@@ -140,6 +142,7 @@ namespace GeneXus.Rest { internal static partial class NamespaceMarker { } }
 namespace GeneXus.SD.LogManager { internal static partial class NamespaceMarker { } }
 namespace GeneXus.SDT { internal static partial class NamespaceMarker { } }
 namespace GeneXus.SOAPClient.Runtime { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Sd { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Search { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Search.Model { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Searchable { internal static partial class NamespaceMarker { } }
@@ -213,6 +216,7 @@ namespace GxClasses.Web { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Web.Middleware { internal static partial class NamespaceMarker { } }
 namespace GxWebSearch { internal static partial class NamespaceMarker { } }
 namespace Model { internal static partial class NamespaceMarker { } }
+namespace Utility { internal static partial class NamespaceMarker { } }
 namespace com.genexus.cfg { internal static partial class NamespaceMarker { } }
 namespace com.genexus.db { internal static partial class NamespaceMarker { } }
 namespace com.genexus.db.driver { internal static partial class NamespaceMarker { } }

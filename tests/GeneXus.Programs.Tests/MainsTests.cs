@@ -1,0 +1,107 @@
+using System.Diagnostics;
+using System.IO;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+	/// <summary>
+	/// The main procedures' exes (mains/&lt;object&gt;/bin/Debug/&lt;object&gt;.exe), each run by mono from its
+	/// folder as a user runs it, its client.exe.config pointed at the test's own database.
+	/// </summary>
+	public class MainsTests
+	{
+		/// <summary>Runs the exe from a folder of its own files with the config pointed at the database: its exit code and output.</summary>
+		internal static string Run(ProgramDatabase db, string exe, params string[] args)
+		{
+			string from = Path.Combine(ProgramDatabase.Repo, "mains", exe, "bin", "Debug");
+			string folder = Path.Combine(Path.GetTempPath(), db.Name + "_" + exe);
+			Process.Start("cp", "-rs " + from + " " + folder).WaitForExit();
+			string config = File.ReadAllText(Path.Combine(from, "client.exe.config"));
+			File.Delete(Path.Combine(folder, "client.exe.config"));
+			File.WriteAllText(Path.Combine(folder, "client.exe.config"), config.Replace("Database=gxprograms;", "Pooling=false;Database=" + db.Name + ";"));
+			ProcessStartInfo start = new ProcessStartInfo("mono", exe + ".exe " + string.Join(" ", System.Array.ConvertAll(args, a => "\"" + a + "\"")))
+			{ WorkingDirectory = folder, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+			using (Process p = Process.Start(start))
+			{
+				string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
+				p.WaitForExit();
+				Directory.Delete(folder, true);
+				return p.ExitCode + "|" + output;
+			}
+		}
+
+		/// <summary>Inserts a row with these values (@p0, @p1... in order), its other required columns zero, blank or now.</summary>
+		internal static void Row(ProgramDatabase db, string table, string columns, params object[] values)
+		{
+			System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>(columns.Split(',')), exprs = new System.Collections.Generic.List<string>();
+			for (int i = 0; i < names.Count; i++)
+				exprs.Add("@p" + i);
+			foreach (string c in db.Read("SELECT column_name, data_type FROM information_schema.columns WHERE table_name='" + table + "' AND is_nullable='NO' AND column_default IS NULL"))
+			{
+				string[] nt = c.Split('|');
+				if (names.Contains(nt[0]))
+					continue;
+				names.Add(nt[0]);
+				exprs.Add(nt[1].StartsWith("timestamp") || nt[1] == "date" ? "now()" : nt[1].Contains("char") || nt[1] == "text" || nt[1] == "USER-DEFINED" ? "''" : "0");
+			}
+			db.Execute("INSERT INTO " + table + " (" + string.Join(",", names) + ") VALUES (" + string.Join(",", exprs) + ")", values);
+		}
+
+		[Fact]
+		public void ReorganizationCreatesTheDatabaseOfItsConfig()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				Assert.EndsWith("Reorganization completed.", Run(db, "reorganization").Trim());
+				Assert.Equal(186, db.Read("SELECT table_name, table_type FROM information_schema.tables WHERE table_schema = 'public'").Count);
+			}
+		}
+
+		/// <summary>
+		/// The update steps that the Windows program builds (apupd001 runs them in order): each exe, on a
+		/// database put back as before its step, makes what its step adds.
+		/// </summary>
+		[Theory]
+		[InlineData("pupd116", "", "DROP TABLE tnuc002recuperasenha, tnuc038; ALTER TABLE tnuc007produtoshistorico ADD emphistemailsolicitante varchar(1)", "SELECT table_name, 1 FROM information_schema.tables WHERE table_name = 'tnuc002recuperasenha'")]
+		[InlineData("pupd146", "1", "ALTER TABLE tnuc017 DROP notqtdupdates", "SELECT table_name, column_name FROM information_schema.columns WHERE column_name = 'notqtdupdates'")]
+		[InlineData("pupd196", "1", "ALTER TABLE tnuc007rut DROP empdorraviamailnomeemitente", "SELECT table_name, column_name FROM information_schema.columns WHERE column_name = 'empdorraviamailnomeemitente'")]
+		[InlineData("pupd211", "1", "ALTER TABLE galrorio DROP parformatov25", "SELECT table_name, column_name FROM information_schema.columns WHERE column_name = 'parformatov25'")]
+		[InlineData("pupd201", "1", "DELETE FROM tnuc022", "SELECT tartipo, tarintervalo FROM tnuc022 WHERE tartipo IN (34, 35) ORDER BY 1")]
+		[InlineData("pupd180", "1", "ALTER TABLE tauth002 DROP empruc, DROP authidtpprovedoroauth; ALTER TABLE tauth003 DROP authcontatpprovedoroauth, DROP authcontatpemail, ADD authcontauserid varchar(10)", "SELECT table_name, column_name FROM information_schema.columns WHERE column_name = 'empruc' AND table_name = 'tauth002'")]
+		[InlineData("pupd161", "1", "ALTER TABLE tnuc007 DROP empcasaprincipal", "SELECT table_name, column_name FROM information_schema.columns WHERE column_name = 'empcasaprincipal'")]
+		[InlineData("pupd182", "1", "DELETE FROM tnuc037", "SELECT cerdgitipo, cerdgirequerentenome FROM tnuc037")]
+		[InlineData("pupd138", "", "ALTER TABLE tcfe001itens DROP cfeitedatemiss", "SELECT table_name, column_name FROM information_schema.columns WHERE column_name = 'cfeitedatemiss'")]
+		[InlineData("pupd187", "1", "ALTER TABLE tnuc041 DROP provismicrosoft", "SELECT table_name, column_name FROM information_schema.columns WHERE column_name = 'provismicrosoft'")]
+		[InlineData("pupd119", "", "ALTER TABLE tnuc007 DROP empimpdadosemissora5", "SELECT table_name, column_name FROM information_schema.columns WHERE column_name = 'empimpdadosemissora5'")]
+		[InlineData("pupd127", "", "DROP TABLE tnuc041, tnuc042, tnuc038uso; ALTER TABLE tnuc038 DROP emailapodo, DROP emailtiposmtp; ALTER TABLE tnuc019 DROP caditereciboelectronico", "SELECT table_name, 1 FROM information_schema.tables WHERE table_name = 'tnuc042'")]
+		[InlineData("pupd164", "1", "DROP TABLE declaracionclientes, declaracionclientessol, declaracionclientessolproc; ALTER TABLE tnuc035licinhouse DROP licinhsuccantidad, DROP licinhcaspricantidad; ALTER TABLE tnuc035lic DROP licsuccantidad, DROP liccaspricantidad; ALTER TABLE declaracion DROP deczonainformada, DROP deccantruc", "SELECT table_name, 1 FROM information_schema.tables WHERE table_name = 'declaracionclientessolproc'")]
+		public void UpdateStepExeMakesWhatItsStepAdds(string exe, string args, string before, string check)
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				db.Execute(before);
+				Assert.Empty(db.Read(check));
+				Assert.StartsWith("0|", Run(db, exe, args.Length == 0 ? new string[0] : args.Split(' ')));
+				Assert.NotEmpty(db.Read(check));
+			}
+		}
+
+		[Fact]
+		public void Pupd001RunsTheStepOfTheVersionItIsGiven()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				// The database as version 119 left it: without what step 120 (apupd211) adds and changes.
+				db.Execute("ALTER TABLE galrorio DROP parformatov25; ALTER TABLE tcbd001 ALTER cbdemigiroemis SET NOT NULL");
+				foreach (string t in new[] { "tcbd001refer|cbdref", "tcfe001refer|cferef", "tent001referencias|entref" })
+					db.Execute(Regex.Replace(t, "(.*)\\|(.*)", "ALTER TABLE $1 DROP $2tpomoneda, DROP $2monto, DROP $2tipcambio"));
+				Row(db, "galrorio", "parcodigo,partipodorravia,parverdatabase", 1, (short)1, 119m);
+				Assert.StartsWith("0|", Run(db, "pupd001", "119"));
+				Assert.Equal(new[] { "120.0000|N" }, db.Read("SELECT parverdatabase, parformatov25 FROM galrorio"));
+			}
+		}
+	}
+}

@@ -1,6 +1,8 @@
 using System.Diagnostics;
 using System.IO;
 using System.Text.RegularExpressions;
+using System.Threading;
+using Migrate.Library.GeneXus.RabbitMQ;
 using Xunit;
 
 namespace GeneXus.Programs.Tests
@@ -14,15 +16,8 @@ namespace GeneXus.Programs.Tests
 		/// <summary>Runs the exe from a folder of its own files with the config pointed at the database: its exit code and output.</summary>
 		internal static string Run(ProgramDatabase db, string exe, params string[] args)
 		{
-			string from = Path.Combine(ProgramDatabase.Repo, "mains", exe, "bin", "Debug");
-			string folder = Path.Combine(Path.GetTempPath(), db.Name + "_" + exe);
-			Process.Start("cp", "-rs " + from + " " + folder).WaitForExit();
-			string config = File.ReadAllText(Path.Combine(from, "client.exe.config"));
-			File.Delete(Path.Combine(folder, "client.exe.config"));
-			File.WriteAllText(Path.Combine(folder, "client.exe.config"), config.Replace("Database=gxprograms;", "Pooling=false;Database=" + db.Name + ";"));
-			ProcessStartInfo start = new ProcessStartInfo("mono", exe + ".exe " + string.Join(" ", System.Array.ConvertAll(args, a => "\"" + a + "\"")))
-			{ WorkingDirectory = folder, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
-			using (Process p = Process.Start(start))
+			string folder = Folder(db, exe);
+			using (Process p = Start(folder, exe, args))
 			{
 				string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
 				p.WaitForExit();
@@ -30,6 +25,22 @@ namespace GeneXus.Programs.Tests
 				return p.ExitCode + "|" + output;
 			}
 		}
+
+		/// <summary>The exe's folder as a user has it (its files), its client.exe.config pointed at the database.</summary>
+		static string Folder(ProgramDatabase db, string exe)
+		{
+			string from = Path.Combine(ProgramDatabase.Repo, "mains", exe, "bin", "Debug");
+			string folder = Path.Combine(Path.GetTempPath(), db.Name + "_" + exe);
+			Process.Start("cp", "-rs " + from + " " + folder).WaitForExit();
+			string config = File.ReadAllText(Path.Combine(from, "client.exe.config"));
+			File.Delete(Path.Combine(folder, "client.exe.config"));
+			File.WriteAllText(Path.Combine(folder, "client.exe.config"), config.Replace("Database=gxprograms;", "Pooling=false;Database=" + db.Name + ";"));
+			return folder;
+		}
+
+		static Process Start(string folder, string exe, params string[] args) =>
+			Process.Start(new ProcessStartInfo("mono", exe + ".exe " + string.Join(" ", System.Array.ConvertAll(args, a => "\"" + a + "\"")))
+			{ WorkingDirectory = folder, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
 
 		/// <summary>Inserts a row with these values (@p0, @p1... in order), its other required columns zero, blank or now.</summary>
 		internal static void Row(ProgramDatabase db, string table, string columns, params object[] values)
@@ -102,6 +113,77 @@ namespace GeneXus.Programs.Tests
 				Assert.StartsWith("0|", Run(db, "pupd001", "119"));
 				Assert.Equal(new[] { "120.0000|N" }, db.Read("SELECT parverdatabase, parformatov25 FROM galrorio"));
 			}
+		}
+
+		[Fact]
+		public void Pwiz005WritesTheWebServiceRowsOfTheServersItIsGiven()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				Assert.StartsWith("0|", Run(db, "pwiz005", "firma.example", "dorravia.example", "web.example", "1", "1"));
+				Assert.Equal(new[] { "9|https://firma.example/DorraViaFirma/", "12|https://dorravia.example/DorraVia/", "13|https://dorravia.example/DorraViaWeb/" },
+					db.Read("SELECT wsvcodigo, wsvdireccion FROM tnuc011 WHERE wsvcodigo IN (9, 12, 13) ORDER BY 1"));
+				Assert.Equal(new[] { "TNUC011|18" }, db.Read("SELECT unstabela, unscodigo FROM tnuc015 WHERE unstabela = 'TNUC011'"));
+			}
+		}
+
+		[Fact]
+		public void Pwiz005RewritesItsRowsKeepsAHigherCounterAndLeavesTheWebRowToPnuc113OnWebType3()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				Run(db, "pwiz005", "firma.example", "dorravia.example", "web.example", "1", "1");
+				db.Execute("UPDATE tnuc015 SET unscodigo = 25 WHERE unstabela = 'TNUC011'; DELETE FROM tnuc011 WHERE wsvcodigo = 13");
+				// Protocol 0: port 80; web type 3: pnuc113 writes row 13 (the portal) in place of the DorraVia server.
+				Assert.StartsWith("0|", Run(db, "pwiz005", "firma.example", "other.example", "web.example", "3", "0"));
+				Assert.Equal(new[] { "12|http://other.example/DorraVia/", "13|https://appuy.migrate.info/ConsultaCFE/" },
+					db.Read("SELECT wsvcodigo, wsvdireccion FROM tnuc011 WHERE wsvcodigo IN (12, 13) ORDER BY 1"));
+				Assert.Equal(new[] { "TNUC011|25" }, db.Read("SELECT unstabela, unscodigo FROM tnuc015 WHERE unstabela = 'TNUC011'"));
+			}
+		}
+
+		/// <summary>
+		/// The log consumer on RabbitMQ (tests/servers/rabbitmq.sh), its queue settings in the web.config of
+		/// its folder: in the cloud (GALRORIO's type 2) it ends at once and leaves the queue to others.
+		/// </summary>
+		[Fact]
+		public void SelradexsdorraviaInTheCloudLeavesTheLogQueue()
+		{
+			Configs.Host = "127.0.0.1";
+			Configs.Port = 5672;
+			Configs.UserName = Configs.Password = "guest";
+			Configs.VirtualHost = "/";
+			GxRabbitConexao queue = GxRabbit.Connect();
+			queue.CriarFila("Logs_DorraVia");
+			queue.CriarExchange("logs");
+			queue.VincularFilaRoutingKey("Logs_DorraVia", "logs", "Logs_DorraVia");
+			while (queue.ReceberUnicaMensagem("Logs_DorraVia") != "")
+			{
+			}
+			GxRabbitMensagemEnviar message = new GxRabbitMensagemEnviar();
+			message.SetContentString("{\"LogErrDescricao\":\"falha\",\"LogObj\":\"test\"}");
+			Assert.True(queue.EnviarMensagem("logs", "Logs_DorraVia", message, 5000));
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				string folder = Folder(db, "selradexsdorravia");
+				File.WriteAllText(Path.Combine(folder, "web.config"), "<configuration><appSettings><add key='RabbitHostName' value='127.0.0.1'/><add key='RabbitUserName' value='guest'/>"
+					+ "<add key='RabbitUserPassword' value='guest'/><add key='RabbitBufferLimit' value='10'/><add key='RabbitAmount' value='10'/></appSettings></configuration>");
+				Row(db, "galrorio", "parcodigo,partipodorravia", 1, (short)2);
+				using (Process cloud = Start(folder, "selradexsdorravia"))
+				{
+					bool ended = cloud.WaitForExit(60000);
+					if (!ended)
+						cloud.Kill();
+					Assert.True(ended);
+					Assert.Equal(0, cloud.ExitCode);
+				}
+				Assert.Equal(1, queue.CountMensangens("Logs_DorraVia"));
+				Directory.Delete(folder, true);
+			}
+			GxRabbit.Desconectar();
 		}
 	}
 }

@@ -33,6 +33,8 @@ namespace GeneXus.Application
 		void CloseConnections();
 		/// <summary>Prepares the context of a submitted copy of a program from the caller's.</summary>
 		void SetSubmitInitialConfig(IGxContext caller);
+		/// <summary>A context of its own on the same data stores (its own connections), for a program that keeps apart from its caller's transaction.</summary>
+		IGxContext UtlClone();
 		/// <summary>The runtime's message of that key.</summary>
 		string GetMessage(string key, string language);
 	}
@@ -88,6 +90,13 @@ namespace GeneXus.Application
 		/// <summary>A submitted program builds its own context and data stores: it takes nothing else from the caller's.</summary>
 		public void SetSubmitInitialConfig(IGxContext caller)
 		{
+		}
+
+		public IGxContext UtlClone()
+		{
+			GxContext own = new GxContext();
+			DataStoreUtil.LoadDataStores(own);
+			return own;
 		}
 
 		public string GetMessage(string key, string language) => GXResourceManager.GetMessage(key);

@@ -18,6 +18,8 @@ namespace GeneXus.Procedure
 		protected IGxContext context;
 		/// <summary>Whether this procedure made its own context (it runs as a program): it then closes the connections.</summary>
 		public bool IsMain;
+		/// <summary>Whether the procedure lets go of its context's connections at its end even when it runs inside another (it then works on a clone of its caller's context).</summary>
+		protected bool DisconnectAtCleanup;
 		/// <summary>The messages of the run, kept on the context (a web page shows them).</summary>
 		protected msglist GX_msglist => context.GX_msglist;
 		/// <summary>The last database error of the run (procedures that declare no field of their own use this one).</summary>
@@ -55,7 +57,7 @@ namespace GeneXus.Procedure
 		/// <summary>The end of the procedure's run: a procedure that runs as a program lets go of its connections.</summary>
 		protected void ExitApp()
 		{
-			if (IsMain)
+			if (IsMain || DisconnectAtCleanup)
 				context.CloseConnections();
 		}
 

@@ -10,6 +10,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 using GeneXus.WebControls;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
@@ -303,6 +304,150 @@ namespace GeneXus.Programs
 		private SdtSDT_Certificado_Dash_SDT_Certificado_DashItem AV37SDT_Certificado_Dash_item ;
 		private string[] P01MM6_A2564dempruc ;
 		private string[] P01MM6_A2577demprazsocial ;
+	}
+
+	public class renbedor_dash_certificado__dashboards : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			,new ForEachCursor(def[1])
+			,new ForEachCursor(def[2])
+			,new ForEachCursor(def[3])
+			,new ForEachCursor(def[4])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP01MM2;
+				prmP01MM2 = new Object[] {
+				new ParDef("AV8EmpCodigo",GXType.Int64,10,0)
+				};
+				Object[] prmP01MM3;
+				prmP01MM3 = new Object[] {
+				new ParDef("AV9EmpChaveParceiro",GXType.VarChar,40,0)
+				};
+				Object[] prmP01MM4;
+				prmP01MM4 = new Object[] {
+				};
+				Object[] prmP01MM5;
+				prmP01MM5 = new Object[] {
+				new ParDef("AV34hoje",GXType.Date,8,0) ,
+				new ParDef("AV35umMes",GXType.Date,8,0)
+				};
+				Object[] prmP01MM6;
+				prmP01MM6 = new Object[] {
+				new ParDef("AV38EmpRuc",GXType.Char,12,0)
+				};
+				def = new CursorDef[] {
+				    new CursorDef("P01MM2", "SELECT dempcodigo, dempchaveparceiro, dprocodigo FROM dtnuc007produtos WHERE dempcodigo = :AV8EmpCodigo ORDER BY dempcodigo ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01MM2,1, GxCacheFrequency.OFF ,false,true )
+				   ,new CursorDef("P01MM3", "SELECT T2.dempsucstatus, T1.dempchaveparceiro, T1.dempcodigo, T1.dprocodigo FROM (dtnuc007produtos T1 INNER JOIN dtnuc007 T2 ON T2.dempcodigo = T1.dempcodigo) WHERE (T1.dempchaveparceiro = ( :AV9EmpChaveParceiro)) AND (T2.dempsucstatus = 1) ORDER BY T1.dempcodigo, T1.dprocodigo ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01MM3,100, GxCacheFrequency.OFF ,false,false )
+				   ,new CursorDef("P01MM4", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01MM4,100, GxCacheFrequency.OFF ,false,false )
+				   ,new CursorDef("P01MM5", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01MM5,100, GxCacheFrequency.OFF ,false,false )
+				   ,new CursorDef("P01MM6", "SELECT dempruc, demprazsocial FROM dtnuc007rut WHERE dempruc = ( :AV38EmpRuc) ORDER BY dempruc ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01MM6,1, GxCacheFrequency.OFF ,false,true )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					return;
+				case 1 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((long[]) buf[3])[0] = rslt.getLong(4);
+					return;
+				case 2 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 12);
+					return;
+				case 3 :
+					((DateTime[]) buf[0])[0] = rslt.getGXDate(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 12);
+					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((bool[]) buf[3])[0] = rslt.wasNull(3);
+					((long[]) buf[4])[0] = rslt.getLong(4);
+					return;
+				case 4 :
+					((string[]) buf[0])[0] = rslt.getString(1, 12);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					return;
+			}
+		}
+
+		public override string getDataStoreName( )
+		{
+			return "DASHBOARDS";
+		}
+
+		protected Object[] conditional_P01MM4( IGxContext context ,
+		                                       long A2559dempcodigo ,
+		                                       GxSimpleCollection<long> AV10EmpCodigoCollection )
+		{
+			System.Text.StringBuilder sWhereString = new System.Text.StringBuilder();
+			string scmdbuf;
+			short[] GXv_int2 = new short[0];
+			Object[] GXv_Object3 = new Object[2];
+			scmdbuf = "SELECT dempcodigo, dempruc FROM dtnuc007";
+			AddWhere(sWhereString, "(" + new GxDbmsUtils( new GxPostgreSql()).ValueList((System.Collections.IList) AV10EmpCodigoCollection, "dempcodigo IN (", ")") + ")");
+			scmdbuf = scmdbuf + sWhereString;
+			scmdbuf = scmdbuf + " ORDER BY dempcodigo";
+			GXv_Object3[0] = scmdbuf;
+			GXv_Object3[1] = GXv_int2;
+			return GXv_Object3 ;
+		}
+
+		protected Object[] conditional_P01MM5( IGxContext context ,
+		                                       string A2564dempruc ,
+		                                       GxSimpleCollection<string> AV27RUCCollection ,
+		                                       DateTime AV34hoje ,
+		                                       DateTime A2571dcerfchvencimiento ,
+		                                       DateTime AV35umMes )
+		{
+			System.Text.StringBuilder sWhereString = new System.Text.StringBuilder();
+			string scmdbuf;
+			short[] GXv_int4 = new short[2];
+			Object[] GXv_Object5 = new Object[2];
+			scmdbuf = "SELECT dcerfchvencimiento, dempruc, dcerid, dcersequencial FROM dtnuc007certificados";
+			AddWhere(sWhereString, "(" + new GxDbmsUtils( new GxPostgreSql()).ValueList((System.Collections.IList) AV27RUCCollection, "dempruc IN (", ")") + ")");
+			AddWhere(sWhereString, "(dcerfchvencimiento >= :AV34hoje)");
+			AddWhere(sWhereString, "(dcerfchvencimiento <= :AV35umMes)");
+			scmdbuf = scmdbuf + sWhereString;
+			scmdbuf = scmdbuf + " ORDER BY dcerfchvencimiento, dempruc, dcersequencial";
+			GXv_Object5[0] = scmdbuf;
+			GXv_Object5[1] = GXv_int4;
+			return GXv_Object5 ;
+		}
+
+		public override Object[] getDynamicStatement( int cursor ,
+		                                              IGxContext context ,
+		                                              Object [] dynConstraints )
+		{
+			switch ( cursor )
+			{
+				case 2 :
+					return conditional_P01MM4(context, (long)dynConstraints[0] , (GxSimpleCollection<long>)dynConstraints[1] );
+				case 3 :
+					return conditional_P01MM5(context, (string)dynConstraints[0] , (GxSimpleCollection<string>)dynConstraints[1] , (DateTime)dynConstraints[2] , (DateTime)dynConstraints[3] , (DateTime)dynConstraints[4] );
+			}
+			return base.getDynamicStatement(cursor, context, dynConstraints);
+		}
+
 	}
 
 }

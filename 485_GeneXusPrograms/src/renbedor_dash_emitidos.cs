@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Server;
@@ -309,6 +310,128 @@ namespace GeneXus.Programs
 		private GxHttpResponse AV15HttpResponse ;
 		private long[] P01MH5_A2559dempcodigo ;
 		private String[] P01MH5_A2581dempnomsucursal ;
+	}
+
+	public class renbedor_dash_emitidos__dashboards : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			,new ForEachCursor(def[1])
+			,new ForEachCursor(def[2])
+			,new ForEachCursor(def[3])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP01MH2;
+				prmP01MH2 = new Object[] {
+				new ParDef("AV8EmpCodigo",GXType.Int64,10,0)
+				};
+				Object[] prmP01MH3;
+				prmP01MH3 = new Object[] {
+				new ParDef("AV9EmpChaveParceiro",GXType.VarChar,40,0)
+				};
+				Object[] prmP01MH4;
+				prmP01MH4 = new Object[] {
+				new ParDef("GXPagingTo4",GXType.Int32,9,0) ,
+				new ParDef("GXPagingTo4",GXType.Int32,9,0)
+				};
+				Object[] prmP01MH5;
+				prmP01MH5 = new Object[] {
+				new ParDef("AV8EmpCodigo",GXType.Int64,10,0)
+				};
+				def = new CursorDef[] {
+				    new CursorDef("P01MH2", "SELECT dempcodigo, dempchaveparceiro, dprocodigo FROM dtnuc007produtos WHERE dempcodigo = :AV8EmpCodigo ORDER BY dempcodigo ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01MH2,1, GxCacheFrequency.OFF ,false,true )
+				   ,new CursorDef("P01MH3", "SELECT T2.dempsucstatus, T1.dempchaveparceiro, T1.dempcodigo, T1.dprocodigo FROM (dtnuc007produtos T1 INNER JOIN dtnuc007 T2 ON T2.dempcodigo = T1.dempcodigo) WHERE (T1.dempchaveparceiro = ( :AV9EmpChaveParceiro)) AND (T2.dempsucstatus = 1) ORDER BY T1.dempcodigo, T1.dprocodigo ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01MH3,100, GxCacheFrequency.OFF ,false,false )
+				   ,new CursorDef("P01MH4", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01MH4,100, GxCacheFrequency.OFF ,false,false )
+				   ,new CursorDef("P01MH5", "SELECT dempcodigo, dempnomsucursal FROM dtnuc007 WHERE dempcodigo = :AV8EmpCodigo ORDER BY dempcodigo ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01MH5,1, GxCacheFrequency.OFF ,false,true )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					return;
+				case 1 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((long[]) buf[3])[0] = rslt.getLong(4);
+					return;
+				case 2 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((int[]) buf[4])[0] = rslt.getInt(5);
+					((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
+					((DateTime[]) buf[6])[0] = rslt.getGXDateTime(7);
+					((bool[]) buf[7])[0] = rslt.wasNull(7);
+					return;
+				case 3 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					return;
+			}
+		}
+
+		public override string getDataStoreName( )
+		{
+			return "DASHBOARDS";
+		}
+
+		/// <summary>
+		/// The newest CFEs of the partner's branches, at most GXPagingTo4 of them (none or less: all). The
+		/// status the procedure filters on is a constant its code does not show: the authorized ones (5),
+		/// which the dashboard's newer summary (dashcalcresumen) counts as issued amounts.
+		/// </summary>
+		protected Object[] conditional_P01MH4( IGxContext context ,
+		                                       long A2559dempcodigo ,
+		                                       GxSimpleCollection<long> AV10EmpCodigoCollection ,
+		                                       short A2585dcfestatus )
+		{
+			System.Text.StringBuilder sWhereString = new System.Text.StringBuilder();
+			string scmdbuf;
+			short[] GXv_int1 = new short[2];
+			Object[] GXv_Object2 = new Object[2];
+			scmdbuf = "SELECT dcfestatus, dempcodigo, dcfetipo, dcfeserie, dcfenumero, dcfedatassinatura, dcfedathorassinatura FROM dtcfe001";
+			AddWhere(sWhereString, "(" + new GxDbmsUtils( new GxPostgreSql()).ValueList((System.Collections.IList) AV10EmpCodigoCollection, "dempcodigo IN (", ")") + ")");
+			AddWhere(sWhereString, "(dcfestatus = 5)");
+			scmdbuf = scmdbuf + sWhereString;
+			scmdbuf = scmdbuf + " ORDER BY dcfedathorassinatura DESC, dempcodigo, dcfetipo, dcfeserie, dcfenumero";
+			scmdbuf = scmdbuf + " LIMIT CASE WHEN :GXPagingTo4 > 0 THEN :GXPagingTo4 ELSE 1000000000 END";
+			GXv_Object2[0] = scmdbuf;
+			GXv_Object2[1] = GXv_int1;
+			return GXv_Object2 ;
+		}
+
+		public override Object[] getDynamicStatement( int cursor ,
+		                                              IGxContext context ,
+		                                              Object [] dynConstraints )
+		{
+			switch ( cursor )
+			{
+				case 2 :
+					return conditional_P01MH4(context, (long)dynConstraints[0] , (GxSimpleCollection<long>)dynConstraints[1] , (short)dynConstraints[2] );
+			}
+			return base.getDynamicStatement(cursor, context, dynConstraints);
+		}
+
 	}
 
 	[System.ServiceModel.ServiceContract(Namespace = "GeneXus.Programs.api_dash_emitidos_services")]

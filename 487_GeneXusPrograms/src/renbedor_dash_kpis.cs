@@ -2,6 +2,8 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 using GeneXus.Encryption;
 using GeneXus.Utils;
 using GeneXus.Http;
@@ -377,4 +379,195 @@ namespace GeneXus.Programs {
 		}
 
 	}
+
+	public class renbedor_dash_kpis__dashboards : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			,new ForEachCursor(def[1])
+			,new ForEachCursor(def[2])
+			,new ForEachCursor(def[3])
+			,new ForEachCursor(def[4])
+			,new ForEachCursor(def[5])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP01MJ2;
+				prmP01MJ2 = new Object[] {
+				new ParDef("AV8EmpCodigo",GXType.Int64,10,0)
+				};
+				Object[] prmP01MJ3;
+				prmP01MJ3 = new Object[] {
+				new ParDef("AV9EmpChaveParceiro",GXType.VarChar,40,0)
+				};
+				Object[] prmP01MJ4;
+				prmP01MJ4 = new Object[] {
+				new ParDef("AV9EmpChaveParceiro",GXType.VarChar,40,0)
+				};
+				Object[] prmP01MJ5;
+				prmP01MJ5 = new Object[] {
+				new ParDef("AV19iniDate",GXType.Date,8,0) ,
+				new ParDef("AV20finDate",GXType.Date,8,0)
+				};
+				Object[] prmP01MJ6;
+				prmP01MJ6 = new Object[] {
+				};
+				Object[] prmP01MJ7;
+				prmP01MJ7 = new Object[] {
+				};
+				def = new CursorDef[] {
+				    new CursorDef("P01MJ2", "SELECT dempcodigo, dempchaveparceiro, dprocodigo FROM dtnuc007produtos WHERE dempcodigo = :AV8EmpCodigo ORDER BY dempcodigo ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01MJ2,1, GxCacheFrequency.OFF ,false,true )
+				   ,new CursorDef("P01MJ3", "SELECT T2.dempsucstatus, T1.dempchaveparceiro, T1.dempcodigo, T1.dprocodigo FROM (dtnuc007produtos T1 INNER JOIN dtnuc007 T2 ON T2.dempcodigo = T1.dempcodigo) WHERE (T1.dempchaveparceiro = ( :AV9EmpChaveParceiro)) AND (T2.dempsucstatus = 1) ORDER BY T1.dempcodigo, T1.dprocodigo ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01MJ3,100, GxCacheFrequency.OFF ,false,false )
+				   ,new CursorDef("P01MJ4", "SELECT dsocclavesocio, dsocrazaosocial, dsocsequencial FROM dtnuc035 WHERE dsocclavesocio = ( :AV9EmpChaveParceiro) ORDER BY dsocsequencial ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01MJ4,100, GxCacheFrequency.OFF ,false,false )
+				   ,new CursorDef("P01MJ5", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01MJ5,100, GxCacheFrequency.OFF ,false,false )
+				   ,new CursorDef("P01MJ6", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01MJ6,100, GxCacheFrequency.OFF ,false,false )
+				   ,new CursorDef("P01MJ7", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01MJ7,100, GxCacheFrequency.OFF ,false,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					return;
+				case 1 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((long[]) buf[3])[0] = rslt.getLong(4);
+					return;
+				case 2 :
+					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					return;
+				case 3 :
+					((DateTime[]) buf[0])[0] = rslt.getGXDate(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((decimal[]) buf[3])[0] = rslt.getDecimal(4);
+					((decimal[]) buf[4])[0] = rslt.getDecimal(5);
+					((short[]) buf[5])[0] = rslt.getShort(6);
+					((string[]) buf[6])[0] = rslt.getVarchar(7);
+					((int[]) buf[7])[0] = rslt.getInt(8);
+					return;
+				case 4 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 12);
+					return;
+				case 5 :
+					((DateTime[]) buf[0])[0] = rslt.getGXDateTime(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 12);
+					((string[]) buf[2])[0] = rslt.getString(3, 12);
+					((short[]) buf[3])[0] = rslt.getShort(4);
+					((string[]) buf[4])[0] = rslt.getVarchar(5);
+					((int[]) buf[5])[0] = rslt.getInt(6);
+					return;
+			}
+		}
+
+		public override string getDataStoreName( )
+		{
+			return "DASHBOARDS";
+		}
+
+		/// <summary>
+		/// The CFEs the partner's branches signed in the period. The status the procedure filters on is
+		/// a constant its code does not show: the authorized ones (5), the only ones the dashboard's newer
+		/// summary (dashcalcresumen) adds to the billed amounts.
+		/// </summary>
+		protected Object[] conditional_P01MJ5( IGxContext context ,
+		                                       long A2559dempcodigo ,
+		                                       GxSimpleCollection<long> AV10EmpCodigoCollection ,
+		                                       DateTime A2563dcfedatassinatura ,
+		                                       DateTime AV19iniDate ,
+		                                       DateTime AV20finDate ,
+		                                       short A2585dcfestatus )
+		{
+			System.Text.StringBuilder sWhereString = new System.Text.StringBuilder();
+			string scmdbuf;
+			short[] GXv_int1 = new short[2];
+			Object[] GXv_Object2 = new Object[2];
+			scmdbuf = "SELECT dcfedatassinatura, dcfestatus, dempcodigo, dcfetottipcambio, dcfetotmntpagar, dcfetipo, dcfeserie, dcfenumero FROM dtcfe001";
+			AddWhere(sWhereString, "(" + new GxDbmsUtils( new GxPostgreSql()).ValueList((System.Collections.IList) AV10EmpCodigoCollection, "dempcodigo IN (", ")") + ")");
+			AddWhere(sWhereString, "(dcfedatassinatura >= :AV19iniDate)");
+			AddWhere(sWhereString, "(dcfedatassinatura <= :AV20finDate)");
+			AddWhere(sWhereString, "(dcfestatus = 5)");
+			scmdbuf = scmdbuf + sWhereString;
+			scmdbuf = scmdbuf + " ORDER BY dempcodigo, dcfetipo, dcfeserie, dcfenumero";
+			GXv_Object2[0] = scmdbuf;
+			GXv_Object2[1] = GXv_int1;
+			return GXv_Object2 ;
+		}
+
+		protected Object[] conditional_P01MJ6( IGxContext context ,
+		                                       long A2559dempcodigo ,
+		                                       GxSimpleCollection<long> AV10EmpCodigoCollection )
+		{
+			System.Text.StringBuilder sWhereString = new System.Text.StringBuilder();
+			string scmdbuf;
+			short[] GXv_int3 = new short[0];
+			Object[] GXv_Object4 = new Object[2];
+			scmdbuf = "SELECT dempcodigo, dempruc FROM dtnuc007";
+			AddWhere(sWhereString, "(" + new GxDbmsUtils( new GxPostgreSql()).ValueList((System.Collections.IList) AV10EmpCodigoCollection, "dempcodigo IN (", ")") + ")");
+			scmdbuf = scmdbuf + sWhereString;
+			scmdbuf = scmdbuf + " ORDER BY dempcodigo";
+			GXv_Object4[0] = scmdbuf;
+			GXv_Object4[1] = GXv_int3;
+			return GXv_Object4 ;
+		}
+
+		/// <summary>The receipts imported for the RUCs; the procedure itself compares their import day.</summary>
+		protected Object[] conditional_P01MJ7( IGxContext context ,
+		                                       string A2564dempruc ,
+		                                       GxSimpleCollection<string> AV27RUCCollection ,
+		                                       DateTime A2569dentdtahraimportacao ,
+		                                       DateTime AV16date )
+		{
+			System.Text.StringBuilder sWhereString = new System.Text.StringBuilder();
+			string scmdbuf;
+			short[] GXv_int5 = new short[0];
+			Object[] GXv_Object6 = new Object[2];
+			scmdbuf = "SELECT dentdtahraimportacao, dempruc, dentrutemi, denttipo, dentserie, dentnumero FROM dtent001";
+			AddWhere(sWhereString, "(" + new GxDbmsUtils( new GxPostgreSql()).ValueList((System.Collections.IList) AV27RUCCollection, "dempruc IN (", ")") + ")");
+			scmdbuf = scmdbuf + sWhereString;
+			scmdbuf = scmdbuf + " ORDER BY dempruc";
+			GXv_Object6[0] = scmdbuf;
+			GXv_Object6[1] = GXv_int5;
+			return GXv_Object6 ;
+		}
+
+		public override Object[] getDynamicStatement( int cursor ,
+		                                              IGxContext context ,
+		                                              Object [] dynConstraints )
+		{
+			switch ( cursor )
+			{
+				case 3 :
+					return conditional_P01MJ5(context, (long)dynConstraints[0] , (GxSimpleCollection<long>)dynConstraints[1] , (DateTime)dynConstraints[2] , (DateTime)dynConstraints[3] , (DateTime)dynConstraints[4] , (short)dynConstraints[5] );
+				case 4 :
+					return conditional_P01MJ6(context, (long)dynConstraints[0] , (GxSimpleCollection<long>)dynConstraints[1] );
+				case 5 :
+					return conditional_P01MJ7(context, (string)dynConstraints[0] , (GxSimpleCollection<string>)dynConstraints[1] , (DateTime)dynConstraints[2] , (DateTime)dynConstraints[3] );
+			}
+			return base.getDynamicStatement(cursor, context, dynConstraints);
+		}
+
+	}
+
 }

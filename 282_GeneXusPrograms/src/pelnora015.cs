@@ -11,6 +11,7 @@ using GeneXus.Http;
 using GeneXus.Data;
 using System.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Storage;
 namespace GeneXus.Programs

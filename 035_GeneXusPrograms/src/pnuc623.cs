@@ -16,7 +16,7 @@ namespace GeneXus.Programs {
       protected bool AV15isExtensionActiva ;
       protected string AV10JSON ;
       protected string AV13Exception ;
-      protected SdtSDTParametrosDorraViaMail AV14SDTParametrosDorraViaMail ;
+      protected SdtSDTParametrosDorraViaMailPopUp AV14SDTParametrosDorraViaMail ;
       protected bool aP1_isEnvioActivo ;
       public pnuc623( )
       {
@@ -97,7 +97,7 @@ namespace GeneXus.Programs {
          GXt_char1 = "";
          AV13Exception = "";
          // A new object on each run means no setting from an earlier call carries into this parse.
-         AV14SDTParametrosDorraViaMail = new SdtSDTParametrosDorraViaMail(context);
+         AV14SDTParametrosDorraViaMail = new SdtSDTParametrosDorraViaMailPopUp(context);
       }
 
    }

@@ -19,6 +19,7 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Programs.extensoes;
 
 namespace GeneXus.Programs
 {
@@ -96,7 +97,7 @@ namespace GeneXus.Programs
 			AV13Exception = "";
 			try
 			{
-				AV8SDTParametrosDorraViaMail = new SdtSDTParametrosDorraViaMail(context);
+				AV8SDTParametrosDorraViaMail = new SdtSDTParametrosDorraViaMailPopUp(context);
 				GXt_boolean1 = false;
 				GXt_char2 = "";
 				// Loads any existing settings JSON for the entity; a reported error stops
@@ -293,7 +294,7 @@ namespace GeneXus.Programs
 		public override void initialize( )
 		{
 			AV13Exception = "";
-			AV8SDTParametrosDorraViaMail = new SdtSDTParametrosDorraViaMail(context);
+			AV8SDTParametrosDorraViaMail = new SdtSDTParametrosDorraViaMailPopUp(context);
 			AV14JSON = "";
 			GXt_char2 = "";
 			GXt_dtime3 = (DateTime)(DateTime.MinValue);
@@ -348,7 +349,7 @@ namespace GeneXus.Programs
 		private string AV19ConsumoHash ;
 		private IGxDataStore dsLogs ;
 		private IGxDataStore dsDefault ;
-		private SdtSDTParametrosDorraViaMail AV8SDTParametrosDorraViaMail ;
+		private SdtSDTParametrosDorraViaMailPopUp AV8SDTParametrosDorraViaMail ;
 		private IDataStoreProvider pr_default ;
 		private string[] P01BF2_A156EmpRuc ;
 		private long[] P01BF2_A1EmpCodigo ;

@@ -4,6 +4,7 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Programs.extensoes;
 using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.Resources;
@@ -237,7 +238,7 @@ namespace GeneXus.Programs {
 			AV13SDT_TabelaExtensaoDorraviaMail = new GXBaseCollection<SdtSDT_TabelaExtensaoDorraviaMail_item>( context, "item", "");
 			AV8DateTime = (DateTime)(DateTime.MinValue);
 			AV21Exception = "";
-			AV19SDTParametrosDorraViaMail = new SdtSDTParametrosDorraViaMail(context);
+			AV19SDTParametrosDorraViaMail = new SdtSDTParametrosDorraViaMailPopUp(context);
 			GXt_char1 = "";
 			pr_default = new DataStoreProvider(context, new pnuc643__default(),
 				new Object[][] {
@@ -292,7 +293,7 @@ namespace GeneXus.Programs {
 		private string[] P01DI4_A810EmpRazSocial ;
 		private SdtSDT_TabelaExtensaoDorraviaMail_item AV14SDT_TabelaExtensaoDorraviaMail_item ;
 		private GXBaseCollection<SdtSDT_TabelaExtensaoDorraviaMail_item> AV13SDT_TabelaExtensaoDorraviaMail ;
-		private SdtSDTParametrosDorraViaMail AV19SDTParametrosDorraViaMail ;
+		private SdtSDTParametrosDorraViaMailPopUp AV19SDTParametrosDorraViaMail ;
 		private string aP2_json ;
 	}
 

@@ -41,6 +41,8 @@ namespace GeneXus.Data.NTier.Filters { internal static partial class NamespaceMa
 namespace GeneXus.Data.PatternMatching { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.QueryConstraints { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.SQL { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.SqlClient { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.SqlClient.Types { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Synchronization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Synchronization.Sync { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Tasks { internal static partial class NamespaceMarker { } }

@@ -46,6 +46,9 @@ namespace GeneXus.Data
 				sb.Append(separator).Append(Literal(item));
 				separator = ", ";
 			}
+			// No item: "IN ()" is no SQL, and no row's value is in an empty list.
+			if (separator.Length == 0)
+				return "1 = 0";
 			return sb.Append(postfix).ToString();
 		}
 

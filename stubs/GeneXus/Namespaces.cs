@@ -2,7 +2,6 @@
 // in using directives; the runtime members they hold are added as the parts that call them are built.
 // Until then each needs one type to exist: an internal marker, used by nothing (drop its line once the
 // namespace holds a runtime type).
-namespace Artech.Architecture.Common.Objects { internal static partial class NamespaceMarker { } }
 namespace Artech.Core.RuleParser.BackendMappingAttributes { internal static partial class NamespaceMarker { } }
 namespace Artech.Core.RuleParser.BackendMappingAttributes.Permissions { internal static partial class NamespaceMarker { } }
 namespace Artech.Security { internal static partial class NamespaceMarker { } }
@@ -85,7 +84,6 @@ namespace GeneXus.IO { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Images { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Images.Zebra { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Index { internal static partial class NamespaceMarker { } }
-namespace GeneXus.Init { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Json { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Localization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail { internal static partial class NamespaceMarker { } }
@@ -185,7 +183,6 @@ namespace GeneXus.WebControls.ComponentPreview { internal static partial class N
 namespace GeneXus.WebControls.SpecialTypes { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.ThemeHandling { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebRemote { internal static partial class NamespaceMarker { } }
-namespace GeneXus.WebServers { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebServices { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSession { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSocket { internal static partial class NamespaceMarker { } }
@@ -206,7 +203,6 @@ namespace GeneXus.WrapperComm { internal static partial class NamespaceMarker { 
 namespace GeneXus.WrapperWrite { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XML.Schema { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XML.Workbook { internal static partial class NamespaceMarker { } }
-namespace GeneXus.XML.XSLT { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XMLObjects { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XMLSerializable { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XMLSerialize { internal static partial class NamespaceMarker { } }

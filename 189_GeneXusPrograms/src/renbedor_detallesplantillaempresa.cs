@@ -1,6 +1,7 @@
 using GeneXus.Procedure;
 using GeneXus.Encryption;
 using GeneXus.Data.NTier;
+using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Http.Server;
  using System;

@@ -8,9 +8,9 @@ using GeneXus.Procedure;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Reorg;
-using GeneXus.Process;
 using GeneXus.Utils;
 using GeneXus.Encryption;
+using GeneXus.Http;
 using GeneXus.Http.Server;
 namespace GeneXus.Programs {
    public class renbedor_detallesitemempresa : GXWebProcedure, System.Web.SessionState.IRequiresSessionState

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-	/// <summary>The company's receipt templates (api_detallesplantillaempresa, renbedor_detallesplantillaempresa) and items (renbedor_detallesitemempresa), as the app calls them.</summary>
+	/// <summary>The company's receipt templates (api_detallesplantillaempresa, renbedor_detallesplantillaempresa) and catalogue items (renbedor_detallesitemempresa), as the app calls them.</summary>
 	public class Web18CompanyDetailsTests : IClassFixture<WebProgramSite>
 	{
 		readonly WebProgramSite site;
@@ -105,6 +105,55 @@ namespace GeneXus.Programs.Tests
 			Assert.False((bool)refused["Request"]["Ok"]);
 			Assert.Equal("General error", (string)refused["Error"]["Message"]);
 			Assert.Equal(2, site.Db.Read("SELECT modcfecod, modcfeapodo FROM tnuc044 WHERE empruc = '218020000010'").Count);
+		}
+		/// <summary>
+		/// The app registers an item of the company's catalogue (POST), reads it back by its code (GET), changes it (PUT)
+		/// and deletes it (DELETE) through the web procedure renbedor_detallesitemempresa; the rows are those of TNUC019 under
+		/// the company's RUC.
+		/// </summary>
+		[Fact]
+		public void AnItemIsRegisteredReadChangedAndDeleted()
+		{
+			UserAndCompany(1804, "A", 1804, "218040000018");
+			string[] keys = { "EmpCodigo: 1804", "UsrCodigo: 1804" };
+			JToken done = Open(Send("POST", "renbedor_detallesitemempresa.aspx", Seal("{\"CadIteNome\":\"tornillo\",\"CadIteIndFaturacao\":3,\"CadIteUniMedida\":\"un\",\"CadIteValUnitario\":12.5,\"CadIteAgeResponsavel\":\"N\"}"), keys).Item2);
+			Assert.Equal("¡Ítem registrado correctamente!", (string)done["ErrorDsc"]);
+			string code = Assert.Single(site.Db.Read("SELECT caditecodigo, caditeunimedida FROM tnuc019 WHERE empruc = '218040000018'")).Split('|')[0];
+
+			JToken item = Open(Send("GET", "renbedor_detallesitemempresa.aspx", null, keys.Concat(new[] { "CadIteCodigo: " + code }).ToArray()).Item2);
+			Assert.Equal(12.5m, (decimal)item["CadIteValUnitario"]);
+			Assert.Equal(3, (int)item["CadIteIndFaturacao"]);
+
+			string changed = "{\"CadIteCodigo\":" + code + ",\"CadIteNome\":\"tuerca\",\"CadIteIndFaturacao\":3,\"CadIteUniMedida\":\"kg\",\"CadIteValUnitario\":7}";
+			Assert.Equal("¡Ítem cambiado correctamente!", (string)Open(Send("PUT", "renbedor_detallesitemempresa.aspx", Seal(changed), keys).Item2)["ErrorDsc"]);
+			Assert.Equal("7.000000|tuerca", Assert.Single(site.Db.Read("SELECT caditevalunitario, caditenome FROM tnuc019 WHERE empruc = '218040000018'")));
+
+			Open(Send("DELETE", "renbedor_detallesitemempresa.aspx", Seal("{\"CadIteCodigo\":" + code + "}"), keys).Item2);
+			Assert.Empty(site.Db.Read("SELECT caditecodigo, caditenome FROM tnuc019 WHERE empruc = '218040000018'"));
+			JObject missing = JObject.Parse(Send("GET", "renbedor_detallesitemempresa.aspx", null, keys.Concat(new[] { "CadIteCodigo: " + code }).ToArray()).Item2);
+			Assert.False((bool)missing["Request"]["Ok"]);
+		}
+
+		/// <summary>
+		/// The item's rules before anything is written: no single quote in the name, a unit value of zero for billing
+		/// indicator 5, an electronic receipt item only with indicator 6 or 7 (935), and the item's code to change one.
+		/// </summary>
+		[Fact]
+		public void AnItemBreakingTheCatalogueRulesIsRefused()
+		{
+			UserAndCompany(1805, "A", 1805, "218050000017");
+			string[] keys = { "EmpCodigo: 1805", "UsrCodigo: 1805" };
+			JObject Refused(string method, string json)
+			{
+				JObject reply = JObject.Parse(Send(method, "renbedor_detallesitemempresa.aspx", Seal(json), keys).Item2);
+				Assert.False((bool)reply["Request"]["Ok"]);
+				return reply;
+			}
+			Assert.Contains("comillas simples", (string)Refused("POST", "{\"CadIteNome\":\"d'uno\",\"CadIteIndFaturacao\":3,\"CadIteUniMedida\":\"un\"}")["Error"]["Message"]);
+			Assert.Contains("valor unitario debe ser cero", (string)Refused("POST", "{\"CadIteNome\":\"uno\",\"CadIteIndFaturacao\":5,\"CadIteUniMedida\":\"un\",\"CadIteValUnitario\":1}")["Error"]["Message"]);
+			Assert.Equal(935, (int)Refused("POST", "{\"CadIteNome\":\"uno\",\"CadIteIndFaturacao\":3,\"CadIteUniMedida\":\"un\",\"CadIteReciboElectronico\":true}")["Error"]["code"]);
+			Assert.Contains("el Codigo", (string)Refused("PUT", "{\"CadIteNome\":\"uno\",\"CadIteIndFaturacao\":3,\"CadIteUniMedida\":\"un\"}")["Error"]["Message"]);
+			Assert.Empty(site.Db.Read("SELECT caditecodigo, caditenome FROM tnuc019 WHERE empruc = '218050000017'"));
 		}
 	}
 }

@@ -176,7 +176,6 @@ namespace GeneXus.Web.Security { internal static partial class NamespaceMarker {
 namespace GeneXus.Web.SecurityModes { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Services { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.ToExcel { internal static partial class NamespaceMarker { } }
-namespace GeneXus.WebSpeech { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.ComponentPreview { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecialTypes { internal static partial class NamespaceMarker { } }

@@ -6,6 +6,7 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
+using GeneXus.Programs.integracionbcu;
 using GeneXus.Reorg;
 using GeneXus.Utils;
 

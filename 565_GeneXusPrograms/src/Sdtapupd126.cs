@@ -1,13 +1,11 @@
 using System;
 using System.Collections;
 using GeneXus.Application;
-using GeneXus.Metadata;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// The external object apupd126: the update step apupd126, loaded by its name in the caller's context;
-   /// its procedure (055_GeneXusPrograms/src/apupd126.cs) calls its data-store helper, which no part holds, so it stays out of the build and the run stops there with its error.
+   /// The external object apupd126: the update step apupd126 (055_GeneXusPrograms/src/apupd126.cs), run in the caller's context.
    /// </summary>
    [Serializable]
    public class Sdtapupd126 : GxUserType, IGxExternalObject
@@ -34,10 +32,7 @@ namespace GeneXus.Programs
       public void execute( out short gxTp_ErrorCode ,
                          out string gxTp_ErrorDsc )
       {
-         Object[] args = new Object[] {(short)0, ""} ;
-         ClassLoader.ExecuteRef(ExternalInstance, "execute", args);
-         gxTp_ErrorCode = (short)(args[0]) ;
-         gxTp_ErrorDsc = (string)(args[1]) ;
+         Instance.execute(out gxTp_ErrorCode, out gxTp_ErrorDsc);
       }
 
       public Object ExternalInstance
@@ -45,13 +40,21 @@ namespace GeneXus.Programs
          get {
             if ( externalReference == null )
             {
-               externalReference = ClassLoader.GetInstance("apupd126", "GeneXus.Programs.apupd126", new Object[] {context});
+               externalReference = new GeneXus.Programs.apupd126(context);
             }
             return externalReference ;
          }
 
          set {
-            externalReference = value;
+            externalReference = (GeneXus.Programs.apupd126)(value);
+         }
+
+      }
+
+      GeneXus.Programs.apupd126 Instance
+      {
+         get {
+            return (GeneXus.Programs.apupd126)ExternalInstance ;
          }
 
       }
@@ -61,7 +64,7 @@ namespace GeneXus.Programs
          return  ;
       }
 
-      protected Object externalReference=null ;
+      protected GeneXus.Programs.apupd126 externalReference=null ;
       private static Hashtable mapper ;
    }
 

@@ -99,6 +99,27 @@ namespace GeneXus.Programs.Tests
 			}
 		}
 
+		/// <summary>
+		/// Update step 126 (Windows program): on a database as before it, it adds its tables and columns,
+		/// writes web service 22 and brings each company's e-mail timeout into 30..180.
+		/// </summary>
+		[Fact]
+		public void Pupd126AddsItsTablesAndClampsTheMailTimeouts()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				db.Execute("DROP TABLE tinh003histsocio, tinh003hist, tnuc035qtdlic, ttsp001 CASCADE; ALTER TABLE tnuc034 DROP reqidinhouse; ALTER TABLE tnuc007 DROP emppersomntbruto, DROP emppersotpooperacion;"
+					+ " ALTER TABLE galrorio DROP pardialimiteactivaciones, DROP pardialimiteinactivaciones, DROP parverhashnovo, DROP parverhashnovosimplificado");
+				foreach (object[] company in new[] { new object[] { "A", 10m }, new object[] { "B", 60m }, new object[] { "C", 500m } })
+					Row(db, "tnuc007rut", "empruc,empemailtimeout", company);
+				Assert.StartsWith("0|", Run(db, "pupd126"));
+				Assert.Equal(new[] { "A|30", "B|60", "C|180" }, db.Read("SELECT trim(empruc), empemailtimeout FROM tnuc007rut ORDER BY 1"));
+				Assert.Equal(new[] { "22|https://licensing.example/DorraVia/aws_solicitacionlicencia.aspx" }, db.Read("SELECT wsvcodigo, wsvdireccion FROM tnuc011"));
+				Assert.NotEmpty(db.Read("SELECT table_name, 1 FROM information_schema.tables WHERE table_name = 'tinh003histsocio'"));
+			}
+		}
+
 		[Fact]
 		public void Pupd001RunsTheStepOfTheVersionItIsGiven()
 		{

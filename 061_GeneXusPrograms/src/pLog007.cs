@@ -404,7 +404,7 @@ namespace GeneXus.Programs {
 								// insert step of this same call, not the one read from the row. If
 								// that write did not run or failed, these values are still the
 								// empty strings set in initialize.
-								new pstor010(context ).gxep_atualizaarquivoxml( ref  GXt_vchar2, AV8SDTLogRequisicoes.gxTpr_Reqxml, AV22ReqPathNameStorage, AV20TipoArchivoStorage, AV23SDTStorageObjectMetadata, AV24ReqFilenameStorage, AV25ReqBucketName, out  AV26ErrorCode, out  AV27ErrorDsc) ;
+								new pstor010(context ).gxep_atualizaarquivoxml(  GXt_vchar2, AV8SDTLogRequisicoes.gxTpr_Reqxml, AV22ReqPathNameStorage, AV20TipoArchivoStorage, AV23SDTStorageObjectMetadata, AV24ReqFilenameStorage, AV25ReqBucketName, out  AV26ErrorCode, out  AV27ErrorDsc) ;
 								if ( AV26ErrorCode == 0 )
 								{
 									AV28GravaStorage = true;
@@ -454,7 +454,7 @@ namespace GeneXus.Programs {
 								AV23SDTStorageObjectMetadata.gxTpr_Reqidinhouse = AV8SDTLogRequisicoes.gxTpr_Reqidinhouse;
 								AV23SDTStorageObjectMetadata.gxTpr_Reqes = "S";
 								GXt_vchar2 = "";
-								new pstor010(context ).gxep_atualizaarquivoxml( ref  GXt_vchar2, AV8SDTLogRequisicoes.gxTpr_Reqxmlsaida, AV30ReqSaidaPathNameStorage, AV20TipoArchivoStorage, AV23SDTStorageObjectMetadata, AV31ReqSaidaFilenameStorage, AV29ReqSaidaBucketName, out  AV26ErrorCode, out  AV27ErrorDsc) ;
+								new pstor010(context ).gxep_atualizaarquivoxml(  GXt_vchar2, AV8SDTLogRequisicoes.gxTpr_Reqxmlsaida, AV30ReqSaidaPathNameStorage, AV20TipoArchivoStorage, AV23SDTStorageObjectMetadata, AV31ReqSaidaFilenameStorage, AV29ReqSaidaBucketName, out  AV26ErrorCode, out  AV27ErrorDsc) ;
 								if ( AV26ErrorCode == 0 )
 								{
 									AV28GravaStorage = true;

@@ -166,6 +166,49 @@ namespace GeneXus.Programs.Tests
 		}
 
 		/// <summary>
+		/// The request-log writer on RabbitMQ (tests/servers/rabbitmq.sh), its queue settings in the web.config
+		/// of its folder: each message of LogsRequisicao becomes a row of TNUC034, and a second message of the
+		/// same request fills in what the first left blank and keeps what the second leaves blank.
+		/// </summary>
+		[Fact]
+		public void VelnotroWritesTheQueuedRequestsAndMergesASecondMessageOfTheSameRequest()
+		{
+			Configs.Host = "127.0.0.1";
+			Configs.Port = 5672;
+			Configs.UserName = Configs.Password = "guest";
+			Configs.VirtualHost = "/";
+			GxRabbitConexao queue = GxRabbit.Connect();
+			queue.CriarFila("LogsRequisicao");
+			while (queue.ReceberUnicaMensagem("LogsRequisicao") != "")
+			{
+			}
+			string guid = System.Guid.NewGuid().ToString();
+			foreach (string json in new[] { "{\"ReqGUID\":\"" + guid + "\",\"ReqTipo\":1,\"ReqServidor\":\"srv1\",\"ReqKBEntrada\":2.5}", "{\"ReqGUID\":\"" + guid + "\",\"ReqKBSaida\":4}" })
+			{
+				GxRabbitMensagemEnviar message = new GxRabbitMensagemEnviar();
+				message.SetContentString(json);
+				Assert.True(queue.EnviarMensagem("", "LogsRequisicao", message, 5000));
+			}
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				string folder = Folder(db, "velnotro");
+				File.WriteAllText(Path.Combine(folder, "web.config"), "<configuration><appSettings><add key='RabbitHostName' value='127.0.0.1'/><add key='RabbitUserName' value='guest'/>"
+					+ "<add key='RabbitUserPassword' value='guest'/></appSettings></configuration>");
+				string check = "SELECT reqtipo, concat_ws('|', reqservidor, reqkbentrada, reqkbsaida, reqmetodoapi) FROM tnuc034 WHERE reqguid = '" + guid + "'";
+				using (Process writer = Start(folder, "velnotro"))
+				{
+					for (int i = 0; i < 60 && !string.Join("", db.Read(check)).Contains("|4.00|"); i++)
+						Thread.Sleep(1000);
+					writer.Kill();
+				}
+				Assert.Equal(new[] { "1|srv1|2.50|4.00|2" }, db.Read(check));
+				Directory.Delete(folder, true);
+			}
+			GxRabbit.Desconectar();
+		}
+
+		/// <summary>
 		/// The log consumer on RabbitMQ (tests/servers/rabbitmq.sh), its queue settings in the web.config of
 		/// its folder: in the cloud (GALRORIO's type 2) it ends at once and leaves the queue to others.
 		/// </summary>

@@ -46,78 +46,9 @@ namespace GeneXus.Programs.Win.Tests
 	/// arguments), on an X display ($DISPLAY, else an Xvfb of their own) and a database of the test's own:
 	/// each opens with its controls, and one of its events runs.
 	/// </summary>
-	public class WinDTests : IDisposable
+	public class WinDTests : StarterWindowTests
 	{
-		readonly Starters db = new Starters();
-		Thread thread;
-		Exception failure;
-
-		public void Dispose() => db.Dispose();
-
-		/// <summary>Runs the starter (it blocks while its window is open) and waits for the window.</summary>
-		Form Open(string starter, string title)
-		{
-			thread = new Thread(() =>
-			{
-				try
-				{
-					Starters.Run(starter);
-				}
-				catch (Exception e)
-				{
-					failure = e;
-				}
-			});
-			thread.SetApartmentState(ApartmentState.STA);
-			thread.Start();
-			return Find(f => f.Text == title);
-		}
-
-		Form Find(Func<Form, bool> which)
-		{
-			for (int i = 0; i < 300 && failure == null; i++)
-			{
-				try
-				{
-					Form f = System.Windows.Forms.Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && which(x));
-					if (f != null)
-						return f;
-				}
-				catch (InvalidOperationException)
-				{
-				}
-				Thread.Sleep(100);
-			}
-			throw new TimeoutException("no such window", failure);
-		}
-
-		static T On<T>(Form form, Func<T> f) => (T)form.Invoke(f);
-
-		static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
-
 		static List<string> Texts(Form form) => On(form, () => All(form).Select(c => c.Text).ToList());
-
-		static string Status(Form form) => On(form, () => All(form).OfType<StatusStrip>().Single().Items[0].Text);
-
-		/// <summary>Clicks the button and answers the message it shows; the message's text.</summary>
-		string Click(Form form, string caption)
-		{
-			Button button = On(form, () => All(form).OfType<Button>().Single(b => b.Text == caption));
-			IAsyncResult click = form.BeginInvoke((Action)button.PerformClick);
-			Form message = Find(f => f != form);
-			string text = On(message, () => All(message).OfType<Label>().Single().Text);
-			message.Invoke((Action)message.Close);
-			form.EndInvoke(click);
-			return text;
-		}
-
-		void Close(Form form)
-		{
-			if (On(form, () => !form.IsDisposed))
-				form.Invoke((Action)form.Close);
-			Assert.True(thread.Join(10000));
-			Assert.Null(failure);
-		}
 
 		[Fact]
 		public void Wupd093ChecksTheOriginsOfEveryCompany()
@@ -126,7 +57,7 @@ namespace GeneXus.Programs.Win.Tests
 			try
 			{
 				Assert.Contains("Verifica tabla y genera notificación si hay más de una origen de emisión por RUT.", Texts(window));
-				Assert.Equal("Completado", Click(window, "Iniciar"));
+				Assert.Equal("Completado", Answer(window, "Iniciar"));
 			}
 			finally
 			{
@@ -142,7 +73,7 @@ namespace GeneXus.Programs.Win.Tests
 			try
 			{
 				Assert.Contains("Usar Blob", Texts(window));
-				Assert.Equal("¡Conversión finalizada con éxito!    1 archivos BLOB fueron convertidos para Base64.", Click(window, "Conversión de Archivos"));
+				Assert.Equal("¡Conversión finalizada con éxito!    1 archivos BLOB fueron convertidos para Base64.", Answer(window, "Conversión de Archivos"));
 				Assert.Equal(new[] { "aG9sYQ==|1" }, db.Read("SELECT ReqArqBase64, ReqArqTipo FROM TNUC009"));
 			}
 			finally

@@ -12,74 +12,8 @@ namespace GeneXus.Programs.Win.Tests
 	/// (README: starters/&lt;name&gt;/bin/Debug/&lt;name&gt;.exe, no arguments) on the shared X display and a
 	/// database of the test's own: each opens with its controls, and its button runs the work.
 	/// </summary>
-	public class WinHTests : IDisposable
+	public class WinHTests : StarterWindowTests
 	{
-		readonly Starters db = new Starters();
-		Thread thread;
-		Exception failure;
-
-		public void Dispose() => db.Dispose();
-
-		Form Open(string starter, string title)
-		{
-			thread = new Thread(() =>
-			{
-				try
-				{
-					Starters.Run(starter);
-				}
-				catch (Exception e)
-				{
-					failure = e;
-				}
-			});
-			thread.SetApartmentState(ApartmentState.STA);
-			thread.Start();
-			return Find(f => f.Text == title);
-		}
-
-		Form Find(Func<Form, bool> which)
-		{
-			for (int i = 0; i < 300 && failure == null; i++)
-			{
-				try
-				{
-					Form f = System.Windows.Forms.Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && which(x));
-					if (f != null)
-						return f;
-				}
-				catch (InvalidOperationException)
-				{
-				}
-				Thread.Sleep(100);
-			}
-			throw new TimeoutException("no such window", failure);
-		}
-
-		static T On<T>(Form form, Func<T> f) => (T)form.Invoke(f);
-
-		static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
-
-		/// <summary>Clicks the button and answers the message it shows; the message's text.</summary>
-		string Click(Form form, string caption)
-		{
-			Button button = On(form, () => All(form).OfType<Button>().Single(b => b.Text == caption));
-			IAsyncResult click = form.BeginInvoke((Action)button.PerformClick);
-			Form message = Find(f => f != form);
-			string text = On(message, () => All(message).OfType<Label>().Single().Text);
-			message.Invoke((Action)message.Close);
-			form.EndInvoke(click);
-			return text;
-		}
-
-		void Close(Form form)
-		{
-			if (On(form, () => !form.IsDisposed))
-				form.Invoke((Action)form.Close);
-			Assert.True(thread.Join(10000));
-			Assert.Null(failure);
-		}
-
 		void Company()
 		{
 			WinBUpdateTests.Row(db, "tnuc007produtos", "empcodigo,procodigo,empambiente", 1, 1, 3);
@@ -100,7 +34,7 @@ namespace GeneXus.Programs.Win.Tests
 			try
 			{
 				Assert.Contains("Corrige las numeraciones de la CAE.", On(window, () => All(window).Select(c => c.Text).ToList()));
-				Assert.Equal("Proceso finalizado.", Click(window, "Iniciar"));
+				Assert.Equal("Proceso finalizado.", Answer(window, "Iniciar"));
 				Assert.Equal(new[] { "98", "50" }, db.Read("SELECT empcaeqtdnrodisponiveis FROM tcae001empresas ORDER BY fxacodigo"));
 				Assert.Equal(new[] { "148" }, db.Read("SELECT caeqtdnrodisponiveis FROM tcae001"));
 			}
@@ -125,7 +59,7 @@ namespace GeneXus.Programs.Win.Tests
 			try
 			{
 				Assert.Contains("Nota: El proceso puede ser lento.", On(window, () => All(window).Select(c => c.Text).ToList()));
-				Assert.Equal("¡Proceso completado con éxito!", Click(window, "Confirmar"));
+				Assert.Equal("¡Proceso completado con éxito!", Answer(window, "Confirmar"));
 				Assert.Equal(new[] { first.Year + "|" + first.Month + "|211111110018|3|E|101|1", first.Year + "|" + first.Month + "|211111110018|0|R|111|1" },
 					db.Read("SELECT tcoano, tcomes, tcoruc, tcocoddgisucursal, tcoorigem, tcotipo, tcocantidad FROM tnuc029 ORDER BY tcoorigem"));
 				Assert.Empty(db.Read("SELECT indexname FROM pg_indexes WHERE indexname LIKE '%_tmp'"));

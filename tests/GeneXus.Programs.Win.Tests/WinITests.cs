@@ -16,65 +16,8 @@ namespace GeneXus.Programs.Win.Tests
 	/// (README: starters/call_wupd094/bin/Debug/call_wupd094.exe, no arguments) on the shared X display and
 	/// a database of the test's own: it opens with its controls, and its button runs the work.
 	/// </summary>
-	public class WinITests : IDisposable
+	public class WinITests : StarterWindowTests
 	{
-		readonly Starters db = new Starters();
-		Thread thread;
-		Exception failure;
-
-		public void Dispose() => db.Dispose();
-
-		Form Open(string starter, string title)
-		{
-			thread = new Thread(() =>
-			{
-				try
-				{
-					Starters.Run(starter);
-				}
-				catch (Exception e)
-				{
-					failure = e;
-				}
-			});
-			thread.SetApartmentState(ApartmentState.STA);
-			thread.Start();
-			for (int i = 0; i < 300 && failure == null; i++)
-			{
-				try
-				{
-					Form f = System.Windows.Forms.Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.Text == title);
-					if (f != null)
-						return f;
-				}
-				catch (InvalidOperationException)
-				{
-				}
-				Thread.Sleep(100);
-			}
-			throw new TimeoutException("no such window", failure);
-		}
-
-		static T On<T>(Form form, Func<T> f) => (T)form.Invoke(f);
-
-		static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
-
-		/// <summary>Clicks the button; the text the event leaves in the status bar.</summary>
-		static string Click(Form form, string caption)
-		{
-			Button button = On(form, () => All(form).OfType<Button>().Single(b => b.Text == caption));
-			form.Invoke((Action)button.PerformClick);
-			return On(form, () => All(form).OfType<StatusStrip>().Single().Items[0].Text);
-		}
-
-		void Close(Form form)
-		{
-			if (On(form, () => !form.IsDisposed))
-				form.Invoke((Action)form.Close);
-			Assert.True(thread.Join(10000));
-			Assert.Null(failure);
-		}
-
 		/// <summary>Answers every POST, as the company's web service would, with the SOAP reply given.</summary>
 		static HttpListener Service(string reply, out int port)
 		{

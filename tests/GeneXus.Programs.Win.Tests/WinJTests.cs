@@ -14,15 +14,10 @@ namespace GeneXus.Programs.Win.Tests
 	/// starters/&lt;name&gt;/bin/Debug/&lt;name&gt;.exe) on the shared X display and a database of the test's own,
 	/// with an issuer in production whose receipts of one day have no report yet.
 	/// </summary>
-	public class WinJTests : IDisposable
+	public class WinJTests : StarterWindowTests
 	{
 		const string Ruc = "211111110018";
-		readonly Starters db = new Starters();
 		readonly DateTime day = DateTime.Today.AddDays(-3);
-		Thread thread;
-		Exception failure;
-
-		public void Dispose() => db.Dispose();
 
 		/// <summary>The issuer, its company in production with its certificate (valid by default), and its receipts of the day.</summary>
 		void Issuer(int certificateDays = 365)
@@ -44,66 +39,6 @@ namespace GeneXus.Programs.Win.Tests
 			.Concat(db.Read("SELECT 'A', resanuserie, resanunrode, resanunroate FROM trpt001resumoanulados ORDER BY resanuseq"))
 			.Concat(db.Read("SELECT 'T', restotmntnogrv, restotmntivatasabas, resmntivatasabas, restotmnttotal FROM trpt001resumototais")).ToList();
 
-		Form Open(string starter, string title)
-		{
-			thread = new Thread(() =>
-			{
-				try
-				{
-					WinBUpdateTests.Run(starter);
-				}
-				catch (Exception e)
-				{
-					failure = e;
-				}
-			});
-			thread.SetApartmentState(ApartmentState.STA);
-			thread.Start();
-			return Find(f => f.Text == title);
-		}
-
-		Form Find(Func<Form, bool> which)
-		{
-			for (int i = 0; i < 600 && failure == null; i++)
-			{
-				try
-				{
-					Form f = System.Windows.Forms.Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && which(x));
-					if (f != null)
-						return f;
-				}
-				catch (InvalidOperationException)
-				{
-				}
-				Thread.Sleep(100);
-			}
-			throw new TimeoutException("no such window", failure);
-		}
-
-		static T On<T>(Form form, Func<T> f) => (T)form.Invoke(f);
-
-		static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
-
-		/// <summary>Clicks the button; the text the event leaves in the status bar.</summary>
-		static string Click(Form form, string caption)
-		{
-			Button button = On(form, () => All(form).OfType<Button>().Single(b => b.Text == caption));
-			form.Invoke((Action)button.PerformClick);
-			return On(form, () => All(form).OfType<StatusStrip>().Single().Items[0].Text);
-		}
-
-		/// <summary>Clicks the button and answers the message it shows; the message's text.</summary>
-		string Answer(Form form, string caption)
-		{
-			Button button = On(form, () => All(form).OfType<Button>().Single(b => b.Text == caption));
-			IAsyncResult click = form.BeginInvoke((Action)button.PerformClick);
-			Form message = Find(f => f != form);
-			string text = On(message, () => All(message).OfType<Label>().Single().Text);
-			message.Invoke((Action)message.Close);
-			form.EndInvoke(click);
-			return text;
-		}
-
 		/// <summary>Reports of every day from the second of the six months' window to yesterday but the one of
 		/// the receipts (the window's first day, before the first report, is not missing).</summary>
 		void ReportsButTheDay()
@@ -111,14 +46,6 @@ namespace GeneXus.Programs.Win.Tests
 			DateTime first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-6).AddDays(1);
 			db.Execute("INSERT INTO trpt001 (rptrucemi, rptdtaassinatura, rptseq, rpttmstassreporte, rptstatus) SELECT @p0, d, 1, now(), 2 FROM generate_series(@p1::timestamp, @p2::timestamp, interval '1 day') d WHERE d <> @p3",
 				Ruc, first, DateTime.Today.AddDays(-1), day);
-		}
-
-		void Close(Form form)
-		{
-			if (On(form, () => !form.IsDisposed))
-				form.Invoke((Action)form.Close);
-			Assert.True(thread.Join(10000));
-			Assert.Null(failure);
 		}
 
 		/// <summary>
@@ -151,7 +78,7 @@ namespace GeneXus.Programs.Win.Tests
 		{
 			Issuer();
 			ReportsButTheDay();
-			Form window = Open("call_wupd089", "Corregir Reportes Diarios");
+			Form window = Open("call_wupd089", "Corregir Reportes Diarios", true);
 			try
 			{
 				// The report is written; sending it (prpt006) stops at pstor013, whose statements name
@@ -198,7 +125,7 @@ namespace GeneXus.Programs.Win.Tests
 		{
 			Issuer(-1);
 			ReportsButTheDay();
-			Form window = Open("call_wupd089", "Corregir Reportes Diarios");
+			Form window = Open("call_wupd089", "Corregir Reportes Diarios", true);
 			try
 			{
 				Assert.Equal("¡Proceso completado con éxito!", Answer(window, "Iniciar"));
@@ -217,7 +144,7 @@ namespace GeneXus.Programs.Win.Tests
 			Issuer();
 			WinBUpdateTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfeempruc,cfedatassinatura,cfedatemiss", 1, 101, "A", 8, 2, Ruc, day, day);
 			ReportsButTheDay();
-			Form window = Open("call_wupd089", "Corregir Reportes Diarios");
+			Form window = Open("call_wupd089", "Corregir Reportes Diarios", true);
 			try
 			{
 				Assert.Equal("¡Proceso completado con éxito!", Answer(window, "Iniciar"));

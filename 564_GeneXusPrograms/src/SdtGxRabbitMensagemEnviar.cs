@@ -35,6 +35,11 @@ namespace GeneXus.Programs
          Instance.SetContentString(gxTp_str);
       }
 
+      public void setttl( long gxTp_milliseconds )
+      {
+         Instance.SetTtl(gxTp_milliseconds);
+      }
+
       public Object ExternalInstance
       {
          get {

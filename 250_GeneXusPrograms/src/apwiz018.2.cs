@@ -367,7 +367,7 @@ namespace GeneXus.Programs
             {
                // The database must exist before the files folder is created and pwiz004 runs, so
                // those steps are skipped when this call reports an error.
-               new pwiz003(context ).execute( out  AV34ErrorCode, out  AV35ErrorDsc) ;
+               new pwiz003(context ).execute( ) ;
                if ( (0==AV34ErrorCode) )
                {
                   AV20Directory.Source = AV21CaminhoDirFiles;

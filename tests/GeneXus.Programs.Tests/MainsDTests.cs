@@ -100,5 +100,35 @@ namespace GeneXus.Programs.Tests
 			}
 			GxRabbit.Desconectar();
 		}
+
+		/// <summary>
+		/// The installation's database step (Windows program): it connects to the database its arguments
+		/// name and writes the web-service rows of the chosen module only (here DorraVia, also the portal).
+		/// </summary>
+		[Fact]
+		public void Pwiz018ConnectsToTheGivenDatabaseAndWritesTheRowsOfTheChosenModule()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				Assert.StartsWith("0|", MainsTests.Run(db, "pwiz018", "true", "false", "false", "false", "dorravia.example", "1", "1", "sqlserver", "127.0.0.1", db.Name, "gxprograms", "gxprograms"));
+				Assert.Equal(new[] { "12|https://dorravia.example/DorraVia/", "13|https://dorravia.example/DorraViaWeb/" }, db.Read("SELECT wsvcodigo, wsvdireccion FROM tnuc011 ORDER BY 1"));
+			}
+		}
+
+		/// <summary>
+		/// Asked for a new database, the step first runs the wizard's creation (pwiz003, which launches
+		/// apwiz003, a class this program can't build): it fails, so the rows are not written.
+		/// </summary>
+		[Fact]
+		public void Pwiz018WritesNothingWhenCreatingTheDatabaseFails()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				Assert.StartsWith("0|", MainsTests.Run(db, "pwiz018", "true", "false", "false", "true", "dorravia.example", "1", "1", "sqlserver", "127.0.0.1", db.Name, "gxprograms", "gxprograms"));
+				Assert.Empty(db.Read("SELECT wsvcodigo, wsvdireccion FROM tnuc011"));
+			}
+		}
 	}
 }

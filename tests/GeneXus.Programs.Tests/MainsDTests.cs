@@ -7,10 +7,9 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
 	/// <summary>
-	/// The main procedures' exes of the DGI queues, the offline synchronization, the installation's
-	/// database step and the billing reprocessing, run as MainsTests runs them. The tax office's web
-	/// service can't be had: the companies have no service set, so its calls fail and each procedure's
-	/// own path runs.
+	/// The main procedures' exes of the DGI queues and the installation's database step, run as
+	/// MainsTests runs them. The tax office's web service can't be had: the companies have no service
+	/// set, so its calls fail and each procedure's own path runs.
 	/// </summary>
 	public class MainsDTests
 	{
@@ -53,9 +52,9 @@ namespace GeneXus.Programs.Tests
 		}
 
 		/// <summary>
-		/// The state query worker: for a queued lot the
-		/// tax office's answer fails (801), so the receipt is treated as cancelled: pcfe116's query fails
-		/// too and the receipt's log gets code 15; a message without a lot is logged and dropped.
+		/// The state query worker: for a queued lot the tax office's answer fails (801), so the receipt is
+		/// treated as cancelled: pcfe116's query fails too and the receipt's log gets code 15; a message
+		/// without a lot is logged and dropped.
 		/// </summary>
 		[Fact]
 		public void PerfilaconsultadgiLogsTheReceiptOfALotTheTaxOfficeDidNotAnswerAndDropsAMessageWithoutLot()

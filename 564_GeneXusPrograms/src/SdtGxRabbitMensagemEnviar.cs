@@ -35,11 +35,6 @@ namespace GeneXus.Programs
          Instance.SetContentString(gxTp_str);
       }
 
-      public void setttl( long gxTp_milliseconds )
-      {
-         Instance.SetTtl(gxTp_milliseconds);
-      }
-
       public Object ExternalInstance
       {
          get {
@@ -62,6 +57,11 @@ namespace GeneXus.Programs
             return (global::Migrate.Library.GeneXus.RabbitMQ.GxRabbitMensagemEnviar)ExternalInstance ;
          }
 
+      }
+
+      public void setttl( long gxTp_milliseconds )
+      {
+         Instance.SetTtl(gxTp_milliseconds);
       }
 
       public void initialize( )

@@ -8,29 +8,42 @@ using Xunit;
 namespace GeneXus.Programs.Win.Tests
 {
 	/// <summary>
-	/// Tests of a starter's window on the shared X display and a database of the test's own: the starter
-	/// runs on a thread of its own (it blocks while its window is open), the test finds the window, clicks
-	/// its buttons and reads what they leave.
+	/// Tests of a starter's window on the shared X display and a database of the test's own.
 	/// </summary>
-	public abstract class StarterWindowTests : IDisposable
+	public abstract class StarterWindowTests : WindowTests, IDisposable
 	{
 		protected readonly Starters db = new Starters();
-		Thread thread;
-		Exception failure;
 
 		public virtual void Dispose() => db.Dispose();
 
 		/// <summary>Runs the starter (from its folder, as its README command does, when asked) and waits for its window.</summary>
-		protected Form Open(string starter, string title, bool fromItsFolder = false)
+		protected Form Open(string starter, string title, bool fromItsFolder = false) =>
+			Open(() =>
+			{
+				if (fromItsFolder)
+					WinBUpdateTests.Run(starter);
+				else
+					Starters.Run(starter);
+			}, title);
+	}
+
+	/// <summary>
+	/// A program's window on the shared X display: the program runs on a thread of its own (it blocks
+	/// while its window is open), the test finds the window, clicks its buttons and reads what they leave.
+	/// </summary>
+	public abstract class WindowTests
+	{
+		Thread thread;
+		Exception failure;
+
+		/// <summary>Runs the program on a thread of its own and waits for its window.</summary>
+		protected Form Open(Action run, string title)
 		{
 			thread = new Thread(() =>
 			{
 				try
 				{
-					if (fromItsFolder)
-						WinBUpdateTests.Run(starter);
-					else
-						Starters.Run(starter);
+					run();
 				}
 				catch (Exception e)
 				{

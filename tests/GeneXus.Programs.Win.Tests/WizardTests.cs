@@ -18,7 +18,7 @@ namespace GeneXus.Programs.Win.Tests
 	/// tests' own, MONO_REGISTRY_PATH), ASP.NET 4.0 where the wizard looks for it, and a database that
 	/// is not there yet. Run as root: the wizard restarts itself elevated otherwise.
 	/// </summary>
-	public class WizardTests : IClassFixture<WizardTests.Machine>
+	public class WizardTests : WindowTests, IClassFixture<WizardTests.Machine>
 	{
 		public sealed class Machine : IDisposable
 		{
@@ -47,54 +47,21 @@ namespace GeneXus.Programs.Win.Tests
 			}
 		}
 
-		Thread thread;
-
 		/// <summary>Starts the wizard as call_wizard does and waits for its window.</summary>
 		Form Open()
 		{
 			Assert.True(new WindowsPrincipal(WindowsIdentity.GetCurrent()).IsInRole(WindowsBuiltInRole.Administrator), "the wizard needs administrator rights (root)");
-			thread = new Thread(() =>
+			return Open(() =>
 			{
 				java.lang.Class cls = java.lang.Class.FromType(typeof(uwizard_bkp));
 				com.genexus.Application.init(cls);
 				new uwizard_bkp(-1, new com.genexus.ModelContext(cls)).execute();
-			});
-			thread.SetApartmentState(ApartmentState.STA);
-			thread.Start();
-			return Find(f => f.Text == "Wizard_BKP");
+			}, "Wizard_BKP");
 		}
-
-		static Form Find(Func<Form, bool> which)
-		{
-			for (int i = 0; i < 300; i++)
-			{
-				try
-				{
-					Form f = System.Windows.Forms.Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && which(x));
-					if (f != null)
-						return f;
-				}
-				catch (InvalidOperationException)
-				{
-				}
-				Thread.Sleep(100);
-			}
-			throw new TimeoutException("no such window");
-		}
-
-		static T On<T>(Form form, Func<T> f) => (T)form.Invoke(f);
-
-		static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
 
 		static Button ButtonOf(Form form, string caption) => On(form, () => All(form).OfType<Button>().Single(b => b.Text == caption));
 
 		static string Page(Form form) => On(form, () => All(form).OfType<TabControl>().Single().SelectedTab.Text);
-
-		void Close(Form form)
-		{
-			form.Invoke((Action)form.Close);
-			Assert.True(thread.Join(10000));
-		}
 
 		[Fact]
 		public void FirstWindowOpensWithItsControls()
@@ -128,11 +95,7 @@ namespace GeneXus.Programs.Win.Tests
 				wizard.Invoke((Action)next.PerformClick);
 				Assert.Equal("Banco de datos", Page(wizard));
 
-				IAsyncResult click = wizard.BeginInvoke((Action)next.PerformClick);
-				Form message = Find(f => f != wizard);
-				Assert.Equal("¡Es necesario informar los campos relativos al base de datos!", On(message, () => All(message).OfType<Label>().Single().Text));
-				message.Invoke((Action)message.Close);
-				wizard.EndInvoke(click);
+				Assert.Equal("¡Es necesario informar los campos relativos al base de datos!", Answer(wizard, "Continuar"));
 				Assert.Equal("Banco de datos", Page(wizard));
 			}
 			finally

@@ -41,15 +41,8 @@ namespace GeneXus.Programs.Win.Tests
 		/// the program's folder and checks and writes them from the current one, which are one folder when
 		/// installed.
 		/// </summary>
-		void Installed(string starter, params string[] args)
-		{
-			string win = Path.Combine(install, "win");
-			foreach (string f in Directory.GetFiles(Path.Combine(Starters.Repo, "starters", starter, "bin", "Debug")))
-				File.Copy(f, Path.Combine(win, Path.GetFileName(f)), true);
-			ProcessStartInfo start = new ProcessStartInfo("mono", Path.Combine(win, starter + ".exe") + " " + string.Join(" ", args)) { UseShellExecute = false, WorkingDirectory = win };
-			using (Process p = Process.Start(start))
-				Assert.True(p.WaitForExit(60000));
-		}
+		void Installed(string starter, params string[] args) =>
+			WinBUpdateTests.RunIn(Path.Combine(install, "win"), starter, db.ConfigFile, string.Join(" ", args));
 
 		/// <summary>The web program's settings, where the wizard's pwiz002 step points them at the database it was given.</summary>
 		[Fact]

@@ -54,18 +54,11 @@ namespace GeneXus.Programs.Win.Tests
 		/// </summary>
 		int RunAlone(string starter, string args = "")
 		{
-			string bin = Path.Combine(Starters.Repo, "starters", starter, "bin", "Debug"), dir = Path.Combine(Path.GetTempPath(), db.Name + "_" + starter);
+			string dir = Path.Combine(Path.GetTempPath(), db.Name + "_" + starter);
 			Directory.CreateDirectory(dir);
 			try
 			{
-				foreach (string file in Directory.GetFiles(bin))
-					File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
-				File.Copy(db.ConfigFile, Path.Combine(dir, "client.exe.config"), true);
-				using (Process p = Process.Start(new ProcessStartInfo("mono", starter + ".exe " + args) { WorkingDirectory = dir, UseShellExecute = false }))
-				{
-					Assert.True(p.WaitForExit(300000));
-					return p.ExitCode;
-				}
+				return WinBUpdateTests.RunIn(dir, starter, db.ConfigFile, args);
 			}
 			finally
 			{

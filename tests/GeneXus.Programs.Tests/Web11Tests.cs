@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using GeneXus.Application;
 using Xunit;
+using static GeneXus.Programs.Tests.WebProgramSite;
 
 namespace GeneXus.Programs.Tests
 {
@@ -15,37 +16,10 @@ namespace GeneXus.Programs.Tests
 			this.site = site;
 		}
 
-		/// <summary>A browser logged in (through jallaren) as an administrator of company 1, made once per site.</summary>
-		WebProgramSite.Browser LoggedUser()
-		{
-			if (site.Db.Read("SELECT usrcodigo, usrcodigo FROM tnuc002 WHERE usrcodigo = 61").Count == 0)
-			{
-				Guid salt = Guid.Empty;
-				new pnuc408().execute("secreta", ref salt, out string hash);
-				site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo, usrsal, usrtpologin) " +
-					"VALUES (61, 'rita@example.com', @p0, 'Rita', 0, 1, 0, 0, 0, 'A', @p1, 1)", hash, salt);
-				site.Db.Execute("INSERT INTO tnuc007 (empcodigo, empnomcomercial, empruc, empchaveacesso, empnomsucursal, empcidade, empdepartamento, empdomfiscal, empwebsincronizar, empwebsncticket, empwebsncfactura, empwebsncremito, empwebsncresguardo, empcfedatosavanzados, empvalidardadosv15, empimpnvoformato, empimpcolcodigo, empimpindfaturacao, empimpparceiro, empformaenvio, empsucstatus, empintxmladenda, empimpdadosemissor, empwebsncboleta, empimpdesrecitens, empimpadendaabajotot, empimpmontototala5, empimpsubtottopoa5, empimpdescrecacimanetoa5, empimpdadosemissora5, empcasaprincipal, empimpvalorpesovuelto) " +
-					"VALUES (1, 'Demo', '210000000012', '', 'Casa Central', 'Montevideo', 'Montevideo', 'Av. 18 de Julio 1', 0, 0, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'N', 1, 'N', 'N', 0, 'N', 'N', 'N', 'N', 'N', 'N', 'S', 'N')");
-				site.Db.Execute("INSERT INTO tnuc002empresas (usrcodigo, empcodigo) VALUES (61, 1)");
-				site.Db.Execute("INSERT INTO tnuc002preferencias VALUES (61, 0, 5, '[{\"CodigoEmpresa\":1,\"RucEmpresa\":\"210000000012\",\"EmpSucStatus\":1}]')");
-			}
-			WebProgramSite.Browser browser = new WebProgramSite.Browser(site.Url);
-			browser.Submit(browser.Get("jallaren.aspx"), "E'LOGIN'.", "vUSREMAIL", "rita@example.com", "vUSRSENHA", "secreta");
-			Assert.Equal("pelnora130.aspx", browser.Location);
-			return browser;
-		}
-
-		/// <summary>A link to a page with its parameters encrypted and signed, as the program's own links carry them.</summary>
-		static string Link(string page, string parameters)
-		{
-			string text = page + parameters;
-			return page + "?" + GeneXus.Encryption.Crypto.UriEncrypt64(text + GeneXus.Encryption.Crypto.CheckSum(text, 6), GeneXus.Encryption.Crypto.GetSiteKey());
-		}
-
 		[Fact]
 		public void TheResolutionPageWithNoCompanySelectedReturnsAtOnce()
 		{
-			WebProgramSite.Browser browser = LoggedUser();
+			WebProgramSite.Browser browser = site.LoggedUser(61, "rita@example.com", "Rita");
 			string page = browser.Get("hlic005.aspx");
 			Assert.Equal(200, browser.Status);
 			// Without the companies chosen on velsadex (its session key) the start event returns before

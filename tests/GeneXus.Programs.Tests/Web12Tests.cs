@@ -1,5 +1,6 @@
 using System;
 using Xunit;
+using static GeneXus.Programs.Tests.WebProgramSite;
 
 namespace GeneXus.Programs.Tests
 {
@@ -13,35 +14,11 @@ namespace GeneXus.Programs.Tests
 			this.site = site;
 		}
 
-		/// <summary>A browser logged in (through jallaren) as a user of company 1, kept as preference 5 as pnuc481 reads it.</summary>
-		WebProgramSite.Browser LoggedUser()
-		{
-			Guid salt = Guid.Empty;
-			new pnuc408().execute("secreta", ref salt, out string hash);
-			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo, usrsal, usrtpologin) " +
-				"VALUES (12, 'rita@example.com', @p0, 'Rita', 0, 1, 0, 0, 0, 'A', @p1, 1) ON CONFLICT DO NOTHING", hash, salt);
-			site.Db.Execute("INSERT INTO tnuc007 (empcodigo, empnomcomercial, empruc, empchaveacesso, empnomsucursal, empcidade, empdepartamento, empdomfiscal, empwebsincronizar, empwebsncticket, empwebsncfactura, empwebsncremito, empwebsncresguardo, empcfedatosavanzados, empvalidardadosv15, empimpnvoformato, empimpcolcodigo, empimpindfaturacao, empimpparceiro, empformaenvio, empsucstatus, empintxmladenda, empimpdadosemissor, empwebsncboleta, empimpdesrecitens, empimpadendaabajotot, empimpmontototala5, empimpsubtottopoa5, empimpdescrecacimanetoa5, empimpdadosemissora5, empcasaprincipal, empimpvalorpesovuelto) " +
-				"VALUES (1, 'Demo', '210000000012', '', 'Casa Central', 'Montevideo', 'Montevideo', 'Av. 18 de Julio 1', 0, 0, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'N', 1, 'N', 'N', 0, 'N', 'N', 'N', 'N', 'N', 'N', 'S', 'N') ON CONFLICT DO NOTHING");
-			site.Db.Execute("INSERT INTO tnuc002empresas (usrcodigo, empcodigo) VALUES (12, 1) ON CONFLICT DO NOTHING");
-			site.Db.Execute("INSERT INTO tnuc002preferencias VALUES (12, 0, 5, '[{\"CodigoEmpresa\":1,\"RucEmpresa\":\"210000000012\",\"EmpSucStatus\":1}]') ON CONFLICT DO NOTHING");
-			WebProgramSite.Browser browser = new WebProgramSite.Browser(site.Url);
-			browser.Submit(browser.Get("jallaren.aspx"), "E'LOGIN'.", "vUSREMAIL", "rita@example.com", "vUSRSENHA", "secreta");
-			Assert.Equal("pelnora130.aspx", browser.Location);
-			return browser;
-		}
-
-		/// <summary>A link to a page with its parameters encrypted and signed, as the program's own links carry them.</summary>
-		static string Link(string page, string parameters)
-		{
-			string text = page + parameters;
-			return page + "?" + GeneXus.Encryption.Crypto.UriEncrypt64(text + GeneXus.Encryption.Crypto.CheckSum(text, 6), GeneXus.Encryption.Crypto.GetSiteKey());
-		}
-
 		[Fact]
 		public void TheItemCodesPageOffersTheCodeTypesAndStoresACodeOfTheItem()
 		{
 			site.Db.Execute("INSERT INTO tnuc047 (tipcodsigla, tipcoddesc) VALUES ('GTIN13', 'Código de barras'), ('INT1', 'Código interno') ON CONFLICT DO NOTHING");
-			WebProgramSite.Browser browser = LoggedUser();
+			WebProgramSite.Browser browser = site.LoggedUser(12, "rita@example.com", "Rita");
 			string page = browser.Get(Link("renvivel068.aspx", "cfe1,S,7"));
 			Assert.Equal(200, browser.Status);
 			Assert.Contains("name=\"vCFEITECODTPOCODIGO\"", page);
@@ -66,7 +43,7 @@ namespace GeneXus.Programs.Tests
 			// Company 1's cleanup: its first step done, the second failed (as pnuc229 records them).
 			site.Db.Execute("INSERT INTO tnuc031 (empcodigo, cextpoprocesso, cexstatus, cexdtahrainicio, cexdtahrafim, cexmsgerro) VALUES " +
 				"(1, 1, 2, '2026-01-05 10:00:00', '2026-01-05 10:00:30', ''), (1, 2, 3, '2026-01-05 10:00:30', '2026-01-05 10:00:40', 'disco lleno') ON CONFLICT DO NOTHING");
-			WebProgramSite.Browser browser = LoggedUser();
+			WebProgramSite.Browser browser = site.LoggedUser(12, "rita@example.com", "Rita");
 			string page = browser.Get("miriria.aspx");
 			Assert.Equal(200, browser.Status);
 			Assert.Contains("name=\"vAUXEMPCODIGO\"", page);

@@ -1,5 +1,6 @@
 using System;
 using Xunit;
+using static GeneXus.Programs.Tests.WebProgramSite;
 
 namespace GeneXus.Programs.Tests
 {
@@ -16,32 +17,10 @@ namespace GeneXus.Programs.Tests
 		/// <summary>A browser logged in (through jallaren) as a user of company 1 (RUC 210000000012), kept as preference 5 as pnuc481 reads it.</summary>
 		WebProgramSite.Browser LoggedUser()
 		{
-			Guid salt = Guid.Empty;
-			new pnuc408().execute("secreta", ref salt, out string hash);
-			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo, usrsal, usrtpologin) " +
-				"VALUES (78, 'ines@example.com', @p0, 'Ines', 0, 1, 0, 0, 0, 'A', @p1, 1) ON CONFLICT DO NOTHING", hash, salt);
-			site.Db.Execute("INSERT INTO tnuc007 (empcodigo, empnomcomercial, empruc, empchaveacesso, empnomsucursal, empcidade, empdepartamento, empdomfiscal, empwebsincronizar, empwebsncticket, empwebsncfactura, empwebsncremito, empwebsncresguardo, empcfedatosavanzados, empvalidardadosv15, empimpnvoformato, empimpcolcodigo, empimpindfaturacao, empimpparceiro, empformaenvio, empsucstatus, empintxmladenda, empimpdadosemissor, empwebsncboleta, empimpdesrecitens, empimpadendaabajotot, empimpmontototala5, empimpsubtottopoa5, empimpdescrecacimanetoa5, empimpdadosemissora5, empcasaprincipal, empimpvalorpesovuelto) " +
-				"VALUES (1, 'Demo', '210000000012', '', 'Casa Central', 'Montevideo', 'Montevideo', 'Av. 18 de Julio 1', 0, 0, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'N', 1, 'N', 'N', 0, 'N', 'N', 'N', 'N', 'N', 'N', 'S', 'N') ON CONFLICT DO NOTHING");
-			site.Db.Execute("INSERT INTO tnuc002empresas (usrcodigo, empcodigo) VALUES (78, 1) ON CONFLICT DO NOTHING");
-			site.Db.Execute("INSERT INTO tnuc002preferencias VALUES (78, 0, 5, '[{\"CodigoEmpresa\":1,\"RucEmpresa\":\"210000000012\",\"EmpSucStatus\":1}]') ON CONFLICT DO NOTHING");
 			site.Db.Execute("INSERT INTO tnuc007rut (empruc, empemlentauthmethod, empemailtimeout, rutwebsincronizar, emprazsocial, empsite, empvldnumreferencia, empstatus, empemisiondigitacion, empemisionws, empemisionconector, empemisionbd, empemailestado, empemailisgoogle, empemailisoauth, empemlestado, empemlisgoogle, empemlisoauth, empemailhost, empemailuser, empemailport, empemailssl) " +
 				"VALUES ('210000000012', 1, 45, 0, 'Demo S.A.', '', 'N', 1, 1, 0, 0, 0, 'I', 0, 0, 'I', 0, 0, 'smtp.viejo.com.uy', 'avisos@viejo.com.uy', 587, 'S') ON CONFLICT DO NOTHING");
-			WebProgramSite.Browser browser = new WebProgramSite.Browser(site.Url);
-			browser.Submit(browser.Get("jallaren.aspx"), "E'LOGIN'.", "vUSREMAIL", "ines@example.com", "vUSRSENHA", "secreta");
-			Assert.Equal("pelnora130.aspx", browser.Location);
-			return browser;
+			return site.LoggedUser(78, "ines@example.com", "Ines");
 		}
-
-		/// <summary>A link to a page with its parameters encrypted and signed, as the program's own links carry them.</summary>
-		static string Link(string page, string parameters)
-		{
-			string text = page + parameters;
-			return page + "?" + GeneXus.Encryption.Crypto.UriEncrypt64(text + GeneXus.Encryption.Crypto.CheckSum(text, 6), GeneXus.Encryption.Crypto.GetSiteKey());
-		}
-
-		/// <summary>The value of a field of the page (the signed hash "hsh" a post must send back, or an input).</summary>
-		static string Hidden(string page, string name) =>
-			System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Match(page, "name=\"" + name + "\"[^>]* value=\"([^\"]*)\"").Groups[1].Value);
 
 		static string[] Account(string page, string timeout) => new[] { "hsh", Hidden(page, "hsh"), "vISFIRST", "true", "vEMPEMAILUSER", "ventas@gmail.com", "vUSRSENHA", "clave",
 			"vEMPEMAILHOST", "smtp.gmail.com", "vEMPEMAILPORT", "465", "vEMPEMAILSSL", "S", "vEMPEMAILTIMEOUT", timeout, "vEMPEMAILREMETENTE", "ventas@gmail.com",

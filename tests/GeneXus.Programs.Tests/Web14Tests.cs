@@ -1,5 +1,6 @@
 using System;
 using Xunit;
+using static GeneXus.Programs.Tests.WebProgramSite;
 
 namespace GeneXus.Programs.Tests
 {
@@ -16,29 +17,13 @@ namespace GeneXus.Programs.Tests
 		/// <summary>A browser logged in (through jallaren) as an administrator of company 1, its branch licensed for product 24 (not yet licensed).</summary>
 		WebProgramSite.Browser LoggedUser()
 		{
-			Guid salt = Guid.Empty;
-			new pnuc408().execute("secreta", ref salt, out string hash);
-			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo, usrsal, usrtpologin) " +
-				"VALUES (91, 'lia@example.com', @p0, 'Lia', 0, 1, 0, 0, 0, 'A', @p1, 1) ON CONFLICT DO NOTHING", hash, salt);
 			site.Db.Execute("INSERT INTO tnuc007 (empcodigo, empnomcomercial, empruc, empchaveacesso, empnomsucursal, empcidade, empdepartamento, empdomfiscal, empwebsincronizar, empwebsncticket, empwebsncfactura, empwebsncremito, empwebsncresguardo, empcfedatosavanzados, empvalidardadosv15, empimpnvoformato, empimpcolcodigo, empimpindfaturacao, empimpparceiro, empformaenvio, empsucstatus, empintxmladenda, empimpdadosemissor, empwebsncboleta, empimpdesrecitens, empimpadendaabajotot, empimpmontototala5, empimpsubtottopoa5, empimpdescrecacimanetoa5, empimpdadosemissora5, empcasaprincipal, empimpvalorpesovuelto, empcoddgisucursal) " +
 				"VALUES (1, 'Demo', '210000000012', '', 'Casa Central', 'Montevideo', 'Montevideo', 'Av. 18 de Julio 1', 0, 0, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'N', 1, 'N', 'N', 0, 'N', 'N', 'N', 'N', 'N', 'N', 'S', 'N', 1) ON CONFLICT DO NOTHING");
 			site.Db.Execute("INSERT INTO tnuc007rut (empruc, empemlentauthmethod, empemailtimeout, rutwebsincronizar, emprazsocial, empsite, empvldnumreferencia, empstatus, empemisiondigitacion, empemisionws, empemisionconector, empemisionbd, empemailestado, empemailisgoogle, empemailisoauth, empemlestado, empemlisgoogle, empemlisoauth) " +
 				"VALUES ('210000000012', 0, 0, 0, 'Demo S.A.', '', 'N', 1, 0, 0, 0, 0, 'A', 0, 0, 'A', 0, 0) ON CONFLICT DO NOTHING");
 			site.Db.Execute("INSERT INTO tnuc007produtos (empcodigo, procodigo, empchvcript, empdadrelevantes, emplic, empambiente, empchaveparceiro, empstatuslicenca, emplicmigradainhouse) " +
 				"VALUES (1, 24, '0123456789abcdef0123456789abcdef', '', '', 3, '', '', 0) ON CONFLICT DO NOTHING");
-			site.Db.Execute("INSERT INTO tnuc002empresas (usrcodigo, empcodigo) VALUES (91, 1) ON CONFLICT DO NOTHING");
-			site.Db.Execute("INSERT INTO tnuc002preferencias VALUES (91, 0, 5, '[{\"CodigoEmpresa\":1,\"RucEmpresa\":\"210000000012\",\"EmpSucStatus\":1}]') ON CONFLICT DO NOTHING");
-			WebProgramSite.Browser browser = new WebProgramSite.Browser(site.Url);
-			browser.Submit(browser.Get("jallaren.aspx"), "E'LOGIN'.", "vUSREMAIL", "lia@example.com", "vUSRSENHA", "secreta");
-			Assert.Equal("pelnora130.aspx", browser.Location);
-			return browser;
-		}
-
-		/// <summary>A link to a page with its parameters encrypted and signed, as the program's own links carry them.</summary>
-		static string Link(string page, string parameters)
-		{
-			string text = page + parameters;
-			return page + "?" + GeneXus.Encryption.Crypto.UriEncrypt64(text + GeneXus.Encryption.Crypto.CheckSum(text, 6), GeneXus.Encryption.Crypto.GetSiteKey());
+			return site.LoggedUser(91, "lia@example.com", "Lia");
 		}
 
 		/// <summary>velsadex with its branch row 0001 (company 1) checked, as the row's Solicitar click posts it.</summary>

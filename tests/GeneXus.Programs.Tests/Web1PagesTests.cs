@@ -1,5 +1,6 @@
 using System;
 using Xunit;
+using static GeneXus.Programs.Tests.WebProgramSite;
 
 namespace GeneXus.Programs.Tests
 {
@@ -13,33 +14,6 @@ namespace GeneXus.Programs.Tests
 			this.site = site;
 		}
 
-		/// <summary>A browser logged in (through jallaren) as a user of company 1, made once per site.</summary>
-		WebProgramSite.Browser LoggedUser()
-		{
-			if (site.Db.Read("SELECT usrcodigo, usrcodigo FROM tnuc002 WHERE usrcodigo = 51").Count == 0)
-			{
-				Guid salt = Guid.Empty;
-				new pnuc408().execute("secreta", ref salt, out string hash);
-				site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo, usrsal, usrtpologin) " +
-					"VALUES (51, 'eva@example.com', @p0, 'Eva', 0, 1, 0, 0, 0, 'A', @p1, 1)", hash, salt);
-				site.Db.Execute("INSERT INTO tnuc007 (empcodigo, empnomcomercial, empruc, empchaveacesso, empnomsucursal, empcidade, empdepartamento, empdomfiscal, empwebsincronizar, empwebsncticket, empwebsncfactura, empwebsncremito, empwebsncresguardo, empcfedatosavanzados, empvalidardadosv15, empimpnvoformato, empimpcolcodigo, empimpindfaturacao, empimpparceiro, empformaenvio, empsucstatus, empintxmladenda, empimpdadosemissor, empwebsncboleta, empimpdesrecitens, empimpadendaabajotot, empimpmontototala5, empimpsubtottopoa5, empimpdescrecacimanetoa5, empimpdadosemissora5, empcasaprincipal, empimpvalorpesovuelto) " +
-					"VALUES (1, 'Demo', '210000000012', '', 'Casa Central', 'Montevideo', 'Montevideo', 'Av. 18 de Julio 1', 0, 0, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'N', 1, 'N', 'N', 0, 'N', 'N', 'N', 'N', 'N', 'N', 'S', 'N')");
-				site.Db.Execute("INSERT INTO tnuc002empresas (usrcodigo, empcodigo) VALUES (51, 1)");
-				site.Db.Execute("INSERT INTO tnuc002preferencias VALUES (51, 0, 5, '[{\"CodigoEmpresa\":1,\"RucEmpresa\":\"210000000012\",\"EmpSucStatus\":1}]')");
-			}
-			WebProgramSite.Browser browser = new WebProgramSite.Browser(site.Url);
-			browser.Submit(browser.Get("jallaren.aspx"), "E'LOGIN'.", "vUSREMAIL", "eva@example.com", "vUSRSENHA", "secreta");
-			Assert.Equal("pelnora130.aspx", browser.Location);
-			return browser;
-		}
-
-		/// <summary>A link to a page with its parameters encrypted and signed, as the program's own links carry them.</summary>
-		static string Link(string page, string parameters)
-		{
-			string text = page + parameters;
-			return page + "?" + GeneXus.Encryption.Crypto.UriEncrypt64(text + GeneXus.Encryption.Crypto.CheckSum(text, 6), GeneXus.Encryption.Crypto.GetSiteKey());
-		}
-
 		[Fact]
 		public void TheMigrationPageOfAnInstallationOutsideTheCloudReturnsAtOnce()
 		{
@@ -47,7 +21,7 @@ namespace GeneXus.Programs.Tests
 				"VALUES (7, 1, '210000000012', 'Demo SA', 3, '2024-05-01 10:00', '2024-05-01 10:00', '2024-05-01 11:30', 'Eva', 'eva@example.com', 0)");
 			site.Db.Execute("INSERT INTO tmig001datos (migsec, migdatosmigracion, migdatestado, migdatfechainicio, migdatfechafin, migdattotalregistros, migdatregistrosmigrados) " +
 				"VALUES (7, 1, 3, '2024-05-01 10:00', '2024-05-01 11:30', 2000, 2000)");
-			WebProgramSite.Browser browser = LoggedUser();
+			WebProgramSite.Browser browser = site.LoggedUser(51, "eva@example.com", "Eva");
 			string page = browser.Get(Link("hmig008.aspx", "7"));
 			Assert.Equal(200, browser.Status);
 			Assert.Contains("name=\"vMIGSEC\" id=\"vMIGSEC\" value=\"7\"", page);
@@ -58,7 +32,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void TheAnsweredReceiptsPageWithNoAnswersInTheSessionGoesBackToTheReceivedReceipts()
 		{
-			WebProgramSite.Browser browser = LoggedUser();
+			WebProgramSite.Browser browser = site.LoggedUser(51, "eva@example.com", "Eva");
 			browser.Get("hent020.aspx");
 			Assert.Equal(302, browser.Status);
 			Assert.Contains("norvato.aspx", browser.Location);
@@ -67,7 +41,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void TheProcessesPageOfAnInstallationOutsideTheCloudReturnsAtOnce()
 		{
-			WebProgramSite.Browser browser = LoggedUser();
+			WebProgramSite.Browser browser = site.LoggedUser(51, "eva@example.com", "Eva");
 			string page = browser.Get("hext003.aspx");
 			Assert.Equal(200, browser.Status);
 			Assert.Contains("name=\"TEXTBLOCK9_Caption\"", page);
@@ -80,7 +54,7 @@ namespace GeneXus.Programs.Tests
 		{
 			site.Db.Execute("INSERT INTO tnuc017 (notsequencial, notempcodigo, notempruc, notacao, notstatus, notdescricao, notdatahora, notcodigo) VALUES " +
 				"(1, 1, '210000000012', 1, 1, 'Certificado por vencer', now(), 1), (2, 1, '210000000012', 1, 2, 'Rango de CAE agotado', now(), 1), (3, 9, '219999999999', 1, 1, 'Otra empresa', now(), 1)");
-			WebProgramSite.Browser browser = LoggedUser();
+			WebProgramSite.Browser browser = site.LoggedUser(51, "eva@example.com", "Eva");
 			string page = browser.Get(Link("pelnora018.aspx", ""));
 			Assert.Equal(200, browser.Status);
 			Assert.Contains("Certificado por vencer", page);
@@ -93,7 +67,7 @@ namespace GeneXus.Programs.Tests
 		public void ThePaymentMethodsPageListsTheCompanysPaymentMethods()
 		{
 			site.Db.Execute("INSERT INTO tnuc007meiospagamento (empcodigo, empmeipagcodigo, empmeipagdescricao) VALUES (1, 1, 'EFECTIVO'), (1, 2, 'TARJETA DE CREDITO')");
-			WebProgramSite.Browser browser = LoggedUser();
+			WebProgramSite.Browser browser = site.LoggedUser(51, "eva@example.com", "Eva");
 			string page = browser.Get("pelnora182.aspx");
 			Assert.Equal(200, browser.Status);
 			Assert.Contains("EFECTIVO", page);

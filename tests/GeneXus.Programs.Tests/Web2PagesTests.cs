@@ -14,24 +14,6 @@ namespace GeneXus.Programs.Tests
 			this.site = site;
 		}
 
-		/// <summary>A browser logged in as a user of company 1 (kept as preference 5, as pnuc481 reads it).</summary>
-		WebProgramSite.Browser LoggedUser()
-		{
-			Guid salt = Guid.Empty;
-			new pnuc408().execute("secreta", ref salt, out string hash);
-			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo, usrsal, usrtpologin) " +
-				"VALUES (42, 'bea@example.com', @p0, 'Bea', 0, 1, 0, 0, 0, 'A', @p1, 1) ON CONFLICT DO NOTHING", hash, salt);
-			site.Db.Execute("INSERT INTO tnuc007 (empcodigo, empnomcomercial, empruc, empchaveacesso, empnomsucursal, empcidade, empdepartamento, empdomfiscal, empwebsincronizar, empwebsncticket, empwebsncfactura, empwebsncremito, empwebsncresguardo, empcfedatosavanzados, empvalidardadosv15, empimpnvoformato, empimpcolcodigo, empimpindfaturacao, empimpparceiro, empformaenvio, empsucstatus, empintxmladenda, empimpdadosemissor, empwebsncboleta, empimpdesrecitens, empimpadendaabajotot, empimpmontototala5, empimpsubtottopoa5, empimpdescrecacimanetoa5, empimpdadosemissora5, empcasaprincipal, empimpvalorpesovuelto) " +
-				"VALUES (1, 'Demo', '210000000012', '', 'Casa Central', 'Montevideo', 'Montevideo', 'Av. 18 de Julio 1', 0, 0, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'N', 1, 'N', 'N', 0, 'N', 'N', 'N', 'N', 'N', 'N', 'S', 'N') ON CONFLICT DO NOTHING");
-			site.Db.Execute("INSERT INTO tnuc002empresas (usrcodigo, empcodigo) VALUES (42, 1) ON CONFLICT DO NOTHING");
-			site.Db.Execute("INSERT INTO tnuc002preferencias VALUES (42, 0, 5, '[{\"CodigoEmpresa\":1,\"RucEmpresa\":\"210000000012\",\"EmpSucStatus\":1}]') ON CONFLICT DO NOTHING");
-			WebProgramSite.Browser browser = new WebProgramSite.Browser(site.Url);
-			string login = browser.Get("jallaren.aspx");
-			browser.Submit(login, "E'LOGIN'.", "vUSREMAIL", "bea@example.com", "vUSRSENHA", "secreta");
-			Assert.Equal("pelnora130.aspx", browser.Location);
-			return browser;
-		}
-
 		/// <summary>The spreadsheet that the list's export event writes, from the download link (renvivel017) of its answer.</summary>
 		static ClosedXML.Excel.XLWorkbook Exported(string answer)
 		{
@@ -58,7 +40,7 @@ namespace GeneXus.Programs.Tests
 		[InlineData("pelnora076.aspx", "value=\"bea@example.com\"")]
 		public void ThePageAnswersALoggedUser(string page, string title)
 		{
-			WebProgramSite.Browser browser = LoggedUser();
+			WebProgramSite.Browser browser = site.LoggedUser(42, "bea@example.com", "Bea");
 			string html = browser.Get(Link(page));
 			Assert.Equal(200, browser.Status);
 			Assert.Contains(title, html);
@@ -67,7 +49,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void TheReplyToReceivedReceiptsSendsBackToTheirListWhenNoneIsSelected()
 		{
-			WebProgramSite.Browser browser = LoggedUser();
+			WebProgramSite.Browser browser = site.LoggedUser(42, "bea@example.com", "Bea");
 			browser.Get("hent022.aspx");
 			Assert.Equal("norvato.aspx", browser.Location);
 		}
@@ -75,7 +57,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void TheItemListShowsTheCompanysItemsAndExportsThemToASpreadsheet()
 		{
-			WebProgramSite.Browser browser = LoggedUser();
+			WebProgramSite.Browser browser = site.LoggedUser(42, "bea@example.com", "Bea");
 			site.Db.Execute("INSERT INTO tnuc019 (empruc, caditecodigo, caditenome, caditedescricao, caditeageresponsavel, caditeindfaturacao, caditeunimedida, caditevalunitario, caditeqtddecimais) " +
 				"VALUES ('210000000012', 7, 'Tornillo', 'TORNILLO 5MM', '', 3, 'N/A', 12.5, 2), ('999999999999', 8, 'Clavo', 'CLAVO', '', 3, 'N/A', 1, 2)");
 			string list = browser.Get("pelnora054.aspx");
@@ -95,7 +77,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void TheReceiverListFiltersTheCompanysReceiversAndExportsThem()
 		{
-			WebProgramSite.Browser browser = LoggedUser();
+			WebProgramSite.Browser browser = site.LoggedUser(42, "bea@example.com", "Bea");
 			site.Db.Execute("INSERT INTO tnuc018 (empruc, cadrcpcodigo, cadrcprazsocial, cadrcptipdoc, cadrcpnrodocumento, cadrcpemail) " +
 				"VALUES ('210000000012', 1, 'Acme SA', 2, '211111110019', 'acme@example.com'), ('210000000012', 2, 'Beta SRL', 3, '12345672', NULL), ('999999999999', 3, 'Otra', 2, '1', '')");
 			string list = browser.Get("pelnora052.aspx");

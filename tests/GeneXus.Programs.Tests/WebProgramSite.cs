@@ -45,6 +45,37 @@ namespace GeneXus.Programs.Tests
 		}
 
 		/// <summary>One user's browser: it keeps the session cookie and does not follow redirects.</summary>
+		/// <summary>
+		/// A browser logged in (through jallaren, password "secreta") as this user of company 1 (RUC
+		/// 210000000012), the company kept as preference 5 as pnuc481 reads it.
+		/// </summary>
+		public Browser LoggedUser(int code, string email, string name)
+		{
+			Guid salt = Guid.Empty;
+			new pnuc408().execute("secreta", ref salt, out string hash);
+			Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo, usrsal, usrtpologin) " +
+				"VALUES (@p0, @p1, @p2, @p3, 0, 1, 0, 0, 0, 'A', @p4, 1) ON CONFLICT DO NOTHING", code, email, hash, name, salt);
+			Db.Execute("INSERT INTO tnuc007 (empcodigo, empnomcomercial, empruc, empchaveacesso, empnomsucursal, empcidade, empdepartamento, empdomfiscal, empwebsincronizar, empwebsncticket, empwebsncfactura, empwebsncremito, empwebsncresguardo, empcfedatosavanzados, empvalidardadosv15, empimpnvoformato, empimpcolcodigo, empimpindfaturacao, empimpparceiro, empformaenvio, empsucstatus, empintxmladenda, empimpdadosemissor, empwebsncboleta, empimpdesrecitens, empimpadendaabajotot, empimpmontototala5, empimpsubtottopoa5, empimpdescrecacimanetoa5, empimpdadosemissora5, empcasaprincipal, empimpvalorpesovuelto) " +
+				"VALUES (1, 'Demo', '210000000012', '', 'Casa Central', 'Montevideo', 'Montevideo', 'Av. 18 de Julio 1', 0, 0, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'N', 1, 'N', 'N', 0, 'N', 'N', 'N', 'N', 'N', 'N', 'S', 'N') ON CONFLICT DO NOTHING");
+			Db.Execute("INSERT INTO tnuc002empresas (usrcodigo, empcodigo) VALUES (@p0, 1) ON CONFLICT DO NOTHING", code);
+			Db.Execute("INSERT INTO tnuc002preferencias VALUES (@p0, 0, 5, '[{\"CodigoEmpresa\":1,\"RucEmpresa\":\"210000000012\",\"EmpSucStatus\":1}]') ON CONFLICT DO NOTHING", code);
+			Browser browser = new Browser(Url);
+			browser.Submit(browser.Get("jallaren.aspx"), "E'LOGIN'.", "vUSREMAIL", email, "vUSRSENHA", "secreta");
+			Xunit.Assert.Equal("pelnora130.aspx", browser.Location);
+			return browser;
+		}
+
+		/// <summary>A link to a page with its parameters encrypted and signed, as the program's own links carry them.</summary>
+		public static string Link(string page, string parameters)
+		{
+			string text = page + parameters;
+			return page + "?" + GeneXus.Encryption.Crypto.UriEncrypt64(text + GeneXus.Encryption.Crypto.CheckSum(text, 6), GeneXus.Encryption.Crypto.GetSiteKey());
+		}
+
+		/// <summary>The value of the page's hidden field.</summary>
+		public static string Hidden(string page, string name) =>
+			WebUtility.HtmlDecode(Regex.Match(page, "name=\"" + name + "\"[^>]* value=\"([^\"]*)\"").Groups[1].Value);
+
 		public sealed class Browser
 		{
 			readonly CookieContainer cookies = new CookieContainer();

@@ -28,24 +28,10 @@ namespace GeneXus.Programs.Tests
 			Assert.DoesNotContain("Datos de la Resol", page);
 		}
 
-		/// <summary>A context on the site's database, as the page's procedures run in it.</summary>
-		GxContext Context()
-		{
-			string cs = System.Xml.Linq.XDocument.Load(site.Db.ConfigFile).Root.Element("appSettings").Elements().First(e => (string)e.Attribute("key") == "Connection-Default-ConnectionString").Attribute("value").Value;
-			using (Npgsql.NpgsqlConnection c = new Npgsql.NpgsqlConnection(cs))
-			{
-				c.Open();
-				c.ReloadTypes();
-			}
-			GxContext context = new GxContext();
-			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-			return context;
-		}
-
 		[Fact]
 		public void TheResolutionsConfirmationSchedulesTheCompanysTaskAndMovesItsStartOnceScheduled()
 		{
-			GxContext context = Context();
+			GxContext context = site.Context();
 			// hlic005's Confirm schedules the daily report (task 6) through pnuc266: a new task starts active.
 			new pnuc266(context).execute("219000000017", 6, new DateTime(2026, 3, 2), out short code, out string message);
 			Assert.Equal(0, code);

@@ -18,26 +18,6 @@ namespace GeneXus.Programs.Tests
 			this.site = site;
 		}
 
-		(int, string) Send(string method, string path, string body, params string[] headers)
-		{
-			HttpWebRequest r = (HttpWebRequest)WebRequest.Create(site.Url + path);
-			r.Method = method;
-			r.Timeout = 120000;
-			foreach (string h in headers)
-				r.Headers.Add(h);
-			if (body != null)
-				using (StreamWriter w = new StreamWriter(r.GetRequestStream()))
-					w.Write(body);
-			HttpWebResponse response;
-			try { response = (HttpWebResponse)r.GetResponse(); }
-			catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
-			using (response)
-			using (StreamReader reader = new StreamReader(response.GetResponseStream()))
-				return ((int)response.StatusCode, reader.ReadToEnd());
-		}
-
-		string Setting(string key) => System.Xml.Linq.XDocument.Load(site.Db.ConfigFile).Root.Element("appSettings").Elements().First(e => (string)e.Attribute("key") == key).Attribute("value").Value;
-
 		[Fact]
 		public void TheReorganizationCreatesTheDashboardsAndLogsTables()
 		{
@@ -72,17 +52,17 @@ namespace GeneXus.Programs.Tests
 			Assert.StartsWith("dash_", key);
 			Assert.Single(site.Db.Read("SELECT dsocsequencial, dsocapikey FROM dtnuc035 WHERE dsocapikey IS NOT NULL"));
 
-			(int status, string answer) = Send("GET", "rest/apidash/alcance?sucursal=15", null, "Authorization: Bearer " + key);
+			(int status, string answer) = site.Send("GET", "rest/apidash/alcance?sucursal=15", null, "Authorization: Bearer " + key);
 			Assert.Equal(403, status);
 			Assert.Equal("SIN_RUT_ACTIVO", (string)JObject.Parse(answer)["error"]["code"]);
 
 			site.Db.Execute("INSERT INTO dtextdashrut VALUES ('SOCIO15', '215000000019', now(), 152)");
-			(status, answer) = Send("GET", "rest/apidash/alcance?sucursal=15", null, "Authorization: Bearer " + key);
+			(status, answer) = site.Send("GET", "rest/apidash/alcance?sucursal=15", null, "Authorization: Bearer " + key);
 			Assert.Equal(200, status);
 			Assert.Contains("Quince SA", answer);
 			Assert.Contains("Casa Quince", answer);
 
-			(status, _) = Send("GET", "rest/apidash/alcance?sucursal=15", null, "Authorization: Bearer dash_" + new string('x', 43));
+			(status, _) = site.Send("GET", "rest/apidash/alcance?sucursal=15", null, "Authorization: Bearer dash_" + new string('x', 43));
 			Assert.Equal(401, status);
 		}
 
@@ -94,7 +74,7 @@ namespace GeneXus.Programs.Tests
 			site.Db.Execute("INSERT INTO dtnuc007produtos VALUES (16, 1, 'SOCIO16'), (17, 1, 'SOCIO16')");
 			site.Db.Execute("INSERT INTO dtcfe001 (dempcodigo, dcfetipo, dcfeserie, dcfenumero, dcfedatassinatura, dcfestatusacuse) VALUES " +
 				"(16, 111, 'A', 1, '2026-03-02', 1), (17, 111, 'A', 2, '2026-03-03', 1), (16, 111, 'A', 3, '2026-03-04', 2), (16, 111, 'A', 4, '2026-05-01', 1)");
-			(int status, string answer) = Send("POST", "rest/api_dash_acuses", "{}", "EmpCodigo: 16", "DataInicial: 01/03/2026", "DataFinal: 31/03/2026");
+			(int status, string answer) = site.Send("POST", "rest/api_dash_acuses", "{}", "EmpCodigo: 16", "DataInicial: 01/03/2026", "DataFinal: 31/03/2026");
 			Assert.Equal(200, status);
 			JArray counts = JArray.Parse(answer);
 			Assert.Equal(2, (int)counts.First(c => (int)c["StatusAcuse"] == 1)["qtdCFEs"]);
@@ -112,7 +92,7 @@ namespace GeneXus.Programs.Tests
 			site.Db.Execute("INSERT INTO drpt VALUES ('218000000016', '2026-04-02', 1, 2), ('219000000015', '2026-04-03', 1, 2), ('219000000015', '2026-04-04', 2, 3), " +
 				"('220000000011', '2026-04-05', 1, 2), ('218000000016', '2026-06-01', 1, 2)");
 			site.Db.Execute("INSERT INTO omis VALUES ('218000000016', '2026-04-10', '2026-04-20'), ('220000000011', '2026-04-10', '2026-04-20')");
-			(int status, string answer) = Send("POST", "rest/api_dash_reportes", "{}", "EmpCodigo: 9018", "DataInicial: 01/04/2026", "DataFinal: 30/04/2026");
+			(int status, string answer) = site.Send("POST", "rest/api_dash_reportes", "{}", "EmpCodigo: 9018", "DataInicial: 01/04/2026", "DataFinal: 30/04/2026");
 			Assert.Equal(200, status);
 			JObject reports = JObject.Parse(answer);
 			Assert.Equal(1, (int)reports["Rptqtdomissos"]);
@@ -127,7 +107,7 @@ namespace GeneXus.Programs.Tests
 		public void TheBounceWebhookLeavesItsRowInTheLogsTableAndTheMailLogPageListsIt()
 		{
 			string bounce = "{\"SDT_PostMark_Bounce\":{\"EMail\":\"gone15@example.com\",\"Recordtype\":\"Bounce\"}}";
-			(int status, string answer) = Send("POST", "rest/postmarkwebhookapi/PostmarkWebhookAPI/PostMarkBounce", bounce, "Authorization: " + Setting("TokenPostMark"));
+			(int status, string answer) = site.Send("POST", "rest/postmarkwebhookapi/PostmarkWebhookAPI/PostMarkBounce", bounce, "Authorization: " + site.Setting("TokenPostMark"));
 			Assert.Equal(200, status);
 			Assert.StartsWith("Bounce|{", Assert.Single(site.Db.Read("SELECT lgrecordtype, lgcontent FROM tlog005 WHERE lgemail = 'gone15@example.com'")));
 

@@ -17,24 +17,6 @@ namespace GeneXus.Programs.Tests
 			this.site = site;
 		}
 
-		(int, string) Send(string method, string path, string body, params string[] headers)
-		{
-			HttpWebRequest r = (HttpWebRequest)WebRequest.Create(site.Url + path);
-			r.Method = method;
-			r.Timeout = 120000;
-			foreach (string h in headers)
-				r.Headers.Add(h);
-			if (body != null)
-				using (StreamWriter w = new StreamWriter(r.GetRequestStream()))
-					w.Write(body);
-			HttpWebResponse response;
-			try { response = (HttpWebResponse)r.GetResponse(); }
-			catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
-			using (response)
-			using (StreamReader reader = new StreamReader(response.GetResponseStream()))
-				return ((int)response.StatusCode, reader.ReadToEnd());
-		}
-
 		/// <summary>A partner's active branches (dtnuc007, dtnuc007produtos); branch 'inactive' has another status.</summary>
 		void Partner(string key, int first, int inactive)
 		{
@@ -55,7 +37,7 @@ namespace GeneXus.Programs.Tests
 			site.Db.Execute("INSERT INTO dtnuc007certificados VALUES ('217100000000', 1, 'CER-SOON', now() + interval '10 days', 'A'), " +
 				"('217100000000', 2, 'CER-LATER', now() + interval '60 days', 'A'), ('217200000000', 1, 'CER-EXPIRED', now() - interval '2 days', 'A'), " +
 				"('217300000000', 1, 'CER-INACTIVE', now() + interval '5 days', 'A')");
-			(int status, string answer) = Send("POST", "rest/api_dash_certificado", "{}", "EmpCodigo: 172");
+			(int status, string answer) = site.Send("POST", "rest/api_dash_certificado", "{}", "EmpCodigo: 172");
 			Assert.Equal(200, status);
 			JToken certificate = JArray.Parse(answer).Single();
 			Assert.Equal("CER-SOON", (string)certificate["CerID"]);
@@ -76,7 +58,7 @@ namespace GeneXus.Programs.Tests
 					$"({(n % 2 == 0 ? 174 : 175)}, 101, 'A', {n}, '2026-02-{n:00}', '2026-02-{n:00} 10:00', 5)");
 			site.Db.Execute("INSERT INTO dtcfe001 (dempcodigo, dcfetipo, dcfeserie, dcfenumero, dcfedatassinatura, dcfedathorassinatura, dcfestatus) VALUES " +
 				"(174, 101, 'A', 20, '2026-02-20', '2026-02-20 10:00', 3), (176, 101, 'A', 21, '2026-02-21', '2026-02-21 10:00', 5)");
-			(int status, string answer) = Send("POST", "rest/api_dash_emitidos", "{}", "EmpCodigo: 174");
+			(int status, string answer) = site.Send("POST", "rest/api_dash_emitidos", "{}", "EmpCodigo: 174");
 			Assert.Equal(200, status);
 			JArray cfes = (JArray)JObject.Parse(answer)["CFE"];
 			Assert.Equal(Enumerable.Range(2, 10).Reverse(), cfes.Select(c => (int)c["CFENumero"]));
@@ -98,7 +80,7 @@ namespace GeneXus.Programs.Tests
 			site.Db.Execute("INSERT INTO dtcfe001 (dempcodigo, dcfetipo, dcfeserie, dcfenumero, dcfedatassinatura, dcfestatus, dcfetottipcambio, dcfetotmntpagar) VALUES " +
 				"(177, 101, 'A', 1, '2026-01-05', 5, 0, 100), (178, 101, 'A', 2, '2026-01-06', 5, 40, 10), (177, 101, 'A', 3, '2026-01-07', 3, 0, 1000), " +
 				"(177, 101, 'A', 4, '2026-02-07', 5, 0, 1000), (179, 101, 'A', 5, '2026-01-08', 5, 0, 1000)");
-			(int status, string answer) = Send("POST", "rest/api_dash_kpis", "{}", "EmpCodigo: 177", "DataInicial: 01/01/2026", "DataFinal: 31/01/2026");
+			(int status, string answer) = site.Send("POST", "rest/api_dash_kpis", "{}", "EmpCodigo: 177", "DataInicial: 01/01/2026", "DataFinal: 31/01/2026");
 			Assert.Equal(200, status);
 			JObject kpis = JObject.Parse(answer);
 			Assert.Equal("Socio Ciento Setenta y Siete", (string)kpis["Nomeparceiro"]);
@@ -106,7 +88,7 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(2, (int)kpis["Totalemissoes"]);
 			Assert.Equal(500m, (decimal)kpis["Totalfaturado"]);
 
-			(status, answer) = Send("POST", "rest/api_dash_kpis", "{}", "EmpCodigo: 999177", "DataInicial: 01/01/2026", "DataFinal: 31/01/2026");
+			(status, answer) = site.Send("POST", "rest/api_dash_kpis", "{}", "EmpCodigo: 999177", "DataInicial: 01/01/2026", "DataFinal: 31/01/2026");
 			Assert.Equal(200, status);
 			kpis = JObject.Parse(answer);
 			Assert.Equal(0, (int)kpis["Qtdempresasparceiro"]);
@@ -117,7 +99,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void TheJobCatalogueAnswersAPostWithTheSchedulersJobs()
 		{
-			(int status, string answer) = Send("POST", "renbedor_buscaaplicativos.aspx", "{}");
+			(int status, string answer) = site.Send("POST", "renbedor_buscaaplicativos.aspx", "{}");
 			Assert.Equal(200, status);
 			JArray jobs = JArray.Parse(answer);
 			Assert.Equal(11, jobs.Count);
@@ -127,7 +109,7 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("0 24", (string)first["Parametros"]);
 			Assert.Equal(5, (int)first["Intervalo"]["Segundosminutos"]);
 
-			(status, answer) = Send("GET", "renbedor_buscaaplicativos.aspx", null);
+			(status, answer) = site.Send("GET", "renbedor_buscaaplicativos.aspx", null);
 			Assert.Equal(200, status);
 			Assert.Equal("", answer);
 		}

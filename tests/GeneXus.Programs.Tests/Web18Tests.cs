@@ -17,24 +17,6 @@ namespace GeneXus.Programs.Tests
 			this.site = site;
 		}
 
-		(int, string) Send(string method, string path, string body, params string[] headers)
-		{
-			HttpWebRequest r = (HttpWebRequest)WebRequest.Create(site.Url + path);
-			r.Method = method;
-			r.Timeout = 120000;
-			foreach (string h in headers)
-				r.Headers.Add(h);
-			if (body != null)
-				using (StreamWriter w = new StreamWriter(r.GetRequestStream()))
-					w.Write(body);
-			HttpWebResponse response;
-			try { response = (HttpWebResponse)r.GetResponse(); }
-			catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
-			using (response)
-			using (StreamReader reader = new StreamReader(response.GetResponseStream()))
-				return ((int)response.StatusCode, reader.ReadToEnd());
-		}
-
 		string Key => System.Xml.Linq.XDocument.Load(site.Db.ConfigFile).Root.Element("appSettings").Elements().First(e => (string)e.Attribute("key") == "CriptoKeyMicroServicesGX").Attribute("value").Value;
 
 		string Seal(string json) => new SdtMigrateGxCrypt().gxencryptstringtobase64string(new SdtGxZipUnzip().compactargzipdorravia(json), Key);
@@ -67,20 +49,20 @@ namespace GeneXus.Programs.Tests
 		public void ATemplateIsRegisteredReadChangedAndDeleted()
 		{
 			UserAndCompany(1801, "A", 1801, "218010000011");
-			(int status, string answer) = Send("POST", "rest/api_detallesplantillaempresa",
+			(int status, string answer) = site.Send("POST", "rest/api_detallesplantillaempresa",
 				Seal("{\"Datos\":{\"ModCFEApodo\":\"mostrador\",\"ModCFETipo\":101,\"ModCFEDatos\":\"<CFE>uno</CFE>\"}}"), "EmpCodigo: 1801", "UsrCodigo: 1801");
 			Assert.Equal(200, status);
 			Assert.Equal("¡Plantilla registrada!", (string)JObject.Parse(answer)["Error"]["Message"]);
 			string code = Assert.Single(site.Db.Read("SELECT modcfecod, modcfeapodo FROM tnuc044 WHERE empruc = '218010000011' AND modcfetipo = 101")).Split('|')[0];
 
-			JToken read = Open(Send("GET", "renbedor_detallesplantillaempresa.aspx", null, "EmpCodigo: 1801", "UsrCodigo: 1801", "ModCFECod: " + code).Item2);
+			JToken read = Open(site.Send("GET", "renbedor_detallesplantillaempresa.aspx", null, "EmpCodigo: 1801", "UsrCodigo: 1801", "ModCFECod: " + code).Item2);
 			Assert.Equal("<CFE>uno</CFE>", (string)read["Datos"]["ModCFEDatos"]);
 
 			string changed = "{\"Encabezado\":{\"ModCFECod\":" + code + "},\"Datos\":{\"ModCFEApodo\":\"mostrador\",\"ModCFETipo\":101,\"ModCFEDatos\":\"<CFE>dos</CFE>\"}}";
-			Assert.True((bool)JObject.Parse(Send("PUT", "renbedor_detallesplantillaempresa.aspx", Seal(changed), "EmpCodigo: 1801", "UsrCodigo: 1801").Item2)["Request"]["Ok"]);
+			Assert.True((bool)JObject.Parse(site.Send("PUT", "renbedor_detallesplantillaempresa.aspx", Seal(changed), "EmpCodigo: 1801", "UsrCodigo: 1801").Item2)["Request"]["Ok"]);
 			Assert.Equal("<CFE>dos</CFE>|mostrador", Assert.Single(site.Db.Read("SELECT modcfedatos, modcfeapodo FROM tnuc044 WHERE empruc = '218010000011'")));
 
-			Assert.True((bool)JObject.Parse(Send("DELETE", "renbedor_detallesplantillaempresa.aspx", Seal("{\"Encabezado\":{\"ModCFECod\":" + code + "}}"), "EmpCodigo: 1801", "UsrCodigo: 1801").Item2)["Request"]["Ok"]);
+			Assert.True((bool)JObject.Parse(site.Send("DELETE", "renbedor_detallesplantillaempresa.aspx", Seal("{\"Encabezado\":{\"ModCFECod\":" + code + "}}"), "EmpCodigo: 1801", "UsrCodigo: 1801").Item2)["Request"]["Ok"]);
 			Assert.Empty(site.Db.Read("SELECT modcfecod, modcfeapodo FROM tnuc044 WHERE empruc = '218010000011'"));
 		}
 
@@ -94,14 +76,14 @@ namespace GeneXus.Programs.Tests
 			UserAndCompany(1802, "A", 1802, "218020000010");
 			UserAndCompany(1803, "N", 0, null);
 			site.Db.Execute("INSERT INTO tnuc044 (empruc, modcfecod, modcfetipo, modcfeapodo, modcfedatos) VALUES ('218020000010', 1, 101, 'Caja', 'a'), ('218020000010', 2, 101, 'Otra', 'b')");
-			JObject refused = JObject.Parse(Send("POST", "renbedor_detallesplantillaempresa.aspx", Seal("{\"Datos\":{\"ModCFEApodo\":\"caja\",\"ModCFETipo\":101,\"ModCFEDatos\":\"c\"}}"), "EmpCodigo: 1802", "UsrCodigo: 1802").Item2);
+			JObject refused = JObject.Parse(site.Send("POST", "renbedor_detallesplantillaempresa.aspx", Seal("{\"Datos\":{\"ModCFEApodo\":\"caja\",\"ModCFETipo\":101,\"ModCFEDatos\":\"c\"}}"), "EmpCodigo: 1802", "UsrCodigo: 1802").Item2);
 			Assert.False((bool)refused["Request"]["Ok"]);
 			Assert.Equal("¡Apodo ya utilizado en otra plantilla!", (string)refused["Error"]["Message"]);
 
-			refused = JObject.Parse(Send("PUT", "renbedor_detallesplantillaempresa.aspx", Seal("{\"Encabezado\":{\"ModCFECod\":2},\"Datos\":{\"ModCFEApodo\":\"Caja\",\"ModCFETipo\":101,\"ModCFEDatos\":\"c\"}}"), "EmpCodigo: 1802", "UsrCodigo: 1802").Item2);
+			refused = JObject.Parse(site.Send("PUT", "renbedor_detallesplantillaempresa.aspx", Seal("{\"Encabezado\":{\"ModCFECod\":2},\"Datos\":{\"ModCFEApodo\":\"Caja\",\"ModCFETipo\":101,\"ModCFEDatos\":\"c\"}}"), "EmpCodigo: 1802", "UsrCodigo: 1802").Item2);
 			Assert.Equal("¡Apodo ya utilizado en otra plantilla!", (string)refused["Error"]["Message"]);
 
-			refused = JObject.Parse(Send("POST", "renbedor_detallesplantillaempresa.aspx", Seal("{\"Datos\":{\"ModCFEApodo\":\"nueva\",\"ModCFETipo\":111,\"ModCFEDatos\":\"c\"}}"), "EmpCodigo: 1802", "UsrCodigo: 1803").Item2);
+			refused = JObject.Parse(site.Send("POST", "renbedor_detallesplantillaempresa.aspx", Seal("{\"Datos\":{\"ModCFEApodo\":\"nueva\",\"ModCFETipo\":111,\"ModCFEDatos\":\"c\"}}"), "EmpCodigo: 1802", "UsrCodigo: 1803").Item2);
 			Assert.False((bool)refused["Request"]["Ok"]);
 			Assert.Equal("General error", (string)refused["Error"]["Message"]);
 			Assert.Equal(2, site.Db.Read("SELECT modcfecod, modcfeapodo FROM tnuc044 WHERE empruc = '218020000010'").Count);
@@ -116,21 +98,21 @@ namespace GeneXus.Programs.Tests
 		{
 			UserAndCompany(1804, "A", 1804, "218040000018");
 			string[] keys = { "EmpCodigo: 1804", "UsrCodigo: 1804" };
-			JToken done = Open(Send("POST", "renbedor_detallesitemempresa.aspx", Seal("{\"CadIteNome\":\"tornillo\",\"CadIteIndFaturacao\":3,\"CadIteUniMedida\":\"un\",\"CadIteValUnitario\":12.5,\"CadIteAgeResponsavel\":\"N\"}"), keys).Item2);
+			JToken done = Open(site.Send("POST", "renbedor_detallesitemempresa.aspx", Seal("{\"CadIteNome\":\"tornillo\",\"CadIteIndFaturacao\":3,\"CadIteUniMedida\":\"un\",\"CadIteValUnitario\":12.5,\"CadIteAgeResponsavel\":\"N\"}"), keys).Item2);
 			Assert.Equal("¡Ítem registrado correctamente!", (string)done["ErrorDsc"]);
 			string code = Assert.Single(site.Db.Read("SELECT caditecodigo, caditeunimedida FROM tnuc019 WHERE empruc = '218040000018'")).Split('|')[0];
 
-			JToken item = Open(Send("GET", "renbedor_detallesitemempresa.aspx", null, keys.Concat(new[] { "CadIteCodigo: " + code }).ToArray()).Item2);
+			JToken item = Open(site.Send("GET", "renbedor_detallesitemempresa.aspx", null, keys.Concat(new[] { "CadIteCodigo: " + code }).ToArray()).Item2);
 			Assert.Equal(12.5m, (decimal)item["CadIteValUnitario"]);
 			Assert.Equal(3, (int)item["CadIteIndFaturacao"]);
 
 			string changed = "{\"CadIteCodigo\":" + code + ",\"CadIteNome\":\"tuerca\",\"CadIteIndFaturacao\":3,\"CadIteUniMedida\":\"kg\",\"CadIteValUnitario\":7}";
-			Assert.Equal("¡Ítem cambiado correctamente!", (string)Open(Send("PUT", "renbedor_detallesitemempresa.aspx", Seal(changed), keys).Item2)["ErrorDsc"]);
+			Assert.Equal("¡Ítem cambiado correctamente!", (string)Open(site.Send("PUT", "renbedor_detallesitemempresa.aspx", Seal(changed), keys).Item2)["ErrorDsc"]);
 			Assert.Equal("7.000000|tuerca", Assert.Single(site.Db.Read("SELECT caditevalunitario, caditenome FROM tnuc019 WHERE empruc = '218040000018'")));
 
-			Open(Send("DELETE", "renbedor_detallesitemempresa.aspx", Seal("{\"CadIteCodigo\":" + code + "}"), keys).Item2);
+			Open(site.Send("DELETE", "renbedor_detallesitemempresa.aspx", Seal("{\"CadIteCodigo\":" + code + "}"), keys).Item2);
 			Assert.Empty(site.Db.Read("SELECT caditecodigo, caditenome FROM tnuc019 WHERE empruc = '218040000018'"));
-			JObject missing = JObject.Parse(Send("GET", "renbedor_detallesitemempresa.aspx", null, keys.Concat(new[] { "CadIteCodigo: " + code }).ToArray()).Item2);
+			JObject missing = JObject.Parse(site.Send("GET", "renbedor_detallesitemempresa.aspx", null, keys.Concat(new[] { "CadIteCodigo: " + code }).ToArray()).Item2);
 			Assert.False((bool)missing["Request"]["Ok"]);
 		}
 
@@ -145,7 +127,7 @@ namespace GeneXus.Programs.Tests
 			string[] keys = { "EmpCodigo: 1805", "UsrCodigo: 1805" };
 			JObject Refused(string method, string json)
 			{
-				JObject reply = JObject.Parse(Send(method, "renbedor_detallesitemempresa.aspx", Seal(json), keys).Item2);
+				JObject reply = JObject.Parse(site.Send(method, "renbedor_detallesitemempresa.aspx", Seal(json), keys).Item2);
 				Assert.False((bool)reply["Request"]["Ok"]);
 				return reply;
 			}

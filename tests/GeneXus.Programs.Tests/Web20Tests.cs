@@ -15,24 +15,10 @@ namespace GeneXus.Programs.Tests
 			this.site = site;
 		}
 
-		/// <summary>A context on the site's database (the driver reloads the types that the reorganization made).</summary>
-		GxContext Context()
-		{
-			string cs = System.Xml.Linq.XDocument.Load(site.Db.ConfigFile).Root.Element("appSettings").Elements().First(e => (string)e.Attribute("key") == "Connection-Default-ConnectionString").Attribute("value").Value;
-			using (Npgsql.NpgsqlConnection c = new Npgsql.NpgsqlConnection(cs))
-			{
-				c.Open();
-				c.ReloadTypes();
-			}
-			GxContext context = new GxContext();
-			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-			return context;
-		}
-
 		[Fact]
 		public void TheUiRateComponentSavesAYearsRateUpdatesItAndRefusesTheSameYearTwice()
 		{
-			GxContext context = Context();
+			GxContext context = site.Context();
 			SdtTNUC043 rate = new SdtTNUC043(context) { gxTpr_Cotuiano = 2031, gxTpr_Cotuivalor = 6.1234m };
 			rate.Save();
 			Assert.True(rate.Success());
@@ -62,7 +48,7 @@ namespace GeneXus.Programs.Tests
 		{
 			site.Db.Execute("INSERT INTO tnuc007certificados (empruc, cersequencial, cerid, certype, cerativoinativo, cerusasistemafirma, cerhost, cerport) " +
 				"VALUES ('210000000020', 1, 'Firma', 1, 'A', 'N', '127.0.0.1', 443)");
-			GxContext context = Context();
+			GxContext context = site.Context();
 			SdtTNUC007Certificados certificate = new SdtTNUC007Certificados(context);
 			certificate.Load("210000000020", 1);
 			Assert.True(certificate.Success());

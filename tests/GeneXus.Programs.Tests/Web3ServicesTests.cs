@@ -18,29 +18,8 @@ namespace GeneXus.Programs.Tests
 			this.site = site;
 		}
 
-		/// <summary>Sends a request with these headers ("Name: value") and body; returns the status and the answer.</summary>
-		(int, string) Send(string method, string path, string body, params string[] headers)
-		{
-			HttpWebRequest r = (HttpWebRequest)WebRequest.Create(site.Url + path);
-			r.Method = method;
-			r.Timeout = 120000;
-			foreach (string h in headers)
-				r.Headers.Add(h);
-			if (body != null)
-				using (StreamWriter w = new StreamWriter(r.GetRequestStream()))
-					w.Write(body);
-			HttpWebResponse response;
-			try { response = (HttpWebResponse)r.GetResponse(); }
-			catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
-			using (response)
-			using (StreamReader reader = new StreamReader(response.GetResponseStream()))
-				return ((int)response.StatusCode, reader.ReadToEnd());
-		}
-
-		string Setting(string key) => System.Xml.Linq.XDocument.Load(site.Db.ConfigFile).Root.Element("appSettings").Elements().First(e => (string)e.Attribute("key") == key).Attribute("value").Value;
-
 		/// <summary>The key of the API services' bodies, from the site's settings (as pnuc463 reads it there).</summary>
-		string Key => Setting("CriptoKeyMicroServicesGX");
+		string Key => site.Setting("CriptoKeyMicroServicesGX");
 
 		/// <summary>The API services' bodies: JSON, gzipped and encrypted with the program's key.</summary>
 		string Seal(string json)
@@ -59,13 +38,13 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void CalcularMontosItemComputesTheItemsAmountsAndRefusesAZeroQuantity()
 		{
-			(int status, string answer) = Send("POST", "rest/api_calcularmontositem", Seal("{\"ValorItem\":100,\"QntdItem\":3,\"Tipodescontoitem\":1,\"Percdescontoitem\":10}"));
+			(int status, string answer) = site.Send("POST", "rest/api_calcularmontositem", Seal("{\"ValorItem\":100,\"QntdItem\":3,\"Tipodescontoitem\":1,\"Percdescontoitem\":10}"));
 			Assert.Equal(200, status);
 			JToken monto = Open(answer);
 			Assert.Equal(300m, (decimal)monto["Subtotalitem"]);
 			Assert.Equal(270m, (decimal)monto["TotalItem"]);
 
-			(_, answer) = Send("POST", "rest/api_calcularmontositem", Seal("{\"ValorItem\":100,\"QntdItem\":0}"));
+			(_, answer) = site.Send("POST", "rest/api_calcularmontositem", Seal("{\"ValorItem\":100,\"QntdItem\":0}"));
 			JObject error = JObject.Parse(answer);
 			Assert.False((bool)error["Request"]["Ok"]);
 			Assert.Equal(872, (int)error["Error"]["code"]);
@@ -74,7 +53,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void IndicadoresFacturacionListsTheIndicatorsOfAReceiptType()
 		{
-			(int status, string answer) = Send("GET", "renbedor_indicadoresfacturacion.aspx", null, "CFETipo: 101");
+			(int status, string answer) = site.Send("GET", "renbedor_indicadoresfacturacion.aspx", null, "CFETipo: 101");
 			Assert.Equal(200, status);
 			JArray items = (JArray)Open(answer);
 			Assert.Equal(10, items.Count);
@@ -84,11 +63,11 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void QuaranexTestsTheSmtpServerOfAQueuedMail()
 		{
-			(int status, string answer) = Send("POST", "quaranex.aspx", "{\"Configuracao\":{\"Host\":\"127.0.0.1\",\"Port\":2525,\"Ssl\":\"N\",\"TimeOut\":10,\"user\":\"tests@localhost\",\"senha\":\"tests\"}}");
+			(int status, string answer) = site.Send("POST", "quaranex.aspx", "{\"Configuracao\":{\"Host\":\"127.0.0.1\",\"Port\":2525,\"Ssl\":\"N\",\"TimeOut\":10,\"user\":\"tests@localhost\",\"senha\":\"tests\"}}");
 			Assert.Equal(200, status);
 			Assert.True((bool)JObject.Parse(answer)["r"], answer);
 
-			(_, answer) = Send("POST", "quaranex.aspx", "{\"Configuracao\":{}}");
+			(_, answer) = site.Send("POST", "quaranex.aspx", "{\"Configuracao\":{}}");
 			Assert.False((bool)JObject.Parse(answer)["r"]);
 			Assert.NotEqual("", (string)JObject.Parse(answer)["Err"]);
 		}
@@ -106,7 +85,7 @@ namespace GeneXus.Programs.Tests
 			string token = (string)JObject.Parse(answer0)["data"]["token"];
 			Assert.StartsWith("dashs_52|A||", token);
 
-			(int status, string answer) = Send("GET", "rest/apidash/alcance", null);
+			(int status, string answer) = site.Send("GET", "rest/apidash/alcance", null);
 			Assert.Equal(401, status);
 			Assert.Equal("NO_AUTENTICADO", (string)JObject.Parse(answer)["error"]["code"]);
 
@@ -124,10 +103,10 @@ namespace GeneXus.Programs.Tests
 		public void TheBounceWebhookRefusesACallWithoutTheToken()
 		{
 			string bounce = "{\"SDT_PostMark_Bounce\":{\"EMail\":\"gone@example.com\",\"Recordtype\":\"Bounce\"}}";
-			(int status, string answer) = Send("POST", "rest/postmarkwebhookapi/PostmarkWebhookAPI/PostMarkBounce", bounce, "Authorization: other");
+			(int status, string answer) = site.Send("POST", "rest/postmarkwebhookapi/PostmarkWebhookAPI/PostMarkBounce", bounce, "Authorization: other");
 			Assert.Equal(400, status);
 			Assert.Contains("Token Invalido", answer);
-			(status, _) = Send("POST", "rest/postmarkwebhookapi/PostmarkWebhookAPI/PostMarkBounce", bounce);
+			(status, _) = site.Send("POST", "rest/postmarkwebhookapi/PostmarkWebhookAPI/PostMarkBounce", bounce);
 			Assert.Equal(401, status);
 		}
 	
@@ -136,7 +115,7 @@ namespace GeneXus.Programs.Tests
 		public void TheUserBusinessComponentSavesAUserAndRefusesAnEmailInUse()
 		{
 			// The reorganization of this process made the text type (citext) after the driver had read the database's types.
-			using (Npgsql.NpgsqlConnection c = new Npgsql.NpgsqlConnection(Setting("Connection-Default-ConnectionString")))
+			using (Npgsql.NpgsqlConnection c = new Npgsql.NpgsqlConnection(site.Setting("Connection-Default-ConnectionString")))
 			{
 				c.Open();
 				c.ReloadTypes();
@@ -161,7 +140,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void TheMonitorReportsTheServersStatus()
 		{
-			(int status, string answer) = Send("POST", "awsmonitor.aspx", "{\"Dados\":{\"Nome\":\"portal\"}}");
+			(int status, string answer) = site.Send("POST", "awsmonitor.aspx", "{\"Dados\":{\"Nome\":\"portal\"}}");
 			Assert.Equal(200, status);
 			JObject report = JObject.Parse(answer);
 			Assert.Equal("portal", (string)report["NOme"]);
@@ -185,11 +164,11 @@ namespace GeneXus.Programs.Tests
 			string file = Path.GetTempFileName();
 			File.WriteAllText(file, "contenido");
 			string text = "apnuc045.aspx" + Uri.EscapeDataString(file) + "," + Uri.EscapeDataString("informe.txt");
-			string link = "apnuc045.aspx?" + GeneXus.Encryption.Crypto.UriEncrypt64(text + GeneXus.Encryption.Crypto.CheckSum(text, 6), Setting("SITE_KEY"));
-			(int status, string answer) = Send("GET", link, null);
+			string link = "apnuc045.aspx?" + GeneXus.Encryption.Crypto.UriEncrypt64(text + GeneXus.Encryption.Crypto.CheckSum(text, 6), site.Setting("SITE_KEY"));
+			(int status, string answer) = site.Send("GET", link, null);
 			Assert.Equal(200, status);
 			Assert.Equal("contenido", answer);
-			(status, _) = Send("GET", "apnuc045.aspx?" + GeneXus.Encryption.Crypto.UriEncrypt64(text, Setting("SITE_KEY")), null);
+			(status, _) = site.Send("GET", "apnuc045.aspx?" + GeneXus.Encryption.Crypto.UriEncrypt64(text, site.Setting("SITE_KEY")), null);
 			Assert.Equal(403, status);
 			File.Delete(file);
 		}
@@ -200,11 +179,11 @@ namespace GeneXus.Programs.Tests
 		{
 			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo) " +
 				"VALUES (81, 'adm@example.com', '', 'Adm', 0, 1, 0, 0, 0, 'A'), (82, 'usr@example.com', '', 'Usr', 0, 1, 0, 0, 0, 'N')");
-			(int status, string answer) = Send("GET", "renbedor_buscaemitidos.aspx", null, "UsrCodigo: 81", "EmpCodigo: 1", "PeriodoFecha: 1");
+			(int status, string answer) = site.Send("GET", "renbedor_buscaemitidos.aspx", null, "UsrCodigo: 81", "EmpCodigo: 1", "PeriodoFecha: 1");
 			Assert.Equal(200, status);
 			Open(answer);
 
-			(_, answer) = Send("GET", "renbedor_buscaemitidos.aspx", null, "UsrCodigo: 82", "EmpCodigo: 1", "PeriodoFecha: 1");
+			(_, answer) = site.Send("GET", "renbedor_buscaemitidos.aspx", null, "UsrCodigo: 82", "EmpCodigo: 1", "PeriodoFecha: 1");
 			JObject refused = JObject.Parse(answer);
 			Assert.False((bool)refused["Request"]["Ok"]);
 			Assert.Equal("General error", (string)refused["Error"]["Message"]);
@@ -216,8 +195,8 @@ namespace GeneXus.Programs.Tests
 		{
 			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo) VALUES (91, 'not@example.com', '', 'Not', 0, 1, 0, 0, 0, 'A')");
 			site.Db.Execute("INSERT INTO tnuc017 (notsequencial, notempcodigo, notacao, notstatus, notcodigo) VALUES (1, 5, 1, 1, 1)");
-			Assert.Equal("{\"notification\":true}", (string)JObject.Parse(Send("GET", "torbezopendientes.aspx", null, "UsrCodigo: 91", "EmpCodigo: 5").Item2)["Data"]["Responsedata"]);
-			Assert.Equal("{\"notification\":false}", (string)JObject.Parse(Send("GET", "torbezopendientes.aspx", null, "UsrCodigo: 91", "EmpCodigo: 6").Item2)["Data"]["Responsedata"]);
+			Assert.Equal("{\"notification\":true}", (string)JObject.Parse(site.Send("GET", "torbezopendientes.aspx", null, "UsrCodigo: 91", "EmpCodigo: 5").Item2)["Data"]["Responsedata"]);
+			Assert.Equal("{\"notification\":false}", (string)JObject.Parse(site.Send("GET", "torbezopendientes.aspx", null, "UsrCodigo: 91", "EmpCodigo: 6").Item2)["Data"]["Responsedata"]);
 		}
 	}
 }

@@ -15,20 +15,6 @@ namespace GeneXus.Programs.Tests
 			this.site = site;
 		}
 
-		/// <summary>A context on the site's database (the driver reloads the types that the reorganization made).</summary>
-		GxContext Context()
-		{
-			string cs = System.Xml.Linq.XDocument.Load(site.Db.ConfigFile).Root.Element("appSettings").Elements().First(e => (string)e.Attribute("key") == "Connection-Default-ConnectionString").Attribute("value").Value;
-			using (Npgsql.NpgsqlConnection c = new Npgsql.NpgsqlConnection(cs))
-			{
-				c.Open();
-				c.ReloadTypes();
-			}
-			GxContext context = new GxContext();
-			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-			return context;
-		}
-
 		/// <summary>A company (TNUC007) with that code and trade name.</summary>
 		void Company(long code, string name)
 		{
@@ -53,7 +39,7 @@ namespace GeneXus.Programs.Tests
 		public void TheSchemaComponentSavesASchemaWithItsWebServiceAndRefusesAnUnknownEnvironment()
 		{
 			site.Db.Execute("INSERT INTO tnuc011 (wsvcodigo, wsvambiente, wsvprotocolo, wsvservidor, wsvurlbase, wsvdescricao) VALUES (801, 1, 1, '127.0.0.1', '/cfe', 'Recepción')");
-			GxContext context = Context();
+			GxContext context = site.Context();
 			SdtTNUC008 schema = new SdtTNUC008(context) { gxTpr_Esqcodigo = 801, gxTpr_Esqativoinativo = "A", gxTpr_Esqdescricao = "CFE 1.0", gxTpr_Esqambiente = 1, gxTpr_Esqvercfe = 1.0m, gxTpr_Esqwsvcodigo = 801 };
 			schema.Save();
 			Assert.True(schema.Success());
@@ -73,7 +59,7 @@ namespace GeneXus.Programs.Tests
 		public void TheCaeComponentSavesAnAuthorizationWithACompanysRangeAndRefusesAnUnknownDefaultFlag()
 		{
 			Company(901, "Rango SA");
-			GxContext context = Context();
+			GxContext context = site.Context();
 			SdtTCAE001 cae = new SdtTCAE001(context) { gxTpr_Caeseq = 901, gxTpr_Caeruc = "210000000012", gxTpr_Caeid = 90000001, gxTpr_Caeserie = "A", gxTpr_Caenroini = 1, gxTpr_Caenrofim = 1000, gxTpr_Caepadrao = "S", gxTpr_Caetipocfe = 101, gxTpr_Caedtaautorizacao = new System.DateTime(2024, 1, 2), gxTpr_Caedtavencimento = new System.DateTime(2026, 1, 2) };
 			cae.gxTpr_Rangos.Add(new SdtTCAE001_Rangos(context) { gxTpr_Fxacodigo = 1, gxTpr_Empcodigo = 901, gxTpr_Fxaapelido = "Caja 1", gxTpr_Empcaenroini = 1, gxTpr_Empcaenrofim = 500, gxTpr_Empcaeproxnumutilizar = 1 });
 			cae.Save();
@@ -93,7 +79,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void TheCurrencyComponentSavesACurrencyWithADaysRateAndRefusesAnUnknownBankGroup()
 		{
-			GxContext context = Context();
+			GxContext context = site.Context();
 			SdtTCFE003 currency = new SdtTCFE003(context) { gxTpr_Mdasequencial = 701, gxTpr_Mdacodigo = "USD", gxTpr_Mdadescricao = "Dólar", gxTpr_Mdabcubuscar = "S", gxTpr_Mdabcugrupo = 1, gxTpr_Mdabcucotventa = 39.5m };
 			currency.gxTpr_Historico.Add(new SdtTCFE003_Historico(context) { gxTpr_Histmdabcufecha = new System.DateTime(2024, 3, 1), gxTpr_Histmdacodigo = "USD", gxTpr_Histmdabcucotventa = 39.25m });
 			currency.Save();
@@ -114,7 +100,7 @@ namespace GeneXus.Programs.Tests
 		public void TheReceiverComponentSavesACompanysReceiverAndRefusesAnUnknownDocumentType()
 		{
 			Ruc("210000000032");
-			GxContext context = Context();
+			GxContext context = site.Context();
 			SdtTNUC032 receiver = new SdtTNUC032(context) { gxTpr_Empruc = "210000000032", gxTpr_Prmcodigo = 1, gxTpr_Prmtipdocumento = 2, gxTpr_Prmnrodocumento = "219999830019", gxTpr_Prmrznsocial = "Cliente SA", gxTpr_Prmcodpais = "UY" };
 			receiver.Save();
 			Assert.True(receiver.Success());
@@ -133,7 +119,7 @@ namespace GeneXus.Programs.Tests
 		public void TheItemComponentSavesACompanysItemAndRefusesAnUnknownBillingIndicator()
 		{
 			Ruc("210000000019");
-			GxContext context = Context();
+			GxContext context = site.Context();
 			SdtTNUC019 item = new SdtTNUC019(context) { gxTpr_Empruc = "210000000019", gxTpr_Caditecodigo = 1, gxTpr_Caditenome = "Tornillo", gxTpr_Caditedescricao = "Tornillo 5 mm", gxTpr_Caditeageresponsavel = "0", gxTpr_Caditeindfaturacao = 3, gxTpr_Caditeunimedida = "Unid", gxTpr_Caditevalunitario = 12.5m };
 			item.Save();
 			Assert.True(item.Success());
@@ -152,7 +138,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void TheWebServiceComponentSavesAWebServiceUnderTheNextCodeAndRefusesOneWithoutServer()
 		{
-			GxContext context = Context();
+			GxContext context = site.Context();
 			SdtTNUC011 service = new SdtTNUC011(context) { gxTpr_Wsvcodigo = 601, gxTpr_Wsvdescricao = "Consulta RUT", gxTpr_Wsvambiente = 3, gxTpr_Wsvprotocolo = 1, gxTpr_Wsvservidor = "127.0.0.1", gxTpr_Wsvurlbase = "/rut", gxTpr_Wsvporta = 8443 };
 			service.Save();
 			Assert.True(service.Success());

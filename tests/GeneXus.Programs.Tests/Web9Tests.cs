@@ -15,20 +15,6 @@ namespace GeneXus.Programs.Tests
 			this.site = site;
 		}
 
-		/// <summary>A context on the site's database (the driver reloads the types that the reorganization made).</summary>
-		GxContext Context()
-		{
-			string cs = System.Xml.Linq.XDocument.Load(site.Db.ConfigFile).Root.Element("appSettings").Elements().First(e => (string)e.Attribute("key") == "Connection-Default-ConnectionString").Attribute("value").Value;
-			using (Npgsql.NpgsqlConnection c = new Npgsql.NpgsqlConnection(cs))
-			{
-				c.Open();
-				c.ReloadTypes();
-			}
-			GxContext context = new GxContext();
-			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-			return context;
-		}
-
 		/// <summary>A company's RUT (TNUC007RUT).</summary>
 		void Ruc(string ruc)
 		{
@@ -45,7 +31,7 @@ namespace GeneXus.Programs.Tests
 		public void TheCompanyComponentSavesABranchWithItsPaymentMeansAndRefusesAnUnknownRut()
 		{
 			Ruc("219000000017");
-			GxContext context = Context();
+			GxContext context = site.Context();
 			SdtTNUC007 company = Company(context, 9001, "219000000017");
 			company.gxTpr_Meiospagamento.Add(new SdtTNUC007_MeiosPagamento(context) { gxTpr_Empmeipagcodigo = 1, gxTpr_Empmeipagdescricao = "Contado" });
 			company.Save();
@@ -66,7 +52,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void TheRutComponentSavesARutWithItsNotificationsAndRefusesOneWithoutBusinessName()
 		{
-			GxContext context = Context();
+			GxContext context = site.Context();
 			SdtTNUC007RUT rut = new SdtTNUC007RUT(context) { gxTpr_Empruc = "219000000025", gxTpr_Emprazsocial = "Empresa Nueva SA", gxTpr_Empstatus = 1, gxTpr_Empvldnumreferencia = "N", gxTpr_Empemailestado = "A", gxTpr_Empemlestado = "A" };
 			rut.gxTpr_Notificacoes.Add(new SdtTNUC007RUT_Notificacoes(context) { gxTpr_Empnotacao = 2, gxTpr_Empnotmodo = 2 });
 			rut.Save();

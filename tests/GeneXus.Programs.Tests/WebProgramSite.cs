@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -75,6 +76,41 @@ namespace GeneXus.Programs.Tests
 		/// <summary>The value of the page's hidden field.</summary>
 		public static string Hidden(string page, string name) =>
 			WebUtility.HtmlDecode(Regex.Match(page, "name=\"" + name + "\"[^>]* value=\"([^\"]*)\"").Groups[1].Value);
+
+		/// <summary>Sends the request to the site; the answer's status and body.</summary>
+		public (int, string) Send(string method, string path, string body, params string[] headers)
+		{
+			HttpWebRequest r = (HttpWebRequest)WebRequest.Create(Url + path);
+			r.Method = method;
+			r.Timeout = 120000;
+			foreach (string h in headers)
+				r.Headers.Add(h);
+			if (body != null)
+				using (StreamWriter w = new StreamWriter(r.GetRequestStream()))
+					w.Write(body);
+			HttpWebResponse response;
+			try { response = (HttpWebResponse)r.GetResponse(); }
+			catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
+			using (response)
+			using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+				return ((int)response.StatusCode, reader.ReadToEnd());
+		}
+
+		/// <summary>A setting of the site's web.config.</summary>
+		public string Setting(string key) => System.Xml.Linq.XDocument.Load(Db.ConfigFile).Root.Element("appSettings").Elements().First(e => (string)e.Attribute("key") == key).Attribute("value").Value;
+
+		/// <summary>A context on the site's database (the driver reloads the types that the reorganization made).</summary>
+		public GeneXus.Application.GxContext Context()
+		{
+			using (Npgsql.NpgsqlConnection c = new Npgsql.NpgsqlConnection(Setting("Connection-Default-ConnectionString")))
+			{
+				c.Open();
+				c.ReloadTypes();
+			}
+			GeneXus.Application.GxContext context = new GeneXus.Application.GxContext();
+			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+			return context;
+		}
 
 		public sealed class Browser
 		{

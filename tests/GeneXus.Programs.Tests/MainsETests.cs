@@ -84,5 +84,44 @@ namespace GeneXus.Programs.Tests
 				Assert.Equal(new[] { "2|A", "3|A" }, db.Read("SELECT lotcfenumero, lotcfeserie FROM tcfe002cfes ORDER BY 1"));
 			}
 		}
+
+		/// <summary>
+		/// The consumer of the queue SincronizaciorenviDex on RabbitMQ (tests/servers/rabbitmq.sh), its
+		/// queue settings in the web.config of its folder: an installation's sync package lands in TINH001.
+		/// </summary>
+		[Fact]
+		public void PersincronizaciorenvidexStoresTheQueuedInstallation()
+		{
+			Migrate.Library.GeneXus.RabbitMQ.Configs.Host = "127.0.0.1";
+			Migrate.Library.GeneXus.RabbitMQ.Configs.Port = 5672;
+			Migrate.Library.GeneXus.RabbitMQ.Configs.UserName = Migrate.Library.GeneXus.RabbitMQ.Configs.Password = "guest";
+			Migrate.Library.GeneXus.RabbitMQ.Configs.VirtualHost = "/";
+			Migrate.Library.GeneXus.RabbitMQ.GxRabbitConexao queue = Migrate.Library.GeneXus.RabbitMQ.GxRabbit.Connect();
+			queue.CriarFila("SincronizaciorenviDex");
+			while (queue.ReceberUnicaMensagem("SincronizaciorenviDex") != "")
+			{
+			}
+			string id = Guid.NewGuid().ToString();
+			Migrate.Library.GeneXus.RabbitMQ.GxRabbitMensagemEnviar message = new Migrate.Library.GeneXus.RabbitMQ.GxRabbitMensagemEnviar();
+			message.SetContentString("{\"Datosinstalacion\":{\"InsId\":\"" + id + "\",\"InsVerDatabase\":210,\"InsWinNombreServidor\":\"SRV1\"}}");
+			Assert.True(queue.EnviarMensagem("", "SincronizaciorenviDex", message, 5000));
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				string folder = MainsTests.Folder(db, "persincronizaciorenvidex");
+				File.WriteAllText(Path.Combine(folder, "web.config"), "<configuration><appSettings><add key='RabbitHostName' value='127.0.0.1'/><add key='RabbitUserName' value='guest'/>"
+					+ "<add key='RabbitUserPassword' value='guest'/></appSettings></configuration>");
+				string check = "SELECT insverdatabase, inswinnombreservidor FROM tinh001 WHERE insid = '" + id + "'";
+				using (Process consumer = MainsTests.Start(folder, "persincronizaciorenvidex"))
+				{
+					for (int i = 0; i < 60 && db.Read(check).Count == 0; i++)
+						System.Threading.Thread.Sleep(1000);
+					consumer.Kill();
+				}
+				Assert.Equal(new[] { "210.0000|SRV1" }, db.Read(check));
+				Directory.Delete(folder, true);
+			}
+			Migrate.Library.GeneXus.RabbitMQ.GxRabbit.Desconectar();
+		}
 	}
 }

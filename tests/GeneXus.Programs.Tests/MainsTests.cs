@@ -87,6 +87,8 @@ namespace GeneXus.Programs.Tests
 		[InlineData("pupd119", "", "ALTER TABLE tnuc007 DROP empimpdadosemissora5", "SELECT table_name, column_name FROM information_schema.columns WHERE column_name = 'empimpdadosemissora5'")]
 		[InlineData("pupd127", "", "DROP TABLE tnuc041, tnuc042, tnuc038uso; ALTER TABLE tnuc038 DROP emailapodo, DROP emailtiposmtp; ALTER TABLE tnuc019 DROP caditereciboelectronico", "SELECT table_name, 1 FROM information_schema.tables WHERE table_name = 'tnuc042'")]
 		[InlineData("pupd164", "1", "DROP TABLE declaracionclientes, declaracionclientessol, declaracionclientessolproc; ALTER TABLE tnuc035licinhouse DROP licinhsuccantidad, DROP licinhcaspricantidad; ALTER TABLE tnuc035lic DROP licsuccantidad, DROP liccaspricantidad; ALTER TABLE declaracion DROP deczonainformada, DROP deccantruc", "SELECT table_name, 1 FROM information_schema.tables WHERE table_name = 'declaracionclientessolproc'")]
+		[InlineData("pupd199", "1", "DROP TABLE tnuc053; ALTER TABLE tnuc009 DROP repnomeunico", "SELECT table_name, 1 FROM information_schema.tables WHERE table_name = 'tnuc053'")]
+		[InlineData("pupd214", "1", "DELETE FROM tnuc028", "SELECT ictclaventa, ictclausos FROM tnuc028 WHERE ictclaventa = 'DPU'")]
 		public void UpdateStepExeMakesWhatItsStepAdds(string exe, string args, string before, string check)
 		{
 			using (ProgramDatabase db = new ProgramDatabase())

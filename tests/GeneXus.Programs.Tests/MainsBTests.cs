@@ -44,26 +44,28 @@ namespace GeneXus.Programs.Tests
 		/// <summary>
 		/// The bounce consumer in the cloud (GALRORIO's type 2): a permanent bounce puts its address on the
 		/// blacklist when the parameters block permanent bounces, logs it, and its message leaves the queue;
-		/// a transient one, not blocked by the parameters, is only logged, and leaves the queue too.
+		/// on an address already listed it counts one more block and makes it permanent; a transient one, not
+		/// blocked by the parameters, is only logged, and leaves the queue too.
 		/// </summary>
 		[Fact]
 		public void RalsatixBlacklistsAPermanentBounceAndOnlyLogsAnUnblockedTransientOne()
 		{
-			string url = Queue(Bounce("Permanent", "gone@example.com"), Bounce("Transient", "full@example.com"));
+			string url = Queue(Bounce("Permanent", "gone@example.com"), Bounce("Transient", "full@example.com"), Bounce("Permanent", "again@example.com"));
 			using (ProgramDatabase db = new ProgramDatabase())
 			{
 				new reorganization().execute();
 				MainsTests.Row(db, "galrorio", "parcodigo,partipodorravia,parblkpermanent,parblktransient", 1, (short)2, "S", "N");
+				MainsTests.Row(db, "blacklist", "blkemail,blktipo,blkcantbloqueos", "again@example.com", (short)3, 1);
 				string folder = AwsFolder(db, "ralsatix", "AmazonFilaBlackList", url);
 				using (Process consumer = MainsTests.Start(folder, "ralsatix"))
 				{
-					for (int i = 0; i < 60 && (db.Read("SELECT blkemail, blklogtipo FROM blacklistblacklistlogs").Count < 2 || Waiting(url) > 0); i++)
+					for (int i = 0; i < 60 && (db.Read("SELECT blkemail, blklogtipo FROM blacklistblacklistlogs").Count < 3 || Waiting(url) > 0); i++)
 						Thread.Sleep(1000);
 					consumer.Kill();
 				}
 				Directory.Delete(folder, true);
-				Assert.Equal(new[] { "gone@example.com|2" }, db.Read("SELECT trim(blkemail), blktipo FROM blacklist"));
-				Assert.Equal(new[] { "full@example.com|3", "gone@example.com|2" }, db.Read("SELECT trim(blkemail), blklogtipo FROM blacklistblacklistlogs ORDER BY 1"));
+				Assert.Equal(new[] { "again@example.com|2|2", "gone@example.com|2|1" }, db.Read("SELECT trim(blkemail), concat_ws('|', blktipo, blkcantbloqueos) FROM blacklist ORDER BY 1"));
+				Assert.Equal(new[] { "again@example.com|2", "full@example.com|3", "gone@example.com|2" }, db.Read("SELECT trim(blkemail), blklogtipo FROM blacklistblacklistlogs ORDER BY 1"));
 				Assert.Equal(0, Waiting(url));
 			}
 		}

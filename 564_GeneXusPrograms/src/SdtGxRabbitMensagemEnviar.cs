@@ -35,6 +35,12 @@ namespace GeneXus.Programs
          Instance.SetContentString(gxTp_str);
       }
 
+      public void setattributestring( string gxTp_key ,
+                                      string gxTp_value )
+      {
+         Instance.SetAttributeString(gxTp_key, gxTp_value);
+      }
+
       public Object ExternalInstance
       {
          get {

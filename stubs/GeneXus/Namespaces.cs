@@ -235,3 +235,7 @@ namespace java.util { internal static partial class NamespaceMarker { } }
 namespace log4net { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.PreparedStatements { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Links { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Base { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Exceptions { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Security.Groups { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Security.Users { internal static partial class NamespaceMarker { } }

@@ -19,6 +19,10 @@ namespace GeneXus.Programs
       /// SDTMontosCFE; only the signing date, when given, and the statuses listed ("1,2"), when given,
       /// filter; an empty date is one before 1900. Nothing is read without a company. An error is
       /// returned in Excepcion.
+      /// SP_BUSCA_FECHAS_CFE(EmpCodigo, CFETipo, NumeroDoLote, QtdRegistrosPorLote, INOUT XML, INOUT
+      /// SQLFinal, INOUT Excepcion): one batch (batch 1 of 50 when either number is 0) of the documents'
+      /// dates as &lt;CFE&gt; elements that pnuc535 wraps in SDTCFECamposDatas; the company and the
+      /// document type filter when above 0, and nothing is read without either.
       /// </summary>
       public void CreateStoredProcedures( )
       {
@@ -51,6 +55,28 @@ BEGIN
               AND (fromDate IS NULL OR c.cfedatassinatura BETWEEN fromDate AND toDate)
               AND (statuses IS NULL OR c.cfestatus = ANY (statuses))
             ORDER BY c.empcodigo
+            OFFSET (numerodolote - 1) * qtdregistrosporlote LIMIT qtdregistrosporlote) c;
+      sqlfinal := '';
+   END IF;
+EXCEPTION WHEN OTHERS THEN
+   excepcion := SQLERRM;
+END $$ LANGUAGE plpgsql", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK) ;
+         ExecuteDDL(@"CREATE OR REPLACE FUNCTION sp_busca_fechas_cfe(empcodigo bigint, cfetipo smallint, numerodolote numeric(18),
+   qtdregistrosporlote numeric(18), INOUT xml text, INOUT sqlfinal text, INOUT excepcion text) AS $$
+#variable_conflict use_variable
+BEGIN
+   IF coalesce(numerodolote, 0) = 0 OR coalesce(qtdregistrosporlote, 0) = 0 THEN
+      numerodolote := 1;
+      qtdregistrosporlote := 50;
+   END IF;
+   IF coalesce(empcodigo, 0) > 0 OR coalesce(cfetipo, 0) > 0 THEN
+      SELECT string_agg(xmlelement(name ""CFE"", xmlforest(c.empcodigo AS ""EmpCodigo"", c.cfetipo AS ""CFETipo"", c.cfeserie AS ""CFESerie"",
+            c.cfenumero AS ""CFENumero"", c.cfedathorassinatura AS ""CFEDatHorAssinatura"", c.cfedatemiss AS ""CFEDatEmiss"",
+            c.cfedatassinatura AS ""CFEDatAssinatura"", c.cfedatprocesamiento AS ""CFEDatProcesamiento"", c.cfedatinclusao AS ""CFEDatInclusao""))::text, '' ORDER BY c.empcodigo)
+         INTO xml
+         FROM (SELECT * FROM tcfe001 c
+            WHERE (coalesce(empcodigo, 0) = 0 OR c.empcodigo = empcodigo) AND (coalesce(cfetipo, 0) = 0 OR c.cfetipo = cfetipo)
+            ORDER BY c.empcodigo, c.cfetipo, c.cfeserie, c.cfenumero
             OFFSET (numerodolote - 1) * qtdregistrosporlote LIMIT qtdregistrosporlote) c;
       sqlfinal := '';
    END IF;

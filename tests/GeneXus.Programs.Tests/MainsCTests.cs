@@ -1,0 +1,61 @@
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+	/// <summary>
+	/// The main procedures' exes of issue 3 (part C), each run as a user runs it (MainsTests.Run) on a
+	/// database of the test's own.
+	/// </summary>
+	public class MainsCTests
+	{
+		/// <summary>
+		/// cargablacklistpostmark: Postmark's API, which can't be had here, is its only source; the call
+		/// fails and the run ends with nothing added to the blacklist and no log row.
+		/// </summary>
+		[Fact]
+		public void CargaBlacklistPostmarkAddsNothingWhenPostmarkCannotBeReached()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				Assert.StartsWith("0|", MainsTests.Run(db, "cargablacklistpostmark"));
+				Assert.Empty(db.Read("SELECT blkemail, blktipo FROM blacklist"));
+				Assert.Empty(db.Read("SELECT blkemail, blklogdesc FROM blacklistblacklistlogs"));
+			}
+		}
+
+		/// <summary>
+		/// cargafecharegistrocomprobante: a document whose registration date is missing (1900) gets its
+		/// signing date and time, else its signing date at midnight; one that has none of its dates is
+		/// logged as an error and left; one already registered is left as it is. In-house (type 1) the
+		/// documents are read through dp_busca_fechas_cfe, in the cloud (type 2) through SP_BUSCA_FECHAS_CFE.
+		/// </summary>
+		[Theory]
+		[InlineData((short)1)]
+		[InlineData((short)2)]
+		public void CargaFechaRegistroComprobanteFillsTheMissingRegistrationDates(short dorraViaType)
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				MainsTests.Row(db, "galrorio", "parcodigo,partipodorravia", 1, dorraViaType);
+				System.DateTime blank = new System.DateTime(1900, 1, 1);
+				MainsTests.Row(db, "tnuc007", "empcodigo", 1m);
+				object[][] documents = {
+					new object[] { 1, blank, new System.DateTime(2020, 5, 3, 14, 10, 0), new System.DateTime(2020, 5, 1, 8, 0, 0), blank },
+					new object[] { 2, blank, blank, new System.DateTime(2020, 6, 1, 9, 30, 0), blank },
+					new object[] { 3, blank, blank, blank, blank },
+					new object[] { 4, new System.DateTime(2021, 1, 1, 10, 0, 0), new System.DateTime(2020, 5, 3, 14, 10, 0), blank, blank } };
+				foreach (object[] d in documents)
+					MainsTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfedatinclusao,cfedathorassinatura,cfedatassinatura,cfedatemiss", 1m, (short)101, "A", d[0], d[1], d[2], d[3], d[4]);
+				Assert.StartsWith("0|", MainsTests.Run(db, "cargafecharegistrocomprobante", "1"));
+				Assert.Equal(new[] { "1|2020-05-03 14:10", "2|2020-06-01 00:00", "3|1900-01-01 00:00", "4|2021-01-01 10:00" },
+					db.Read("SELECT cfenumero, to_char(cfedatinclusao, 'YYYY-MM-DD HH24:MI') FROM tcfe001 ORDER BY 1"));
+				// In the cloud plog001 sends its log to the queue Logs_DorraVia instead.
+				if (dorraViaType == 1)
+					Assert.Equal(new[] { "101|ERROR: CFEDatInclusao del CFE no inicializada por que no hay fecha (EmpCodigo: 1 CFETipo: 101 CFESerie: A CFENumero: 3)." },
+						db.Read("SELECT logerrcodigo, logerrdescricao FROM tnuc010 WHERE logerrcodigo = 101"));
+			}
+		}
+	}
+}

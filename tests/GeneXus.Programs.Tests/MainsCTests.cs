@@ -57,5 +57,30 @@ namespace GeneXus.Programs.Tests
 						db.Read("SELECT logerrcodigo, logerrdescricao FROM tnuc010 WHERE logerrcodigo = 101"));
 			}
 		}
+
+		/// <summary>
+		/// inicializarcotizaciones: the BCU's rate services (web services 26 and 27, here pointed at a
+		/// closed port of this machine) can't be had, so no rate is stored; each currency asked of the
+		/// BCU still has its history trimmed to the days given, the oldest going first.
+		/// </summary>
+		[Fact]
+		public void InicializarCotizacionesKeepsTheLastDaysOfEachCurrencysHistory()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				foreach (long service in new[] { 26L, 27L })
+					MainsTests.Row(db, "tnuc011", "wsvcodigo,wsvservidor,wsvporta,wsvurlbase", (decimal)service, "127.0.0.1", 1, "/bcu");
+				MainsTests.Row(db, "tcfe003", "mdasequencial,mdacodigo,mdabcubuscar,mdabcucod", 1m, "USD", "S", (short)2225);
+				MainsTests.Row(db, "tcfe003", "mdasequencial,mdacodigo,mdabcubuscar", 2m, "EUR", "N");
+				for (int day = 1; day <= 5; day++)
+					foreach (object[] currency in new[] { new object[] { 1m, "USD" }, new object[] { 2m, "EUR" } })
+						MainsTests.Row(db, "tcfe003historico", "mdasequencial,histmdabcufecha,histmdacodigo", currency[0], new System.DateTime(2026, 3, day), currency[1]);
+				Assert.StartsWith("0|", MainsTests.Run(db, "inicializarcotizaciones", "3"));
+				Assert.Equal(new[] { "EUR|1,2,3,4,5", "USD|3,4,5" },
+					db.Read("SELECT histmdacodigo, string_agg(extract(day FROM histmdabcufecha)::text, ',' ORDER BY histmdabcufecha) FROM tcfe003historico GROUP BY 1 ORDER BY 1"));
+				Assert.Equal(new[] { "USD|" }, db.Read("SELECT mdacodigo, mdabcufecha FROM tcfe003 WHERE mdabcubuscar = 'S'"));
+			}
+		}
 	}
 }

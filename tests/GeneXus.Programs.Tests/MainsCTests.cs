@@ -48,8 +48,10 @@ namespace GeneXus.Programs.Tests
 					new object[] { 4, new System.DateTime(2021, 1, 1, 10, 0, 0), new System.DateTime(2020, 5, 3, 14, 10, 0), blank, blank } };
 				foreach (object[] d in documents)
 					MainsTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfedatinclusao,cfedathorassinatura,cfedatassinatura,cfedatemiss", 1m, (short)101, "A", d[0], d[1], d[2], d[3], d[4]);
+				// The company given is the only one read: company 2's document stays as it is.
+				MainsTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfedatinclusao,cfedathorassinatura", 2m, (short)101, "A", 5, blank, new System.DateTime(2020, 5, 3, 14, 10, 0));
 				Assert.StartsWith("0|", MainsTests.Run(db, "cargafecharegistrocomprobante", "1"));
-				Assert.Equal(new[] { "1|2020-05-03 14:10", "2|2020-06-01 00:00", "3|1900-01-01 00:00", "4|2021-01-01 10:00" },
+				Assert.Equal(new[] { "1|2020-05-03 14:10", "2|2020-06-01 00:00", "3|1900-01-01 00:00", "4|2021-01-01 10:00", "5|1900-01-01 00:00" },
 					db.Read("SELECT cfenumero, to_char(cfedatinclusao, 'YYYY-MM-DD HH24:MI') FROM tcfe001 ORDER BY 1"));
 				// In the cloud plog001 sends its log to the queue Logs_DorraVia instead.
 				if (dorraViaType == 1)

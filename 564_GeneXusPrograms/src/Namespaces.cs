@@ -13,6 +13,7 @@ namespace GeneXus.Programs.providercssfile { internal static partial class Names
 namespace GeneXus.Programs.providercssfile_impl { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.providercustomfile { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.providercustomfile_impl { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Programs.socios { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.usercontrols { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.usuario { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.wwpbaseobjects { internal static partial class NamespaceMarker { } }

@@ -54,6 +54,7 @@ namespace GeneXus.Db { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Db.DataStores { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Definitions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Deploy { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Deploy.AzureFunctions.HandlerSetup { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Deploy.AzureFunctions.HttpHandler { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Deploy.AzureFunctions.HttpHandlerFactory { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Description { internal static partial class NamespaceMarker { } }
@@ -61,6 +62,7 @@ namespace GeneXus.Diagnostics { internal static partial class NamespaceMarker { 
 namespace GeneXus.Drawing { internal static partial class NamespaceMarker { } }
 namespace GeneXus.ExStruct { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Excel.Print { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Expiration { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Export { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Filters { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Expressions { internal static partial class NamespaceMarker { } }
@@ -201,6 +203,7 @@ namespace GeneXus.Workers { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Wrapper { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WrapperComm { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WrapperWrite { internal static partial class NamespaceMarker { } }
+namespace GeneXus.XBase { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XML.Schema { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XML.Workbook { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XMLObjects { internal static partial class NamespaceMarker { } }

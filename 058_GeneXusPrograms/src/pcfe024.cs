@@ -366,7 +366,7 @@ namespace GeneXus.Programs
 		private short AV130TotalPaginasImpresso ;
 		private short AV98TotalItens ;
 		private short AV243NumeroTotalItens ;
-		private short AV244NumeroTotalItensImpressos ;
+		private int AV244NumeroTotalItensImpressos ;
 		private short AV141LinhasAdendaMesmaPg ;
 		private short AV128TotalPaginasAdenda ;
 		private short AV127auxNumeric ;
@@ -377,10 +377,10 @@ namespace GeneXus.Programs
 		private short AV125TotalLinhasItens ;
 		private short AV238linhasMandante ;
 		private short AV143linhasItemDescricao ;
-		private short AV245auxI ;
-		private short AV45i ;
-		private short AV198countItemRetencoes ;
-		private short AV199countItemPercepcoes ;
+		private int AV245auxI ;
+		private long AV45i ;
+		private int AV198countItemRetencoes ;
+		private int AV199countItemPercepcoes ;
 		private short AV57ItensPaginaAtual ;
 		private short AV59linhaAux ;
 		private short AV63LinhasCabecalho ;

@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Data.NTier;
 using System.Drawing.Printing;
 using System.Runtime.CompilerServices;
 using GeneXus.Application;

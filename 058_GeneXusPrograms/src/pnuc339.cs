@@ -1,6 +1,7 @@
 using System;
 using GeneXus.XML;
 using GeneXus.Utils;
+using com.genexus;
 using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
@@ -183,7 +184,7 @@ namespace GeneXus.Programs {
          if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( AV258QrCodeBase64)) ) )
          {
             GXt_vchar1 = AV244Nome;
-            new pnuc290(context ).execute(  AV295SDTRepImpresa.gxTpr_Tempdiretorio, ref  AV258QrCodeBase64, out  GXt_vchar1) ;
+            new pnuc290(context ).execute(  AV295SDTRepImpresa.gxTpr_Tempdiretorio,  AV258QrCodeBase64, out  GXt_vchar1) ;
             AV244Nome = GXt_vchar1;
             AV129imgQrCode = AV244Nome;
             AV461Imgqrcode_GXI = GXDbFile.PathToUrl( AV244Nome, context);

@@ -1,4 +1,6 @@
 using System;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Printer;
 using GeneXus.Application;

@@ -1175,7 +1175,7 @@ public class pcfe036 : GXProcedure
    private int A1388EmpCAEQtdNroDisponiveis ;
    private int AV98GXV4 ;
    private int AV47AuxCFENumeroInicial ;
-   private int AV48AuxCFENumeroFinal ;
+   private long AV48AuxCFENumeroFinal ;
    private long AV9EmpCodigo ;
    private long A1EmpCodigo ;
    private long A224ParCodigo ;

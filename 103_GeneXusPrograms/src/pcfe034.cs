@@ -1,4 +1,6 @@
 using GeneXus;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier.ADO;
 using System;
 using GeneXus.XML;
 using GeneXus.Reports;

@@ -524,7 +524,7 @@ namespace GeneXus.Programs {
          AV95SDTConsumo.gxTpr_Cobrarrequisicao = true;
          AV95SDTConsumo.gxTpr_Tiporequisicao = 1;
          AV95SDTConsumo.gxTpr_Chaveparceiro = AV105EmpChaveParceiro;
-         new registraconsumo(context ).execute( ref  AV95SDTConsumo,  out AV100isGravou) ;
+         new registraconsumo(context ).execute( ref  AV95SDTConsumo,  AV112Pgmname, out AV100isGravou) ;
       }
 
       /// <summary>

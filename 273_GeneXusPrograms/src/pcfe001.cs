@@ -80,6 +80,12 @@ namespace GeneXus.Programs {
          aP13_RepCodigo=this.AV19RepCodigo;
       }
 
+      /// <summary>The call of the builds without a unique name (pcfe002): the name is left empty.</summary>
+      public void execute( short aP0_RepTipo , String aP1_CaminhoArquivo , String aP2_ConteudoArquivo , String aP3_RepNomeCompleto , int aP4_RepCAESeq , short aP5_RepTipCFE , String aP6_RepCFESerie , int aP7_RepCFENumero , long aP8_EmpCodigo , String aP9_EmpRuc , long aP10_RepIdLote , String aP11_RepEmiRuc , out long aP12_RepCodigo )
+      {
+         execute(aP0_RepTipo, aP1_CaminhoArquivo, aP2_ConteudoArquivo, aP3_RepNomeCompleto, aP4_RepCAESeq, aP5_RepTipCFE, aP6_RepCFESerie, aP7_RepCFENumero, aP8_EmpCodigo, aP9_EmpRuc, aP10_RepIdLote, aP11_RepEmiRuc, "", out aP12_RepCodigo);
+      }
+
       public long executeUdp( short aP0_RepTipo ,
                               String aP1_CaminhoArquivo ,
                               String aP2_ConteudoArquivo ,

@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Http;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data;
@@ -793,7 +794,7 @@ namespace GeneXus.Programs
                      AV10EmptyCFENumero = 0;
                      AV11EmptyCFESerie = "";
                      GXt_SdtSDTEnvioCFERetorno3 = AV23SDTEnvioCFERetorno;
-                     new pcfe069(context ).execute(  AV13EmptyEmpCodigo,  AV12EmptyCFETipo,  AV10EmptyCFENumero,  AV11EmptyCFESerie,  AV36SDTEnvioCFE,  0, out  GXt_SdtSDTEnvioCFERetorno3) ;
+                     new pcfe069(context ).execute(  AV13EmptyEmpCodigo,  AV12EmptyCFETipo,  AV10EmptyCFENumero,  AV11EmptyCFESerie,  AV36SDTEnvioCFE,  0,  false,  0,  0, out  GXt_SdtSDTEnvioCFERetorno3) ;
                      AV23SDTEnvioCFERetorno = GXt_SdtSDTEnvioCFERetorno3;
                   }
                   else

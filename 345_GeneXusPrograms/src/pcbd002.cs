@@ -1,4 +1,6 @@
 using System;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

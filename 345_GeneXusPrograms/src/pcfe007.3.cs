@@ -17,7 +17,7 @@ namespace GeneXus.Programs
 			{
 				if ( ! AV99isOffline )
 				{
-					new pnuc340(context ).execute( ref  AV80EmpRuc, out  AV200isAmbienteProducao, out  AV201isAmbienteHomologacion, out  AV202isAmbienteTesting) ;
+					new pnuc340(context ).execute(  AV80EmpRuc, out  AV200isAmbienteProducao, out  AV201isAmbienteHomologacion, out  AV202isAmbienteTesting) ;
 					// The customer lookup runs only in testing or production, and only when not
 					// offline. In homologation it never runs, so 812 cannot be raised there.
 					if ( AV202isAmbienteTesting || AV200isAmbienteProducao )

@@ -317,7 +317,7 @@ namespace GeneXus.Programs
 			while ( AV216GXV1 <= AV24SDTEnvioCFE_CFE.gxTpr_Totales.gxTpr_Retencperceptot.Count )
 			{
 				AV65SDTEnvioCFE_RetencPercep_Item = ((SdtSDTEnvioCFE_CFEItem_Totales_RetencPercepTotItem)AV24SDTEnvioCFE_CFE.gxTpr_Totales.gxTpr_Retencperceptot.Item(AV216GXV1));
-				AV67RetPercSeq = (long)(AV67RetPercSeq+1);
+				AV67RetPercSeq = (short)(AV67RetPercSeq+1);
 				AV66SDTCFEItensValoresTotais_RetPerc = new SdtSDTCFEItensValoresTotais_Valida_RetPercItem(context);
 				AV66SDTCFEItensValoresTotais_RetPerc.gxTpr_Retpercseq = AV67RetPercSeq;
 				AV66SDTCFEItensValoresTotais_RetPerc.gxTpr_Retperccodigo = AV65SDTEnvioCFE_RetencPercep_Item.gxTpr_Retperccodret;
@@ -370,7 +370,7 @@ namespace GeneXus.Programs
 			while ( AV217GXV2 <= AV24SDTEnvioCFE_CFE.gxTpr_Detalle.Count )
 			{
 				AV56SDTEnvioCFE_Detale_Item = ((SdtSDTEnvioCFE_CFEItem_Item)AV24SDTEnvioCFE_CFE.gxTpr_Detalle.Item(AV217GXV2));
-				AV64CFEIteSeq = (long)(AV64CFEIteSeq+1);
+				AV64CFEIteSeq = (short)(AV64CFEIteSeq+1);
 				AV63SDTCFEItensValoresTotais_Itens = new SdtSDTCFEItensValoresTotais_ItensItem(context);
 				// The object is new, but its per-item retention list is cleared anyway before
 				// retentions are appended for this line.
@@ -452,7 +452,7 @@ namespace GeneXus.Programs
 					while ( AV218GXV3 <= AV56SDTEnvioCFE_Detale_Item.gxTpr_Coditem.Count )
 					{
 						AV62SDTEnvioCFE_Detale_Item_CodItem = ((SdtSDTEnvioCFE_CFEItem_Item_CodItemItem)AV56SDTEnvioCFE_Detale_Item.gxTpr_Coditem.Item(AV218GXV3));
-						AV83CFEIteCodSeq = (long)(AV83CFEIteCodSeq+1);
+						AV83CFEIteCodSeq = (short)(AV83CFEIteCodSeq+1);
 						AV21SDT_Campos_CFE_Item.gxTpr_Cfecampo = "IteCodiTpoCod";
 						AV21SDT_Campos_CFE_Item.gxTpr_Cfecampovalor = StringUtil.Trim( AV62SDTEnvioCFE_Detale_Item_CodItem.gxTpr_Itecoditpocod);
 						S121 ();
@@ -474,7 +474,7 @@ namespace GeneXus.Programs
 					while ( AV219GXV4 <= AV56SDTEnvioCFE_Detale_Item.gxTpr_Subdescuento.Count )
 					{
 						AV61SDTEnvioCFE_Detale_Item_SubDescuento = ((SdtSDTEnvioCFE_CFEItem_Item_SubDescuentoItem)AV56SDTEnvioCFE_Detale_Item.gxTpr_Subdescuento.Item(AV219GXV4));
-						AV85CFEIteSubDescSeq = (long)(AV85CFEIteSubDescSeq+1);
+						AV85CFEIteSubDescSeq = (short)(AV85CFEIteSubDescSeq+1);
 						AV21SDT_Campos_CFE_Item.gxTpr_Cfecampo = "SubDescDescTipo";
 						AV21SDT_Campos_CFE_Item.gxTpr_Cfecampovalor = StringUtil.Trim( StringUtil.Str( (decimal)(AV61SDTEnvioCFE_Detale_Item_SubDescuento.gxTpr_Subdescdesctipo), 1, 0));
 						S121 ();
@@ -494,7 +494,7 @@ namespace GeneXus.Programs
 					while ( AV220GXV5 <= AV56SDTEnvioCFE_Detale_Item.gxTpr_Subrecargo.Count )
 					{
 						AV60SDTEnvioCFE_Detale_Item_SubRecargo = ((SdtSDTEnvioCFE_CFEItem_Item_SubRecargoItem)AV56SDTEnvioCFE_Detale_Item.gxTpr_Subrecargo.Item(AV220GXV5));
-						AV86CFEIteSubAdiSeq = (long)(AV86CFEIteSubAdiSeq+1);
+						AV86CFEIteSubAdiSeq = (short)(AV86CFEIteSubAdiSeq+1);
 						AV21SDT_Campos_CFE_Item.gxTpr_Cfecampo = "SubRecaRecargoTipo";
 						AV21SDT_Campos_CFE_Item.gxTpr_Cfecampovalor = StringUtil.Trim( StringUtil.Str( (decimal)(AV60SDTEnvioCFE_Detale_Item_SubRecargo.gxTpr_Subrecarecargotipo), 1, 0));
 						S121 ();
@@ -517,7 +517,7 @@ namespace GeneXus.Programs
 				while ( AV221GXV6 <= AV56SDTEnvioCFE_Detale_Item.gxTpr_Retencpercep.Count )
 				{
 					AV57SDTEnvioCFE_Detale_Item_RetencPercep = ((SdtSDTEnvioCFE_CFEItem_Item_RetencPercepItem)AV56SDTEnvioCFE_Detale_Item.gxTpr_Retencpercep.Item(AV221GXV6));
-					AV58CFEIteRetPercSeq = (long)(AV58CFEIteRetPercSeq+1);
+					AV58CFEIteRetPercSeq = (short)(AV58CFEIteRetPercSeq+1);
 					AV59SDTCFEItensValoresTotais_Itens_RetPerc = new SdtSDTCFEItensValoresTotais_ItensItem_ItensRetPercItem(context);
 					AV59SDTCFEItensValoresTotais_Itens_RetPerc.gxTpr_Cfeiteretpercseq = AV58CFEIteRetPercSeq;
 					AV59SDTCFEItensValoresTotais_Itens_RetPerc.gxTpr_Cfeiteretperccodigo = AV57SDTEnvioCFE_Detale_Item_RetencPercep.gxTpr_Iteretperccodret;

@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Data.NTier;
 using System.Threading;
 using GeneXus.Procedure;
 using GeneXus.Application;

@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Data.ADO;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;

@@ -177,7 +177,7 @@ namespace GeneXus.Programs {
 		{
 			// The document kind must be known before the branches below; each type code sets at
 			// most one of ticket, invoice, delivery note, withholding receipt or receipt.
-			new pnuc010(context, remoteHandle, jContext ).execute( AV9CFETipo, out  AV11isFactura, out  AV12isTicket, out  AV13isRemito, out  AV14isResguardo, out  AV15isExportacion, out  AV24isCuentaAjena, out  AV25isBoleta) ;
+			new pnuc010(context ).execute( AV9CFETipo, out  AV11isFactura, out  AV12isTicket, out  AV13isRemito, out  AV14isResguardo, out  AV15isExportacion, out  AV24isCuentaAjena, out  AV25isBoleta) ;
 			/* Using cursor P00EM2 */
 			pr_default.execute(0, new Object[] {AV8EmpCodigo});
 			// At most one company row is read; if none is found the flags keep their defaults from

@@ -193,7 +193,7 @@ namespace GeneXus.Programs {
 			if ( StringUtil.StrCmp(AV26TabelnorteRia, "ent1") == 0 )
 			{
 				GXt_SdtSDTCFE0012 = AV25SDTCFE001;
-				new GeneXus.Programs.pnuc097(context, remoteHandle, jContext ).execute(  AV30SDTChavesTabela.gxTpr_Tent001.gxTpr_Empruc,  AV30SDTChavesTabela.gxTpr_Tent001.gxTpr_Entrutemi,  AV9CFETipo,  AV15CFESerie,  AV14CFENumero, out  GXt_SdtSDTCFE0012) ;
+				new GeneXus.Programs.pnuc097(context ).execute(  AV30SDTChavesTabela.gxTpr_Tent001.gxTpr_Empruc,  AV30SDTChavesTabela.gxTpr_Tent001.gxTpr_Entrutemi,  AV9CFETipo,  AV15CFESerie,  AV14CFENumero, out  GXt_SdtSDTCFE0012) ;
 				AV25SDTCFE001 = GXt_SdtSDTCFE0012;
 				// The document built by pnuc097 gets the company code from the input keys set on
 				// it.
@@ -252,7 +252,7 @@ namespace GeneXus.Programs {
 						pr_default.close(1);
 						// If no company row is found, the RUC and branch keep their earlier
 						// values, which for the RUC is the empty string from initialize.
-						new GeneXus.Programs.pcfe114(context, remoteHandle, jContext ).execute(  AV13EmpCodigo,  AV46EmpRuc,  AV47EmpCodDGISucursal,  AV42SDTEnvioCFE_CFE, out  AV25SDTCFE001) ;
+						new GeneXus.Programs.pcfe114(context ).execute(  AV13EmpCodigo,  AV46EmpRuc,  AV47EmpCodDGISucursal,  AV42SDTEnvioCFE_CFE, out  AV25SDTCFE001) ;
 						// Type, series and number from the input keys replace whatever pcfe114
 						// built, so the file name and output stay tied to the requested document.
 						AV25SDTCFE001.gxTpr_Empcodigo = AV13EmpCodigo;
@@ -308,7 +308,7 @@ namespace GeneXus.Programs {
 				if ( StringUtil.StrCmp(AV41EmpBase64PDF, "P") != 0 )
 				{
 					GXt_boolean3 = false;
-					new GeneXus.Programs.pnuc096(context, remoteHandle, jContext ).execute(  AV13EmpCodigo,  AV9CFETipo,  AV15CFESerie,  AV14CFENumero, out  GXt_boolean3, out  AV25SDTCFE001) ;
+					new GeneXus.Programs.pnuc096(context ).execute(  AV13EmpCodigo,  AV9CFETipo,  AV15CFESerie,  AV14CFENumero, out  GXt_boolean3, out  AV25SDTCFE001) ;
 				}
 			}
 			// A nonzero format given by the caller overrides the one stored on the document. When
@@ -342,7 +342,7 @@ namespace GeneXus.Programs {
 				AV18Filename = "";
 			}
 			GXt_char1 = AV18Filename;
-			new GeneXus.Programs.pnom001(context, remoteHandle, jContext ).execute(  AV13EmpCodigo,  AV9CFETipo,  AV15CFESerie,  AV14CFENumero, out  GXt_char1) ;
+			new GeneXus.Programs.pnom001(context ).execute(  AV13EmpCodigo,  AV9CFETipo,  AV15CFESerie,  AV14CFENumero, out  GXt_char1) ;
 			// Example: table "cfe4", base name "X", format 2 and extra "copy" give
 			// "PREX_hoja_copy.pdf".
 			AV18Filename = AV18Filename + GXt_char1;
@@ -441,13 +441,13 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				new GeneXus.Programs.pnuc119(context, remoteHandle, jContext ).execute(  AV25SDTCFE001,  AV26TabelnorteRia,  AV10Diretorio+AV18Filename, out  AV16ResultadoCodigo, out  AV17ResultadoMsg) ;
+				new GeneXus.Programs.pnuc119(context ).execute(  AV25SDTCFE001,  AV26TabelnorteRia,  AV10Diretorio+AV18Filename, out  AV16ResultadoCodigo, out  AV17ResultadoMsg) ;
 				// A failure is only logged through pcfe005 when the renderer returned a message
 				// and the table is "cfe1". Other tables pass the code and message back without
 				// logging.
 				if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( AV17ResultadoMsg)) ) && ( StringUtil.StrCmp(AV26TabelnorteRia, "cfe1") == 0 ) )
 				{
-					new GeneXus.Programs.pcfe005(context, remoteHandle, jContext ).execute(  AV13EmpCodigo,  AV9CFETipo,  AV15CFESerie,  AV14CFENumero,  "",  "",  "",  AV57Pgmname,  8,  1,  (short)(AV16ResultadoCodigo),  AV17ResultadoMsg,  2) ;
+					new GeneXus.Programs.pcfe005(context ).execute(  AV13EmpCodigo,  AV9CFETipo,  AV15CFESerie,  AV14CFENumero,  "",  "",  "",  AV57Pgmname,  8,  1,  (short)(AV16ResultadoCodigo),  AV17ResultadoMsg,  2) ;
 				}
 				// The renderer's long result is cast to short. A value outside the short range
 				// would wrap, for example 40000 would become -25536.

@@ -27,6 +27,7 @@ namespace GeneXus.Cryptography.Openssl { internal static partial class Namespace
 namespace GeneXus.D4Support { internal static partial class NamespaceMarker { } }
 namespace GeneXus.DB { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Adapter { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.Ado { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Common { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Cursors { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Database { internal static partial class NamespaceMarker { } }
@@ -36,6 +37,7 @@ namespace GeneXus.Data.GXCursor { internal static partial class NamespaceMarker 
 namespace GeneXus.Data.GxCache { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.GxEncryption { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Helpers { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.Design { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.Expressions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.Filters { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.PatternMatching { internal static partial class NamespaceMarker { } }
@@ -58,6 +60,7 @@ namespace GeneXus.Deploy.AzureFunctions.HttpHandler { internal static partial cl
 namespace GeneXus.Deploy.AzureFunctions.HttpHandlerFactory { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Description { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Diagnostics { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Distributed { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Drawing { internal static partial class NamespaceMarker { } }
 namespace GeneXus.ExStruct { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Excel.Print { internal static partial class NamespaceMarker { } }
@@ -127,6 +130,7 @@ namespace GeneXus.Presentation.Web { internal static partial class NamespaceMark
 namespace GeneXus.Print { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Printer { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Printer.Metadata { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Printer.Pdf { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Procedure.Management { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Procedures { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Prompts { internal static partial class NamespaceMarker { } }
@@ -158,6 +162,7 @@ namespace GeneXus.Services { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Services.WFInbox { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Servlet { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sessions { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Setup { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sql { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Structured { internal static partial class NamespaceMarker { } }

@@ -16,6 +16,9 @@ namespace com.genexus
 
 		/// <summary>Asks a yes/no question; yesIsDefault makes Enter answer yes.</summary>
 		public static void confirm(object owner, string text, bool yesIsDefault) => Confirmed = GXMessageForm.Show(owner, text, true, yesIsDefault);
+
+		/// <summary>The web runtime's URL encoding under the name some generated procedures call.</summary>
+		public static string UrlEncode(string s) => GeneXus.Utils.GXUtil.UrlEncode(s);
 	}
 
 	public static partial class GXTypeConstants

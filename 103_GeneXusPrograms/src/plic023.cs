@@ -1,6 +1,4 @@
 using System;
-using GeneXus.Data.ADO;
-using GeneXus.Data.NTier.ADO;
 
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -266,7 +264,7 @@ namespace GeneXus.Programs {
 										// The partner is not active, so status 6 is written to the
 										// product row, using the last check time returned by
 										// plic019.
-										new plic018(context ).execute(  AV18EmpCodigo,  6,  AV36ultimaConsultaLicenca,  AV8auxEmpAmbiente, out  AV10auxEmpStatusLicenca) ;
+										new plic018(context ).execute(  AV18EmpCodigo,  6,  ref AV36ultimaConsultaLicenca,  AV8auxEmpAmbiente, out  AV10auxEmpStatusLicenca) ;
 										A1435EmpStatusLicenca = AV10auxEmpStatusLicenca;
 										/* Using cursor P010F11 */
 										pr_default.execute(9, new Object[] {A1435EmpStatusLicenca, A1EmpCodigo, A169ProCodigo});
@@ -364,7 +362,7 @@ namespace GeneXus.Programs {
 											A1EmpCodigo = P010F18_A1EmpCodigo[0];
 											A1435EmpStatusLicenca = P010F18_A1435EmpStatusLicenca[0];
 											A169ProCodigo = P010F18_A169ProCodigo[0];
-											new plic018(context ).execute(  AV18EmpCodigo,  6,  AV36ultimaConsultaLicenca,  AV8auxEmpAmbiente, out  AV10auxEmpStatusLicenca) ;
+											new plic018(context ).execute(  AV18EmpCodigo,  6,  ref AV36ultimaConsultaLicenca,  AV8auxEmpAmbiente, out  AV10auxEmpStatusLicenca) ;
 											A1435EmpStatusLicenca = AV10auxEmpStatusLicenca;
 											/* Using cursor P010F19 */
 											pr_default.execute(17, new Object[] {A1435EmpStatusLicenca, A1EmpCodigo, A169ProCodigo});
@@ -473,7 +471,7 @@ namespace GeneXus.Programs {
 						// When active, the check time passed to plic018 is the current time from
 						// pnuc140, not the stored last check time.
 						GXt_dtime2 = new pnuc140(context ).executeUdp( );
-						new plic018(context ).execute(  AV18EmpCodigo,  3,  GXt_dtime2,  AV8auxEmpAmbiente, out  AV10auxEmpStatusLicenca) ;
+						new plic018(context ).execute(  AV18EmpCodigo,  3,  ref GXt_dtime2,  AV8auxEmpAmbiente, out  AV10auxEmpStatusLicenca) ;
 						A1435EmpStatusLicenca = AV10auxEmpStatusLicenca;
 						/* Using cursor P010F22 */
 						pr_default.execute(20, new Object[] {A1435EmpStatusLicenca, A1EmpCodigo, A169ProCodigo});
@@ -493,7 +491,7 @@ namespace GeneXus.Programs {
 						A1EmpCodigo = P010F23_A1EmpCodigo[0];
 						A1435EmpStatusLicenca = P010F23_A1435EmpStatusLicenca[0];
 						A169ProCodigo = P010F23_A169ProCodigo[0];
-						new plic018(context ).execute(  AV18EmpCodigo,  6,  AV36ultimaConsultaLicenca,  AV8auxEmpAmbiente, out  AV10auxEmpStatusLicenca) ;
+						new plic018(context ).execute(  AV18EmpCodigo,  6,  ref AV36ultimaConsultaLicenca,  AV8auxEmpAmbiente, out  AV10auxEmpStatusLicenca) ;
 						A1435EmpStatusLicenca = AV10auxEmpStatusLicenca;
 						/* Using cursor P010F24 */
 						pr_default.execute(22, new Object[] {A1435EmpStatusLicenca, A1EmpCodigo, A169ProCodigo});

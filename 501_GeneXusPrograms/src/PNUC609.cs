@@ -8,6 +8,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Wrapper;
 using GeneXus.XML;

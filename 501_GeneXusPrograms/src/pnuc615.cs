@@ -1,6 +1,7 @@
 using System;
 using System.Web;
 using GeneXus.Application;
+using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

@@ -9,6 +9,7 @@ namespace Echolib { internal static partial class NamespaceMarker { } }
 namespace GX { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Apis { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Attributes { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Base { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Breeze { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Buffers { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Builder { internal static partial class NamespaceMarker { } }

@@ -33,5 +33,34 @@ namespace GeneXus.Programs.Tests
 					db.Read("SELECT logerrcodigo, trim(logerrdescricao) FROM tnuc010"));
 			}
 		}
+			/// <summary>
+		/// The volume report's encryption: in the cloud (GALRORIO type 2) each plain row of TNUC029 from
+		/// last month back gets a salt of its own and its origin, type and quantity encrypted with it
+		/// (pnuc397 reads them back); a row that has a salt keeps its values; in-house it only says so.
+		/// </summary>
+		[Fact]
+		public void ReorganizarInformevolumenEncryptsThePlainRowsInTheCloudOnly()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				System.DateTime month = System.DateTime.Today.AddMonths(-2);
+				Row(db, "tnuc029", "tcosequencial,tcoano,tcomes,tcoorigem,tcotipo,tcocantidad", 1, (short)month.Year, (short)month.Month, "W", "101", "7");
+				Row(db, "tnuc029", "tcosequencial,tcoano,tcomes,tcoorigem,tcotipo,tcocantidad,tcosal", 2, (short)month.Year, (short)month.Month, "x1", "x2", "x3", "salt");
+				Assert.EndsWith("Proceso disponible sólo para la nube de Migrate...", Run(db, "reorganizar_informevolumen").Trim());
+				Assert.Equal(new[] { "1|W", "2|x1" }, db.Read("SELECT tcosequencial, tcoorigem FROM tnuc029 ORDER BY 1"));
+				Row(db, "galrorio", "parcodigo,partipodorravia", 1, (short)2);
+				Assert.StartsWith("0|", Run(db, "reorganizar_informevolumen"));
+				Assert.Equal(new[] { "1|1", "2|1" }, db.Read("SELECT tcosequencial, tcodadosintegros FROM tnuc029 ORDER BY 1"));
+				Assert.Equal(new[] { "2|x1|x2|x3|salt" }, db.Read("SELECT tcosequencial, concat_ws('|', tcoorigem, tcotipo, tcocantidad, tcosal) FROM tnuc029 WHERE tcosequencial = 2"));
+				string[] row = db.Read("SELECT tcosal, concat_ws('|', tcoorigem, tcotipo, tcocantidad) FROM tnuc029 WHERE tcosequencial = 1")[0].Split('|');
+				Assert.NotEqual("", row[0]);
+				foreach (string[] field in new[] { new[] { row[1], "W" }, new[] { row[2], "101" }, new[] { row[3], "7" } })
+				{
+					new pnuc397().gxep_sdecrypt(row[0], field[0], out string plain, out bool intact);
+					Assert.Equal(field[1] + "|True", plain + "|" + intact);
+				}
+			}
+		}
 	}
 }

@@ -266,7 +266,14 @@ namespace GeneXus.Application
 		public string GetMessage(string id, object[] args) => GXResourceManager.GetMessage(id, args);
 
 		/// <summary>A message for the status bar of the browser: shown on the page as an information message.</summary>
-		public void StatusMessage(string message) => GX_msglist.addItem(message, 0, "");
+		/// <summary>A page's status line; a program run from the command line (no request) prints it on the console.</summary>
+		public void StatusMessage(string message)
+		{
+			if (HttpContext == null)
+				Console.WriteLine(message);
+			else
+				GX_msglist.addItem(message, 0, "");
+		}
 
 		public bool isAjaxRequest() => httpAjaxContext.IsAjaxRequest;
 

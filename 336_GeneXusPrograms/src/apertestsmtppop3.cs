@@ -295,7 +295,7 @@ namespace GeneXus.Programs
 				// The error flag travels through a short out parameter: false and true map to 0
 				// and 1 and back.
 				GXt_int1 = Convert.ToInt16(AV16isErro);
-				new pnuc157(context).execute( AV20SDTTestSmtpPop3.gxTpr_Empruc , AV20SDTTestSmtpPop3.gxTpr_Testemail , AV20SDTTestSmtpPop3.gxTpr_Empemailhost , AV20SDTTestSmtpPop3.gxTpr_Empemailuser , AV20SDTTestSmtpPop3.gxTpr_Empemailsenha , AV20SDTTestSmtpPop3.gxTpr_Empemailremetente , AV20SDTTestSmtpPop3.gxTpr_Empemailnombreremetente , AV20SDTTestSmtpPop3.gxTpr_Empemailport , AV20SDTTestSmtpPop3.gxTpr_Empemailssl , AV20SDTTestSmtpPop3.gxTpr_Empemailtimeout , AV20SDTTestSmtpPop3.gxTpr_Empemailarchivos , AV20SDTTestSmtpPop3.gxTpr_Isoauth , AV20SDTTestSmtpPop3.gxTpr_Authcontaseq , AV20SDTTestSmtpPop3.gxTpr_Testhostapp , AV20SDTTestSmtpPop3.gxTpr_Empemailautenticaserver , out  AV9ErrorDsc , out  GXt_int1 );
+				new pnuc157(context).execute( AV20SDTTestSmtpPop3.gxTpr_Empruc , AV20SDTTestSmtpPop3.gxTpr_Testemail , AV20SDTTestSmtpPop3.gxTpr_Empemailhost , AV20SDTTestSmtpPop3.gxTpr_Empemailuser , AV20SDTTestSmtpPop3.gxTpr_Empemailsenha , AV20SDTTestSmtpPop3.gxTpr_Empemailremetente , AV20SDTTestSmtpPop3.gxTpr_Empemailnombreremetente , AV20SDTTestSmtpPop3.gxTpr_Empemailport , AV20SDTTestSmtpPop3.gxTpr_Empemailssl , AV20SDTTestSmtpPop3.gxTpr_Empemailtimeout , AV20SDTTestSmtpPop3.gxTpr_Empemailarchivos , AV20SDTTestSmtpPop3.gxTpr_Isoauth , AV20SDTTestSmtpPop3.gxTpr_Authcontaseq , AV20SDTTestSmtpPop3.gxTpr_Testhostapp , out  AV9ErrorDsc , out  GXt_int1 );
 				AV16isErro = Convert.ToBoolean(GXt_int1);
 				if ( ! ( AV23isBD ) )
 				{
@@ -316,7 +316,7 @@ namespace GeneXus.Programs
 			else if ( AV20SDTTestSmtpPop3.gxTpr_Smtppop3 == 2 )
 			{
 				GXt_int1 = Convert.ToInt16(AV16isErro);
-				new pnuc157(context).execute( AV20SDTTestSmtpPop3.gxTpr_Empruc , AV20SDTTestSmtpPop3.gxTpr_Testemail , AV20SDTTestSmtpPop3.gxTpr_Empemailhost , AV20SDTTestSmtpPop3.gxTpr_Empemailuser , AV20SDTTestSmtpPop3.gxTpr_Empemailsenha , AV20SDTTestSmtpPop3.gxTpr_Empemailremetente , AV20SDTTestSmtpPop3.gxTpr_Empemailnombreremetente , AV20SDTTestSmtpPop3.gxTpr_Empemailport , AV20SDTTestSmtpPop3.gxTpr_Empemailssl , AV20SDTTestSmtpPop3.gxTpr_Empemailtimeout , AV20SDTTestSmtpPop3.gxTpr_Empemailarchivos , AV20SDTTestSmtpPop3.gxTpr_Isoauth , AV20SDTTestSmtpPop3.gxTpr_Authcontaseq , AV20SDTTestSmtpPop3.gxTpr_Testhostapp , AV20SDTTestSmtpPop3.gxTpr_Empemailautenticaserver , out  AV9ErrorDsc , out  GXt_int1 );
+				new pnuc157(context).execute( AV20SDTTestSmtpPop3.gxTpr_Empruc , AV20SDTTestSmtpPop3.gxTpr_Testemail , AV20SDTTestSmtpPop3.gxTpr_Empemailhost , AV20SDTTestSmtpPop3.gxTpr_Empemailuser , AV20SDTTestSmtpPop3.gxTpr_Empemailsenha , AV20SDTTestSmtpPop3.gxTpr_Empemailremetente , AV20SDTTestSmtpPop3.gxTpr_Empemailnombreremetente , AV20SDTTestSmtpPop3.gxTpr_Empemailport , AV20SDTTestSmtpPop3.gxTpr_Empemailssl , AV20SDTTestSmtpPop3.gxTpr_Empemailtimeout , AV20SDTTestSmtpPop3.gxTpr_Empemailarchivos , AV20SDTTestSmtpPop3.gxTpr_Isoauth , AV20SDTTestSmtpPop3.gxTpr_Authcontaseq , AV20SDTTestSmtpPop3.gxTpr_Testhostapp , out  AV9ErrorDsc , out  GXt_int1 );
 				AV16isErro = Convert.ToBoolean(GXt_int1);
 				if ( ! ( AV23isBD ) )
 				{
@@ -431,7 +431,7 @@ namespace GeneXus.Programs
 				Gx_emsg = "";
 			}
 			/*
-				INSERT RECORD ON TABLE TestSmtpPop3
+				INSERT RECORD ON TABLE TTSP001
 			*/
 		}
 

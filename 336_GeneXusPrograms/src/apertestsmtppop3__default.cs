@@ -6,13 +6,14 @@ using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using System;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Cursors for TestSmtpPop3. Indexes 0 to 3 serve the queue loop and 4 to 6 the fallback.
+	/// Cursors for TTSP001. Indexes 0 to 3 serve the queue loop and 4 to 6 the fallback.
 	/// Callers use these indexes directly, so the order is fixed.
 	/// </summary>
 	public class apertestsmtppop3__default : DataStoreHelperBase, IDataStoreHelper
@@ -54,13 +55,13 @@ namespace GeneXus.Programs
 				 // UPDLOCK holds the row until commit, so another worker running the same query
 				 // waits instead of taking the same row.
 				 def = new CursorDef[] {
-					 new CursorDef("P010K2", "SELECT TOP 1 [testStatus], [testDateTime], [testSeq] FROM [TestSmtpPop3] WITH (UPDLOCK) WHERE ([testStatus] = '') ORDER BY [testStatus], [testSeq] ",true, GxErrorMask.GX_NOMASK, false, this,prmP010K2,1, GxCacheFrequency.OFF ,true,true )
-					,new CursorDef("P010K3", "SELECT TOP 1 [testSeq] FROM [TestSmtpPop3] WITH (UPDLOCK) WHERE [testSeq] = @AV20SDTTestSmtpPop3__Sequencial ORDER BY [testSeq] ",true, GxErrorMask.GX_NOMASK, false, this,prmP010K3,1, GxCacheFrequency.OFF ,true,true )
-					,new CursorDef("P010K4", "DELETE FROM [TestSmtpPop3] WHERE [testSeq] = @testSeq", GxErrorMask.GX_NOMASK,prmP010K4)
-					,new CursorDef("P010K5", "INSERT INTO [TestSmtpPop3]([testSeq], [testSmtpPop3], [testStatus], [testEmpRuc], [testEmail], [testEmailHost], [testEmailUser], [testEmailSenha], [testEmailRemetente], [testEmailPort], [testEmailSSL], [testEmailTimeout], [testEmailArchivos], [testEmlEntAuthMethod], [testQtdMensagens], [testErrorDsc], [testIsErro], [testUsrCodigo], [testDateTime], [testIsOAuth], [testAuthCntSeq], [testEmlEntMailKitAuth], [testEmailNombreRemetente]) VALUES(@testSeq, @testSmtpPop3, @testStatus, @testEmpRuc, @testEmail, @testEmailHost, @testEmailUser, @testEmailSenha, @testEmailRemetente, @testEmailPort, @testEmailSSL, @testEmailTimeout, @testEmailArchivos, @testEmlEntAuthMethod, @testQtdMensagens, @testErrorDsc, @testIsErro, @testUsrCodigo, @testDateTime, @testIsOAuth, @testAuthCntSeq, @testEmlEntMailKitAuth, @testEmailNombreRemetente)", GxErrorMask.GX_NOMASK,prmP010K5)
-					,new CursorDef("P010K6", "SELECT TOP 1 [testStatus], [testDateTime], [testSeq] FROM [TestSmtpPop3] WITH (UPDLOCK) WHERE ([testStatus] = '') ORDER BY [testStatus], [testSeq] ",true, GxErrorMask.GX_NOMASK, false, this,prmP010K6,1, GxCacheFrequency.OFF ,true,true )
-					,new CursorDef("P010K7", "SELECT TOP 1 [testSeq] FROM [TestSmtpPop3] WITH (UPDLOCK) WHERE [testSeq] = @AV20SDTTestSmtpPop3__Sequencial ORDER BY [testSeq] ",true, GxErrorMask.GX_NOMASK, false, this,prmP010K7,1, GxCacheFrequency.OFF ,true,true )
-					,new CursorDef("P010K8", "DELETE FROM [TestSmtpPop3] WHERE [testSeq] = @testSeq", GxErrorMask.GX_NOMASK,prmP010K8)
+					 new CursorDef("P010K2", "SELECT TOP 1 [testStatus], [testDateTime], [testSeq] FROM [TTSP001] WITH (UPDLOCK) WHERE ([testStatus] = '') ORDER BY [testStatus], [testSeq] ",true, GxErrorMask.GX_NOMASK, false, this,prmP010K2,1, GxCacheFrequency.OFF ,true,true )
+					,new CursorDef("P010K3", "SELECT TOP 1 [testSeq] FROM [TTSP001] WITH (UPDLOCK) WHERE [testSeq] = @AV20SDTTestSmtpPop3__Sequencial ORDER BY [testSeq] ",true, GxErrorMask.GX_NOMASK, false, this,prmP010K3,1, GxCacheFrequency.OFF ,true,true )
+					,new CursorDef("P010K4", "DELETE FROM [TTSP001] WHERE [testSeq] = @testSeq", GxErrorMask.GX_NOMASK,prmP010K4)
+					,new CursorDef("P010K5", "INSERT INTO [TTSP001]([testSeq], [testSmtpPop3], [testStatus], [testEmpRuc], [testEmail], [testEmailHost], [testEmailUser], [testEmailSenha], [testEmailRemetente], [testEmailPort], [testEmailSSL], [testEmailTimeout], [testEmailArchivos], [testEmlEntAuthMethod], [testQtdMensagens], [testErrorDsc], [testIsErro], [testUsrCodigo], [testDateTime], [testIsOAuth], [testAuthCntSeq], [testEmlEntMailKitAuth], [testEmailNombreRemetente]) VALUES(@testSeq, @testSmtpPop3, @testStatus, @testEmpRuc, @testEmail, @testEmailHost, @testEmailUser, @testEmailSenha, @testEmailRemetente, @testEmailPort, @testEmailSSL, @testEmailTimeout, @testEmailArchivos, @testEmlEntAuthMethod, @testQtdMensagens, @testErrorDsc, @testIsErro, @testUsrCodigo, @testDateTime, @testIsOAuth, @testAuthCntSeq, @testEmlEntMailKitAuth, @testEmailNombreRemetente)", GxErrorMask.GX_NOMASK,prmP010K5)
+					,new CursorDef("P010K6", "SELECT TOP 1 [testStatus], [testDateTime], [testSeq] FROM [TTSP001] WITH (UPDLOCK) WHERE ([testStatus] = '') ORDER BY [testStatus], [testSeq] ",true, GxErrorMask.GX_NOMASK, false, this,prmP010K6,1, GxCacheFrequency.OFF ,true,true )
+					,new CursorDef("P010K7", "SELECT TOP 1 [testSeq] FROM [TTSP001] WITH (UPDLOCK) WHERE [testSeq] = @AV20SDTTestSmtpPop3__Sequencial ORDER BY [testSeq] ",true, GxErrorMask.GX_NOMASK, false, this,prmP010K7,1, GxCacheFrequency.OFF ,true,true )
+					,new CursorDef("P010K8", "DELETE FROM [TTSP001] WHERE [testSeq] = @testSeq", GxErrorMask.GX_NOMASK,prmP010K8)
 				};
 			}
 		}

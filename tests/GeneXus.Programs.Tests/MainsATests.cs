@@ -1,3 +1,8 @@
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Migrate.Library.GeneXus.RabbitMQ;
 using Xunit;
 using static GeneXus.Programs.Tests.MainsTests;
 
@@ -61,6 +66,49 @@ namespace GeneXus.Programs.Tests
 					Assert.Equal(field[1] + "|True", plain + "|" + intact);
 				}
 			}
+		}
+			/// <summary>
+		/// The mail account tester on RabbitMQ (tests/servers/rabbitmq.sh), its queue settings in the web.config
+		/// of its folder: a POP3 test asked on TestSmtpPop3Entrada (POP3 1110, tests/servers/mail.sh) is run and
+		/// its result stored in TTSP001 with status S; a request older than five minutes is dropped untested.
+		/// </summary>
+		[Fact]
+		public void Pertestsmtppop3TestsTheQueuedAccountsAndStoresTheResults()
+		{
+			Configs.Host = "127.0.0.1";
+			Configs.Port = 5672;
+			Configs.UserName = Configs.Password = "guest";
+			Configs.VirtualHost = "/";
+			GxRabbitConexao queue = GxRabbit.Connect();
+			queue.CriarFila("TestSmtpPop3Entrada");
+			while (queue.ReceberUnicaMensagem("TestSmtpPop3Entrada") != "")
+			{
+			}
+			foreach (string[] test in new[] { new[] { "211111110019", "tests", "0" }, new[] { "211111110027", "wrong", "0" }, new[] { "211111110035", "tests", "-600" } })
+			{
+				GxRabbitMensagemEnviar message = new GxRabbitMensagemEnviar();
+				message.SetContentString("{\"Smtppop3\":3,\"EmpRuc\":\"" + test[0] + "\",\"EmpEmailHost\":\"127.0.0.1\",\"EmpEmailUser\":\"tests@localhost\",\"EmpEmailSenha\":\"" + test[1]
+					+ "\",\"EmpEmailPort\":1110,\"EmpEmailSSL\":\"N\",\"testDateTime\":\"" + System.DateTime.Now.AddSeconds(int.Parse(test[2])).ToString("yyyy-MM-ddTHH:mm:ss") + "\"}");
+				Assert.True(queue.EnviarMensagem("", "TestSmtpPop3Entrada", message, 5000));
+			}
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				string folder = Folder(db, "pertestsmtppop3");
+				File.WriteAllText(Path.Combine(folder, "web.config"), "<configuration><appSettings><add key='RabbitHostName' value='127.0.0.1'/><add key='RabbitUserName' value='guest'/>"
+					+ "<add key='RabbitUserPassword' value='guest'/></appSettings></configuration>");
+				string check = "SELECT testempruc, concat_ws('|', teststatus, testsmtppop3, testiserro, testerrordsc <> '') FROM ttsp001 ORDER BY 1";
+				using (Process tester = Start(folder, "pertestsmtppop3"))
+				{
+					for (int i = 0; i < 60 && db.Read(check).Count < 2; i++)
+						Thread.Sleep(1000);
+					tester.Kill();
+				}
+				Assert.Equal(new[] { "211111110019|S|3|0|f", "211111110027|S|3|0|t" }, db.Read(check));
+				Assert.Equal(0, queue.CountMensangens("TestSmtpPop3Entrada"));
+				Directory.Delete(folder, true);
+			}
+			GxRabbit.Desconectar();
 		}
 	}
 }

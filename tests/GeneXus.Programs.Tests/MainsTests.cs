@@ -27,7 +27,7 @@ namespace GeneXus.Programs.Tests
 		}
 
 		/// <summary>The exe's folder as a user has it (its files), its client.exe.config pointed at the database.</summary>
-		static string Folder(ProgramDatabase db, string exe)
+		internal static string Folder(ProgramDatabase db, string exe)
 		{
 			string from = Path.Combine(ProgramDatabase.Repo, "mains", exe, "bin", "Debug");
 			string folder = Path.Combine(Path.GetTempPath(), db.Name + "_" + exe);
@@ -38,7 +38,7 @@ namespace GeneXus.Programs.Tests
 			return folder;
 		}
 
-		static Process Start(string folder, string exe, params string[] args) =>
+		internal static Process Start(string folder, string exe, params string[] args) =>
 			Process.Start(new ProcessStartInfo("mono", exe + ".exe " + string.Join(" ", System.Array.ConvertAll(args, a => "\"" + a + "\"")))
 			{ WorkingDirectory = folder, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
 

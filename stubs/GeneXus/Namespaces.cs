@@ -50,6 +50,7 @@ namespace GeneXus.Data.Tasks { internal static partial class NamespaceMarker { }
 namespace GeneXus.Data.Types { internal static partial class NamespaceMarker { } }
 namespace GeneXus.DataAccess { internal static partial class NamespaceMarker { } }
 namespace GeneXus.DataLogging { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Date { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Database { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Db { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Db.DataStores { internal static partial class NamespaceMarker { } }
@@ -85,6 +86,7 @@ namespace GeneXus.IO { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Images { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Images.Zebra { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Index { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Internet { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Json { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Localization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail { internal static partial class NamespaceMarker { } }
@@ -164,6 +166,7 @@ namespace GeneXus.Storage { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Structured { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Tasks { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Telemetry { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Text { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Transactions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.UI { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.GxGeneralDB { internal static partial class NamespaceMarker { } }

@@ -110,5 +110,29 @@ namespace GeneXus.Programs.Tests
 			}
 			GxRabbit.Desconectar();
 		}
+			/// <summary>
+		/// The daily report (Windows program): with the tax office offline (GALRORIO's DGI status) it logs so
+		/// between its start and end; online, an issuer whose task 6 is on but whose branch holds no licence
+		/// (plic023) gets no report.
+		/// </summary>
+		[Fact]
+		public void ReportediarioStopsWhenTheTaxOfficeIsOfflineAndWritesNoReportWithoutALicence()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				Row(db, "tnuc007rut", "empruc,empstatus", "211111110019", (short)1);
+				Row(db, "tnuc007", "empcodigo,empruc", 1, "211111110019");
+				Row(db, "tnuc007ruttareasagendadas", "empruc,emptartipo,emptarstatus", "211111110019", (short)6, "A");
+				Row(db, "galrorio", "parcodigo,parstatusdgi", 1, (short)2);
+				string log = "SELECT logerrcodigo, logerrdescricao FROM tnuc010 WHERE logobj = 'AReporteDiario' ORDER BY logsequencial";
+				Assert.StartsWith("0|", Run(db, "reportediario"));
+				Assert.Equal(new[] { "90|Inicio del proceso de tarea agendada \"Envío del Reporte Diario\"", "99|DGI está OFFLINE", "91|Fin del proceso de tarea agendada \"Envío del Reporte Diario\"" }, db.Read(log));
+				db.Execute("DELETE FROM tnuc010; UPDATE galrorio SET parstatusdgi = 1");
+				Assert.StartsWith("0|", Run(db, "reportediario", "1"));
+				Assert.Equal(new[] { "90", "91" }, db.Read(log).ConvertAll(l => l.Split('|')[0]));
+				Assert.Empty(db.Read("SELECT rptrucemi, rptseq FROM trpt001"));
+			}
+		}
 	}
 }

@@ -134,5 +134,27 @@ namespace GeneXus.Programs.Tests
 				Assert.Empty(db.Read("SELECT rptrucemi, rptseq FROM trpt001"));
 			}
 		}
+			/// <summary>
+		/// The daily reports' reprocessing (Windows program): offline it logs so and reprocesses nothing; online
+		/// an issuer whose branch holds no licence (plic023) keeps its rejected report as it is.
+		/// </summary>
+		[Fact]
+		public void ReprocessareportesdiariosLeavesTheReportsOfflineOrWithoutALicence()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				Row(db, "tnuc007rut", "empruc,empstatus", "211111110019", (short)1);
+				Row(db, "tnuc007", "empcodigo,empruc", 1, "211111110019");
+				Row(db, "trpt001", "rptrucemi,rptdtaassinatura,rptseq,rptstatus", "211111110019", new System.DateTime(2026, 11, 2), 1, (short)5);
+				Row(db, "galrorio", "parcodigo,parstatusdgi", 1, (short)2);
+				Assert.EndsWith("0 Reportes en gestión fueron reprocesados", Run(db, "reprocessareportesdiarios").Trim());
+				Assert.Equal(new[] { "99|DGI está OFFLINE" }, db.Read("SELECT logerrcodigo, logerrdescricao FROM tnuc010 WHERE logobj = 'AReprocessaReportesDiarios'"));
+				db.Execute("UPDATE galrorio SET parstatusdgi = 1");
+				Assert.EndsWith("0 Reportes en gestión fueron reprocesados", Run(db, "reprocessareportesdiarios", "0", "01/11/2026", "30/11/2026").Trim());
+				Assert.Equal(new[] { "1|5" }, db.Read("SELECT rptseq, rptstatus FROM trpt001"));
+				Assert.Equal(new[] { "99|DGI está OFFLINE" }, db.Read("SELECT logerrcodigo, logerrdescricao FROM tnuc010 WHERE logobj = 'AReprocessaReportesDiarios'"));
+			}
+		}
 	}
 }

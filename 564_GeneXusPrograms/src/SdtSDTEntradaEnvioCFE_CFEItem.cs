@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -329,4 +330,184 @@ namespace GeneXus.Programs
       protected SdtSDTEntradaEnvioCFE_CFEItem_Totales gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales=null ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="Codbarras", Order=0, EmitDefaultValue=false)]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_RESTInterface gxTpr_Codbarras
+      {
+         get {
+            return new SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_RESTInterface(sdt.gxTpr_Codbarras) ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarras = value.sdt;
+         }
+      }
+
+      [DataMember( Name="Detalle", Order=1, EmitDefaultValue=false)]
+      public GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_Item_RESTInterface> gxTpr_Detalle
+      {
+         get {
+            return new GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_Item_RESTInterface>(sdt.gxTpr_Detalle) ;
+         }
+
+         set {
+            value.LoadCollection(sdt.gxTpr_Detalle);
+         }
+      }
+
+      [DataMember( Name="DscRcgGlobal", Order=2, EmitDefaultValue=false)]
+      public GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_RESTInterface> gxTpr_Dscrcgglobal
+      {
+         get {
+            return new GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_RESTInterface>(sdt.gxTpr_Dscrcgglobal) ;
+         }
+
+         set {
+            value.LoadCollection(sdt.gxTpr_Dscrcgglobal);
+         }
+      }
+
+      [DataMember( Name="Emisor", Order=3, EmitDefaultValue=false)]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Emisor_RESTInterface gxTpr_Emisor
+      {
+         get {
+            return new SdtSDTEntradaEnvioCFE_CFEItem_Emisor_RESTInterface(sdt.gxTpr_Emisor) ;
+         }
+
+         set {
+            sdt.gxTpr_Emisor = value.sdt;
+         }
+      }
+
+      [DataMember( Name="Iddoc", Order=4, EmitDefaultValue=false)]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Iddoc_RESTInterface gxTpr_Iddoc
+      {
+         get {
+            return new SdtSDTEntradaEnvioCFE_CFEItem_Iddoc_RESTInterface(sdt.gxTpr_Iddoc) ;
+         }
+
+         set {
+            sdt.gxTpr_Iddoc = value.sdt;
+         }
+      }
+
+      [DataMember( Name="Mandante", Order=5, EmitDefaultValue=false)]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Mandante_RESTInterface gxTpr_Mandante
+      {
+         get {
+            return new SdtSDTEntradaEnvioCFE_CFEItem_Mandante_RESTInterface(sdt.gxTpr_Mandante) ;
+         }
+
+         set {
+            sdt.gxTpr_Mandante = value.sdt;
+         }
+      }
+
+      [DataMember( Name="MediosPago", Order=6, EmitDefaultValue=false)]
+      public GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem_RESTInterface> gxTpr_Mediospago
+      {
+         get {
+            return new GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem_RESTInterface>(sdt.gxTpr_Mediospago) ;
+         }
+
+         set {
+            value.LoadCollection(sdt.gxTpr_Mediospago);
+         }
+      }
+
+      [DataMember( Name="Propietariomercaderia", Order=7, EmitDefaultValue=false)]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia_RESTInterface gxTpr_Propietariomercaderia
+      {
+         get {
+            return new SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia_RESTInterface(sdt.gxTpr_Propietariomercaderia) ;
+         }
+
+         set {
+            sdt.gxTpr_Propietariomercaderia = value.sdt;
+         }
+      }
+
+      [DataMember( Name="Receptor", Order=8, EmitDefaultValue=false)]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Receptor_RESTInterface gxTpr_Receptor
+      {
+         get {
+            return new SdtSDTEntradaEnvioCFE_CFEItem_Receptor_RESTInterface(sdt.gxTpr_Receptor) ;
+         }
+
+         set {
+            sdt.gxTpr_Receptor = value.sdt;
+         }
+      }
+
+      [DataMember( Name="Referencia", Order=9, EmitDefaultValue=false)]
+      public GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_RESTInterface> gxTpr_Referencia
+      {
+         get {
+            return new GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_RESTInterface>(sdt.gxTpr_Referencia) ;
+         }
+
+         set {
+            value.LoadCollection(sdt.gxTpr_Referencia);
+         }
+      }
+
+      [DataMember( Name="SubTotInfo", Order=10, EmitDefaultValue=false)]
+      public GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_STIItem_RESTInterface> gxTpr_Subtotinfo
+      {
+         get {
+            return new GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_STIItem_RESTInterface>(sdt.gxTpr_Subtotinfo) ;
+         }
+
+         set {
+            value.LoadCollection(sdt.gxTpr_Subtotinfo);
+         }
+      }
+
+      [DataMember( Name="Totales", Order=11, EmitDefaultValue=false)]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Totales_RESTInterface gxTpr_Totales
+      {
+         get {
+            return new SdtSDTEntradaEnvioCFE_CFEItem_Totales_RESTInterface(sdt.gxTpr_Totales) ;
+         }
+
+         set {
+            sdt.gxTpr_Totales = value.sdt;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

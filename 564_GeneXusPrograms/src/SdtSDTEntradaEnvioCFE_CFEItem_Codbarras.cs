@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -104,4 +105,64 @@ namespace GeneXus.Programs
       protected SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos=null ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.Codbarras" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_Codbarras>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_Codbarras psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="Codbarabitab", Order=0, EmitDefaultValue=false)]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab_RESTInterface gxTpr_Codbarabitab
+      {
+         get {
+            return new SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab_RESTInterface(sdt.gxTpr_Codbarabitab) ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarabitab = value.sdt;
+         }
+      }
+
+      [DataMember( Name="Codbarredpagos", Order=1, EmitDefaultValue=false)]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos_RESTInterface gxTpr_Codbarredpagos
+      {
+         get {
+            return new SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos_RESTInterface(sdt.gxTpr_Codbarredpagos) ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarredpagos = value.sdt;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_Codbarras)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_Codbarras() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

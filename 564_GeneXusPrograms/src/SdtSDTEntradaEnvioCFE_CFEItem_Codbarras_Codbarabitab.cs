@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -230,4 +231,160 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab_Codbarabtpagoeletronico ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.Codbarras.Codbarabitab" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="CodBarAbtCodEmpresa", Order=0 )]
+      public string gxTpr_Codbarabtcodempresa
+      {
+         get {
+            return sdt.gxTpr_Codbarabtcodempresa ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarabtcodempresa = value;
+         }
+      }
+
+      [DataMember( Name="CodBarAbtCuenta", Order=1 )]
+      public string gxTpr_Codbarabtcuenta
+      {
+         get {
+            return sdt.gxTpr_Codbarabtcuenta ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarabtcuenta = value;
+         }
+      }
+
+      [DataMember( Name="CodBarAbtCuota", Order=2 )]
+      public string gxTpr_Codbarabtcuota
+      {
+         get {
+            return sdt.gxTpr_Codbarabtcuota ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarabtcuota = value;
+         }
+      }
+
+      [DataMember( Name="CodBarAbtFchVencimiento", Order=3 )]
+      public string gxTpr_Codbarabtfchvencimiento
+      {
+         get {
+            return sdt.gxTpr_Codbarabtfchvencimiento ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarabtfchvencimiento = value;
+         }
+      }
+
+      [DataMember( Name="Codbarabtimpimponible", Order=4 )]
+      public string gxTpr_Codbarabtimpimponible
+      {
+         get {
+            return sdt.gxTpr_Codbarabtimpimponible ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarabtimpimponible = value;
+         }
+      }
+
+      [DataMember( Name="CodBarAbtImporte", Order=5 )]
+      public string gxTpr_Codbarabtimporte
+      {
+         get {
+            return sdt.gxTpr_Codbarabtimporte ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarabtimporte = value;
+         }
+      }
+
+      [DataMember( Name="CodBarAbtMoneda", Order=6 )]
+      public string gxTpr_Codbarabtmoneda
+      {
+         get {
+            return sdt.gxTpr_Codbarabtmoneda ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarabtmoneda = value;
+         }
+      }
+
+      [DataMember( Name="CodBarAbtMora", Order=7 )]
+      public string gxTpr_Codbarabtmora
+      {
+         get {
+            return sdt.gxTpr_Codbarabtmora ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarabtmora = value;
+         }
+      }
+
+      [DataMember( Name="CodBarAbtNroCliente", Order=8 )]
+      public string gxTpr_Codbarabtnrocliente
+      {
+         get {
+            return sdt.gxTpr_Codbarabtnrocliente ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarabtnrocliente = value;
+         }
+      }
+
+      [DataMember( Name="Codbarabtpagoeletronico", Order=9 )]
+      public string gxTpr_Codbarabtpagoeletronico
+      {
+         get {
+            return sdt.gxTpr_Codbarabtpagoeletronico ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarabtpagoeletronico = value;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -162,4 +163,112 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos_Codbarredpagnrocliente ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.Codbarras.Codbarredpagos" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="CodBarRedPagCodEmpresa", Order=0 )]
+      public string gxTpr_Codbarredpagcodempresa
+      {
+         get {
+            return sdt.gxTpr_Codbarredpagcodempresa ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarredpagcodempresa = value;
+         }
+      }
+
+      [DataMember( Name="CodBarRedPagFchVencimiento", Order=1 )]
+      public string gxTpr_Codbarredpagfchvencimiento
+      {
+         get {
+            return sdt.gxTpr_Codbarredpagfchvencimiento ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarredpagfchvencimiento = value;
+         }
+      }
+
+      [DataMember( Name="CodBarRedPagImpMinimo", Order=2 )]
+      public string gxTpr_Codbarredpagimpminimo
+      {
+         get {
+            return sdt.gxTpr_Codbarredpagimpminimo ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarredpagimpminimo = value;
+         }
+      }
+
+      [DataMember( Name="CodBarRedPagImpTotal", Order=3 )]
+      public string gxTpr_Codbarredpagimptotal
+      {
+         get {
+            return sdt.gxTpr_Codbarredpagimptotal ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarredpagimptotal = value;
+         }
+      }
+
+      [DataMember( Name="CodBarRedPagMoneda", Order=4 )]
+      public string gxTpr_Codbarredpagmoneda
+      {
+         get {
+            return sdt.gxTpr_Codbarredpagmoneda ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarredpagmoneda = value;
+         }
+      }
+
+      [DataMember( Name="CodBarRedPagNroCliente", Order=5 )]
+      public string gxTpr_Codbarredpagnrocliente
+      {
+         get {
+            return sdt.gxTpr_Codbarredpagnrocliente ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarredpagnrocliente = value;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -179,4 +180,124 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_Dscrcgvalordr ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.DRGItem" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_DRGItem>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_DRGItem psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="DscRcgCodDR", Order=0 )]
+      public string gxTpr_Dscrcgcoddr
+      {
+         get {
+            return sdt.gxTpr_Dscrcgcoddr ;
+         }
+
+         set {
+            sdt.gxTpr_Dscrcgcoddr = value;
+         }
+      }
+
+      [DataMember( Name="DscRcgGlosaDR", Order=1 )]
+      public string gxTpr_Dscrcgglosadr
+      {
+         get {
+            return sdt.gxTpr_Dscrcgglosadr ;
+         }
+
+         set {
+            sdt.gxTpr_Dscrcgglosadr = value;
+         }
+      }
+
+      [DataMember( Name="DscRcgIndFactDR", Order=2 )]
+      public string gxTpr_Dscrcgindfactdr
+      {
+         get {
+            return sdt.gxTpr_Dscrcgindfactdr ;
+         }
+
+         set {
+            sdt.gxTpr_Dscrcgindfactdr = value;
+         }
+      }
+
+      [DataMember( Name="DscRcgNroLinDR", Order=3 )]
+      public string gxTpr_Dscrcgnrolindr
+      {
+         get {
+            return sdt.gxTpr_Dscrcgnrolindr ;
+         }
+
+         set {
+            sdt.gxTpr_Dscrcgnrolindr = value;
+         }
+      }
+
+      [DataMember( Name="DscRcgTpoDR", Order=4 )]
+      public string gxTpr_Dscrcgtpodr
+      {
+         get {
+            return sdt.gxTpr_Dscrcgtpodr ;
+         }
+
+         set {
+            sdt.gxTpr_Dscrcgtpodr = value;
+         }
+      }
+
+      [DataMember( Name="DscRcgTpoMovDR", Order=5 )]
+      public string gxTpr_Dscrcgtpomovdr
+      {
+         get {
+            return sdt.gxTpr_Dscrcgtpomovdr ;
+         }
+
+         set {
+            sdt.gxTpr_Dscrcgtpomovdr = value;
+         }
+      }
+
+      [DataMember( Name="DscRcgValorDR", Order=6 )]
+      public string gxTpr_Dscrcgvalordr
+      {
+         get {
+            return sdt.gxTpr_Dscrcgvalordr ;
+         }
+
+         set {
+            sdt.gxTpr_Dscrcgvalordr = value;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_DRGItem sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_DRGItem)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_DRGItem() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -279,4 +280,196 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emitelefono2 ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.Emisor" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_Emisor_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_Emisor>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_Emisor_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Emisor_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_Emisor psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="EmiCiudad", Order=0 )]
+      public string gxTpr_Emiciudad
+      {
+         get {
+            return sdt.gxTpr_Emiciudad ;
+         }
+
+         set {
+            sdt.gxTpr_Emiciudad = value;
+         }
+      }
+
+      [DataMember( Name="EmiCodDGISucursal", Order=1 )]
+      public short gxTpr_Emicoddgisucursal
+      {
+         get {
+            return sdt.gxTpr_Emicoddgisucursal ;
+         }
+
+         set {
+            sdt.gxTpr_Emicoddgisucursal = value;
+         }
+      }
+
+      [DataMember( Name="EmiComercial", Order=2 )]
+      public string gxTpr_Emicomercial
+      {
+         get {
+            return sdt.gxTpr_Emicomercial ;
+         }
+
+         set {
+            sdt.gxTpr_Emicomercial = value;
+         }
+      }
+
+      [DataMember( Name="EmiCorreoEmisor", Order=3 )]
+      public string gxTpr_Emicorreoemisor
+      {
+         get {
+            return sdt.gxTpr_Emicorreoemisor ;
+         }
+
+         set {
+            sdt.gxTpr_Emicorreoemisor = value;
+         }
+      }
+
+      [DataMember( Name="EmiDepartamento", Order=4 )]
+      public string gxTpr_Emidepartamento
+      {
+         get {
+            return sdt.gxTpr_Emidepartamento ;
+         }
+
+         set {
+            sdt.gxTpr_Emidepartamento = value;
+         }
+      }
+
+      [DataMember( Name="EmiDomFiscal", Order=5 )]
+      public string gxTpr_Emidomfiscal
+      {
+         get {
+            return sdt.gxTpr_Emidomfiscal ;
+         }
+
+         set {
+            sdt.gxTpr_Emidomfiscal = value;
+         }
+      }
+
+      [DataMember( Name="EmiGiroEmis", Order=6 )]
+      public string gxTpr_Emigiroemis
+      {
+         get {
+            return sdt.gxTpr_Emigiroemis ;
+         }
+
+         set {
+            sdt.gxTpr_Emigiroemis = value;
+         }
+      }
+
+      [DataMember( Name="EmiInfAdicional", Order=7 )]
+      public string gxTpr_Emiinfadicional
+      {
+         get {
+            return sdt.gxTpr_Emiinfadicional ;
+         }
+
+         set {
+            sdt.gxTpr_Emiinfadicional = value;
+         }
+      }
+
+      [DataMember( Name="EmiRUT", Order=8 )]
+      public string gxTpr_Emirut
+      {
+         get {
+            return sdt.gxTpr_Emirut ;
+         }
+
+         set {
+            sdt.gxTpr_Emirut = value;
+         }
+      }
+
+      [DataMember( Name="EmiRznSoc", Order=9 )]
+      public string gxTpr_Emirznsoc
+      {
+         get {
+            return sdt.gxTpr_Emirznsoc ;
+         }
+
+         set {
+            sdt.gxTpr_Emirznsoc = value;
+         }
+      }
+
+      [DataMember( Name="EmiSucursal", Order=10 )]
+      public string gxTpr_Emisucursal
+      {
+         get {
+            return sdt.gxTpr_Emisucursal ;
+         }
+
+         set {
+            sdt.gxTpr_Emisucursal = value;
+         }
+      }
+
+      [DataMember( Name="EmiTelefono", Order=11 )]
+      public string gxTpr_Emitelefono
+      {
+         get {
+            return sdt.gxTpr_Emitelefono ;
+         }
+
+         set {
+            sdt.gxTpr_Emitelefono = value;
+         }
+      }
+
+      [DataMember( Name="EmiTelefono2", Order=12 )]
+      public string gxTpr_Emitelefono2
+      {
+         get {
+            return sdt.gxTpr_Emitelefono2 ;
+         }
+
+         set {
+            sdt.gxTpr_Emitelefono2 = value;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Emisor sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_Emisor)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_Emisor() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

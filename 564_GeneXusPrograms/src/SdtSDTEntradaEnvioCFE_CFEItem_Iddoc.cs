@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -757,4 +758,532 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Iddoc_Cfetpooperacion ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.Iddoc" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_Iddoc_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_Iddoc>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_Iddoc_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Iddoc_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_Iddoc psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="CAEApodo", Order=0 )]
+      public string gxTpr_Caeapodo
+      {
+         get {
+            return sdt.gxTpr_Caeapodo ;
+         }
+
+         set {
+            sdt.gxTpr_Caeapodo = value;
+         }
+      }
+
+      [DataMember( Name="CFEAcimaUI", Order=1 )]
+      public string gxTpr_Cfeacimaui
+      {
+         get {
+            return sdt.gxTpr_Cfeacimaui ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeacimaui = value;
+         }
+      }
+
+      [DataMember( Name="CFEAdenda", Order=2 )]
+      public string gxTpr_Cfeadenda
+      {
+         get {
+            return sdt.gxTpr_Cfeadenda ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeadenda = value;
+         }
+      }
+
+      [DataMember( Name="CFEAdendaImagen", Order=3 )]
+      public string gxTpr_Cfeadendaimagen
+      {
+         get {
+            return sdt.gxTpr_Cfeadendaimagen ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeadendaimagen = value;
+         }
+      }
+
+      [DataMember( Name="CFECAEEspecial", Order=4 )]
+      public string gxTpr_Cfecaeespecial
+      {
+         get {
+            return sdt.gxTpr_Cfecaeespecial ;
+         }
+
+         set {
+            sdt.gxTpr_Cfecaeespecial = value;
+         }
+      }
+
+      [DataMember( Name="CFECambio", Order=5 )]
+      public string gxTpr_Cfecambio
+      {
+         get {
+            return sdt.gxTpr_Cfecambio ;
+         }
+
+         set {
+            sdt.gxTpr_Cfecambio = value;
+         }
+      }
+
+      [DataMember( Name="CFECobranzaPropia", Order=6 )]
+      public string gxTpr_Cfecobranzapropia
+      {
+         get {
+            return sdt.gxTpr_Cfecobranzapropia ;
+         }
+
+         set {
+            sdt.gxTpr_Cfecobranzapropia = value;
+         }
+      }
+
+      [DataMember( Name="CFEDatosAvanzados", Order=7 )]
+      public string gxTpr_Cfedatosavanzados
+      {
+         get {
+            return sdt.gxTpr_Cfedatosavanzados ;
+         }
+
+         set {
+            sdt.gxTpr_Cfedatosavanzados = value;
+         }
+      }
+
+      [DataMember( Name="CFEEfectivo", Order=8 )]
+      public string gxTpr_Cfeefectivo
+      {
+         get {
+            return sdt.gxTpr_Cfeefectivo ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeefectivo = value;
+         }
+      }
+
+      [DataMember( Name="CFEExpClaVenta", Order=9 )]
+      public string gxTpr_Cfeexpclaventa
+      {
+         get {
+            return sdt.gxTpr_Cfeexpclaventa ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeexpclaventa = value;
+         }
+      }
+
+      [DataMember( Name="CFEExpModVenta", Order=10 )]
+      public string gxTpr_Cfeexpmodventa
+      {
+         get {
+            return sdt.gxTpr_Cfeexpmodventa ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeexpmodventa = value;
+         }
+      }
+
+      [DataMember( Name="CFEExpViaTransporte", Order=11 )]
+      public string gxTpr_Cfeexpviatransporte
+      {
+         get {
+            return sdt.gxTpr_Cfeexpviatransporte ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeexpviatransporte = value;
+         }
+      }
+
+      [DataMember( Name="CFEFchEmis", Order=12 )]
+      public string gxTpr_Cfefchemis
+      {
+         get {
+            return sdt.gxTpr_Cfefchemis ;
+         }
+
+         set {
+            sdt.gxTpr_Cfefchemis = value;
+         }
+      }
+
+      [DataMember( Name="CFEFchVenc", Order=13 )]
+      public string gxTpr_Cfefchvenc
+      {
+         get {
+            return sdt.gxTpr_Cfefchvenc ;
+         }
+
+         set {
+            sdt.gxTpr_Cfefchvenc = value;
+         }
+      }
+
+      [DataMember( Name="CFEFechaValor", Order=14 )]
+      public string gxTpr_Cfefechavalor
+      {
+         get {
+            return sdt.gxTpr_Cfefechavalor ;
+         }
+
+         set {
+            sdt.gxTpr_Cfefechavalor = value;
+         }
+      }
+
+      [DataMember( Name="CFEFmaPago", Order=15 )]
+      public string gxTpr_Cfefmapago
+      {
+         get {
+            return sdt.gxTpr_Cfefmapago ;
+         }
+
+         set {
+            sdt.gxTpr_Cfefmapago = value;
+         }
+      }
+
+      [DataMember( Name="CFEIdCompra", Order=16 )]
+      public string gxTpr_Cfeidcompra
+      {
+         get {
+            return sdt.gxTpr_Cfeidcompra ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeidcompra = value;
+         }
+      }
+
+      [DataMember( Name="CFEIdCompraApodo", Order=17 )]
+      public string gxTpr_Cfeidcompraapodo
+      {
+         get {
+            return sdt.gxTpr_Cfeidcompraapodo ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeidcompraapodo = value;
+         }
+      }
+
+      [DataMember( Name="CFEImp", Order=18 )]
+      public string gxTpr_Cfeimp
+      {
+         get {
+            return sdt.gxTpr_Cfeimp ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeimp = value;
+         }
+      }
+
+      [DataMember( Name="CFEImpCantidad", Order=19 )]
+      public string gxTpr_Cfeimpcantidad
+      {
+         get {
+            return sdt.gxTpr_Cfeimpcantidad ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeimpcantidad = value;
+         }
+      }
+
+      [DataMember( Name="CFEImpFormato", Order=20 )]
+      public string gxTpr_Cfeimpformato
+      {
+         get {
+            return sdt.gxTpr_Cfeimpformato ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeimpformato = value;
+         }
+      }
+
+      [DataMember( Name="CFEImpresora", Order=21 )]
+      public string gxTpr_Cfeimpresora
+      {
+         get {
+            return sdt.gxTpr_Cfeimpresora ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeimpresora = value;
+         }
+      }
+
+      [DataMember( Name="CFEIndCompraME", Order=22 )]
+      public string gxTpr_Cfeindcomprame
+      {
+         get {
+            return sdt.gxTpr_Cfeindcomprame ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeindcomprame = value;
+         }
+      }
+
+      [DataMember( Name="CFEInfAdicional", Order=23 )]
+      public string gxTpr_Cfeinfadicional
+      {
+         get {
+            return sdt.gxTpr_Cfeinfadicional ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeinfadicional = value;
+         }
+      }
+
+      [DataMember( Name="CFEIvaAlDia", Order=24 )]
+      public string gxTpr_Cfeivaaldia
+      {
+         get {
+            return sdt.gxTpr_Cfeivaaldia ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeivaaldia = value;
+         }
+      }
+
+      [DataMember( Name="CFEMntBruto", Order=25 )]
+      public string gxTpr_Cfemntbruto
+      {
+         get {
+            return sdt.gxTpr_Cfemntbruto ;
+         }
+
+         set {
+            sdt.gxTpr_Cfemntbruto = value;
+         }
+      }
+
+      [DataMember( Name="Cfenombrelogo", Order=26 )]
+      public string gxTpr_Cfenombrelogo
+      {
+         get {
+            return sdt.gxTpr_Cfenombrelogo ;
+         }
+
+         set {
+            sdt.gxTpr_Cfenombrelogo = value;
+         }
+      }
+
+      [DataMember( Name="CFENro", Order=27 )]
+      public string gxTpr_Cfenro
+      {
+         get {
+            return sdt.gxTpr_Cfenro ;
+         }
+
+         set {
+            sdt.gxTpr_Cfenro = value;
+         }
+      }
+
+      [DataMember( Name="CFENumReferencia", Order=28 )]
+      public string gxTpr_Cfenumreferencia
+      {
+         get {
+            return sdt.gxTpr_Cfenumreferencia ;
+         }
+
+         set {
+            sdt.gxTpr_Cfenumreferencia = value;
+         }
+      }
+
+      [DataMember( Name="Cfeomitirvaloresremexp", Order=29 )]
+      public string gxTpr_Cfeomitirvaloresremexp
+      {
+         get {
+            return sdt.gxTpr_Cfeomitirvaloresremexp ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeomitirvaloresremexp = value;
+         }
+      }
+
+      [DataMember( Name="CFEPagoCuentaTerceros", Order=30 )]
+      public string gxTpr_Cfepagocuentaterceros
+      {
+         get {
+            return sdt.gxTpr_Cfepagocuentaterceros ;
+         }
+
+         set {
+            sdt.gxTpr_Cfepagocuentaterceros = value;
+         }
+      }
+
+      [DataMember( Name="CFEPeriodoDesde", Order=31 )]
+      public string gxTpr_Cfeperiododesde
+      {
+         get {
+            return sdt.gxTpr_Cfeperiododesde ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeperiododesde = value;
+         }
+      }
+
+      [DataMember( Name="CFEPeriodoHasta", Order=32 )]
+      public string gxTpr_Cfeperiodohasta
+      {
+         get {
+            return sdt.gxTpr_Cfeperiodohasta ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeperiodohasta = value;
+         }
+      }
+
+      [DataMember( Name="CFEPesoTotal", Order=33 )]
+      public string gxTpr_Cfepesototal
+      {
+         get {
+            return sdt.gxTpr_Cfepesototal ;
+         }
+
+         set {
+            sdt.gxTpr_Cfepesototal = value;
+         }
+      }
+
+      [DataMember( Name="CFEQrCode", Order=34 )]
+      public string gxTpr_Cfeqrcode
+      {
+         get {
+            return sdt.gxTpr_Cfeqrcode ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeqrcode = value;
+         }
+      }
+
+      [DataMember( Name="CFERepImpresa", Order=35 )]
+      public string gxTpr_Cferepimpresa
+      {
+         get {
+            return sdt.gxTpr_Cferepimpresa ;
+         }
+
+         set {
+            sdt.gxTpr_Cferepimpresa = value;
+         }
+      }
+
+      [DataMember( Name="CFESecretoProfesional", Order=36 )]
+      public string gxTpr_Cfesecretoprofesional
+      {
+         get {
+            return sdt.gxTpr_Cfesecretoprofesional ;
+         }
+
+         set {
+            sdt.gxTpr_Cfesecretoprofesional = value;
+         }
+      }
+
+      [DataMember( Name="CFESerie", Order=37 )]
+      public string gxTpr_Cfeserie
+      {
+         get {
+            return sdt.gxTpr_Cfeserie ;
+         }
+
+         set {
+            sdt.gxTpr_Cfeserie = value;
+         }
+      }
+
+      [DataMember( Name="CFETipoCFE", Order=38 )]
+      public string gxTpr_Cfetipocfe
+      {
+         get {
+            return sdt.gxTpr_Cfetipocfe ;
+         }
+
+         set {
+            sdt.gxTpr_Cfetipocfe = value;
+         }
+      }
+
+      [DataMember( Name="CFETipoTraslado", Order=39 )]
+      public string gxTpr_Cfetipotraslado
+      {
+         get {
+            return sdt.gxTpr_Cfetipotraslado ;
+         }
+
+         set {
+            sdt.gxTpr_Cfetipotraslado = value;
+         }
+      }
+
+      [DataMember( Name="CFETpoOperacion", Order=40 )]
+      public string gxTpr_Cfetpooperacion
+      {
+         get {
+            return sdt.gxTpr_Cfetpooperacion ;
+         }
+
+         set {
+            sdt.gxTpr_Cfetpooperacion = value;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Iddoc sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_Iddoc)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_Iddoc() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -373,4 +374,244 @@ namespace GeneXus.Programs
       protected GXBaseCollection<SdtSDTEntradaEnvioCFE_CFEItem_Item_SubRecargoItem> gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_Subrecargo=null ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.Item" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_Item_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_Item>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_Item_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Item_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_Item psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="CodItem", Order=0, EmitDefaultValue=false)]
+      public GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_Item_CodItemItem_RESTInterface> gxTpr_Coditem
+      {
+         get {
+            return new GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_Item_CodItemItem_RESTInterface>(sdt.gxTpr_Coditem) ;
+         }
+
+         set {
+            value.LoadCollection(sdt.gxTpr_Coditem);
+         }
+      }
+
+      [DataMember( Name="IteCantidad", Order=1 )]
+      public string gxTpr_Itecantidad
+      {
+         get {
+            return sdt.gxTpr_Itecantidad ;
+         }
+
+         set {
+            sdt.gxTpr_Itecantidad = value;
+         }
+      }
+
+      [DataMember( Name="IteDescuentoMonto", Order=2 )]
+      public string gxTpr_Itedescuentomonto
+      {
+         get {
+            return sdt.gxTpr_Itedescuentomonto ;
+         }
+
+         set {
+            sdt.gxTpr_Itedescuentomonto = value;
+         }
+      }
+
+      [DataMember( Name="IteDescuentoPct", Order=3 )]
+      public string gxTpr_Itedescuentopct
+      {
+         get {
+            return sdt.gxTpr_Itedescuentopct ;
+         }
+
+         set {
+            sdt.gxTpr_Itedescuentopct = value;
+         }
+      }
+
+      [DataMember( Name="IteDscItem", Order=4 )]
+      public string gxTpr_Itedscitem
+      {
+         get {
+            return sdt.gxTpr_Itedscitem ;
+         }
+
+         set {
+            sdt.gxTpr_Itedscitem = value;
+         }
+      }
+
+      [DataMember( Name="IteIndAgenteResp", Order=5 )]
+      public string gxTpr_Iteindagenteresp
+      {
+         get {
+            return sdt.gxTpr_Iteindagenteresp ;
+         }
+
+         set {
+            sdt.gxTpr_Iteindagenteresp = value;
+         }
+      }
+
+      [DataMember( Name="IteIndFact", Order=6 )]
+      public string gxTpr_Iteindfact
+      {
+         get {
+            return sdt.gxTpr_Iteindfact ;
+         }
+
+         set {
+            sdt.gxTpr_Iteindfact = value;
+         }
+      }
+
+      [DataMember( Name="IteMontoItem", Order=7 )]
+      public string gxTpr_Itemontoitem
+      {
+         get {
+            return sdt.gxTpr_Itemontoitem ;
+         }
+
+         set {
+            sdt.gxTpr_Itemontoitem = value;
+         }
+      }
+
+      [DataMember( Name="IteNCM", Order=8 )]
+      public string gxTpr_Itencm
+      {
+         get {
+            return sdt.gxTpr_Itencm ;
+         }
+
+         set {
+            sdt.gxTpr_Itencm = value;
+         }
+      }
+
+      [DataMember( Name="IteNomItem", Order=9 )]
+      public string gxTpr_Itenomitem
+      {
+         get {
+            return sdt.gxTpr_Itenomitem ;
+         }
+
+         set {
+            sdt.gxTpr_Itenomitem = value;
+         }
+      }
+
+      [DataMember( Name="ItePrecioUnitario", Order=10 )]
+      public string gxTpr_Itepreciounitario
+      {
+         get {
+            return sdt.gxTpr_Itepreciounitario ;
+         }
+
+         set {
+            sdt.gxTpr_Itepreciounitario = value;
+         }
+      }
+
+      [DataMember( Name="IteRecargoMnt", Order=11 )]
+      public string gxTpr_Iterecargomnt
+      {
+         get {
+            return sdt.gxTpr_Iterecargomnt ;
+         }
+
+         set {
+            sdt.gxTpr_Iterecargomnt = value;
+         }
+      }
+
+      [DataMember( Name="IteRecargoPct", Order=12 )]
+      public string gxTpr_Iterecargopct
+      {
+         get {
+            return sdt.gxTpr_Iterecargopct ;
+         }
+
+         set {
+            sdt.gxTpr_Iterecargopct = value;
+         }
+      }
+
+      [DataMember( Name="IteUniMed", Order=13 )]
+      public string gxTpr_Iteunimed
+      {
+         get {
+            return sdt.gxTpr_Iteunimed ;
+         }
+
+         set {
+            sdt.gxTpr_Iteunimed = value;
+         }
+      }
+
+      [DataMember( Name="RetencPercep", Order=14, EmitDefaultValue=false)]
+      public GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_RESTInterface> gxTpr_Retencpercep
+      {
+         get {
+            return new GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_RESTInterface>(sdt.gxTpr_Retencpercep) ;
+         }
+
+         set {
+            value.LoadCollection(sdt.gxTpr_Retencpercep);
+         }
+      }
+
+      [DataMember( Name="SubDescuento", Order=15, EmitDefaultValue=false)]
+      public GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_Item_SubDescuentoItem_RESTInterface> gxTpr_Subdescuento
+      {
+         get {
+            return new GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_Item_SubDescuentoItem_RESTInterface>(sdt.gxTpr_Subdescuento) ;
+         }
+
+         set {
+            value.LoadCollection(sdt.gxTpr_Subdescuento);
+         }
+      }
+
+      [DataMember( Name="SubRecargo", Order=16, EmitDefaultValue=false)]
+      public GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_Item_SubRecargoItem_RESTInterface> gxTpr_Subrecargo
+      {
+         get {
+            return new GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_Item_SubRecargoItem_RESTInterface>(sdt.gxTpr_Subrecargo) ;
+         }
+
+         set {
+            value.LoadCollection(sdt.gxTpr_Subrecargo);
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Item sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_Item)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_Item() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -94,4 +95,64 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_CodItemItem_Itecoditpocod ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.Item.CodItemItem" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_Item_CodItemItem_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_Item_CodItemItem>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_Item_CodItemItem_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Item_CodItemItem_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_Item_CodItemItem psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="IteCodiCod", Order=0 )]
+      public string gxTpr_Itecodicod
+      {
+         get {
+            return sdt.gxTpr_Itecodicod ;
+         }
+
+         set {
+            sdt.gxTpr_Itecodicod = value;
+         }
+      }
+
+      [DataMember( Name="IteCodiTpoCod", Order=1 )]
+      public string gxTpr_Itecoditpocod
+      {
+         get {
+            return sdt.gxTpr_Itecoditpocod ;
+         }
+
+         set {
+            sdt.gxTpr_Itecoditpocod = value;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Item_CodItemItem sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_Item_CodItemItem)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_Item_CodItemItem() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

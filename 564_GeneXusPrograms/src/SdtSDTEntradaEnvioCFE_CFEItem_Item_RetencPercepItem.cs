@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -179,4 +180,124 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_Iteretpercvalretperc ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.Item.RetencPercepItem" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="IteRetPerc", Order=0 )]
+      public string gxTpr_Iteretperc
+      {
+         get {
+            return sdt.gxTpr_Iteretperc ;
+         }
+
+         set {
+            sdt.gxTpr_Iteretperc = value;
+         }
+      }
+
+      [DataMember( Name="IteRetPercCodRet", Order=1 )]
+      public string gxTpr_Iteretperccodret
+      {
+         get {
+            return sdt.gxTpr_Iteretperccodret ;
+         }
+
+         set {
+            sdt.gxTpr_Iteretperccodret = value;
+         }
+      }
+
+      [DataMember( Name="IteRetPercDscRet", Order=2 )]
+      public string gxTpr_Iteretpercdscret
+      {
+         get {
+            return sdt.gxTpr_Iteretpercdscret ;
+         }
+
+         set {
+            sdt.gxTpr_Iteretpercdscret = value;
+         }
+      }
+
+      [DataMember( Name="IteRetPercInfoAdicional", Order=3 )]
+      public string gxTpr_Iteretpercinfoadicional
+      {
+         get {
+            return sdt.gxTpr_Iteretpercinfoadicional ;
+         }
+
+         set {
+            sdt.gxTpr_Iteretpercinfoadicional = value;
+         }
+      }
+
+      [DataMember( Name="IteRetPercMntSujetoaRet", Order=4 )]
+      public string gxTpr_Iteretpercmntsujetoaret
+      {
+         get {
+            return sdt.gxTpr_Iteretpercmntsujetoaret ;
+         }
+
+         set {
+            sdt.gxTpr_Iteretpercmntsujetoaret = value;
+         }
+      }
+
+      [DataMember( Name="IteRetPercTasa", Order=5 )]
+      public string gxTpr_Iteretperctasa
+      {
+         get {
+            return sdt.gxTpr_Iteretperctasa ;
+         }
+
+         set {
+            sdt.gxTpr_Iteretperctasa = value;
+         }
+      }
+
+      [DataMember( Name="IteRetPercValRetPerc", Order=6 )]
+      public string gxTpr_Iteretpercvalretperc
+      {
+         get {
+            return sdt.gxTpr_Iteretpercvalretperc ;
+         }
+
+         set {
+            sdt.gxTpr_Iteretpercvalretperc = value;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -94,4 +95,64 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_SubDescuentoItem_Subdescdescval ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.Item.SubDescuentoItem" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_Item_SubDescuentoItem_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_Item_SubDescuentoItem>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_Item_SubDescuentoItem_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Item_SubDescuentoItem_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_Item_SubDescuentoItem psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="SubDescDescTipo", Order=0 )]
+      public string gxTpr_Subdescdesctipo
+      {
+         get {
+            return sdt.gxTpr_Subdescdesctipo ;
+         }
+
+         set {
+            sdt.gxTpr_Subdescdesctipo = value;
+         }
+      }
+
+      [DataMember( Name="SubDescDescVal", Order=1 )]
+      public string gxTpr_Subdescdescval
+      {
+         get {
+            return sdt.gxTpr_Subdescdescval ;
+         }
+
+         set {
+            sdt.gxTpr_Subdescdescval = value;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Item_SubDescuentoItem sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_Item_SubDescuentoItem)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_Item_SubDescuentoItem() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

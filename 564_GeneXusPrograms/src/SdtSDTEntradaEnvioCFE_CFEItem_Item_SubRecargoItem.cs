@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -94,4 +95,64 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_SubRecargoItem_Subrecarecargoval ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.Item.SubRecargoItem" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_Item_SubRecargoItem_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_Item_SubRecargoItem>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_Item_SubRecargoItem_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Item_SubRecargoItem_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_Item_SubRecargoItem psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="SubRecaRecargoTipo", Order=0 )]
+      public string gxTpr_Subrecarecargotipo
+      {
+         get {
+            return sdt.gxTpr_Subrecarecargotipo ;
+         }
+
+         set {
+            sdt.gxTpr_Subrecarecargotipo = value;
+         }
+      }
+
+      [DataMember( Name="SubRecaRecargoVal", Order=1 )]
+      public string gxTpr_Subrecarecargoval
+      {
+         get {
+            return sdt.gxTpr_Subrecarecargoval ;
+         }
+
+         set {
+            sdt.gxTpr_Subrecarecargoval = value;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Item_SubRecargoItem sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_Item_SubRecargoItem)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_Item_SubRecargoItem() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

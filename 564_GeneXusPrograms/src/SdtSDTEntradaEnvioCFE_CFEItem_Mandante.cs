@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -162,4 +163,112 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mandante_Mndtipdocdsc ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.Mandante" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_Mandante_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_Mandante>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_Mandante_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Mandante_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_Mandante psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="MndCodPais", Order=0 )]
+      public string gxTpr_Mndcodpais
+      {
+         get {
+            return sdt.gxTpr_Mndcodpais ;
+         }
+
+         set {
+            sdt.gxTpr_Mndcodpais = value;
+         }
+      }
+
+      [DataMember( Name="MndEncriptar", Order=1 )]
+      public string gxTpr_Mndencriptar
+      {
+         get {
+            return sdt.gxTpr_Mndencriptar ;
+         }
+
+         set {
+            sdt.gxTpr_Mndencriptar = value;
+         }
+      }
+
+      [DataMember( Name="MndNroDocumento", Order=2 )]
+      public string gxTpr_Mndnrodocumento
+      {
+         get {
+            return sdt.gxTpr_Mndnrodocumento ;
+         }
+
+         set {
+            sdt.gxTpr_Mndnrodocumento = value;
+         }
+      }
+
+      [DataMember( Name="MndRazSocial", Order=3 )]
+      public string gxTpr_Mndrazsocial
+      {
+         get {
+            return sdt.gxTpr_Mndrazsocial ;
+         }
+
+         set {
+            sdt.gxTpr_Mndrazsocial = value;
+         }
+      }
+
+      [DataMember( Name="MndTipDoc", Order=4 )]
+      public string gxTpr_Mndtipdoc
+      {
+         get {
+            return sdt.gxTpr_Mndtipdoc ;
+         }
+
+         set {
+            sdt.gxTpr_Mndtipdoc = value;
+         }
+      }
+
+      [DataMember( Name="MndTipDocDsc", Order=5 )]
+      public string gxTpr_Mndtipdocdsc
+      {
+         get {
+            return sdt.gxTpr_Mndtipdocdsc ;
+         }
+
+         set {
+            sdt.gxTpr_Mndtipdocdsc = value;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Mandante sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_Mandante)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_Mandante() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -145,4 +146,100 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem_Medpagvalorpago ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.MediosPagoItem" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="MedPagCodMP", Order=0 )]
+      public string gxTpr_Medpagcodmp
+      {
+         get {
+            return sdt.gxTpr_Medpagcodmp ;
+         }
+
+         set {
+            sdt.gxTpr_Medpagcodmp = value;
+         }
+      }
+
+      [DataMember( Name="MedPagGlosaMP", Order=1 )]
+      public string gxTpr_Medpagglosamp
+      {
+         get {
+            return sdt.gxTpr_Medpagglosamp ;
+         }
+
+         set {
+            sdt.gxTpr_Medpagglosamp = value;
+         }
+      }
+
+      [DataMember( Name="MedPagNroLinMP", Order=2 )]
+      public string gxTpr_Medpagnrolinmp
+      {
+         get {
+            return sdt.gxTpr_Medpagnrolinmp ;
+         }
+
+         set {
+            sdt.gxTpr_Medpagnrolinmp = value;
+         }
+      }
+
+      [DataMember( Name="MedPagOrdenMP", Order=3 )]
+      public string gxTpr_Medpagordenmp
+      {
+         get {
+            return sdt.gxTpr_Medpagordenmp ;
+         }
+
+         set {
+            sdt.gxTpr_Medpagordenmp = value;
+         }
+      }
+
+      [DataMember( Name="MedPagValorPago", Order=4 )]
+      public string gxTpr_Medpagvalorpago
+      {
+         get {
+            return sdt.gxTpr_Medpagvalorpago ;
+         }
+
+         set {
+            sdt.gxTpr_Medpagvalorpago = value;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -145,4 +146,100 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia_Prmtipdocumento ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.Propietariomercaderia" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="PrmCodPais", Order=0 )]
+      public string gxTpr_Prmcodpais
+      {
+         get {
+            return sdt.gxTpr_Prmcodpais ;
+         }
+
+         set {
+            sdt.gxTpr_Prmcodpais = value;
+         }
+      }
+
+      [DataMember( Name="PrmNroDocumento", Order=1 )]
+      public string gxTpr_Prmnrodocumento
+      {
+         get {
+            return sdt.gxTpr_Prmnrodocumento ;
+         }
+
+         set {
+            sdt.gxTpr_Prmnrodocumento = value;
+         }
+      }
+
+      [DataMember( Name="PrmRznSocial", Order=2 )]
+      public string gxTpr_Prmrznsocial
+      {
+         get {
+            return sdt.gxTpr_Prmrznsocial ;
+         }
+
+         set {
+            sdt.gxTpr_Prmrznsocial = value;
+         }
+      }
+
+      [DataMember( Name="PrmTipDocDsc", Order=3 )]
+      public string gxTpr_Prmtipdocdsc
+      {
+         get {
+            return sdt.gxTpr_Prmtipdocdsc ;
+         }
+
+         set {
+            sdt.gxTpr_Prmtipdocdsc = value;
+         }
+      }
+
+      [DataMember( Name="PrmTipDocumento", Order=4 )]
+      public string gxTpr_Prmtipdocumento
+      {
+         get {
+            return sdt.gxTpr_Prmtipdocumento ;
+         }
+
+         set {
+            sdt.gxTpr_Prmtipdocumento = value;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -298,4 +299,208 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcptipodocrecep ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.Receptor" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_Receptor_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_Receptor>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_Receptor_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Receptor_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_Receptor psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="RcpCiudadRecep", Order=0 )]
+      public string gxTpr_Rcpciudadrecep
+      {
+         get {
+            return sdt.gxTpr_Rcpciudadrecep ;
+         }
+
+         set {
+            sdt.gxTpr_Rcpciudadrecep = value;
+         }
+      }
+
+      [DataMember( Name="RcpCodPaisRecep", Order=1 )]
+      public string gxTpr_Rcpcodpaisrecep
+      {
+         get {
+            return sdt.gxTpr_Rcpcodpaisrecep ;
+         }
+
+         set {
+            sdt.gxTpr_Rcpcodpaisrecep = value;
+         }
+      }
+
+      [DataMember( Name="RcpCorreoRecep", Order=2 )]
+      public string gxTpr_Rcpcorreorecep
+      {
+         get {
+            return sdt.gxTpr_Rcpcorreorecep ;
+         }
+
+         set {
+            sdt.gxTpr_Rcpcorreorecep = value;
+         }
+      }
+
+      [DataMember( Name="RcpCP", Order=3 )]
+      public string gxTpr_Rcpcp
+      {
+         get {
+            return sdt.gxTpr_Rcpcp ;
+         }
+
+         set {
+            sdt.gxTpr_Rcpcp = value;
+         }
+      }
+
+      [DataMember( Name="RcpDeptoRecep", Order=4 )]
+      public string gxTpr_Rcpdeptorecep
+      {
+         get {
+            return sdt.gxTpr_Rcpdeptorecep ;
+         }
+
+         set {
+            sdt.gxTpr_Rcpdeptorecep = value;
+         }
+      }
+
+      [DataMember( Name="RcpDirPaisRecep", Order=5 )]
+      public string gxTpr_Rcpdirpaisrecep
+      {
+         get {
+            return sdt.gxTpr_Rcpdirpaisrecep ;
+         }
+
+         set {
+            sdt.gxTpr_Rcpdirpaisrecep = value;
+         }
+      }
+
+      [DataMember( Name="RcpDirRecep", Order=6 )]
+      public string gxTpr_Rcpdirrecep
+      {
+         get {
+            return sdt.gxTpr_Rcpdirrecep ;
+         }
+
+         set {
+            sdt.gxTpr_Rcpdirrecep = value;
+         }
+      }
+
+      [DataMember( Name="RcpDocRecep", Order=7 )]
+      public string gxTpr_Rcpdocrecep
+      {
+         get {
+            return sdt.gxTpr_Rcpdocrecep ;
+         }
+
+         set {
+            sdt.gxTpr_Rcpdocrecep = value;
+         }
+      }
+
+      [DataMember( Name="RcpDstEntregaRecep", Order=8 )]
+      public string gxTpr_Rcpdstentregarecep
+      {
+         get {
+            return sdt.gxTpr_Rcpdstentregarecep ;
+         }
+
+         set {
+            sdt.gxTpr_Rcpdstentregarecep = value;
+         }
+      }
+
+      [DataMember( Name="RcpEmlArchivos", Order=9 )]
+      public string gxTpr_Rcpemlarchivos
+      {
+         get {
+            return sdt.gxTpr_Rcpemlarchivos ;
+         }
+
+         set {
+            sdt.gxTpr_Rcpemlarchivos = value;
+         }
+      }
+
+      [DataMember( Name="RcpInfAdiRecep", Order=10 )]
+      public string gxTpr_Rcpinfadirecep
+      {
+         get {
+            return sdt.gxTpr_Rcpinfadirecep ;
+         }
+
+         set {
+            sdt.gxTpr_Rcpinfadirecep = value;
+         }
+      }
+
+      [DataMember( Name="RcpRznSocRecep", Order=11 )]
+      public string gxTpr_Rcprznsocrecep
+      {
+         get {
+            return sdt.gxTpr_Rcprznsocrecep ;
+         }
+
+         set {
+            sdt.gxTpr_Rcprznsocrecep = value;
+         }
+      }
+
+      [DataMember( Name="RcpTipoDocDscRecep", Order=12 )]
+      public string gxTpr_Rcptipodocdscrecep
+      {
+         get {
+            return sdt.gxTpr_Rcptipodocdscrecep ;
+         }
+
+         set {
+            sdt.gxTpr_Rcptipodocdscrecep = value;
+         }
+      }
+
+      [DataMember( Name="RcpTipoDocRecep", Order=13 )]
+      public string gxTpr_Rcptipodocrecep
+      {
+         get {
+            return sdt.gxTpr_Rcptipodocrecep ;
+         }
+
+         set {
+            sdt.gxTpr_Rcptipodocrecep = value;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Receptor sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_Receptor)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_Receptor() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -226,4 +227,160 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_Reftpomonedaref ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.ReferenciaItem" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="RefFechaCFEref", Order=0 )]
+      public string gxTpr_Reffechacferef
+      {
+         get {
+            return sdt.gxTpr_Reffechacferef ;
+         }
+
+         set {
+            sdt.gxTpr_Reffechacferef = value;
+         }
+      }
+
+      [DataMember( Name="RefIndGlobal", Order=1 )]
+      public string gxTpr_Refindglobal
+      {
+         get {
+            return sdt.gxTpr_Refindglobal ;
+         }
+
+         set {
+            sdt.gxTpr_Refindglobal = value;
+         }
+      }
+
+      [DataMember( Name="Refmontoref", Order=2 )]
+      public decimal gxTpr_Refmontoref
+      {
+         get {
+            return sdt.gxTpr_Refmontoref ;
+         }
+
+         set {
+            sdt.gxTpr_Refmontoref = value;
+         }
+      }
+
+      [DataMember( Name="RefNroCFERef", Order=3 )]
+      public string gxTpr_Refnrocferef
+      {
+         get {
+            return sdt.gxTpr_Refnrocferef ;
+         }
+
+         set {
+            sdt.gxTpr_Refnrocferef = value;
+         }
+      }
+
+      [DataMember( Name="RefNroLinRef", Order=4 )]
+      public string gxTpr_Refnrolinref
+      {
+         get {
+            return sdt.gxTpr_Refnrolinref ;
+         }
+
+         set {
+            sdt.gxTpr_Refnrolinref = value;
+         }
+      }
+
+      [DataMember( Name="RefRazonRef", Order=5 )]
+      public string gxTpr_Refrazonref
+      {
+         get {
+            return sdt.gxTpr_Refrazonref ;
+         }
+
+         set {
+            sdt.gxTpr_Refrazonref = value;
+         }
+      }
+
+      [DataMember( Name="RefSerie", Order=6 )]
+      public string gxTpr_Refserie
+      {
+         get {
+            return sdt.gxTpr_Refserie ;
+         }
+
+         set {
+            sdt.gxTpr_Refserie = value;
+         }
+      }
+
+      [DataMember( Name="Reftipcambioref", Order=7 )]
+      public decimal gxTpr_Reftipcambioref
+      {
+         get {
+            return sdt.gxTpr_Reftipcambioref ;
+         }
+
+         set {
+            sdt.gxTpr_Reftipcambioref = value;
+         }
+      }
+
+      [DataMember( Name="RefTpoDocRef", Order=8 )]
+      public string gxTpr_Reftpodocref
+      {
+         get {
+            return sdt.gxTpr_Reftpodocref ;
+         }
+
+         set {
+            sdt.gxTpr_Reftpodocref = value;
+         }
+      }
+
+      [DataMember( Name="Reftpomonedaref", Order=9 )]
+      public string gxTpr_Reftpomonedaref
+      {
+         get {
+            return sdt.gxTpr_Reftpomonedaref ;
+         }
+
+         set {
+            sdt.gxTpr_Reftpomonedaref = value;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

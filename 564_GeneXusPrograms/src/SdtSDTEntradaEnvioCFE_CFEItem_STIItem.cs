@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -128,4 +129,88 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTEntradaEnvioCFE_CFEItem_STIItem_Subtotvalsubtotsti ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.STIItem" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_STIItem_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_STIItem>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_STIItem_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_STIItem_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_STIItem psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="SubTotGlosaSTI", Order=0 )]
+      public string gxTpr_Subtotglosasti
+      {
+         get {
+            return sdt.gxTpr_Subtotglosasti ;
+         }
+
+         set {
+            sdt.gxTpr_Subtotglosasti = value;
+         }
+      }
+
+      [DataMember( Name="SubTotNroSTI", Order=1 )]
+      public string gxTpr_Subtotnrosti
+      {
+         get {
+            return sdt.gxTpr_Subtotnrosti ;
+         }
+
+         set {
+            sdt.gxTpr_Subtotnrosti = value;
+         }
+      }
+
+      [DataMember( Name="SubTotOrdenSTI", Order=2 )]
+      public string gxTpr_Subtotordensti
+      {
+         get {
+            return sdt.gxTpr_Subtotordensti ;
+         }
+
+         set {
+            sdt.gxTpr_Subtotordensti = value;
+         }
+      }
+
+      [DataMember( Name="SubTotValSubtotSTI", Order=3 )]
+      public string gxTpr_Subtotvalsubtotsti
+      {
+         get {
+            return sdt.gxTpr_Subtotvalsubtotsti ;
+         }
+
+         set {
+            sdt.gxTpr_Subtotvalsubtotsti = value;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_STIItem sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_STIItem)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_STIItem() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

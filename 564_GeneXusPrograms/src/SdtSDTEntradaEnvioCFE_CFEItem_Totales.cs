@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -406,4 +407,280 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales_Tottpomoneda ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.Totales" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_Totales_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_Totales>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_Totales_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Totales_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_Totales psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="RetencPercepTot", Order=0, EmitDefaultValue=false)]
+      public GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_Totales_RetencPercepTotItem_RESTInterface> gxTpr_Retencperceptot
+      {
+         get {
+            return new GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_Totales_RetencPercepTotItem_RESTInterface>(sdt.gxTpr_Retencperceptot) ;
+         }
+
+         set {
+            value.LoadCollection(sdt.gxTpr_Retencperceptot);
+         }
+      }
+
+      [DataMember( Name="TotIVATasaBasica", Order=1 )]
+      public string gxTpr_Totivatasabasica
+      {
+         get {
+            return sdt.gxTpr_Totivatasabasica ;
+         }
+
+         set {
+            sdt.gxTpr_Totivatasabasica = value;
+         }
+      }
+
+      [DataMember( Name="TotIVATasaMin", Order=2 )]
+      public string gxTpr_Totivatasamin
+      {
+         get {
+            return sdt.gxTpr_Totivatasamin ;
+         }
+
+         set {
+            sdt.gxTpr_Totivatasamin = value;
+         }
+      }
+
+      [DataMember( Name="TotMntCreditoFiscal", Order=3 )]
+      public string gxTpr_Totmntcreditofiscal
+      {
+         get {
+            return sdt.gxTpr_Totmntcreditofiscal ;
+         }
+
+         set {
+            sdt.gxTpr_Totmntcreditofiscal = value;
+         }
+      }
+
+      [DataMember( Name="TotMntExpoyAsim", Order=4 )]
+      public string gxTpr_Totmntexpoyasim
+      {
+         get {
+            return sdt.gxTpr_Totmntexpoyasim ;
+         }
+
+         set {
+            sdt.gxTpr_Totmntexpoyasim = value;
+         }
+      }
+
+      [DataMember( Name="TotMntImpuestoPerc", Order=5 )]
+      public string gxTpr_Totmntimpuestoperc
+      {
+         get {
+            return sdt.gxTpr_Totmntimpuestoperc ;
+         }
+
+         set {
+            sdt.gxTpr_Totmntimpuestoperc = value;
+         }
+      }
+
+      [DataMember( Name="TotMntIVaenSusp", Order=6 )]
+      public string gxTpr_Totmntivaensusp
+      {
+         get {
+            return sdt.gxTpr_Totmntivaensusp ;
+         }
+
+         set {
+            sdt.gxTpr_Totmntivaensusp = value;
+         }
+      }
+
+      [DataMember( Name="TotMntIVAOtra", Order=7 )]
+      public string gxTpr_Totmntivaotra
+      {
+         get {
+            return sdt.gxTpr_Totmntivaotra ;
+         }
+
+         set {
+            sdt.gxTpr_Totmntivaotra = value;
+         }
+      }
+
+      [DataMember( Name="TotMntIVATasaBasica", Order=8 )]
+      public string gxTpr_Totmntivatasabasica
+      {
+         get {
+            return sdt.gxTpr_Totmntivatasabasica ;
+         }
+
+         set {
+            sdt.gxTpr_Totmntivatasabasica = value;
+         }
+      }
+
+      [DataMember( Name="TotMntIVATasaMin", Order=9 )]
+      public string gxTpr_Totmntivatasamin
+      {
+         get {
+            return sdt.gxTpr_Totmntivatasamin ;
+         }
+
+         set {
+            sdt.gxTpr_Totmntivatasamin = value;
+         }
+      }
+
+      [DataMember( Name="TotMntNetoIVAOtra", Order=10 )]
+      public string gxTpr_Totmntnetoivaotra
+      {
+         get {
+            return sdt.gxTpr_Totmntnetoivaotra ;
+         }
+
+         set {
+            sdt.gxTpr_Totmntnetoivaotra = value;
+         }
+      }
+
+      [DataMember( Name="TotMntNetoIVATasaBasica", Order=11 )]
+      public string gxTpr_Totmntnetoivatasabasica
+      {
+         get {
+            return sdt.gxTpr_Totmntnetoivatasabasica ;
+         }
+
+         set {
+            sdt.gxTpr_Totmntnetoivatasabasica = value;
+         }
+      }
+
+      [DataMember( Name="TotMntNetoIvaTasaMin", Order=12 )]
+      public string gxTpr_Totmntnetoivatasamin
+      {
+         get {
+            return sdt.gxTpr_Totmntnetoivatasamin ;
+         }
+
+         set {
+            sdt.gxTpr_Totmntnetoivatasamin = value;
+         }
+      }
+
+      [DataMember( Name="TotMntNoGrv", Order=13 )]
+      public string gxTpr_Totmntnogrv
+      {
+         get {
+            return sdt.gxTpr_Totmntnogrv ;
+         }
+
+         set {
+            sdt.gxTpr_Totmntnogrv = value;
+         }
+      }
+
+      [DataMember( Name="TotMntPagar", Order=14 )]
+      public string gxTpr_Totmntpagar
+      {
+         get {
+            return sdt.gxTpr_Totmntpagar ;
+         }
+
+         set {
+            sdt.gxTpr_Totmntpagar = value;
+         }
+      }
+
+      [DataMember( Name="TotMntTotal", Order=15 )]
+      public string gxTpr_Totmnttotal
+      {
+         get {
+            return sdt.gxTpr_Totmnttotal ;
+         }
+
+         set {
+            sdt.gxTpr_Totmnttotal = value;
+         }
+      }
+
+      [DataMember( Name="TotMntTotRetenido", Order=16 )]
+      public string gxTpr_Totmnttotretenido
+      {
+         get {
+            return sdt.gxTpr_Totmnttotretenido ;
+         }
+
+         set {
+            sdt.gxTpr_Totmnttotretenido = value;
+         }
+      }
+
+      [DataMember( Name="TotMontoNF", Order=17 )]
+      public string gxTpr_Totmontonf
+      {
+         get {
+            return sdt.gxTpr_Totmontonf ;
+         }
+
+         set {
+            sdt.gxTpr_Totmontonf = value;
+         }
+      }
+
+      [DataMember( Name="TotTpoCambio", Order=18 )]
+      public string gxTpr_Tottpocambio
+      {
+         get {
+            return sdt.gxTpr_Tottpocambio ;
+         }
+
+         set {
+            sdt.gxTpr_Tottpocambio = value;
+         }
+      }
+
+      [DataMember( Name="TotTpoMoneda", Order=19 )]
+      public string gxTpr_Tottpomoneda
+      {
+         get {
+            return sdt.gxTpr_Tottpomoneda ;
+         }
+
+         set {
+            sdt.gxTpr_Tottpomoneda = value;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Totales sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_Totales)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_Totales() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

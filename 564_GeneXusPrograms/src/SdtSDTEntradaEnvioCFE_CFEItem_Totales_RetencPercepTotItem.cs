@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -111,4 +112,76 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales_RetencPercepTotItem_Retpercvalretperc ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.Totales.RetencPercepTotItem" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_Totales_RetencPercepTotItem_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_Totales_RetencPercepTotItem>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_Totales_RetencPercepTotItem_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Totales_RetencPercepTotItem_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_Totales_RetencPercepTotItem psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="RetPercCodRet", Order=0 )]
+      public string gxTpr_Retperccodret
+      {
+         get {
+            return sdt.gxTpr_Retperccodret ;
+         }
+
+         set {
+            sdt.gxTpr_Retperccodret = value;
+         }
+      }
+
+      [DataMember( Name="RetPercValCreditoFiscal", Order=1 )]
+      public string gxTpr_Retpercvalcreditofiscal
+      {
+         get {
+            return sdt.gxTpr_Retpercvalcreditofiscal ;
+         }
+
+         set {
+            sdt.gxTpr_Retpercvalcreditofiscal = value;
+         }
+      }
+
+      [DataMember( Name="RetPercValRetPerc", Order=2 )]
+      public string gxTpr_Retpercvalretperc
+      {
+         get {
+            return sdt.gxTpr_Retpercvalretperc ;
+         }
+
+         set {
+            sdt.gxTpr_Retpercvalretperc = value;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Totales_RetencPercepTotItem sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_Totales_RetencPercepTotItem)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_Totales_RetencPercepTotItem() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -111,4 +112,76 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTEntradaEnvioCFE_Encabezado_Emppk ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.Encabezado" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_Encabezado_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_Encabezado>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_Encabezado_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_Encabezado_RESTInterface( SdtSDTEntradaEnvioCFE_Encabezado psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="EmpCK", Order=0 )]
+      public string gxTpr_Empck
+      {
+         get {
+            return sdt.gxTpr_Empck ;
+         }
+
+         set {
+            sdt.gxTpr_Empck = value;
+         }
+      }
+
+      [DataMember( Name="EmpCodigo", Order=1 )]
+      public string gxTpr_Empcodigo
+      {
+         get {
+            return sdt.gxTpr_Empcodigo ;
+         }
+
+         set {
+            sdt.gxTpr_Empcodigo = value;
+         }
+      }
+
+      [DataMember( Name="EmpPK", Order=2 )]
+      public string gxTpr_Emppk
+      {
+         get {
+            return sdt.gxTpr_Emppk ;
+         }
+
+         set {
+            sdt.gxTpr_Emppk = value;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_Encabezado sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_Encabezado)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_Encabezado() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

@@ -6,6 +6,11 @@ using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
+   /// <summary>
+   /// The request of the validation service (wse_validacion): a header and the receipts, in the layout of
+   /// SDTEntradaEnvioCFE (its service description lists the same levels), so its levels are that type's and
+   /// pnuc050 hands its XML on as a sending.
+   /// </summary>
    [XmlRoot(ElementName="SDTValidacionCFE")]
    [XmlType(TypeName="SDTValidacionCFE" , Namespace="")]
    [Serializable]
@@ -40,12 +45,55 @@ namespace GeneXus.Programs
 
       public override void ToJSON( bool includeState)
       {
+         if ( gxTv_SdtSDTValidacionCFE_Encabezado != null )
+         {
+            AddObjectProperty("Encabezado", gxTv_SdtSDTValidacionCFE_Encabezado, false);
+         }
+         if ( gxTv_SdtSDTValidacionCFE_Cfe != null )
+         {
+            AddObjectProperty("CFE", gxTv_SdtSDTValidacionCFE_Cfe, false);
+         }
          return  ;
       }
 
       #endregion
 
       #region GeneXus properties
+      [SoapElement(ElementName="Encabezado" )]
+      [XmlElement(ElementName="Encabezado"  )]
+      public SdtSDTEntradaEnvioCFE_Encabezado gxTpr_Encabezado
+      {
+         get {
+            if ( gxTv_SdtSDTValidacionCFE_Encabezado == null )
+            {
+               gxTv_SdtSDTValidacionCFE_Encabezado = new SdtSDTEntradaEnvioCFE_Encabezado(context);
+            }
+            return gxTv_SdtSDTValidacionCFE_Encabezado ;
+         }
+         set {
+            gxTv_SdtSDTValidacionCFE_Encabezado = value;
+            SetDirty("Encabezado");
+         }
+      }
+
+      [SoapElement(ElementName="CFE" )]
+      [XmlArray(ElementName="CFE"  )]
+      [XmlArrayItemAttribute(ElementName="CFEItem" , IsNullable=false )]
+      public GXBaseCollection<SdtSDTEntradaEnvioCFE_CFEItem> gxTpr_Cfe
+      {
+         get {
+            if ( gxTv_SdtSDTValidacionCFE_Cfe == null )
+            {
+               gxTv_SdtSDTValidacionCFE_Cfe = new GXBaseCollection<SdtSDTEntradaEnvioCFE_CFEItem>( context, "SDTEntradaEnvioCFE.CFEItem", "");
+            }
+            return gxTv_SdtSDTValidacionCFE_Cfe ;
+         }
+         set {
+            gxTv_SdtSDTValidacionCFE_Cfe = value;
+            SetDirty("Cfe");
+         }
+      }
+
       #endregion
 
       #region Initialization
@@ -59,6 +107,8 @@ namespace GeneXus.Programs
 
       #region Declaration
       private static Hashtable mapper;
+      protected SdtSDTEntradaEnvioCFE_Encabezado gxTv_SdtSDTValidacionCFE_Encabezado=null ;
+      protected GXBaseCollection<SdtSDTEntradaEnvioCFE_CFEItem> gxTv_SdtSDTValidacionCFE_Cfe=null ;
       #endregion
    }
 
@@ -75,6 +125,30 @@ namespace GeneXus.Programs
       }
 
       #region GeneXus properties
+      [DataMember( Name="Encabezado", Order=0, EmitDefaultValue=false)]
+      public SdtSDTEntradaEnvioCFE_Encabezado_RESTInterface gxTpr_Encabezado
+      {
+         get {
+            return new SdtSDTEntradaEnvioCFE_Encabezado_RESTInterface(sdt.gxTpr_Encabezado) ;
+         }
+
+         set {
+            sdt.gxTpr_Encabezado = value.sdt;
+         }
+      }
+
+      [DataMember( Name="CFE", Order=1, EmitDefaultValue=false)]
+      public GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_RESTInterface> gxTpr_Cfe
+      {
+         get {
+            return new GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_RESTInterface>(sdt.gxTpr_Cfe) ;
+         }
+
+         set {
+            value.LoadCollection(sdt.gxTpr_Cfe);
+         }
+      }
+
       public SdtSDTValidacionCFE sdt
       {
          get {

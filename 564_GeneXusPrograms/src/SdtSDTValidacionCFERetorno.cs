@@ -6,6 +6,10 @@ using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
+   /// <summary>
+   /// The answer of the validation service (wse_validacion): a header and the receipts' results, in the layout
+   /// of SDTEnvioCFERetorno, whose XML pnuc050 hands on as this type.
+   /// </summary>
    [XmlRoot(ElementName="SDTValidacionCFERetorno")]
    [XmlType(TypeName="SDTValidacionCFERetorno" , Namespace="")]
    [Serializable]
@@ -40,12 +44,55 @@ namespace GeneXus.Programs
 
       public override void ToJSON( bool includeState)
       {
+         if ( gxTv_SdtSDTValidacionCFERetorno_Encabezado != null )
+         {
+            AddObjectProperty("Encabezado", gxTv_SdtSDTValidacionCFERetorno_Encabezado, false);
+         }
+         if ( gxTv_SdtSDTValidacionCFERetorno_Listacfe != null )
+         {
+            AddObjectProperty("ListaCFE", gxTv_SdtSDTValidacionCFERetorno_Listacfe, false);
+         }
          return  ;
       }
 
       #endregion
 
       #region GeneXus properties
+      [SoapElement(ElementName="Encabezado" )]
+      [XmlElement(ElementName="Encabezado"  )]
+      public SdtSDTEnvioCFERetorno_Encabezado gxTpr_Encabezado
+      {
+         get {
+            if ( gxTv_SdtSDTValidacionCFERetorno_Encabezado == null )
+            {
+               gxTv_SdtSDTValidacionCFERetorno_Encabezado = new SdtSDTEnvioCFERetorno_Encabezado(context);
+            }
+            return gxTv_SdtSDTValidacionCFERetorno_Encabezado ;
+         }
+         set {
+            gxTv_SdtSDTValidacionCFERetorno_Encabezado = value;
+            SetDirty("Encabezado");
+         }
+      }
+
+      [SoapElement(ElementName="ListaCFE" )]
+      [XmlArray(ElementName="ListaCFE"  )]
+      [XmlArrayItemAttribute(ElementName="CFE" , IsNullable=false )]
+      public GXBaseCollection<SdtSDTEnvioCFERetorno_CFE> gxTpr_Listacfe
+      {
+         get {
+            if ( gxTv_SdtSDTValidacionCFERetorno_Listacfe == null )
+            {
+               gxTv_SdtSDTValidacionCFERetorno_Listacfe = new GXBaseCollection<SdtSDTEnvioCFERetorno_CFE>( context, "SDTEnvioCFERetorno.CFE", "");
+            }
+            return gxTv_SdtSDTValidacionCFERetorno_Listacfe ;
+         }
+         set {
+            gxTv_SdtSDTValidacionCFERetorno_Listacfe = value;
+            SetDirty("Listacfe");
+         }
+      }
+
       #endregion
 
       #region Initialization
@@ -59,6 +106,8 @@ namespace GeneXus.Programs
 
       #region Declaration
       private static Hashtable mapper;
+      protected SdtSDTEnvioCFERetorno_Encabezado gxTv_SdtSDTValidacionCFERetorno_Encabezado=null ;
+      protected GXBaseCollection<SdtSDTEnvioCFERetorno_CFE> gxTv_SdtSDTValidacionCFERetorno_Listacfe=null ;
       #endregion
    }
 
@@ -75,6 +124,30 @@ namespace GeneXus.Programs
       }
 
       #region GeneXus properties
+      [DataMember( Name="Encabezado", Order=0, EmitDefaultValue=false)]
+      public SdtSDTEnvioCFERetorno_Encabezado_RESTInterface gxTpr_Encabezado
+      {
+         get {
+            return new SdtSDTEnvioCFERetorno_Encabezado_RESTInterface(sdt.gxTpr_Encabezado) ;
+         }
+
+         set {
+            sdt.gxTpr_Encabezado = value.sdt;
+         }
+      }
+
+      [DataMember( Name="ListaCFE", Order=1, EmitDefaultValue=false)]
+      public GxGenericCollection<SdtSDTEnvioCFERetorno_CFE_RESTInterface> gxTpr_Listacfe
+      {
+         get {
+            return new GxGenericCollection<SdtSDTEnvioCFERetorno_CFE_RESTInterface>(sdt.gxTpr_Listacfe) ;
+         }
+
+         set {
+            value.LoadCollection(sdt.gxTpr_Listacfe);
+         }
+      }
+
       public SdtSDTValidacionCFERetorno sdt
       {
          get {

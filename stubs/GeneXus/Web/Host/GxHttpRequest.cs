@@ -55,4 +55,12 @@ namespace GeneXus.Http.Server
 			return new StreamReader(body, Request.ContentEncoding).ReadToEnd();
 		}
 	}
+
+	/// <summary>The request that a SOAP service serves (its envelope is the body).</summary>
+	public class GxSoapRequest : GxHttpRequest
+	{
+		public GxSoapRequest(IGxContext context) : base(context)
+		{
+		}
+	}
 }

@@ -18,17 +18,23 @@ namespace GeneXus.Programs.Tests
 			this.site = site;
 		}
 
-		/// <summary>A batch with no receipts is read as a sending of the company (pcfe110), run through pcfe111 and answered with the company and no lines.</summary>
+		/// <summary>
+		/// A batch with no receipts is read as a sending of the company (pcfe110), run through pcfe111 and answered with the
+		/// company and no lines; each batch takes the company's next communication number (TNUC024, "TCFE004").
+		/// </summary>
 		[Fact]
 		public void ValidacionAnswersAnEmptyBatchWithTheCompanyAndNoLines()
 		{
-			(int status, string answer) = site.Send("POST", "rest/wse_validacion",
-				"{\"ValidacionCFE\":{\"Encabezado\":{\"EmpCodigo\":\"7\",\"EmpPK\":\"\",\"EmpCK\":\"\"},\"CFE\":[]}}");
-			Assert.Equal(200, status);
-			JToken encabezado = JObject.Parse(answer)["ValidacionCFERetorno"]["Encabezado"];
-			Assert.Equal(7, (long)encabezado["EmpCodigo"]);
-			Assert.True(0 == (int)encabezado["MsgCod"], answer);
-			Assert.Equal(0, (int)encabezado["NroLinRetorno"]);
+			for (int batch = 1; batch <= 2; batch++)
+			{
+				(int status, string answer) = site.Send("POST", "rest/wse_validacion", "{\"ValidacionCFE\":{\"Encabezado\":{\"EmpCodigo\":\"7\",\"EmpPK\":\"\",\"EmpCK\":\"\"},\"CFE\":[]}}");
+				Assert.Equal(200, status);
+				JToken encabezado = JObject.Parse(answer)["ValidacionCFERetorno"]["Encabezado"];
+				Assert.Equal(7, (long)encabezado["EmpCodigo"]);
+				Assert.True(0 == (int)encabezado["MsgCod"], answer);
+				Assert.Equal(0, (int)encabezado["NroLinRetorno"]);
+				Assert.Equal(new[] { "7_comunicacion|" + batch }, site.Db.Read("SELECT unrchvsequencial, unrcodigo FROM tnuc024 WHERE unrtabela = 'TCFE004' AND unrchvsequencial = '7_comunicacion'"));
+			}
 		}
 
 		/// <summary>

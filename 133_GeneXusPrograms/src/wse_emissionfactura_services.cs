@@ -33,7 +33,7 @@ namespace GeneXus.Programs {
 			{
 				if( ProcessHeaders("wse_emissionfactura") )
 				{
-					wse_emissionfactura worker = new wse_emissionfactura(context) ;
+					dalvovan worker = new dalvovan(context) ;
 					worker.IsMain = RunAsMain ;
 					SdtSDTEnvioCFEEstruturado aux_EnvioCFE = EnvioCFE.sdt;
 					SdtSDTEnvioCFERetorno aux_EnvioCFERetorno = EnvioCFERetorno.sdt;

@@ -101,6 +101,7 @@ namespace GeneXus.Mail.Protocol { internal static partial class NamespaceMarker 
 namespace GeneXus.Mail.Repository { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Utils { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Management { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Message { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Messages { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Messaging { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Messaging.Common { internal static partial class NamespaceMarker { } }
@@ -188,6 +189,7 @@ namespace GeneXus.WebControls.ComponentPreview { internal static partial class N
 namespace GeneXus.WebControls.SpecialTypes { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.ThemeHandling { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebRemote { internal static partial class NamespaceMarker { } }
+namespace GeneXus.WebSpecialControls { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebServices { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSession { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSocket { internal static partial class NamespaceMarker { } }

@@ -59,5 +59,20 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("<faultstring>Wrong method called. Expected method: Execute</faultstring>", answer);
 			Assert.Contains("<detail>-20002</detail>", answer);
 		}
+
+		/// <summary>
+		/// wse_emissionfactura's REST route runs its worker dalvovan (the sending service): an empty batch is answered with
+		/// 110, a batch of a company that no partner key names with 162.
+		/// </summary>
+		[Fact]
+		public void EmissionFacturaSendsItsBatchThroughDalvovan()
+		{
+			(int status, string answer) = site.Send("POST", "rest/wse_emissionfactura", "{\"EnvioCFE\":{\"CFE\":[],\"Encabezado\":{\"EmpCK\":\"CK\",\"EmpCodigo\":\"2501\",\"EmpPK\":\"PK2501\"}}}");
+			Assert.Equal(200, status);
+			Assert.True(110 == (int)JObject.Parse(answer)["EnvioCFERetorno"]["Encabezado"]["MsgCod"], answer);
+
+			(_, answer) = site.Send("POST", "rest/wse_emissionfactura", "{\"EnvioCFE\":{\"CFE\":[{\"Iddoc\":{\"CFENro\":\"1\",\"CFESerie\":\"A\",\"CFETipoCFE\":\"101\"}}],\"Encabezado\":{\"EmpCK\":\"CK\",\"EmpCodigo\":\"2501\",\"EmpPK\":\"PK2501\"}}}");
+			Assert.True(162 == (int)JObject.Parse(answer)["EnvioCFERetorno"]["Encabezado"]["MsgCod"], answer);
+		}
 	}
 }

@@ -42,7 +42,7 @@ namespace GeneXus.Programs
       {
          if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras != null )
          {
-            AddObjectProperty("Codbarras", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras, false);
+            AddObjectProperty("CodBarras", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras, false);
          }
          if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Detalle != null )
          {
@@ -58,7 +58,7 @@ namespace GeneXus.Programs
          }
          if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Iddoc != null )
          {
-            AddObjectProperty("Iddoc", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Iddoc, false);
+            AddObjectProperty("IdDoc", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Iddoc, false);
          }
          if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mandante != null )
          {
@@ -70,7 +70,7 @@ namespace GeneXus.Programs
          }
          if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia != null )
          {
-            AddObjectProperty("Propietariomercaderia", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia, false);
+            AddObjectProperty("PropietarioMercaderia", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia, false);
          }
          if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor != null )
          {
@@ -94,8 +94,8 @@ namespace GeneXus.Programs
       #endregion
 
       #region GeneXus properties
-      [SoapElement(ElementName="Codbarras" )]
-      [XmlElement(ElementName="Codbarras"  )]
+      [SoapElement(ElementName="CodBarras" )]
+      [XmlElement(ElementName="CodBarras"  )]
       public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras gxTpr_Codbarras
       {
          get {
@@ -164,8 +164,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Iddoc" )]
-      [XmlElement(ElementName="Iddoc"  )]
+      [SoapElement(ElementName="IdDoc" )]
+      [XmlElement(ElementName="IdDoc"  )]
       public SdtSDTEntradaEnvioCFE_CFEItem_Iddoc gxTpr_Iddoc
       {
          get {
@@ -216,8 +216,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Propietariomercaderia" )]
-      [XmlElement(ElementName="Propietariomercaderia"  )]
+      [SoapElement(ElementName="PropietarioMercaderia" )]
+      [XmlElement(ElementName="PropietarioMercaderia"  )]
       public SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia gxTpr_Propietariomercaderia
       {
          get {
@@ -344,7 +344,7 @@ namespace GeneXus.Programs
       }
 
       #region GeneXus properties
-      [DataMember( Name="Codbarras", Order=0, EmitDefaultValue=false)]
+      [DataMember( Name="CodBarras", Order=0, EmitDefaultValue=false)]
       public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_RESTInterface gxTpr_Codbarras
       {
          get {
@@ -392,7 +392,7 @@ namespace GeneXus.Programs
          }
       }
 
-      [DataMember( Name="Iddoc", Order=4, EmitDefaultValue=false)]
+      [DataMember( Name="IdDoc", Order=4, EmitDefaultValue=false)]
       public SdtSDTEntradaEnvioCFE_CFEItem_Iddoc_RESTInterface gxTpr_Iddoc
       {
          get {
@@ -428,7 +428,7 @@ namespace GeneXus.Programs
          }
       }
 
-      [DataMember( Name="Propietariomercaderia", Order=7, EmitDefaultValue=false)]
+      [DataMember( Name="PropietarioMercaderia", Order=7, EmitDefaultValue=false)]
       public SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia_RESTInterface gxTpr_Propietariomercaderia
       {
          get {

@@ -42,11 +42,11 @@ namespace GeneXus.Programs
       {
          if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab != null )
          {
-            AddObjectProperty("Codbarabitab", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab, false);
+            AddObjectProperty("CodBarAbitab", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab, false);
          }
          if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos != null )
          {
-            AddObjectProperty("Codbarredpagos", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos, false);
+            AddObjectProperty("CodBarRedPagos", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos, false);
          }
          return  ;
       }
@@ -54,8 +54,8 @@ namespace GeneXus.Programs
       #endregion
 
       #region GeneXus properties
-      [SoapElement(ElementName="Codbarabitab" )]
-      [XmlElement(ElementName="Codbarabitab"  )]
+      [SoapElement(ElementName="CodBarAbitab" )]
+      [XmlElement(ElementName="CodBarAbitab"  )]
       public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab gxTpr_Codbarabitab
       {
          get {
@@ -71,8 +71,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Codbarredpagos" )]
-      [XmlElement(ElementName="Codbarredpagos"  )]
+      [SoapElement(ElementName="CodBarRedPagos" )]
+      [XmlElement(ElementName="CodBarRedPagos"  )]
       public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos gxTpr_Codbarredpagos
       {
          get {
@@ -119,7 +119,7 @@ namespace GeneXus.Programs
       }
 
       #region GeneXus properties
-      [DataMember( Name="Codbarabitab", Order=0, EmitDefaultValue=false)]
+      [DataMember( Name="CodBarAbitab", Order=0, EmitDefaultValue=false)]
       public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab_RESTInterface gxTpr_Codbarabitab
       {
          get {
@@ -131,7 +131,7 @@ namespace GeneXus.Programs
          }
       }
 
-      [DataMember( Name="Codbarredpagos", Order=1, EmitDefaultValue=false)]
+      [DataMember( Name="CodBarRedPagos", Order=1, EmitDefaultValue=false)]
       public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos_RESTInterface gxTpr_Codbarredpagos
       {
          get {

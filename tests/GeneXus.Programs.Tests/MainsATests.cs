@@ -75,15 +75,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void Pertestsmtppop3TestsTheQueuedAccountsAndStoresTheResults()
 		{
-			Configs.Host = "127.0.0.1";
-			Configs.Port = 5672;
-			Configs.UserName = Configs.Password = "guest";
-			Configs.VirtualHost = "/";
-			GxRabbitConexao queue = GxRabbit.Connect();
-			queue.CriarFila("TestSmtpPop3Entrada");
-			while (queue.ReceberUnicaMensagem("TestSmtpPop3Entrada") != "")
-			{
-			}
+			GxRabbitConexao queue = MainsTests.EmptyQueue("TestSmtpPop3Entrada");
 			foreach (string[] test in new[] { new[] { "211111110019", "tests", "0" }, new[] { "211111110027", "wrong", "0" }, new[] { "211111110035", "tests", "-600" } })
 			{
 				GxRabbitMensagemEnviar message = new GxRabbitMensagemEnviar();

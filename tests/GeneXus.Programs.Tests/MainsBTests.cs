@@ -117,17 +117,7 @@ namespace GeneXus.Programs.Tests
 				+ "--b1\r\nContent-Type: application/octet-stream; name=\"run.exe\"\r\nContent-Disposition: attachment; filename=\"run.exe\"\r\n\r\nMZ\r\n--b1--\r\n" });
 			Func<string, string> stored = key => "{\"Type\":\"Notification\",\"Message\":\"{\\\"Records\\\":[{\\\"s3\\\":{\\\"object\\\":{\\\"key\\\":\\\"" + key + "\\\"}}}]}\"}";
 			string url = Queue(stored("mail1"), stored("missing"));
-			Configs.Host = "127.0.0.1";
-			Configs.Port = 5672;
-			Configs.UserName = Configs.Password = "guest";
-			Configs.VirtualHost = "/";
-			GxRabbitConexao rabbit = GxRabbit.Connect();
-			rabbit.CriarFila("MailXMLRecibidos");
-			rabbit.CriarExchange("DorraVia");
-			rabbit.VincularFilaRoutingKey("MailXMLRecibidos", "DorraVia", "MailXMLRecibidos");
-			while (rabbit.ReceberUnicaMensagem("MailXMLRecibidos") != "")
-			{
-			}
+			GxRabbitConexao rabbit = MainsTests.EmptyQueue("MailXMLRecibidos", "DorraVia");
 			using (ProgramDatabase db = new ProgramDatabase())
 			{
 				new reorganization().execute();

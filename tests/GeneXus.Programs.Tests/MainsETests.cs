@@ -92,15 +92,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void PersincronizaciorenvidexStoresTheQueuedInstallation()
 		{
-			Migrate.Library.GeneXus.RabbitMQ.Configs.Host = "127.0.0.1";
-			Migrate.Library.GeneXus.RabbitMQ.Configs.Port = 5672;
-			Migrate.Library.GeneXus.RabbitMQ.Configs.UserName = Migrate.Library.GeneXus.RabbitMQ.Configs.Password = "guest";
-			Migrate.Library.GeneXus.RabbitMQ.Configs.VirtualHost = "/";
-			Migrate.Library.GeneXus.RabbitMQ.GxRabbitConexao queue = Migrate.Library.GeneXus.RabbitMQ.GxRabbit.Connect();
-			queue.CriarFila("SincronizaciorenviDex");
-			while (queue.ReceberUnicaMensagem("SincronizaciorenviDex") != "")
-			{
-			}
+			Migrate.Library.GeneXus.RabbitMQ.GxRabbitConexao queue = MainsTests.EmptyQueue("SincronizaciorenviDex");
 			string id = Guid.NewGuid().ToString();
 			Migrate.Library.GeneXus.RabbitMQ.GxRabbitMensagemEnviar message = new Migrate.Library.GeneXus.RabbitMQ.GxRabbitMensagemEnviar();
 			message.SetContentString("{\"Datosinstalacion\":{\"InsId\":\"" + id + "\",\"InsVerDatabase\":210,\"InsWinNombreServidor\":\"SRV1\"}}");

@@ -42,6 +42,26 @@ namespace GeneXus.Programs.Tests
 			Process.Start(new ProcessStartInfo("mono", exe + ".exe " + string.Join(" ", System.Array.ConvertAll(args, a => "\"" + a + "\"")))
 			{ WorkingDirectory = folder, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
 
+		/// <summary>The queue on RabbitMQ (tests/servers/rabbitmq.sh), bound to the exchange when one is named, with no message in it.</summary>
+		internal static GxRabbitConexao EmptyQueue(string name, string exchange = null)
+		{
+			Configs.Host = "127.0.0.1";
+			Configs.Port = 5672;
+			Configs.UserName = Configs.Password = "guest";
+			Configs.VirtualHost = "/";
+			GxRabbitConexao queue = GxRabbit.Connect();
+			queue.CriarFila(name);
+			if (exchange != null)
+			{
+				queue.CriarExchange(exchange);
+				queue.VincularFilaRoutingKey(name, exchange, name);
+			}
+			while (queue.ReceberUnicaMensagem(name) != "")
+			{
+			}
+			return queue;
+		}
+
 		/// <summary>Inserts a row with these values (@p0, @p1... in order), its other required columns zero, blank or now.</summary>
 		internal static void Row(ProgramDatabase db, string table, string columns, params object[] values)
 		{
@@ -175,15 +195,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void VelnotroWritesTheQueuedRequestsAndMergesASecondMessageOfTheSameRequest()
 		{
-			Configs.Host = "127.0.0.1";
-			Configs.Port = 5672;
-			Configs.UserName = Configs.Password = "guest";
-			Configs.VirtualHost = "/";
-			GxRabbitConexao queue = GxRabbit.Connect();
-			queue.CriarFila("LogsRequisicao");
-			while (queue.ReceberUnicaMensagem("LogsRequisicao") != "")
-			{
-			}
+			GxRabbitConexao queue = EmptyQueue("LogsRequisicao");
 			string guid = System.Guid.NewGuid().ToString();
 			foreach (string json in new[] { "{\"ReqGUID\":\"" + guid + "\",\"ReqTipo\":1,\"ReqServidor\":\"srv1\",\"ReqKBEntrada\":2.5}", "{\"ReqGUID\":\"" + guid + "\",\"ReqKBSaida\":4}" })
 			{
@@ -217,17 +229,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void SelradexsdorraviaInTheCloudLeavesTheLogQueue()
 		{
-			Configs.Host = "127.0.0.1";
-			Configs.Port = 5672;
-			Configs.UserName = Configs.Password = "guest";
-			Configs.VirtualHost = "/";
-			GxRabbitConexao queue = GxRabbit.Connect();
-			queue.CriarFila("Logs_DorraVia");
-			queue.CriarExchange("logs");
-			queue.VincularFilaRoutingKey("Logs_DorraVia", "logs", "Logs_DorraVia");
-			while (queue.ReceberUnicaMensagem("Logs_DorraVia") != "")
-			{
-			}
+			GxRabbitConexao queue = EmptyQueue("Logs_DorraVia", "logs");
 			GxRabbitMensagemEnviar message = new GxRabbitMensagemEnviar();
 			message.SetContentString("{\"LogErrDescricao\":\"falha\",\"LogObj\":\"test\"}");
 			Assert.True(queue.EnviarMensagem("logs", "Logs_DorraVia", message, 5000));

@@ -20,25 +20,6 @@ namespace GeneXus.Programs.Tests
 			this.site = site;
 		}
 
-		(int, string) Send(string method, string path, string body)
-		{
-			HttpWebRequest r = (HttpWebRequest)WebRequest.Create(site.Url + path);
-			r.Method = method;
-			r.Timeout = 120000;
-			if (body != null)
-			{
-				r.ContentType = "text/xml; charset=utf-8";
-				using (StreamWriter w = new StreamWriter(r.GetRequestStream()))
-					w.Write(body);
-			}
-			HttpWebResponse response;
-			try { response = (HttpWebResponse)r.GetResponse(); }
-			catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
-			using (response)
-			using (StreamReader reader = new StreamReader(response.GetResponseStream()))
-				return ((int)response.StatusCode, reader.ReadToEnd());
-		}
-
 		static string Batch(long company, string partnerKey, int receipts)
 		{
 			string items = string.Concat(Enumerable.Range(1, receipts).Select(i =>
@@ -68,13 +49,13 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void TheServiceDescribesItselfAndAnswersAPlainGetWithAFault()
 		{
-			(int status, string wsdl) = Send("GET", "dalvovan.aspx?wsdl", null);
+			(int status, string wsdl) = site.Send("GET", "dalvovan.aspx?wsdl", null);
 			Assert.Equal(200, status);
 			XElement definitions = XDocument.Parse(wsdl).Root;
 			Assert.Equal("WSE_EmissionFactura", (string)definitions.Attribute("name"));
 			Assert.Contains(definitions.Descendants(), e => (string)e.Attribute("name") == "CFEItem");
 
-			(status, string answer) = Send("GET", "dalvovan.aspx", null);
+			(status, string answer) = site.Send("GET", "dalvovan.aspx", null);
 			XElement fault = XDocument.Parse(answer).Descendants().Single(e => e.Name.LocalName == "Fault");
 			Assert.Equal("-20000", fault.Elements().Single(e => e.Name.LocalName == "detail").Value);
 		}
@@ -83,7 +64,7 @@ namespace GeneXus.Programs.Tests
 		public void AnEmptyBatchIsAnsweredWithCode110()
 		{
 			string body = Batch(2101, "PK2101", 0);
-			(int status, string answer) = Send("POST", "dalvovan.aspx", body);
+			(int status, string answer) = site.Send("POST", "dalvovan.aspx", body);
 			Assert.Equal(200, status);
 			Assert.Equal(110, MessageCode(answer));
 		}
@@ -92,12 +73,12 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void ABatchWithAWrongPartnerKeyIsRefusedAndLogged()
 		{
-			(int status, string answer) = Send("POST", "dalvovan.aspx", Batch(2102, "PK2102", 1));
+			(int status, string answer) = site.Send("POST", "dalvovan.aspx", Batch(2102, "PK2102", 1));
 			Assert.Equal(200, status);
 			Assert.Equal(162, MessageCode(answer));
 
 			Company(2103, "PK2103");
-			(status, answer) = Send("POST", "dalvovan.aspx", Batch(2103, "OTRA", 1));
+			(status, answer) = site.Send("POST", "dalvovan.aspx", Batch(2103, "OTRA", 1));
 			Assert.Equal(174, MessageCode(answer));
 			Assert.Equal("2103", (string)Header(answer).Elements().Single(e => e.Name.LocalName == "EmpCodigo"));
 			Assert.Contains("13|174", site.Db.Read("SELECT logorigem, logerrcodigo FROM tnuc010 WHERE empcodigo = 2103"));
@@ -108,7 +89,7 @@ namespace GeneXus.Programs.Tests
 		public void ABatchOverTheParametersLimitIsRefusedWith913()
 		{
 			Company(2104, "PK2104");
-			(int status, string answer) = Send("POST", "dalvovan.aspx", Batch(2104, "PK2104", 2));
+			(int status, string answer) = site.Send("POST", "dalvovan.aspx", Batch(2104, "PK2104", 2));
 			Assert.Equal(200, status);
 			Assert.Equal(913, MessageCode(answer));
 			Assert.Contains("2|913", site.Db.Read("SELECT logorigem, logerrcodigo FROM tnuc010 WHERE empcodigo = 2104"));

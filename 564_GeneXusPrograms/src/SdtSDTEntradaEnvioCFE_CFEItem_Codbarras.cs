@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -41,11 +42,11 @@ namespace GeneXus.Programs
       {
          if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab != null )
          {
-            AddObjectProperty("Codbarabitab", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab, false);
+            AddObjectProperty("CodBarAbitab", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab, false);
          }
          if ( gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos != null )
          {
-            AddObjectProperty("Codbarredpagos", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos, false);
+            AddObjectProperty("CodBarRedPagos", gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos, false);
          }
          return  ;
       }
@@ -53,8 +54,8 @@ namespace GeneXus.Programs
       #endregion
 
       #region GeneXus properties
-      [SoapElement(ElementName="Codbarabitab" )]
-      [XmlElement(ElementName="Codbarabitab"  )]
+      [SoapElement(ElementName="CodBarAbitab" )]
+      [XmlElement(ElementName="CodBarAbitab"  )]
       public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab gxTpr_Codbarabitab
       {
          get {
@@ -70,8 +71,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Codbarredpagos" )]
-      [XmlElement(ElementName="Codbarredpagos"  )]
+      [SoapElement(ElementName="CodBarRedPagos" )]
+      [XmlElement(ElementName="CodBarRedPagos"  )]
       public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos gxTpr_Codbarredpagos
       {
          get {
@@ -104,4 +105,64 @@ namespace GeneXus.Programs
       protected SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos=null ;
       #endregion
    }
+
+   #region Rest interface
+   [DataContract(Name="SDTEntradaEnvioCFE.CFEItem.Codbarras" , Namespace="")]
+   public class SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_RESTInterface : GxGenericCollectionItem<SdtSDTEntradaEnvioCFE_CFEItem_Codbarras>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_RESTInterface( SdtSDTEntradaEnvioCFE_CFEItem_Codbarras psdt ) : base(psdt)
+      {
+      }
+
+      #region GeneXus properties
+      [DataMember( Name="CodBarAbitab", Order=0, EmitDefaultValue=false)]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab_RESTInterface gxTpr_Codbarabitab
+      {
+         get {
+            return new SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarabitab_RESTInterface(sdt.gxTpr_Codbarabitab) ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarabitab = value.sdt;
+         }
+      }
+
+      [DataMember( Name="CodBarRedPagos", Order=1, EmitDefaultValue=false)]
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos_RESTInterface gxTpr_Codbarredpagos
+      {
+         get {
+            return new SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_Codbarredpagos_RESTInterface(sdt.gxTpr_Codbarredpagos) ;
+         }
+
+         set {
+            sdt.gxTpr_Codbarredpagos = value.sdt;
+         }
+      }
+
+      public SdtSDTEntradaEnvioCFE_CFEItem_Codbarras sdt
+      {
+         get {
+            return (SdtSDTEntradaEnvioCFE_CFEItem_Codbarras)Sdt ;
+         }
+
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDTEntradaEnvioCFE_CFEItem_Codbarras() ;
+         }
+      }
+      #endregion
+   }
+   #endregion
 }

@@ -9,6 +9,7 @@ namespace Echolib { internal static partial class NamespaceMarker { } }
 namespace GX { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Apis { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Attributes { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Base { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Breeze { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Buffers { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Builder { internal static partial class NamespaceMarker { } }
@@ -27,6 +28,7 @@ namespace GeneXus.Cryptography.Openssl { internal static partial class Namespace
 namespace GeneXus.D4Support { internal static partial class NamespaceMarker { } }
 namespace GeneXus.DB { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Adapter { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.Ado { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Common { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Cursors { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Database { internal static partial class NamespaceMarker { } }
@@ -36,6 +38,7 @@ namespace GeneXus.Data.GXCursor { internal static partial class NamespaceMarker 
 namespace GeneXus.Data.GxCache { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.GxEncryption { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Helpers { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.Design { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.Expressions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.Filters { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.PatternMatching { internal static partial class NamespaceMarker { } }
@@ -49,18 +52,22 @@ namespace GeneXus.Data.Tasks { internal static partial class NamespaceMarker { }
 namespace GeneXus.Data.Types { internal static partial class NamespaceMarker { } }
 namespace GeneXus.DataAccess { internal static partial class NamespaceMarker { } }
 namespace GeneXus.DataLogging { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Date { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Database { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Db { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Db.DataStores { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Definitions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Deploy { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Deploy.AzureFunctions.HandlerSetup { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Deploy.AzureFunctions.HttpHandler { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Deploy.AzureFunctions.HttpHandlerFactory { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Description { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Diagnostics { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Distributed { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Drawing { internal static partial class NamespaceMarker { } }
 namespace GeneXus.ExStruct { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Excel.Print { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Expiration { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Export { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Filters { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Expressions { internal static partial class NamespaceMarker { } }
@@ -84,6 +91,7 @@ namespace GeneXus.IO { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Images { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Images.Zebra { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Index { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Internet { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Json { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Localization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail { internal static partial class NamespaceMarker { } }
@@ -98,6 +106,7 @@ namespace GeneXus.Mail.Protocol { internal static partial class NamespaceMarker 
 namespace GeneXus.Mail.Repository { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Utils { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Management { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Message { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Messages { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Messaging { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Messaging.Common { internal static partial class NamespaceMarker { } }
@@ -127,6 +136,7 @@ namespace GeneXus.Presentation.Web { internal static partial class NamespaceMark
 namespace GeneXus.Print { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Printer { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Printer.Metadata { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Printer.Pdf { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Procedure.Management { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Procedures { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Prompts { internal static partial class NamespaceMarker { } }
@@ -158,11 +168,13 @@ namespace GeneXus.Services { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Services.WFInbox { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Servlet { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sessions { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Setup { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sql { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Structured { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Tasks { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Telemetry { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Text { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Transactions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.UI { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.GxGeneralDB { internal static partial class NamespaceMarker { } }
@@ -183,6 +195,7 @@ namespace GeneXus.WebControls.ComponentPreview { internal static partial class N
 namespace GeneXus.WebControls.SpecialTypes { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.ThemeHandling { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebRemote { internal static partial class NamespaceMarker { } }
+namespace GeneXus.WebSpecialControls { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebServices { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSession { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSocket { internal static partial class NamespaceMarker { } }
@@ -201,6 +214,7 @@ namespace GeneXus.Workers { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Wrapper { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WrapperComm { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WrapperWrite { internal static partial class NamespaceMarker { } }
+namespace GeneXus.XBase { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XML.Schema { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XML.Workbook { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XMLObjects { internal static partial class NamespaceMarker { } }
@@ -235,3 +249,7 @@ namespace java.util { internal static partial class NamespaceMarker { } }
 namespace log4net { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.PreparedStatements { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Links { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Base { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Exceptions { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Security.Groups { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Security.Users { internal static partial class NamespaceMarker { } }

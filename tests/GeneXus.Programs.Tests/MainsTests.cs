@@ -42,6 +42,26 @@ namespace GeneXus.Programs.Tests
 			Process.Start(new ProcessStartInfo("mono", exe + ".exe " + string.Join(" ", System.Array.ConvertAll(args, a => "\"" + a + "\"")))
 			{ WorkingDirectory = folder, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
 
+		/// <summary>The queue on RabbitMQ (tests/servers/rabbitmq.sh), bound to the exchange when one is named, with no message in it.</summary>
+		internal static GxRabbitConexao EmptyQueue(string name, string exchange = null)
+		{
+			Configs.Host = "127.0.0.1";
+			Configs.Port = 5672;
+			Configs.UserName = Configs.Password = "guest";
+			Configs.VirtualHost = "/";
+			GxRabbitConexao queue = GxRabbit.Connect();
+			queue.CriarFila(name);
+			if (exchange != null)
+			{
+				queue.CriarExchange(exchange);
+				queue.VincularFilaRoutingKey(name, exchange, name);
+			}
+			while (queue.ReceberUnicaMensagem(name) != "")
+			{
+			}
+			return queue;
+		}
+
 		/// <summary>Inserts a row with these values (@p0, @p1... in order), its other required columns zero, blank or now.</summary>
 		internal static void Row(ProgramDatabase db, string table, string columns, params object[] values)
 		{
@@ -87,6 +107,8 @@ namespace GeneXus.Programs.Tests
 		[InlineData("pupd119", "", "ALTER TABLE tnuc007 DROP empimpdadosemissora5", "SELECT table_name, column_name FROM information_schema.columns WHERE column_name = 'empimpdadosemissora5'")]
 		[InlineData("pupd127", "", "DROP TABLE tnuc041, tnuc042, tnuc038uso; ALTER TABLE tnuc038 DROP emailapodo, DROP emailtiposmtp; ALTER TABLE tnuc019 DROP caditereciboelectronico", "SELECT table_name, 1 FROM information_schema.tables WHERE table_name = 'tnuc042'")]
 		[InlineData("pupd164", "1", "DROP TABLE declaracionclientes, declaracionclientessol, declaracionclientessolproc; ALTER TABLE tnuc035licinhouse DROP licinhsuccantidad, DROP licinhcaspricantidad; ALTER TABLE tnuc035lic DROP licsuccantidad, DROP liccaspricantidad; ALTER TABLE declaracion DROP deczonainformada, DROP deccantruc", "SELECT table_name, 1 FROM information_schema.tables WHERE table_name = 'declaracionclientessolproc'")]
+		[InlineData("pupd199", "1", "DROP TABLE tnuc053; ALTER TABLE tnuc009 DROP repnomeunico", "SELECT table_name, 1 FROM information_schema.tables WHERE table_name = 'tnuc053'")]
+		[InlineData("pupd214", "1", "DELETE FROM tnuc028", "SELECT ictclaventa, ictclausos FROM tnuc028 WHERE ictclaventa = 'DPU'")]
 		public void UpdateStepExeMakesWhatItsStepAdds(string exe, string args, string before, string check)
 		{
 			using (ProgramDatabase db = new ProgramDatabase())
@@ -173,15 +195,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void VelnotroWritesTheQueuedRequestsAndMergesASecondMessageOfTheSameRequest()
 		{
-			Configs.Host = "127.0.0.1";
-			Configs.Port = 5672;
-			Configs.UserName = Configs.Password = "guest";
-			Configs.VirtualHost = "/";
-			GxRabbitConexao queue = GxRabbit.Connect();
-			queue.CriarFila("LogsRequisicao");
-			while (queue.ReceberUnicaMensagem("LogsRequisicao") != "")
-			{
-			}
+			GxRabbitConexao queue = EmptyQueue("LogsRequisicao");
 			string guid = System.Guid.NewGuid().ToString();
 			foreach (string json in new[] { "{\"ReqGUID\":\"" + guid + "\",\"ReqTipo\":1,\"ReqServidor\":\"srv1\",\"ReqKBEntrada\":2.5}", "{\"ReqGUID\":\"" + guid + "\",\"ReqKBSaida\":4}" })
 			{
@@ -215,17 +229,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void SelradexsdorraviaInTheCloudLeavesTheLogQueue()
 		{
-			Configs.Host = "127.0.0.1";
-			Configs.Port = 5672;
-			Configs.UserName = Configs.Password = "guest";
-			Configs.VirtualHost = "/";
-			GxRabbitConexao queue = GxRabbit.Connect();
-			queue.CriarFila("Logs_DorraVia");
-			queue.CriarExchange("logs");
-			queue.VincularFilaRoutingKey("Logs_DorraVia", "logs", "Logs_DorraVia");
-			while (queue.ReceberUnicaMensagem("Logs_DorraVia") != "")
-			{
-			}
+			GxRabbitConexao queue = EmptyQueue("Logs_DorraVia", "logs");
 			GxRabbitMensagemEnviar message = new GxRabbitMensagemEnviar();
 			message.SetContentString("{\"LogErrDescricao\":\"falha\",\"LogObj\":\"test\"}");
 			Assert.True(queue.EnviarMensagem("logs", "Logs_DorraVia", message, 5000));

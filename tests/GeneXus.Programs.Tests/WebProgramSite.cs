@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -45,6 +46,72 @@ namespace GeneXus.Programs.Tests
 		}
 
 		/// <summary>One user's browser: it keeps the session cookie and does not follow redirects.</summary>
+		/// <summary>
+		/// A browser logged in (through jallaren, password "secreta") as this user of company 1 (RUC
+		/// 210000000012), the company kept as preference 5 as pnuc481 reads it.
+		/// </summary>
+		public Browser LoggedUser(int code, string email, string name)
+		{
+			Guid salt = Guid.Empty;
+			new pnuc408().execute("secreta", ref salt, out string hash);
+			Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo, usrsal, usrtpologin) " +
+				"VALUES (@p0, @p1, @p2, @p3, 0, 1, 0, 0, 0, 'A', @p4, 1) ON CONFLICT DO NOTHING", code, email, hash, name, salt);
+			Db.Execute("INSERT INTO tnuc007 (empcodigo, empnomcomercial, empruc, empchaveacesso, empnomsucursal, empcidade, empdepartamento, empdomfiscal, empwebsincronizar, empwebsncticket, empwebsncfactura, empwebsncremito, empwebsncresguardo, empcfedatosavanzados, empvalidardadosv15, empimpnvoformato, empimpcolcodigo, empimpindfaturacao, empimpparceiro, empformaenvio, empsucstatus, empintxmladenda, empimpdadosemissor, empwebsncboleta, empimpdesrecitens, empimpadendaabajotot, empimpmontototala5, empimpsubtottopoa5, empimpdescrecacimanetoa5, empimpdadosemissora5, empcasaprincipal, empimpvalorpesovuelto) " +
+				"VALUES (1, 'Demo', '210000000012', '', 'Casa Central', 'Montevideo', 'Montevideo', 'Av. 18 de Julio 1', 0, 0, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'N', 1, 'N', 'N', 0, 'N', 'N', 'N', 'N', 'N', 'N', 'S', 'N') ON CONFLICT DO NOTHING");
+			Db.Execute("INSERT INTO tnuc002empresas (usrcodigo, empcodigo) VALUES (@p0, 1) ON CONFLICT DO NOTHING", code);
+			Db.Execute("INSERT INTO tnuc002preferencias VALUES (@p0, 0, 5, '[{\"CodigoEmpresa\":1,\"RucEmpresa\":\"210000000012\",\"EmpSucStatus\":1}]') ON CONFLICT DO NOTHING", code);
+			Browser browser = new Browser(Url);
+			browser.Submit(browser.Get("jallaren.aspx"), "E'LOGIN'.", "vUSREMAIL", email, "vUSRSENHA", "secreta");
+			Xunit.Assert.Equal("pelnora130.aspx", browser.Location);
+			return browser;
+		}
+
+		/// <summary>A link to a page with its parameters encrypted and signed, as the program's own links carry them.</summary>
+		public static string Link(string page, string parameters)
+		{
+			string text = page + parameters;
+			return page + "?" + GeneXus.Encryption.Crypto.UriEncrypt64(text + GeneXus.Encryption.Crypto.CheckSum(text, 6), GeneXus.Encryption.Crypto.GetSiteKey());
+		}
+
+		/// <summary>The value of the page's hidden field.</summary>
+		public static string Hidden(string page, string name) =>
+			WebUtility.HtmlDecode(Regex.Match(page, "name=\"" + name + "\"[^>]* value=\"([^\"]*)\"").Groups[1].Value);
+
+		/// <summary>Sends the request to the site; the answer's status and body.</summary>
+		public (int, string) Send(string method, string path, string body, params string[] headers)
+		{
+			HttpWebRequest r = (HttpWebRequest)WebRequest.Create(Url + path);
+			r.Method = method;
+			r.Timeout = 120000;
+			foreach (string h in headers)
+				r.Headers.Add(h);
+			if (body != null)
+				using (StreamWriter w = new StreamWriter(r.GetRequestStream()))
+					w.Write(body);
+			HttpWebResponse response;
+			try { response = (HttpWebResponse)r.GetResponse(); }
+			catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
+			using (response)
+			using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+				return ((int)response.StatusCode, reader.ReadToEnd());
+		}
+
+		/// <summary>A setting of the site's web.config.</summary>
+		public string Setting(string key) => System.Xml.Linq.XDocument.Load(Db.ConfigFile).Root.Element("appSettings").Elements().First(e => (string)e.Attribute("key") == key).Attribute("value").Value;
+
+		/// <summary>A context on the site's database (the driver reloads the types that the reorganization made).</summary>
+		public GeneXus.Application.GxContext Context()
+		{
+			using (Npgsql.NpgsqlConnection c = new Npgsql.NpgsqlConnection(Setting("Connection-Default-ConnectionString")))
+			{
+				c.Open();
+				c.ReloadTypes();
+			}
+			GeneXus.Application.GxContext context = new GeneXus.Application.GxContext();
+			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+			return context;
+		}
+
 		public sealed class Browser
 		{
 			readonly CookieContainer cookies = new CookieContainer();

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
-using GeneXus.Data;
 using GeneXus.Programs;
 using GeneXus.Application;
 using GeneXus.Utils;

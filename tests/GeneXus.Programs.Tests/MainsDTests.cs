@@ -16,15 +16,7 @@ namespace GeneXus.Programs.Tests
 		/// <summary>Empties the queue on RabbitMQ (tests/servers/rabbitmq.sh) and puts these messages on it.</summary>
 		static GxRabbitConexao Queue(string name, params string[] messages)
 		{
-			Configs.Host = "127.0.0.1";
-			Configs.Port = 5672;
-			Configs.UserName = Configs.Password = "guest";
-			Configs.VirtualHost = "/";
-			GxRabbitConexao queue = GxRabbit.Connect();
-			queue.CriarFila(name);
-			while (queue.ReceberUnicaMensagem(name) != "")
-			{
-			}
+			GxRabbitConexao queue = MainsTests.EmptyQueue(name);
 			foreach (string json in messages)
 			{
 				GxRabbitMensagemEnviar message = new GxRabbitMensagemEnviar();

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Data;
-using model;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
@@ -18,6 +17,7 @@ using GeneXus.WebControls;
 using System.Web.SessionState;
 using System.Web.Security;
 using System.Web;
+using GeneXus.Programs.funcionalidades;
 namespace GeneXus.Programs {
    public partial class tnuc008 : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -20,7 +20,6 @@ using GeneXus.Technical;
 using GeneXus.Data.NTier.ADO;
 using System.Web.SessionState;
 using System.Web.Security;
-using System.Web.HttpHandlers;
 using System.Web.UI.HtmlControls;
 namespace GeneXus.Programs
 {

@@ -21,6 +21,7 @@ using GeneXus.Http.Client;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
 using GeneXus.Mime;
+using GeneXus.Programs.funcionalidades;
 namespace GeneXus.Programs {
    public partial class tnuc008 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

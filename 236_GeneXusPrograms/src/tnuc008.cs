@@ -1,4 +1,7 @@
+using System;
 using GeneXus.Application;
+using GeneXus.Encryption;
+using GeneXus.Metadata;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -26,6 +29,458 @@ namespace GeneXus.Programs
 			{
 				return  ;
 			}
+		}
+
+		/// <summary>
+		/// Reads the page's parameters (the schema code, the mode and the screen it was opened from)
+		/// or, for an Ajax call, answers it: a function of the page (dyncall), an audit action
+		/// (gxJX_Action15 to 29) or the lookup of a linked web service (gxLoad_31 to 36).
+		/// </summary>
+		protected void INITTRN( )
+		{
+			initialize_properties( ) ;
+			entryPointCalled = false;
+			gxfirstwebparm = GetFirstPar( "EsqCodigo");
+			gxfirstwebparm_bkp = gxfirstwebparm;
+			gxfirstwebparm = DecryptAjaxCall( gxfirstwebparm);
+			toggleJsOutput = isJsOutputEnabled( );
+			if ( StringUtil.StrCmp(gxfirstwebparm, "dyncall") == 0 )
+			{
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				dyncall( GetNextPar( )) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action15") == 0 )
+			{
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				XC_15_0B26( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action16") == 0 )
+			{
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				XC_16_0B26( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action17") == 0 )
+			{
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				XC_17_0B26( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action18") == 0 )
+			{
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				XC_18_0B26( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action19") == 0 )
+			{
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				XC_19_0B26( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action20") == 0 )
+			{
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				XC_20_0B26( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action21") == 0 )
+			{
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				XC_21_0B26( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action22") == 0 )
+			{
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				XC_22_0B26( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action23") == 0 )
+			{
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				XC_23_0B26( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action24") == 0 )
+			{
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				XC_24_0B26( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action25") == 0 )
+			{
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				XC_25_0B26( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action26") == 0 )
+			{
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				XC_26_0B26( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action27") == 0 )
+			{
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				XC_27_0B26( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action28") == 0 )
+			{
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				XC_28_0B26( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action29") == 0 )
+			{
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				XC_29_0B26( ) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_gxLoad_31") == 0 )
+			{
+				A250EsqWsvCodigo = (long)(NumberUtil.Val( GetPar( "EsqWsvCodigo"), "."));
+				AssignAttri("", false, "A250EsqWsvCodigo", StringUtil.LTrimStr( (decimal)(A250EsqWsvCodigo), 10, 0));
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				gxLoad_31( A250EsqWsvCodigo) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_gxLoad_32") == 0 )
+			{
+				A465WsvAssAdmin = (long)(NumberUtil.Val( GetPar( "WsvAssAdmin"), "."));
+				n465WsvAssAdmin = false;
+				AssignAttri("", false, "A465WsvAssAdmin", StringUtil.LTrimStr( (decimal)(A465WsvAssAdmin), 10, 0));
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				gxLoad_32( A465WsvAssAdmin) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_gxLoad_33") == 0 )
+			{
+				A466WsvAssGestao = (long)(NumberUtil.Val( GetPar( "WsvAssGestao"), "."));
+				n466WsvAssGestao = false;
+				AssignAttri("", false, "A466WsvAssGestao", StringUtil.LTrimStr( (decimal)(A466WsvAssGestao), 10, 0));
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				gxLoad_33( A466WsvAssGestao) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_gxLoad_34") == 0 )
+			{
+				A467WsvAssFirma = (long)(NumberUtil.Val( GetPar( "WsvAssFirma"), "."));
+				n467WsvAssFirma = false;
+				AssignAttri("", false, "A467WsvAssFirma", StringUtil.LTrimStr( (decimal)(A467WsvAssFirma), 10, 0));
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				gxLoad_34( A467WsvAssFirma) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_gxLoad_35") == 0 )
+			{
+				A1177EsqDgiCnsWsvCodigo = (long)(NumberUtil.Val( GetPar( "EsqDgiCnsWsvCodigo"), "."));
+				n1177EsqDgiCnsWsvCodigo = false;
+				AssignAttri("", false, "A1177EsqDgiCnsWsvCodigo", StringUtil.LTrimStr( (decimal)(A1177EsqDgiCnsWsvCodigo), 10, 0));
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				gxLoad_35( A1177EsqDgiCnsWsvCodigo) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_gxLoad_36") == 0 )
+			{
+				A1366EsqDgiCnRWsvCodigo = (long)(NumberUtil.Val( GetPar( "EsqDgiCnRWsvCodigo"), "."));
+				n1366EsqDgiCnRWsvCodigo = false;
+				AssignAttri("", false, "A1366EsqDgiCnRWsvCodigo", StringUtil.LTrimStr( (decimal)(A1366EsqDgiCnRWsvCodigo), 10, 0));
+				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				gxLoad_36( A1366EsqDgiCnRWsvCodigo) ;
+				return  ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxEvt") == 0 )
+			{
+				setAjaxEventMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				gxfirstwebparm = GetFirstPar( "EsqCodigo");
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxfullajaxEvt") == 0 )
+			{
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				gxfirstwebparm = GetFirstPar( "EsqCodigo");
+			}
+			else
+			{
+				if ( ! IsValidAjaxCall( false) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
+				gxfirstwebparm = gxfirstwebparm_bkp;
+			}
+			GXKey = Crypto.GetSiteKey( );
+			// A plain request carries its parameters encrypted and signed (GetSelfLink): the last 6
+			// characters are the checksum of the rest, which begins with the page's name.
+			if ( ( StringUtil.StrCmp(context.GetRequestQueryString( ), "") != 0 ) && ( GxWebError == 0 ) && ( ! isAjaxCallMode( ) && ! isFullAjaxMode( ) ) )
+			{
+				GXDecQS = UriDecrypt64( context.GetRequestQueryString( ), GXKey);
+				if ( ( StringUtil.StrCmp(StringUtil.Right( GXDecQS, 6), Crypto.CheckSum( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), 6)) == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( GXDecQS, 1, StringUtil.Len( "tnuc008.aspx")), "tnuc008.aspx") == 0 ) )
+				{
+					SetQueryString( StringUtil.Right( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), (short)(StringUtil.Len( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)))-StringUtil.Len( "tnuc008.aspx"))));
+				}
+				else
+				{
+					GxWebError = 1;
+					context.HttpContext.Response.StatusDescription = 403.ToString();
+					context.HttpContext.Response.StatusCode = 403;
+					context.WriteHtmlText( "<title>403 Forbidden</title>") ;
+					context.WriteHtmlText( "<h1>403 Forbidden</h1>") ;
+					context.WriteHtmlText( "<p /><hr />") ;
+					GXUtil.WriteLog("send_http_error_code " + 403.ToString());
+				}
+			}
+			if ( ! ( isAjaxCallMode( ) || isFullAjaxMode( ) ) )
+			{
+				entryPointCalled = false;
+				gxfirstwebparm = GetFirstPar( "EsqCodigo");
+				toggleJsOutput = isJsOutputEnabled( );
+				if ( ! entryPointCalled )
+				{
+					A184EsqCodigo = (long)(NumberUtil.Val( gxfirstwebparm, "."));
+					AssignAttri("", false, "A184EsqCodigo", StringUtil.LTrimStr( (decimal)(A184EsqCodigo), 10, 0));
+					GxWebStd.gx_hidden_field( context, "gxhash_ESQCODIGO", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A184EsqCodigo), "ZZZZZZZZZ9"), context));
+					// "viewer" opens the schema read-only (standaloneStartupServer): no mode and no
+					// previous screen follow it.
+					if ( StringUtil.StrCmp(gxfirstwebparm, "viewer") != 0 )
+					{
+						Gx_mode = GetPar( "Mode");
+						AssignAttri("", false, "Gx_mode", Gx_mode);
+						AV18TelaAnterior = GetPar( "TelaAnterior");
+						AssignAttri("", false, "AV18TelaAnterior", AV18TelaAnterior);
+					}
+				}
+			}
+			toggleJsOutput = isJsOutputEnabled( );
+			init_web_controls( ) ;
+			if ( ! context.isSpaRequest( ) )
+			{
+				if ( context.ExposeMetadata( ) )
+				{
+					Form.Meta.addItem("generator", "GeneXus .NET Framework 18_0_13-186738", 0) ;
+				}
+			}
+			Form.Meta.addItem("description", "Datos del esquema", 0) ;
+			context.wjLoc = "";
+			context.nUserReturn = 0;
+			context.wbHandled = 0;
+			if ( ! context.isAjaxRequest( ) )
+			{
+				GX_FocusControl = edtEsqDescricao_Internalname;
+				AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+			}
+			wbErr = false;
+			context.SetDefaultTheme("Blank", false);
+			if ( ! context.IsLocalStorageSupported( ) )
+			{
+				context.PushCurrentUrl();
+			}
+		}
+
+		public tnuc008( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			dsLogs = context.GetDataStore("Logs");
+			dsDefault = context.GetDataStore("Default");
+			IsMain = true;
+			context.SetDefaultTheme("Blank", false);
+		}
+
+		public tnuc008( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+			dsLogs = context.GetDataStore("Logs");
+			dsDefault = context.GetDataStore("Default");
+		}
+
+		/// <summary>
+		/// Opens the schema of this code in this mode (INS, UPD, DLT or DSP); the previous screen
+		/// (PELNORA021, the list of schemas) adds its level to the breadcrumb.
+		/// </summary>
+		public void execute( long aP0_EsqCodigo ,
+							 string aP1_Gx_mode ,
+							 string aP2_TelaAnterior )
+		{
+			this.A184EsqCodigo = aP0_EsqCodigo;
+			this.Gx_mode = aP1_Gx_mode;
+			this.AV18TelaAnterior = aP2_TelaAnterior;
+			ExecutePrivate();
+		}
+
+		protected override void ExecutePrivate( )
+		{
+			isStatic = false;
+			webExecute();
+		}
+
+		protected override void createObjects( )
+		{
+			cmbEsqAtivoInativo = new GXCombobox();
+			cmbEsqAmbiente = new GXCombobox();
+			dynEsqWsvCodigo = new GXCombobox();
+			dynEsqDgiCnsWsvCodigo = new GXCombobox();
+			dynEsqDgiCnRWsvCodigo = new GXCombobox();
+			dynWsvAssAdmin = new GXCombobox();
+			dynWsvAssGestao = new GXCombobox();
+			dynWsvAssFirma = new GXCombobox();
+		}
+
+		public override void webExecute( )
+		{
+			createObjects();
+			initialize();
+			INITENV();
+			INITTRN();
+			if ( ( GxWebError == 0 ) && ! isAjaxCallMode( ) )
+			{
+				MasterPageObj = (GXMasterPage) ClassLoader.GetInstance("masterpage", "GeneXus.Programs.masterpage", new Object[] {context});
+				MasterPageObj.setDataArea(this,false);
+				ValidateSpaRequest();
+				MasterPageObj.webExecute();
+				if ( ( GxWebError == 0 ) && context.isAjaxRequest( ) )
+				{
+					enableOutput();
+					if ( ! context.WillRedirect( ) )
+					{
+						AddString( context.getJSONResponse( )) ;
+					}
+					else
+					{
+						if ( context.isAjaxRequest( ) )
+						{
+							disableOutput();
+						}
+						RenderHtmlHeaders( ) ;
+						context.Redirect( context.wjLoc );
+						context.DispatchAjaxCommands();
+					}
+				}
+			}
+			cleanup();
 		}
 
 		/// <summary>

@@ -253,3 +253,7 @@ namespace GeneXus.Base { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Exceptions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Security.Groups { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Security.Users { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Save { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Builtin { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Technical { internal static partial class NamespaceMarker { } }
+namespace Artech.Architecture.UI.Framework.Services { internal static partial class NamespaceMarker { } }

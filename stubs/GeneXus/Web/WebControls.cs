@@ -158,4 +158,10 @@ namespace GeneXus.Utils
 		SITE,
 		SESSION
 	}
+
+	/// <summary>How a form's attribute shows its label (a text block draws its caption as one: LABEL_None).</summary>
+	public enum LabelModeNumbers
+	{
+		LABEL_None
+	}
 }

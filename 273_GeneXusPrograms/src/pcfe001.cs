@@ -189,7 +189,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            // With no storage for this type, the whole content goes inline into RepReqBase64 of
+            // With no storage for this type, the whole content goes inline into ReqArqBase64 of
             // the main row.
             AV40GravaTabAux = false;
             AV28Count = 0;
@@ -762,7 +762,7 @@ namespace GeneXus.Programs {
            new Object[] {"RepNomeCompleto",GXType.VarChar,200,0} ,
            new Object[] {"RepEmiRuc",GXType.Char,20,0} ,
            new Object[] {"RepIdLote",GXType.Int64,10,0} ,
-           new Object[] {"RepReqBase64",GXType.VarChar,2097152,0} ,
+           new Object[] {"ReqArqBase64",GXType.VarChar,2097152,0} ,
            new Object[] {"ReqArqTipo",GXType.Int16,4,0} ,
            new Object[] {"RepBucketName",GXType.VarChar,100,0} ,
            new Object[] {"RepPathNameStorage",GXType.VarChar,400,0} ,
@@ -785,7 +785,7 @@ namespace GeneXus.Programs {
            new Object[] {"RepNomeCompleto",GXType.VarChar,200,0} ,
            new Object[] {"RepEmiRuc",GXType.Char,20,0} ,
            new Object[] {"RepIdLote",GXType.Int64,10,0} ,
-           new Object[] {"RepReqBase64",GXType.VarChar,2097152,0} ,
+           new Object[] {"ReqArqBase64",GXType.VarChar,2097152,0} ,
            new Object[] {"ReqArqTipo",GXType.Int16,4,0} ,
            new Object[] {"RepBucketName",GXType.VarChar,100,0} ,
            new Object[] {"RepPathNameStorage",GXType.VarChar,400,0} ,
@@ -806,16 +806,16 @@ namespace GeneXus.Programs {
            new Object[] {"RepCodigo",GXType.Int64,10,0} ,
            new Object[] {"RepArqBase64",GXType.VarChar,2097152,0} ,
            new Object[] {"RepError",GXType.VarChar,1500,0} ,
-           new Object[] {"RepTipoArq",GXType.Int16,4,0}
+           new Object[] {"RepTipo",GXType.Int16,4,0}
            } ;
            // Each write runs inside a savepoint, so a failed insert is undone alone without
            // aborting the surrounding transaction. That is what allows the retry with a new key.
            def = new CursorDef[] {
-               new CursorDef("P00442", "SAVEPOINT gxupdate;INSERT INTO TNUC009(RepCodigo, RepTipo, RepCAESeq, RepCFENumIni, RepCFENumFim, RepCFESerie, RepTipCFE, EmpCodigo, RepEmpRuc, RepWebCodigo, RepFchHora, RepNomeCompleto, RepEmiRuc, RepIdLote, RepReqBase64, ReqArqTipo, RepBucketName, RepPathNameStorage, RepFilenameStorage, RepNomeUnico) VALUES(:RepCodigo, :RepTipo, :RepCAESeq, :RepCFENumIni, :RepCFENumFim, :RepCFESerie, :RepTipCFE, :EmpCodigo, :RepEmpRuc, :RepWebCodigo, :RepFchHora, :RepNomeCompleto, :RepEmiRuc, :RepIdLote, :RepReqBase64, :ReqArqTipo, :RepBucketName, :RepPathNameStorage, :RepFilenameStorage, :RepNomeUnico);RELEASE SAVEPOINT gxupdate;", GxErrorMask.GX_NOMASK,prmP00442)
-              ,new CursorDef("P00443", "SAVEPOINT gxupdate;INSERT INTO TNUC009(RepCodigo, RepTipo, RepCAESeq, RepCFENumIni, RepCFENumFim, RepCFESerie, RepTipCFE, EmpCodigo, RepEmpRuc, RepWebCodigo, RepFchHora, RepNomeCompleto, RepEmiRuc, RepIdLote, RepReqBase64, ReqArqTipo, RepBucketName, RepPathNameStorage, RepFilenameStorage) VALUES(:RepCodigo, :RepTipo, :RepCAESeq, :RepCFENumIni, :RepCFENumFim, :RepCFESerie, :RepTipCFE, :EmpCodigo, :RepEmpRuc, :RepWebCodigo, :RepFchHora, :RepNomeCompleto, :RepEmiRuc, :RepIdLote, :RepReqBase64, :ReqArqTipo, :RepBucketName, :RepPathNameStorage, :RepFilenameStorage);RELEASE SAVEPOINT gxupdate;", GxErrorMask.GX_NOMASK,prmP00443)
+               new CursorDef("P00442", "SAVEPOINT gxupdate;INSERT INTO TNUC009(RepCodigo, RepTipo, RepCAESeq, RepCFENumIni, RepCFENumFim, RepCFESerie, RepTipCFE, EmpCodigo, RepEmpRuc, RepWebCodigo, RepFchHora, RepNomeCompleto, RepEmiRuc, RepIdLote, ReqArqBase64, ReqArqTipo, RepBucketName, RepPathNameStorage, RepFilenameStorage, RepNomeUnico) VALUES(:RepCodigo, :RepTipo, :RepCAESeq, :RepCFENumIni, :RepCFENumFim, :RepCFESerie, :RepTipCFE, :EmpCodigo, :RepEmpRuc, :RepWebCodigo, :RepFchHora, :RepNomeCompleto, :RepEmiRuc, :RepIdLote, :ReqArqBase64, :ReqArqTipo, :RepBucketName, :RepPathNameStorage, :RepFilenameStorage, :RepNomeUnico);RELEASE SAVEPOINT gxupdate;", GxErrorMask.GX_NOMASK,prmP00442)
+              ,new CursorDef("P00443", "SAVEPOINT gxupdate;INSERT INTO TNUC009(RepCodigo, RepTipo, RepCAESeq, RepCFENumIni, RepCFENumFim, RepCFESerie, RepTipCFE, EmpCodigo, RepEmpRuc, RepWebCodigo, RepFchHora, RepNomeCompleto, RepEmiRuc, RepIdLote, ReqArqBase64, ReqArqTipo, RepBucketName, RepPathNameStorage, RepFilenameStorage) VALUES(:RepCodigo, :RepTipo, :RepCAESeq, :RepCFENumIni, :RepCFENumFim, :RepCFESerie, :RepTipCFE, :EmpCodigo, :RepEmpRuc, :RepWebCodigo, :RepFchHora, :RepNomeCompleto, :RepEmiRuc, :RepIdLote, :ReqArqBase64, :ReqArqTipo, :RepBucketName, :RepPathNameStorage, :RepFilenameStorage);RELEASE SAVEPOINT gxupdate;", GxErrorMask.GX_NOMASK,prmP00443)
               ,new CursorDef("P00444", "SELECT RepCodigo, RepTipo FROM TNUC009 WHERE RepCodigo = :RepCodigo ORDER BY RepCodigo  FOR UPDATE OF TNUC009",true, GxErrorMask.GX_NOMASK, false, this,prmP00444,1, GxCacheFrequency.OFF ,true,false )
               ,new CursorDef("P00445", "SAVEPOINT gxupdate;DELETE FROM TNUC009  WHERE RepCodigo = :RepCodigo AND RepTipo = :RepTipo;RELEASE SAVEPOINT gxupdate;", GxErrorMask.GX_NOMASK,prmP00445)
-              ,new CursorDef("P00446", "SAVEPOINT gxupdate;INSERT INTO TNUC009Arquivos(RepArqCodigo, RepCodigo, RepArqBase64, RepError, RepTipoArq) VALUES(:RepArqCodigo, :RepCodigo, :RepArqBase64, :RepError, :RepTipoArq);RELEASE SAVEPOINT gxupdate;", GxErrorMask.GX_NOMASK,prmP00446)
+              ,new CursorDef("P00446", "SAVEPOINT gxupdate;INSERT INTO TNUC009Arquivos(RepArqCodigo, RepCodigo, RepArqBase64, RepError, RepTipo) VALUES(:RepArqCodigo, :RepCodigo, :RepArqBase64, :RepError, :RepTipo);RELEASE SAVEPOINT gxupdate;", GxErrorMask.GX_NOMASK,prmP00446)
            };
         }
      }

@@ -49,7 +49,7 @@ namespace GeneXus.Programs
          AddObjectProperty("CFECodigoSeguridad", gxTpr_Cfecodigoseguridad, false);
          if ( gxTv_SdtSDTEnvioCFERetorno_CFE_Cfedatosavanzados != null )
          {
-            AddObjectProperty("Cfedatosavanzados", gxTv_SdtSDTEnvioCFERetorno_CFE_Cfedatosavanzados, false);
+            AddObjectProperty("CFEDatosAvanzados", gxTv_SdtSDTEnvioCFERetorno_CFE_Cfedatosavanzados, false);
          }
          AddObjectProperty("CFEEstadoAcuse", gxTpr_Cfeestadoacuse, false);
          AddObjectProperty("CFEFechaHoraConsulta", DateTimeUtil.TToC2( gxTpr_Cfefechahoraconsulta), false);
@@ -90,8 +90,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Cfedatosavanzados" )]
-      [XmlElement(ElementName="Cfedatosavanzados"  )]
+      [SoapElement(ElementName="CFEDatosAvanzados" )]
+      [XmlElement(ElementName="CFEDatosAvanzados"  )]
       public SdtSDTEnvioCFERetorno_CFE_Cfedatosavanzados gxTpr_Cfedatosavanzados
       {
          get {
@@ -392,7 +392,7 @@ namespace GeneXus.Programs
          }
       }
 
-      [DataMember( Name="Cfedatosavanzados", Order=1, EmitDefaultValue=false)]
+      [DataMember( Name="CFEDatosAvanzados", Order=1, EmitDefaultValue=false)]
       public SdtSDTEnvioCFERetorno_CFE_Cfedatosavanzados_RESTInterface gxTpr_Cfedatosavanzados
       {
          get {

@@ -32,6 +32,7 @@ namespace GeneXus.Programs
          CreateStoreTable(dsDashboards, "omis", "[omisrucemi] char(14) NULL , [omisdtaentrada] datetime NULL , [omisdtaconsumo] datetime NULL");
          IGxDataStore dsLogs = context.GetDataStore("Logs");
          CreateStoreTable(dsLogs, "tlog005", "[lgsequencial] decimal( 10) NOT NULL , [lgcreatedat] datetime NULL , [lgrecordtype] varchar(40) NULL , [lgemail] varchar(100) NULL , [lgcontent] varchar(MAX) NULL , PRIMARY KEY([lgsequencial])");
+         CreateStoreTable(dsLogs, "tlog003", "[lgusrseq] decimal( 10) NOT NULL , [lgusrdatahora] datetime NOT NULL , [lgusrcodigo] decimal( 10) NOT NULL , [lgusremail] varchar(100) NOT NULL , [lgusrdescricao] varchar(255) NOT NULL , [lgusrobjeto] varchar(100) NULL , [lgusrempresa] decimal( 10) NULL , [lgusrnomsucursal] varchar(34) NULL");
          CreateStoreTable(dsLogs, "tlog004", "[lgrptrucemi] char(12) NULL , [lgrptsecuencial] decimal( 10) NULL , [lglgrptdtaassinatura] datetime NULL , [lgrptretsecuencial] decimal( 10) NULL , [lgrptretfchhora] datetime NULL , [lgrptretobjeto] varchar(100) NULL , [lgrptretlogtipo] smallint NULL , [lgrptretlogorigem] smallint NULL , [lgrptreterrcodigo] smallint NULL , [lgrptreterrdescricao] varchar(255) NULL , [lgrptretrchmotivo] varchar(3) NULL , [lgrptretrchglosa] varchar(50) NULL , [lgrptretrchdetalle] varchar(255) NULL , [lgrptretorigem] smallint NULL , [lgrptretuidthread] decimal( 10) NULL , [lgrptretnommaquina] varchar(200) NULL , [lgrptretqtdmemoria] decimal( 18) NULL , [lgrptretsesid] varchar(40) NULL");
       }
 

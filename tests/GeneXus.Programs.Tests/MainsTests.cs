@@ -85,7 +85,7 @@ namespace GeneXus.Programs.Tests
 			using (ProgramDatabase db = new ProgramDatabase())
 			{
 				Assert.EndsWith("Reorganization completed.", Run(db, "reorganization").Trim());
-				Assert.Equal(205, db.Read("SELECT table_name, table_type FROM information_schema.tables WHERE table_schema = 'public'").Count);
+				Assert.Equal(206, db.Read("SELECT table_name, table_type FROM information_schema.tables WHERE table_schema = 'public'").Count);
 			}
 		}
 
@@ -249,6 +249,37 @@ namespace GeneXus.Programs.Tests
 					Assert.Equal(0, cloud.ExitCode);
 				}
 				Assert.Equal(1, queue.CountMensangens("Logs_DorraVia"));
+				Directory.Delete(folder, true);
+			}
+			GxRabbit.Desconectar();
+		}
+
+		/// <summary>
+		/// The same consumer in-house (GALRORIO's type 1): each queued log message becomes a row of TLOG001
+		/// (the Logs store), its code drawn per day (pnuc095).
+		/// </summary>
+		[Fact]
+		public void SelradexsdorraviaWritesTheQueuedLogsInHouse()
+		{
+			GxRabbitConexao queue = EmptyQueue("Logs_DorraVia", "logs");
+			GxRabbitMensagemEnviar message = new GxRabbitMensagemEnviar();
+			message.SetContentString("{\"LogDtaHora\":\"2026-12-01T10:00:00\",\"LogCFETipo\":101,\"LogCFENro\":7,\"LogCFESerie\":\"A\",\"LogErrCodigo\":350,\"LogErrDescricao\":\"falha\",\"LogObj\":\"PCFE115\",\"LogTipo\":1}");
+			Assert.True(queue.EnviarMensagem("logs", "Logs_DorraVia", message, 5000));
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				string folder = Folder(db, "selradexsdorravia");
+				File.WriteAllText(Path.Combine(folder, "web.config"), "<configuration><appSettings><add key='RabbitHostName' value='127.0.0.1'/><add key='RabbitUserName' value='guest'/>"
+					+ "<add key='RabbitUserPassword' value='guest'/><add key='RabbitBufferLimit' value='10'/><add key='RabbitAmount' value='10'/></appSettings></configuration>");
+				Row(db, "galrorio", "parcodigo,partipodorravia", 1, (short)1);
+				string check = "SELECT lgcfenro, concat_ws('|', lgcfeserie, lgerrcodigo, lgerrdescricao, lgobj) FROM tlog001";
+				using (Process consumer = Start(folder, "selradexsdorravia"))
+				{
+					for (int i = 0; i < 60 && db.Read(check).Count == 0; i++)
+						Thread.Sleep(1000);
+					consumer.Kill();
+				}
+				Assert.Equal(new[] { "7|A|350|falha|PCFE115" }, db.Read(check));
 				Directory.Delete(folder, true);
 			}
 			GxRabbit.Desconectar();

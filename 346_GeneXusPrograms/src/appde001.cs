@@ -1230,7 +1230,7 @@ namespace GeneXus.Programs {
             // Validates the document against the loaded format flags, tolerance and UI rate. When
             // validation fails, its errors are added to AV70SDTEnvioCFE_CFE (passed by ref), and
             // the else branch below copies them into the response.
-            new pcfe007(context ).execute(  AV69SDTEnvioCFE.gxTpr_Encabezado.gxTpr_Empcodigo,  AV69SDTEnvioCFE.gxTpr_Encabezado.gxTpr_Empruc,  AV82EmpValidarDadosV15,  "N",  false,  true,  false,  AV90SDT_Campos_Validar,  AV26SDTCFE001.gxTpr_Cfeempcontriexonerado,  AV192ParUICotizacion,  AV16SDTSincronizacionPDERetorno.gxTpr_Encabezado.gxTpr_Pdecodigo,  AV199ParFormatoV221,  AV201ParFormatoV232,  AV202ParFormatoV233,  AV204ParFormatoV24,  AV218ParFormatoV25,  AV176ParValToleranciaMontos,  false,  AV182ValidaMontosBrutosVal3,  AV221ParUseBMSCoreValidations,  AV222SocProdutosBmsCore,  ref AV70SDTEnvioCFE_CFE, out  AV104isErro) ;
+            new pcfe007(context ).execute(  AV69SDTEnvioCFE.gxTpr_Encabezado.gxTpr_Empcodigo,  AV69SDTEnvioCFE.gxTpr_Encabezado.gxTpr_Empruc,  AV82EmpValidarDadosV15,  "N",  false,  true,  false,  AV90SDT_Campos_Validar,  AV26SDTCFE001.gxTpr_Cfeempcontriexonerado,  AV192ParUICotizacion,  AV16SDTSincronizacionPDERetorno.gxTpr_Encabezado.gxTpr_Pdecodigo,  "",  AV176ParValToleranciaMontos,  false,  AV182ValidaMontosBrutosVal3,  ref AV70SDTEnvioCFE_CFE, out  AV104isErro) ;
             if ( ! AV104isErro )
             {
                GXt_boolean9 = false;
@@ -1253,7 +1253,7 @@ namespace GeneXus.Programs {
                // The document XML is built with the current time and the configured time zone.
                // AV26SDTCFE001 is passed by ref, and its signature date is later read by the QR
                // code and the advanced data.
-               new pcfe093(context ).execute(  DateTimeUtil.Now( context),  AV194ParFusoHorario,  AV179CaminhoCertificado,  AV196ParFormatoV21,  AV199ParFormatoV221,  AV218ParFormatoV25,  ref AV26SDTCFE001, out  AV34CFEXML, out  AV35TpDocumentoAssinar) ;
+               new pcfe093(context ).execute(  DateTimeUtil.Now( context),  AV194ParFusoHorario,  AV179CaminhoCertificado, ref AV26SDTCFE001,  "", out  AV34CFEXML, out  AV35TpDocumentoAssinar) ;
                AV237GXV13 = 1;
                while ( AV237GXV13 <= AV16SDTSincronizacionPDERetorno.gxTpr_Empresa.Count )
                {

@@ -276,7 +276,7 @@ namespace GeneXus.Programs
          }
          // The receipt totals are not computed here. They come back in AV19SDTCFETotais from the
          // copied header and lines, so every header field and line must be set before this call.
-         new pnuc077(context ).execute( AV25SDTCFEItensValoresTotais, out  AV19SDTCFETotais) ;
+         new pnuc077(context ).execute( AV25SDTCFEItensValoresTotais, "", out  AV19SDTCFETotais) ;
          // Amounts are in UYU, with the exchange rate left at 0.
          AV8SDTCFE001.gxTpr_Cfetottipmoeda = "UYU";
          AV8SDTCFE001.gxTpr_Cfetottipcambio = 0;

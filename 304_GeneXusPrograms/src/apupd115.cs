@@ -158,7 +158,7 @@ namespace GeneXus.Programs
 			returnInSub = false;
 			// Error code is always set to 0 on this path. Only the description from pupd007 is
 			// passed through to the reply.
-			new pupd007(context ).execute( out  AV10isPrecisaAtualizar, out  AV9isConexaoBancoDados, out  AV14VersaoBancoNumeric, out  AV15VersaoBancoStr, out  AV16VersaoSistemaNumeric, out  AV17VersaoSistemaStr, out  AV8ErrorDsc) ;
+			new apupd007(context ).execute( out  AV10isPrecisaAtualizar, out  AV9isConexaoBancoDados, out  AV14VersaoBancoNumeric, out  AV15VersaoBancoStr, out  AV16VersaoSistemaNumeric, out  AV17VersaoSistemaStr, out  AV8ErrorDsc) ;
 			AV18RET.gxTpr_Verificaatualizacao.gxTpr_Isprecisaatualizar = AV10isPrecisaAtualizar;
 			AV18RET.gxTpr_Verificaatualizacao.gxTpr_Isconexaobancodados = AV9isConexaoBancoDados;
 			AV18RET.gxTpr_Verificaatualizacao.gxTpr_Versaobanconumeric = AV14VersaoBancoNumeric;

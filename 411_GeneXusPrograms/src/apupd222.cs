@@ -13,6 +13,7 @@ using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
+using GeneXus.Programs.extensoes;
 using GeneXus.Search;
 using GeneXus.Security;
 using GeneXus.Sign;
@@ -269,7 +270,7 @@ namespace GeneXus.Programs {
 				{
 					if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV61ExtEntParametros)) )
 					{
-						AV64SDTParametrosDorraViaMail = new SdtSDTParametrosDorraViaMail(context);
+						AV64SDTParametrosDorraViaMail = new SdtSDTParametrosDorraViaMailPopUp(context);
 						AV64SDTParametrosDorraViaMail.FromJSonString(AV61ExtEntParametros, null);
 						if ( AV64SDTParametrosDorraViaMail.gxTpr_Isenvio )
 						{
@@ -311,7 +312,7 @@ namespace GeneXus.Programs {
 			AV61ExtEntParametros = "";
 			GXt_char1 = "";
 			AV63Exception = "";
-			AV64SDTParametrosDorraViaMail = new SdtSDTParametrosDorraViaMail(context);
+			AV64SDTParametrosDorraViaMail = new SdtSDTParametrosDorraViaMailPopUp(context);
 			pr_dashboards = new DataStoreProvider(context, new GeneXus.Programs.apupd222__dashboards(),
 				new Object[][] {
 				}
@@ -354,7 +355,7 @@ namespace GeneXus.Programs {
 		private IDataStoreProvider pr_default ;
 		private GeneXus.Data.ADO.GxCommand RGZ ;
 		private GxSimpleCollection<string> AV59CollectionExtEntChave ;
-		private SdtSDTParametrosDorraViaMail AV64SDTParametrosDorraViaMail ;
+		private SdtSDTParametrosDorraViaMailPopUp AV64SDTParametrosDorraViaMail ;
 		private short aP1_ErrorCode ;
 		private string aP2_ErrorDsc ;
 		private IDataStoreProvider pr_dashboards ;

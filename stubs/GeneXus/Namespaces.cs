@@ -142,6 +142,7 @@ namespace GeneXus.Procedures { internal static partial class NamespaceMarker { }
 namespace GeneXus.Prompts { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Properties { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Randomization { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Randomizer { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Reorganization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.ReportNetCore { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Report { internal static partial class NamespaceMarker { } }
@@ -167,6 +168,7 @@ namespace GeneXus.ServiceModel { internal static partial class NamespaceMarker {
 namespace GeneXus.Services { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Services.WFInbox { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Servlet { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Sign { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sessions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Setup { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sql { internal static partial class NamespaceMarker { } }
@@ -197,6 +199,7 @@ namespace GeneXus.WebControls.ThemeHandling { internal static partial class Name
 namespace GeneXus.WebRemote { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSpecialControls { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebServices { internal static partial class NamespaceMarker { } }
+namespace GeneXus.WebServices.WSDL { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSession { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSocket { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal static partial class NamespaceMarker { } }

@@ -224,42 +224,12 @@ namespace GeneXus.Programs.Tests
 
 		/// <summary>
 		/// The log consumer on RabbitMQ (tests/servers/rabbitmq.sh), its queue settings in the web.config of
-		/// its folder: in the cloud (GALRORIO's type 2) it ends at once and leaves the queue to others.
+		/// its folder: in-house (GALRORIO's type 1) each queued log message becomes a row of TLOG001 (the Logs
+		/// store), its code drawn per day (pnuc095); in the cloud (type 2) it ends at once and leaves the
+		/// queue to others.
 		/// </summary>
 		[Fact]
-		public void SelradexsdorraviaInTheCloudLeavesTheLogQueue()
-		{
-			GxRabbitConexao queue = EmptyQueue("Logs_DorraVia", "logs");
-			GxRabbitMensagemEnviar message = new GxRabbitMensagemEnviar();
-			message.SetContentString("{\"LogErrDescricao\":\"falha\",\"LogObj\":\"test\"}");
-			Assert.True(queue.EnviarMensagem("logs", "Logs_DorraVia", message, 5000));
-			using (ProgramDatabase db = new ProgramDatabase())
-			{
-				new reorganization().execute();
-				string folder = Folder(db, "selradexsdorravia");
-				File.WriteAllText(Path.Combine(folder, "web.config"), "<configuration><appSettings><add key='RabbitHostName' value='127.0.0.1'/><add key='RabbitUserName' value='guest'/>"
-					+ "<add key='RabbitUserPassword' value='guest'/><add key='RabbitBufferLimit' value='10'/><add key='RabbitAmount' value='10'/></appSettings></configuration>");
-				Row(db, "galrorio", "parcodigo,partipodorravia", 1, (short)2);
-				using (Process cloud = Start(folder, "selradexsdorravia"))
-				{
-					bool ended = cloud.WaitForExit(60000);
-					if (!ended)
-						cloud.Kill();
-					Assert.True(ended);
-					Assert.Equal(0, cloud.ExitCode);
-				}
-				Assert.Equal(1, queue.CountMensangens("Logs_DorraVia"));
-				Directory.Delete(folder, true);
-			}
-			GxRabbit.Desconectar();
-		}
-
-		/// <summary>
-		/// The same consumer in-house (GALRORIO's type 1): each queued log message becomes a row of TLOG001
-		/// (the Logs store), its code drawn per day (pnuc095).
-		/// </summary>
-		[Fact]
-		public void SelradexsdorraviaWritesTheQueuedLogsInHouse()
+		public void SelradexsdorraviaWritesTheQueuedLogsInHouseAndLeavesThemInTheCloud()
 		{
 			GxRabbitConexao queue = EmptyQueue("Logs_DorraVia", "logs");
 			GxRabbitMensagemEnviar message = new GxRabbitMensagemEnviar();
@@ -280,6 +250,17 @@ namespace GeneXus.Programs.Tests
 					consumer.Kill();
 				}
 				Assert.Equal(new[] { "7|A|350|falha|PCFE115" }, db.Read(check));
+				db.Execute("UPDATE galrorio SET partipodorravia = 2");
+				Assert.True(queue.EnviarMensagem("logs", "Logs_DorraVia", message, 5000));
+				using (Process cloud = Start(folder, "selradexsdorravia"))
+				{
+					bool ended = cloud.WaitForExit(60000);
+					if (!ended)
+						cloud.Kill();
+					Assert.True(ended);
+					Assert.Equal(0, cloud.ExitCode);
+				}
+				Assert.Equal(1, queue.CountMensangens("Logs_DorraVia"));
 				Directory.Delete(folder, true);
 			}
 			GxRabbit.Desconectar();

@@ -1,0 +1,66 @@
+using Xunit;
+using static GeneXus.Programs.Tests.MainsTests;
+
+namespace GeneXus.Programs.Tests
+{
+	/// <summary>
+	/// The billing service's daily usage records (exes bmscorewhitelabel and bmscoreconector): each goes
+	/// through registraconsumo to aregistraconsumo, whose publish to the billing service fails here, so
+	/// the record is queued in TNUC021 (task 16) as the program's own fallback.
+	/// </summary>
+	public class MainsITests
+	{
+		const string Billing = "{\"ativo\":true,\"Organizacaoid\":5,\"Produtoidexterno\":\"efactura\"}";
+
+		/// <summary>
+		/// Only active partners whose member row is active are charged: P1 gets one record with the
+		/// member's billing customer and account; P2 (member inactive), P3 (no member) and P4 (partner
+		/// inactive) get none.
+		/// </summary>
+		[Fact]
+		public void BmscorewhitelabelQueuesOneRecordPerActivePartnerWithAnActiveMember()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				Row(db, "galrorio", "parcodigo,pardatosbmscore", 1, Billing);
+				foreach (object[] p in new[] { new object[] { 1, "P1", "A" }, new object[] { 2, "P2", "A" }, new object[] { 3, "P3", "A" }, new object[] { 4, "P4", "I" } })
+					Row(db, "tnuc030", "wlbcodigo,wlbchaveparceiro,wlbstatus", p);
+				Row(db, "tnuc035", "socsequencial,socclavesocio,socativo,socclienteidbmscore,soccontafaturamentoidbmscore", 1, "P1", "A", 77, 88);
+				Row(db, "tnuc035", "socsequencial,socclavesocio,socativo,socclienteidbmscore,soccontafaturamentoidbmscore", 2, "P2", "I", 0, 0);
+				Row(db, "tnuc035", "socsequencial,socclavesocio,socativo,socclienteidbmscore,soccontafaturamentoidbmscore", 3, "P4", "A", 0, 0);
+				Assert.StartsWith("0|", Run(db, "bmscorewhitelabel"));
+				Assert.Equal(new[] { "16|whitelabel P1 77 88 5 efactura dia-ativo" }, db.Read("SELECT filtipotarefa, concat_ws(' ', j->>'Itemprodutoidexterno', j->>'ChaveParceiro', j->>'Clienteid', " +
+					"j->>'Contafaturamentoid', j->>'Organizacaoid', j->>'Produtoidexterno', j->>'Unidademedidaidexterno') FROM (SELECT filtipotarefa, filtxtemail::json j FROM tnuc021) t"));
+			}
+		}
+
+		/// <summary>
+		/// The connector's record names the company of each active plan by its tax id and the partner key
+		/// of its products; with the billing off in GALRORIO, aregistraconsumo logs that in TNUC010 and
+		/// queues nothing.
+		/// </summary>
+		[Fact]
+		public void BmscoreconectorQueuesTheCompanyOfEachActivePlanAndLogsWhenBillingIsOff()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				Row(db, "galrorio", "parcodigo,pardatosbmscore", 1, Billing);
+				Row(db, "tnuc026", "pdecodigo,pdeestado", 1, (short)1);
+				Row(db, "tnuc026", "pdecodigo,pdeestado", 2, (short)2);
+				Row(db, "tnuc026empresas", "pdecodigo,empcodigo", 1, 9);
+				Row(db, "tnuc026empresas", "pdecodigo,empcodigo", 2, 8);
+				Row(db, "tnuc007", "empcodigo,empruc", 9, "210000000009");
+				Row(db, "tnuc007", "empcodigo,empruc", 8, "210000000008");
+				Row(db, "tnuc007produtos", "empcodigo,procodigo,empchaveparceiro", 9, 1, "K9");
+				Assert.StartsWith("0|", Run(db, "bmscoreconector"));
+				Assert.Equal(new[] { "conector|K9 9" }, db.Read("SELECT j->>'Itemprodutoidexterno', concat_ws(' ', j->>'ChaveParceiro', j->>'Clientefinal') FROM (SELECT filtxtemail::json j FROM tnuc021) t"));
+				db.Execute("DELETE FROM tnuc021; UPDATE galrorio SET pardatosbmscore = '{\"ativo\":false}'");
+				Assert.StartsWith("0|", Run(db, "bmscoreconector"));
+				Assert.Empty(db.Read("SELECT 1, 1 FROM tnuc021"));
+				Assert.Equal(new[] { "13 0 ARegistraConsumo|Bilhetagem BMSCore no esta activa" }, db.Read("SELECT concat_ws(' ', logorigem, logerrcodigo, trim(logobj)), trim(logerrdescricao) FROM tnuc010"));
+			}
+		}
+	}
+}

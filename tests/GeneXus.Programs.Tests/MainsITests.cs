@@ -18,7 +18,7 @@ namespace GeneXus.Programs.Tests
 		/// inactive) get none.
 		/// </summary>
 		[Fact]
-		public void BmscorewhitelabelQueuesOneRecordPerActivePartnerWithAnActiveMember()
+		public void BmscorewhitelabelQueuesOneRecordPerActivePartnerWithAnActiveMemberAndLogsTheRefusedPublish()
 		{
 			using (ProgramDatabase db = new ProgramDatabase())
 			{
@@ -32,6 +32,22 @@ namespace GeneXus.Programs.Tests
 				Assert.StartsWith("0|", Run(db, "bmscorewhitelabel"));
 				Assert.Equal(new[] { "16|whitelabel P1 77 88 5 efactura dia-ativo" }, db.Read("SELECT filtipotarefa, concat_ws(' ', j->>'Itemprodutoidexterno', j->>'ChaveParceiro', j->>'Clienteid', " +
 					"j->>'Contafaturamentoid', j->>'Organizacaoid', j->>'Produtoidexterno', j->>'Unidademedidaidexterno') FROM (SELECT filtipotarefa, filtxtemail::json j FROM tnuc021) t"));
+				// With the publish on (the settings in the web.config of its folder), pubsub001's refused
+				// publish is logged in TNUC010 and the record is still queued.
+				db.Execute("DELETE FROM tnuc021");
+				string folder = Folder(db, "bmscorewhitelabel");
+				System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "web.config"), "<configuration><appSettings><add key=\"PubSubAtivo\" value=\"S\" />" +
+					"<add key=\"GoogleAuthMailPubSub\" value=\"billing@localhost\" /><add key=\"PubSubTopicPrefix\" value=\"t-\" /></appSettings></configuration>");
+				using (System.Diagnostics.Process p = Start(folder, "bmscorewhitelabel"))
+				{
+					string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
+					p.WaitForExit();
+					System.IO.Directory.Delete(folder, true);
+					Assert.True(p.ExitCode == 0, output);
+				}
+				Assert.Equal(new[] { "13 999 PUBSUB001|Exceção PubSub_ 503 - No publisher for the topic t-consumo_whitelabel here: the message was not published" },
+					db.Read("SELECT concat_ws(' ', logorigem, logerrcodigo, trim(logobj)), trim(logerrdescricao) FROM tnuc010"));
+				Assert.Equal(new[] { "16|1" }, db.Read("SELECT filtipotarefa, count(*) FROM tnuc021 GROUP BY 1"));
 			}
 		}
 

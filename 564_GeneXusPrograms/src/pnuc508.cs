@@ -81,8 +81,14 @@ namespace GeneXus.Programs {
          }
          pr_default.close(0);
          AV11SDT_Modelo_CFE.gxTpr_Encabezado.gxTpr_Empruc = AV16EmpRuc;
-         new pnuc501(context ).gxep_inserir(  AV11SDT_Modelo_CFE, out  AV17isSucesso, out  AV13ErrorDsc) ;
+         Save();
          cleanup();
+      }
+
+      /// <summary>The template's step in pnuc501: its insert here (pnuc509 changes, pnuc510 deletes).</summary>
+      protected virtual void Save( )
+      {
+         new pnuc501(context ).gxep_inserir(  AV11SDT_Modelo_CFE, out  AV17isSucesso, out  AV13ErrorDsc) ;
       }
 
       public override void cleanup( )
@@ -117,14 +123,14 @@ namespace GeneXus.Programs {
       private string GXt_char1 ;
       private string A156EmpRuc ;
       private string AV16EmpRuc ;
-      private bool AV17isSucesso ;
+      protected bool AV17isSucesso ;
       private bool AV18isTemAcesso ;
-      private string AV13ErrorDsc ;
+      protected string AV13ErrorDsc ;
       private string AV19Exception ;
       private IDataStoreProvider pr_default ;
       private long[] P01672_A1EmpCodigo ;
       private string[] P01672_A156EmpRuc ;
-      private SdtSDT_Modelo_CFE AV11SDT_Modelo_CFE ;
+      protected SdtSDT_Modelo_CFE AV11SDT_Modelo_CFE ;
    }
 
 }

@@ -1,5 +1,6 @@
-// Stand-in for the GeneXus runtime: the exception type of a failed data-access statement, which
-// generated error handlers test for to add the exception's type and stack to their message.
+// Stand-in for the GeneXus runtime: the exception type of a failed data-access statement (thrown by
+// DataStoreProvider), which generated error handlers test for to add the exception's type and stack
+// to their message.
 using System;
 
 namespace GeneXus.Data

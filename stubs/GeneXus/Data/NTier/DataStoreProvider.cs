@@ -212,7 +212,8 @@ namespace GeneXus.Data.NTier
 		/// <summary>
 		/// Runs the statement. A duplicate key gives status 1 and a lock 103 (after retrying while the
 		/// mask says GX_MASKLOOPLOCK); another error the mask tolerates gives 101, and the rest go to
-		/// the error handler, else are thrown.
+		/// the error handler, else are thrown (a database's error as the runtime's GxADODataException, which
+		/// generated error handlers test for).
 		/// </summary>
 		void Run(Cursor c)
 		{
@@ -239,6 +240,8 @@ namespace GeneXus.Data.NTier
 						c.Status = 103;
 					else if (mask.Any(kind) || Handled(e))
 						c.Status = 101;
+					else if (e is Npgsql.NpgsqlException)
+						throw new GxADODataException(e.Message, e);
 					else
 						throw;
 					return;

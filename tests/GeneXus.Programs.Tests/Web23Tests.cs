@@ -16,21 +16,12 @@ namespace GeneXus.Programs.Tests
 		/// <summary>A browser logged in (through jallaren) as an administrator of company 1, whose branch has the status given (3: inactive).</summary>
 		WebProgramSite.Browser LoggedUser(int code = 93, int branchStatus = 1)
 		{
-			string email = "user" + code + "@example.com";
-			Guid salt = Guid.Empty;
-			new pnuc408().execute("secreta", ref salt, out string hash);
-			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo, usrsal, usrtpologin) " +
-				"VALUES (@p2, @p3, @p0, 'Ana', 0, 1, 0, 0, 0, 'A', @p1, 1) ON CONFLICT DO NOTHING", hash, salt, code, email);
 			site.Db.Execute("INSERT INTO tnuc007 (empcodigo, empnomcomercial, empruc, empchaveacesso, empnomsucursal, empcidade, empdepartamento, empdomfiscal, empwebsincronizar, empwebsncticket, empwebsncfactura, empwebsncremito, empwebsncresguardo, empcfedatosavanzados, empvalidardadosv15, empimpnvoformato, empimpcolcodigo, empimpindfaturacao, empimpparceiro, empformaenvio, empsucstatus, empintxmladenda, empimpdadosemissor, empwebsncboleta, empimpdesrecitens, empimpadendaabajotot, empimpmontototala5, empimpsubtottopoa5, empimpdescrecacimanetoa5, empimpdadosemissora5, empcasaprincipal, empimpvalorpesovuelto, empcoddgisucursal) " +
 				"VALUES (1, 'Demo', '210000000012', '', 'Casa Central', 'Montevideo', 'Montevideo', 'Av. 18 de Julio 1', 0, 0, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'N', 1, 'N', 'N', 0, 'N', 'N', 'N', 'N', 'N', 'N', 'S', 'N', 1) ON CONFLICT DO NOTHING");
 			site.Db.Execute("INSERT INTO tnuc007rut (empruc, empemlentauthmethod, empemailtimeout, rutwebsincronizar, emprazsocial, empsite, empvldnumreferencia, empstatus, empemisiondigitacion, empemisionws, empemisionconector, empemisionbd, empemailestado, empemailisgoogle, empemailisoauth, empemlestado, empemlisgoogle, empemlisoauth) " +
 				"VALUES ('210000000012', 0, 0, 0, 'Demo S.A.', '', 'N', 1, 0, 0, 0, 0, 'A', 0, 0, 'A', 0, 0) ON CONFLICT DO NOTHING");
-			site.Db.Execute("INSERT INTO tnuc002empresas (usrcodigo, empcodigo) VALUES (@p0, 1) ON CONFLICT DO NOTHING", code);
 			site.Db.Execute("INSERT INTO tnuc002preferencias VALUES (@p0, 0, 5, '[{\"CodigoEmpresa\":1,\"RucEmpresa\":\"210000000012\",\"EmpSucStatus\":' || @p1 || '}]') ON CONFLICT DO NOTHING", code, branchStatus);
-			WebProgramSite.Browser browser = new WebProgramSite.Browser(site.Url);
-			browser.Submit(browser.Get("jallaren.aspx"), "E'LOGIN'.", "vUSREMAIL", email, "vUSRSENHA", "secreta");
-			Assert.Equal("pelnora130.aspx", browser.Location);
-			return browser;
+			return site.LoggedUser(code, "user" + code + "@example.com", "Ana");
 		}
 
 		[Fact]

@@ -265,8 +265,8 @@ namespace GeneXus.Application
 
 		public string GetMessage(string id, object[] args) => GXResourceManager.GetMessage(id, args);
 
-		/// <summary>A message for the status bar of the browser: shown on the page as an information message.</summary>
-		/// <summary>A page's status line; a program run from the command line (no request) prints it on the console.</summary>
+		/// <summary>A message for the status bar of the browser: shown on the page as an information message; a program
+		/// run from the command line (no request) prints it on the console.</summary>
 		public void StatusMessage(string message)
 		{
 			if (HttpContext == null)

@@ -5,6 +5,7 @@
 namespace Artech.Core.RuleParser.BackendMappingAttributes { internal static partial class NamespaceMarker { } }
 namespace Artech.Core.RuleParser.BackendMappingAttributes.Permissions { internal static partial class NamespaceMarker { } }
 namespace Artech.Security { internal static partial class NamespaceMarker { } }
+namespace CGI_NET { internal static partial class NamespaceMarker { } }
 namespace Echolib { internal static partial class NamespaceMarker { } }
 namespace GX { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Apis { internal static partial class NamespaceMarker { } }

@@ -20,6 +20,7 @@ namespace GeneXus.Caching.SckMemory { internal static partial class NamespaceMar
 namespace GeneXus.Command { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Controller { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Controls { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Controls.Security { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Controls.WebPanel { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Core.grid { internal static partial class NamespaceMarker { } }
 namespace GeneXus.CryptoProvider { internal static partial class NamespaceMarker { } }
@@ -65,6 +66,7 @@ namespace GeneXus.Description { internal static partial class NamespaceMarker { 
 namespace GeneXus.Diagnostics { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Distributed { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Drawing { internal static partial class NamespaceMarker { } }
+namespace GeneXus.DynamicProviders { internal static partial class NamespaceMarker { } }
 namespace GeneXus.ExStruct { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Excel.Print { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Expiration { internal static partial class NamespaceMarker { } }
@@ -196,7 +198,9 @@ namespace GeneXus.WebControls { internal static partial class NamespaceMarker { 
 namespace GeneXus.WebControls.ComponentPreview { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecialTypes { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.ThemeHandling { internal static partial class NamespaceMarker { } }
+namespace GeneXus.WebParts { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebRemote { internal static partial class NamespaceMarker { } }
+namespace GeneXus.WebServer { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSpecialControls { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebServices { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebServices.WSDL { internal static partial class NamespaceMarker { } }

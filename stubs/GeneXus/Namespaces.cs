@@ -260,3 +260,4 @@ namespace GeneXus.Save { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Builtin { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Technical { internal static partial class NamespaceMarker { } }
 namespace Artech.Architecture.UI.Framework.Services { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.NGX { internal static partial class NamespaceMarker { } }

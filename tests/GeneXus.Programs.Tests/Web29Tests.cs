@@ -46,7 +46,10 @@ namespace GeneXus.Programs.Tests
 		public void TheListShowsTheUsersAndPagesThroughTheOnesItsFilterFinds()
 		{
 			Browser browser = site.LoggedUser(5790, "admin057@example.com", "Adm");
-			string page = browser.Get("pelnora057.aspx");
+			// The control panel's link opens the list.
+			browser.Submit(browser.Get("pelnora020.aspx"), "E'USUARIOSDOSISTEMA'.");
+			Assert.Equal("pelnora057.aspx", browser.Location);
+			string page = browser.Get(browser.Location);
 			Assert.Equal(200, browser.Status);
 			Assert.Contains("Usuarios del Sistema", page);
 			// Ten users a page, in the order of their codes: the twelve and the administrator make two pages.

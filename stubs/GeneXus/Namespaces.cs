@@ -260,3 +260,5 @@ namespace GeneXus.Save { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Builtin { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Technical { internal static partial class NamespaceMarker { } }
 namespace Artech.Architecture.UI.Framework.Services { internal static partial class NamespaceMarker { } }
+namespace GeneXus.WebControls.GxGrid { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Artech.Classes { internal static partial class NamespaceMarker { } }

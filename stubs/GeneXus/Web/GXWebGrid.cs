@@ -105,6 +105,9 @@ namespace GeneXus.WebControls
 
 		public static GXWebRow GetNew(IGxContext context, GXWebGrid grid) => new GXWebRow { context = context, grid = grid };
 
+		/// <summary>A grid nested in the row (a freestyle grid's subfile): its JSON goes with the row's values.</summary>
+		public void AddGrid(string name, GXWebGrid nested) => Values.Add(new JObject { [name] = nested.ToJObject() });
+
 		static readonly Dictionary<string, string> Drawers = new Dictionary<string, string>
 		{
 			["edit"] = "gx_single_line_edit", ["combobox"] = "gx_combobox_ctrl1", ["label"] = "gx_label_ctrl", ["checkbox"] = "gx_checkbox_ctrl",

@@ -83,6 +83,8 @@ namespace GeneXus.WebControls
 
 	public partial class GXCombobox : GXWebListControl
 	{
+		/// <summary>1 when the combo's text is bold: the page writes its style from it.</summary>
+		public int FontBold { get; set; }
 	}
 
 	public partial class GXRadio : GXWebListControl

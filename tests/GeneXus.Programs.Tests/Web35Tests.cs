@@ -1,0 +1,60 @@
+using System;
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+	/// <summary>The volume report (hweb005, "Informe de Volumen", the master page's Reportes link): the document counts of TWEB002 per month, company, branch and type.</summary>
+	public class Web35Tests : IClassFixture<WebProgramSite>
+	{
+		readonly WebProgramSite site;
+
+		public Web35Tests(WebProgramSite site)
+		{
+			this.site = site;
+			site.Db.Execute("INSERT INTO tweb002 VALUES (2031, 3, '210000000012', 1, 111, 5), (2031, 3, '210000000012', 1, 112, 2), (2031, 3, '210000000012', 1, 101, 4), " +
+				"(2031, 4, '210000000012', 1, 101, 9), (2031, 3, '219999999999', 0, 101, 70) ON CONFLICT DO NOTHING");
+		}
+
+		/// <summary>An administrator of company 1, whose business name is kept by its RUC.</summary>
+		WebProgramSite.Browser LoggedUser()
+		{
+			WebProgramSite.Browser browser = site.LoggedUser(135, "user135@example.com", "Ana");
+			site.Db.Execute("INSERT INTO tnuc007rut (empruc, empemlentauthmethod, empemailtimeout, rutwebsincronizar, emprazsocial, empsite, empvldnumreferencia, empstatus, empemisiondigitacion, empemisionws, empemisionconector, empemisionbd, empemailestado, empemailisgoogle, empemailisoauth, empemlestado, empemlisgoogle, empemlisoauth) " +
+				"VALUES ('210000000012', 0, 0, 0, 'Demo S.A.', '', 'N', 1, 0, 0, 0, 0, 'A', 0, 0, 'A', 0, 0) ON CONFLICT (empruc) DO UPDATE SET emprazsocial = EXCLUDED.emprazsocial");
+			site.Db.Execute("UPDATE tnuc007 SET empcoddgisucursal = 1 WHERE empcodigo = 1");
+			return browser;
+		}
+
+		[Fact]
+		public void TheFormOffersTheYearsMonthsAndCompaniesOfTheCounts()
+		{
+			string page = LoggedUser().Get("hweb005.aspx");
+			Assert.Contains("<title>Informe de Volumen</title>", page);
+			Assert.Contains("value=\"2031\"", page);
+			Assert.Contains(">Marzo<", page);
+			Assert.Contains(">Demo<", page);
+			Assert.Contains("Consultar", page);
+			// The results stay hidden until a query.
+			Assert.DoesNotContain("Casa", page.Substring(page.IndexOf("TBLCONSDADOS")));
+		}
+
+		[Fact]
+		public void ConsultarShowsTheMonthsCountsPerBranchAndTypeWithTheirTotal()
+		{
+			WebProgramSite.Browser browser = LoggedUser();
+			string page = browser.Submit(browser.Get("hweb005.aspx"), "EENTER.", "vYEAR", "2031", "vMONTH", "3", "vRELATORIOEMPCODIGO", "1");
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("Marzo/2031", page);
+			Assert.DoesNotContain("Abril/2031", page);
+			Assert.Contains("210000000012", page);
+			Assert.Contains("Demo S.A.", page);
+			// e-Tickets (101) 4; the credit note of an e-Factura (112) counts as an e-Factura: 5 + 2; the branch's total 11.
+			Assert.Contains("id=\"vCANTIDAD_0001000100010001\" name=\"vCANTIDAD_0001000100010001\" value=\"4\"", page);
+			Assert.Contains("id=\"vCANTIDAD_0002000100010001\" name=\"vCANTIDAD_0002000100010001\" value=\"7\"", page);
+			Assert.Contains("id=\"vCANTIDAD_0003000100010001\" name=\"vCANTIDAD_0003000100010001\" value=\"11\"", page);
+			Assert.Contains("id=\"vTOTAL_000100010001\" name=\"vTOTAL_000100010001\" value=\"11\"", page);
+			Assert.DoesNotContain("219999999999", page);
+			Assert.True(page.IndexOf("Marzo/2031") > page.IndexOf("<body"));
+		}
+	}
+}

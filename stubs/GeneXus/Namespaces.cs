@@ -266,3 +266,5 @@ namespace GeneXus.Builtin { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Technical { internal static partial class NamespaceMarker { } }
 namespace Artech.Architecture.UI.Framework.Services { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.NGX { internal static partial class NamespaceMarker { } }
+namespace GeneXus.WebControls.GxGrid { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Artech.Classes { internal static partial class NamespaceMarker { } }

@@ -155,6 +155,7 @@ namespace GeneXus.Rest { internal static partial class NamespaceMarker { } }
 namespace GeneXus.SD.LogManager { internal static partial class NamespaceMarker { } }
 namespace GeneXus.SDT { internal static partial class NamespaceMarker { } }
 namespace GeneXus.SOAPClient.Runtime { internal static partial class NamespaceMarker { } }
+namespace GeneXus.SOAPWebReference { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sd { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Search { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Search.Model { internal static partial class NamespaceMarker { } }
@@ -194,6 +195,7 @@ namespace GeneXus.Web.Services { internal static partial class NamespaceMarker {
 namespace GeneXus.Web.ToExcel { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.ComponentPreview { internal static partial class NamespaceMarker { } }
+namespace GeneXus.WebControls.Grid { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecialTypes { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.ThemeHandling { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebRemote { internal static partial class NamespaceMarker { } }

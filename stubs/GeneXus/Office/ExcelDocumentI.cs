@@ -19,13 +19,14 @@ namespace GeneXus.Office
 		/// <summary>1: the columns take the width of their contents when the workbook is saved.</summary>
 		public short AutoFit { get; set; }
 
-		/// <summary>Opens the workbook at this path, or starts a new one with one sheet where no file stands there.</summary>
+		/// <summary>Opens the workbook at this path (a name without extension takes ".xlsx"), or starts a new one with one
+		/// sheet where no file stands there.</summary>
 		public short Open(string fileName)
 		{
-			path = fileName;
+			path = Path.HasExtension(fileName) ? fileName : fileName + ".xlsx";
 			return Run(() =>
 			{
-				book = File.Exists(fileName) ? new XLWorkbook(fileName) : new XLWorkbook();
+				book = File.Exists(path) ? new XLWorkbook(path) : new XLWorkbook();
 				sheet = book.Worksheets.Count > 0 ? book.Worksheet(1) : book.Worksheets.Add("Sheet1");
 			});
 		}
@@ -61,6 +62,9 @@ namespace GeneXus.Office
 		{
 			return new ExcelCells(this, sheet.Range(row, column, row + Math.Max(height, 1) - 1, column + Math.Max(width, 1) - 1));
 		}
+
+		/// <summary>The same cells, from the long row and column counters that some reports keep.</summary>
+		public ExcelCells get_Cells(long row, long column, int height, int width) => get_Cells((int)row, (int)column, height, width);
 
 		/// <summary>Writes the workbook to the path it was opened with.</summary>
 		public short Save()

@@ -11,8 +11,8 @@ namespace GeneXus.Programs {
    /// Statements of the interchange billing page (dralevex), in the order its data store lists
    /// their buffers: H00IJ2 every partner (TNUC035), H00IJ3 the logged user's partner, H00IJ4 the
    /// partners that have billing records (TNUC053), H00IJ5 a partner's records of the year and
-   /// month, H00IJ6 a partner's name, H00IJ7 the branches of a taxpayer ID (TNUC007), H00IJ8 their
-   /// partner keys (only the chosen partner's when one is chosen) and H00IJ9 the partners of those
+   /// month, H00IJ6 a partner's name, H00IJ7 the branches of a taxpayer ID (TNUC007), H00IJ8 the
+   /// partner keys of their products (TNUC007Produtos; only the chosen partner's when one is chosen) and H00IJ9 the partners of those
    /// keys.
    /// </summary>
    public class dralevex__default : DataStoreHelperBase, IDataStoreHelper
@@ -27,7 +27,7 @@ namespace GeneXus.Programs {
          String scmdbuf;
          short[] GXv_int1 = new short[1];
          Object[] GXv_Object2 = new Object[2];
-         scmdbuf = "SELECT [EmpCodigo], [EmpChaveParceiro] FROM [TNUC007] WITH (NOLOCK)";
+         scmdbuf = "SELECT [EmpCodigo], [EmpChaveParceiro] FROM [TNUC007Produtos] WITH (NOLOCK)";
          AddWhere(sWhereString, "(" + new GxDbmsUtils(new GxSqlServer()).ValueList(AV36EmpCodigoCollection, "[EmpCodigo] IN (", ")") + ")");
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV26BilIntParceiro)) )
          {
@@ -38,7 +38,7 @@ namespace GeneXus.Programs {
             GXv_int1[0] = 1;
          }
          scmdbuf = scmdbuf + sWhereString;
-         scmdbuf = scmdbuf + " ORDER BY [EmpCodigo]";
+         scmdbuf = scmdbuf + " ORDER BY [EmpCodigo], [ProCodigo]";
          GXv_Object2[0] = scmdbuf;
          GXv_Object2[1] = GXv_int1;
          return GXv_Object2 ;

@@ -33,9 +33,9 @@ namespace GeneXus.Programs.Tests
 			}
 		}
 
-		/// <summary>The filters as the page's form posts them, with the page count it signed.</summary>
-		static string[] Filters(string page, int year, int month, string partner = "", int pageSize = 10, int current = 1) => new[] {
-			"vTIPOFATURACAO", "1", "vBILINTANO", year.ToString(), "vBILINTMES", month.ToString(), "vBILINTPARCEIRO", partner,
+		/// <summary>The filters as the page's form posts them (kind 1 billing, 2 activations), with the page count it signed.</summary>
+		static string[] Filters(string page, int year, int month, string partner = "", int pageSize = 10, int current = 1, int kind = 1) => new[] {
+			"vTIPOFATURACAO", kind.ToString(), "vBILINTANO", year.ToString(), "vBILINTMES", month.ToString(), "vBILINTPARCEIRO", partner,
 			"vMOSTRANDO2", pageSize.ToString(), "vPAGATUAL", current.ToString(), "vTOTALPAGINAS", Hidden(page, "vTOTALPAGINAS"), "hsh", Hidden(page, "hsh") };
 
 		/// <summary>The partner names of the grid's rows, in order.</summary>
@@ -77,6 +77,25 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("7", Hidden(page, "vGRIDTOTAL_0001"));
 			page = browser.Submit(page, "E'PRIMEIRO'.", Filters(page, 2021, 3, "SOC-B4", 5, 2));
 			Assert.Equal(new[] { "Socio Beta 4" }, Partners(page));
+		}
+
+		[Fact]
+		public void TheActivationsListTheTaxpayersActivatedInTheMonthWithTheirBranchesPartner()
+		{
+			Billing("SOC-ZETA", "Socio Zeta", 2017, 1);
+			site.Db.Execute("INSERT INTO tnuc007 (empcodigo, empnomcomercial, empruc, empchaveacesso, empnomsucursal, empcidade, empdepartamento, empdomfiscal, empwebsincronizar, empwebsncticket, empwebsncfactura, empwebsncremito, empwebsncresguardo, empcfedatosavanzados, empvalidardadosv15, empimpnvoformato, empimpcolcodigo, empimpindfaturacao, empimpparceiro, empformaenvio, empsucstatus, empintxmladenda, empimpdadosemissor, empwebsncboleta, empimpdesrecitens, empimpadendaabajotot, empimpmontototala5, empimpsubtottopoa5, empimpdescrecacimanetoa5, empimpdadosemissora5, empcasaprincipal, empimpvalorpesovuelto) " +
+				"VALUES (34, 'Zeta', '219999999019', '', 'Casa Central', 'Montevideo', 'Montevideo', 'Rambla 1', 0, 0, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'N', 1, 'N', 'N', 0, 'N', 'N', 'N', 'N', 'N', 'N', 'S', 'N')");
+			site.Db.Execute("INSERT INTO tnuc007produtos (empcodigo, procodigo, empchvcript, empdadrelevantes, emplic, empambiente, empchaveparceiro, empstatuslicenca, emplicmigradainhouse) VALUES (34, 1, '', '', '', 1, 'SOC-ZETA', '', 0)");
+			// Cloud (not in-house) activations of the synchronization extension (3): one in August, one in September.
+			site.Db.Execute("INSERT INTO extensionesactivaciones (extseq, extentchave, extentestado, extentinhouse) VALUES (3, '219999999019', 'A', 0), (3, '219999999027', 'A', 0)");
+			site.Db.Execute("INSERT INTO extensionesactivacioneshist (extseq, extentchave, extenthistseq, extenthistestado, extenthistfecha) VALUES (3, '219999999019', 1, 'A', '2017-08-10'), (3, '219999999027', 1, 'A', '2017-09-10')");
+			Browser browser = site.LoggedUser(346, "activaciones@example.com", "Ada");
+			string page = browser.Get("dralevex.aspx");
+			page = browser.Submit(page, "EVTIPOFATURACAO.CONTROLVALUECHANGED.", Filters(page, 2017, 8, kind: 2).Concat(new[] { "vISINHOUSE", "false" }).ToArray());
+			Assert.Equal(new[] { "Socio Zeta" }, Partners(page));
+			Assert.Equal("219999999019", Hidden(page, "vGRIDRUC_0001"));
+			Assert.Equal("Nube", Hidden(page, "vGRIDSTRTIPODORRAVIA_0001"));
+			Assert.Contains("Tipo DorraVia", page);
 		}
 
 		[Fact]

@@ -219,10 +219,6 @@ namespace GeneXus.Programs {
       {
          send_integrity_footer_hashes( ) ;
          GxWebStd.gx_hidden_field( context, "nRC_GXsfl_66", StringUtil.LTrim( StringUtil.NToC( (decimal)(nRC_GXsfl_66), 8, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "vAUXRUC", StringUtil.RTrim( AV57auxRuc));
-         GxWebStd.gx_hidden_field( context, "vAUXBILINTPARCEIRO", AV29aUXBilIntParceiro);
-         GxWebStd.gx_hidden_field( context, "GRDDADOS_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRDDADOS_nFirstRecordOnPage), 15, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "GRDDADOS_nEOF", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRDDADOS_nEOF), 1, 0, ",", "")));
          GXKey = Crypto.GetSiteKey( );
          forbiddenHiddens = new GXProperties();
          forbiddenHiddens.Add("hshsalt", "hshDRALEVEX");
@@ -728,7 +724,6 @@ namespace GeneXus.Programs {
       private short gxajaxcallmode ;
       private short nDonePA ;
       private short nGotPars ;
-      private short GRDDADOS_nEOF ;
       private bool entryPointCalled ;
       private bool toggleJsOutput ;
       private bool wbLoad ;

@@ -158,6 +158,7 @@ namespace GeneXus.Rest { internal static partial class NamespaceMarker { } }
 namespace GeneXus.SD.LogManager { internal static partial class NamespaceMarker { } }
 namespace GeneXus.SDT { internal static partial class NamespaceMarker { } }
 namespace GeneXus.SOAPClient.Runtime { internal static partial class NamespaceMarker { } }
+namespace GeneXus.SOAPWebReference { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sd { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Search { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Search.Model { internal static partial class NamespaceMarker { } }
@@ -197,6 +198,7 @@ namespace GeneXus.Web.Services { internal static partial class NamespaceMarker {
 namespace GeneXus.Web.ToExcel { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.ComponentPreview { internal static partial class NamespaceMarker { } }
+namespace GeneXus.WebControls.Grid { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecialTypes { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.ThemeHandling { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebParts { internal static partial class NamespaceMarker { } }
@@ -257,7 +259,6 @@ namespace java.util { internal static partial class NamespaceMarker { } }
 namespace log4net { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.PreparedStatements { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Links { internal static partial class NamespaceMarker { } }
-namespace GeneXus.Base { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Exceptions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Security.Groups { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Security.Users { internal static partial class NamespaceMarker { } }

@@ -268,3 +268,5 @@ namespace Artech.Architecture.UI.Framework.Services { internal static partial cl
 namespace GeneXus.Data.NGX { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.GxGrid { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Artech.Classes { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Files { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Common { internal static partial class NamespaceMarker { } }

@@ -25,15 +25,19 @@ namespace GeneXus.Programs.Tests
 				"SELECT @p0, @p1, 'bucket', @p2, @p3, 'cfe@demo.example.com', @p4, '210000000012', 111, 'A', 1, 1, @p5 WHERE NOT EXISTS (SELECT 1 FROM tnuc049 WHERE mailobjectkey = @p2)",
 				Guid.NewGuid(), at, "mails/" + sender + "/" + subject, sender, subject, (short)status);
 
-		/// <summary>The posted filters and pager as the page drew them, with these fields in their place.</summary>
+		/// <summary>The posted filters and pager as the page drew them, with these fields in their place (or added).</summary>
 		static string[] Form(string page, params string[] changed)
 		{
 			string[] fields = { "vFILDATETIME", Hidden(page, "vFILDATETIME"), "vFINDATETIME", Hidden(page, "vFINDATETIME"), "vFILIMPORTSTATUS", "0",
 				"vFILSENDER", "", "vFILRECEIVER", "", "vFILSUBJECT", "", "vMOSTRANDO2", "10", "vPAGATUAL", "1",
 				"vTOTALPAGINAS", Hidden(page, "vTOTALPAGINAS"), "hsh", Hidden(page, "hsh") };
+			System.Collections.Generic.List<string> all = new System.Collections.Generic.List<string>(fields);
 			for (int i = 0; i + 1 < changed.Length; i += 2)
-				fields[Array.IndexOf(fields, changed[i]) + 1] = changed[i + 1];
-			return fields;
+				if (all.IndexOf(changed[i]) >= 0)
+					all[all.IndexOf(changed[i]) + 1] = changed[i + 1];
+				else
+					all.AddRange(new[] { changed[i], changed[i + 1] });
+			return all.ToArray();
 		}
 
 		[Fact]
@@ -92,6 +96,24 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("La fecha de inicio no puede ser posterior a la fecha de finalización.", answer);
 			Assert.Equal("0", Hidden(answer, "vTOTALREGISTORS"));
 			Assert.DoesNotContain("Factura", answer);
+		}
+		[Fact]
+		public void ARowsAttachmentsOpenItsMailsLogAndAnAlteredRowIsRefused()
+		{
+			Browser browser = site.LoggedUser(4304, "anexos179@example.com", "Adm");
+			string page = browser.Get("pelnora179.aspx");
+			// The newest mail ("Factura 7", imported) is the first row; its signed hash is written twice, the last one counts.
+			System.Text.RegularExpressions.MatchCollection hashes = System.Text.RegularExpressions.Regex.Matches(page, "name=\"hsh_60_0001\"[^>]* value=\"([^\"]*)\"");
+			string mail = Hidden(page, "vMAILID_0001");
+			Assert.Equal(new[] { mail + "|Factura 7" }, site.Db.Read("SELECT mailid, mailsubject FROM tnuc049 WHERE mailsubject = 'Factura 7'").ToArray());
+			string[] row = { "vIMPORTSTATUS_0001", "2", "vMAILID_0001", mail, "vOBJECTKEY_0001", Hidden(page, "vOBJECTKEY_0001"), "hsh_60_0001", hashes[hashes.Count - 1].Groups[1].Value };
+			string answer = WebUtility.HtmlDecode(browser.Submit(page, "EVATTACHMENTS.CLICK.0001", Form(page, row)));
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("pelnora180.aspx?", answer);
+			// Another mail's id posted in the row doesn't match the row's signed hash.
+			row[3] = Guid.NewGuid().ToString();
+			browser.Submit(page, "EVATTACHMENTS.CLICK.0001", Form(page, row));
+			Assert.Equal(403, browser.Status);
 		}
 	}
 }

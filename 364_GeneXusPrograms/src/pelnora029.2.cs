@@ -29,7 +29,7 @@ namespace GeneXus.Programs {
          AV53SDTLogSistema.Clear();
          if ( AV58isNuvem )
          {
-            new dp_tlog001count(context ).execute(  AV13VariaveisGlobais,  AV9FilLogErrCodigo,  AV8FilLogErrDescricao,  AV20FilIniLogDtaHora,  AV21FilFimLogDtaHora,  AV26FilLogTipoErro,  AV28FilLogTipoAlerta,  AV29FilLogTipoMensagem,  AV55FilLogNro,  AV56FilLogSerie,  AV57FilLogTipoDoc,  AV54FilLogOrigem, out  AV53SDTLogSistema) ;
+            new adp_tlog001count(context ).execute(  AV13VariaveisGlobais,  AV9FilLogErrCodigo,  AV8FilLogErrDescricao,  AV20FilIniLogDtaHora,  AV21FilFimLogDtaHora,  AV26FilLogTipoErro,  AV28FilLogTipoAlerta,  AV29FilLogTipoMensagem,  AV55FilLogNro,  AV56FilLogSerie,  AV57FilLogTipoDoc,  AV54FilLogOrigem, out  AV53SDTLogSistema) ;
          }
          else
          {

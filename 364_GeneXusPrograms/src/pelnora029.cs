@@ -543,7 +543,7 @@ namespace GeneXus.Programs
             if ( AV58isNuvem )
             {
                GXt_objcol_SdtSDTLogSistema_SDTLogSistemaItem4 = AV53SDTLogSistema;
-               new dp_tlog001(context ).execute(  AV12PagAtual,  AV6Mostrando2,  AV13VariaveisGlobais,  AV9FilLogErrCodigo,  AV8FilLogErrDescricao,  AV20FilIniLogDtaHora,  AV21FilFimLogDtaHora,  AV26FilLogTipoErro,  AV28FilLogTipoAlerta,  AV29FilLogTipoMensagem,  AV55FilLogNro,  AV56FilLogSerie,  AV57FilLogTipoDoc,  AV54FilLogOrigem, out  GXt_objcol_SdtSDTLogSistema_SDTLogSistemaItem4) ;
+               new adp_tlog001(context ).execute(  AV12PagAtual,  AV6Mostrando2,  AV13VariaveisGlobais,  AV9FilLogErrCodigo,  AV8FilLogErrDescricao,  AV20FilIniLogDtaHora,  AV21FilFimLogDtaHora,  AV26FilLogTipoErro,  AV28FilLogTipoAlerta,  AV29FilLogTipoMensagem,  AV55FilLogNro,  AV56FilLogSerie,  AV57FilLogTipoDoc,  AV54FilLogOrigem, out  GXt_objcol_SdtSDTLogSistema_SDTLogSistemaItem4) ;
                AV53SDTLogSistema = GXt_objcol_SdtSDTLogSistema_SDTLogSistemaItem4;
             }
             else

@@ -171,6 +171,7 @@ namespace GeneXus.ServiceModel { internal static partial class NamespaceMarker {
 namespace GeneXus.Services { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Services.WFInbox { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Servlet { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Servers { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sign { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sessions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Setup { internal static partial class NamespaceMarker { } }

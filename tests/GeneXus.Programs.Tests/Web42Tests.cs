@@ -16,6 +16,7 @@ namespace GeneXus.Programs.Tests
 			this.site = site;
 			if (site.Db.Read("SELECT parcodigo, partipodorravia FROM galrorio").Count == 0)
 				MainsTests.Row(site.Db, "galrorio", "parcodigo,partipodorravia", 1, (short)2);
+			site.Db.Execute("UPDATE galrorio SET partipodorravia = 2");
 			// Seven logs of company 1 an hour ago and earlier, minute by minute (the 4th an error, the others messages), and one of company 2.
 			site.Db.Execute("DELETE FROM tlog001");
 			DateTime hour = DateTime.Now.AddHours(-1);
@@ -77,6 +78,23 @@ namespace GeneXus.Programs.Tests
 			page = browser.Submit(page, "E'PRIMEIRO'.", form);
 			Assert.Contains("Filtro de fecha no puede ser mayor que 7 d", page);
 			Assert.Equal("0", Hidden(page, "vTOTALREGISTORS"));
+			Assert.DoesNotContain("Envio del CFE", page);
+		}
+
+		/// <summary>The in-house installation (ParTipoDorraVia 1) keeps its logs in the Default store's TNUC010, which the page lists instead.</summary>
+		[Fact]
+		public void TheInHouseInstallationListsTheDefaultStoresLogs()
+		{
+			site.Db.Execute("UPDATE galrorio SET partipodorravia = 1; DELETE FROM tnuc010");
+			DateTime hour = DateTime.Now.AddHours(-1);
+			site.Db.Execute("INSERT INTO tnuc010 (logsequencial, logcfetipo, logcfenro, logcfeserie, loglotcodigo, logcaecodigo, logorigem, logerrcodigo, logerrdescricao, logdtahora, logobj, logtipo, empcodigo, logruc) " +
+				"VALUES (1, 101, 7, 'A', 0, 0, 13, 0, 'Certificado vencido', @p0, 'PNUC029', 2, 1, ''), (2, 101, 8, 'A', 0, 0, 13, 0, 'Firma realizada', @p0, 'PNUC029', 3, 1, '')", hour);
+			Browser browser = site.LoggedUser(4290, "logs029@example.com", "Logs");
+			string page = browser.Get("pelnora029.aspx");
+			// The description filter matches a part of the text.
+			page = browser.Submit(page, "E'PRIMEIRO'.", Form(page, "vFILLOGERRDESCRICAO", "vencido"));
+			Assert.Equal("1", Hidden(page, "vTOTALREGISTORS").Trim());
+			Assert.Equal("Certificado vencido", Hidden(page, "vLOGERRDESCRICAO_0001"));
 			Assert.DoesNotContain("Envio del CFE", page);
 		}
 	}

@@ -39,12 +39,33 @@ namespace GeneXus.Programs
 
       public override void ToJSON( bool includeState)
       {
+         if ( gxTv_SdtSDT_EmpParceiro_Parceiro != null )
+         {
+            AddObjectProperty("Parceiro", gxTv_SdtSDT_EmpParceiro_Parceiro, false);
+         }
          return  ;
       }
 
       #endregion
 
       #region GeneXus properties
+      [SoapElement(ElementName="Parceiro" )]
+      [XmlElement(ElementName="Parceiro"  )]
+      public SdtSDT_EmpParceiro_Parceiro gxTpr_Parceiro
+      {
+         get {
+            if ( gxTv_SdtSDT_EmpParceiro_Parceiro == null )
+            {
+               gxTv_SdtSDT_EmpParceiro_Parceiro = new SdtSDT_EmpParceiro_Parceiro(context);
+            }
+            return gxTv_SdtSDT_EmpParceiro_Parceiro ;
+         }
+         set {
+            gxTv_SdtSDT_EmpParceiro_Parceiro = value;
+            SetDirty("Parceiro");
+         }
+      }
+
       #endregion
 
       #region Initialization
@@ -58,6 +79,7 @@ namespace GeneXus.Programs
 
       #region Declaration
       private static Hashtable mapper;
+      protected SdtSDT_EmpParceiro_Parceiro gxTv_SdtSDT_EmpParceiro_Parceiro=null ;
       #endregion
    }
 }

@@ -116,6 +116,9 @@ namespace GeneXus.Programs
             AV8VariaveisGlobais.gxTpr_Usremail = A486UsrEmail;
             AV8VariaveisGlobais.gxTpr_Usrtipo = A1404UsrTipo;
             AV8VariaveisGlobais.gxTpr_Usrchaveparceiro = A1405UsrChaveParceiro;
+            // The installation's DorraVia type (GALRORIO's, through pnuc547), which the pages and the
+            // master page compare with 1 (in-house) and 2 or 3 (cloud).
+            AV8VariaveisGlobais.gxTpr_Tipodorravia = new pnuc547(context).executeUdp( );
             // A null or zero login type is the password login (1), as pnuc003 reads it.
             if ( (n2319UsrTpoLogin||(0==A2319UsrTpoLogin)) )
             {

@@ -265,3 +265,8 @@ namespace GeneXus.Save { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Builtin { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Technical { internal static partial class NamespaceMarker { } }
 namespace Artech.Architecture.UI.Framework.Services { internal static partial class NamespaceMarker { } }
+namespace Artech.Connector.Diagnostics { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mail.MIMEReaderPackage { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mail.MIMEWriterPackage { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mail.MIME4jPackage { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mail.GenericConnector { internal static partial class NamespaceMarker { } }

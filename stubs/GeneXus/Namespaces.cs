@@ -272,3 +272,8 @@ namespace GeneXus.WebControls.GxGrid { internal static partial class NamespaceMa
 namespace GeneXus.Artech.Classes { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Files { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Common { internal static partial class NamespaceMarker { } }
+namespace Artech.Connector.Diagnostics { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mail.MIMEReaderPackage { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mail.MIMEWriterPackage { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mail.MIME4jPackage { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mail.GenericConnector { internal static partial class NamespaceMarker { } }

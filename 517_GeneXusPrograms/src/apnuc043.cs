@@ -246,9 +246,9 @@ namespace GeneXus.Programs {
          new GeneXus.Programs.pnuc245(context, remoteHandle, jContext ).execute(  7,  "",  1) ;
          AV12TarIniciarEm = DateTimeUtil.Now( context);
          // Start time for the interval tasks: the current time moved one hour ahead, so 14:25:10
-         // becomes 15:25:10 on the same day. It is computed once, so every task that uses it gets
-         // the same start.
-         AV12TarIniciarEm = context.localUtil.YMDHMSToT( (short)(DateTimeUtil.Year( AV12TarIniciarEm)), (short)(DateTimeUtil.Month( AV12TarIniciarEm)), (short)(DateTimeUtil.Day( AV12TarIniciarEm)), (short)(DateTimeUtil.Hour( AV12TarIniciarEm)+1), (short)(DateTimeUtil.Minute( AV12TarIniciarEm)), (short)(DateTimeUtil.Second( AV12TarIniciarEm)));
+         // becomes 15:25:10 and 23:25:10 becomes 00:25:10 of the next day. It is computed once, so
+         // every task that uses it gets the same start.
+         AV12TarIniciarEm = DateTimeUtil.TAdd( AV12TarIniciarEm, 3600);
          AV26TarHra = DateTimeUtil.Now( context);
          // Fixed-hour starts on today's date, each with minutes and seconds at zero. These come
          // from their own read of the clock, not from AV12TarIniciarEm.

@@ -463,9 +463,9 @@ namespace GeneXus.Programs {
 			GXt_dtime1 = AV22TarIniciarEm ;
 			new pnuc140( context, remoteHandle, jContext ).execute( out  GXt_dtime1) ;
 			AV22TarIniciarEm = GXt_dtime1 ;
-			// The start time is the value from pnuc140 moved one hour later, with the other parts
-			// kept. For example, 10:15:30 becomes 11:15:30 on the same day.
-			AV22TarIniciarEm = context.localUtil.YMDHMSToT( (short)(DateTimeUtil.Year( AV22TarIniciarEm)), (short)(DateTimeUtil.Month( AV22TarIniciarEm)), (short)(DateTimeUtil.Day( AV22TarIniciarEm)), (short)(DateTimeUtil.Hour( AV22TarIniciarEm)+1), (short)(DateTimeUtil.Minute( AV22TarIniciarEm)), (short)(DateTimeUtil.Second( AV22TarIniciarEm))) ;
+			// The start time is the value from pnuc140 moved one hour later. For example, 10:15:30
+			// becomes 11:15:30, and 23:15:30 becomes 00:15:30 of the next day.
+			AV22TarIniciarEm = DateTimeUtil.TAdd( AV22TarIniciarEm, 3600) ;
 			AV23TarHra = DateTimeUtil.Now( context) ;
 			// This is 04:00:00 on today's date, whatever the current hour. It can therefore be
 			// earlier than now.

@@ -542,9 +542,9 @@ namespace GeneXus.Programs {
 			GXt_dtime2 = AV20TarIniciarEm;
 			new pnuc140(context, remoteHandle, jContext ).execute( out  GXt_dtime2) ;
 			AV20TarIniciarEm = GXt_dtime2;
-			// The start time from pnuc140 is moved one hour later with the other fields kept, e.g.
-			// 10:15:00 becomes 11:15:00.
-			AV20TarIniciarEm = context.localUtil.YMDHMSToT( (short)(DateTimeUtil.Year( AV20TarIniciarEm)), (short)(DateTimeUtil.Month( AV20TarIniciarEm)), (short)(DateTimeUtil.Day( AV20TarIniciarEm)), (short)(DateTimeUtil.Hour( AV20TarIniciarEm)+1), (short)(DateTimeUtil.Minute( AV20TarIniciarEm)), (short)(DateTimeUtil.Second( AV20TarIniciarEm)));
+			// The start time from pnuc140 is moved one hour later, e.g. 10:15:00 becomes 11:15:00 and
+			// 23:15:00 becomes 00:15:00 of the next day.
+			AV20TarIniciarEm = DateTimeUtil.TAdd( AV20TarIniciarEm, 3600);
 			// Task type 17 is inserted with company code 0, active "A", interval 10 and execution
 			// type 1.
 			A859TarEmpCodigo = 0;

@@ -83,8 +83,7 @@ namespace GeneXus.Programs.Tests
 		public void TheActivationsListTheTaxpayersActivatedInTheMonthWithTheirBranchesPartner()
 		{
 			Billing("SOC-ZETA", "Socio Zeta", 2017, 1);
-			site.Db.Execute("INSERT INTO tnuc007 (empcodigo, empnomcomercial, empruc, empchaveacesso, empnomsucursal, empcidade, empdepartamento, empdomfiscal, empwebsincronizar, empwebsncticket, empwebsncfactura, empwebsncremito, empwebsncresguardo, empcfedatosavanzados, empvalidardadosv15, empimpnvoformato, empimpcolcodigo, empimpindfaturacao, empimpparceiro, empformaenvio, empsucstatus, empintxmladenda, empimpdadosemissor, empwebsncboleta, empimpdesrecitens, empimpadendaabajotot, empimpmontototala5, empimpsubtottopoa5, empimpdescrecacimanetoa5, empimpdadosemissora5, empcasaprincipal, empimpvalorpesovuelto) " +
-				"VALUES (34, 'Zeta', '219999999019', '', 'Casa Central', 'Montevideo', 'Montevideo', 'Rambla 1', 0, 0, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'N', 1, 'N', 'N', 0, 'N', 'N', 'N', 'N', 'N', 'N', 'S', 'N')");
+			site.Branch(34, "Zeta", "219999999019", "Casa Central", "S");
 			site.Db.Execute("INSERT INTO tnuc007produtos (empcodigo, procodigo, empchvcript, empdadrelevantes, emplic, empambiente, empchaveparceiro, empstatuslicenca, emplicmigradainhouse) VALUES (34, 1, '', '', '', 1, 'SOC-ZETA', '', 0)");
 			// Cloud (not in-house) activations of the synchronization extension (3): one in August, one in September.
 			site.Db.Execute("INSERT INTO extensionesactivaciones (extseq, extentchave, extentestado, extentinhouse) VALUES (3, '219999999019', 'A', 0), (3, '219999999027', 'A', 0)");

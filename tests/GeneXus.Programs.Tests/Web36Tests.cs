@@ -25,8 +25,7 @@ namespace GeneXus.Programs.Tests
 			site.Db.Execute("UPDATE tnuc002empresas SET percodigo = 3 WHERE usrcodigo = @p0", code);
 			foreach ((int company, string name, int profile) in branches)
 			{
-				site.Db.Execute("INSERT INTO tnuc007 (empcodigo, empnomcomercial, empruc, empchaveacesso, empnomsucursal, empcidade, empdepartamento, empdomfiscal, empwebsincronizar, empwebsncticket, empwebsncfactura, empwebsncremito, empwebsncresguardo, empcfedatosavanzados, empvalidardadosv15, empimpnvoformato, empimpcolcodigo, empimpindfaturacao, empimpparceiro, empformaenvio, empsucstatus, empintxmladenda, empimpdadosemissor, empwebsncboleta, empimpdesrecitens, empimpadendaabajotot, empimpmontototala5, empimpsubtottopoa5, empimpdescrecacimanetoa5, empimpdadosemissora5, empcasaprincipal, empimpvalorpesovuelto) " +
-					"VALUES (@p0, 'Norte', '210000000029', '', @p1, 'Salto', 'Salto', 'Uruguay 1', 0, 0, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'N', 1, 'N', 'N', 0, 'N', 'N', 'N', 'N', 'N', 'N', 'N', 'N') ON CONFLICT DO NOTHING", company, name);
+				site.Branch(company, "Norte", "210000000029", name);
 				site.Db.Execute("INSERT INTO tnuc002empresas (usrcodigo, empcodigo, percodigo) VALUES (@p0, @p1, @p2) ON CONFLICT DO NOTHING", code, company, profile);
 			}
 			return browser;

@@ -56,8 +56,7 @@ namespace GeneXus.Programs.Tests
 			new pnuc408().execute("secreta", ref salt, out string hash);
 			Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo, usrsal, usrtpologin) " +
 				"VALUES (@p0, @p1, @p2, @p3, 0, 1, 0, 0, 0, 'A', @p4, 1) ON CONFLICT DO NOTHING", code, email, hash, name, salt);
-			Db.Execute("INSERT INTO tnuc007 (empcodigo, empnomcomercial, empruc, empchaveacesso, empnomsucursal, empcidade, empdepartamento, empdomfiscal, empwebsincronizar, empwebsncticket, empwebsncfactura, empwebsncremito, empwebsncresguardo, empcfedatosavanzados, empvalidardadosv15, empimpnvoformato, empimpcolcodigo, empimpindfaturacao, empimpparceiro, empformaenvio, empsucstatus, empintxmladenda, empimpdadosemissor, empwebsncboleta, empimpdesrecitens, empimpadendaabajotot, empimpmontototala5, empimpsubtottopoa5, empimpdescrecacimanetoa5, empimpdadosemissora5, empcasaprincipal, empimpvalorpesovuelto) " +
-				"VALUES (1, 'Demo', '210000000012', '', 'Casa Central', 'Montevideo', 'Montevideo', 'Av. 18 de Julio 1', 0, 0, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'N', 1, 'N', 'N', 0, 'N', 'N', 'N', 'N', 'N', 'N', 'S', 'N') ON CONFLICT DO NOTHING");
+			Branch(1, "Demo", "210000000012", "Casa Central", "S");
 			Db.Execute("INSERT INTO tnuc002empresas (usrcodigo, empcodigo) VALUES (@p0, 1) ON CONFLICT DO NOTHING", code);
 			Db.Execute("INSERT INTO tnuc002preferencias VALUES (@p0, 0, 5, '[{\"CodigoEmpresa\":1,\"RucEmpresa\":\"210000000012\",\"EmpSucStatus\":1}]') ON CONFLICT DO NOTHING", code);
 			Browser browser = new Browser(Url);
@@ -65,6 +64,11 @@ namespace GeneXus.Programs.Tests
 			Xunit.Assert.Equal("pelnora130.aspx", browser.Location);
 			return browser;
 		}
+
+		/// <summary>A branch of a company (TNUC007) with the columns the schema requires; principal "S" marks the head office.</summary>
+		public void Branch(long code, string name, string ruc, string branch, string principal = "N") =>
+			Db.Execute("INSERT INTO tnuc007 (empcodigo, empnomcomercial, empruc, empchaveacesso, empnomsucursal, empcidade, empdepartamento, empdomfiscal, empwebsincronizar, empwebsncticket, empwebsncfactura, empwebsncremito, empwebsncresguardo, empcfedatosavanzados, empvalidardadosv15, empimpnvoformato, empimpcolcodigo, empimpindfaturacao, empimpparceiro, empformaenvio, empsucstatus, empintxmladenda, empimpdadosemissor, empwebsncboleta, empimpdesrecitens, empimpadendaabajotot, empimpmontototala5, empimpsubtottopoa5, empimpdescrecacimanetoa5, empimpdadosemissora5, empcasaprincipal, empimpvalorpesovuelto) " +
+				"VALUES (@p0, @p1, @p2, '', @p3, 'Montevideo', 'Montevideo', 'Av. 18 de Julio 1', 0, 0, 0, 0, 0, 'N', 'N', 'N', 'N', 'N', 'N', 'N', 1, 'N', 'N', 0, 'N', 'N', 'N', 'N', 'N', 'N', @p4, 'N') ON CONFLICT DO NOTHING", code, name, ruc, branch, principal);
 
 		/// <summary>A link to a page with its parameters encrypted and signed, as the program's own links carry them.</summary>
 		public static string Link(string page, string parameters)

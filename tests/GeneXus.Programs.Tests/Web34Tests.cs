@@ -138,8 +138,7 @@ namespace GeneXus.Programs.Tests
 		}
 
 		/// <summary>The file of this name that the site wrote last (in its temporary storage).</summary>
-		static string Written(string name) => Directory.GetDirectories(Path.GetTempPath(), "gxsite_*")
-			.SelectMany(d => Directory.GetFiles(d, name, SearchOption.AllDirectories)).OrderByDescending(File.GetLastWriteTimeUtc).First();
+		string Written(string name) => Directory.GetFiles(site.Folder, name, SearchOption.AllDirectories).OrderByDescending(File.GetLastWriteTimeUtc).First();
 
 		[Fact]
 		public void APostWhosePageCountWasChangedIsRefused()

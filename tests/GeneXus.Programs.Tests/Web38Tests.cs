@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 
 namespace GeneXus.Programs.Tests
@@ -39,23 +40,15 @@ namespace GeneXus.Programs.Tests
 			WebProgramSite.Browser browser = site.LoggedUser(37, "user37@example.com", "Ana");
 			string page = browser.Get("pelnora036.aspx");
 			string[] row = { "vGRIDEMPCODIGO_0002", "3", "vGRIDEMPNOMSUCURSAL_0002", "Sucursal Sur", "vGRIDEMPNOMCOMERCIAL_0002", "Sur", "vGRIDEMPRUC_0002", "210000000012", "vMOSTRANDO2", "10", "vCURRENTPAGE", "1" };
-			page = browser.Submit(page, "EVSELECIONADO.CLICK.0002", Concat(row, "vSELECIONADO_0002", "true"));
+			page = browser.Submit(page, "EVSELECIONADO.CLICK.0002", row.Concat(new[] { "vSELECIONADO_0002", "true" }).ToArray());
 			Assert.Contains("Sucursal Sucursal Sur agregada en la lista", page);
 			// The session list is kept as the user's preference 1 (pnuc004, pnuc108), with the branch's business name.
 			Assert.Contains("\"CodigoEmpresa\":3,\"EmpAmbiente\":0,\"EmpCodigo\":0,\"EmpRazSocial\":\"Demo S.A.\"", Preferences());
-			page = browser.Submit(browser.Get("pelnora036.aspx"), "EVSELECIONADO.CLICK.0002", Concat(row, "vSELECIONADO_0002", "false"));
+			page = browser.Submit(browser.Get("pelnora036.aspx"), "EVSELECIONADO.CLICK.0002", row.Concat(new[] { "vSELECIONADO_0002", "false" }).ToArray());
 			Assert.Contains("Sucursal Sucursal Sur eliminada de la lista", page);
 			Assert.DoesNotContain("\"CodigoEmpresa\":3", Preferences());
 		}
 
 		string Preferences() => string.Join("", site.Db.Read("SELECT prfusrconteudo, 1 FROM tnuc002preferencias WHERE usrcodigo = 37 AND prfusrpreferencia = 1"));
-
-		static string[] Concat(string[] a, params string[] b)
-		{
-			string[] all = new string[a.Length + b.Length];
-			a.CopyTo(all, 0);
-			b.CopyTo(all, a.Length);
-			return all;
-		}
 	}
 }

@@ -20,6 +20,8 @@ namespace GeneXus.Programs.Tests
 		readonly string site = Path.Combine(Path.GetTempPath(), "gxsite_" + Guid.NewGuid().ToString("N").Substring(0, 8));
 		readonly Process host;
 		public readonly string Url;
+		/// <summary>The site folder the host serves (its web.config, bin/ and the files the pages write).</summary>
+		public string Folder => site;
 
 		public WebProgramSite()
 		{

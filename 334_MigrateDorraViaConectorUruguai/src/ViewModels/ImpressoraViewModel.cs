@@ -98,10 +98,10 @@ namespace Migrate.DorraVia.Conector.Uruguai.ViewModels
             nomeImpressora = conf.NomeImpressora;
             apelidoImpressora = conf.ApelidoImpressora;
             formatoImpressao = conf.FormatoImpressao;
-            // A stored format of 0 is treated as unset and shown as the 80 mm thermal format.
+            // A stored format of 0 is treated as unset and shown as the (80 mm) roll format.
             if (formatoImpressao == 0)
             {
-                formatoImpressao = FormatoImpressao.Termica_80mm;
+                formatoImpressao = FormatoImpressao.Rolo;
             }
             CaminhoLeitorPDF = conf.CaminhoLeitorPDF;
             alturaPagina = conf.AlturaPagina;
@@ -113,11 +113,12 @@ namespace Migrate.DorraVia.Conector.Uruguai.ViewModels
             ajustarMargens = ConfigImpressao.AjustarMargens;
             tipoImpressor = ConfigImpressao.TipoImpressor;
             timeoutImpressao = conf.TimeoutImpressao;
+            tamanhoPadrao = conf.TamanhoPadraoImpressora;
             configuracaoMargem = conf.ConfiguracaoMargem;
 
-            // The paper list is loaded only for matrix printers. For other printer types
-            // TamanhosPapel stays empty.
-            if (conf.TipoImpressor == TipoImpressor.TipoMatricial)
+            // The paper list is loaded only for printers printed through their own driver. For
+            // other printer types TamanhosPapel stays empty.
+            if (conf.TipoImpressor == TipoImpressor.Nativo)
             {
                 UpdatePapeis();
             }
@@ -171,7 +172,7 @@ namespace Migrate.DorraVia.Conector.Uruguai.ViewModels
                     // Same refresh as UpdatePapeis, except that the chosen size is written
                     // straight to the field while changes are still blocked. This keeps the stored
                     // page dimensions and raises a single notification at the end.
-                    if(TipoImpressor == TipoImpressor.TipoMatricial)
+                    if(TipoImpressor == TipoImpressor.Nativo)
                     {
                         var alt = alturaPagina;
                         var larg = larguraPagina;
@@ -284,7 +285,7 @@ namespace Migrate.DorraVia.Conector.Uruguai.ViewModels
                 {
                     tipoImpressor = value;
                     NotifyPropertyChanged("TipoImpressor");
-                    if(tipoImpressor == TipoImpressor.TipoMatricial)
+                    if(tipoImpressor == TipoImpressor.Nativo)
                     {
                         UpdatePapeis();
                     }

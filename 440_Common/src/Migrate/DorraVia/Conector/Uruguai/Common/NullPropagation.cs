@@ -13,7 +13,7 @@ namespace Migrate.DorraVia.Conector.Uruguai.Common
             return obj == null || obj.Equals(default(T)) ? default(T1) : selector(obj);
         }
 
-        public static T1 Else<T, T1>(this T obj, Func<T, T1> selector, T1 @else)
+        public static T1 Else<T, T1>(this T obj, Func<T, T1> selector, T1 @else = default)
         {
             return obj != null && !obj.Equals(default(T)) ? selector(obj) : @else;
         }

@@ -9,7 +9,7 @@ namespace Migrate.DorraVia.Conector.Uruguai.Common
         /// Returns default(T) when the input is null, the child element is absent, or its text
         /// cannot be converted to T.
         /// </summary>
-        public static T GetValor<T>(XElement xml, string campo)
+        public static T GetValor<T>(this XElement xml, string campo)
         {
             if ((xml == null) || (campo == null))
             {

@@ -85,7 +85,7 @@ namespace Migrate.DorraVia.Conector.Uruguai.Runtime.Impressao
                                     // This is overwritten on each copy and never cleared, so one
                                     // timed-out copy makes the whole task rejected even though
                                     // later copies still print.
-                                    error = Migrate.Entidades.Textos.GetString("UImpressor_Timeout", configs.TimeoutImpressao);
+                                    error = Textos.GetString("UImpressor_Timeout", configs.TimeoutImpressao);
                                 }
                             }
                         }
@@ -116,7 +116,7 @@ namespace Migrate.DorraVia.Conector.Uruguai.Runtime.Impressao
                 else
                 {
                     tareaFila.FilEstadoTarea = "R";
-                    tareaFila.FilErrDesc = Migrate.Entidades.Textos.GetString("UImpressao_RepresentacaoNaoEncontrada");
+                    tareaFila.FilErrDesc = Textos.GetString("UImpressao_RepresentacaoNaoEncontrada");
                 }
             }
 

@@ -92,19 +92,18 @@ namespace Migrate.DorraVia.Conector.Uruguai.Runtime.Impressao
         }
 
         /// <summary>
-        /// Both APrint variants share the native mechanism; any other printer type throws rather
+        /// One mechanism for each printer type; a printer with no type chosen throws rather
         /// than falling back.
         /// </summary>
         private IImpressor GetMecanismoImpressao(ConfigImpressao conf, IImprimivel cfe)
         {
             switch (conf.TipoImpressor)
             {
-                case TipoImpressor.ImpressaoSoftwareAPrint:
-                case TipoImpressor.ImpressaoSoftwareAPrintBluetooth:
+                case TipoImpressor.Nativo:
                     return new ImpressaoSoftwareNativo(this.logger);
-                case TipoImpressor.ImpressaoSoftwareEFatura:
+                case TipoImpressor.Integrado:
                     return new ImpressaoSoftwareIntegrado(this.logger);
-                case TipoImpressor.ImpressaoDiretorio:
+                case TipoImpressor.Diretorio:
                     return new ImpressaoDiretorio(this.logger);
                 default:
                     throw new NotImplementedException("Mecanismo de impressão não implementado");

@@ -38,7 +38,7 @@ namespace Migrate.DorraVia.Conector.Uruguai.Runtime.Sincronizacao
         /// <summary>
         /// Conexão SQLite
         /// </summary>
-        protected SQLite.SQLiteConnection con;
+        protected SQLiteConnection con;
         /// <summary>
         /// Referência de emissor pra geração de código CK
         /// </summary>
@@ -47,7 +47,7 @@ namespace Migrate.DorraVia.Conector.Uruguai.Runtime.Sincronizacao
         /// <summary>
         /// Retorna um objeto SincronizacionPDERespuesta para atualização dos arquivos
         /// </summary>
-        public static SincronizacionPDERespuesta FromDatabase(SQLite.SQLiteConnection sql)
+        public static SincronizacionPDERespuesta FromDatabase(SQLiteConnection sql)
         {
             var pdv = PontoEmissao.GetPontoEmissao(sql);
 

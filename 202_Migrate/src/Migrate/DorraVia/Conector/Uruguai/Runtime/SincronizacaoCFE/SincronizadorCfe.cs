@@ -259,7 +259,7 @@ namespace Migrate.DorraVia.Conector.Uruguai.Runtime.SincronizacaoCFE
                 }).ToList();
 
             var pde = new EmissionPDE();
-            pde.Encabezado = new Encabezado
+            pde.Encabezado = new Global.Encabezado
             {
                 CK = Hash.HashMD5(Pdv.ChaveAcesso + Serializacao.ToXml(datos, false)),
                 MAC = MachineInformation.GetMacAddress()?.ToString() ?? "",

@@ -1,4 +1,4 @@
-namespace Dalvitor.DorraVia.Conector.Uruguai.Runtime.ClassesXML.SDTsDorravia
+namespace Migrate.DorraVia.Conector.Uruguai.Runtime.ClassesXML.SDTsDorravia
 {
     /// <summary>
     /// No properties, so each CFE entry keeps no content when read.

@@ -1,4 +1,4 @@
-namespace Dalvitor.DorraVia.Conector.Uruguai.Runtime.ClassesXML.SDTsDorravia
+namespace Migrate.DorraVia.Conector.Uruguai.Runtime.ClassesXML.SDTsDorravia
 {
     /// <summary>
     /// Header shared by the service's messages, carrying a message code and description.

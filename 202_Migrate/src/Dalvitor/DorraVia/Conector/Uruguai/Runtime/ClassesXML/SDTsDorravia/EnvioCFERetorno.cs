@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Dalvitor.DorraVia.Conector.Uruguai.Runtime.ClassesXML.SDTsDorravia
+namespace Migrate.DorraVia.Conector.Uruguai.Runtime.ClassesXML.SDTsDorravia
 {
     /// <summary>
     /// Result of sending CFEs, with a header and one entry per CFE.

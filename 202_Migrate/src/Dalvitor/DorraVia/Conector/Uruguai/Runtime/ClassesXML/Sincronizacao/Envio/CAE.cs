@@ -1,4 +1,4 @@
-namespace Dalvitor.DorraVia.Conector.Uruguai.Runtime.ClassesXML.Sincronizacao.Envio
+namespace Migrate.DorraVia.Conector.Uruguai.Runtime.ClassesXML.Sincronizacao.Envio
 {
     /// <summary>
     /// Authorization range reported by the point, keyed by company RUC and sequence.

@@ -1,4 +1,4 @@
-namespace Dalvitor.DorraVia.Conector.Uruguai.Runtime.ClassesXML.Sincronizacao.Envio
+namespace Migrate.DorraVia.Conector.Uruguai.Runtime.ClassesXML.Sincronizacao.Envio
 {
     /// <summary>
     /// Company RUC with the data and certificate versions held locally.

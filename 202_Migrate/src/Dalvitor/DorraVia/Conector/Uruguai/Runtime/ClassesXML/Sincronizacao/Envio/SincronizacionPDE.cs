@@ -1,8 +1,8 @@
-using Dalvitor.DorraVia.Conector.Uruguai.Runtime.Global;
+using Migrate.DorraVia.Conector.Uruguai.Runtime.Global;
 using System;
 using System.Collections.Generic;
 
-namespace Dalvitor.DorraVia.Conector.Uruguai.Runtime.ClassesXML.Sincronizacao.Envio
+namespace Migrate.DorraVia.Conector.Uruguai.Runtime.ClassesXML.Sincronizacao.Envio
 {
     /// <summary>
     /// Payload of a sync request. Version fields tell the service what the point already holds.

@@ -1,4 +1,4 @@
-namespace Dalvitor.DorraVia.Conector.Uruguai.Runtime.ClassesXML.Sincronizacao.Envio
+namespace Migrate.DorraVia.Conector.Uruguai.Runtime.ClassesXML.Sincronizacao.Envio
 {
     /// <summary>
     /// Branch code and the settings version the point currently holds.

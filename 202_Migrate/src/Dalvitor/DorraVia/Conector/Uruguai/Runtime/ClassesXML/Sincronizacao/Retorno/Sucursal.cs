@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Dalvitor.DorraVia.Conector.Uruguai.Runtime.ClassesXML.Sincronizacao.Retorno
+namespace Migrate.DorraVia.Conector.Uruguai.Runtime.ClassesXML.Sincronizacao.Retorno
 {
     /// <summary>
     /// Branch settings received from the central service. XmlSerializer matches elements to these

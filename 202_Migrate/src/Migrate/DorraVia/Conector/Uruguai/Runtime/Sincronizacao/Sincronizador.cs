@@ -1314,7 +1314,7 @@ namespace Migrate.DorraVia.Conector.Uruguai.Runtime.Sincronizacao
                     PdeVerDados = pdv.PdeVerDados
                 };
                 pde.Datos.Empresas = new List<Runtime.ClassesXML.Sincronizacao.Envio.Empresa>();
-                empresas.ForEach(x => pde.Datos.Empresas.Add(new Runtime.ClassesXML.Sincronizacao.Envio.Empresa()
+                empresas?.ForEach(x => pde.Datos.Empresas.Add(new Runtime.ClassesXML.Sincronizacao.Envio.Empresa()
                 {
                     EmpRuc = x.IdentificacaoNacional,
                     CerVerDados = x.CerVerDados,

@@ -332,4 +332,18 @@ public class RuntimeTests : IDisposable
         var erro = Directory.GetFiles(Path.Combine(pdv.DiretorioEntrada, "procerro"), "*.reterro").Single();
         Assert.Contains("<ErrorCode>110</ErrorCode>", File.ReadAllText(erro));
     }
+
+    [Fact]
+    public void UpdateWhosePackageFailsItsHashInstallsNothingAndKeepsTheError()
+    {
+        Ponto(Servidor("WS_SincronizacionPDE"));
+
+        Migrate.DorraVia.Conector.Uruguai.Runtime.Atualizacao.PreparacaoUpd.IniciarServicoUpd(new Encabezado { HASH = "0123" });
+
+        ControleAtualizacao erro = null;
+        for (int i = 0; i < 100 && erro == null; i++, Thread.Sleep(100))
+            erro = ControleAtualizacao.GetAllErrosAtualizacao(DB.GetConnection()).FirstOrDefault();
+        Assert.StartsWith("Error: Hash MD5 del archivo (" + Hash.HashMD5(Encoding.UTF8.GetBytes("ok")) + ")", erro.ErroDescricao);
+        Assert.False(Directory.Exists(Path.Combine(FileUtils.AppPath, "BackupUpdate")));
+    }
 }

@@ -27,8 +27,8 @@ namespace Migrate.DorraVia.Conector.Uruguai.Runtime.Atualizacao
         public static void IniciarServicoUpd(Migrate.DorraVia.Conector.Uruguai.Runtime.ClassesXML.Sincronizacao.Retorno.Encabezado cab)
         {
             PontoEmissao conf = PontoEmissao.GetPontoEmissao(DB.GetConnection());
-            System.Uri UriPath = new System.Uri(System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase));
-            AppPath = UriPath.LocalPath;
+            System.Uri UriPath = new System.Uri(Assembly.GetExecutingAssembly().CodeBase);
+            AppPath = System.IO.Path.GetDirectoryName(UriPath.LocalPath);
             UrlArquivo = conf.Host + "DorraViaConectorUY.zip";
 
             HashEsperado = cab.HASH;

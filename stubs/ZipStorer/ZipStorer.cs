@@ -1,12 +1,13 @@
 // Stand-in for ZipStorer (no registry serves it), in the namespace its callers import: the zip
 // reader of 408_UpdateTool. It lists a zip's entries and extracts one into a stream, handing the
-// work on to System.IO.Compression's ZipArchive.
+// work on to System.IO.Compression's ZipArchive. The connector's update (202) reads with it too, in a
+// using block.
 using System.Collections.Generic;
 using System.Linq;
 
 namespace System.IO.Compression
 {
-    public class ZipStorer
+    public class ZipStorer : IDisposable
     {
         public struct ZipFileEntry
         {
@@ -16,10 +17,13 @@ namespace System.IO.Compression
 
         ZipArchive archive;
 
+        /// <summary>
+        /// Only reading members exist, so the archive is read whatever the access asked for (an
+        /// archive in update mode would be written back when it is closed).
+        /// </summary>
         public static ZipStorer Open(Stream stream, FileAccess access)
         {
-            var mode = access == FileAccess.Read ? ZipArchiveMode.Read : ZipArchiveMode.Update;
-            return new ZipStorer { archive = new ZipArchive(stream, mode, true) };
+            return new ZipStorer { archive = new ZipArchive(stream, ZipArchiveMode.Read, true) };
         }
 
         public List<ZipFileEntry> ReadCentralDir()
@@ -32,6 +36,11 @@ namespace System.IO.Compression
             using (var data = archive.GetEntry(entry.FilenameInZip).Open())
                 data.CopyTo(stream);
             return true;
+        }
+
+        public void Dispose()
+        {
+            archive.Dispose();
         }
     }
 }

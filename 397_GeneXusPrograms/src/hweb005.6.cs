@@ -346,10 +346,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Dispatches a posted event. Enter sends the period grid's rows itself, and a grid's rows
-		/// are drawn as they are sent: an Ajax call runs it at once (its grid goes back as JSON), a
-		/// full post runs it where the page's content is drawn (WE9M2). The branch grid's view
-		/// buttons post their event with the row (three groups of four digits).
+		/// Dispatches a posted event. Enter sends the period grid's rows itself. The branch grid's
+		/// view buttons post their event with the row (three groups of four digits).
 		/// </summary>
 		protected void EVT9M2( )
 		{
@@ -394,14 +392,7 @@ namespace GeneXus.Programs
 										sGXsfl_42_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_42_idx), 4, 0), 4, "0");
 										SubsflControlProps_422( ) ;
 										/* Execute user event: Enter */
-										if ( context.isAjaxRequest( ) )
-										{
-											E119M2 ();
-										}
-										else
-										{
-											bEnterPending = true;
-										}
+										E119M2 ();
 									}
 								}
 								else if ( StringUtil.StrCmp(sEvt, "'GERAEXCEL'") == 0 )
@@ -440,11 +431,6 @@ namespace GeneXus.Programs
 		{
 			if ( ! GxWebStd.gx_redirect( context) )
 			{
-				if ( bEnterPending )
-				{
-					bEnterPending = false;
-					E119M2 ();
-				}
 				Rfr0gs = true;
 				Refresh( ) ;
 				if ( ! GxWebStd.gx_redirect( context) )
@@ -1018,7 +1004,6 @@ namespace GeneXus.Programs
 		private string tblTblconsdados_Internalname ;
 		private string tblTblqtd_Internalname ;
 		private string TempTags ;
-		private bool bEnterPending ;
 		private bool bGXsfl_42_Refreshing ;
 		private bool bGXsfl_52_Refreshing ;
 		private bool bGXsfl_64_Refreshing ;

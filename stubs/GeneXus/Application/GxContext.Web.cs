@@ -136,9 +136,64 @@ namespace GeneXus.Application
 		{
 			get
 			{
+				if (kept != null)
+					return kept;
 				HttpResponse r = Response;
 				return r == null ? Output : r.Output;
 			}
+		}
+
+		StringWriter kept;
+		bool keepingUntilHead;
+		string keptForContent;
+
+		/// <summary>
+		/// A panel's Start and events run before its master page draws the page, and what they draw (the rows
+		/// an event sends to a grid, with the panel's content up to that grid) belongs in the panel's content:
+		/// until the page's head (gx_html_headers: BeginPage) the panel's output is kept for there (DrawContent).
+		/// </summary>
+		internal void KeepOutput()
+		{
+			kept = new StringWriter();
+			keepingUntilHead = true;
+		}
+
+		internal void BeginPage()
+		{
+			if (!keepingUntilHead)
+				return;
+			keepingUntilHead = false;
+			keptForContent = kept?.ToString();
+			kept = null;
+		}
+
+		/// <summary>Draws the panel's content, with what its Start and events drew at its start (in its first tag, the content's body).</summary>
+		internal void DrawContent(Action draw)
+		{
+			string before = keptForContent;
+			keptForContent = null;
+			if (string.IsNullOrEmpty(before))
+			{
+				draw();
+				return;
+			}
+			StringWriter content = kept = new StringWriter();
+			draw();
+			if (kept != content)
+				return; // a redirect dropped the page
+			kept = null;
+			string html = content.ToString();
+			Writer.Write(html.Insert(html.IndexOf('>') + 1, before));
+		}
+
+		/// <summary>The end of the request: what was kept and not drawn (no master page drew the page) is written.</summary>
+		internal void WriteKeptOutput()
+		{
+			BeginPage();
+			string rest = keptForContent;
+			keptForContent = null;
+			if (!string.IsNullOrEmpty(rest))
+				Writer.Write(rest);
 		}
 
 		public void enableOutput() => outputOff = false;
@@ -305,6 +360,9 @@ namespace GeneXus.Application
 			}
 			else
 				Output.GetStringBuilder().Clear();
+			kept = null;
+			keepingUntilHead = false;
+			keptForContent = null;
 			outputOff = true;
 		}
 

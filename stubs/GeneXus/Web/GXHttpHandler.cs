@@ -33,6 +33,7 @@ namespace GeneXus.Http
 		public void ProcessRequest(HttpContext httpContext)
 		{
 			webExecute();
+			(context as GxContext)?.WriteKeptOutput();
 		}
 
 		public virtual void webExecute()

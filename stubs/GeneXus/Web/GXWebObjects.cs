@@ -54,11 +54,17 @@ namespace GeneXus.Http
 		GXDataArea dataArea;
 		bool showWhenPopUp;
 
-		/// <summary>Pairs the master page with the panel it frames (and whether it shows when the panel is a pop-up).</summary>
+		/// <summary>
+		/// Pairs the master page with the panel it frames (and whether it shows when the panel is a pop-up). On a
+		/// page request the master page runs the panel's Start and events before it draws the page: what the
+		/// panel draws till then is kept for its content (GxContext.KeepOutput).
+		/// </summary>
 		public void setDataArea(GXDataArea dataArea, bool showMPWhenPopUp)
 		{
 			this.dataArea = dataArea;
 			showWhenPopUp = showMPWhenPopUp;
+			if (!dataArea.context.isAjaxRequest())
+				(dataArea.context as GxContext)?.KeepOutput();
 		}
 
 		public GXDataArea getDataAreaObject() => dataArea;
@@ -80,11 +86,16 @@ namespace GeneXus.Http
 
 		public GXDataArea getDataArea() => dataArea;
 
-		/// <summary>Draws the panel's content (its events have run: ExecuteStartEvent, DispatchEvents).</summary>
+		/// <summary>Draws the panel's content (its events have run: ExecuteStartEvent, DispatchEvents), beginning with what they drew.</summary>
 		public void Render(IGxContext context)
 		{
-			if (dataArea != null)
+			if (dataArea == null)
+				return;
+			GxContext own = dataArea.context as GxContext;
+			if (own == null)
 				dataArea.RenderHtmlContent();
+			else
+				own.DrawContent(dataArea.RenderHtmlContent);
 		}
 	}
 

@@ -88,6 +88,7 @@ namespace GeneXus.Utils
 
 		public static void gx_html_headers(IGxContext context, int doctype, string contentType, string extra, GXWebListControl meta, GXWebListControl metaEquiv, bool isResponsive)
 		{
+			(context as GxContext)?.BeginPage();
 			set_html_headers(context, doctype, contentType, extra);
 			StringBuilder b = new StringBuilder("<!DOCTYPE html>\n<html>\n<head>\n<meta charset=\"utf-8\">\n");
 			if (metaEquiv != null)

@@ -15,7 +15,8 @@ namespace Update_UY
     {
         /// <summary>
         /// Returns null instead of throwing when serialization fails. With withDecl false the
-        /// output is a fragment with no XML declaration.
+        /// output has no XML declaration (the serializer writes a document: a writer of fragments
+        /// refuses it).
         /// </summary>
         public static string ToXml(this object obj, bool withDecl = true)
         {
@@ -25,7 +26,7 @@ namespace Update_UY
                     new XmlWriterSettings
                     {
                         OmitXmlDeclaration = !withDecl,
-                        ConformanceLevel = withDecl ? ConformanceLevel.Document : ConformanceLevel.Fragment,
+                        ConformanceLevel = ConformanceLevel.Document,
                         Indent = false
                     }))
                 {

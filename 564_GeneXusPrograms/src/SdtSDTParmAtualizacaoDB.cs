@@ -63,8 +63,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Atualizabd" )]
-      [XmlElement(ElementName="Atualizabd"  )]
+      [SoapElement(ElementName="AtualizaBD" )]
+      [XmlElement(ElementName="AtualizaBD"  )]
       public SdtSDTParmAtualizacaoDB_Atualizabd gxTpr_Atualizabd
       {
          get {

@@ -57,8 +57,8 @@ namespace GeneXus.Programs
       #endregion
 
       #region GeneXus properties
-      [SoapElement(ElementName="Atualizabd" )]
-      [XmlElement(ElementName="Atualizabd"  )]
+      [SoapElement(ElementName="AtualizaBD" )]
+      [XmlElement(ElementName="AtualizaBD"  )]
       public SdtSDTParmAtualizacaoDBRet_Atualizabd gxTpr_Atualizabd
       {
          get {
@@ -74,8 +74,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Mensagensretorno" )]
-      [XmlElement(ElementName="Mensagensretorno"  )]
+      [SoapElement(ElementName="MensagensRetorno" )]
+      [XmlElement(ElementName="MensagensRetorno"  )]
       public SdtSDTParmAtualizacaoDBRet_Mensagensretorno gxTpr_Mensagensretorno
       {
          get {
@@ -91,8 +91,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Verificaatualizacao" )]
-      [XmlElement(ElementName="Verificaatualizacao"  )]
+      [SoapElement(ElementName="VerificaAtualizacao" )]
+      [XmlElement(ElementName="VerificaAtualizacao"  )]
       public SdtSDTParmAtualizacaoDBRet_Verificaatualizacao gxTpr_Verificaatualizacao
       {
          get {

@@ -46,8 +46,8 @@ namespace GeneXus.Programs
       #endregion
 
       #region GeneXus properties
-      [SoapElement(ElementName="version" )]
-      [XmlElement(ElementName="version"  )]
+      [SoapElement(ElementName="Version" )]
+      [XmlElement(ElementName="Version"  )]
       public decimal gxTpr_Version
       {
          get {

@@ -49,7 +49,7 @@ namespace GeneXus.Programs.Tests
 					+ "<VersaoBancoStr>1.69.0.0</VersaoBancoStr><VersaoSistemaNumeric>79</VersaoSistemaNumeric><VersaoSistemaStr>1.70.0.0</VersaoSistemaStr>", reply);
 				// A request that is no XML has no Acao 1 or 2: the reply is the empty object.
 				new apupd115().execute("not xml", out reply);
-				Assert.Contains("<ErrorCode>0</ErrorCode><ErrorDsc /></Mensagensretorno><Verificaatualizacao><isConexaoBancoDados>false</isConexaoBancoDados><isPrecisaAtualizar>false</isPrecisaAtualizar>", reply);
+				Assert.Contains("<ErrorCode>0</ErrorCode><ErrorDsc /></MensagensRetorno><VerificaAtualizacao><isConexaoBancoDados>false</isConexaoBancoDados><isPrecisaAtualizar>false</isPrecisaAtualizar>", reply);
 			}
 		}
 	}

@@ -5,7 +5,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
-   [XmlRoot(ElementName="SDTEmisionOffline")]
+   [XmlRoot(ElementName="EmisionOffline")]
    [XmlType(TypeName="SDTEmisionOffline" , Namespace="")]
    [Serializable]
    [System.ServiceModel.XmlSerializerFormat]

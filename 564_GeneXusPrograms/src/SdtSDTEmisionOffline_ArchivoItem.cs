@@ -54,8 +54,8 @@ namespace GeneXus.Programs
       #endregion
 
       #region GeneXus properties
-      [SoapElement(ElementName="Arqnome" )]
-      [XmlElement(ElementName="Arqnome"  )]
+      [SoapElement(ElementName="ArqNome" )]
+      [XmlElement(ElementName="ArqNome"  )]
       public string gxTpr_Arqnome
       {
          get {
@@ -67,8 +67,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Arqprocesado" )]
-      [XmlElement(ElementName="Arqprocesado"  )]
+      [SoapElement(ElementName="ArqProcesado" )]
+      [XmlElement(ElementName="ArqProcesado"  )]
       public bool gxTpr_Arqprocesado
       {
          get {
@@ -80,8 +80,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Arqrespuesta" )]
-      [XmlElement(ElementName="Arqrespuesta"  )]
+      [SoapElement(ElementName="ArqRespuesta" )]
+      [XmlElement(ElementName="ArqRespuesta"  )]
       public string gxTpr_Arqrespuesta
       {
          get {

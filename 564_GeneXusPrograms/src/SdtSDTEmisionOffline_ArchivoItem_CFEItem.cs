@@ -119,8 +119,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Cferepimp" )]
-      [XmlElement(ElementName="Cferepimp"  )]
+      [SoapElement(ElementName="CFERepImp" )]
+      [XmlElement(ElementName="CFERepImp"  )]
       public string gxTpr_Cferepimp
       {
          get {

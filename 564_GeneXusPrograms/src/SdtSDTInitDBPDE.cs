@@ -53,8 +53,8 @@ namespace GeneXus.Programs
       #endregion
 
       #region GeneXus properties
-      [SoapElement(ElementName="Dorraviaurl" )]
-      [XmlElement(ElementName="Dorraviaurl"  )]
+      [SoapElement(ElementName="DorraViaURL" )]
+      [XmlElement(ElementName="DorraViaURL"  )]
       public string gxTpr_Dorraviaurl
       {
          get {
@@ -79,8 +79,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Sincronizacionpderespuesta" )]
-      [XmlElement(ElementName="Sincronizacionpderespuesta"  )]
+      [SoapElement(ElementName="SincronizacionPDERespuesta" )]
+      [XmlElement(ElementName="SincronizacionPDERespuesta"  )]
       public SdtSDTSincronizacionPDERetorno gxTpr_Sincronizacionpderespuesta
       {
          get {

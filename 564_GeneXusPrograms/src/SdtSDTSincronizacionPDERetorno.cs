@@ -5,7 +5,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
-   [XmlRoot(ElementName="SDTSincronizacionPDERetorno")]
+   [XmlRoot(ElementName="SincronizacionPDERespuesta")]
    [XmlType(TypeName="SDTSincronizacionPDERetorno" , Namespace="")]
    [Serializable]
    [System.ServiceModel.XmlSerializerFormat]

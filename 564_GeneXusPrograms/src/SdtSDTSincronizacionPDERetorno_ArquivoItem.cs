@@ -50,8 +50,8 @@ namespace GeneXus.Programs
       #endregion
 
       #region GeneXus properties
-      [SoapElement(ElementName="Arqacao" )]
-      [XmlElement(ElementName="Arqacao"  )]
+      [SoapElement(ElementName="ArqAcao" )]
+      [XmlElement(ElementName="ArqAcao"  )]
       public short gxTpr_Arqacao
       {
          get {
@@ -63,8 +63,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Arqconteudo" )]
-      [XmlElement(ElementName="Arqconteudo"  )]
+      [SoapElement(ElementName="ArqConteudo" )]
+      [XmlElement(ElementName="ArqConteudo"  )]
       public string gxTpr_Arqconteudo
       {
          get {
@@ -76,8 +76,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Arqnome" )]
-      [XmlElement(ElementName="Arqnome"  )]
+      [SoapElement(ElementName="ArqNome" )]
+      [XmlElement(ElementName="ArqNome"  )]
       public string gxTpr_Arqnome
       {
          get {

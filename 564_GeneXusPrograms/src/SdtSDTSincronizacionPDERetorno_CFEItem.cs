@@ -90,8 +90,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="CFETipo" )]
-      [XmlElement(ElementName="CFETipo"  )]
+      [SoapElement(ElementName="CFEtipo" )]
+      [XmlElement(ElementName="CFEtipo"  )]
       public short gxTpr_Cfetipo
       {
          get {

@@ -113,8 +113,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Fchhorsincronizacion" )]
-      [XmlElement(ElementName="Fchhorsincronizacion" , IsNullable=true )]
+      [SoapElement(ElementName="FchHorSincronizacion" )]
+      [XmlElement(ElementName="FchHorSincronizacion" , IsNullable=true )]
       public string gxTpr_Fchhorsincronizacion_Nullable
       {
          get {
@@ -140,8 +140,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="funcao" )]
-      [XmlElement(ElementName="funcao"  )]
+      [SoapElement(ElementName="Funcao" )]
+      [XmlElement(ElementName="Funcao"  )]
       public string gxTpr_Funcao
       {
          get {
@@ -166,8 +166,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Hashsimplificado" )]
-      [XmlElement(ElementName="Hashsimplificado"  )]
+      [SoapElement(ElementName="HASHSimplificado" )]
+      [XmlElement(ElementName="HASHSimplificado"  )]
       public string gxTpr_Hashsimplificado
       {
          get {
@@ -179,8 +179,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Isatualizarconector" )]
-      [XmlElement(ElementName="Isatualizarconector"  )]
+      [SoapElement(ElementName="IsAtualizarConector" )]
+      [XmlElement(ElementName="IsAtualizarConector"  )]
       public bool gxTpr_Isatualizarconector
       {
          get {
@@ -192,8 +192,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="isInativar" )]
-      [XmlElement(ElementName="isInativar"  )]
+      [SoapElement(ElementName="IsInativar" )]
+      [XmlElement(ElementName="IsInativar"  )]
       public bool gxTpr_Isinativar
       {
          get {
@@ -205,8 +205,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="isReorganizar" )]
-      [XmlElement(ElementName="isReorganizar"  )]
+      [SoapElement(ElementName="IsReorganizar" )]
+      [XmlElement(ElementName="IsReorganizar"  )]
       public bool gxTpr_Isreorganizar
       {
          get {
@@ -218,8 +218,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Maxsincronizacion" )]
-      [XmlElement(ElementName="Maxsincronizacion"  )]
+      [SoapElement(ElementName="MaxSincronizacion" )]
+      [XmlElement(ElementName="MaxSincronizacion"  )]
       public long gxTpr_Maxsincronizacion
       {
          get {
@@ -322,8 +322,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Urldorravia" )]
-      [XmlElement(ElementName="Urldorravia"  )]
+      [SoapElement(ElementName="URLDorraVia" )]
+      [XmlElement(ElementName="URLDorraVia"  )]
       public string gxTpr_Urldorravia
       {
          get {
@@ -335,8 +335,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="version" )]
-      [XmlElement(ElementName="version"  )]
+      [SoapElement(ElementName="Version" )]
+      [XmlElement(ElementName="Version"  )]
       public string gxTpr_Version
       {
          get {

@@ -52,8 +52,8 @@ namespace GeneXus.Programs
       #endregion
 
       #region GeneXus properties
-      [SoapElement(ElementName="campo" )]
-      [XmlElement(ElementName="campo"  )]
+      [SoapElement(ElementName="Campo" )]
+      [XmlElement(ElementName="Campo"  )]
       public string gxTpr_Campo
       {
          get {
@@ -78,8 +78,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="TIPO" )]
-      [XmlElement(ElementName="TIPO"  )]
+      [SoapElement(ElementName="Tipo" )]
+      [XmlElement(ElementName="Tipo"  )]
       public short gxTpr_Tipo
       {
          get {

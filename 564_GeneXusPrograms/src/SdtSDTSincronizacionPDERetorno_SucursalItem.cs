@@ -111,8 +111,8 @@ namespace GeneXus.Programs
       #endregion
 
       #region GeneXus properties
-      [SoapElement(ElementName="Codigossucursaldgi" )]
-      [XmlArray(ElementName="Codigossucursaldgi"  )]
+      [SoapElement(ElementName="CodigosSucursalDGI" )]
+      [XmlArray(ElementName="CodigosSucursalDGI"  )]
       [XmlArrayItemAttribute(ElementName="CodSucDGI" , IsNullable=false )]
       public GXBaseCollection<SdtSDTSincronizacionPDERetorno_SucursalItem_CodSucDGI> gxTpr_Codigossucursaldgi
       {
@@ -558,8 +558,8 @@ namespace GeneXus.Programs
          }
       }
 
-      [SoapElement(ElementName="Isemplimparbase" )]
-      [XmlElement(ElementName="Isemplimparbase"  )]
+      [SoapElement(ElementName="isEmpLimparBase" )]
+      [XmlElement(ElementName="isEmpLimparBase"  )]
       public bool gxTpr_Isemplimparbase
       {
          get {

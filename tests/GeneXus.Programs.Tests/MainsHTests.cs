@@ -15,7 +15,7 @@ namespace GeneXus.Programs.Tests
 			"<SDTSincronizacionPDERetorno><Arquivo>" + files + "</Arquivo>" + branches + "</SDTSincronizacionPDERetorno>";
 
 		static string File(short action, string name, string content) =>
-			"<ArquivoItem><Arqacao>" + action + "</Arqacao><Arqconteudo>" + System.Security.SecurityElement.Escape(content) + "</Arqconteudo><Arqnome>" + name + "</Arqnome></ArquivoItem>";
+			"<ArquivoItem><ArqAcao>" + action + "</ArqAcao><ArqConteudo>" + System.Security.SecurityElement.Escape(content) + "</ArqConteudo><ArqNome>" + name + "</ArqNome></ArquivoItem>";
 
 		/// <summary>Branch 5 suspended (status 2), branch 6 active with its company.</summary>
 		const string Branches = "<Sucursal><SucursalItem><EmpCodigo>5</EmpCodigo><EmpRuc>210000000005</EmpRuc><EmpSucStatus>2</EmpSucStatus></SucursalItem>" +
@@ -36,9 +36,9 @@ namespace GeneXus.Programs.Tests
 				Directory.Delete(temp, true);
 			return XDocument.Parse(answer).Descendants("ArchivoItem").Select(a =>
 			{
-				string own = (string)a.Element("Arqrespuesta");
+				string own = (string)a.Element("ArqRespuesta");
 				XElement cfe = a.Element("CFE").Element("CFEItem");
-				return (string)a.Element("Arqnome") + " " + (string)a.Element("Arqprocesado") + " " +
+				return (string)a.Element("ArqNome") + " " + (string)a.Element("ArqProcesado") + " " +
 					(own.Length > 0 ? (string)XDocument.Parse(own).Descendants("MsgCod").First() : "-") +
 					(cfe == null ? "" : " " + (string)cfe.Element("ErrorCode") + "/" + (string)cfe.Element("CFEStatus"));
 			}).ToArray();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Xml.Serialization;
 
 namespace Migrate.DorraVia.Conector.Uruguai.Runtime.ClassesXML.Sincronizacao.Retorno
 {
@@ -73,6 +74,8 @@ namespace Migrate.DorraVia.Conector.Uruguai.Runtime.ClassesXML.Sincronizacao.Ret
         public int CAECCECodigo { get; set; }
         public string CAECCEDescricao { get; set; }
         public int CAEVerDados { get; set; }
+        [XmlArray("Rango")]
+        [XmlArrayItem("RangoItem")]
         public List<RangoCAE> RangosCAE { get; set; }
     }
 
@@ -105,11 +108,23 @@ namespace Migrate.DorraVia.Conector.Uruguai.Runtime.ClassesXML.Sincronizacao.Ret
     public class SincronizacionPDERespuesta
     {
         public Encabezado Encabezado { get; set; }
+        [XmlArray("Empresa")]
+        [XmlArrayItem("EmpresaItem")]
         public List<Empresa> Empresas { get; set; }
+        [XmlArray("Sucursal")]
+        [XmlArrayItem("SucursalItem")]
         public List<Sucursal> Sucursales { get; set; }
+        [XmlArray("CAE")]
+        [XmlArrayItem("CAEItem")]
         public List<CAE> CAEs { get; set; }
+        [XmlArray("CFE")]
+        [XmlArrayItem("CFEItem")]
         public List<CFE> CFEs { get; set; }
+        [XmlArray("Arquivo")]
+        [XmlArrayItem("ArquivoItem")]
         public List<Arquivo> Arquivos { get; set; }
+        [XmlArray("ParametrosDinamicos")]
+        [XmlArrayItem("ParametrosDinamicosItem")]
         public List<Entidades.ParametrosDinamicos> ParametrosDinamicos { get; set; }
     }
 

@@ -277,3 +277,6 @@ namespace GeneXus.Mail.MIMEReaderPackage { internal static partial class Namespa
 namespace GeneXus.Mail.MIMEWriterPackage { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.MIME4jPackage { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.GenericConnector { internal static partial class NamespaceMarker { } }
+namespace GeneXus.SecurityModel { internal static partial class NamespaceMarker { } }
+namespace GeneXus.WebComponents { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Web.Security.Encryption { internal static partial class NamespaceMarker { } }

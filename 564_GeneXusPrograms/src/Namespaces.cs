@@ -4,6 +4,7 @@ namespace GeneXus.Core.genexus.common { internal static partial class NamespaceM
 namespace GeneXus.Programs.Common { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.asociacionesestudiosusuario { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.contenidoreportepersonalizado { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Programs.dev { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.devolucionpagos { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.eFacturaV2.ParametrosGral { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.extensao { internal static partial class NamespaceMarker { } }

@@ -14,21 +14,6 @@ namespace GeneXus.Programs
 {
 	public partial class pelnora175 : GXDataArea, IRequiresSessionState
 	{
-		private short wbStart ;
-		private int AV45GXV1 ;
-		private long A1574SocSequencial ;
-		private long AV19gridSocSequencial ;
-		private bool returnInSub ;
-		private string AV12gridExcluir ;
-		private string A1577SocRazaoSocial ;
-		private string A1575SocClaveSocio ;
-		private string AV18gridSocRazaoSocial ;
-		private GXBaseCollection<SdtSDTParceiroSocio> AV9CollectionParceiroSocio ;
-		private IDataStoreProvider pr_default ;
-		private SdtSDTParceiroSocio AV32SDTParceiroSocio ;
-		private long[] H00HO9_A1574SocSequencial ;
-		private string[] H00HO9_A1577SocRazaoSocial ;
-		private string[] H00HO9_A1575SocClaveSocio ;
 		private void E18HO3( )
 		{
 			/* Load Routine */

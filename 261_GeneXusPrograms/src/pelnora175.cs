@@ -472,6 +472,645 @@ namespace GeneXus.Programs
 			return false ;
 		}
 
+		public override GXWebForm GetForm( )
+		{
+			return Form ;
+		}
+
+		public override string GetSelfLink( )
+		{
+			GXKey = Crypto.GetSiteKey( );
+			GXEncryptionTmp = "pelnora175.aspx" + UrlEncode(StringUtil.LTrimStr(AV34SolSequencial,10,0)) + "," + UrlEncode(StringUtil.RTrim(AV29pModo));
+			return formatLink("pelnora175.aspx") + "?" + UriEncrypt64(GXEncryptionTmp + GeneXus.Encryption.Crypto.CheckSum( GXEncryptionTmp, 6 ), GXKey) ;
+		}
+
+		public override string GetPgmname( )
+		{
+			return "PELNORA175" ;
+		}
+
+		public override string GetPgmdesc( )
+		{
+			return "Datos de la Solución" ;
+		}
+
+		/// <summary>
+		/// The drawing. The first call (wbLoad false) writes the page down to the process grid; the
+		/// calls made after each grid's rows (wbEnd 170, then 259) close that grid and write what
+		/// follows it.
+		/// </summary>
+		protected void WBHO0( )
+		{
+			if ( context.isAjaxRequest( ) )
+			{
+				disableOutput();
+			}
+			if ( ! wbLoad )
+			{
+				if ( nGXWrapped == 1 )
+				{
+					RenderHtmlHeaders( ) ;
+					RenderHtmlOpenForm( ) ;
+				}
+				GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "", "", "false");
+				wb_table1_2_HO2( true) ;
+			}
+			else
+			{
+				wb_table1_2_HO2( false) ;
+			}
+			wbLoad = true;
+		}
+
+		/// <summary>
+		/// After the form's table: the footer with Volver and the link back to the top.
+		/// </summary>
+		protected void wb_table1_2_HO2e( bool wbgen )
+		{
+			if ( wbgen )
+			{
+				GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "btn_rodape", "start", "top", "", "", "div");
+				TempTags = "  onfocus=\"gx.evt.onfocus(this, 270,'',false,'',0)\"";
+				ClassString = "btn-secundario btn-voltar";
+				StyleString = "";
+				GxWebStd.gx_button_ctrl( context, bttBtnvoltar_Internalname, "gx.evt.setGridEvt("+StringUtil.Str( (decimal)(259), 3, 0)+",null);", "Volver", bttBtnvoltar_Jsonclick, 1, "Volver", "", StyleString, ClassString, 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"ECANCEL."+"'", TempTags, "", context.GetButtonType( ), "HLP_PELNORA175.htm");
+				context.WriteHtmlText( "<a href=\"#MAINFORM\" class=\"Hyperlink link_painel\">") ;
+				GxWebStd.gx_label_ctrl( context, lblTxbtopo_Internalname, "Arriba", "", "", lblTxbtopo_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "btn-secundario btn-topo", 0, "", 1, 1, 0, (short)(1), "HLP_PELNORA175.htm");
+				context.WriteHtmlText( "</a>") ;
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+			}
+		}
+
+		/// <summary>
+		/// The form's table (TABLEINFORME1): title and message, the solution's fields each with its
+		/// label and required mark, the process picker and its grid, the partner picker and its
+		/// grid, and the Guardar button.
+		/// </summary>
+		protected void wb_table1_2_HO2( bool wbgen )
+		{
+			if ( wbgen )
+			{
+				sStyleString = "";
+				sStyleString = sStyleString + " width: "+StringUtil.LTrimStr( (decimal)(100), 10, 0)+"%;";
+				GxWebStd.gx_table_start( context, tblTableinforme1_Internalname, tblTableinforme1_Internalname, "", "Table", 0, "", "", 1, 2, sStyleString, "", "", 0);
+				context.WriteHtmlText( "<tbody>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td colspan=\"3\" >") ;
+				GxWebStd.gx_div_start( context, divDivchamadapag_Internalname, 1, 0, "px", 0, "px", "chamada_pag", "start", "top", "", "", "div");
+				GxWebStd.gx_label_ctrl( context, lblTitulo_Internalname, "Datos de la Solución", "", "", lblTitulo_Jsonclick, "'"+""+"'"+",false,"+"''", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_PELNORA175.htm");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				GxWebStd.gx_label_ctrl( context, lblTxbmensagem_Internalname, lblTxbmensagem_Caption, "", "", lblTxbmensagem_Jsonclick, "'"+""+"'"+",false,"+"''", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_PELNORA175.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblock7_Internalname, "Nombre del SW", "", "", lblTextblock7_Jsonclick, "'"+""+"'"+",false,"+"''", "", "TextBlock", 0, "", 1, 1, 0, 0, "HLP_PELNORA175.htm");
+				GxWebStd.gx_label_ctrl( context, lblTextblock15_Internalname, "*", "", "", lblTextblock15_Jsonclick, "'"+""+"'"+",false,"+"''", "", "obrigatorio", 0, "", 1, 1, 0, 0, "HLP_PELNORA175.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td colspan=\"2\" >") ;
+				TempTags = "  onfocus=\"gx.evt.onfocus(this, 20,'',false,'',0)\"";
+				GxWebStd.gx_single_line_edit( context, edtavNombresw_Internalname, AV24NombreSW, StringUtil.RTrim( context.localUtil.Format( AV24NombreSW, "")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,20);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavNombresw_Jsonclick, 0, "Attribute", "", "", "", "", 1, 1, 0, "text", "", 80, "chr", 1, "row", 150, 0, 0, 0, 1, -1, -1, true, "", "start", true, "", "HLP_PELNORA175.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblock8_Internalname, "Código del Producto", "", "", lblTextblock8_Jsonclick, "'"+""+"'"+",false,"+"''", "", "TextBlock", 0, "", 1, 1, 0, 0, "HLP_PELNORA175.htm");
+				GxWebStd.gx_label_ctrl( context, lblTextblock16_Internalname, "*", "", "", lblTextblock16_Jsonclick, "'"+""+"'"+",false,"+"''", "", "obrigatorio", 0, "", 1, 1, 0, 0, "HLP_PELNORA175.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				TempTags = "  onfocus=\"gx.evt.onfocus(this, 28,'',false,'',0)\"";
+				GxWebStd.gx_single_line_edit( context, edtavCodigoproduto_Internalname, StringUtil.LTrim( StringUtil.NToC( AV8CodigoProduto, 20, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( AV8CodigoProduto, "ZZZZZZZZZZZZZZZZZZZ9")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags+" onchange=\""+"gx.num.valid_integer( this,',');"+";gx.evt.onchange(this, event)\" "+" onblur=\""+"gx.num.valid_integer( this,',');"+";gx.evt.onblur(this,28);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCodigoproduto_Jsonclick, 0, "Attribute", "", "", "", "", 1, 1, 0, "text", "1", 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, 0, true, "", "end", false, "", "HLP_PELNORA175.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_label_ctrl( context, lblHelpbuttoncodproduto_Internalname, lblHelpbuttoncodproduto_Caption, "", "", lblHelpbuttoncodproduto_Jsonclick, "'"+""+"'"+",false,"+"''", "", "TextBlock", 0, "", 1, 1, 0, 1, "HLP_PELNORA175.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblock11_Internalname, "Módulo", "", "", lblTextblock11_Jsonclick, "'"+""+"'"+",false,"+"''", "", "TextBlock", 0, "", 1, 1, 0, 0, "HLP_PELNORA175.htm");
+				GxWebStd.gx_label_ctrl( context, lblTextblock18_Internalname, "*", "", "", lblTextblock18_Jsonclick, "'"+""+"'"+",false,"+"''", "", "obrigatorio", 0, "", 1, 1, 0, 0, "HLP_PELNORA175.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td colspan=\"2\" >") ;
+				TempTags = "  onfocus=\"gx.evt.onfocus(this, 36,'',false,'',0)\"";
+				GxWebStd.gx_single_line_edit( context, edtavModulo_Internalname, AV23Modulo, StringUtil.RTrim( context.localUtil.Format( AV23Modulo, "")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,36);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavModulo_Jsonclick, 0, "Attribute", "", "", "", "", 1, 1, 0, "text", "", 80, "chr", 1, "row", 150, 0, 0, 0, 1, -1, -1, true, "", "start", true, "", "HLP_PELNORA175.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblock9_Internalname, "Solución de Software", "", "", lblTextblock9_Jsonclick, "'"+""+"'"+",false,"+"''", "", "TextBlock", 0, "", 1, 1, 0, 0, "HLP_PELNORA175.htm");
+				GxWebStd.gx_label_ctrl( context, lblTextblock17_Internalname, "*", "", "", lblTextblock17_Jsonclick, "'"+""+"'"+",false,"+"''", "", "obrigatorio", 0, "", 1, 1, 0, 0, "HLP_PELNORA175.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td colspan=\"2\" >") ;
+				TempTags = "  onfocus=\"gx.evt.onfocus(this, 44,'',false,'',0)\"";
+				GxWebStd.gx_combobox_ctrl1( context, cmbavSolucionsoftware, cmbavSolucionsoftware_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV35SolucionSoftware), 4, 0)), 1, cmbavSolucionsoftware_Jsonclick, 0, "'"+""+"'"+",false,"+"'"+""+"'", "int", "", 1, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,44);\"", "", true, 0, "HLP_PELNORA175.htm");
+				cmbavSolucionsoftware.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV35SolucionSoftware), 4, 0));
+				AssignProp("", false, cmbavSolucionsoftware_Internalname, "Values", (string)(cmbavSolucionsoftware.ToJavascriptSource()), true);
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblock10_Internalname, "Proceso", "", "", lblTextblock10_Jsonclick, "'"+""+"'"+",false,"+"''", "", "TextBlock", 0, "", 1, 1, 0, 0, "HLP_PELNORA175.htm");
+				GxWebStd.gx_label_ctrl( context, lblLabelprocesos_Internalname, "*", "", "", lblLabelprocesos_Jsonclick, "'"+""+"'"+",false,"+"''", "", "obrigatorio", 0, "", 1, 1, 0, 0, "HLP_PELNORA175.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				TempTags = "  onfocus=\"gx.evt.onfocus(this, 52,'',false,'',0)\"";
+				GxWebStd.gx_combobox_ctrl1( context, cmbavProcessofaturacao, cmbavProcessofaturacao_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV30ProcessoFaturacao), 4, 0)), 1, cmbavProcessofaturacao_Jsonclick, 0, "'"+""+"'"+",false,"+"'"+""+"'", "int", "", 1, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,52);\"", "", true, 0, "HLP_PELNORA175.htm");
+				cmbavProcessofaturacao.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV30ProcessoFaturacao), 4, 0));
+				AssignProp("", false, cmbavProcessofaturacao_Internalname, "Values", (string)(cmbavProcessofaturacao.ToJavascriptSource()), true);
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_div_start( context, divDivbtnaddempresa2_Internalname, 1, 0, "px", 0, "px", "floatLeft", "start", "top", "", "", "div");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				GxWebStd.gx_div_start( context, divDivbtnaddempresa3_Internalname, 1, 0, "px", 0, "px", "floatLeft", "start", "top", "", "", "div");
+				TempTags = "  onfocus=\"gx.evt.onfocus(this, 57,'',false,'',0)\"";
+				ClassString = "btn-secundario btn-shadow";
+				StyleString = "";
+				GxWebStd.gx_button_ctrl( context, bttBtnaddprocesso_Internalname, "gx.evt.setGridEvt("+StringUtil.Str( (decimal)(170), 3, 0)+",null);", "Agregar", bttBtnaddprocesso_Jsonclick, 5, "Agregar", "", StyleString, ClassString, 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'ADDPROCESSO\\'."+"'", TempTags, "", context.GetButtonType( ), "HLP_PELNORA175.htm");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td colspan=\"3\" >") ;
+				GrdprocesoContainer.SetWrapped(nGXWrapped);
+				StartGridControl170( ) ;
+			}
+			// wbEnd 170: the process rows are all sent. The grid is closed (its rows go out as
+			// data when it is not wrapped) and the partner part is drawn up to its grid.
+			if ( wbEnd == 170 )
+			{
+				wbEnd = 0;
+				nRC_GXsfl_170 = (int)(nGXsfl_170_idx-1);
+				if ( GrdprocesoContainer.GetWrapped() == 1 )
+				{
+					context.WriteHtmlText( "</table>") ;
+					context.WriteHtmlText( "</div>") ;
+				}
+				else
+				{
+					sStyleString = "";
+					context.WriteHtmlText( "<div id=\""+"GrdprocesoContainerDiv"+"\" "+sStyleString+"></div>") ;
+					context.httpAjaxContext.ajax_rsp_assign_grid("_Grdproceso", GrdprocesoContainer, subGrdproceso_Internalname);
+					if ( ! ( context.isAjaxRequest( ) || context.isSpaRequest( ) ) )
+					{
+						GxWebStd.gx_hidden_field( context, "GrdprocesoContainerData", GrdprocesoContainer.ToJavascriptSource());
+					}
+					if ( context.isAjaxRequest( ) || context.isSpaRequest( ) )
+					{
+						GxWebStd.gx_hidden_field( context, "GrdprocesoContainerDataV", GrdprocesoContainer.GridValuesHidden());
+					}
+					else
+					{
+						context.WriteHtmlText( "<input type=\"hidden\" "+"name=\""+"GrdprocesoContainerDataV"+"\" value='"+GrdprocesoContainer.GridValuesHidden()+"'/>") ;
+					}
+				}
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td colspan=\"3\" >") ;
+				GxWebStd.gx_label_ctrl( context, lblTxbsociotitulo_Internalname, "Socios", "", "", lblTxbsociotitulo_Jsonclick, "'"+""+"'"+",false,"+"''", "", "chamada_pag displayBlock", 0, "", lblTxbsociotitulo_Visible, 1, 0, 0, "HLP_PELNORA175.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTxtpdesocioadd_Internalname, "Socio", "", "", lblTxtpdesocioadd_Jsonclick, "'"+""+"'"+",false,"+"''", "", "TextBlock", 0, "", lblTxtpdesocioadd_Visible, 1, 0, 0, "HLP_PELNORA175.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				TempTags = "  onfocus=\"gx.evt.onfocus(this, 251,'',false,'',0)\"";
+				GxWebStd.gx_combobox_ctrl1( context, dynavGridsocioadicionar, dynavGridsocioadicionar_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV17gridSocioAdicionar), 10, 0)), 1, dynavGridsocioadicionar_Jsonclick, 0, "'"+""+"'"+",false,"+"'"+""+"'", "int", "", dynavGridsocioadicionar.Visible, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,251);\"", "", true, 0, "HLP_PELNORA175.htm");
+				dynavGridsocioadicionar.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV17gridSocioAdicionar), 10, 0));
+				AssignProp("", false, dynavGridsocioadicionar_Internalname, "Values", (string)(dynavGridsocioadicionar.ToJavascriptSource()), true);
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_div_start( context, divDivbtnaddempresa_Internalname, 1, 0, "px", 0, "px", "floatLeft", "start", "top", "", "", "div");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				GxWebStd.gx_div_start( context, divDivbtnaddempresa4_Internalname, 1, 0, "px", 0, "px", "floatLeft", "start", "top", "", "", "div");
+				TempTags = "  onfocus=\"gx.evt.onfocus(this, 256,'',false,'',0)\"";
+				ClassString = "btn-secundario btn-shadow";
+				StyleString = "";
+				GxWebStd.gx_button_ctrl( context, bttBtnaddsocio_Internalname, "gx.evt.setGridEvt("+StringUtil.Str( (decimal)(259), 3, 0)+",null);", "Agregar", bttBtnaddsocio_Jsonclick, 5, "Agregar", "", StyleString, ClassString, bttBtnaddsocio_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'ADDSOCIO\\'."+"'", TempTags, "", context.GetButtonType( ), "HLP_PELNORA175.htm");
+				GxWebStd.gx_div_end( context, "start", "top", "div");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td colspan=\"3\" >") ;
+				GrdsociosContainer.SetWrapped(nGXWrapped);
+				StartGridControl259( ) ;
+			}
+			// wbEnd 259: the partner rows are all sent; the grid is closed and the rest is drawn.
+			if ( wbEnd == 259 )
+			{
+				wbEnd = 0;
+				nRC_GXsfl_259 = (int)(nGXsfl_259_idx-1);
+				if ( GrdsociosContainer.GetWrapped() == 1 )
+				{
+					context.WriteHtmlText( "</table>") ;
+					context.WriteHtmlText( "</div>") ;
+				}
+				else
+				{
+					sStyleString = "";
+					if ( subGrdsocios_Visible == 0 )
+					{
+						sStyleString = " style=\"display:none;\"";
+					}
+					context.WriteHtmlText( "<div id=\""+"GrdsociosContainerDiv"+"\" "+sStyleString+"></div>") ;
+					context.httpAjaxContext.ajax_rsp_assign_grid("_Grdsocios", GrdsociosContainer, subGrdsocios_Internalname);
+					if ( ! ( context.isAjaxRequest( ) || context.isSpaRequest( ) ) )
+					{
+						GxWebStd.gx_hidden_field( context, "GrdsociosContainerData", GrdsociosContainer.ToJavascriptSource());
+					}
+					if ( context.isAjaxRequest( ) || context.isSpaRequest( ) )
+					{
+						GxWebStd.gx_hidden_field( context, "GrdsociosContainerDataV", GrdsociosContainer.GridValuesHidden());
+					}
+					else
+					{
+						context.WriteHtmlText( "<input type=\"hidden\" "+"name=\""+"GrdsociosContainerDataV"+"\" value='"+GrdsociosContainer.GridValuesHidden()+"'/>") ;
+					}
+				}
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td colspan=\"3\" >") ;
+				TempTags = "  onfocus=\"gx.evt.onfocus(this, 266,'',false,'',0)\"";
+				ClassString = "btn-primario btn-shadow mt10";
+				StyleString = "";
+				GxWebStd.gx_button_ctrl( context, bttBtnenter_Internalname, "gx.evt.setGridEvt("+StringUtil.Str( (decimal)(259), 3, 0)+",null);", "Guardar", bttBtnenter_Jsonclick, 5, "Guardar", "", StyleString, ClassString, 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'GUARDAR\\'."+"'", TempTags, "", context.GetButtonType( ), "HLP_PELNORA175.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "</tbody>") ;
+				context.WriteHtmlText( "</table>") ;
+				wb_table1_2_HO2e( true) ;
+			}
+			else
+			{
+				wb_table1_2_HO2e( false) ;
+			}
+		}
+
+		protected void STARTHO2( )
+		{
+			wbLoad = false;
+			wbEnd = 0;
+			wbStart = 0;
+			if ( ! context.isSpaRequest( ) )
+			{
+				if ( context.ExposeMetadata( ) )
+				{
+					Form.Meta.addItem("generator", "GeneXus .NET Framework 18_0_13-186738", 0) ;
+				}
+			}
+			Form.Meta.addItem("description", "Datos de la Solución", 0) ;
+			context.wjLoc = "";
+			context.nUserReturn = 0;
+			context.wbHandled = 0;
+			wbErr = false;
+			STRUPHO0( ) ;
+		}
+
+		protected void WSHO2( )
+		{
+			STARTHO2( ) ;
+			EVTHO2( ) ;
+		}
+
+		/// <summary>
+		/// Runs the posted event. The buttons' events end in "."; a row's delete link posts its
+		/// event with the row after it ("E'REMOVEPROCESSO'.0001"), and that row's posted values are
+		/// read, and checked against the row's hash, before the handler runs.
+		/// </summary>
+		protected void EVTHO2( )
+		{
+			if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+			{
+				if ( ! context.WillRedirect( ) && ( context.nUserReturn != 1 ) && ! wbErr )
+				{
+					sEvt = cgiGet( "_EventName");
+					EvtGridId = cgiGet( "_EventGridId");
+					EvtRowId = cgiGet( "_EventRowId");
+					if ( StringUtil.Len( sEvt) > 0 )
+					{
+						sEvtType = StringUtil.Left( sEvt, 1);
+						sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+						if ( StringUtil.StrCmp(sEvtType, "M") != 0 )
+						{
+							if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
+							{
+								sEvtType = StringUtil.Right( sEvt, 1);
+								if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
+								{
+									sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+									if ( StringUtil.StrCmp(sEvt, "RFR") == 0 )
+									{
+										context.wbHandled = 1;
+										dynload_actions( ) ;
+									}
+									else if ( StringUtil.StrCmp(sEvt, "'GUARDAR'") == 0 )
+									{
+										context.wbHandled = 1;
+										dynload_actions( ) ;
+										E11HO2 ();
+									}
+									else if ( StringUtil.StrCmp(sEvt, "'ADDSOCIO'") == 0 )
+									{
+										context.wbHandled = 1;
+										dynload_actions( ) ;
+										E12HO2 ();
+									}
+									else if ( StringUtil.StrCmp(sEvt, "'ADDPROCESSO'") == 0 )
+									{
+										context.wbHandled = 1;
+										dynload_actions( ) ;
+										E13HO2 ();
+									}
+									else if ( StringUtil.StrCmp(sEvt, "LSCR") == 0 )
+									{
+										context.wbHandled = 1;
+										dynload_actions( ) ;
+									}
+								}
+								else
+								{
+									sEvtType = StringUtil.Right( sEvt, 4);
+									sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-4));
+									if ( ( StringUtil.StrCmp(StringUtil.Left( sEvt, 15), "GRDPROCESO.LOAD") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 16), "'REMOVEPROCESSO'") == 0 ) )
+									{
+										nGXsfl_170_idx = (int)(Math.Round(NumberUtil.Val( sEvtType, "."), 18, MidpointRounding.ToEven));
+										sGXsfl_170_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_170_idx), 4, 0), 4, "0");
+										SubsflControlProps_1702( ) ;
+										AV10excluir = cgiGet( edtavExcluir_Internalname);
+										cmbavGridprocessos.Name = cmbavGridprocessos_Internalname;
+										cmbavGridprocessos.CurrentValue = cgiGet( cmbavGridprocessos_Internalname);
+										AV16gridProcessos = (short)(Math.Round(NumberUtil.Val( cgiGet( cmbavGridprocessos_Internalname), "."), 18, MidpointRounding.ToEven));
+										CheckSecurityRowHO170( sGXsfl_170_idx) ;
+										if ( GxWebError != 0 )
+										{
+											return  ;
+										}
+										sEvtType = StringUtil.Right( sEvt, 1);
+										if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
+										{
+											sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+											if ( StringUtil.StrCmp(sEvt, "GRDPROCESO.LOAD") == 0 )
+											{
+												context.wbHandled = 1;
+												dynload_actions( ) ;
+												E16HO2 ();
+											}
+											else if ( StringUtil.StrCmp(sEvt, "'REMOVEPROCESSO'") == 0 )
+											{
+												context.wbHandled = 1;
+												dynload_actions( ) ;
+												E17HO2 ();
+											}
+										}
+									}
+									else if ( ( StringUtil.StrCmp(StringUtil.Left( sEvt, 14), "GRDSOCIOS.LOAD") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 13), "'REMOVESOCIO'") == 0 ) )
+									{
+										nGXsfl_259_idx = (int)(Math.Round(NumberUtil.Val( sEvtType, "."), 18, MidpointRounding.ToEven));
+										sGXsfl_259_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_259_idx), 4, 0), 4, "0");
+										SubsflControlProps_2593( ) ;
+										AV12gridExcluir = cgiGet( edtavGridexcluir_Internalname);
+										AV19gridSocSequencial = (long)(Math.Round(context.localUtil.CToN( cgiGet( edtavGridsocsequencial_Internalname), ",", "."), 18, MidpointRounding.ToEven));
+										AV18gridSocRazaoSocial = cgiGet( edtavGridsocrazaosocial_Internalname);
+										CheckSecurityRowHO259( sGXsfl_259_idx) ;
+										if ( GxWebError != 0 )
+										{
+											return  ;
+										}
+										sEvtType = StringUtil.Right( sEvt, 1);
+										if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
+										{
+											sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+											if ( StringUtil.StrCmp(sEvt, "GRDSOCIOS.LOAD") == 0 )
+											{
+												context.wbHandled = 1;
+												dynload_actions( ) ;
+												E18HO3 ();
+											}
+											else if ( StringUtil.StrCmp(sEvt, "'REMOVESOCIO'") == 0 )
+											{
+												context.wbHandled = 1;
+												dynload_actions( ) ;
+												E19HO2 ();
+											}
+										}
+									}
+								}
+							}
+							context.wbHandled = 1;
+						}
+					}
+				}
+			}
+		}
+
+		protected void WEHO2( )
+		{
+			if ( ! GxWebStd.gx_redirect( context) )
+			{
+				Rfr0gs = true;
+				Refresh( ) ;
+				if ( ! GxWebStd.gx_redirect( context) )
+				{
+					if ( nGXWrapped == 1 )
+					{
+						RenderHtmlCloseForm( ) ;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Runs once per instance. The query string is the signed, encrypted "pelnora175.aspx" plus
+		/// the solution's number and the mode (the form's action is built the same way); a string
+		/// that fails its checksum is answered with a 403.
+		/// </summary>
+		protected void PAHO2( )
+		{
+			if ( nDonePA == 0 )
+			{
+				GXKey = Crypto.GetSiteKey( );
+				if ( ( StringUtil.StrCmp(context.GetRequestQueryString( ), "") != 0 ) && ( GxWebError == 0 ) && ( ! isAjaxCallMode( ) && ! isFullAjaxMode( ) ) )
+				{
+					GXDecQS = UriDecrypt64( context.GetRequestQueryString( ), GXKey);
+					if ( ( StringUtil.StrCmp(StringUtil.Right( GXDecQS, 6), Crypto.CheckSum( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), 6)) == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( GXDecQS, 1, StringUtil.Len( "pelnora175.aspx")), "pelnora175.aspx") == 0 ) )
+					{
+						SetQueryString( StringUtil.Right( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), (short)(StringUtil.Len( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)))-StringUtil.Len( "pelnora175.aspx")))) ;
+					}
+					else
+					{
+						GxWebError = 1;
+						context.HttpContext.Response.StatusDescription = 403.ToString( );
+						context.HttpContext.Response.StatusCode = 403;
+						context.WriteHtmlText( "<title>403 Forbidden</title>") ;
+						context.WriteHtmlText( "<h1>403 Forbidden</h1>") ;
+						context.WriteHtmlText( "<p /><hr />") ;
+						GXUtil.WriteLog("send_http_error_code " + 403.ToString());
+					}
+				}
+				if ( ! isAjaxCallMode( ) && ! isFullAjaxMode( ) )
+				{
+					if ( nGotPars == 0 )
+					{
+						entryPointCalled = false;
+						gxfirstwebparm = GetFirstPar( "SolSequencial");
+						toggleJsOutput = isJsOutputEnabled( );
+						if ( ! entryPointCalled && ( ! isAjaxCallMode( ) && ! isFullAjaxMode( ) ) )
+						{
+							AV34SolSequencial = (long)(Math.Round(NumberUtil.Val( gxfirstwebparm, "."), 18, MidpointRounding.ToEven));
+							AssignAttri("", false, "AV34SolSequencial", StringUtil.LTrimStr( (decimal)(AV34SolSequencial), 10, 0));
+							if ( StringUtil.StrCmp(gxfirstwebparm, "viewer") != 0 )
+							{
+								AV29pModo = GetPar( "pModo");
+								AssignAttri("", false, "AV29pModo", AV29pModo);
+								GxWebStd.gx_hidden_field( context, "gxhash_vPMODO", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV29pModo, "")), context));
+							}
+						}
+					}
+				}
+				toggleJsOutput = isJsOutputEnabled( );
+				init_web_controls( ) ;
+				if ( ! context.isAjaxRequest( ) )
+				{
+					GX_FocusControl = edtavNombresw_Internalname;
+					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+				}
+				nDonePA = 1;
+			}
+		}
+
+		protected void dynload_actions( )
+		{
+			/* End function dynload_actions */
+		}
+
+		/// <summary>The partner picker's items: code 0 "(Ninguno)", then every partner (H00HO2) by name.</summary>
+		protected void GXDLVvGRIDSOCIOADICIONAR_dataHO2( )
+		{
+			gxdynajaxctrlcodr.Clear();
+			gxdynajaxctrldescr.Clear();
+			gxdynajaxctrlcodr.Add(StringUtil.Str( (decimal)(0), 1, 0));
+			gxdynajaxctrldescr.Add("(Ninguno)");
+			pr_default.execute(0);
+			while ( (pr_default.getStatus(0) != 101) )
+			{
+				gxdynajaxctrlcodr.Add(StringUtil.LTrimStr( (decimal)(H00HO2_A1574SocSequencial[0]), 10, 0));
+				gxdynajaxctrldescr.Add(H00HO2_A1577SocRazaoSocial[0]);
+				pr_default.readNext(0);
+			}
+			pr_default.close(0);
+		}
+
+		/// <summary>The partner picker's items answered to the browser's call ([[{"c":..,"d":..},...]]).</summary>
+		protected void GXDLVvGRIDSOCIOADICIONARHO2( )
+		{
+			if ( ! context.isAjaxRequest( ) )
+			{
+				context.GX_webresponse.AppendHeader("Cache-Control", "no-store");
+			}
+			AddString( "[[") ;
+			GXDLVvGRIDSOCIOADICIONAR_dataHO2( ) ;
+			gxdynajaxindex = 1;
+			while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
+			{
+				AddString( gxwrpcisep+"{\"c\":\""+GXUtil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex))+"\",\"d\":\""+GXUtil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex))+"\"}") ;
+				gxdynajaxindex = (int)(gxdynajaxindex+1);
+				gxwrpcisep = ",";
+			}
+			AddString( "]") ;
+			if ( gxdynajaxctrlcodr.Count == 0 )
+			{
+				AddString( ",101") ;
+			}
+			AddString( "]") ;
+		}
+
+		protected void GXVvGRIDSOCIOADICIONAR_htmlHO2( )
+		{
+			GXDLVvGRIDSOCIOADICIONAR_dataHO2( ) ;
+			gxdynajaxindex = 1;
+			if ( ! ( gxdyncontrolsrefreshing && context.isAjaxRequest( ) ) )
+			{
+				dynavGridsocioadicionar.removeAllItems();
+			}
+			while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
+			{
+				dynavGridsocioadicionar.addItem(gxdynajaxctrlcodr.Item(gxdynajaxindex), gxdynajaxctrldescr.Item(gxdynajaxindex), 0);
+				gxdynajaxindex = (int)(gxdynajaxindex+1);
+			}
+			if ( dynavGridsocioadicionar.ItemCount > 0 )
+			{
+				AV17gridSocioAdicionar = (long)(Math.Round(NumberUtil.Val( dynavGridsocioadicionar.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV17gridSocioAdicionar), 10, 0))), "."), 18, MidpointRounding.ToEven));
+				AssignAttri("", false, "AV17gridSocioAdicionar", StringUtil.LTrimStr( (decimal)(AV17gridSocioAdicionar), 10, 0));
+			}
+		}
+
+		protected void gxnrGrdproceso_newrow( )
+		{
+			GxWebStd.set_html_headers( context, 0, "", "");
+			SubsflControlProps_1702( ) ;
+			while ( nGXsfl_170_idx <= nRC_GXsfl_170 )
+			{
+				sendrow_1702( ) ;
+			}
+			AddString( context.httpAjaxContext.getJSONContainerResponse( GrdprocesoContainer)) ;
+			/* End function gxnrGrdproceso_newrow */
+		}
+
+		protected void gxnrGrdsocios_newrow( )
+		{
+			GxWebStd.set_html_headers( context, 0, "", "");
+			SubsflControlProps_2593( ) ;
+			while ( nGXsfl_259_idx <= nRC_GXsfl_259 )
+			{
+				sendrow_2593( ) ;
+			}
+			AddString( context.httpAjaxContext.getJSONContainerResponse( GrdsociosContainer)) ;
+			/* End function gxnrGrdsocios_newrow */
+		}
+
+		protected void send_integrity_hashes( )
+		{
+		}
+
+		/// <summary>
+		/// Snaps the combos to a value they list, so a posted value outside the list is not kept.
+		/// </summary>
+		protected void fix_multi_value_controls( )
+		{
+			if ( cmbavSolucionsoftware.ItemCount > 0 )
+			{
+				AV35SolucionSoftware = (short)(Math.Round(NumberUtil.Val( cmbavSolucionsoftware.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV35SolucionSoftware), 4, 0))), "."), 18, MidpointRounding.ToEven));
+				AssignAttri("", false, "AV35SolucionSoftware", StringUtil.LTrimStr( (decimal)(AV35SolucionSoftware), 4, 0));
+			}
+			if ( cmbavProcessofaturacao.ItemCount > 0 )
+			{
+				AV30ProcessoFaturacao = (short)(Math.Round(NumberUtil.Val( cmbavProcessofaturacao.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV30ProcessoFaturacao), 4, 0))), "."), 18, MidpointRounding.ToEven));
+				AssignAttri("", false, "AV30ProcessoFaturacao", StringUtil.LTrimStr( (decimal)(AV30ProcessoFaturacao), 4, 0));
+			}
+			if ( dynavGridsocioadicionar.ItemCount > 0 )
+			{
+				AV17gridSocioAdicionar = (long)(Math.Round(NumberUtil.Val( dynavGridsocioadicionar.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV17gridSocioAdicionar), 10, 0))), "."), 18, MidpointRounding.ToEven));
+				AssignAttri("", false, "AV17gridSocioAdicionar", StringUtil.LTrimStr( (decimal)(AV17gridSocioAdicionar), 10, 0));
+			}
+		}
+
+		/// <summary>
+		/// Refreshes both grids. RFHO2 runs the Refresh handler; the call from RFHO3 returns at once
+		/// because of gx_refresh_fired.
+		/// </summary>
+		public void Refresh( )
+		{
+			send_integrity_hashes( ) ;
+			RFHO2( ) ;
+			RFHO3( ) ;
+			if ( isFullAjaxMode( ) )
+			{
+				send_integrity_footer_hashes( ) ;
+			}
+		}
+
 		#region Class Members
 		private short nRcdExists_10 ;
 		private short nIsMod_10 ;

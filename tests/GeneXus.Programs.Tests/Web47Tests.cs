@@ -1,0 +1,75 @@
+using System.Linq;
+using System.Net;
+using Xunit;
+using static GeneXus.Programs.Tests.WebProgramSite;
+
+namespace GeneXus.Programs.Tests
+{
+	/// <summary>
+	/// A solution's data page (pelnora175) of a DorraVia installation (galrorio's ParTipoDorraVia 2),
+	/// opened by a logged administrator with its solution's number and mode "UPD": solution 7 with
+	/// partner 1 and process 3, and partner 2 to add.
+	/// </summary>
+	public class Web47Tests : IClassFixture<WebProgramSite>
+	{
+		readonly WebProgramSite site;
+
+		public Web47Tests(WebProgramSite site)
+		{
+			this.site = site;
+			site.Db.Execute("DELETE FROM tnuc048socios");
+			site.Db.Execute("DELETE FROM tnuc048processos");
+			site.Db.Execute("DELETE FROM tnuc048");
+			MainsTests.Row(site.Db, "tnuc048", "solsequencial,solnomsoftware,solcodproduto,solsolsoftware,solmodulo", 7m, "Caja Rápida", 4455m, (short)4, "Ventas");
+			MainsTests.Row(site.Db, "tnuc048socios", "solsequencial,socsequencial", 7m, 1m);
+			MainsTests.Row(site.Db, "tnuc048processos", "solsequencial,solprosequencial,solprocesso", 7m, 1m, (short)3);
+			if (site.Db.Read("SELECT parcodigo, partipodorravia FROM galrorio").Count > 0)
+				return;
+			MainsTests.Row(site.Db, "galrorio", "parcodigo,partipodorravia", 1, (short)2);
+			MainsTests.Row(site.Db, "tnuc035", "socsequencial,socclavesocio,socrazaosocial,socativo", 1, "SOC1", "Socio Uno", "A");
+			MainsTests.Row(site.Db, "tnuc035", "socsequencial,socclavesocio,socrazaosocial,socativo", 2, "SOC2", "Socio Dos", "A");
+		}
+
+		/// <summary>The fields the form posts, as the browser posts them: the solution's fields, then the grids' row counts and their first rows.</summary>
+		static string[] Form(string page, string name, params string[] more) => new[] {
+			"vNOMBRESW", name, "vCODIGOPRODUTO", "4455", "vMODULO", "Ventas y caja", "vSOLUCIONSOFTWARE", "5",
+			"nRC_GXsfl_170", Hidden(page, "nRC_GXsfl_170"), "vGRIDPROCESSOS_0001", "3", "hsh_170_0001", Hidden(page, "hsh_170_0001"),
+			"nRC_GXsfl_259", Hidden(page, "nRC_GXsfl_259"), "vGRIDSOCSEQUENCIAL_0001", "1", "hsh_259_0001", Hidden(page, "hsh_259_0001") }.Concat(more).ToArray();
+
+		[Fact]
+		public void TheSolutionsDataAndLinksAreShownAndSavedWithAnAddedPartner()
+		{
+			Browser browser = site.LoggedUser(471, "sol@example.com", "Sol");
+			string page = browser.Get(Link("pelnora175.aspx", "7,UPD"));
+			Assert.Equal(200, browser.Status);
+			string shown = WebUtility.HtmlDecode(page);
+			Assert.Contains("<title>Datos de la Solución</title>", shown);
+			Assert.Contains("name=\"vNOMBRESW\" value=\"Caja Rápida\"", shown);
+			Assert.Contains("name=\"vCODIGOPRODUTO\" value=\"4455\"", shown);
+			Assert.Contains("<option value=\"3\" selected>Generación del xml</option>", shown);
+			Assert.Contains("name=\"vGRIDSOCRAZAOSOCIAL_0001\" value=\"Socio Uno\"", shown);
+
+			string added = browser.Submit(page, "E'ADDSOCIO'.", Form(page, "Caja Rápida", "vGRIDSOCIOADICIONAR", "2"));
+			Assert.Contains("name=\"vGRIDSOCRAZAOSOCIAL_0002\" value=\"Socio Dos\"", WebUtility.HtmlDecode(added));
+			Assert.Equal("2", Hidden(added, "nRC_GXsfl_259"));
+
+			browser.Submit(added, "E'GUARDAR'.", Form(added, "Caja Rápida 2"));
+			Assert.Equal(new[] { "Caja Rápida 2|Ventas y caja" }, site.Db.Read("SELECT solnomsoftware, solmodulo FROM tnuc048 WHERE solsequencial = 7 AND solcodproduto = 4455 AND solsolsoftware = 5"));
+			Assert.Equal(new[] { "7|1", "7|2" }, site.Db.Read("SELECT solsequencial, socsequencial FROM tnuc048socios ORDER BY 2"));
+			Assert.Equal(new[] { "7|3" }, site.Db.Read("SELECT solsequencial, solprocesso FROM tnuc048processos"));
+		}
+
+		[Fact]
+		public void SavingWantsTheSoftwaresNameAndAPartnerIsAddedOnce()
+		{
+			Browser browser = site.LoggedUser(472, "ana@example.com", "Ana");
+			string page = browser.Get(Link("pelnora175.aspx", "7,UPD"));
+			string answer = WebUtility.HtmlDecode(browser.Submit(page, "E'GUARDAR'.", Form(page, "")));
+			Assert.Contains("¡Es obligatorio informar el Nombre del SW!", answer);
+			Assert.Equal(new[] { "Caja Rápida|Ventas" }, site.Db.Read("SELECT solnomsoftware, solmodulo FROM tnuc048"));
+
+			string again = WebUtility.HtmlDecode(browser.Submit(page, "E'ADDSOCIO'.", Form(page, "Caja Rápida", "vGRIDSOCIOADICIONAR", "1")));
+			Assert.Contains("¡Socio ya agregado!", again);
+		}
+	}
+}

@@ -60,7 +60,6 @@ namespace GeneXus.Programs
 						wbStart = 259;
 					}
 					sendrow_2593( ) ;
-					sendsecurityrow_2593( ) ;
 				}
 				AV45GXV1 = (int)(AV45GXV1+1);
 			}

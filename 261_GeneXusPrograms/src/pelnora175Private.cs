@@ -396,10 +396,9 @@ namespace GeneXus.Programs
             {
                wbStart = 170;
             }
+            // sendrow_1702 sends the row with its security hash, which CheckSecurityRowHO170
+            // checks when the page is posted back.
             sendrow_1702( ) ;
-            // Each row is sent together with its security hash. CheckSecurityRowHO170 later checks
-            // that hash when the page is posted back.
-            sendsecurityrow_1702( ) ;
             AV47GXV2 = (int)(AV47GXV2+1);
          }
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV38CollectionSolucionesProcessos", AV38CollectionSolucionesProcessos);

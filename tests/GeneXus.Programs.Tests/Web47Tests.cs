@@ -20,6 +20,7 @@ namespace GeneXus.Programs.Tests
 			site.Db.Execute("DELETE FROM tnuc048socios");
 			site.Db.Execute("DELETE FROM tnuc048processos");
 			site.Db.Execute("DELETE FROM tnuc048");
+			site.Db.Execute("DELETE FROM extensiones");
 			MainsTests.Row(site.Db, "tnuc048", "solsequencial,solnomsoftware,solcodproduto,solsolsoftware,solmodulo", 7m, "Caja Rápida", 4455m, (short)4, "Ventas");
 			MainsTests.Row(site.Db, "tnuc048socios", "solsequencial,socsequencial", 7m, 1m);
 			MainsTests.Row(site.Db, "tnuc048processos", "solsequencial,solprosequencial,solprocesso", 7m, 1m, (short)3);
@@ -37,7 +38,7 @@ namespace GeneXus.Programs.Tests
 			"nRC_GXsfl_259", Hidden(page, "nRC_GXsfl_259"), "vGRIDSOCSEQUENCIAL_0001", "1", "hsh_259_0001", Hidden(page, "hsh_259_0001") }.Concat(more).ToArray();
 
 		[Fact]
-		public void TheSolutionsDataAndLinksAreShownAndSavedWithAnAddedPartner()
+		public void TheSolutionsDataAndLinksAreShownAndSavedWithAnAddedPartnerAndProcess()
 		{
 			Browser browser = site.LoggedUser(471, "sol@example.com", "Sol");
 			string page = browser.Get(Link("pelnora175.aspx", "7,UPD"));
@@ -53,14 +54,25 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("name=\"vGRIDSOCRAZAOSOCIAL_0002\" value=\"Socio Dos\"", WebUtility.HtmlDecode(added));
 			Assert.Equal("2", Hidden(added, "nRC_GXsfl_259"));
 
-			browser.Submit(added, "E'GUARDAR'.", Form(added, "Caja Rápida 2"));
+			MainsTests.Row(site.Db, "extensiones", "extseq,extparametros", 2m, "{\"CantidadMaxProcesos\":3}");
+			string linked = browser.Submit(added, "E'ADDPROCESSO'.", Form(added, "Caja Rápida", "vPROCESSOFATURACAO", "5"));
+			Assert.Contains("<option value=\"5\" selected>Envío del xml</option>", WebUtility.HtmlDecode(linked));
+			Assert.Equal("2", Hidden(linked, "nRC_GXsfl_170"));
+
+			string second = browser.Submit(linked, "E'ADDPROCESSO'.", Form(linked, "Caja Rápida", "vPROCESSOFATURACAO", "7", "vGRIDPROCESSOS_0002", "5", "hsh_170_0002", Hidden(linked, "hsh_170_0002")));
+			Assert.Equal("3", Hidden(second, "nRC_GXsfl_170"));
+			string removed = browser.Submit(second, "E'REMOVEPROCESSO'.0002", Form(second, "Caja Rápida", "vGRIDPROCESSOS_0002", "5", "hsh_170_0002", Hidden(second, "hsh_170_0002")));
+			Assert.Equal(200, browser.Status);
+			Assert.Equal("2", Hidden(removed, "nRC_GXsfl_170"));
+
+			browser.Submit(removed, "E'GUARDAR'.", Form(removed, "Caja Rápida 2"));
 			Assert.Equal(new[] { "Caja Rápida 2|Ventas y caja" }, site.Db.Read("SELECT solnomsoftware, solmodulo FROM tnuc048 WHERE solsequencial = 7 AND solcodproduto = 4455 AND solsolsoftware = 5"));
 			Assert.Equal(new[] { "7|1", "7|2" }, site.Db.Read("SELECT solsequencial, socsequencial FROM tnuc048socios ORDER BY 2"));
-			Assert.Equal(new[] { "7|3" }, site.Db.Read("SELECT solsequencial, solprocesso FROM tnuc048processos"));
+			Assert.Equal(new[] { "7|3", "7|7" }, site.Db.Read("SELECT solsequencial, solprocesso FROM tnuc048processos ORDER BY 2"));
 		}
 
 		[Fact]
-		public void SavingWantsTheSoftwaresNameAndAPartnerIsAddedOnce()
+		public void SavingWantsTheSoftwaresNameAPartnerIsAddedOnceAndTheProcessesAreLimited()
 		{
 			Browser browser = site.LoggedUser(472, "ana@example.com", "Ana");
 			string page = browser.Get(Link("pelnora175.aspx", "7,UPD"));
@@ -70,6 +82,11 @@ namespace GeneXus.Programs.Tests
 
 			string again = WebUtility.HtmlDecode(browser.Submit(page, "E'ADDSOCIO'.", Form(page, "Caja Rápida", "vGRIDSOCIOADICIONAR", "1")));
 			Assert.Contains("¡Socio ya agregado!", again);
+
+			MainsTests.Row(site.Db, "extensiones", "extseq,extparametros", 2m, "{\"CantidadMaxProcesos\":1}");
+			string full = WebUtility.HtmlDecode(browser.Submit(page, "E'ADDPROCESSO'.", Form(page, "Caja Rápida", "vPROCESSOFATURACAO", "5")));
+			Assert.Contains("¡La cantidad máxima de procesos permitidos es de 1!", full);
+			Assert.Equal("1", Hidden(full, "nRC_GXsfl_170"));
 		}
 	}
 }

@@ -95,11 +95,13 @@ namespace GeneXus.IO { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Images { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Images.Zebra { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Index { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Indexing { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Internet { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Json { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Localization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Core { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mail.GXMailMessage { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.GXMailRecipient { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.MIME { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Message { internal static partial class NamespaceMarker { } }

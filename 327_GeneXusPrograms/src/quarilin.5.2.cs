@@ -160,6 +160,7 @@ namespace GeneXus.Programs
 			bttBtnpesquisar_Internalname = "BTNPESQUISAR";
 			bttBtnadicionar_Internalname = "BTNADICIONAR";
 			bttBtnactualizacionpde_Internalname = "BTNACTUALIZACIONPDE";
+			bttAttbdxarquivos_Internalname = "ATTBDXARQUIVOS";
 			lblTxtpontos_Internalname = "TXTPONTOS";
 			divDivconteudo_Internalname = "DIVCONTEUDO";
 			bttBtnmaspde_Internalname = "BTNMASPDE";
@@ -210,6 +211,7 @@ namespace GeneXus.Programs
 			rowRowfiladminfield_Class = "";
 			rowRowfiladmincab_Class = "";
 			bttBtnmaspde_Visible = 1;
+			bttAttbdxarquivos_Visible = 1;
 			bttBtnactualizacionpde_Visible = 1;
 			bttBtnadicionar_Visible = 1;
 			edtavParfchhoractualizacionconector_Jsonclick = "";

@@ -39,12 +39,30 @@ namespace GeneXus.Programs
 
       public override void ToJSON( bool includeState)
       {
+         AddObjectProperty("Filtros", gxTpr_Filtros, false);
          return  ;
       }
 
       #endregion
 
       #region GeneXus properties
+      [SoapElement(ElementName="Filtros" )]
+      [XmlElement(ElementName="Filtros"  )]
+      public SdtSDTFiltrosGestionPDE_Filtros gxTpr_Filtros
+      {
+         get {
+            if ( gxTv_SdtSDTFiltrosGestionPDE_Filtros == null )
+            {
+               gxTv_SdtSDTFiltrosGestionPDE_Filtros = new SdtSDTFiltrosGestionPDE_Filtros(context);
+            }
+            return gxTv_SdtSDTFiltrosGestionPDE_Filtros ;
+         }
+         set {
+            gxTv_SdtSDTFiltrosGestionPDE_Filtros = value;
+            SetDirty("Filtros");
+         }
+      }
+
       #endregion
 
       #region Initialization
@@ -58,6 +76,7 @@ namespace GeneXus.Programs
 
       #region Declaration
       private static Hashtable mapper;
+      protected SdtSDTFiltrosGestionPDE_Filtros gxTv_SdtSDTFiltrosGestionPDE_Filtros ;
       #endregion
    }
 }

@@ -56,6 +56,11 @@ namespace GeneXus.Programs
          AddObjectProperty("PdeMacAddress", gxTpr_Pdemacaddress, false);
          AddObjectProperty("PdeMaxSincronizacion", gxTpr_Pdemaxsincronizacion, false);
          AddObjectProperty("PdeVersao", gxTpr_Pdeversao, false);
+         AddObjectProperty("StatusPDEOrdem", gxTpr_Statuspdeordem, false);
+         AddObjectProperty("PdeEstadoDsc", gxTpr_Pdeestadodsc, false);
+         AddObjectProperty("StatusPDEExibicao", gxTpr_Statuspdeexibicao, false);
+         AddObjectProperty("PdeEstadoClasse", gxTpr_Pdeestadoclasse, false);
+         AddObjectProperty("PdeIsShowCheck", gxTpr_Pdeisshowcheck, false);
          return  ;
       }
 
@@ -260,6 +265,71 @@ namespace GeneXus.Programs
          }
       }
 
+      [SoapElement(ElementName="StatusPDEOrdem" )]
+      [XmlElement(ElementName="StatusPDEOrdem"  )]
+      public short gxTpr_Statuspdeordem
+      {
+         get {
+            return gxTv_SdtSDT_QUARILIN_Item_Statuspdeordem ;
+         }
+         set {
+            gxTv_SdtSDT_QUARILIN_Item_Statuspdeordem = value;
+            SetDirty("Statuspdeordem");
+         }
+      }
+
+      [SoapElement(ElementName="PdeEstadoDsc" )]
+      [XmlElement(ElementName="PdeEstadoDsc"  )]
+      public string gxTpr_Pdeestadodsc
+      {
+         get {
+            return gxTv_SdtSDT_QUARILIN_Item_Pdeestadodsc ;
+         }
+         set {
+            gxTv_SdtSDT_QUARILIN_Item_Pdeestadodsc = value;
+            SetDirty("Pdeestadodsc");
+         }
+      }
+
+      [SoapElement(ElementName="StatusPDEExibicao" )]
+      [XmlElement(ElementName="StatusPDEExibicao"  )]
+      public short gxTpr_Statuspdeexibicao
+      {
+         get {
+            return gxTv_SdtSDT_QUARILIN_Item_Statuspdeexibicao ;
+         }
+         set {
+            gxTv_SdtSDT_QUARILIN_Item_Statuspdeexibicao = value;
+            SetDirty("Statuspdeexibicao");
+         }
+      }
+
+      [SoapElement(ElementName="PdeEstadoClasse" )]
+      [XmlElement(ElementName="PdeEstadoClasse"  )]
+      public string gxTpr_Pdeestadoclasse
+      {
+         get {
+            return gxTv_SdtSDT_QUARILIN_Item_Pdeestadoclasse ;
+         }
+         set {
+            gxTv_SdtSDT_QUARILIN_Item_Pdeestadoclasse = value;
+            SetDirty("Pdeestadoclasse");
+         }
+      }
+
+      [SoapElement(ElementName="PdeIsShowCheck" )]
+      [XmlElement(ElementName="PdeIsShowCheck"  )]
+      public bool gxTpr_Pdeisshowcheck
+      {
+         get {
+            return gxTv_SdtSDT_QUARILIN_Item_Pdeisshowcheck ;
+         }
+         set {
+            gxTv_SdtSDT_QUARILIN_Item_Pdeisshowcheck = value;
+            SetDirty("Pdeisshowcheck");
+         }
+      }
+
       #endregion
 
       #region Initialization
@@ -274,6 +344,8 @@ namespace GeneXus.Programs
          gxTv_SdtSDT_QUARILIN_Item_Pdeip = "";
          gxTv_SdtSDT_QUARILIN_Item_Pdemacaddress = "";
          gxTv_SdtSDT_QUARILIN_Item_Pdeversao = "";
+         gxTv_SdtSDT_QUARILIN_Item_Pdeestadodsc = "";
+         gxTv_SdtSDT_QUARILIN_Item_Pdeestadoclasse = "";
          return  ;
       }
 
@@ -293,6 +365,11 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDT_QUARILIN_Item_Pdemacaddress ;
       protected long gxTv_SdtSDT_QUARILIN_Item_Pdemaxsincronizacion ;
       protected string gxTv_SdtSDT_QUARILIN_Item_Pdeversao ;
+      protected short gxTv_SdtSDT_QUARILIN_Item_Statuspdeordem ;
+      protected string gxTv_SdtSDT_QUARILIN_Item_Pdeestadodsc ;
+      protected short gxTv_SdtSDT_QUARILIN_Item_Statuspdeexibicao ;
+      protected string gxTv_SdtSDT_QUARILIN_Item_Pdeestadoclasse ;
+      protected bool gxTv_SdtSDT_QUARILIN_Item_Pdeisshowcheck ;
       #endregion
    }
 }

@@ -281,3 +281,6 @@ namespace GeneXus.Mail.GenericConnector { internal static partial class Namespac
 namespace GeneXus.SecurityModel { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebComponents { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Security.Encryption { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Model { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Msg { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Web.Wrapper { internal static partial class NamespaceMarker { } }

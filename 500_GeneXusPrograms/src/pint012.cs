@@ -1,6 +1,8 @@
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;

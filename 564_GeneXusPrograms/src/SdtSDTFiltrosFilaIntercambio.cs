@@ -17,6 +17,7 @@ namespace GeneXus.Programs
          gxTv_SdtSDTFiltrosFilaIntercambio_Rucemisor = "";
          gxTv_SdtSDTFiltrosFilaIntercambio_Rucreceptor = "";
          gxTv_SdtSDTFiltrosFilaIntercambio_Tipo = "";
+         gxTv_SdtSDTFiltrosFilaIntercambio_Estado = "";
       }
 
       public SdtSDTFiltrosFilaIntercambio( IGxContext context )
@@ -124,7 +125,7 @@ namespace GeneXus.Programs
 
       [SoapElement(ElementName="ESTADO" )]
       [XmlElement(ElementName="ESTADO"  )]
-      public short gxTpr_Estado
+      public string gxTpr_Estado
       {
          get {
             return gxTv_SdtSDTFiltrosFilaIntercambio_Estado ;
@@ -185,6 +186,7 @@ namespace GeneXus.Programs
          gxTv_SdtSDTFiltrosFilaIntercambio_Rucemisor = "";
          gxTv_SdtSDTFiltrosFilaIntercambio_Rucreceptor = "";
          gxTv_SdtSDTFiltrosFilaIntercambio_Tipo = "";
+         gxTv_SdtSDTFiltrosFilaIntercambio_Estado = "";
          return  ;
       }
 
@@ -195,7 +197,7 @@ namespace GeneXus.Programs
       protected DateTime gxTv_SdtSDTFiltrosFilaIntercambio_Datafim ;
       protected DateTime gxTv_SdtSDTFiltrosFilaIntercambio_Dataini ;
       protected long gxTv_SdtSDTFiltrosFilaIntercambio_Empcodigo ;
-      protected short gxTv_SdtSDTFiltrosFilaIntercambio_Estado ;
+      protected string gxTv_SdtSDTFiltrosFilaIntercambio_Estado ;
       protected string gxTv_SdtSDTFiltrosFilaIntercambio_Rucemisor ;
       protected string gxTv_SdtSDTFiltrosFilaIntercambio_Rucreceptor ;
       protected string gxTv_SdtSDTFiltrosFilaIntercambio_Tipo ;

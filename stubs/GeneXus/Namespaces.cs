@@ -281,3 +281,5 @@ namespace GeneXus.Mail.GenericConnector { internal static partial class Namespac
 namespace GeneXus.SecurityModel { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebComponents { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Security.Encryption { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Resources.Theme { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Web.Grid { internal static partial class NamespaceMarker { } }

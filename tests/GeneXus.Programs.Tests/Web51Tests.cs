@@ -5,8 +5,9 @@ using static GeneXus.Programs.Tests.WebProgramSite;
 
 namespace GeneXus.Programs.Tests
 {
-	/// <summary>The XML resend queue page (brateren, "Reenvío de XML vía Intercambio") of the in-house installation
-	/// (galrorio's ParTipoDorraVia 1): the Default store's TNUC050, as a logged administrator of company 1.</summary>
+	/// <summary>The XML resend queue page (brateren, "Reenvío de XML vía Intercambio"): the in-house installation
+	/// (galrorio's ParTipoDorraVia 1) lists the Default store's TNUC050, the cloud one (2) the Logs store's tnuc055,
+	/// as a logged administrator of company 1.</summary>
 	public class Web51Tests : IClassFixture<WebProgramSite>
 	{
 		readonly WebProgramSite site;
@@ -16,7 +17,7 @@ namespace GeneXus.Programs.Tests
 			this.site = site;
 			if (site.Db.Read("SELECT parcodigo, partipodorravia FROM galrorio").Count == 0)
 				MainsTests.Row(site.Db, "galrorio", "parcodigo,partipodorravia", 1, (short)1);
-			site.Db.Execute("UPDATE galrorio SET partipodorravia = 1; DELETE FROM tnuc050");
+			site.Db.Execute("UPDATE galrorio SET partipodorravia = 1; DELETE FROM tnuc050; DELETE FROM tnuc055");
 		}
 
 		/// <summary>A queued XML of company 1 loaded this many hours ago, in this state (an "RC", the acknowledgment of
@@ -73,6 +74,27 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("5101", Hidden(page, "vINTCODIGO_0002"));
 			Assert.Equal("CFE Entre Empresas", Hidden(page, "vTIPODESCRICAO_0002"));
 			Assert.DoesNotContain("5103", page);
+		}
+
+		/// <summary>The cloud installation pages through the Logs store's tnuc055 (its sending tasks, tarea 1), here
+		/// filtered by state.</summary>
+		[Fact]
+		public void TheCloudInstallationListsTheLogsStoresQueueByState()
+		{
+			site.Db.Execute("UPDATE galrorio SET partipodorravia = 2");
+			for (int i = 1; i <= 3; i++)
+				site.Db.Execute("INSERT INTO tnuc055 (filintcodigo, filintfchhoracad, filintxml, filintestado, filintintentos, filinttarea, filintacaointercambio, filinttipo, " +
+					"filintemiempruc, filintrcpempruc, filintempcodigo, filintcfetipo, filintcfeserie, filintcfenumero, filintnombrearchivo) " +
+					"VALUES (@p0, @p1, '<CFE/>', @p2, 1, @p3, 'E', 'EE', '210000000012', '219999990019', 1, 111, 'A', @p4, 'sobre.xml')",
+					(long)(5130 + i), DateTime.Now.AddHours(-i), i == 2 ? "R" : "E", (short)(i == 3 ? 2 : 1), 700 + i);
+			Browser browser = site.LoggedUser(5190, "reenvio@example.com", "Reenvio");
+			string page = browser.Get("brateren.aspx");
+			Assert.Equal("2", Hidden(page, "vTOTALREGISTORS"));
+			Assert.Equal("5131", Hidden(page, "vINTCODIGO_0001"));
+			Assert.Equal("702", Hidden(page, "vCFENUMERO_0002"));
+			page = browser.Submit(page, "E'PRIMEIRO'.", Form(page, "vFILTROESTADO", "R"));
+			Assert.Equal("1", Hidden(page, "vTOTALREGISTORS"));
+			Assert.Equal("5132", Hidden(page, "vINTCODIGO_0001"));
 		}
 
 		/// <summary>The resend of a row runs pint012 against TNUC050; its statements name columns this schema's

@@ -286,3 +286,5 @@ namespace GeneXus.Web.Security.Encryption { internal static partial class Namesp
 namespace GeneXus.Model { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Msg { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Wrapper { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Resources.Theme { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Web.Grid { internal static partial class NamespaceMarker { } }

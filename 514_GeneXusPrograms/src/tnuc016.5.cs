@@ -378,6 +378,26 @@ namespace GeneXus.Programs {
          AV27Pgmname = "TNUC016";
       }
 
+      /// <summary>
+      /// The fields of the older declaration block that tnuc016.cs does not repeat (the rest of the
+      /// block stood there again, and its short GxWebStd hid the runtime class of that name).
+      /// </summary>
+      private short GX_JID ;
+      private short Gx_err ;
+      private short RcdFound100 ;
+      private short gxWebStandAlone=0 ;
+      private short gxcookieaux ;
+      private short nGotPars ;
+      private short subGridsdt1_Rows ;
+      private int imgPromptrecdathoractualizacioncorreo_Visible ;
+      private int subGridsdt1_Islastpage ;
+      private int subGridsdt1_Recordcount ;
+      private long GRID_nEOF ;
+      private long GXt_int3 ;
+      private long GXt_int4 ;
+      private long GXt_int5 ;
+      private bool returnInSub300 ;
+      private bool returnInSub302 ;
    }
 
  /// <summary>

@@ -35,12 +35,12 @@ namespace GeneXus.Programs {
 			while ( AV66GXV1 <= AV57SDTLogsIntercambio.Count )
 			{
 				AV51itemLogIntercambio = ((SdtSDTLogsIntercambio_SDTLogsIntercambioItem)AV57SDTLogsIntercambio.Item(AV66GXV1));
-				AV33LogSequencial = (long)(Math.Round((decimal)(AV51itemLogIntercambio.gxTpr_Lgintsecuencial), 18, MidpointRounding.ToEven));
-				AV23LogCFENro = (int)(Math.Round((decimal)(AV51itemLogIntercambio.gxTpr_Lgintcfenumero), 18, MidpointRounding.ToEven));
+				AV33LogSequencial = (long)(Math.Round(AV51itemLogIntercambio.gxTpr_Lgintsecuencial, 18, MidpointRounding.ToEven));
+				AV23LogCFENro = (int)(Math.Round(AV51itemLogIntercambio.gxTpr_Lgintcfenumero, 18, MidpointRounding.ToEven));
 				AV24LogCfeSerie = AV51itemLogIntercambio.gxTpr_Lgintcfeserie;
-				AV25LogCfeTipo = (short)(Math.Round((decimal)(AV51itemLogIntercambio.gxTpr_Lgintcfetipo), 18, MidpointRounding.ToEven));
+				AV25LogCfeTipo = (short)(Math.Round(AV51itemLogIntercambio.gxTpr_Lgintcfetipo, 18, MidpointRounding.ToEven));
 				AV27LogDtaHora = AV51itemLogIntercambio.gxTpr_Lgintdatetime;
-				AV8EmpCodigo = (long)(Math.Round((decimal)(AV51itemLogIntercambio.gxTpr_Lgintempcodigo), 18, MidpointRounding.ToEven));
+				AV8EmpCodigo = (long)(Math.Round(AV51itemLogIntercambio.gxTpr_Lgintempcodigo, 18, MidpointRounding.ToEven));
 				AV32LogRuc = AV51itemLogIntercambio.gxTpr_Lgintruc;
 				AV53LgIntEmiEmpRuc = AV51itemLogIntercambio.gxTpr_Lgintemiempruc;
 				AV55LgIntRcpEmpRuc = AV51itemLogIntercambio.gxTpr_Lgintrcpempruc;

@@ -91,7 +91,7 @@ namespace GeneXus.Programs
 
       [SoapElement(ElementName="LgIntCFENumero" )]
       [XmlElement(ElementName="LgIntCFENumero"  )]
-      public int gxTpr_Lgintcfenumero
+      public decimal gxTpr_Lgintcfenumero
       {
          get {
             return gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintcfenumero ;
@@ -117,7 +117,7 @@ namespace GeneXus.Programs
 
       [SoapElement(ElementName="LgIntCFETipo" )]
       [XmlElement(ElementName="LgIntCFETipo"  )]
-      public short gxTpr_Lgintcfetipo
+      public decimal gxTpr_Lgintcfetipo
       {
          get {
             return gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintcfetipo ;
@@ -183,7 +183,7 @@ namespace GeneXus.Programs
 
       [SoapElement(ElementName="LgIntEmpCodigo" )]
       [XmlElement(ElementName="LgIntEmpCodigo"  )]
-      public long gxTpr_Lgintempcodigo
+      public decimal gxTpr_Lgintempcodigo
       {
          get {
             return gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintempcodigo ;
@@ -274,7 +274,7 @@ namespace GeneXus.Programs
 
       [SoapElement(ElementName="LgIntSecuencial" )]
       [XmlElement(ElementName="LgIntSecuencial"  )]
-      public long gxTpr_Lgintsecuencial
+      public decimal gxTpr_Lgintsecuencial
       {
          get {
             return gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintsecuencial ;
@@ -352,20 +352,20 @@ namespace GeneXus.Programs
       #region Declaration
       private static Hashtable mapper;
       protected string gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintacaointercambio ;
-      protected int gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintcfenumero ;
+      protected decimal gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintcfenumero ;
       protected string gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintcfeserie ;
-      protected short gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintcfetipo ;
+      protected decimal gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintcfetipo ;
       protected DateTime gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintdatetime ;
       protected string gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintdescripcion ;
       protected string gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintemiempruc ;
-      protected long gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintempcodigo ;
+      protected decimal gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintempcodigo ;
       protected string gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintenviobucket ;
       protected string gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintenviofilename ;
       protected string gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintenviopathname ;
       protected string gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintfilaintercambioestado ;
       protected string gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintrcpempruc ;
       protected string gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintruc ;
-      protected long gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintsecuencial ;
+      protected decimal gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintsecuencial ;
       protected string gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lginttecnicoemail ;
       protected string gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lginttipo ;
       protected string gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintwsvurl ;

@@ -5,6 +5,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Application;
+using GeneXus.Server.WebHandler;
 using System.Web.SessionState;
 
 namespace GeneXus.Programs

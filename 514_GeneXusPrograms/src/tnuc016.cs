@@ -21,6 +21,7 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using GeneXus.Web.Grids;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Xml;

@@ -288,3 +288,5 @@ namespace GeneXus.Msg { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Wrapper { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Resources.Theme { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Grid { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Server.WebHandler { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Web.Grids { internal static partial class NamespaceMarker { } }

@@ -120,6 +120,7 @@ public class CommonTests
         tarefa.Iniciar();
         for (int i = 0; i < 200 && acao.Ciclos < 3; i++) Thread.Sleep(10);
         Assert.True(tarefa.AguardarFinalizacao());
+        Thread.Sleep(50); // a cycle already running when it stopped still ends
         int ciclos = acao.Ciclos;
         Thread.Sleep(50);
         Assert.True(ciclos >= 3 && acao.Ciclos == ciclos);

@@ -317,8 +317,6 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-
-      /// <summary>
       /// The page body: the message list, the title (section 1), then the main table (message and
       /// queue state, filters, grid, pager, footer buttons). Called per grid row and once after the
       /// rows; the first call draws up to the grid's start, the call after the rows (wbEnd 70)
@@ -1233,8 +1231,7 @@ namespace GeneXus.Programs {
          context.AddJavascriptSource("pelnora191.js", "?20264241013398", false, true, false);
       }
 
-      /// <summary>A grid row's controls are named with its 4-digit index, e.g. vLOGDTAHORA_0003.</summary>
-
+      /// <summary>A grid row's controls are named with its 4-digit index, e.g. vREQGUID_0003.</summary>
       protected void SubsflControlProps_702( )
       {
          edtavReqguid_Internalname = "vREQGUID_"+sGXsfl_70_idx;

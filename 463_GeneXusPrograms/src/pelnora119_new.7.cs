@@ -581,12 +581,6 @@ namespace GeneXus.Programs
          STRUPD50( ) ;
       }
 
-      protected void WSD52( )
-      {
-         STARTD52( ) ;
-         EVTD52( ) ;
-      }
-
       /// <summary>
       /// Runs the posted event: the buttons and combos of the page post their event names
       /// ('BUSCAR', the pager's 'FIRST', 'ANTERIOR', 'PROXIMO', 'ULTIMO', the page and page-size

@@ -16,7 +16,7 @@ namespace GeneXus.Programs.Tests
 
 				Assert.Equal("Table TNUC001 created", log[log.Count - 1]);
 				List<string> tables = db.Read("SELECT table_name, table_type FROM information_schema.tables WHERE table_schema = 'public'");
-				// The Default store's 186 tables and the Dashboards and Logs stores' 18, on one database here.
+				// The Default store's 186 tables and the Dashboards and Logs stores' 23, on one database here.
 				Assert.Equal(209, tables.Count);
 				List<string> columns = db.Read("SELECT column_name, data_type FROM information_schema.columns WHERE table_name = 'tnuc038' ORDER BY ordinal_position");
 				Assert.Equal("emailseq|numeric", columns[0]);

@@ -24,7 +24,4 @@ namespace Migrate.DorraVia.Conector.Uruguai.Runtime.DorraViaUruguaySincronizacio
             return ((string)(results[0]));
         }
     }
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.81.0")]
-    public delegate void ExecuteCompletedEventHandler(object sender, ExecuteCompletedEventArgs e);
 }

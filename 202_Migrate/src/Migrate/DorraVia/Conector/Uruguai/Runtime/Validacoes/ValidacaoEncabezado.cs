@@ -7,12 +7,11 @@ namespace Migrate.DorraVia.Conector.Uruguai.Runtime.Validacoes
     public static class ValidacaoEncabezado
     {
         /// <summary>
-        /// Only XML files of the folder's own level are sent; any other file stays where it is.
+        /// Only XML files are sent (the caller lists the folder's own level); any other file stays where it is.
         /// </summary>
         public static bool Validar(string arquivo, ConjuntoDiretorios diretorio)
         {
-            return string.Equals(Path.GetExtension(arquivo), ".xml", StringComparison.OrdinalIgnoreCase)
-                && string.Equals(Path.GetDirectoryName(Path.GetFullPath(arquivo)), Path.GetFullPath(diretorio.DiretorioEntrada).TrimEnd(Path.DirectorySeparatorChar), StringComparison.Ordinal);
+            return string.Equals(Path.GetExtension(arquivo), ".xml", StringComparison.OrdinalIgnoreCase);
         }
     }
 }

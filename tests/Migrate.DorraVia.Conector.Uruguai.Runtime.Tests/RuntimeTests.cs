@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Security;
 using System.Text;
 using System.Threading;
@@ -59,34 +58,22 @@ public class RuntimeTests : IDisposable
     // encrypted as the services send it.
     string Servidor(string operacao)
     {
-        var l = new TcpListener(IPAddress.Loopback, 0);
-        l.Start();
-        var porta = ((IPEndPoint)l.LocalEndpoint).Port;
-        l.Stop();
-        servidor = new HttpListener();
-        servidor.Prefixes.Add($"http://127.0.0.1:{porta}/");
-        servidor.Start();
-        new Thread(() =>
+        string host;
+        servidor = LocalServer.Serve(ctx =>
         {
-            while (servidor.IsListening)
+            var corpo = new StreamReader(ctx.Request.InputStream).ReadToEnd();
+            var texto = "ok";
+            if (ctx.Request.HttpMethod == "POST")
             {
-                HttpListenerContext ctx;
-                try { ctx = servidor.GetContext(); } catch { return; }
-                var corpo = new StreamReader(ctx.Request.InputStream).ReadToEnd();
-                var texto = "ok";
-                if (ctx.Request.HttpMethod == "POST")
-                {
-                    lock (pedidos) pedidos.Add(corpo);
-                    ctx.Response.ContentType = "text/xml; charset=utf-8";
-                    texto = "<?xml version=\"1.0\" encoding=\"utf-8\"?><SOAP-ENV:Envelope xmlns:SOAP-ENV=\"http://schemas.xmlsoap.org/soap/envelope/\"><SOAP-ENV:Body>"
-                        + $"<{operacao}.ExecuteResponse xmlns=\"KB_Factura\"><Xmlretorno>{SecurityElement.Escape(Criptografia.EncryptStringToBase64String(resposta))}</Xmlretorno></{operacao}.ExecuteResponse></SOAP-ENV:Body></SOAP-ENV:Envelope>";
-                }
-                var bytes = Encoding.UTF8.GetBytes(texto);
-                ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                ctx.Response.Close();
+                lock (pedidos) pedidos.Add(corpo);
+                ctx.Response.ContentType = "text/xml; charset=utf-8";
+                texto = "<?xml version=\"1.0\" encoding=\"utf-8\"?><SOAP-ENV:Envelope xmlns:SOAP-ENV=\"http://schemas.xmlsoap.org/soap/envelope/\"><SOAP-ENV:Body>"
+                    + $"<{operacao}.ExecuteResponse xmlns=\"KB_Factura\"><Xmlretorno>{SecurityElement.Escape(Criptografia.EncryptStringToBase64String(resposta))}</Xmlretorno></{operacao}.ExecuteResponse></SOAP-ENV:Body></SOAP-ENV:Envelope>";
             }
-        }) { IsBackground = true }.Start();
-        return $"http://127.0.0.1:{porta}/";
+            var bytes = Encoding.UTF8.GetBytes(texto);
+            ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
+        }, out host);
+        return host;
     }
 
     // The XML that a SOAP request carried in its Xmlentrada.

@@ -4,7 +4,6 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Threading;
 using Migrate.DorraVia.Conector.Uruguai.Entidades;
@@ -70,27 +69,12 @@ public class UpdateToolTests
     // Serves content at /name on a free port of 127.0.0.1 until disposed; returns the host URL.
     static HttpListener Serve(string name, byte[] content, out string host)
     {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        host = "http://127.0.0.1:" + port + "/";
-        var listener = new HttpListener();
-        listener.Prefixes.Add(host);
-        listener.Start();
-        new Thread(() =>
+        return LocalServer.Serve(ctx =>
         {
-            while (listener.IsListening)
-            {
-                HttpListenerContext ctx;
-                try { ctx = listener.GetContext(); } catch { return; }
-                var body = ctx.Request.Url.AbsolutePath == "/" + name ? content : new byte[0];
-                ctx.Response.StatusCode = body.Length > 0 ? 200 : 404;
-                ctx.Response.OutputStream.Write(body, 0, body.Length);
-                ctx.Response.Close();
-            }
-        }) { IsBackground = true }.Start();
-        return listener;
+            var body = ctx.Request.Url.AbsolutePath == "/" + name ? content : new byte[0];
+            ctx.Response.StatusCode = body.Length > 0 ? 200 : 404;
+            ctx.Response.OutputStream.Write(body, 0, body.Length);
+        }, out host);
     }
 
     static void Run(string exe, string args)

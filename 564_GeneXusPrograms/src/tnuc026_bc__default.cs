@@ -73,44 +73,44 @@ namespace GeneXus.Programs {
             };
             Object[] prmBC001C9 = new Object[] {
             new ParDef("@PdeCodigo",GXType.Decimal,10,0){Nullable=true}
-            ,new ParDef("@PdeChvAcesso",GXType.VarChar,200,0)
+            ,new ParDef("@PdeChvAcesso",GXType.VarChar,100,0)
             ,new ParDef("@PdeFchHorCreacion",GXType.DateTime,8,5)
             ,new ParDef("@PdeApodo",GXType.VarChar,200,0)
             ,new ParDef("@PdeFchHorCambiado",GXType.DateTime,8,5)
             ,new ParDef("@PdeFchHorComunicacion",GXType.DateTime,8,5)
-            ,new ParDef("@PdeMaxSincronizacion",GXType.Decimal,10,0)
-            ,new ParDef("@PdeIP",GXType.VarChar,200,0){Nullable=true}
-            ,new ParDef("@PdeMacAddress",GXType.VarChar,200,0){Nullable=true}
+            ,new ParDef("@PdeMaxSincronizacion",GXType.Decimal,18,0)
+            ,new ParDef("@PdeIP",GXType.VarChar,40,0){Nullable=true}
+            ,new ParDef("@PdeMacAddress",GXType.VarChar,20,0){Nullable=true}
             ,new ParDef("@PdeEstado",GXType.Int16,4,0)
-            ,new ParDef("@PdeFuncion",GXType.VarChar,200,0)
-            ,new ParDef("@PdeVersao",GXType.VarChar,200,0){Nullable=true}
+            ,new ParDef("@PdeFuncion",GXType.VarChar,2,0)
+            ,new ParDef("@PdeVersao",GXType.VarChar,20,0){Nullable=true}
             ,new ParDef("@PdeDtaHraAtualizacao",GXType.DateTime,8,5){Nullable=true}
-            ,new ParDef("@PdeEmissaoOffline",GXType.VarChar,200,0){Nullable=true}
+            ,new ParDef("@PdeEmissaoOffline",GXType.VarChar,1,0){Nullable=true}
             ,new ParDef("@PdeTimeout",GXType.Int16,4,0){Nullable=true}
             ,new ParDef("@PdeTimeoutBloqueio",GXType.Int16,4,0){Nullable=true}
             ,new ParDef("@PdeLmtAtualizacoes",GXType.Int16,4,0){Nullable=true}
             ,new ParDef("@PdeFalhaAtualizacao",GXType.Boolean,4,0){Nullable=true}
-            ,new ParDef("@PdeVerDados",GXType.Decimal,10,0){Nullable=true}
+            ,new ParDef("@PdeVerDados",GXType.Decimal,18,0){Nullable=true}
             };
             Object[] prmBC001C10 = new Object[] {
-            new ParDef("@PdeChvAcesso",GXType.VarChar,200,0)
+            new ParDef("@PdeChvAcesso",GXType.VarChar,100,0)
             ,new ParDef("@PdeFchHorCreacion",GXType.DateTime,8,5)
             ,new ParDef("@PdeApodo",GXType.VarChar,200,0)
             ,new ParDef("@PdeFchHorCambiado",GXType.DateTime,8,5)
             ,new ParDef("@PdeFchHorComunicacion",GXType.DateTime,8,5)
-            ,new ParDef("@PdeMaxSincronizacion",GXType.Decimal,10,0)
-            ,new ParDef("@PdeIP",GXType.VarChar,200,0){Nullable=true}
-            ,new ParDef("@PdeMacAddress",GXType.VarChar,200,0){Nullable=true}
+            ,new ParDef("@PdeMaxSincronizacion",GXType.Decimal,18,0)
+            ,new ParDef("@PdeIP",GXType.VarChar,40,0){Nullable=true}
+            ,new ParDef("@PdeMacAddress",GXType.VarChar,20,0){Nullable=true}
             ,new ParDef("@PdeEstado",GXType.Int16,4,0)
-            ,new ParDef("@PdeFuncion",GXType.VarChar,200,0)
-            ,new ParDef("@PdeVersao",GXType.VarChar,200,0){Nullable=true}
+            ,new ParDef("@PdeFuncion",GXType.VarChar,2,0)
+            ,new ParDef("@PdeVersao",GXType.VarChar,20,0){Nullable=true}
             ,new ParDef("@PdeDtaHraAtualizacao",GXType.DateTime,8,5){Nullable=true}
-            ,new ParDef("@PdeEmissaoOffline",GXType.VarChar,200,0){Nullable=true}
+            ,new ParDef("@PdeEmissaoOffline",GXType.VarChar,1,0){Nullable=true}
             ,new ParDef("@PdeTimeout",GXType.Int16,4,0){Nullable=true}
             ,new ParDef("@PdeTimeoutBloqueio",GXType.Int16,4,0){Nullable=true}
             ,new ParDef("@PdeLmtAtualizacoes",GXType.Int16,4,0){Nullable=true}
             ,new ParDef("@PdeFalhaAtualizacao",GXType.Boolean,4,0){Nullable=true}
-            ,new ParDef("@PdeVerDados",GXType.Decimal,10,0){Nullable=true}
+            ,new ParDef("@PdeVerDados",GXType.Decimal,18,0){Nullable=true}
             ,new ParDef("@PdeCodigo",GXType.Decimal,10,0){Nullable=true}
             };
             Object[] prmBC001C11 = new Object[] {

@@ -25,11 +25,11 @@ namespace GeneXus.Programs.Tests
 			using (ProgramDatabase db = new ProgramDatabase())
 			{
 				new reorganization().execute();
-				Row(db, "funcionalidades", "functipo,funcestado,funcentidade,funcactivotodos,funcparametros", (short)7, "A", (short)3, "S", "{\"LimiteDiasLiberacaoUsuario\":3}");
-				Row(db, "tnuc038", "emailseq,emailremetente,emailhost,emailporta,emailssl,emailtimeout,emailautenticaserver", 1, "tests@localhost", "127.0.0.1", 2525, "N", 30, "N");
-				Row(db, "tnuc038uso", "emailseq,emailusosmtp", 1, (short)4);
+				db.Row("funcionalidades", "functipo,funcestado,funcentidade,funcactivotodos,funcparametros", (short)7, "A", (short)3, "S", "{\"LimiteDiasLiberacaoUsuario\":3}");
+				db.Row("tnuc038", "emailseq,emailremetente,emailhost,emailporta,emailssl,emailtimeout,emailautenticaserver", 1, "tests@localhost", "127.0.0.1", 2525, "N", 30, "N");
+				db.Row("tnuc038uso", "emailseq,emailusosmtp", 1, (short)4);
 				foreach (object[] user in new[] { new object[] { 5, "ana@example.com", (short)1 }, new object[] { 6, "bo@example.com", (short)0 }, new object[] { 7, "eva@localhost", (short)1 } })
-					Row(db, "tnuc002", "usrcodigo,usremail,usrnome,usrativo,usrtipo", user[0], user[1], "Usuario", user[2], "A");
+					db.Row("tnuc002", "usrcodigo,usremail,usrnome,usrativo,usrtipo", user[0], user[1], "Usuario", user[2], "A");
 				Assert.StartsWith("0|", Run(db, "confirmacionusuarios"));
 				Assert.Equal(new[] { "5|0", "6|", "7|" }, db.Read("SELECT usrcodigo, usremailconfirmado FROM tnuc002 ORDER BY 1"));
 				Assert.Equal(new[] { "5|1" }, db.Read("SELECT usrcodigo, count(*) FROM tnuc002confirmaemail GROUP BY 1"));
@@ -50,11 +50,11 @@ namespace GeneXus.Programs.Tests
 			{
 				new reorganization().execute();
 				System.DateTime month = System.DateTime.Today.AddMonths(-2);
-				Row(db, "tnuc029", "tcosequencial,tcoano,tcomes,tcoorigem,tcotipo,tcocantidad", 1, (short)month.Year, (short)month.Month, "W", "101", "7");
-				Row(db, "tnuc029", "tcosequencial,tcoano,tcomes,tcoorigem,tcotipo,tcocantidad,tcosal", 2, (short)month.Year, (short)month.Month, "x1", "x2", "x3", "salt");
+				db.Row("tnuc029", "tcosequencial,tcoano,tcomes,tcoorigem,tcotipo,tcocantidad", 1, (short)month.Year, (short)month.Month, "W", "101", "7");
+				db.Row("tnuc029", "tcosequencial,tcoano,tcomes,tcoorigem,tcotipo,tcocantidad,tcosal", 2, (short)month.Year, (short)month.Month, "x1", "x2", "x3", "salt");
 				Assert.EndsWith("Proceso disponible sólo para la nube de Migrate...", Run(db, "reorganizar_informevolumen").Trim());
 				Assert.Equal(new[] { "1|W", "2|x1" }, db.Read("SELECT tcosequencial, tcoorigem FROM tnuc029 ORDER BY 1"));
-				Row(db, "galrorio", "parcodigo,partipodorravia", 1, (short)2);
+				db.Row("galrorio", "parcodigo,partipodorravia", 1, (short)2);
 				Assert.StartsWith("0|", Run(db, "reorganizar_informevolumen"));
 				Assert.Equal(new[] { "1|1", "2|1" }, db.Read("SELECT tcosequencial, tcodadosintegros FROM tnuc029 ORDER BY 1"));
 				Assert.Equal(new[] { "2|x1|x2|x3|salt" }, db.Read("SELECT tcosequencial, concat_ws('|', tcoorigem, tcotipo, tcocantidad, tcosal) FROM tnuc029 WHERE tcosequencial = 2"));
@@ -113,10 +113,10 @@ namespace GeneXus.Programs.Tests
 			using (ProgramDatabase db = new ProgramDatabase())
 			{
 				new reorganization().execute();
-				Row(db, "tnuc007rut", "empruc,empstatus", "211111110019", (short)1);
-				Row(db, "tnuc007", "empcodigo,empruc", 1, "211111110019");
-				Row(db, "tnuc007ruttareasagendadas", "empruc,emptartipo,emptarstatus", "211111110019", (short)6, "A");
-				Row(db, "galrorio", "parcodigo,parstatusdgi", 1, (short)2);
+				db.Row("tnuc007rut", "empruc,empstatus", "211111110019", (short)1);
+				db.Row("tnuc007", "empcodigo,empruc", 1, "211111110019");
+				db.Row("tnuc007ruttareasagendadas", "empruc,emptartipo,emptarstatus", "211111110019", (short)6, "A");
+				db.Row("galrorio", "parcodigo,parstatusdgi", 1, (short)2);
 				string log = "SELECT logerrcodigo, logerrdescricao FROM tnuc010 WHERE logobj = 'AReporteDiario' ORDER BY logsequencial";
 				Assert.StartsWith("0|", Run(db, "reportediario"));
 				Assert.Equal(new[] { "90|Inicio del proceso de tarea agendada \"Envío del Reporte Diario\"", "99|DGI está OFFLINE", "91|Fin del proceso de tarea agendada \"Envío del Reporte Diario\"" }, db.Read(log));
@@ -136,10 +136,10 @@ namespace GeneXus.Programs.Tests
 			using (ProgramDatabase db = new ProgramDatabase())
 			{
 				new reorganization().execute();
-				Row(db, "tnuc007rut", "empruc,empstatus", "211111110019", (short)1);
-				Row(db, "tnuc007", "empcodigo,empruc", 1, "211111110019");
-				Row(db, "trpt001", "rptrucemi,rptdtaassinatura,rptseq,rptstatus", "211111110019", new System.DateTime(2026, 11, 2), 1, (short)5);
-				Row(db, "galrorio", "parcodigo,parstatusdgi", 1, (short)2);
+				db.Row("tnuc007rut", "empruc,empstatus", "211111110019", (short)1);
+				db.Row("tnuc007", "empcodigo,empruc", 1, "211111110019");
+				db.Row("trpt001", "rptrucemi,rptdtaassinatura,rptseq,rptstatus", "211111110019", new System.DateTime(2026, 11, 2), 1, (short)5);
+				db.Row("galrorio", "parcodigo,parstatusdgi", 1, (short)2);
 				Assert.EndsWith("0 Reportes en gestión fueron reprocesados", Run(db, "reprocessareportesdiarios").Trim());
 				Assert.Equal(new[] { "99|DGI está OFFLINE" }, db.Read("SELECT logerrcodigo, logerrdescricao FROM tnuc010 WHERE logobj = 'AReprocessaReportesDiarios'"));
 				db.Execute("UPDATE galrorio SET parstatusdgi = 1");

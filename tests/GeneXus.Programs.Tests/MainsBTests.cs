@@ -59,8 +59,8 @@ namespace GeneXus.Programs.Tests
 			using (ProgramDatabase db = new ProgramDatabase())
 			{
 				new reorganization().execute();
-				MainsTests.Row(db, "galrorio", "parcodigo,partipodorravia,parblkpermanent,parblktransient", 1, (short)2, "S", "N");
-				MainsTests.Row(db, "blacklist", "blkemail,blktipo,blkcantbloqueos", "again@example.com", (short)3, 1);
+				db.Row("galrorio", "parcodigo,partipodorravia,parblkpermanent,parblktransient", 1, (short)2, "S", "N");
+				db.Row("blacklist", "blkemail,blktipo,blkcantbloqueos", "again@example.com", (short)3, 1);
 				string folder = AwsFolder(db, "ralsatix", "<add key='AmazonFilaBlackList' value='" + url + "'/>");
 				using (Process consumer = MainsTests.Start(folder, "ralsatix"))
 				{
@@ -83,7 +83,7 @@ namespace GeneXus.Programs.Tests
 			using (ProgramDatabase db = new ProgramDatabase())
 			{
 				new reorganization().execute();
-				MainsTests.Row(db, "galrorio", "parcodigo,partipodorravia,parblkpermanent", 1, (short)1, "S");
+				db.Row("galrorio", "parcodigo,partipodorravia,parblkpermanent", 1, (short)1, "S");
 				string folder = AwsFolder(db, "ralsatix", "<add key='AmazonFilaBlackList' value='" + url + "'/>");
 				using (Process consumer = MainsTests.Start(folder, "ralsatix"))
 				{
@@ -121,8 +121,8 @@ namespace GeneXus.Programs.Tests
 			using (ProgramDatabase db = new ProgramDatabase())
 			{
 				new reorganization().execute();
-				MainsTests.Row(db, "galrorio", "parcodigo,partipodorravia", 1, (short)2);
-				MainsTests.Row(db, "extensiones", "extseq,extparametros", 1m, "{\"Email\":{\"Limit\":100000,\"ExtensionWhiteList\":[\"xml\"]},"
+				db.Row("galrorio", "parcodigo,partipodorravia", 1, (short)2);
+				db.Row("extensiones", "extseq,extparametros", 1m, "{\"Email\":{\"Limit\":100000,\"ExtensionWhiteList\":[\"xml\"]},"
 					+ "\"Queue\":{\"SQS\":{\"MaxNumberOfMessages\":10,\"VisibilityTimeout\":60},\"BufferMessages\":{\"Limit\":10,\"Amount\":10}}}");
 				string folder = AwsFolder(db, "zalleno", "<add key='AmazonFilaEntrada' value='" + url + "'/><add key='AmazonMainBucketEntrada' value='" + bucket + "'/>"
 					+ "<add key='RabbitHostName' value='127.0.0.1'/><add key='RabbitUserName' value='guest'/><add key='RabbitUserPassword' value='guest'/>");

@@ -38,18 +38,18 @@ namespace GeneXus.Programs.Tests
 			using (ProgramDatabase db = new ProgramDatabase())
 			{
 				new reorganization().execute();
-				MainsTests.Row(db, "galrorio", "parcodigo,partipodorravia", 1, dorraViaType);
+				db.Row("galrorio", "parcodigo,partipodorravia", 1, dorraViaType);
 				System.DateTime blank = new System.DateTime(1900, 1, 1);
-				MainsTests.Row(db, "tnuc007", "empcodigo", 1m);
+				db.Row("tnuc007", "empcodigo", 1m);
 				object[][] documents = {
 					new object[] { 1, blank, new System.DateTime(2020, 5, 3, 14, 10, 0), new System.DateTime(2020, 5, 1, 8, 0, 0), blank },
 					new object[] { 2, blank, blank, new System.DateTime(2020, 6, 1, 9, 30, 0), blank },
 					new object[] { 3, blank, blank, blank, blank },
 					new object[] { 4, new System.DateTime(2021, 1, 1, 10, 0, 0), new System.DateTime(2020, 5, 3, 14, 10, 0), blank, blank } };
 				foreach (object[] d in documents)
-					MainsTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfedatinclusao,cfedathorassinatura,cfedatassinatura,cfedatemiss", 1m, (short)101, "A", d[0], d[1], d[2], d[3], d[4]);
+					db.Row("tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfedatinclusao,cfedathorassinatura,cfedatassinatura,cfedatemiss", 1m, (short)101, "A", d[0], d[1], d[2], d[3], d[4]);
 				// The company given is the only one read: company 2's document stays as it is.
-				MainsTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfedatinclusao,cfedathorassinatura", 2m, (short)101, "A", 5, blank, new System.DateTime(2020, 5, 3, 14, 10, 0));
+				db.Row("tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfedatinclusao,cfedathorassinatura", 2m, (short)101, "A", 5, blank, new System.DateTime(2020, 5, 3, 14, 10, 0));
 				Assert.StartsWith("0|", MainsTests.Run(db, "cargafecharegistrocomprobante", "1"));
 				Assert.Equal(new[] { "1|2020-05-03 14:10", "2|2020-06-01 00:00", "3|1900-01-01 00:00", "4|2021-01-01 10:00", "5|1900-01-01 00:00" },
 					db.Read("SELECT cfenumero, to_char(cfedatinclusao, 'YYYY-MM-DD HH24:MI') FROM tcfe001 ORDER BY 1"));
@@ -72,12 +72,12 @@ namespace GeneXus.Programs.Tests
 			{
 				new reorganization().execute();
 				foreach (long service in new[] { 26L, 27L })
-					MainsTests.Row(db, "tnuc011", "wsvcodigo,wsvservidor,wsvporta,wsvurlbase", (decimal)service, "127.0.0.1", 1, "/bcu");
-				MainsTests.Row(db, "tcfe003", "mdasequencial,mdacodigo,mdabcubuscar,mdabcucod", 1m, "USD", "S", (short)2225);
-				MainsTests.Row(db, "tcfe003", "mdasequencial,mdacodigo,mdabcubuscar", 2m, "EUR", "N");
+					db.Row("tnuc011", "wsvcodigo,wsvservidor,wsvporta,wsvurlbase", (decimal)service, "127.0.0.1", 1, "/bcu");
+				db.Row("tcfe003", "mdasequencial,mdacodigo,mdabcubuscar,mdabcucod", 1m, "USD", "S", (short)2225);
+				db.Row("tcfe003", "mdasequencial,mdacodigo,mdabcubuscar", 2m, "EUR", "N");
 				for (int day = 1; day <= 5; day++)
 					foreach (object[] currency in new[] { new object[] { 1m, "USD" }, new object[] { 2m, "EUR" } })
-						MainsTests.Row(db, "tcfe003historico", "mdasequencial,histmdabcufecha,histmdacodigo", currency[0], new System.DateTime(2026, 3, day), currency[1]);
+						db.Row("tcfe003historico", "mdasequencial,histmdabcufecha,histmdacodigo", currency[0], new System.DateTime(2026, 3, day), currency[1]);
 				Assert.StartsWith("0|", MainsTests.Run(db, "inicializarcotizaciones", "3"));
 				Assert.Equal(new[] { "EUR|1,2,3,4,5", "USD|3,4,5" },
 					db.Read("SELECT histmdacodigo, string_agg(extract(day FROM histmdabcufecha)::text, ',' ORDER BY histmdabcufecha) FROM tcfe003historico GROUP BY 1 ORDER BY 1"));

@@ -55,11 +55,11 @@ namespace GeneXus.Programs.Tests
 			using (ProgramDatabase db = new ProgramDatabase())
 			{
 				new reorganization().execute();
-				MainsTests.Row(db, "galrorio", "parcodigo,parstatusdgi", 1, (short)1);
-				MainsTests.Row(db, "tnuc007", "empcodigo,empruc", 1m, "210000000012");
-				MainsTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus", 1m, (short)101, "A", 7, (short)2);
-				MainsTests.Row(db, "tcfe002", "empcodigo,lotcodigo", 1m, 5m);
-				MainsTests.Row(db, "tcfe002cfes", "empcodigo,lotcodigo,lotcfetipo,lotcfeserie,lotcfenumero", 1m, 5m, (short)101, "A", 7);
+				db.Row("galrorio", "parcodigo,parstatusdgi", 1, (short)1);
+				db.Row("tnuc007", "empcodigo,empruc", 1m, "210000000012");
+				db.Row("tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus", 1m, (short)101, "A", 7, (short)2);
+				db.Row("tcfe002", "empcodigo,lotcodigo", 1m, 5m);
+				db.Row("tcfe002cfes", "empcodigo,lotcodigo,lotcfetipo,lotcfeserie,lotcfenumero", 1m, 5m, (short)101, "A", 7);
 				RunWorker(db, "perfilaconsultadgi", "SELECT cfenumero, cfereterrcodigo FROM tcfe001retornosdgi");
 				Assert.Equal(new[] { "7|APerFilaConsultaDGI|15" }, db.Read("SELECT cfenumero, concat_ws('|', cferetobjeto, cfereterrcodigo) FROM tcfe001retornosdgi"));
 				Assert.Contains("APerFilaConsultaDGI|Falha na Persistencia da mensagem do rabbit", db.Read("SELECT logobj, left(logerrdescricao, 43) FROM tnuc010"));
@@ -81,10 +81,10 @@ namespace GeneXus.Programs.Tests
 			using (ProgramDatabase db = new ProgramDatabase())
 			{
 				new reorganization().execute();
-				MainsTests.Row(db, "galrorio", "parcodigo,parstatusdgi", 1, (short)1);
-				MainsTests.Row(db, "tnuc007", "empcodigo,empruc", 1m, "210000000012");
-				MainsTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfeenvintentos", 1m, (short)101, "A", 8, (short)2, 3m);
-				MainsTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfeenvintentos", 1m, (short)101, "A", 9, (short)2, 24m);
+				db.Row("galrorio", "parcodigo,parstatusdgi", 1, (short)1);
+				db.Row("tnuc007", "empcodigo,empruc", 1m, "210000000012");
+				db.Row("tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfeenvintentos", 1m, (short)101, "A", 8, (short)2, 3m);
+				db.Row("tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfeenvintentos", 1m, (short)101, "A", 9, (short)2, 24m);
 				RunWorker(db, "perfilaenviodgi", "SELECT cfenumero, cfereterrcodigo FROM tcfe001retornosdgi");
 				Assert.Equal(new[] { "8|4", "9|25" }, db.Read("SELECT cfenumero, cfeenvintentos FROM tcfe001 ORDER BY 1"));
 				Assert.Equal(new[] { "9|PCFE115|350" }, db.Read("SELECT cfenumero, concat_ws('|', cferetobjeto, cfereterrcodigo) FROM tcfe001retornosdgi"));

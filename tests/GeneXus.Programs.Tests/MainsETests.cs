@@ -23,10 +23,10 @@ namespace GeneXus.Programs.Tests
 				new reorganization().execute();
 				db.Execute("DROP TABLE tnuc019gtin");
 				foreach (string ruc in new[] { "A", "B" })
-					MainsTests.Row(db, "tnuc007rut", "empruc", ruc);
-				MainsTests.Row(db, "tnuc005", "empruc,percodigo,pernome", "A", 1m, "Mantenimiento");
-				MainsTests.Row(db, "tnuc005", "empruc,percodigo,pernome", "A", 2m, "digitación");
-				MainsTests.Row(db, "tnuc005", "empruc,percodigo,pernome", "B", 1m, "Otro");
+					db.Row("tnuc007rut", "empruc", ruc);
+				db.Row("tnuc005", "empruc,percodigo,pernome", "A", 1m, "Mantenimiento");
+				db.Row("tnuc005", "empruc,percodigo,pernome", "A", 2m, "digitación");
+				db.Row("tnuc005", "empruc,percodigo,pernome", "B", 1m, "Otro");
 				Assert.StartsWith("0|", MainsTests.Run(db, "pupd186", "1"));
 				Assert.NotEmpty(db.Read("SELECT table_name, 1 FROM information_schema.tables WHERE table_name = 'tnuc019gtin'"));
 				Assert.Equal(new[] { "A|1 REGISTRO DE MEDIO DE PAGO", "A|1 SIN LÍMITE DE DÍAS PARA GENERAR INFORME", "A|2 REGISTRO DE MEDIO DE PAGO" },
@@ -65,8 +65,8 @@ namespace GeneXus.Programs.Tests
 				DateTime day = new DateTime(2026, 3, 15, 10, 0, 0);
 				foreach (object[] cfe in new[] { new object[] { 1, 25L, day }, new object[] { 2, 24L, day }, new object[] { 3, 30L, day.AddDays(1) } })
 				{
-					MainsTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfeenvintentos,cfedathorassinatura", 7m, (short)101, "A", cfe[0], (short)2, cfe[1], cfe[2]);
-					MainsTests.Row(db, "tcfe002cfes", "empcodigo,lotcodigo,lotcfenumero,lotcfeserie,lotcfetipo", 7m, 1m, cfe[0], "A", (short)101);
+					db.Row("tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfeenvintentos,cfedathorassinatura", 7m, (short)101, "A", cfe[0], (short)2, cfe[1], cfe[2]);
+					db.Row("tcfe002cfes", "empcodigo,lotcodigo,lotcfenumero,lotcfeserie,lotcfetipo", 7m, 1m, cfe[0], "A", (short)101);
 				}
 				string folder = MainsTests.Folder(db, "reprocesarcfebloqueadointentos");
 				foreach (string isProcessar in new[] { "0", "1" })

@@ -18,10 +18,10 @@ namespace GeneXus.Programs.Tests
 		{
 			new reorganization().execute();
 			for (long company = 1; company <= 3; company++)
-				MainsTests.Row(db, "tnuc007", "empcodigo,empruc,empformaenvio", (decimal)company, "21000000000" + company, "A");
-			MainsTests.Row(db, "tnuc022", "tartipo,tarempcodigo,tarultimoempcodigo,tarqtdexecucao,tarqtdlote", (short)5, 0m, (decimal)resumeAt, 100, (short)10);
-			MainsTests.Row(db, "galrorio", "parcodigo", 1);
-			MainsTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfedatassinatura", (decimal)pending, (short)101, "A", 1, (short)1, System.DateTime.Today.AddDays(-1));
+				db.Row("tnuc007", "empcodigo,empruc,empformaenvio", (decimal)company, "21000000000" + company, "A");
+			db.Row("tnuc022", "tartipo,tarempcodigo,tarultimoempcodigo,tarqtdexecucao,tarqtdlote", (short)5, 0m, (decimal)resumeAt, 100, (short)10);
+			db.Row("galrorio", "parcodigo", 1);
+			db.Row("tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfedatassinatura", (decimal)pending, (short)101, "A", 1, (short)1, System.DateTime.Today.AddDays(-1));
 		}
 
 		/// <summary>
@@ -102,8 +102,8 @@ namespace GeneXus.Programs.Tests
 			using (ProgramDatabase db = new ProgramDatabase())
 			{
 				new reorganization().execute();
-				MainsTests.Row(db, "tnuc002", "usrcodigo,usremail", 5m, "ana@example.com");
-				MainsTests.Row(db, "tnuc007", "empcodigo,empnomsucursal", 2m, "Centro");
+				db.Row("tnuc002", "usrcodigo,usremail", 5m, "ana@example.com");
+				db.Row("tnuc007", "empcodigo,empnomsucursal", 2m, "Centro");
 				string folder = MainsTests.Folder(db, "selradexsusuario");
 				File.WriteAllText(Path.Combine(folder, "web.config"), "<configuration><appSettings><add key='RabbitHostName' value='127.0.0.1'/><add key='RabbitUserName' value='guest'/>"
 					+ "<add key='RabbitUserPassword' value='guest'/><add key='RabbitBufferLimit' value='10'/><add key='RabbitAmount' value='10'/></appSettings></configuration>");

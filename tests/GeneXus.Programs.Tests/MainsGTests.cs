@@ -20,8 +20,8 @@ namespace GeneXus.Programs.Tests
 					+ " ALTER TABLE tnuc007 DROP emppermiteeliminardoc, DROP emppersoncndfchref; CREATE INDEX itnuc0301 ON tnuc030 (wlbchaveparceiro)");
 				foreach (object[] company in new[] { new object[] { "210000000012", "{\"isEnvio\":true}" }, new object[] { "210000000013", "{\"isEnvio\":false}" } })
 				{
-					Row(db, "tnuc007rut", "empruc,empemailarchivos", company[0], (short)1);
-					Row(db, "extensionesactivaciones", "extseq,extentchave,extentestado,extentparametros,extentinhouse", 1m, company[0], "A", company[1], (short)0);
+					db.Row("tnuc007rut", "empruc,empemailarchivos", company[0], (short)1);
+					db.Row("extensionesactivaciones", "extseq,extentchave,extentestado,extentparametros,extentinhouse", 1m, company[0], "A", company[1], (short)0);
 				}
 				Assert.StartsWith("0|", Run(db, "pupd222", "1"));
 				Assert.Equal(new[] { "210000000012|3", "210000000013|1" }, db.Read("SELECT trim(empruc), empemailarchivos FROM tnuc007rut ORDER BY 1"));
@@ -41,7 +41,7 @@ namespace GeneXus.Programs.Tests
 			using (ProgramDatabase db = new ProgramDatabase())
 			{
 				new reorganization().execute();
-				Row(db, "galrorio", "parcodigo,partipodorravia,parverdatabase", 1, (short)1, 78m);
+				db.Row("galrorio", "parcodigo,partipodorravia,parverdatabase", 1, (short)1, 78m);
 				string request = "<SDTParmAtualizacaoDB><Acao>1</Acao></SDTParmAtualizacaoDB>";
 				Assert.StartsWith("0|", Run(db, "pupd115", request));
 				new apupd115().execute(request, out string reply);

@@ -23,12 +23,12 @@ namespace GeneXus.Programs.Tests
 			using (ProgramDatabase db = new ProgramDatabase())
 			{
 				new reorganization().execute();
-				Row(db, "galrorio", "parcodigo,pardatosbmscore", 1, Billing);
+				db.Row("galrorio", "parcodigo,pardatosbmscore", 1, Billing);
 				foreach (object[] p in new[] { new object[] { 1, "P1", "A" }, new object[] { 2, "P2", "A" }, new object[] { 3, "P3", "A" }, new object[] { 4, "P4", "I" } })
-					Row(db, "tnuc030", "wlbcodigo,wlbchaveparceiro,wlbstatus", p);
-				Row(db, "tnuc035", "socsequencial,socclavesocio,socativo,socclienteidbmscore,soccontafaturamentoidbmscore", 1, "P1", "A", 77, 88);
-				Row(db, "tnuc035", "socsequencial,socclavesocio,socativo,socclienteidbmscore,soccontafaturamentoidbmscore", 2, "P2", "I", 0, 0);
-				Row(db, "tnuc035", "socsequencial,socclavesocio,socativo,socclienteidbmscore,soccontafaturamentoidbmscore", 3, "P4", "A", 0, 0);
+					db.Row("tnuc030", "wlbcodigo,wlbchaveparceiro,wlbstatus", p);
+				db.Row("tnuc035", "socsequencial,socclavesocio,socativo,socclienteidbmscore,soccontafaturamentoidbmscore", 1, "P1", "A", 77, 88);
+				db.Row("tnuc035", "socsequencial,socclavesocio,socativo,socclienteidbmscore,soccontafaturamentoidbmscore", 2, "P2", "I", 0, 0);
+				db.Row("tnuc035", "socsequencial,socclavesocio,socativo,socclienteidbmscore,soccontafaturamentoidbmscore", 3, "P4", "A", 0, 0);
 				Assert.StartsWith("0|", Run(db, "bmscorewhitelabel"));
 				Assert.Equal(new[] { "16|whitelabel P1 77 88 5 efactura dia-ativo" }, db.Read("SELECT filtipotarefa, concat_ws(' ', j->>'Itemprodutoidexterno', j->>'ChaveParceiro', j->>'Clienteid', " +
 					"j->>'Contafaturamentoid', j->>'Organizacaoid', j->>'Produtoidexterno', j->>'Unidademedidaidexterno') FROM (SELECT filtipotarefa, filtxtemail::json j FROM tnuc021) t"));
@@ -62,14 +62,14 @@ namespace GeneXus.Programs.Tests
 			using (ProgramDatabase db = new ProgramDatabase())
 			{
 				new reorganization().execute();
-				Row(db, "galrorio", "parcodigo,pardatosbmscore", 1, Billing);
-				Row(db, "tnuc026", "pdecodigo,pdeestado", 1, (short)1);
-				Row(db, "tnuc026", "pdecodigo,pdeestado", 2, (short)2);
-				Row(db, "tnuc026empresas", "pdecodigo,empcodigo", 1, 9);
-				Row(db, "tnuc026empresas", "pdecodigo,empcodigo", 2, 8);
-				Row(db, "tnuc007", "empcodigo,empruc", 9, "210000000009");
-				Row(db, "tnuc007", "empcodigo,empruc", 8, "210000000008");
-				Row(db, "tnuc007produtos", "empcodigo,procodigo,empchaveparceiro", 9, 1, "K9");
+				db.Row("galrorio", "parcodigo,pardatosbmscore", 1, Billing);
+				db.Row("tnuc026", "pdecodigo,pdeestado", 1, (short)1);
+				db.Row("tnuc026", "pdecodigo,pdeestado", 2, (short)2);
+				db.Row("tnuc026empresas", "pdecodigo,empcodigo", 1, 9);
+				db.Row("tnuc026empresas", "pdecodigo,empcodigo", 2, 8);
+				db.Row("tnuc007", "empcodigo,empruc", 9, "210000000009");
+				db.Row("tnuc007", "empcodigo,empruc", 8, "210000000008");
+				db.Row("tnuc007produtos", "empcodigo,procodigo,empchaveparceiro", 9, 1, "K9");
 				Assert.StartsWith("0|", Run(db, "bmscoreconector"));
 				Assert.Equal(new[] { "conector|K9 9" }, db.Read("SELECT j->>'Itemprodutoidexterno', concat_ws(' ', j->>'ChaveParceiro', j->>'Clientefinal') FROM (SELECT filtxtemail::json j FROM tnuc021) t"));
 				db.Execute("DELETE FROM tnuc021; UPDATE galrorio SET pardatosbmscore = '{\"ativo\":false}'");

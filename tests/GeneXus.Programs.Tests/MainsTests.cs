@@ -62,23 +62,6 @@ namespace GeneXus.Programs.Tests
 			return queue;
 		}
 
-		/// <summary>Inserts a row with these values (@p0, @p1... in order), its other required columns zero, blank or now.</summary>
-		internal static void Row(ProgramDatabase db, string table, string columns, params object[] values)
-		{
-			System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>(columns.Split(',')), exprs = new System.Collections.Generic.List<string>();
-			for (int i = 0; i < names.Count; i++)
-				exprs.Add("@p" + i);
-			foreach (string c in db.Read("SELECT column_name, data_type FROM information_schema.columns WHERE table_name='" + table + "' AND is_nullable='NO' AND column_default IS NULL"))
-			{
-				string[] nt = c.Split('|');
-				if (names.Contains(nt[0]))
-					continue;
-				names.Add(nt[0]);
-				exprs.Add(nt[1].StartsWith("timestamp") || nt[1] == "date" ? "now()" : nt[1].Contains("char") || nt[1] == "text" || nt[1] == "USER-DEFINED" ? "''" : "0");
-			}
-			db.Execute("INSERT INTO " + table + " (" + string.Join(",", names) + ") VALUES (" + string.Join(",", exprs) + ")", values);
-		}
-
 		[Fact]
 		public void ReorganizationCreatesTheDatabaseOfItsConfig()
 		{
@@ -134,7 +117,7 @@ namespace GeneXus.Programs.Tests
 				db.Execute("DROP TABLE tinh003histsocio, tinh003hist, tnuc035qtdlic, ttsp001 CASCADE; ALTER TABLE tnuc034 DROP reqidinhouse; ALTER TABLE tnuc007 DROP emppersomntbruto, DROP emppersotpooperacion;"
 					+ " ALTER TABLE galrorio DROP pardialimiteactivaciones, DROP pardialimiteinactivaciones, DROP parverhashnovo, DROP parverhashnovosimplificado");
 				foreach (object[] company in new[] { new object[] { "A", 10m }, new object[] { "B", 60m }, new object[] { "C", 500m } })
-					Row(db, "tnuc007rut", "empruc,empemailtimeout", company);
+					db.Row("tnuc007rut", "empruc,empemailtimeout", company);
 				Assert.StartsWith("0|", Run(db, "pupd126"));
 				Assert.Equal(new[] { "A|30", "B|60", "C|180" }, db.Read("SELECT trim(empruc), empemailtimeout FROM tnuc007rut ORDER BY 1"));
 				Assert.Equal(new[] { "22|https://licensing.example/DorraVia/aws_solicitacionlicencia.aspx" }, db.Read("SELECT wsvcodigo, wsvdireccion FROM tnuc011"));
@@ -152,7 +135,7 @@ namespace GeneXus.Programs.Tests
 				db.Execute("ALTER TABLE galrorio DROP parformatov25; ALTER TABLE tcbd001 ALTER cbdemigiroemis SET NOT NULL");
 				foreach (string t in new[] { "tcbd001refer|cbdref", "tcfe001refer|cferef", "tent001referencias|entref" })
 					db.Execute(Regex.Replace(t, "(.*)\\|(.*)", "ALTER TABLE $1 DROP $2tpomoneda, DROP $2monto, DROP $2tipcambio"));
-				Row(db, "galrorio", "parcodigo,partipodorravia,parverdatabase", 1, (short)1, 119m);
+				db.Row("galrorio", "parcodigo,partipodorravia,parverdatabase", 1, (short)1, 119m);
 				Assert.StartsWith("0|", Run(db, "pupd001", "119"));
 				Assert.Equal(new[] { "120.0000|N" }, db.Read("SELECT parverdatabase, parformatov25 FROM galrorio"));
 			}
@@ -241,7 +224,7 @@ namespace GeneXus.Programs.Tests
 				string folder = Folder(db, "selradexsdorravia");
 				File.WriteAllText(Path.Combine(folder, "web.config"), "<configuration><appSettings><add key='RabbitHostName' value='127.0.0.1'/><add key='RabbitUserName' value='guest'/>"
 					+ "<add key='RabbitUserPassword' value='guest'/><add key='RabbitBufferLimit' value='10'/><add key='RabbitAmount' value='10'/></appSettings></configuration>");
-				Row(db, "galrorio", "parcodigo,partipodorravia", 1, (short)1);
+				db.Row("galrorio", "parcodigo,partipodorravia", 1, (short)1);
 				string check = "SELECT lgcfenro, concat_ws('|', lgcfeserie, lgerrcodigo, lgerrdescricao, lgobj) FROM tlog001";
 				using (Process consumer = Start(folder, "selradexsdorravia"))
 				{

@@ -54,6 +54,23 @@ namespace GeneXus.Programs.Tests
 			}
 		}
 
+		/// <summary>Inserts a row with these values (@p0, @p1... in order), its other required columns zero, blank or now.</summary>
+		public void Row(string table, string columns, params object[] values)
+		{
+			List<string> names = new List<string>(columns.Split(',')), exprs = new List<string>();
+			for (int i = 0; i < names.Count; i++)
+				exprs.Add("@p" + i);
+			foreach (string c in Read("SELECT column_name, data_type FROM information_schema.columns WHERE table_name='" + table + "' AND is_nullable='NO' AND column_default IS NULL"))
+			{
+				string[] nt = c.Split('|');
+				if (names.Contains(nt[0]))
+					continue;
+				names.Add(nt[0]);
+				exprs.Add(nt[1].StartsWith("timestamp") || nt[1] == "date" ? "now()" : nt[1].Contains("char") || nt[1] == "text" || nt[1] == "USER-DEFINED" ? "''" : "0");
+			}
+			Execute("INSERT INTO " + table + " (" + string.Join(",", names) + ") VALUES (" + string.Join(",", exprs) + ")", values);
+		}
+
 		public void Dispose()
 		{
 			Config.ConfigFileName = previousConfig;

@@ -25,10 +25,7 @@ namespace GeneXus.Programs.Tests
 				"GXH_vUSRCHAVEPARCEIRO", "", "vFILTIPOUSUARIO", "", "GXH_vFILTIPOUSUARIO", "", "vUSUATIVOCOMBO", "T", "GXH_vUSUATIVOCOMBO", "T",
 				"vFILUSUARIOCONFIRMADO", "T", "GXH_vFILUSUARIOCONFIRMADO", "T", "vUSRTPOLOGIN", "1", "GXH_vUSRTPOLOGIN", "1", "vMOSTRANDO2", "10",
 				"GRDDADOS_nFirstRecordOnPage", Hidden(page, "GRDDADOS_nFirstRecordOnPage"), "GRDDADOS_nEOF", Hidden(page, "GRDDADOS_nEOF"), "GRDDADOS_Rows", Hidden(page, "GRDDADOS_Rows") };
-			string[] all = new string[fields.Length + more.Length];
-			fields.CopyTo(all, 0);
-			more.CopyTo(all, fields.Length);
-			return all;
+			return Fields(fields, more);
 		}
 
 		/// <summary>The posted fields of a row of the list: its user's values, whether its resend link is on, and its signed hash
@@ -73,9 +70,9 @@ namespace GeneXus.Programs.Tests
 		public void TheReleaseMailIsSentAgainOnlyForAnActiveUserNotYetConfirmed()
 		{
 			// The e-mail confirmation (feature 7) is on for everyone; the system's mail goes through SMTP 2525 (tests/servers/mail.sh).
-			MainsTests.Row(site.Db, "funcionalidades", "functipo,funcestado,funcentidade,funcactivotodos", (short)7, "A", (short)3, "S");
-			MainsTests.Row(site.Db, "tnuc038", "emailseq,emailremetente,emailhost,emailporta,emailssl,emailtimeout,emailautenticaserver", 1, "tests@localhost", "127.0.0.1", 2525, "N", 30, "N");
-			MainsTests.Row(site.Db, "tnuc038uso", "emailseq,emailusosmtp", 1, (short)4);
+			site.Db.Row("funcionalidades", "functipo,funcestado,funcentidade,funcactivotodos", (short)7, "A", (short)3, "S");
+			site.Db.Row("tnuc038", "emailseq,emailremetente,emailhost,emailporta,emailssl,emailtimeout,emailautenticaserver", 1, "tests@localhost", "127.0.0.1", 2525, "N", 30, "N");
+			site.Db.Row("tnuc038uso", "emailseq,emailusosmtp", 1, (short)4);
 			Browser browser = site.LoggedUser(5790, "admin057@example.com", "Adm");
 			string page = browser.Get("pelnora057.aspx");
 			Assert.Equal("N", Hidden(page, "vUSUARIOCONFIRMADO_0001"));

@@ -84,7 +84,7 @@ namespace GeneXus.Programs.Tests
 			WebProgramSite.Browser browser = site.LoggedUser(136, "user136@example.com", "Ana");
 			browser.Get("hweb005.aspx");
 			Assert.StartsWith("pelnora004.aspx?", browser.Location);
-			string parameters = GeneXus.Encryption.Crypto.Decrypt64(browser.Location.Substring("pelnora004.aspx?".Length), GeneXus.Encryption.Crypto.GetSiteKey());
+			string parameters = WebProgramSite.Parameters(browser.Location);
 			Assert.StartsWith("pelnora004.aspx1,HWEB005", parameters);
 		}
 	}

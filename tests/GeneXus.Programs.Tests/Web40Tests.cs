@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Net;
 using Xunit;
 using static GeneXus.Programs.Tests.WebProgramSite;
@@ -24,17 +23,17 @@ namespace GeneXus.Programs.Tests
 			if (site.Db.Read("SELECT parcodigo, partipodorravia FROM galrorio").Count > 0)
 				return;
 			DateTime sync = new DateTime(2026, 1, 5, 10, 30, 0);
-			MainsTests.Row(site.Db, "galrorio", "parcodigo,partipodorravia,parsincnubefchhorault", 1, (short)1, sync);
-			MainsTests.Row(site.Db, "tnuc035", "socsequencial,socclavesocio,socrazaosocial,socativo", 1, "SOC1", "Socio Uno", "A");
-			MainsTests.Row(site.Db, "tnuc035", "socsequencial,socclavesocio,socrazaosocial,socativo", 2, "SOC2", "Socio Dos", "A");
-			MainsTests.Row(site.Db, "tnuc007", "empcodigo,empruc,empnomsucursal", 1, "210000000012", "Casa Central");
-			MainsTests.Row(site.Db, "tnuc007", "empcodigo,empruc,empnomsucursal", 2, "210000000020", "Casa Central");
-			MainsTests.Row(site.Db, "tnuc007", "empcodigo,empruc,empnomsucursal", 3, "210000000038", "Casa Central");
+			site.Db.Row("galrorio", "parcodigo,partipodorravia,parsincnubefchhorault", 1, (short)1, sync);
+			site.Db.Row("tnuc035", "socsequencial,socclavesocio,socrazaosocial,socativo", 1, "SOC1", "Socio Uno", "A");
+			site.Db.Row("tnuc035", "socsequencial,socclavesocio,socrazaosocial,socativo", 2, "SOC2", "Socio Dos", "A");
+			site.Db.Row("tnuc007", "empcodigo,empruc,empnomsucursal", 1, "210000000012", "Casa Central");
+			site.Db.Row("tnuc007", "empcodigo,empruc,empnomsucursal", 2, "210000000020", "Casa Central");
+			site.Db.Row("tnuc007", "empcodigo,empruc,empnomsucursal", 3, "210000000038", "Casa Central");
 			string[][] companies = { new[] { "210000000012", "Demo Uno SA", "SOC1" }, new[] { "210000000020", "Demo Dos SRL", "SOC1" }, new[] { "210000000038", "Tercera SA", "SOC2" } };
 			for (int i = 0; i < companies.Length; i++)
 			{
-				MainsTests.Row(site.Db, "tnuc007rut", "empruc,emprazsocial", companies[i][0], companies[i][1]);
-				MainsTests.Row(site.Db, "tnuc007produtos", "empcodigo,procodigo,empchaveparceiro", i + 1, 1, companies[i][2]);
+				site.Db.Row("tnuc007rut", "empruc,emprazsocial", companies[i][0], companies[i][1]);
+				site.Db.Row("tnuc007produtos", "empcodigo,procodigo,empchaveparceiro", i + 1, 1, companies[i][2]);
 			}
 			GeneXus.Application.GxContext context = site.Context();
 			new pnuc397(context).gxep_sencrypt(context.localUtil.TToC(sync, 10, 5, 0, 3, "/", ":", " ").Trim(), "true", out string hash);
@@ -43,7 +42,7 @@ namespace GeneXus.Programs.Tests
 
 		/// <summary>The page's own form posted as the browser posts it: its signed page count, page size and page, and these fields.</summary>
 		static string[] Form(string page, params string[] fields) =>
-			new[] { "hsh", Hidden(page, "hsh"), "vTOTALPAGINAS", "1", "vMOSTRANDO2", "10", "vPAGATUAL", "1" }.Concat(fields).ToArray();
+			Fields(new[] { "hsh", Hidden(page, "hsh"), "vTOTALPAGINAS", "1", "vMOSTRANDO2", "10", "vPAGATUAL", "1" }, fields);
 
 		[Fact]
 		public void TheListShowsTheActivatedPartnersCompaniesAndFiltersThemByState()

@@ -1,5 +1,4 @@
 using System;
-using System.Text.RegularExpressions;
 using Xunit;
 using static GeneXus.Programs.Tests.WebProgramSite;
 
@@ -15,7 +14,7 @@ namespace GeneXus.Programs.Tests
 		{
 			this.site = site;
 			if (site.Db.Read("SELECT parcodigo, partipodorravia FROM galrorio").Count == 0)
-				MainsTests.Row(site.Db, "galrorio", "parcodigo,partipodorravia", 1, (short)2);
+				site.Db.Row("galrorio", "parcodigo,partipodorravia", 1, (short)2);
 			site.Db.Execute("UPDATE galrorio SET partipodorravia = 2");
 			// Seven logs of company 1 an hour ago and earlier, minute by minute (the 4th an error, the others messages), and one of company 2.
 			site.Db.Execute("DELETE FROM tlog001");
@@ -31,11 +30,8 @@ namespace GeneXus.Programs.Tests
 		{
 			string[] fields = { "vFILINILOGDTAHORA", Hidden(page, "vFILINILOGDTAHORA"), "vFILFIMLOGDTAHORA", Hidden(page, "vFILFIMLOGDTAHORA"),
 				"vFILLOGERRDESCRICAO", "", "vFILLOGORIGEM", "0", "vFILLOGNRO", "0", "vFILLOGSERIE", "", "vFILLOGTIPODOC", "0", "vMOSTRANDO2", "5",
-				"vPAGATUAL", Regex.Match(page, "name=\"vPAGATUAL\".*?<option value=\"(\\d+)\" selected").Groups[1].Value, "vTOTALPAGINAS", Hidden(page, "vTOTALPAGINAS"), "vTOTALREGISTORS", Hidden(page, "vTOTALREGISTORS") };
-			string[] all = new string[fields.Length + more.Length];
-			fields.CopyTo(all, 0);
-			more.CopyTo(all, fields.Length);
-			return all;
+				"vPAGATUAL", Selected(page, "vPAGATUAL"), "vTOTALPAGINAS", Hidden(page, "vTOTALPAGINAS"), "vTOTALREGISTORS", Hidden(page, "vTOTALREGISTORS") };
+			return Fields(fields, more);
 		}
 
 		[Fact]
@@ -73,8 +69,7 @@ namespace GeneXus.Programs.Tests
 		{
 			Browser browser = site.LoggedUser(4290, "logs029@example.com", "Logs");
 			string page = browser.Get("pelnora029.aspx");
-			string[] form = Form(page);
-			form[1] = Hidden(page, "vFILINILOGDTAHORA").Replace(DateTime.Today.AddDays(-1).ToString("dd/MM/yyyy"), DateTime.Today.AddDays(-8).ToString("dd/MM/yyyy"));
+			string[] form = Fields(Form(page), "vFILINILOGDTAHORA", Hidden(page, "vFILINILOGDTAHORA").Replace(DateTime.Today.AddDays(-1).ToString("dd/MM/yyyy"), DateTime.Today.AddDays(-8).ToString("dd/MM/yyyy")));
 			page = browser.Submit(page, "E'PRIMEIRO'.", form);
 			Assert.Contains("Filtro de fecha no puede ser mayor que 7 d", page);
 			Assert.Equal("0", Hidden(page, "vTOTALREGISTORS"));

@@ -1,5 +1,4 @@
 using System;
-using System.Text.RegularExpressions;
 using Xunit;
 using static GeneXus.Programs.Tests.WebProgramSite;
 
@@ -29,12 +28,9 @@ namespace GeneXus.Programs.Tests
 		static string[] Form(string page, params string[] more)
 		{
 			string[] fields = { "hsh", Hidden(page, "hsh"), "vFILUSRCODIGO", "0", "vDATAINI", Hidden(page, "vDATAINI"), "vDATAFIM", Hidden(page, "vDATAFIM"),
-				"vFILDESCRICAO", "", "vMOSTRANDO2", "10", "vPAGATUAL", Regex.Match(page, "name=\"vPAGATUAL\".*?<option value=\"(\\d+)\" selected").Groups[1].Value,
+				"vFILDESCRICAO", "", "vMOSTRANDO2", "10", "vPAGATUAL", Selected(page, "vPAGATUAL"),
 				"vTOTALPAGINAS", Hidden(page, "vTOTALPAGINAS"), "vTOTALREGISTORS", Hidden(page, "vTOTALREGISTORS") };
-			string[] all = new string[fields.Length + more.Length];
-			fields.CopyTo(all, 0);
-			more.CopyTo(all, fields.Length);
-			return all;
+			return Fields(fields, more);
 		}
 
 		/// <summary>An administrator (type "A") sees every user's actions of the company, whichever user's row opened it.</summary>
@@ -95,8 +91,7 @@ namespace GeneXus.Programs.Tests
 		{
 			Browser browser = site.LoggedUser(4531, "log193@example.com", "Log");
 			string page = browser.Get(Link("pelnora193.aspx", "4531"));
-			string[] form = Form(page);
-			form[Array.IndexOf(form, "vTOTALPAGINAS") + 1] = "9";
+			string[] form = Fields(Form(page), "vTOTALPAGINAS", "9");
 			page = browser.Submit(page, "E'ULTIMO'.", form);
 			Assert.Equal(403, browser.Status);
 			Assert.DoesNotContain("Accion", page);

@@ -1,5 +1,4 @@
 using System;
-using System.Text.RegularExpressions;
 using Xunit;
 using static GeneXus.Programs.Tests.WebProgramSite;
 
@@ -16,7 +15,7 @@ namespace GeneXus.Programs.Tests
 		{
 			this.site = site;
 			if (site.Db.Read("SELECT parcodigo, partipodorravia FROM galrorio").Count == 0)
-				MainsTests.Row(site.Db, "galrorio", "parcodigo,partipodorravia", 1, (short)1);
+				site.Db.Row("galrorio", "parcodigo,partipodorravia", 1, (short)1);
 			site.Db.Execute("UPDATE galrorio SET partipodorravia = 1; DELETE FROM tnuc054; DELETE FROM tlog008");
 		}
 
@@ -36,11 +35,8 @@ namespace GeneXus.Programs.Tests
 		{
 			string[] fields = { "vFILINILOGDTAHORA", Hidden(page, "vFILINILOGDTAHORA"), "vFILFIMLOGDTAHORA", Hidden(page, "vFILFIMLOGDTAHORA"),
 				"vFILLOGERRDESCRICAO", "", "vFILTROACAOINTERCAMBIO", "", "vFILTRORUC", "", "vFILLOGNRO", "0", "vFILLOGSERIE", "", "vFILLOGTIPODOC", "0", "vMOSTRANDO2", "5",
-				"vPAGATUAL", Regex.Match(page, "name=\"vPAGATUAL\".*?<option value=\"(\\d+)\" selected").Groups[1].Value, "vTOTALPAGINAS", Hidden(page, "vTOTALPAGINAS"), "vTOTALREGISTORS", Hidden(page, "vTOTALREGISTORS") };
-			string[] all = new string[fields.Length + more.Length];
-			fields.CopyTo(all, 0);
-			more.CopyTo(all, fields.Length);
-			return all;
+				"vPAGATUAL", Selected(page, "vPAGATUAL"), "vTOTALPAGINAS", Hidden(page, "vTOTALPAGINAS"), "vTOTALREGISTORS", Hidden(page, "vTOTALREGISTORS") };
+			return Fields(fields, more);
 		}
 
 		[Fact]
@@ -94,15 +90,12 @@ namespace GeneXus.Programs.Tests
 			Exchanges("tnuc054", "logint");
 			Browser browser = site.LoggedUser(4690, "logs196@example.com", "Intercambio");
 			string page = browser.Get("pelnora196.aspx");
-			string[] form = Form(page);
-			form[1] = Hidden(page, "vFILINILOGDTAHORA").Replace(DateTime.Today.AddDays(-1).ToString("dd/MM/yyyy"), DateTime.Today.AddDays(-4).ToString("dd/MM/yyyy"));
+			string[] form = Fields(Form(page), "vFILINILOGDTAHORA", Hidden(page, "vFILINILOGDTAHORA").Replace(DateTime.Today.AddDays(-1).ToString("dd/MM/yyyy"), DateTime.Today.AddDays(-4).ToString("dd/MM/yyyy")));
 			page = browser.Submit(page, "E'PRIMEIRO'.", form);
 			Assert.Contains("Filtro de fecha no puede ser mayor que 3 d", page);
 			Assert.Equal("0", Hidden(page, "vTOTALREGISTORS"));
 			Assert.DoesNotContain("Sobre enviado", page);
-			form = Form(page);
-			form[1] = Hidden(page, "vFILFIMLOGDTAHORA");
-			form[3] = Hidden(page, "vFILINILOGDTAHORA");
+			form = Fields(Form(page), "vFILINILOGDTAHORA", Hidden(page, "vFILFIMLOGDTAHORA"), "vFILFIMLOGDTAHORA", Hidden(page, "vFILINILOGDTAHORA"));
 			page = browser.Submit(page, "E'PRIMEIRO'.", form);
 			Assert.Contains("Fecha inicial no puede ser mayor que fecha final.", page);
 			Assert.DoesNotContain("Sobre enviado", page);

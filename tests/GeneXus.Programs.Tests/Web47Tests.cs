@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Net;
 using Xunit;
 using static GeneXus.Programs.Tests.WebProgramSite;
@@ -21,21 +20,21 @@ namespace GeneXus.Programs.Tests
 			site.Db.Execute("DELETE FROM tnuc048processos");
 			site.Db.Execute("DELETE FROM tnuc048");
 			site.Db.Execute("DELETE FROM extensiones");
-			MainsTests.Row(site.Db, "tnuc048", "solsequencial,solnomsoftware,solcodproduto,solsolsoftware,solmodulo", 7m, "Caja Rápida", 4455m, (short)4, "Ventas");
-			MainsTests.Row(site.Db, "tnuc048socios", "solsequencial,socsequencial", 7m, 1m);
-			MainsTests.Row(site.Db, "tnuc048processos", "solsequencial,solprosequencial,solprocesso", 7m, 1m, (short)3);
+			site.Db.Row("tnuc048", "solsequencial,solnomsoftware,solcodproduto,solsolsoftware,solmodulo", 7m, "Caja Rápida", 4455m, (short)4, "Ventas");
+			site.Db.Row("tnuc048socios", "solsequencial,socsequencial", 7m, 1m);
+			site.Db.Row("tnuc048processos", "solsequencial,solprosequencial,solprocesso", 7m, 1m, (short)3);
 			if (site.Db.Read("SELECT parcodigo, partipodorravia FROM galrorio").Count > 0)
 				return;
-			MainsTests.Row(site.Db, "galrorio", "parcodigo,partipodorravia", 1, (short)2);
-			MainsTests.Row(site.Db, "tnuc035", "socsequencial,socclavesocio,socrazaosocial,socativo", 1, "SOC1", "Socio Uno", "A");
-			MainsTests.Row(site.Db, "tnuc035", "socsequencial,socclavesocio,socrazaosocial,socativo", 2, "SOC2", "Socio Dos", "A");
+			site.Db.Row("galrorio", "parcodigo,partipodorravia", 1, (short)2);
+			site.Db.Row("tnuc035", "socsequencial,socclavesocio,socrazaosocial,socativo", 1, "SOC1", "Socio Uno", "A");
+			site.Db.Row("tnuc035", "socsequencial,socclavesocio,socrazaosocial,socativo", 2, "SOC2", "Socio Dos", "A");
 		}
 
 		/// <summary>The fields the form posts, as the browser posts them: the solution's fields, then the grids' row counts and their first rows.</summary>
-		static string[] Form(string page, string name, params string[] more) => new[] {
+		static string[] Form(string page, string name, params string[] more) => Fields(new[] {
 			"vNOMBRESW", name, "vCODIGOPRODUTO", "4455", "vMODULO", "Ventas y caja", "vSOLUCIONSOFTWARE", "5",
 			"nRC_GXsfl_170", Hidden(page, "nRC_GXsfl_170"), "vGRIDPROCESSOS_0001", "3", "hsh_170_0001", Hidden(page, "hsh_170_0001"),
-			"nRC_GXsfl_259", Hidden(page, "nRC_GXsfl_259"), "vGRIDSOCSEQUENCIAL_0001", "1", "hsh_259_0001", Hidden(page, "hsh_259_0001") }.Concat(more).ToArray();
+			"nRC_GXsfl_259", Hidden(page, "nRC_GXsfl_259"), "vGRIDSOCSEQUENCIAL_0001", "1", "hsh_259_0001", Hidden(page, "hsh_259_0001") }, more);
 
 		[Fact]
 		public void TheSolutionsDataAndLinksAreShownAndSavedWithAnAddedPartnerAndProcess()
@@ -54,7 +53,7 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("name=\"vGRIDSOCRAZAOSOCIAL_0002\" value=\"Socio Dos\"", WebUtility.HtmlDecode(added));
 			Assert.Equal("2", Hidden(added, "nRC_GXsfl_259"));
 
-			MainsTests.Row(site.Db, "extensiones", "extseq,extparametros", 2m, "{\"CantidadMaxProcesos\":3}");
+			site.Db.Row("extensiones", "extseq,extparametros", 2m, "{\"CantidadMaxProcesos\":3}");
 			string linked = browser.Submit(added, "E'ADDPROCESSO'.", Form(added, "Caja Rápida", "vPROCESSOFATURACAO", "5"));
 			Assert.Contains("<option value=\"5\" selected>Envío del xml</option>", WebUtility.HtmlDecode(linked));
 			Assert.Equal("2", Hidden(linked, "nRC_GXsfl_170"));
@@ -83,7 +82,7 @@ namespace GeneXus.Programs.Tests
 			string again = WebUtility.HtmlDecode(browser.Submit(page, "E'ADDSOCIO'.", Form(page, "Caja Rápida", "vGRIDSOCIOADICIONAR", "1")));
 			Assert.Contains("¡Socio ya agregado!", again);
 
-			MainsTests.Row(site.Db, "extensiones", "extseq,extparametros", 2m, "{\"CantidadMaxProcesos\":1}");
+			site.Db.Row("extensiones", "extseq,extparametros", 2m, "{\"CantidadMaxProcesos\":1}");
 			string full = WebUtility.HtmlDecode(browser.Submit(page, "E'ADDPROCESSO'.", Form(page, "Caja Rápida", "vPROCESSOFATURACAO", "5")));
 			Assert.Contains("¡La cantidad máxima de procesos permitidos es de 1!", full);
 			Assert.Equal("1", Hidden(full, "nRC_GXsfl_170"));

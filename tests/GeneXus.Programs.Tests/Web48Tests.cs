@@ -34,10 +34,7 @@ namespace GeneXus.Programs.Tests
 		{
 			string[] form = { "vMOSTRANDO2", "50", "vTOTALPAGINAS", "1", "vPAGATUAL", "1", "vFILTRO_TIPODATA", "1",
 				"vFILTRO_DATAINI", Hidden(page, "vFILTRO_DATAINI"), "vFILTRO_DATAFIM", Hidden(page, "vFILTRO_DATAFIM") };
-			string[] all = new string[form.Length + fields.Length];
-			form.CopyTo(all, 0);
-			fields.CopyTo(all, form.Length);
-			return all;
+			return Fields(form, fields);
 		}
 
 		[Fact]
@@ -77,7 +74,7 @@ namespace GeneXus.Programs.Tests
 			browser = site.LoggedUser(483, "tom@example.com", "Tom");
 			browser.Get("pelnora119_new.aspx");
 			Assert.StartsWith("pelnora004.aspx?", browser.Location);
-			string parameters = GeneXus.Encryption.Crypto.Decrypt64(browser.Location.Substring("pelnora004.aspx?".Length), GeneXus.Encryption.Crypto.GetSiteKey());
+			string parameters = Parameters(browser.Location);
 			Assert.StartsWith("pelnora004.aspx1,PELNORA119_NEW", parameters);
 		}
 	}

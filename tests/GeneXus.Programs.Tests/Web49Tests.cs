@@ -63,7 +63,7 @@ namespace GeneXus.Programs.Tests
 			string page = browser.Get(Page);
 			browser.Submit(page, "E'ADICIONARCERTIFICADO'.", Pager(page));
 			Assert.StartsWith("pelnora012.aspx?", browser.Location);
-			string parameters = GeneXus.Encryption.Crypto.Decrypt64(browser.Location.Substring("pelnora012.aspx?".Length), GeneXus.Encryption.Crypto.GetSiteKey());
+			string parameters = Parameters(browser.Location);
 			Assert.StartsWith("pelnora012.aspx210000000012,1,S", parameters);
 			Assert.Equal(new[] { "Inicio del proceso de registro del nuevo certificado.|PELNORA011" },
 				site.Db.Read("SELECT usrlogdescricao, usrlogobjeto FROM tnuc002usrlog WHERE usrcodigo = 492"));
@@ -83,7 +83,7 @@ namespace GeneXus.Programs.Tests
 			browser = site.LoggedUser(493, "user493@example.com", "Cia");
 			browser.Get(Page);
 			Assert.StartsWith("pelnora004.aspx?", browser.Location);
-			string parameters = GeneXus.Encryption.Crypto.Decrypt64(browser.Location.Substring("pelnora004.aspx?".Length), GeneXus.Encryption.Crypto.GetSiteKey());
+			string parameters = Parameters(browser.Location);
 			Assert.StartsWith("pelnora004.aspx1,", parameters);
 		}
 	}

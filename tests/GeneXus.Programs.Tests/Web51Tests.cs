@@ -16,7 +16,7 @@ namespace GeneXus.Programs.Tests
 		{
 			this.site = site;
 			if (site.Db.Read("SELECT parcodigo, partipodorravia FROM galrorio").Count == 0)
-				MainsTests.Row(site.Db, "galrorio", "parcodigo,partipodorravia", 1, (short)1);
+				site.Db.Row("galrorio", "parcodigo,partipodorravia", 1, (short)1);
 			site.Db.Execute("UPDATE galrorio SET partipodorravia = 1; DELETE FROM tnuc050; DELETE FROM tnuc055");
 		}
 
@@ -35,16 +35,7 @@ namespace GeneXus.Programs.Tests
 				"vFILTRORUCEMISOR", Hidden(page, "vFILTRORUCEMISOR"), "vFILTROEMPCODIGO", Hidden(page, "vFILTROEMPCODIGO"), "vFILTRORUCRECEPTOR", "", "vFILTROESTADO", "",
 				"vFILTROFECHAINICIAL", Hidden(page, "vFILTROFECHAINICIAL"), "vFILTROFECHAFINAL", Hidden(page, "vFILTROFECHAFINAL"), "vFILTROTIPO", "", "vMOSTRANDO2", "50",
 				"vPAGATUAL", "1", "vTOTALPAGINAS", Hidden(page, "vTOTALPAGINAS"), "vTOTALREGISTORS", Hidden(page, "vTOTALREGISTORS") };
-			var all = new System.Collections.Generic.List<string>(fields);
-			for (int i = 0; i + 1 < more.Length; i += 2)
-			{
-				int at = all.IndexOf(more[i]);
-				if (at >= 0)
-					all[at + 1] = more[i + 1];
-				else
-					all.AddRange(new[] { more[i], more[i + 1] });
-			}
-			return all.ToArray();
+			return Fields(fields, more);
 		}
 
 		/// <summary>The posted values of grid row 0001 as drawn, with its hash, the row checked or not.</summary>
@@ -112,8 +103,7 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("Falla al reenviar el XML", WebUtility.HtmlDecode(page));
 			Assert.Equal("R|2", site.Db.Read("SELECT intfilaintercambioestado, intintentos FROM tnuc050 WHERE intcodigo = 5111")[0]);
 			// A row whose posted values were changed fails the row's hash.
-			fields[Array.IndexOf(fields, "vINTCODIGO_0001") + 1] = "5999";
-			browser.Submit(page, "EVREENVIARXML.CLICK.0001", fields);
+			browser.Submit(page, "EVREENVIARXML.CLICK.0001", Fields(fields, "vINTCODIGO_0001", "5999"));
 			Assert.Equal(403, browser.Status);
 		}
 

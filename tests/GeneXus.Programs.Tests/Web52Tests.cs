@@ -33,9 +33,7 @@ namespace GeneXus.Programs.Tests
 				"vFILREQRUC", "", "vFILPDECODIGO", "0", "vIDENTIFICADORINHOUSE", "", "vFILREQSERVIDOR", "",
 				"vFILDTAHRAINICIAL", Hidden(page, "vFILDTAHRAINICIAL"), "vFILDTAHRAFINAL", Hidden(page, "vFILDTAHRAFINAL"),
 				"vFILKB", "0", "vFILREQTMPPROCESSAMENTO", "0", "vFILREQQTDDOCUMENTOS", "0", "vMOSTRANDO2", "20", "vPAGATUAL", "1" };
-			for (int i = 0; i + 1 < more.Length; i += 2)
-				fields[Array.IndexOf(fields, more[i]) + 1] = more[i + 1];
-			return fields;
+			return Fields(fields, more);
 		}
 
 		[Fact]

@@ -30,10 +30,7 @@ namespace GeneXus.Programs.Tests
 				"vPDECODIGOFINAL", "0", "vPDEAPODO", "", "vSTATUSPDEORDEM", "0", "vFILTROTIPOVERSAO", "0", "vTIPODATA", "",
 				"vDATAFILTROINI", "", "vDATAFILTROFIM", "", "vTIPOBUSCASOCIO", "0", "vFUNJSPDECODIGO", "0", "vQTDRETSDT", "0", "vCTRLINDEXSDT", "0",
 				"vPARFCHHORACTUALIZACIONCONECTOR", "", "vISVEIODAMESMATELA", "true" };
-			string[] all = new string[fields.Length + more.Length];
-			fields.CopyTo(all, 0);
-			more.CopyTo(all, fields.Length);
-			return all;
+			return Fields(fields, more);
 		}
 
 		/// <summary>The company's points are drawn with their nicknames; "Buscar" lists again with the posted nickname.</summary>
@@ -61,8 +58,7 @@ namespace GeneXus.Programs.Tests
 		{
 			Browser browser = site.LoggedUser(5401, "pde54@example.com", "Pde");
 			string page = browser.Get(Link("quarilin.aspx", "1"));
-			string[] form = Form(page);
-			form[Array.IndexOf(form, "vFUNJSPDECODIGO") + 1] = "5402";
+			string[] form = Fields(Form(page), "vFUNJSPDECODIGO", "5402");
 			page = browser.Submit(page, "E'ATUALIZAPDEEVT'.", form);
 			Assert.Equal(200, browser.Status);
 			Assert.Contains("El PDE 5402 debe actualizar en la pr", page);
@@ -88,8 +84,7 @@ namespace GeneXus.Programs.Tests
 		{
 			Browser browser = site.LoggedUser(5401, "pde54@example.com", "Pde");
 			string page = browser.Get(Link("quarilin.aspx", "1"));
-			string[] form = Form(page);
-			form[Array.IndexOf(form, "vISVEIODAMESMATELA") + 1] = "false";
+			string[] form = Fields(Form(page), "vISVEIODAMESMATELA", "false");
 			page = browser.Submit(page, "E'BUSCAR'.", form);
 			Assert.Equal(403, browser.Status);
 			Assert.DoesNotContain("Caja Norte", page);

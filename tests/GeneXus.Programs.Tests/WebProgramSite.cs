@@ -83,6 +83,32 @@ namespace GeneXus.Programs.Tests
 		public static string Hidden(string page, string name) =>
 			WebUtility.HtmlDecode(Regex.Match(page, "name=\"" + name + "\"[^>]* value=\"([^\"]*)\"").Groups[1].Value);
 
+		/// <summary>The page chosen in the page's selector (its option marked selected).</summary>
+		public static string Selected(string page, string name) =>
+			Regex.Match(page, "name=\"" + name + "\".*?<option value=\"(\\d+)\" selected").Groups[1].Value;
+
+		/// <summary>The fields drawn, each of these (name, value) pairs in place of the drawn field of its name, or after them.</summary>
+		public static string[] Fields(string[] drawn, params string[] more)
+		{
+			var all = new System.Collections.Generic.List<string>(drawn);
+			for (int i = 0; i + 1 < more.Length; i += 2)
+			{
+				int at = -1;
+				for (int j = 0; j + 1 < all.Count && at < 0; j += 2)
+					if (all[j] == more[i])
+						at = j;
+				if (at >= 0)
+					all[at + 1] = more[i + 1];
+				else
+					all.AddRange(new[] { more[i], more[i + 1] });
+			}
+			return all.ToArray();
+		}
+
+		/// <summary>The parameters of a link to a page as the program writes it, decrypted (the reverse of Link).</summary>
+		public static string Parameters(string location) =>
+			GeneXus.Encryption.Crypto.Decrypt64(location.Substring(location.IndexOf('?') + 1), GeneXus.Encryption.Crypto.GetSiteKey());
+
 		/// <summary>Sends the request to the site; the answer's status and body.</summary>
 		public (int, string) Send(string method, string path, string body, params string[] headers)
 		{

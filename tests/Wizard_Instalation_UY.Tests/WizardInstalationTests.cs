@@ -14,20 +14,8 @@ namespace Wizard_Instalation_UY.Tests
 	public class WizardInstalationTests
 	{
 		/// <summary>The installation's row (GALRORIO) at a database version, its other required columns empty.</summary>
-		internal static void Installation(ProgramDatabase db, decimal version)
-		{
-			string names = "parcodigo,partipodorravia,parverdatabase", values = "1,1,@p0";
-			foreach (string c in db.Read("SELECT column_name, data_type FROM information_schema.columns WHERE table_name = 'galrorio' AND is_nullable = 'NO' AND column_default IS NULL"))
-			{
-				string[] column = c.Split('|');
-				if (Array.IndexOf(names.Split(','), column[0]) < 0)
-				{
-					names += "," + column[0];
-					values += column[1].StartsWith("timestamp") || column[1] == "date" ? ",now()" : column[1].Contains("char") || column[1] == "text" || column[1] == "USER-DEFINED" ? ",''" : ",0";
-				}
-			}
-			db.Execute("INSERT INTO galrorio (" + names + ") VALUES (" + values + ")", version);
-		}
+		internal static void Installation(ProgramDatabase db, decimal version) =>
+			db.Row("galrorio", "parcodigo,partipodorravia,parverdatabase", 1, (short)1, version);
 
 		/// <summary>
 		/// The check that Versao runs before the wizard opens: Acao 1 through apupd115, its reply read back

@@ -4,6 +4,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
 using GeneXus.WebControls;
 using GeneXus.Programs;
 using GeneXus.Programs.wwpbaseobjects;

@@ -8,6 +8,7 @@ namespace GeneXus.Programs.dev { internal static partial class NamespaceMarker {
 namespace GeneXus.Programs.devolucionpagos { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.eFacturaV2.ParametrosGral { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.extensao { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Programs.galtavan { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.general { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.genexusportal { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.genexussecurity { internal static partial class NamespaceMarker { } }

@@ -225,6 +225,7 @@ namespace GeneXus.Windows.Forms { internal static partial class NamespaceMarker 
 namespace GeneXus.Windows.Threading { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Windows.Wrapper { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Workers { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Workflow { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Wrapper { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WrapperComm { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WrapperWrite { internal static partial class NamespaceMarker { } }

@@ -2,6 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
+using GeneXus.Programs.funcionalidades;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs

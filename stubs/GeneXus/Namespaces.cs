@@ -230,6 +230,7 @@ namespace GeneXus.Wrapper { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WrapperComm { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WrapperWrite { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XBase { internal static partial class NamespaceMarker { } }
+namespace GeneXus.XI { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XML.Schema { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XML.Workbook { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XMLObjects { internal static partial class NamespaceMarker { } }

@@ -132,6 +132,9 @@ namespace GeneXus.Procedure
 			}
 		}
 
+		/// <summary>Sends the browser of the page that runs this procedure to the url (the page answers with the redirect).</summary>
+		protected void CallWebObject(string url) => context.wjLoc = url;
+
 		/// <summary>A link to another object: "x.aspx" is named "x"; parameters follow "?", separated by commas.</summary>
 		protected string formatLink(string link) => formatLink(link, new object[0], new string[0]);
 

@@ -117,7 +117,7 @@ namespace GeneXus.Programs {
                         // The collection holds shorts, so each model sequence number is narrowed
                         // from long to short when added and larger numbers do not keep their
                         // value.
-                        AV9auxAtivos.Add(A1568ModComSequencial, 0);
+                        AV9auxAtivos.Add((short)A1568ModComSequencial, 0);
                         pr_default.readNext(1);
                      }
                      pr_default.close(1);

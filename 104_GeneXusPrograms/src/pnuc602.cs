@@ -3,6 +3,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Data.Events;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -13,6 +13,7 @@ namespace GeneXus.Programs {
 	using GeneXus.Encryption;
 	using GeneXus.Metadata;
 	using GeneXus.XMLSerialize;
+	using GeneXus.Data;
 	using GeneXus.Data.ADO;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;

@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlTypes;
 using GeneXus.Data.NTier;
+using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Programs;

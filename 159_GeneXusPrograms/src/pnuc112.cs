@@ -5,6 +5,7 @@ using GeneXus.Programs;
 using GeneXus.Procedure;
 using System.Threading;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 

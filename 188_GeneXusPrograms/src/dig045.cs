@@ -7,6 +7,7 @@ using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;

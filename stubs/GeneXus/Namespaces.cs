@@ -14,6 +14,7 @@ namespace GeneXus.Base { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Breeze { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Buffers { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Builder { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Builders { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Businesscomponent { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Cache { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Caching { internal static partial class NamespaceMarker { } }
@@ -36,6 +37,7 @@ namespace GeneXus.Data.Cursors { internal static partial class NamespaceMarker {
 namespace GeneXus.Data.Database { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Design { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Engine.AsyncActions { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.Events { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.GXCursor { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.GxCache { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.GxEncryption { internal static partial class NamespaceMarker { } }
@@ -44,6 +46,7 @@ namespace GeneXus.Data.NTier.Design { internal static partial class NamespaceMar
 namespace GeneXus.Data.NTier.Expressions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.Filters { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SqlDataStoreHelpers { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.SqlServer { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.PatternMatching { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.QueryConstraints { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.SQL { internal static partial class NamespaceMarker { } }
@@ -89,6 +92,7 @@ namespace GeneXus.Http.GxValueUtils { internal static partial class NamespaceMar
 namespace GeneXus.Http.HttpSoap { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.Model { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.Services { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Http.Server.WebSocket { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Http.Util { internal static partial class NamespaceMarker { } }
 namespace GeneXus.I18N { internal static partial class NamespaceMarker { } }
 namespace GeneXus.IO { internal static partial class NamespaceMarker { } }
@@ -169,6 +173,7 @@ namespace GeneXus.Searchable { internal static partial class NamespaceMarker { }
 namespace GeneXus.Secure { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Security { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Seguridad { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Senders { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Serialization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Service { internal static partial class NamespaceMarker { } }
 namespace GeneXus.ServiceModel { internal static partial class NamespaceMarker { } }
@@ -214,6 +219,7 @@ namespace GeneXus.WebServices.WSDL { internal static partial class NamespaceMark
 namespace GeneXus.WebSession { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSocket { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal static partial class NamespaceMarker { } }
+namespace GeneXus.WebSpeech { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebWrapper { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webhook { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webservice { internal static partial class NamespaceMarker { } }
@@ -240,6 +246,7 @@ namespace GeneXus.XPath { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XSD { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Xml { internal static partial class NamespaceMarker { } }
 namespace GxEncryption { internal static partial class NamespaceMarker { } }
+namespace GxClasses.Context { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Data { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Helpers { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Web { internal static partial class NamespaceMarker { } }

@@ -621,6 +621,7 @@ namespace GeneXus.Programs {
        };
      }
 
+     private static CursorDef[] def ;
      private void cursorDefinitions( )
      {
        Object[] prmP01AK2;

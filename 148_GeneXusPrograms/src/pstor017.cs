@@ -5,6 +5,7 @@ using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Search;

@@ -53,7 +53,7 @@ namespace GeneXus.Programs
       #region GeneXus properties
       [SoapElement(ElementName="EmpCodigo" )]
       [XmlElement(ElementName="EmpCodigo"  )]
-      public short gxTpr_Empcodigo
+      public long gxTpr_Empcodigo
       {
          get {
             return gxTv_SdtSDTAtualizaTarefaConectorRetorno_TareaFila_Empcodigo ;
@@ -118,7 +118,7 @@ namespace GeneXus.Programs
 
       #region Declaration
       private static Hashtable mapper;
-      protected short gxTv_SdtSDTAtualizaTarefaConectorRetorno_TareaFila_Empcodigo ;
+      protected long gxTv_SdtSDTAtualizaTarefaConectorRetorno_TareaFila_Empcodigo ;
       protected string gxTv_SdtSDTAtualizaTarefaConectorRetorno_TareaFila_Filestadotarea ;
       protected long gxTv_SdtSDTAtualizaTarefaConectorRetorno_TareaFila_Filsecuencial ;
       protected string gxTv_SdtSDTAtualizaTarefaConectorRetorno_TareaFila_Mensaje ;

@@ -190,7 +190,7 @@ namespace GeneXus.Programs
 			// does both, and any other value does neither.
 			if ( ( (AV12GerarLogNotificacao==1) || (AV12GerarLogNotificacao==3) ) && ( AV10ErrorCode != 0 ) )
 			{
-				new GeneXus.Programs.plog002(context, remoteHandle, jContext ).execute(  AV16EmpRUC,  13,  AV10ErrorCode,  AV11ErrorDsc,  AV21Pgmname,  1) ;
+				new GeneXus.Programs.plog002(context ).execute(  AV16EmpRUC,  13,  AV10ErrorCode,  AV11ErrorDsc,  AV21Pgmname,  1) ;
 			}
 			if ( ( (AV12GerarLogNotificacao==1) || (AV12GerarLogNotificacao==4) ) && ( AV13NotCodigo != 0 ) )
 			{

@@ -159,10 +159,10 @@ namespace GeneXus.Programs {
 			/* 'SALVARDE' Routine */
 			if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( AV9Base64)) ) && ! ( 0 == AV15CerDGITipo ) )
 			{
-				// pupd159 parses the Base64 certificate into AV19SDTDadosCertificado. Its error
+				// pnuc304 parses the Base64 certificate into AV19SDTDadosCertificado. Its error
 				// text becomes this procedure's AV18ErrorDsc, but the code does not branch on it
 				// and the save goes ahead.
-				new GeneXus.Programs.pupd159(context ).execute(  "",  AV9Base64,  "", out  AV19SDTDadosCertificado, out  AV18ErrorDsc) ;
+				new GeneXus.Programs.pnuc304(context ).execute(  "",  AV9Base64,  "", out  AV19SDTDadosCertificado, out  AV18ErrorDsc) ;
 				/* Execute user subroutine: 'EXTRAIRDADOSCERTIFICADO' */
 				S141 ();
 				if (returnInSub) return;
@@ -178,9 +178,9 @@ namespace GeneXus.Programs {
 		{
 			/* 'SALVARBD' Routine */
 			GXt_int1 = AV14CerDGISeq;
-			// Takes a new sequence number for TNUC037 from pupd160, so every saved row gets its
+			// Takes a new sequence number for TNUC037 from pnuc019, so every saved row gets its
 			// own key.
-			new GeneXus.Programs.pupd160(context ).execute(  "TNUC037", out  GXt_int1) ;
+			new GeneXus.Programs.pnuc019(context ).execute(  "TNUC037", out  GXt_int1) ;
 			AV14CerDGISeq = GXt_int1;
 			A1680CerDGISeq = AV14CerDGISeq;
 			A1681CerDGITipo = AV15CerDGITipo;

@@ -2,7 +2,9 @@ using System;
 using System.Data;
 using GeneXus.Application;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
@@ -619,6 +621,7 @@ namespace GeneXus.Programs {
        };
      }
 
+     private static CursorDef[] def ;
      private void cursorDefinitions( )
      {
        Object[] prmP01AK2;

@@ -4,6 +4,8 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 namespace GeneXus.Programs {
     /// <summary>
     /// Updates the e-mail subject and template settings of one TNUC007RUT company row from an

@@ -1,4 +1,5 @@
 using GeneXus.Cryptography;
+using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

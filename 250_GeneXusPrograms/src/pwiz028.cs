@@ -6,6 +6,7 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using Cursor = GeneXus.Data.NTier.ADO.Cursor;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 #pragma warning disable 219

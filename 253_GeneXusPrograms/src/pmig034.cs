@@ -5,6 +5,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Data.Types;
 using GeneXus.Application;
 using GeneXus.Reorg;

@@ -6,6 +6,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
+using GeneXus.Data.NTier.ADO;
 
 namespace GeneXus.Programs {
 	/// <summary>

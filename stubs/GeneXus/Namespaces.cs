@@ -100,6 +100,7 @@ namespace GeneXus.Internet { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Json { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Localization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mail.Client { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Core { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.GXMailMessage { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.GXMailRecipient { internal static partial class NamespaceMarker { } }
@@ -165,6 +166,7 @@ namespace GeneXus.SOAPWebReference { internal static partial class NamespaceMark
 namespace GeneXus.Sd { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Search { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Search.Model { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Searching { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Searchable { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Secure { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Security { internal static partial class NamespaceMarker { } }
@@ -187,6 +189,7 @@ namespace GeneXus.Telemetry { internal static partial class NamespaceMarker { } 
 namespace GeneXus.Text { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Transactions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.UI { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Util { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.GxGeneralDB { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.Helpers { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.SmartArrays { internal static partial class NamespaceMarker { } }
@@ -196,6 +199,7 @@ namespace GeneXus.Web.Controls { internal static partial class NamespaceMarker {
 namespace GeneXus.Web.Form { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Notification { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Notifications { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Web.Session { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.SecurityModes { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Services { internal static partial class NamespaceMarker { } }
@@ -216,6 +220,7 @@ namespace GeneXus.WebSocket { internal static partial class NamespaceMarker { } 
 namespace GeneXus.WebSockets { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebWrapper { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webhook { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Webpanels { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webservice { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webservices { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Websocket.Connections { internal static partial class NamespaceMarker { } }
@@ -245,6 +250,7 @@ namespace GxClasses.Helpers { internal static partial class NamespaceMarker { } 
 namespace GxClasses.Web { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Web.Middleware { internal static partial class NamespaceMarker { } }
 namespace GxWebSearch { internal static partial class NamespaceMarker { } }
+namespace NetCoreSpeedMode { internal static partial class NamespaceMarker { } }
 namespace Model { internal static partial class NamespaceMarker { } }
 namespace Utility { internal static partial class NamespaceMarker { } }
 namespace com.genexus.cfg { internal static partial class NamespaceMarker { } }
@@ -275,6 +281,9 @@ namespace GeneXus.WebControls.GxGrid { internal static partial class NamespaceMa
 namespace GeneXus.Artech.Classes { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Files { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Common { internal static partial class NamespaceMarker { } }
+namespace Artech.Architecture.Common.Collections { internal static partial class NamespaceMarker { } }
+namespace Artech.Architecture.Common.Objects { internal static partial class NamespaceMarker { } }
+namespace Artech.Architecture.Common.Services { internal static partial class NamespaceMarker { } }
 namespace Artech.Connector.Diagnostics { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.MIMEReaderPackage { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.MIMEWriterPackage { internal static partial class NamespaceMarker { } }

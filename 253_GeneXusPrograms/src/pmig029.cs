@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
 			// The 31 passed here is the same value the P013M3 cursor filters on in
 			// MigDatosMigracion. The two must stay equal, or the saved resume point will not match
 			// the data that was sent.
-			new pmig038(context ).execute(  AV9MigSec,  31,  AV15XMLenvio, out  AV18isSucesso, out  AV19ErrorCode, out  AV20ErrorDsc) ;
+			new pmig038(context ).execute(  AV9MigSec,  31,  AV15XMLenvio, out  AV18isSucesso, out  AV19ErrorCode, out  AV20ErrorDsc, out  _) ;
 			if ( AV18isSucesso )
 			{
 				/* Using cursor P013M3 */

@@ -414,7 +414,7 @@ namespace GeneXus.Programs {
 			AV10XMLEnvio = AV9SDTMigracionDatosEmpresa.ToXml(false, true, "SDTMigracionDatosEmpresa", "");
 			// The 1 identifies this step to pmig038. ErrorCode and ErrorDsc are received but not
 			// acted on here; only isSucesso decides whether the step is marked done.
-			new pmig038(context ).execute(  AV11MigSec,  1,  AV10XMLEnvio, out  AV12isSucesso, out  AV13ErrorCode, out  AV14ErrorDsc) ;
+			new pmig038(context ).execute(  AV11MigSec,  1,  AV10XMLEnvio, out  AV12isSucesso, out  AV13ErrorCode, out  AV14ErrorDsc, out  _) ;
 			if ( AV12isSucesso )
 			{
 				/* Using cursor P013G6 */

@@ -310,7 +310,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void S131( )
 		{
-			new pmig038(context ).execute(  AV9MigSec,  34,  AV16XMLenvio, out  AV12isSucesso, out  AV18ErrorCode, out  AV19ErrorDsc) ;
+			new pmig038(context ).execute(  AV9MigSec,  34,  AV16XMLenvio, out  AV12isSucesso, out  AV18ErrorCode, out  AV19ErrorDsc, out  _) ;
 			if ( AV12isSucesso )
 			{
 				/* Using cursor P01FF6 */

@@ -99,7 +99,7 @@ namespace GeneXus.Programs {
             new pcfe025(context ).execute(  AV11ErrorCode,  0, out  GXt_char1) ;
             AV13Exception = GXt_char1;
             AV14auxException = e.ToString();
-            AV13Exception = AV13Exception+": "+GXutil.NullToEmpty( AV14auxException);
+            AV13Exception = AV13Exception+": "+GXUtil.NullToEmpty( AV14auxException);
             cleanup();
             return  ;
          }

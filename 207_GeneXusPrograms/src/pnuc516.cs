@@ -83,7 +83,7 @@ namespace GeneXus.Programs {
             new pcfe025(context ).execute(  AV8ErrorCode,  0, out  GXt_char1) ;
             AV13Exception = GXt_char1;
             AV14auxException = e.ToString();
-            AV13Exception = AV13Exception+": "+GXutil.NullToEmpty( AV14auxException);
+            AV13Exception = AV13Exception+": "+GXUtil.NullToEmpty( AV14auxException);
             // cleanup runs before the early return so connections are closed on the error path
             // too.
             cleanup();

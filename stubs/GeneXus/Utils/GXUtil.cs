@@ -42,6 +42,9 @@ namespace GeneXus.Utils
 
 		public static string LTrim(string s) => StringUtil.LTrim(s);
 
+		/// <summary>The text, or an empty one for null.</summary>
+		public static string NullToEmpty(string s) => s ?? "";
+
 		/// <summary>A style attribute's declarations, each ended by ";".</summary>
 		public static string CSSPrettify(string style)
 		{

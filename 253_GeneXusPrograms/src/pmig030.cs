@@ -197,7 +197,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void S111( )
 		{
-			new pmig038(context ).execute(  AV9MigSec,  32,  AV15XMLenvio, out  AV18isSucesso, out  AV19ErrorCode, out  AV20ErrorDsc) ;
+			new pmig038(context ).execute(  AV9MigSec,  32,  AV15XMLenvio, out  AV18isSucesso, out  AV19ErrorCode, out  AV20ErrorDsc, out  _) ;
 			if ( AV18isSucesso )
 			{
 				/* Using cursor P013N3 */

@@ -261,7 +261,7 @@ namespace GeneXus.Programs {
          AV15XMLenvio = AV12SDTMigracionDatosCAE.ToXml(false, true, "SDTMigracionDatosCAE", "");
          // On success, the migration record's last-sent field is set to AV8CAESeq and committed at
          // once. A later run then resumes after this batch even if a later batch fails.
-         new pmig038(context ).execute(  AV11MigSec,  3,  AV15XMLenvio, out  AV9isSucesso, out  AV16ErrorCode, out  AV17ErrorDsc) ;
+         new pmig038(context ).execute(  AV11MigSec,  3,  AV15XMLenvio, out  AV9isSucesso, out  AV16ErrorCode, out  AV17ErrorDsc, out  _) ;
          // On failure, returnInSub tells the caller to abort.
          if ( AV9isSucesso )
          {

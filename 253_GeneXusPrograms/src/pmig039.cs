@@ -509,7 +509,7 @@ namespace GeneXus.Programs
 				// Sends the serialized SDT through pmig038 using the fixed argument 2. The success
 				// flag it returns is the one the caller gets back through aP2_isSucesso. The error
 				// code and description are received but not used further here.
-				new pmig038(context ).execute(  AV14MigSec,  2,  AV8XMLEnvio, out  AV12isSucesso, out  AV10ErrorCode, out  AV11ErrorDsc) ;
+				new pmig038(context ).execute(  AV14MigSec,  2,  AV8XMLEnvio, out  AV12isSucesso, out  AV10ErrorCode, out  AV11ErrorDsc, out  _) ;
 				if ( AV12isSucesso )
 				{
 					/* Using cursor P013H11 */

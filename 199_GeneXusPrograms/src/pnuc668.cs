@@ -1,5 +1,4 @@
 using GeneXus.Cryptography;
-using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -10,7 +10,6 @@ namespace GeneXus.Programs {
 	using System;
    using System.Drawing.Printing;
    using System.Xml.Serialization;
-   using GeneXus.Data;
    using GeneXus.Data.ADO;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;

@@ -17,7 +17,6 @@ using GeneXus.Search;
 using GeneXus.Services;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    /// <summary>
    /// Procedure that reports whether a company tax ID is flagged for reference-number validation.

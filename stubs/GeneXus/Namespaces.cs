@@ -100,7 +100,6 @@ namespace GeneXus.Internet { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Json { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Localization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail { internal static partial class NamespaceMarker { } }
-namespace GeneXus.Mail.Client { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Core { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.GXMailMessage { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.GXMailRecipient { internal static partial class NamespaceMarker { } }
@@ -166,7 +165,6 @@ namespace GeneXus.SOAPWebReference { internal static partial class NamespaceMark
 namespace GeneXus.Sd { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Search { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Search.Model { internal static partial class NamespaceMarker { } }
-namespace GeneXus.Searching { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Searchable { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Secure { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Security { internal static partial class NamespaceMarker { } }
@@ -189,7 +187,6 @@ namespace GeneXus.Telemetry { internal static partial class NamespaceMarker { } 
 namespace GeneXus.Text { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Transactions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.UI { internal static partial class NamespaceMarker { } }
-namespace GeneXus.Util { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.GxGeneralDB { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.Helpers { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Utils.SmartArrays { internal static partial class NamespaceMarker { } }
@@ -220,7 +217,6 @@ namespace GeneXus.WebSocket { internal static partial class NamespaceMarker { } 
 namespace GeneXus.WebSockets { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebWrapper { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webhook { internal static partial class NamespaceMarker { } }
-namespace GeneXus.Webpanels { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webservice { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webservices { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Websocket.Connections { internal static partial class NamespaceMarker { } }
@@ -281,9 +277,6 @@ namespace GeneXus.WebControls.GxGrid { internal static partial class NamespaceMa
 namespace GeneXus.Artech.Classes { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Files { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Common { internal static partial class NamespaceMarker { } }
-namespace Artech.Architecture.Common.Collections { internal static partial class NamespaceMarker { } }
-namespace Artech.Architecture.Common.Objects { internal static partial class NamespaceMarker { } }
-namespace Artech.Architecture.Common.Services { internal static partial class NamespaceMarker { } }
 namespace Artech.Connector.Diagnostics { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.MIMEReaderPackage { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.MIMEWriterPackage { internal static partial class NamespaceMarker { } }

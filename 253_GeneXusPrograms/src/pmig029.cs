@@ -6,6 +6,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	public class pmig029 : GXProcedure {
 		public pmig029( )
@@ -240,7 +241,7 @@ namespace GeneXus.Programs {
 			// The 31 passed here is the same value the P013M3 cursor filters on in
 			// MigDatosMigracion. The two must stay equal, or the saved resume point will not match
 			// the data that was sent.
-			new pmig038(context ).execute(  AV9MigSec,  31,  AV15XMLenvio, out  AV18isSucesso, out  AV19ErrorCode, out  AV20ErrorDsc) ;
+			new pmig038(context ).execute(  AV9MigSec,  31,  AV15XMLenvio, out  AV18isSucesso, out  AV19ErrorCode, out  AV20ErrorDsc, out  _) ;
 			if ( AV18isSucesso )
 			{
 				/* Using cursor P013M3 */

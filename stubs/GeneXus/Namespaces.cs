@@ -201,6 +201,7 @@ namespace GeneXus.Web.Controls { internal static partial class NamespaceMarker {
 namespace GeneXus.Web.Form { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Notification { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Notifications { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Web.Session { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.SecurityModes { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Services { internal static partial class NamespaceMarker { } }
@@ -222,6 +223,7 @@ namespace GeneXus.WebSockets { internal static partial class NamespaceMarker { }
 namespace GeneXus.WebSpeech { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebWrapper { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webhook { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Webpanels { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webservice { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webservices { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Websocket.Connections { internal static partial class NamespaceMarker { } }
@@ -254,6 +256,7 @@ namespace GxClasses.Helpers { internal static partial class NamespaceMarker { } 
 namespace GxClasses.Web { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Web.Middleware { internal static partial class NamespaceMarker { } }
 namespace GxWebSearch { internal static partial class NamespaceMarker { } }
+namespace NetCoreSpeedMode { internal static partial class NamespaceMarker { } }
 namespace Model { internal static partial class NamespaceMarker { } }
 namespace Utility { internal static partial class NamespaceMarker { } }
 namespace com.genexus.cfg { internal static partial class NamespaceMarker { } }

@@ -3,6 +3,7 @@ namespace GeneXus.Programs {
 	using GeneXus.Cache;
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
+	using GeneXus.Data.NTier.ADO;
 	using GeneXus.Application;
 	using GeneXus.Utils;
 

@@ -9,6 +9,7 @@ using GeneXus.Storage;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    public class rnuc015 : GXProcedure
    {

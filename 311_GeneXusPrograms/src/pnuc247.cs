@@ -4,6 +4,8 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Application;
+using GeneXus.Procedure;
 namespace GeneXus.Programs
 {
 	public class pnuc247 : GXProcedure

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Procedure;

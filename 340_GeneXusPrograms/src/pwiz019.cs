@@ -2,6 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
+using GeneXus.Procedure;
 namespace GeneXus.Programs
 {
 	public class pwiz019 : GXProcedure

@@ -3,6 +3,7 @@
 namespace GeneXus.Core.genexus.common { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.Common { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.asociacionesestudiosusuario { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Programs.conectores { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.contenidoreportepersonalizado { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.dev { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.devolucionpagos { internal static partial class NamespaceMarker { } }

@@ -276,6 +276,10 @@ namespace GeneXus.Artech.Classes { internal static partial class NamespaceMarker
 namespace GeneXus.Files { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Common { internal static partial class NamespaceMarker { } }
 namespace Artech.Connector.Diagnostics { internal static partial class NamespaceMarker { } }
+namespace Artech.Uruguay.NCR.DGI.InvoicingService { internal static partial class NamespaceMarker { } }
+namespace Artech.Uruguay.NCR.DGI.Resguardo { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Disposable { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mail.Exchange { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.MIMEReaderPackage { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.MIMEWriterPackage { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.MIME4jPackage { internal static partial class NamespaceMarker { } }
@@ -285,8 +289,13 @@ namespace GeneXus.WebComponents { internal static partial class NamespaceMarker 
 namespace GeneXus.Web.Security.Encryption { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Model { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Msg { internal static partial class NamespaceMarker { } }
+namespace GeneXus.ObjectModel { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Wrapper { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Resources.Theme { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Grid { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Server.WebHandler { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Storage.GXBlobStorage { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.Grids { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Web.Http { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Web.UI { internal static partial class NamespaceMarker { } }
+namespace GeneXus.XML.Cryptography { internal static partial class NamespaceMarker { } }

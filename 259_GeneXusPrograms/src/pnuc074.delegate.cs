@@ -2,6 +2,7 @@ namespace GeneXus.Programs {
 	using System;
 	using GeneXus.Cache;
 	using GeneXus.Data;
+	using GeneXus.Data.ADO;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;
 	using GeneXus.Application;

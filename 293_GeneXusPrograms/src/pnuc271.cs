@@ -7,6 +7,7 @@ using System.Data;
 using System.Threading;
 using GeneXus.Cache;
 using GeneXus.Programs;
+using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -10,6 +10,7 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Cryptography;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;

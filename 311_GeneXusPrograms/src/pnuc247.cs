@@ -6,6 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Procedure;
+using GeneXus.Utils;
 namespace GeneXus.Programs
 {
 	public class pnuc247 : GXProcedure

@@ -2,6 +2,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System;

@@ -24,6 +24,12 @@ namespace GeneXus.Data
 		OFF = 0,
 	}
 
+	/// <summary>How long a cursor holds its locks, as a cursor helper names it (getCursorDefaultMaxHoldability*): here the statements' own lock hints decide.</summary>
+	public static class DefaultConstants
+	{
+		public const short CURSOR_NO_HOLD = 0, CURSOR_RELEASE_LOCKS = 1;
+	}
+
 	/// <summary>The database kind of data stores that the generated code names as PostgreSQL.</summary>
 	public partial class GxPostgreSql : GxSqlServer
 	{

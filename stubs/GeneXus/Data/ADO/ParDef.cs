@@ -24,5 +24,7 @@ namespace GeneXus.Data.ADO
 		public bool Nullable { get; set; }
 		public bool InOut { get; set; }
 		public bool Out { get; set; }
+		/// <summary>An image kept in the database itself: its file's bytes go in the column, as every image and BLOB parameter is sent here.</summary>
+		public bool InDB { get; set; }
 	}
 }

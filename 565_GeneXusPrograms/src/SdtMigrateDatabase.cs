@@ -100,6 +100,11 @@ namespace GeneXus.Programs
          return Reference.VerificarConexaoBD() ;
       }
 
+      public string getconnectionstring(  )
+      {
+         return Reference.GetConnectionString() ;
+      }
+
       public string createdb(  )
       {
          return Reference.CreateDB() ;

@@ -1,6 +1,6 @@
 // Stand-in for Microsoft.Web.Administration (IIS configuration API, Windows only, not served by any registry).
 // Works on an applicationHost.config-style file: <configuration><system.applicationHost> with
-// <applicationPools><add .../></applicationPools> and <sites><site name id><application path><virtualDirectory/>.
+// <applicationPools><add .../></applicationPools> and <sites><site name id><bindings><binding/></bindings><application path><virtualDirectory/>.
 // The file is APPLICATIONHOST_CONFIG, else /etc/iis/applicationHost.config; a missing file starts empty and
 // CommitChanges writes it. No worker processes run here: ApplicationPool.Start only reports the pool started.
 using System;
@@ -108,6 +108,25 @@ namespace Microsoft.Web.Administration
         public string Name => (string)element.Attribute("name");
         public long Id => (long?)element.Attribute("id") ?? 0;
         public ApplicationCollection Applications => new ApplicationCollection(element);
+        /// <summary>The site's &lt;bindings&gt;&lt;binding protocol bindingInformation="ip:port:host"/&gt;.</summary>
+        public IEnumerable<Binding> Bindings => (element.Element("bindings")?.Elements("binding") ?? Enumerable.Empty<XElement>()).Select(b => new Binding(b));
+    }
+
+    public class Binding
+    {
+        readonly XElement element;
+        internal Binding(XElement e) { element = e; }
+        public string Protocol => (string)element.Attribute("protocol");
+        /// <summary>The address and port of bindingInformation ("*" is any address).</summary>
+        public System.Net.IPEndPoint EndPoint
+        {
+            get
+            {
+                string[] parts = ((string)element.Attribute("bindingInformation") ?? "*:80:").Split(':');
+                System.Net.IPAddress address = parts[0] == "*" || parts[0] == "" ? System.Net.IPAddress.Any : System.Net.IPAddress.Parse(parts[0]);
+                return new System.Net.IPEndPoint(address, int.Parse(parts[1]));
+            }
+        }
     }
 
     public class ApplicationCollection : ElementCollection<Application>

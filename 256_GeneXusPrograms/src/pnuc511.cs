@@ -630,7 +630,7 @@ namespace GeneXus.Programs {
             AV30SDTEnvioCFE_CFE = ((SdtSDTEnvioCFE_CFEItem)AV29SDTEnvioCFE.gxTpr_Cfe.Item(AV96GXV7));
             // pcfe007 gets the CFE by reference, and its Erros list is read only when isErro is
             // set.
-            new pcfe007(context ).execute(  AV12EmpCodigo,  AV13EmpRuc,  AV59EmpValidarDadosV15,  AV73EmpVldNumReferencia,  false,  false,  true,  AV61SDT_Campos_Validar,  AV62EmpContriExonerado,  AV63ParUICotizacion,  AV29SDTEnvioCFE.gxTpr_Encabezado.gxTpr_Pdecodigo,  AV77ParFormatov221,  AV78ParFormatov232,  AV79ParFormatov233,  AV80ParFormatoV24,  AV81ParFormatoV25,  AV65ParValToleranciaMontos,  true,  AV69ValidaMontosBrutosVal3,  AV82ParUseBMSCoreValidations,  AV84SocProdutosBmsCore,  ref  AV30SDTEnvioCFE_CFE, out  AV66isErro) ;
+            new pcfe007(context ).execute(  AV12EmpCodigo,  AV13EmpRuc,  AV59EmpValidarDadosV15,  AV73EmpVldNumReferencia,  false,  false,  true,  AV61SDT_Campos_Validar,  AV62EmpContriExonerado,  AV63ParUICotizacion,  AV29SDTEnvioCFE.gxTpr_Encabezado.gxTpr_Pdecodigo,  "",  AV65ParValToleranciaMontos,  true,  AV69ValidaMontosBrutosVal3,  ref  AV30SDTEnvioCFE_CFE, out  AV66isErro) ;
             if ( AV66isErro )
             {
                AV97GXV8 = 1;

@@ -278,6 +278,7 @@ namespace GeneXus.Common { internal static partial class NamespaceMarker { } }
 namespace Artech.Connector.Diagnostics { internal static partial class NamespaceMarker { } }
 namespace Artech.Uruguay.NCR.DGI.InvoicingService { internal static partial class NamespaceMarker { } }
 namespace Artech.Uruguay.NCR.DGI.Resguardo { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Cf { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Disposable { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Exchange { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.MIMEReaderPackage { internal static partial class NamespaceMarker { } }

@@ -44,6 +44,7 @@ namespace GeneXus.Data.NTier.Design { internal static partial class NamespaceMar
 namespace GeneXus.Data.NTier.Expressions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.Filters { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SqlDataStoreHelpers { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.SqlServer { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.PatternMatching { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.QueryConstraints { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.SQL { internal static partial class NamespaceMarker { } }

@@ -2,7 +2,9 @@ namespace GeneXus.Programs {
 	using System;
 	using GeneXus.Cache;
 	using GeneXus.Data;
+	using GeneXus.Data.ADO;
 	using GeneXus.Data.NTier;
+	using GeneXus.Data.NTier.ADO;
 	using GeneXus.Application;
 	using GeneXus.Utils;
 

@@ -1,7 +1,9 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

@@ -4,6 +4,9 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Application;
+using GeneXus.Procedure;
+using GeneXus.Utils;
 namespace GeneXus.Programs
 {
 	public class pnuc247 : GXProcedure

@@ -1,6 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
@@ -222,7 +223,7 @@ namespace GeneXus.Programs {
                {
                   // Each DGI code of the group is queried separately against TransacaoComprovante
                   // for the chosen year, month and tax number.
-                  AV29EmpSucCodDGI = AV28CodigosDGIporRUT_RUC.gxTpr_Coddgi.GetNumeric(AV45GXV3);
+                  AV29EmpSucCodDGI = (short)(AV28CodigosDGIporRUT_RUC.gxTpr_Coddgi.GetNumeric(AV45GXV3));
                   /* Using cursor P011M7 */
                   pr_default.execute(5, new Object[] {AV23SDT_Filtro_PELNORA152.gxTpr_Ano, AV23SDT_Filtro_PELNORA152.gxTpr_Mes, AV28CodigosDGIporRUT_RUC.gxTpr_Empruc, AV29EmpSucCodDGI});
                   while ( (pr_default.getStatus(5) != 101) )

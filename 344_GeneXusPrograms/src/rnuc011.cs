@@ -13,6 +13,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Web.Security;
 using GeneXus.Programs;
+using GeneXus.Programs.funcionalidades;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using System;

@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;

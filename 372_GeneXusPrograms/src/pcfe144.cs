@@ -3,7 +3,9 @@ namespace GeneXus.Programs
    using System;
    using GeneXus.Application;
    using GeneXus.Data;
+   using GeneXus.Data.ADO;
    using GeneXus.Data.NTier;
+   using GeneXus.Data.NTier.ADO;
    using GeneXus.Procedure;
    using GeneXus.Utils;
    /// <summary>

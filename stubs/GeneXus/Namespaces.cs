@@ -53,6 +53,7 @@ namespace GeneXus.Data.Synchronization { internal static partial class Namespace
 namespace GeneXus.Data.Synchronization.Sync { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Tasks { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Types { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.WrSQL { internal static partial class NamespaceMarker { } }
 namespace GeneXus.DataAccess { internal static partial class NamespaceMarker { } }
 namespace GeneXus.DataLogging { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Date { internal static partial class NamespaceMarker { } }
@@ -100,6 +101,7 @@ namespace GeneXus.Internet { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Json { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Localization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mail.Client { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Core { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.GXMailMessage { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.GXMailRecipient { internal static partial class NamespaceMarker { } }
@@ -173,9 +175,13 @@ namespace GeneXus.Serialization { internal static partial class NamespaceMarker 
 namespace GeneXus.Service { internal static partial class NamespaceMarker { } }
 namespace GeneXus.ServiceModel { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Services { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Services.FileService { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Services.WFInbox { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Servlet { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Servers { internal static partial class NamespaceMarker { } }
+namespace GeneXus.HTTP { internal static partial class NamespaceMarker { } }
+namespace GeneXus.HTTP.Client { internal static partial class NamespaceMarker { } }
+namespace GeneXus.HTTP.Server { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sign { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sessions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Setup { internal static partial class NamespaceMarker { } }
@@ -211,6 +217,7 @@ namespace GeneXus.WebServer { internal static partial class NamespaceMarker { } 
 namespace GeneXus.WebSpecialControls { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebServices { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebServices.WSDL { internal static partial class NamespaceMarker { } }
+namespace GeneXus.WebServices.WSSecuritySoap { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSession { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSocket { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal static partial class NamespaceMarker { } }
@@ -233,6 +240,7 @@ namespace GeneXus.XML.Schema { internal static partial class NamespaceMarker { }
 namespace GeneXus.XML.Workbook { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XMLObjects { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XMLSerializable { internal static partial class NamespaceMarker { } }
+namespace GeneXus.XMLSerialization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XMLSerialize { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XMLSerializer { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XMLWize { internal static partial class NamespaceMarker { } }

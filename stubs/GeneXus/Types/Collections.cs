@@ -25,6 +25,7 @@ namespace GeneXus.Utils
 		int IndexOf(object value);
 		decimal GetNumeric(int index);
 		string GetString(int index);
+		void Sort(string order);
 		DateTime GetDatetime(int index);
 		string ToJSonString(bool includeState);
 		bool FromJSonString(string s);

@@ -356,6 +356,13 @@ namespace GeneXus.Data.NTier.ADO
 	/// <summary>An INSERT, UPDATE or DELETE, run in the connection's transaction; an UPDATE or DELETE that meets no row gives status 101.</summary>
 	public partial class UpdateCursor : Cursor
 	{
+		/// <summary>
+		/// Set where the statement is to take no lock of its own (its rows are held by an earlier
+		/// cursor). Nothing to do here: the statement is sent with no lock hint, and PostgreSQL locks
+		/// only the rows it changes.
+		/// </summary>
+		public bool SkipLock { get; set; }
+
 		public UpdateCursor(CursorDef def) : base(def)
 		{
 		}

@@ -1,0 +1,65 @@
+using System.Net;
+using Xunit;
+using static GeneXus.Programs.Tests.WebProgramSite;
+
+namespace GeneXus.Programs.Tests
+{
+	/// <summary>
+	/// The partner page (pelnora126) of a DorraVia installation (galrorio's ParTipoDorraVia 2), opened by a
+	/// logged administrator with partner 1 and mode "UPD": partner 1 has commercial model 5, model 6 is
+	/// left to add, partner 2 holds another tax number.
+	/// </summary>
+	public class Parts342WebTests : IClassFixture<WebProgramSite>
+	{
+		readonly WebProgramSite site;
+
+		public Parts342WebTests(WebProgramSite site)
+		{
+			this.site = site;
+			site.Db.Execute("DELETE FROM tnuc035modelos");
+			site.Db.Execute("DELETE FROM tnuc036");
+			site.Db.Execute("DELETE FROM tnuc035");
+			site.Db.Row("tnuc035", "socsequencial,socclavesocio,socruc,socrazaosocial,socativo,socclienteidbmscore,soccontafaturamentoidbmscore", 1m, "SOC1", "211111110019", "Socio Uno", "A", 0m, 0m);
+			site.Db.Row("tnuc035", "socsequencial,socclavesocio,socruc,socrazaosocial,socativo,socclienteidbmscore,soccontafaturamentoidbmscore", 2m, "SOC2", "212222220018", "Socio Dos", "A", 0m, 0m);
+			site.Db.Row("tnuc036", "modcomsequencial,modcomnome,modcomsigla,modcomativo", 5m, "Tarifa", "TAR", "A");
+			site.Db.Row("tnuc036", "modcomsequencial,modcomnome,modcomsigla,modcomativo", 6m, "Licencia", "LIC", "A");
+			site.Db.Row("tnuc035modelos", "socsequencial,modcomsequencial,socmodcomorigem", 1m, 5m, (short)1);
+			if (site.Db.Read("SELECT parcodigo, partipodorravia FROM galrorio").Count == 0)
+				site.Db.Row("galrorio", "parcodigo,partipodorravia", 1, (short)2);
+		}
+
+		/// <summary>The fields the form posts: the partner's, then the models' grid with its row.</summary>
+		static string[] Form(string page, string ruc, string name) => new[] {
+			"vSOCRUC", ruc, "vSOCRAZAOSOCIAL", name, "vSOCCLAVESOCIO", "SOC1", "vSOCEMAIL", "", "vSOCATIVO", "A", "vCHAVEWL", "",
+			"nRC_GXsfl_64", Hidden(page, "nRC_GXsfl_64"), "vMODCOMSEQUENCIAL_0001", "5", "vMODCOMNOME_0001", "Tarifa",
+			"vMODELOCOMERCIALORIGEM_0001", "1", "hsh_64_0001", Hidden(page, "hsh_64_0001") };
+
+		[Fact]
+		public void ThePartnerIsShownWithItsModelsAndSaved()
+		{
+			Browser browser = site.LoggedUser(481, "socios@example.com", "Socios");
+			string page = browser.Get(Link("pelnora126.aspx", "1,UPD"));
+			Assert.Equal(200, browser.Status);
+			string shown = WebUtility.HtmlDecode(page);
+			Assert.Contains("<title>Datos del socio</title>", shown);
+			Assert.Contains("name=\"vSOCRAZAOSOCIAL\" value=\"Socio Uno\"", shown);
+			Assert.Contains("name=\"vMODCOMNOME_0001\" value=\"Tarifa\"", shown);
+			Assert.Contains("<option value=\"6\">Licencia</option>", shown);
+			Assert.DoesNotContain("<option value=\"5\">Tarifa</option>", shown);
+
+			browser.Submit(page, "EENTER.", Form(page, "211111110019", "Socio Uno SA"));
+			Assert.Equal(new[] { "Socio Uno SA|A" }, site.Db.Read("SELECT socrazaosocial, socativo FROM tnuc035 WHERE socsequencial = 1"));
+			Assert.Equal(new[] { "5|1" }, site.Db.Read("SELECT modcomsequencial, socmodcomorigem FROM tnuc035modelos WHERE socsequencial = 1"));
+		}
+
+		[Fact]
+		public void SavingWantsTheTaxNumberAndRefusesAnotherPartnersOne()
+		{
+			Browser browser = site.LoggedUser(482, "socios2@example.com", "Socios Dos");
+			string page = browser.Get(Link("pelnora126.aspx", "1,UPD"));
+			Assert.Contains("El campo RUT del socio es obligatorio!", WebUtility.HtmlDecode(browser.Submit(page, "EENTER.", Form(page, "", "Socio Uno"))));
+			Assert.Contains("¡Ya existe un socio con este mismo número de documento! Utilice otro.", WebUtility.HtmlDecode(browser.Submit(page, "EENTER.", Form(page, "212222220018", "Socio Uno"))));
+			Assert.Equal(new[] { "Socio Uno|211111110019" }, site.Db.Read("SELECT socrazaosocial, socruc FROM tnuc035 WHERE socsequencial = 1"));
+		}
+	}
+}

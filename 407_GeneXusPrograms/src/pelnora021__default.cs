@@ -1,3 +1,4 @@
+using System;
 using GeneXus.Data;
 using GeneXus.Utils;
 

@@ -40,6 +40,7 @@ namespace GeneXus.Data.GXCursor { internal static partial class NamespaceMarker 
 namespace GeneXus.Data.GxCache { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.GxEncryption { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Helpers { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.Misc { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.Design { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.Expressions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.Filters { internal static partial class NamespaceMarker { } }
@@ -77,6 +78,7 @@ namespace GeneXus.Filters { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Expressions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Forms { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Genexus_commonDLLCommon { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Geolocation { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Graph { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Graphics { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Gx { internal static partial class NamespaceMarker { } }
@@ -170,6 +172,7 @@ namespace GeneXus.Secure { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Security { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Seguridad { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Serialization { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Server.Client { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Service { internal static partial class NamespaceMarker { } }
 namespace GeneXus.ServiceModel { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Services { internal static partial class NamespaceMarker { } }

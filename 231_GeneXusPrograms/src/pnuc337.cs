@@ -12,6 +12,7 @@ using System.Web;
 using GeneXus.Http.Server;
 using GeneXus.Application;
 using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 namespace GeneXus.Programs

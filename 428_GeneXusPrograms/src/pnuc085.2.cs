@@ -4,6 +4,7 @@ using GeneXus.Utils ;
 using GeneXus.Resources ;
 using GeneXus.Procedure ;
 using GeneXus.Data ;
+using GeneXus.Data.ADO ;
 using GeneXus.Data.NTier ;
 using GeneXus.Data.NTier.ADO ;
 using GeneXus.Strings ;

@@ -180,6 +180,7 @@ namespace GeneXus.Services.WFInbox { internal static partial class NamespaceMark
 namespace GeneXus.Servlet { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Servers { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sign { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Strings { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sessions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Setup { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sql { internal static partial class NamespaceMarker { } }

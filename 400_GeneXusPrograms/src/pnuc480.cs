@@ -1,5 +1,7 @@
 using System;
 using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

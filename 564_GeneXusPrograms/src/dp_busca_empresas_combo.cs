@@ -16,7 +16,7 @@ namespace GeneXus.Programs {
    /// Returns one page of the companies and branches of one partner (every partner's with a blank
    /// key) whose branch is not closed, filtered by name, tax number or company code; pnuc480 asks for
    /// it after its count, dp_busca_empresas_combo_count. Written from that caller and the user's
-   /// sibling dp_busca_empresas_combo (324), over the count's tables.
+   /// sibling dp_busca_empresas_combo_user (324), over the count's tables.
    /// </summary>
    public class dp_busca_empresas_combo : GXProcedure
    {

@@ -11,7 +11,7 @@ namespace GeneXus.Programs
 	/// not closed (status 3), filtered by name, tax number or company code according to the flags; the
 	/// count that pnuc480 takes before it asks dp_busca_empresas_combo for a page. Written from its
 	/// caller and its cursors (400_GeneXusPrograms/src/dp_busca_empresas_combo_count__default.cs), after
-	/// the user's sibling dp_busca_empresas_combo_count.
+	/// the user's sibling dp_busca_empresas_combo_user_count.
 	/// </summary>
 	public class dp_busca_empresas_combo_count : GXProcedure
 	{

@@ -1,6 +1,4 @@
 using System;
-using GeneXus.Application;
-using GeneXus.Procedure;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;

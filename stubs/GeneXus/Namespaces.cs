@@ -42,6 +42,7 @@ namespace GeneXus.Data.GXCursor { internal static partial class NamespaceMarker 
 namespace GeneXus.Data.GxCache { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.GxEncryption { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Helpers { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.Misc { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.Design { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.Expressions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.Filters { internal static partial class NamespaceMarker { } }
@@ -81,6 +82,7 @@ namespace GeneXus.Filters { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Expressions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Forms { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Genexus_commonDLLCommon { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Geolocation { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Graph { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Graphics { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Gx { internal static partial class NamespaceMarker { } }
@@ -177,6 +179,7 @@ namespace GeneXus.Security { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Seguridad { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Senders { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Serialization { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Server.Client { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Service { internal static partial class NamespaceMarker { } }
 namespace GeneXus.ServiceModel { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Services { internal static partial class NamespaceMarker { } }
@@ -188,6 +191,7 @@ namespace GeneXus.HTTP { internal static partial class NamespaceMarker { } }
 namespace GeneXus.HTTP.Client { internal static partial class NamespaceMarker { } }
 namespace GeneXus.HTTP.Server { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sign { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Strings { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sessions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Setup { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Sql { internal static partial class NamespaceMarker { } }

@@ -1,9 +1,3 @@
-extern alias NetSDT;
-extern alias NetEXT;
-extern alias NetUTL;
-extern alias NetBC;
-extern alias NetWWP;
-extern alias SystemWebApplication;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
@@ -34,12 +28,7 @@ using System.Threading;
 using System.Web.UI;
 using System.Xml.Serialization;
 using GeneXus.XML.Serialization;
-using NetSDT::GeneXus.Programs;
-using NetEXT::GeneXus.Programs;
-using NetUTL::GeneXus.Programs;
-using NetBC::GeneXus.Programs;
-using NetWWP::GeneXus.Programs;
-using SystemWebApplication::System.Web;
+using System.Web;
 namespace GeneXus.Programs
 {
 	public class pcfe103 : GXProcedure

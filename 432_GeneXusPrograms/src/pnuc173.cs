@@ -106,7 +106,7 @@ namespace GeneXus.Programs {
 			}
 			AV18SDTDIG003Saida = new SdtSDTDIG003Saida(context);
 			// The result of the insert reaches the caller through aP5_SDTDIG003Saida.
-			new GeneXus.Programs.pdig003(context ).execute( ref  AV13SDTDIG003Entrada, out  AV18SDTDIG003Saida) ;
+			new GeneXus.Programs.pdig003(context ).execute(  AV13SDTDIG003Entrada, out  AV18SDTDIG003Saida) ;
 			cleanup();
 		}
 

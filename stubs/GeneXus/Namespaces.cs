@@ -45,6 +45,7 @@ namespace GeneXus.Data.NTier.Expressions { internal static partial class Namespa
 namespace GeneXus.Data.NTier.Filters { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SqlDataStoreHelpers { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.PatternMatching { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.PostgreSql { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.QueryConstraints { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.SQL { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.SqlClient { internal static partial class NamespaceMarker { } }
@@ -205,6 +206,7 @@ namespace GeneXus.WebControls.ComponentPreview { internal static partial class N
 namespace GeneXus.WebControls.Grid { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecialTypes { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.ThemeHandling { internal static partial class NamespaceMarker { } }
+namespace GeneXus.WebPanels { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebParts { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebRemote { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebServer { internal static partial class NamespaceMarker { } }
@@ -230,6 +232,7 @@ namespace GeneXus.WrapperComm { internal static partial class NamespaceMarker { 
 namespace GeneXus.WrapperWrite { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XBase { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XML.Schema { internal static partial class NamespaceMarker { } }
+namespace GeneXus.XML.Serialization { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XML.Workbook { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XMLObjects { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XMLSerializable { internal static partial class NamespaceMarker { } }

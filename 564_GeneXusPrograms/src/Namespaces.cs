@@ -20,6 +20,7 @@ namespace GeneXus.Programs.newgen { internal static partial class NamespaceMarke
 namespace GeneXus.Programs.nivelpermisoxusuario { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.nuc { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.pcp { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Programs.pfe { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.pff { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.pnuc { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Programs.procesoenp { internal static partial class NamespaceMarker { } }

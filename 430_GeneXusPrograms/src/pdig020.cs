@@ -9,6 +9,7 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
@@ -368,9 +369,8 @@ namespace GeneXus.Programs
 				GXt_char1 = AV15Retorno;
 				new pnuc037(context ).execute( AV13ErrorDsc, 3, "", out  GXt_char1) ;
 				AV15Retorno = GXt_char1;
-				// Errors here are logged through pcfe006 rather than plog001, using codes 101 and
-				// 901 as in pdig020.
-				new pcfe006(context ).execute(  AV12EmpCodigo,  AV11CFETipo,  AV8CFENumero,  AV9CFESerie,  0,  0,  12,  101,  AV13ErrorDsc,  AV20Pgmname,  1) ;
+				// Errors here are logged through plog001, using codes 101 and 901 as in pdig020.
+				new plog001(context ).execute(  AV12EmpCodigo,  "",  AV11CFETipo,  AV8CFENumero,  AV9CFESerie,  0,  0,  12,  101,  AV13ErrorDsc,  AV20Pgmname,  1) ;
 			}
 			this.cleanup();
 		}
@@ -395,7 +395,7 @@ namespace GeneXus.Programs
 				GXt_char1 = AV15Retorno;
 				new pnuc037(context ).execute( AV13ErrorDsc, 3, "", out  GXt_char1) ;
 				AV15Retorno = GXt_char1;
-				new pcfe006(context ).execute(  AV12EmpCodigo,  AV11CFETipo,  AV8CFENumero,  AV9CFESerie,  0,  0,  12,  901,  AV13ErrorDsc,  AV20Pgmname,  1) ;
+				new plog001(context ).execute(  AV12EmpCodigo,  "",  AV11CFETipo,  AV8CFENumero,  AV9CFESerie,  0,  0,  12,  901,  AV13ErrorDsc,  AV20Pgmname,  1) ;
 			}
 		}
 

@@ -100,7 +100,7 @@ namespace GeneXus.Programs {
 				GXt_char1 = AV15Retorno;
 				new pnuc037(context ).execute(  AV13ErrorDsc,  3, "", out  GXt_char1) ;
 				AV15Retorno = GXt_char1;
-				new pcfe006(context ).execute(  AV12EmpCodigo,  AV11CFETipo,  AV9CFENumero,  AV10CFESerie,  0,  0,  12,  101,  AV13ErrorDsc,  AV26Pgmname,  1) ;
+				new plog001(context ).execute(  AV12EmpCodigo,  "",  AV11CFETipo,  AV9CFENumero,  AV10CFESerie,  0,  0,  12,  101,  AV13ErrorDsc,  AV26Pgmname,  1) ;
 			}
 			cleanup();
 		}
@@ -180,7 +180,7 @@ namespace GeneXus.Programs {
 				GXt_char1 = AV15Retorno;
 				new pnuc037(context ).execute(  AV13ErrorDsc,  3, "", out  GXt_char1) ;
 				AV15Retorno = GXt_char1;
-				new pcfe006(context ).execute(  AV12EmpCodigo,  AV11CFETipo,  AV9CFENumero,  AV10CFESerie,  0,  0,  12,  901,  AV13ErrorDsc,  AV26Pgmname,  1) ;
+				new plog001(context ).execute(  AV12EmpCodigo,  "",  AV11CFETipo,  AV9CFENumero,  AV10CFESerie,  0,  0,  12,  901,  AV13ErrorDsc,  AV26Pgmname,  1) ;
 			}
 		}
 

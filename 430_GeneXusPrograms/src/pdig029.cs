@@ -103,7 +103,7 @@ namespace GeneXus.Programs {
 				GXt_char1 = AV15Retorno;
 				new pnuc037(context ).execute(  AV13ErrorDsc,  3, "", out  GXt_char1) ;
 				AV15Retorno = GXt_char1;
-				new pcfe006(context ).execute(  AV12EmpCodigo,  AV11CFETipo,  AV8CFENumero,  AV9CFESerie,  0,  0,  12,  101,  AV13ErrorDsc,  AV24Pgmname,  1) ;
+				new plog001(context ).execute(  AV12EmpCodigo,  "",  AV11CFETipo,  AV8CFENumero,  AV9CFESerie,  0,  0,  12,  101,  AV13ErrorDsc,  AV24Pgmname,  1) ;
 			}
 			cleanup();
 		}
@@ -129,7 +129,7 @@ namespace GeneXus.Programs {
 				GXt_char1 = AV13ErrorDsc;
 				new pcfe025(context ).execute(  901,  0, out  GXt_char1) ;
 				AV13ErrorDsc = GXt_char1;
-				new pcfe006(context ).execute(  AV12EmpCodigo,  AV11CFETipo,  AV8CFENumero,  AV9CFESerie,  0,  0,  12,  901,  AV13ErrorDsc,  AV24Pgmname,  1) ;
+				new plog001(context ).execute(  AV12EmpCodigo,  "",  AV11CFETipo,  AV8CFENumero,  AV9CFESerie,  0,  0,  12,  901,  AV13ErrorDsc,  AV24Pgmname,  1) ;
 				GXt_char1 = AV15Retorno;
 				new pnuc037(context ).execute(  AV13ErrorDsc,  3, "", out  GXt_char1) ;
 				AV15Retorno = GXt_char1;

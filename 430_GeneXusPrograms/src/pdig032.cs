@@ -7,6 +7,8 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
+using GeneXus.Procedure;
 namespace GeneXus.Programs {
    /// <summary>
    /// Deletes one invoice line, identified by company, type, series, number and line sequence. A
@@ -87,7 +89,7 @@ namespace GeneXus.Programs {
             GXt_char1 = AV15Retorno;
             new pnuc037(context ).execute(  AV13ErrorDsc,  3,  "", out  GXt_char1) ;
             AV15Retorno = GXt_char1;
-            new pcfe006(context ).execute(  AV12EmpCodigo,  AV11CFETipo,  AV8CFENumero,  AV10CFESerie,  0,  0,  12,  101,  AV13ErrorDsc,  AV20Pgmname,  1) ;
+            new plog001(context ).execute(  AV12EmpCodigo,  "",  AV11CFETipo,  AV8CFENumero,  AV10CFESerie,  0,  0,  12,  101,  AV13ErrorDsc,  AV20Pgmname,  1) ;
          }
          // cleanup commits, so a commit happens on both the normal path and the exception path.
          cleanup();
@@ -119,7 +121,7 @@ namespace GeneXus.Programs {
             GXt_char1 = AV15Retorno;
             new pnuc037(context ).execute(  AV13ErrorDsc,  3,  "", out  GXt_char1) ;
             AV15Retorno = GXt_char1;
-            new pcfe006(context ).execute(  AV12EmpCodigo,  AV11CFETipo,  AV8CFENumero,  AV10CFESerie,  0,  0,  12,  901,  AV13ErrorDsc,  AV20Pgmname,  1) ;
+            new plog001(context ).execute(  AV12EmpCodigo,  "",  AV11CFETipo,  AV8CFENumero,  AV10CFESerie,  0,  0,  12,  901,  AV13ErrorDsc,  AV20Pgmname,  1) ;
          }
       }
 

@@ -120,7 +120,7 @@ namespace GeneXus.Programs {
 				GXt_char1 = AV16Retorno;
 				new pnuc037(context ).execute(  AV13ErrorDsc,  3,  "", out  GXt_char1) ;
 				AV16Retorno = GXt_char1;
-				new pcfe006(context ).execute(  AV12EmpCodigo,  AV11CFETipo,  AV8CFENumero,  AV10CFESerie,  0,  0,  12,  101,  AV13ErrorDsc,  AV33Pgmname,  1) ;
+				new plog001(context ).execute(  AV12EmpCodigo,  "",  AV11CFETipo,  AV8CFENumero,  AV10CFESerie,  0,  0,  12,  101,  AV13ErrorDsc,  AV33Pgmname,  1) ;
 			}
 			// cleanup commits again, so writes that completed before an exception are committed
 			// rather than rolled back here.
@@ -364,7 +364,7 @@ namespace GeneXus.Programs {
 				GXt_char1 = AV16Retorno;
 				new pnuc037(context ).execute(  AV13ErrorDsc,  3,  "", out  GXt_char1) ;
 				AV16Retorno = GXt_char1;
-				new pcfe006(context ).execute(  AV12EmpCodigo,  AV11CFETipo,  AV8CFENumero,  AV10CFESerie,  0,  0,  12,  901,  AV13ErrorDsc,  AV33Pgmname,  1) ;
+				new plog001(context ).execute(  AV12EmpCodigo,  "",  AV11CFETipo,  AV8CFENumero,  AV10CFESerie,  0,  0,  12,  901,  AV13ErrorDsc,  AV33Pgmname,  1) ;
 			}
 		}
 

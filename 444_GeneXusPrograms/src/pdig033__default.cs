@@ -1,6 +1,8 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	/// <summary>

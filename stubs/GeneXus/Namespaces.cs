@@ -218,6 +218,7 @@ namespace GeneXus.WebSocket { internal static partial class NamespaceMarker { } 
 namespace GeneXus.WebSockets { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebWrapper { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webhook { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Webpanels { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webservice { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Webservices { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Websocket.Connections { internal static partial class NamespaceMarker { } }

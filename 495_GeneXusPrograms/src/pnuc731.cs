@@ -5,7 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GxTable = GeneXus.Data.NTier.GxTable;
+using GeneXus.Procedure;
 namespace GeneXus.Programs
 {
 	public partial class pnuc731 : GXProcedure

@@ -10,6 +10,8 @@ using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Resources;
+using GeneXus.Procedure;
+using GeneXus.Data.NTier;
 using GeneXus.Programs.blacklistemails;
 using GeneXus.Programs;
 

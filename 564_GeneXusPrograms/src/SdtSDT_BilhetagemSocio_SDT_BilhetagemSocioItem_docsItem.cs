@@ -62,7 +62,7 @@ namespace GeneXus.Programs
 
       [SoapElement(ElementName="CFETipo" )]
       [XmlElement(ElementName="CFETipo"  )]
-      public decimal gxTpr_Cfetipo
+      public short gxTpr_Cfetipo
       {
          get {
             return gxTv_SdtSDT_BilhetagemSocio_SDT_BilhetagemSocioItem_docsItem_Cfetipo ;
@@ -87,7 +87,7 @@ namespace GeneXus.Programs
       #region Declaration
       private static Hashtable mapper;
       protected decimal gxTv_SdtSDT_BilhetagemSocio_SDT_BilhetagemSocioItem_docsItem_Cfeqtd ;
-      protected decimal gxTv_SdtSDT_BilhetagemSocio_SDT_BilhetagemSocioItem_docsItem_Cfetipo ;
+      protected short gxTv_SdtSDT_BilhetagemSocio_SDT_BilhetagemSocioItem_docsItem_Cfetipo ;
       #endregion
    }
 }

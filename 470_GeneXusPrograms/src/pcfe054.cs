@@ -13,12 +13,6 @@ using System.Xml.Serialization;
 using GeneXus.Mail;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-	public class pcfe054_wrapper : GeneXus.Windows.GXJWin
-	{
-		public pcfe054_wrapper( int hnd ,com.genexus.ModelContext jContext ) : base( hnd ,jContext )
-		{
-		}
-	}
 
    public class pcfe054 : GeneXus.Windows.GXWinProcedure
    {

@@ -21,12 +21,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-	public class dp_pnuc081_tarefas_wrapper : GXJWin
-	{
-		public dp_pnuc081_tarefas_wrapper( int hnd, ModelContext jContext ) : base(hnd, jContext)
-		{
-		}
-	}
 	/// <summary>
 	/// Returns the queued tasks of one company code with the given status and task type as a list
 	/// of SDT_PNUC081_FilasItem. QtdRegistros reaches the cursor as GXPagingTo2.

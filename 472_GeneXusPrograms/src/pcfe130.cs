@@ -9,10 +9,6 @@ using GeneXus.Utils;
 using GeneXus.Windows;
 using System;
 namespace GeneXus.Programs {
-	public class pcfe130_wrapper : GXJWin {
-		public pcfe130_wrapper( int hnd ,  ModelContext jContext ) : base(hnd, jContext) {
-		}
-	}
 
 	/// <summary>
 	/// Processes one company's signed reports from the first day of the month six months back. It

@@ -237,7 +237,7 @@ namespace GeneXus.Programs {
 			AV15emptyDate = DateTime.MinValue;
 			AV43emptyCFESerie = "";
 			AV31XMLRetorno = "";
-			AV26SDTCFEErroRetornoCollection = new GxObjectCollection( context, "SDTCFEErroRetorno", "KB_DorraViaUY", "SdtSDTCFEErroRetorno", "GeneXus.Programs");
+			AV26SDTCFEErroRetornoCollection = new GXBaseCollection<SdtSDTCFEErroRetorno>( context, "SDTCFEErroRetorno", "");
 			AV17ErrorDsc = "";
 			AV8auxErrorDsc = "";
 			AV48Pgmname = "";
@@ -267,7 +267,7 @@ namespace GeneXus.Programs {
 		private string AV8auxErrorDsc ;
 		private SdtSDTACKConsultaCFERecibidos aP3_SDTACKConsultaCFERecebidos ;
 		[ObjectCollection(ItemType=typeof( SdtSDTCFEErroRetorno ))]
-		private IGxCollection AV26SDTCFEErroRetornoCollection ;
+		private GXBaseCollection<SdtSDTCFEErroRetorno> AV26SDTCFEErroRetornoCollection ;
 		private SdtSDTACKConsultaCFERecibidos AV24SDTACKConsultaCFERecebidos ;
 	}
 

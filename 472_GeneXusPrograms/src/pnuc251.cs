@@ -30,12 +30,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 
 namespace GeneXus.Programs {
-	public class pnuc251_wrapper : GXJWin {
-		public pnuc251_wrapper( int hnd ,
-								com.genexus.ModelContext jContext ) : base( hnd , jContext )
-		{
-		}
-	}
 	/// <summary>
 	/// Polls the partner service for a status change. When a change is found, it reads the new
 	/// tax-authority status and switches the matching records and tasks on or off.

@@ -25,6 +25,16 @@ namespace GeneXus.Procedure
 		/// <summary>The last database error of the run (procedures that declare no field of their own use this one).</summary>
 		protected short Gx_err { get => context.Gx_err; set => context.Gx_err = value; }
 
+		public GXProcedure()
+		{
+		}
+
+		/// <summary>A procedure that runs inside its caller, on the caller's context (some generated constructors hand it to the base).</summary>
+		public GXProcedure(IGxContext context)
+		{
+			this.context = context;
+		}
+
 		public virtual void initialize()
 		{
 		}

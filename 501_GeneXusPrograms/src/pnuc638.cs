@@ -379,66 +379,6 @@ namespace GeneXus.Programs {
 		private int GXt_int2 ;
 			}
 
-	public class pnuc638__dashboards : DataStoreHelperBase, IDataStoreHelper
-	{
-		public ICursor[] getCursors( )
-		{
-			cursorDefinitions();
-			return new Cursor[] {
-				};
-		}
-
-		private void cursorDefinitions( )
-		{
-			if ( def == null )
-			   def = new CursorDef[] {
-				};
-		}
-
-		public void getResults( int cursor ,
-                               IFieldGetter rslt ,
-                               Object[] buf )
-		{
-		}
-
-		public override String getDataStoreName( )
-		{
-			return "DASHBOARDS";
-		}
-
-		private static CursorDef[] def;
-	}
-
-	public class pnuc638__logs : DataStoreHelperBase, IDataStoreHelper
-	{
-		public ICursor[] getCursors( )
-		{
-			cursorDefinitions();
-			return new Cursor[] {
-				};
-		}
-
-		private void cursorDefinitions( )
-		{
-			if ( def == null )
-			   def = new CursorDef[] {
-				};
-		}
-
-		public void getResults( int cursor ,
-                               IFieldGetter rslt ,
-                               Object[] buf )
-		{
-		}
-
-		public override String getDataStoreName( )
-		{
-			return "LOGS";
-		}
-
-		private static CursorDef[] def;
-	}
-
 	public class pnuc638__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )

@@ -248,7 +248,7 @@ namespace GeneXus.Programs {
 			AV18XMLEnvio = "";
 			AV13emptyDate = DateTime.MinValue;
 			AV14XMLRetorno = "";
-			AV15SDTCFEErroRetornoCollection = new GxObjectCollection( context, "SDTCFEErroRetorno", "KB_DorraViaUY", "SdtSDTCFEErroRetorno", "GeneXus.Programs");
+			AV15SDTCFEErroRetornoCollection = new GXBaseCollection<SdtSDTCFEErroRetorno>( context, "SDTCFEErroRetorno", "");
 			AV17ErrorDsc = "";
 			AV21auxErrorDsc = "";
 			AV48Pgmname = "";
@@ -278,7 +278,7 @@ namespace GeneXus.Programs {
 		private string AV21auxErrorDsc ;
 		private SdtSDTACKConsultaCFERecibidos aP8_SDTACKConsultaCFERecebidos ;
 		[ObjectCollection(ItemType=typeof( SdtSDTCFEErroRetorno ))]
-		private IGxCollection AV15SDTCFEErroRetornoCollection ;
+		private GXBaseCollection<SdtSDTCFEErroRetorno> AV15SDTCFEErroRetornoCollection ;
 		private SdtSDTACKConsultaCFERecibidos AV30SDTACKConsultaCFERecebidos ;
 	}
 

@@ -290,13 +290,17 @@ namespace GeneXus.Utils
 		{
 		}
 
+		/// <summary>The item class is looked for first in the program that makes the collection (a test may load both programs).</summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public GxObjectCollection(IGxContext context, string type, string ns, string className, string assembly) : base(context, type, ns)
 		{
-			itemType = CollectionUtils.FindType(string.IsNullOrEmpty(assembly) ? className : assembly + "." + className, assembly);
+			itemType = CollectionUtils.FindType(string.IsNullOrEmpty(assembly) ? className : assembly + "." + className, assembly, Assembly.GetCallingAssembly());
 		}
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public GxObjectCollection(IGxContext context, string type, string ns, string className) : this(context, type, ns, className, "")
 		{
+			itemType = CollectionUtils.FindType(className, "", Assembly.GetCallingAssembly());
 		}
 
 		protected override void CopyNames(GXBaseList<GxUserType> from)
@@ -376,19 +380,20 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>The program's type of that full name (or plain class name), in whatever assembly holds it.</summary>
-		internal static Type FindType(string fullName, string assembly)
+		internal static Type FindType(string fullName, string assembly, Assembly caller = null)
 		{
-			Type t = Type.GetType(fullName + (string.IsNullOrEmpty(assembly) ? "" : ", " + assembly), false);
+			Type t = caller?.GetType(fullName, false) ?? Type.GetType(fullName + (string.IsNullOrEmpty(assembly) ? "" : ", " + assembly), false);
 			if (t != null)
 				return t;
-			foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+			IEnumerable<Assembly> assemblies = new[] { caller }.Where(x => x != null).Concat(AppDomain.CurrentDomain.GetAssemblies());
+			foreach (Assembly a in assemblies)
 			{
 				t = a.GetType(fullName, false);
 				if (t != null)
 					return t;
 			}
 			string name = fullName.Substring(fullName.LastIndexOf('.') + 1);
-			foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+			foreach (Assembly a in assemblies)
 			{
 				Type[] types;
 				try { types = a.GetTypes(); }

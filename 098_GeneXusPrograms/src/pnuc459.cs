@@ -1,6 +1,8 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
+using GeneXus.Data;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 

@@ -6,6 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Threading;
+using GeneXus.Programs.funcionalidades;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Procedure that writes the issued-documents spreadsheet and returns the file name, an error

@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Data;

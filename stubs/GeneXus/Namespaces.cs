@@ -52,6 +52,7 @@ namespace GeneXus.Data.NTier.SqlServer { internal static partial class Namespace
 namespace GeneXus.Data.PatternMatching { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.PostgreSql { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.QueryConstraints { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.RootInterface.ADO { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.SQL { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.SqlClient { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.SqlClient.Types { internal static partial class NamespaceMarker { } }

@@ -145,7 +145,7 @@ namespace GeneXus.Programs {
                   {
                      // Web synchronisation receives the raw XML, so the acceptance structure
                      // parsed by pcfe051 is not used on this branch.
-                     new pnuc118(context, remoteHandle, jContext ).execute(  AV23EmpRuc,  3,  AV8XMLEnvio) ;
+                     new pnuc118(context ).execute(  AV23EmpRuc,  3,  AV8XMLEnvio) ;
                   }
                   else
                   {
@@ -261,10 +261,4 @@ namespace GeneXus.Programs {
 
    }
 
-   public class pnuc029_wrapper: GeneXus.Windows.GXJWin {
-      public pnuc029_wrapper( int hnd ,  com.genexus.ModelContext jContext )
-         :base(hnd, jContext)
-      {
-      }
-   }
 }

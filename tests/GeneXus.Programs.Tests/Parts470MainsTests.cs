@@ -31,5 +31,31 @@ namespace GeneXus.Programs.Tests
 					db.Read("SELECT concat_ws('|', tcoano, tcomes, tcoruc, tcocoddgisucursal, tcoorigem, tcotipo), tcocantidad FROM tnuc029 ORDER BY tcoorigem"));
 			}
 		}
+
+		/// <summary>
+		/// aaddcfesfilasdgi: counts (its last argument) the receipts of the status that its function picks
+		/// (3: status 1, to re-send) signed from its first day to now, of every company (0), and of those
+		/// only the ones whose company's task is active.
+		/// </summary>
+		[Fact]
+		public void AaddCfesFilasDgiCountsTheReceiptsToResendOfActiveCompanies()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				db.Row("galrorio", "parcodigo", 1);
+				db.Row("tnuc007", "empcodigo,empruc,empsucstatus", 1, "211111110018", 1);
+				db.Row("tnuc007", "empcodigo,empruc,empsucstatus", 2, "212222220017", 1);
+				db.Row("tnuc007ruttareasagendadas", "empruc,emptartipo,emptarstatus", "211111110018", 11, "A");
+				db.Row("tnuc007ruttareasagendadas", "empruc,emptartipo,emptarstatus", "212222220017", 11, "I");
+				DateTime signed = DateTime.Now.AddMinutes(-5);
+				foreach (object[] r in new[] { new object[] { 1, 1, 1, signed }, new object[] { 1, 2, 2, signed }, new object[] { 1, 3, 1, signed.AddDays(-10) }, new object[] { 2, 4, 1, signed } })
+					db.Row("tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfedatassinatura,cfedathorassinatura", r[0], 101, "A", r[1], r[2], ((DateTime)r[3]).Date, r[3]);
+				string output = Run(db, "aaddcfesfilasdgi", "0", "3", "1", "0", "true");
+				Assert.StartsWith("0|", output);
+				Assert.Matches(@"&SDTListaCFEs: +2\b", output);
+				Assert.Matches(@"count: +1\b", output);
+			}
+		}
 	}
 }

@@ -47,5 +47,20 @@ namespace GeneXus.Programs.Tests
 			(status, answer) = site.Send("POST", "rest/wse_consultanotificaciones", Notificaciones(3101, "2026-01-01T00:00:00", "2026-03-31T00:00:00"));
 			Assert.Equal(218, (int)JObject.Parse(answer)["ConsultaNotificacionesRetorno"]["Encabezado"]["MsgCod"]);
 		}
+
+		/// <summary>
+		/// The received receipts' download (REST /rest/wse_descargarecibidos): a request with no filter at all is
+		/// refused with the service's error 186 and its text before any search.
+		/// </summary>
+		[Fact]
+		public void DescargaRecibidosRefusesARequestWithoutFilters()
+		{
+			(int status, string answer) = site.Send("POST", "rest/wse_descargarecibidos",
+				"{\"DescargaCFERecibidos\":{\"Encabezado\":{\"EmpCodigo\":\"3101\"},\"Filtros\":{}}}");
+			Assert.Equal(200, status);
+			JToken header = JObject.Parse(answer)["DescargaCFERecibidosRetorno"]["Encabezado"];
+			Assert.True(186 == (int)header["MsgCod"], answer);
+			Assert.False(string.IsNullOrWhiteSpace((string)header["MsgDsc"]), answer);
+		}
 	}
 }

@@ -292,15 +292,18 @@ namespace GeneXus.Utils
 
 		/// <summary>The item class is looked for first in the program that makes the collection (a test may load both programs).</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public GxObjectCollection(IGxContext context, string type, string ns, string className, string assembly) : base(context, type, ns)
+		public GxObjectCollection(IGxContext context, string type, string ns, string className, string assembly) : this(context, type, ns, className, assembly, Assembly.GetCallingAssembly())
 		{
-			itemType = CollectionUtils.FindType(string.IsNullOrEmpty(assembly) ? className : assembly + "." + className, assembly, Assembly.GetCallingAssembly());
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public GxObjectCollection(IGxContext context, string type, string ns, string className) : this(context, type, ns, className, "")
+		public GxObjectCollection(IGxContext context, string type, string ns, string className) : this(context, type, ns, className, "", Assembly.GetCallingAssembly())
 		{
-			itemType = CollectionUtils.FindType(className, "", Assembly.GetCallingAssembly());
+		}
+
+		GxObjectCollection(IGxContext context, string type, string ns, string className, string assembly, Assembly caller) : base(context, type, ns)
+		{
+			itemType = CollectionUtils.FindType(string.IsNullOrEmpty(assembly) ? className : assembly + "." + className, assembly, caller);
 		}
 
 		protected override void CopyNames(GXBaseList<GxUserType> from)

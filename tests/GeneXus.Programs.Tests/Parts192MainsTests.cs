@@ -1,3 +1,4 @@
+using System.IO;
 using Xunit;
 
 namespace GeneXus.Programs.Tests
@@ -30,6 +31,29 @@ namespace GeneXus.Programs.Tests
 				Assert.StartsWith("0|", MainsTests.Run(db, "cargacfetotmntgrid", "1"));
 				Assert.Equal(new[] { "1|100.50", "2|15.25", "3|" },
 					db.Read("SELECT cfenumero, cfetotmntgrid FROM tcfe001 ORDER BY 1"));
+			}
+		}
+
+		/// <summary>
+		/// apwiz023: asked to create the database on SQL Server, the step creates it through SQL Server's
+		/// own client (Migrate.Database); where that can't be done (no SQL Server here) it stops there and
+		/// neither points the program at it nor runs CreateDataBase.sql (pwiz008).
+		/// </summary>
+		[Fact]
+		public void ApWiz023RunsNoScriptWhereTheDatabaseIsNotCreated()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				string folder = MainsTests.Folder(db, "apwiz023");
+				File.WriteAllText(Path.Combine(folder, "CreateDataBase.sql"), "CREATE TABLE tprobe (x int)\n");
+				using (var p = MainsTests.Start(folder, "apwiz023", "true", "sqlserver", "127.0.0.1", db.Name + "_new", "gxprograms", "gxprograms"))
+				{
+					p.WaitForExit();
+					Assert.Equal(0, p.ExitCode);
+				}
+				Directory.Delete(folder, true);
+				Assert.Empty(db.Read("SELECT table_name, 0 FROM information_schema.tables WHERE table_name = 'tprobe'"));
 			}
 		}
 	}

@@ -1,6 +1,8 @@
 using GeneXus.Utils;
 using System;
 using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Data.ADO;

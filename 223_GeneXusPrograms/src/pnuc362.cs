@@ -155,7 +155,7 @@ namespace GeneXus.Programs
 			A989PrfUsrConteudo = "";
 			AV12UsrTipo = "";
 			AV10PrfUsrConteudo = "";
-			AV11VariaveisGlobais_Empresas = new SdtVariaveiGlobais_Empresas(context);
+			AV11VariaveisGlobais_Empresas = new SdtVariaveisGlobais_EmpresasItem(context);
 			P00WU3_A988PrfUsrPreferencia = new short[1] ;
 			P00WU3_A491UsrCodigo = new long[1] ;
 			P00WU3_A987PrfUsrEmpCodigo = new long[1] ;
@@ -197,6 +197,6 @@ namespace GeneXus.Programs
 		private short[] P00WU3_A988PrfUsrPreferencia ;
 		private long[] P00WU3_A491UsrCodigo ;
 		private long[] P00WU3_A987PrfUsrEmpCodigo ;
-		private SdtVariaveiGlobais_Empresas AV11VariaveisGlobais_Empresas ;
+		private SdtVariaveisGlobais_EmpresasItem AV11VariaveisGlobais_Empresas ;
 	}
 }

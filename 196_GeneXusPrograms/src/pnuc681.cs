@@ -191,7 +191,7 @@ namespace GeneXus.Programs
             // Looks up a number range for the new note type. Series and number go in empty and
             // zero by ref and must come back filled. An empty series or a zero number means no
             // range is available, which gives error 958.
-            new pcae001(context ).execute(  AV25EmpCodigo,  "",  false,  false,  AV41CFETipoNovo, ref  AV46CAESerie, ref  AV45CAECFENumero,  1,  1,  AV44CAETipoCAEEspecial, out  AV43CAESeq, out  AV42FxaCodigo,  true) ;
+            new pcae001(context ).execute(  AV25EmpCodigo,  "",  false,  false,  AV41CFETipoNovo, ref  AV46CAESerie, ref  AV45CAECFENumero,  1,  1, out  AV43CAESeq, out  AV42FxaCodigo,  true) ;
             if ( String.IsNullOrEmpty(StringUtil.RTrim( AV46CAESerie)) || ( AV45CAECFENumero == 0 ) )
             {
                AV27ErrorCode = 958;

@@ -10,6 +10,7 @@ namespace GeneXus.Programs {
 	using System;
    using System.Drawing.Printing;
    using System.Xml.Serialization;
+   using GeneXus.Data;
    using GeneXus.Data.ADO;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;

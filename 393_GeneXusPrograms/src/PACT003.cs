@@ -187,7 +187,7 @@ namespace GeneXus.Programs {
 						// integration channel (pint007). E-mail is then sent only if the company's
 						// inter-send flag is "S". When it returns false, e-mail is the only
 						// channel.
-						if ( new pint008(context).executeUdp(  AV58EmpRuc,  AV54SDTENTAceptacion_ACKCFE.gxTpr_Entrucemi,  "int_env") )
+						if ( new pint008(context).executeUdp(  AV58EmpRuc,  AV54SDTENTAceptacion_ACKCFE.gxTpr_Entrucemi) )
 						{
 							// Only the first detail of the ACK item is passed as the document key.
 							// Later details in the same item are not sent separately.

@@ -3,6 +3,7 @@ using GeneXus.Procedure;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Web;
+using GeneXus.Http;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using System.Web.Services;

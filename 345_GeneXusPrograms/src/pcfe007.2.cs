@@ -236,7 +236,7 @@ namespace GeneXus.Programs {
 			{
 				// For origin 3 the numbering range is read without updating the next number, and
 				// the emission type is fixed at 1.
-				new GeneXus.Programs.pcae001(context ).execute(  AV81EmpCodigo,  AV24SDTEnvioCFE_CFE.gxTpr_Iddoc.gxTpr_Caeapodo,  false,  true,  AV71CFEtipo, ref  AV70CFESerie, ref  AV69CFENumero,  1,  1, out  AV41CAESeq, out  AV40FxaCodigo,  AV173isValidacion) ;
+				new GeneXus.Programs.pcae001(context ).execute(  AV81EmpCodigo,  AV24SDTEnvioCFE_CFE.gxTpr_Iddoc.gxTpr_Caeapodo,  false,  true,  AV71CFEtipo, ref  AV70CFESerie, ref  AV69CFENumero,  1,  1,  "", out  AV41CAESeq, out  AV40FxaCodigo,  AV173isValidacion) ;
 			}
 			else
 			{
@@ -283,7 +283,7 @@ namespace GeneXus.Programs {
 						AV172isUpdProxNum = true;
 					}
 				}
-				new GeneXus.Programs.pcae001(context ).execute(  AV81EmpCodigo,  AV24SDTEnvioCFE_CFE.gxTpr_Iddoc.gxTpr_Caeapodo,  AV172isUpdProxNum,  true,  AV71CFEtipo, ref  AV70CFESerie, ref  AV69CFENumero,  1,  AV169TipoEmissao, out  AV41CAESeq, out  AV40FxaCodigo,  AV173isValidacion) ;
+				new GeneXus.Programs.pcae001(context ).execute(  AV81EmpCodigo,  AV24SDTEnvioCFE_CFE.gxTpr_Iddoc.gxTpr_Caeapodo,  AV172isUpdProxNum,  true,  AV71CFEtipo, ref  AV70CFESerie, ref  AV69CFENumero,  1,  AV169TipoEmissao,  "", out  AV41CAESeq, out  AV40FxaCodigo,  AV173isValidacion) ;
 			}
 			AV24SDTEnvioCFE_CFE.gxTpr_Iddoc.gxTpr_Caeseq = AV41CAESeq;
 			AV24SDTEnvioCFE_CFE.gxTpr_Iddoc.gxTpr_Fxacodigo = AV40FxaCodigo;

@@ -10,13 +10,168 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Statements of the number reservation: P001Z2 reads the company (TNUC007 with its RUC); for each of
    /// the four searches (next free number, a given number, a given series, both) a locking walk over
-   /// the RUC's CAE ranges in force (TCAE001) and over the branch's
+   /// the RUC's CAE ranges in force (TCAE001, those of the special type only when one is given) and over the branch's
    /// company ranges (TCAE001RangosSucursales with TCAE001Empresas, the alias only when given), with
    /// the writes of a company range's counters and of the range's count; P001Z27 looks for a receipt
    /// that already carries the number (TCFE001).
    /// </summary>
    public class pcae001__default : DataStoreHelperBase, IDataStoreHelper
    {
+      protected Object[] conditional_P001Z3( IGxContext context ,
+                                             string AV101pCAETipoCAEEspecial ,
+                                             short A1692CAETipoCAEEspecial ,
+                                             short AV100CAETipoCAEEspecial ,
+                                             DateTime A153CAEDtaVencimento ,
+                                             DateTime Gx_date ,
+                                             DateTime A152CAEDtaAutorizacao ,
+                                             string AV36EmpRUC ,
+                                             short AV10CAETipoCFE ,
+                                             string A469CAERuc ,
+                                             short A155CAETipoCFE )
+      {
+         System.Text.StringBuilder sWhereString = new System.Text.StringBuilder();
+         string scmdbuf;
+         short[] GXv_int3 = new short[5];
+         Object[] GXv_Object4 = new Object[2];
+         scmdbuf = "SELECT [CAERuc], [CAETipoCFE], [CAENroFim], [CAESerie], [CAESeq], [CAEId], [CAEDtaEnvMailLimite], [CAEDtaVencimento], [CAETipoCAEEspecial], [CAEDtaAutorizacao], [CAEQtdNroDisponiveis], [CAENroIni], [CAEPadrao] FROM [TCAE001] WITH (UPDLOCK)";
+         AddWhere(sWhereString, "([CAERuc] = @AV36EmpRUC and [CAETipoCFE] = @AV10CAETipoCFE)");
+         AddWhere(sWhereString, "([CAEDtaVencimento] >= @Gx_date)");
+         AddWhere(sWhereString, "([CAEDtaAutorizacao] <= @Gx_date)");
+         // The ranges of the special type, when one was given.
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV101pCAETipoCAEEspecial)) )
+         {
+            AddWhere(sWhereString, "([CAETipoCAEEspecial] = @AV100CAETipoCAEEspecial)");
+         }
+         else
+         {
+            GXv_int3[4] = 1;
+         }
+         scmdbuf += sWhereString;
+         scmdbuf += " ORDER BY [CAERuc], [CAETipoCFE], [CAEPadrao] DESC, [CAEDtaVencimento], [CAEDtaAutorizacao]";
+         GXv_Object4[0] = scmdbuf;
+         GXv_Object4[1] = GXv_int3;
+         return GXv_Object4 ;
+      }
+
+      protected Object[] conditional_P001Z9( IGxContext context ,
+                                             string AV101pCAETipoCAEEspecial ,
+                                             short A1692CAETipoCAEEspecial ,
+                                             short AV100CAETipoCAEEspecial ,
+                                             DateTime A153CAEDtaVencimento ,
+                                             DateTime Gx_date ,
+                                             DateTime A152CAEDtaAutorizacao ,
+                                             int A150CAENroIni ,
+                                             int AV49CFENumero ,
+                                             int A151CAENroFim ,
+                                             string AV36EmpRUC ,
+                                             short AV10CAETipoCFE ,
+                                             string A469CAERuc ,
+                                             short A155CAETipoCFE )
+      {
+         System.Text.StringBuilder sWhereString = new System.Text.StringBuilder();
+         string scmdbuf;
+         short[] GXv_int3 = new short[7];
+         Object[] GXv_Object4 = new Object[2];
+         scmdbuf = "SELECT [CAERuc], [CAETipoCFE], [CAENroFim], [CAESerie], [CAESeq], [CAEId], [CAEDtaEnvMailLimite], [CAEDtaVencimento], [CAETipoCAEEspecial], [CAENroIni], [CAEDtaAutorizacao], [CAEQtdNroDisponiveis], [CAEPadrao] FROM [TCAE001] WITH (UPDLOCK)";
+         AddWhere(sWhereString, "([CAERuc] = @AV36EmpRUC and [CAETipoCFE] = @AV10CAETipoCFE)");
+         AddWhere(sWhereString, "([CAEDtaVencimento] >= @Gx_date)");
+         AddWhere(sWhereString, "([CAEDtaAutorizacao] <= @Gx_date)");
+         AddWhere(sWhereString, "([CAENroIni] <= @AV49CFENumero)");
+         AddWhere(sWhereString, "([CAENroFim] >= @AV49CFENumero)");
+         // The ranges of the special type, when one was given.
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV101pCAETipoCAEEspecial)) )
+         {
+            AddWhere(sWhereString, "([CAETipoCAEEspecial] = @AV100CAETipoCAEEspecial)");
+         }
+         else
+         {
+            GXv_int3[6] = 1;
+         }
+         scmdbuf += sWhereString;
+         scmdbuf += " ORDER BY [CAERuc], [CAETipoCFE], [CAEPadrao] DESC, [CAEDtaVencimento], [CAEDtaAutorizacao]";
+         GXv_Object4[0] = scmdbuf;
+         GXv_Object4[1] = GXv_int3;
+         return GXv_Object4 ;
+      }
+
+      protected Object[] conditional_P001Z15( IGxContext context ,
+                                             string AV101pCAETipoCAEEspecial ,
+                                             short A1692CAETipoCAEEspecial ,
+                                             short AV100CAETipoCAEEspecial ,
+                                             DateTime A153CAEDtaVencimento ,
+                                             DateTime Gx_date ,
+                                             DateTime A152CAEDtaAutorizacao ,
+                                             string A149CAESerie ,
+                                             string AV11CAESerie ,
+                                             string AV36EmpRUC ,
+                                             short AV10CAETipoCFE ,
+                                             string A469CAERuc ,
+                                             short A155CAETipoCFE )
+      {
+         System.Text.StringBuilder sWhereString = new System.Text.StringBuilder();
+         string scmdbuf;
+         short[] GXv_int3 = new short[6];
+         Object[] GXv_Object4 = new Object[2];
+         scmdbuf = "SELECT [CAERuc], [CAETipoCFE], [CAESerie], [CAENroFim], [CAESeq], [CAEId], [CAEDtaEnvMailLimite], [CAEDtaVencimento], [CAETipoCAEEspecial], [CAEDtaAutorizacao], [CAEQtdNroDisponiveis], [CAENroIni], [CAEPadrao] FROM [TCAE001] WITH (UPDLOCK)";
+         AddWhere(sWhereString, "([CAERuc] = @AV36EmpRUC and [CAETipoCFE] = @AV10CAETipoCFE)");
+         AddWhere(sWhereString, "([CAEDtaVencimento] >= @Gx_date)");
+         AddWhere(sWhereString, "([CAEDtaAutorizacao] <= @Gx_date)");
+         AddWhere(sWhereString, "([CAESerie] = @AV11CAESerie)");
+         // The ranges of the special type, when one was given.
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV101pCAETipoCAEEspecial)) )
+         {
+            AddWhere(sWhereString, "([CAETipoCAEEspecial] = @AV100CAETipoCAEEspecial)");
+         }
+         else
+         {
+            GXv_int3[5] = 1;
+         }
+         scmdbuf += sWhereString;
+         scmdbuf += " ORDER BY [CAERuc], [CAETipoCFE], [CAEPadrao] DESC, [CAEDtaVencimento], [CAEDtaAutorizacao]";
+         GXv_Object4[0] = scmdbuf;
+         GXv_Object4[1] = GXv_int3;
+         return GXv_Object4 ;
+      }
+
+      protected Object[] conditional_P001Z21( IGxContext context ,
+                                             string AV101pCAETipoCAEEspecial ,
+                                             short A1692CAETipoCAEEspecial ,
+                                             short AV100CAETipoCAEEspecial ,
+                                             DateTime A153CAEDtaVencimento ,
+                                             DateTime Gx_date ,
+                                             DateTime A152CAEDtaAutorizacao ,
+                                             string A149CAESerie ,
+                                             string AV11CAESerie ,
+                                             string AV36EmpRUC ,
+                                             short AV10CAETipoCFE ,
+                                             string A469CAERuc ,
+                                             short A155CAETipoCFE )
+      {
+         System.Text.StringBuilder sWhereString = new System.Text.StringBuilder();
+         string scmdbuf;
+         short[] GXv_int3 = new short[6];
+         Object[] GXv_Object4 = new Object[2];
+         scmdbuf = "SELECT [CAESeq], [CAEId], [CAEDtaEnvMailLimite], [CAEDtaVencimento], [CAETipoCAEEspecial], [CAESerie], [CAEDtaAutorizacao], [CAETipoCFE], [CAERuc], [CAEQtdNroDisponiveis], [CAEPadrao] FROM [TCAE001] WITH (UPDLOCK)";
+         AddWhere(sWhereString, "([CAERuc] = @AV36EmpRUC and [CAETipoCFE] = @AV10CAETipoCFE)");
+         AddWhere(sWhereString, "([CAEDtaVencimento] >= @Gx_date)");
+         AddWhere(sWhereString, "([CAEDtaAutorizacao] <= @Gx_date)");
+         AddWhere(sWhereString, "([CAESerie] = @AV11CAESerie)");
+         // The ranges of the special type, when one was given.
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV101pCAETipoCAEEspecial)) )
+         {
+            AddWhere(sWhereString, "([CAETipoCAEEspecial] = @AV100CAETipoCAEEspecial)");
+         }
+         else
+         {
+            GXv_int3[5] = 1;
+         }
+         scmdbuf += sWhereString;
+         scmdbuf += " ORDER BY [CAERuc], [CAETipoCFE], [CAEPadrao] DESC, [CAEDtaVencimento], [CAEDtaAutorizacao]";
+         GXv_Object4[0] = scmdbuf;
+         GXv_Object4[1] = GXv_int3;
+         return GXv_Object4 ;
+      }
+
       protected Object[] conditional_P001Z4( IGxContext context ,
                                              string AV60CFECAEFxaApelido ,
                                              string A525FxaApelido ,
@@ -170,12 +325,20 @@ namespace GeneXus.Programs {
       {
          switch ( cursor )
          {
+               case 1 :
+                  return conditional_P001Z3(context, (string)dynConstraints[0] , (short)dynConstraints[1] , (short)dynConstraints[2] , (DateTime)dynConstraints[3] , (DateTime)dynConstraints[4] , (DateTime)dynConstraints[5] , (string)dynConstraints[6] , (short)dynConstraints[7] , (string)dynConstraints[8] , (short)dynConstraints[9] ) ;
                case 2 :
                   return conditional_P001Z4(context, (string)dynConstraints[0] , (string)dynConstraints[1] , (int)dynConstraints[2] , (int)dynConstraints[3] , (short)dynConstraints[4] , (short)dynConstraints[5] , (long)dynConstraints[6] , (long)dynConstraints[7] , (long)dynConstraints[8] ) ;
+               case 7 :
+                  return conditional_P001Z9(context, (string)dynConstraints[0] , (short)dynConstraints[1] , (short)dynConstraints[2] , (DateTime)dynConstraints[3] , (DateTime)dynConstraints[4] , (DateTime)dynConstraints[5] , (int)dynConstraints[6] , (int)dynConstraints[7] , (int)dynConstraints[8] , (string)dynConstraints[9] , (short)dynConstraints[10] , (string)dynConstraints[11] , (short)dynConstraints[12] ) ;
                case 8 :
                   return conditional_P001Z10(context, (string)dynConstraints[0] , (string)dynConstraints[1] , (int)dynConstraints[2] , (int)dynConstraints[3] , (int)dynConstraints[4] , (int)dynConstraints[5] , (int)dynConstraints[6] , (short)dynConstraints[7] , (short)dynConstraints[8] , (long)dynConstraints[9] , (long)dynConstraints[10] , (long)dynConstraints[11] ) ;
+               case 13 :
+                  return conditional_P001Z15(context, (string)dynConstraints[0] , (short)dynConstraints[1] , (short)dynConstraints[2] , (DateTime)dynConstraints[3] , (DateTime)dynConstraints[4] , (DateTime)dynConstraints[5] , (string)dynConstraints[6] , (string)dynConstraints[7] , (string)dynConstraints[8] , (short)dynConstraints[9] , (string)dynConstraints[10] , (short)dynConstraints[11] ) ;
                case 14 :
                   return conditional_P001Z16(context, (string)dynConstraints[0] , (string)dynConstraints[1] , (int)dynConstraints[2] , (int)dynConstraints[3] , (short)dynConstraints[4] , (short)dynConstraints[5] , (long)dynConstraints[6] , (long)dynConstraints[7] , (long)dynConstraints[8] ) ;
+               case 19 :
+                  return conditional_P001Z21(context, (string)dynConstraints[0] , (short)dynConstraints[1] , (short)dynConstraints[2] , (DateTime)dynConstraints[3] , (DateTime)dynConstraints[4] , (DateTime)dynConstraints[5] , (string)dynConstraints[6] , (string)dynConstraints[7] , (string)dynConstraints[8] , (short)dynConstraints[9] , (string)dynConstraints[10] , (short)dynConstraints[11] ) ;
                case 20 :
                   return conditional_P001Z22(context, (string)dynConstraints[0] , (string)dynConstraints[1] , (int)dynConstraints[2] , (int)dynConstraints[3] , (int)dynConstraints[4] , (short)dynConstraints[5] , (short)dynConstraints[6] , (long)dynConstraints[7] , (long)dynConstraints[8] , (long)dynConstraints[9] ) ;
          }
@@ -228,7 +391,9 @@ namespace GeneXus.Programs {
             prmP001Z3 = new Object[] {
             new ParDef("@AV36EmpRUC",GXType.NChar,12,0) ,
             new ParDef("@AV10CAETipoCFE",GXType.Int16,3,0) ,
-            new ParDef("@Gx_date",GXType.Date,8,0)
+            new ParDef("@Gx_date",GXType.Date,8,0) ,
+            new ParDef("@Gx_date",GXType.Date,8,0) ,
+            new ParDef("@AV100CAETipoCAEEspecial",GXType.Int16,4,0)
             };
             Object[] prmP001Z4;
             prmP001Z4 = new Object[] {
@@ -267,7 +432,10 @@ namespace GeneXus.Programs {
             new ParDef("@AV36EmpRUC",GXType.NChar,12,0) ,
             new ParDef("@AV10CAETipoCFE",GXType.Int16,3,0) ,
             new ParDef("@Gx_date",GXType.Date,8,0) ,
-            new ParDef("@AV49CFENumero",GXType.Int32,7,0)
+            new ParDef("@Gx_date",GXType.Date,8,0) ,
+            new ParDef("@AV49CFENumero",GXType.Int32,7,0) ,
+            new ParDef("@AV49CFENumero",GXType.Int32,7,0) ,
+            new ParDef("@AV100CAETipoCAEEspecial",GXType.Int16,4,0)
             };
             Object[] prmP001Z10;
             prmP001Z10 = new Object[] {
@@ -308,7 +476,9 @@ namespace GeneXus.Programs {
             new ParDef("@AV36EmpRUC",GXType.NChar,12,0) ,
             new ParDef("@AV10CAETipoCFE",GXType.Int16,3,0) ,
             new ParDef("@Gx_date",GXType.Date,8,0) ,
-            new ParDef("@AV11CAESerie",GXType.NVarChar,2,0)
+            new ParDef("@Gx_date",GXType.Date,8,0) ,
+            new ParDef("@AV11CAESerie",GXType.NVarChar,2,0) ,
+            new ParDef("@AV100CAETipoCAEEspecial",GXType.Int16,4,0)
             };
             Object[] prmP001Z16;
             prmP001Z16 = new Object[] {
@@ -347,7 +517,9 @@ namespace GeneXus.Programs {
             new ParDef("@AV36EmpRUC",GXType.NChar,12,0) ,
             new ParDef("@AV10CAETipoCFE",GXType.Int16,3,0) ,
             new ParDef("@Gx_date",GXType.Date,8,0) ,
-            new ParDef("@AV11CAESerie",GXType.NVarChar,2,0)
+            new ParDef("@Gx_date",GXType.Date,8,0) ,
+            new ParDef("@AV11CAESerie",GXType.NVarChar,2,0) ,
+            new ParDef("@AV100CAETipoCAEEspecial",GXType.Int16,4,0)
             };
             Object[] prmP001Z22;
             prmP001Z22 = new Object[] {
@@ -391,25 +563,25 @@ namespace GeneXus.Programs {
             };
             def= new CursorDef[] {
                 new CursorDef("P001Z2", "SELECT TOP 1 T1.[EmpCodigo], T1.[EmpRuc], T1.[EmpLimiteCAE], T1.[EmpEmailResponsavel], T1.[EmpTxtLimiteCAE], T1.[EmpNomComercial], T2.[EmpRazSocial], T1.[EmpNomSucursal] FROM ([TNUC007] T1 WITH (NOLOCK) INNER JOIN [TNUC007RUT] T2 WITH (NOLOCK) ON T2.[EmpRuc] = T1.[EmpRuc]) WHERE T1.[EmpCodigo] = @AV16EmpCodigo ORDER BY T1.[EmpCodigo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001Z2,1, GxCacheFrequency.OFF ,false,true )
-               ,new CursorDef("P001Z3", "SELECT [CAERuc], [CAETipoCFE], [CAENroFim], [CAESerie], [CAESeq], [CAEId], [CAEDtaEnvMailLimite], [CAEDtaVencimento], [CAEDtaAutorizacao], [CAEQtdNroDisponiveis], [CAENroIni], [CAEPadrao] FROM [TCAE001] WITH (UPDLOCK) WHERE ([CAERuc] = @AV36EmpRUC and [CAETipoCFE] = @AV10CAETipoCFE) AND ([CAEDtaVencimento] >= @Gx_date) AND ([CAEDtaAutorizacao] <= @Gx_date) ORDER BY [CAERuc], [CAETipoCFE], [CAEPadrao] DESC, [CAEDtaVencimento], [CAEDtaAutorizacao] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001Z3,1, GxCacheFrequency.OFF ,false,false )
+               ,new CursorDef("P001Z3", "scmdbuf",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001Z3,1, GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("P001Z4", "scmdbuf",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001Z4,1, GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("P001Z5", "UPDATE [TCAE001Empresas] SET [EmpCAEProxNumUtilizar]=@EmpCAEProxNumUtilizar, [EmpCAEQtdNroDisponiveis]=@EmpCAEQtdNroDisponiveis  WHERE [CAESeq] = @CAESeq AND [FxaCodigo] = @FxaCodigo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001Z5)
                ,new CursorDef("P001Z6", "UPDATE [TCAE001Empresas] SET [EmpCAEProxNumUtilizar]=@EmpCAEProxNumUtilizar, [EmpCAEQtdNroDisponiveis]=@EmpCAEQtdNroDisponiveis  WHERE [CAESeq] = @CAESeq AND [FxaCodigo] = @FxaCodigo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001Z6)
                ,new CursorDef("P001Z7", "UPDATE [TCAE001] SET [CAEQtdNroDisponiveis]=@CAEQtdNroDisponiveis  WHERE [CAESeq] = @CAESeq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001Z7)
                ,new CursorDef("P001Z8", "UPDATE [TCAE001] SET [CAEQtdNroDisponiveis]=@CAEQtdNroDisponiveis  WHERE [CAESeq] = @CAESeq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001Z8)
-               ,new CursorDef("P001Z9", "SELECT [CAERuc], [CAETipoCFE], [CAENroFim], [CAESerie], [CAESeq], [CAEId], [CAEDtaEnvMailLimite], [CAEDtaVencimento], [CAENroIni], [CAEDtaAutorizacao], [CAEQtdNroDisponiveis], [CAEPadrao] FROM [TCAE001] WITH (UPDLOCK) WHERE ([CAERuc] = @AV36EmpRUC and [CAETipoCFE] = @AV10CAETipoCFE) AND ([CAEDtaVencimento] >= @Gx_date) AND ([CAEDtaAutorizacao] <= @Gx_date) AND ([CAENroIni] <= @AV49CFENumero) AND ([CAENroFim] >= @AV49CFENumero) ORDER BY [CAERuc], [CAETipoCFE], [CAEPadrao] DESC, [CAEDtaVencimento], [CAEDtaAutorizacao] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001Z9,1, GxCacheFrequency.OFF ,false,false )
+               ,new CursorDef("P001Z9", "scmdbuf",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001Z9,1, GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("P001Z10", "scmdbuf",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001Z10,1, GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("P001Z11", "UPDATE [TCAE001Empresas] SET [EmpCAEProxNumUtilizar]=@EmpCAEProxNumUtilizar, [EmpCAEQtdNroDisponiveis]=@EmpCAEQtdNroDisponiveis  WHERE [CAESeq] = @CAESeq AND [FxaCodigo] = @FxaCodigo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001Z11)
                ,new CursorDef("P001Z12", "UPDATE [TCAE001Empresas] SET [EmpCAEProxNumUtilizar]=@EmpCAEProxNumUtilizar, [EmpCAEQtdNroDisponiveis]=@EmpCAEQtdNroDisponiveis  WHERE [CAESeq] = @CAESeq AND [FxaCodigo] = @FxaCodigo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001Z12)
                ,new CursorDef("P001Z13", "UPDATE [TCAE001] SET [CAEQtdNroDisponiveis]=@CAEQtdNroDisponiveis  WHERE [CAESeq] = @CAESeq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001Z13)
                ,new CursorDef("P001Z14", "UPDATE [TCAE001] SET [CAEQtdNroDisponiveis]=@CAEQtdNroDisponiveis  WHERE [CAESeq] = @CAESeq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001Z14)
-               ,new CursorDef("P001Z15", "SELECT [CAERuc], [CAETipoCFE], [CAESerie], [CAENroFim], [CAESeq], [CAEId], [CAEDtaEnvMailLimite], [CAEDtaVencimento], [CAEDtaAutorizacao], [CAEQtdNroDisponiveis], [CAENroIni], [CAEPadrao] FROM [TCAE001] WITH (UPDLOCK) WHERE ([CAERuc] = @AV36EmpRUC and [CAETipoCFE] = @AV10CAETipoCFE) AND ([CAEDtaVencimento] >= @Gx_date) AND ([CAEDtaAutorizacao] <= @Gx_date) AND ([CAESerie] = @AV11CAESerie) ORDER BY [CAERuc], [CAETipoCFE], [CAEPadrao] DESC, [CAEDtaVencimento], [CAEDtaAutorizacao] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001Z15,1, GxCacheFrequency.OFF ,false,false )
+               ,new CursorDef("P001Z15", "scmdbuf",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001Z15,1, GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("P001Z16", "scmdbuf",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001Z16,1, GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("P001Z17", "UPDATE [TCAE001Empresas] SET [EmpCAEProxNumUtilizar]=@EmpCAEProxNumUtilizar, [EmpCAEQtdNroDisponiveis]=@EmpCAEQtdNroDisponiveis  WHERE [CAESeq] = @CAESeq AND [FxaCodigo] = @FxaCodigo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001Z17)
                ,new CursorDef("P001Z18", "UPDATE [TCAE001Empresas] SET [EmpCAEProxNumUtilizar]=@EmpCAEProxNumUtilizar, [EmpCAEQtdNroDisponiveis]=@EmpCAEQtdNroDisponiveis  WHERE [CAESeq] = @CAESeq AND [FxaCodigo] = @FxaCodigo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001Z18)
                ,new CursorDef("P001Z19", "UPDATE [TCAE001] SET [CAEQtdNroDisponiveis]=@CAEQtdNroDisponiveis  WHERE [CAESeq] = @CAESeq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001Z19)
                ,new CursorDef("P001Z20", "UPDATE [TCAE001] SET [CAEQtdNroDisponiveis]=@CAEQtdNroDisponiveis  WHERE [CAESeq] = @CAESeq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001Z20)
-               ,new CursorDef("P001Z21", "SELECT [CAESeq], [CAEId], [CAEDtaEnvMailLimite], [CAEDtaVencimento], [CAESerie], [CAEDtaAutorizacao], [CAETipoCFE], [CAERuc], [CAEQtdNroDisponiveis], [CAEPadrao] FROM [TCAE001] WITH (UPDLOCK) WHERE ([CAERuc] = @AV36EmpRUC and [CAETipoCFE] = @AV10CAETipoCFE) AND ([CAEDtaVencimento] >= @Gx_date) AND ([CAEDtaAutorizacao] <= @Gx_date) AND ([CAESerie] = @AV11CAESerie) ORDER BY [CAERuc], [CAETipoCFE], [CAEPadrao] DESC, [CAEDtaVencimento], [CAEDtaAutorizacao] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001Z21,1, GxCacheFrequency.OFF ,false,false )
+               ,new CursorDef("P001Z21", "scmdbuf",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001Z21,1, GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("P001Z22", "scmdbuf",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001Z22,1, GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("P001Z23", "UPDATE [TCAE001Empresas] SET [EmpCAEQtdNroDisponiveis]=@EmpCAEQtdNroDisponiveis, [EmpCAEProxNumUtilizar]=@EmpCAEProxNumUtilizar  WHERE [CAESeq] = @CAESeq AND [FxaCodigo] = @FxaCodigo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001Z23)
                ,new CursorDef("P001Z24", "UPDATE [TCAE001Empresas] SET [EmpCAEQtdNroDisponiveis]=@EmpCAEQtdNroDisponiveis, [EmpCAEProxNumUtilizar]=@EmpCAEProxNumUtilizar  WHERE [CAESeq] = @CAESeq AND [FxaCodigo] = @FxaCodigo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001Z24)
@@ -449,11 +621,13 @@ namespace GeneXus.Programs {
                   ((DateTime[]) buf[6])[0] = rslt.getGXDate(7);
                   ((bool[]) buf[7])[0] = rslt.wasNull(7);
                   ((DateTime[]) buf[8])[0] = rslt.getGXDate(8);
-                  ((DateTime[]) buf[9])[0] = rslt.getGXDate(9);
-                  ((int[]) buf[10])[0] = rslt.getInt(10);
-                  ((bool[]) buf[11])[0] = rslt.wasNull(10);
+                  ((short[]) buf[9])[0] = rslt.getShort(9);
+                  ((bool[]) buf[10])[0] = rslt.wasNull(9);
+                  ((DateTime[]) buf[11])[0] = rslt.getGXDate(10);
                   ((int[]) buf[12])[0] = rslt.getInt(11);
-                  ((string[]) buf[13])[0] = rslt.getVarchar(12);
+                  ((bool[]) buf[13])[0] = rslt.wasNull(11);
+                  ((int[]) buf[14])[0] = rslt.getInt(12);
+                  ((string[]) buf[15])[0] = rslt.getVarchar(13);
                   return;
                case 2 :
                   ((long[]) buf[0])[0] = rslt.getLong(1);
@@ -478,11 +652,13 @@ namespace GeneXus.Programs {
                   ((DateTime[]) buf[6])[0] = rslt.getGXDate(7);
                   ((bool[]) buf[7])[0] = rslt.wasNull(7);
                   ((DateTime[]) buf[8])[0] = rslt.getGXDate(8);
-                  ((int[]) buf[9])[0] = rslt.getInt(9);
-                  ((DateTime[]) buf[10])[0] = rslt.getGXDate(10);
-                  ((int[]) buf[11])[0] = rslt.getInt(11);
-                  ((bool[]) buf[12])[0] = rslt.wasNull(11);
-                  ((string[]) buf[13])[0] = rslt.getVarchar(12);
+                  ((short[]) buf[9])[0] = rslt.getShort(9);
+                  ((bool[]) buf[10])[0] = rslt.wasNull(9);
+                  ((int[]) buf[11])[0] = rslt.getInt(10);
+                  ((DateTime[]) buf[12])[0] = rslt.getGXDate(11);
+                  ((int[]) buf[13])[0] = rslt.getInt(12);
+                  ((bool[]) buf[14])[0] = rslt.wasNull(12);
+                  ((string[]) buf[15])[0] = rslt.getVarchar(13);
                   return;
                case 8 :
                   ((long[]) buf[0])[0] = rslt.getLong(1);
@@ -507,11 +683,13 @@ namespace GeneXus.Programs {
                   ((DateTime[]) buf[6])[0] = rslt.getGXDate(7);
                   ((bool[]) buf[7])[0] = rslt.wasNull(7);
                   ((DateTime[]) buf[8])[0] = rslt.getGXDate(8);
-                  ((DateTime[]) buf[9])[0] = rslt.getGXDate(9);
-                  ((int[]) buf[10])[0] = rslt.getInt(10);
-                  ((bool[]) buf[11])[0] = rslt.wasNull(10);
+                  ((short[]) buf[9])[0] = rslt.getShort(9);
+                  ((bool[]) buf[10])[0] = rslt.wasNull(9);
+                  ((DateTime[]) buf[11])[0] = rslt.getGXDate(10);
                   ((int[]) buf[12])[0] = rslt.getInt(11);
-                  ((string[]) buf[13])[0] = rslt.getVarchar(12);
+                  ((bool[]) buf[13])[0] = rslt.wasNull(11);
+                  ((int[]) buf[14])[0] = rslt.getInt(12);
+                  ((string[]) buf[15])[0] = rslt.getVarchar(13);
                   return;
                case 14 :
                   ((long[]) buf[0])[0] = rslt.getLong(1);
@@ -532,13 +710,15 @@ namespace GeneXus.Programs {
                   ((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
                   ((bool[]) buf[3])[0] = rslt.wasNull(3);
                   ((DateTime[]) buf[4])[0] = rslt.getGXDate(4);
-                  ((string[]) buf[5])[0] = rslt.getVarchar(5);
-                  ((DateTime[]) buf[6])[0] = rslt.getGXDate(6);
-                  ((short[]) buf[7])[0] = rslt.getShort(7);
-                  ((string[]) buf[8])[0] = rslt.getString(8, 12);
-                  ((int[]) buf[9])[0] = rslt.getInt(9);
-                  ((bool[]) buf[10])[0] = rslt.wasNull(9);
-                  ((string[]) buf[11])[0] = rslt.getVarchar(10);
+                  ((short[]) buf[5])[0] = rslt.getShort(5);
+                  ((bool[]) buf[6])[0] = rslt.wasNull(5);
+                  ((string[]) buf[7])[0] = rslt.getVarchar(6);
+                  ((DateTime[]) buf[8])[0] = rslt.getGXDate(7);
+                  ((short[]) buf[9])[0] = rslt.getShort(8);
+                  ((string[]) buf[10])[0] = rslt.getString(9, 12);
+                  ((int[]) buf[11])[0] = rslt.getInt(10);
+                  ((bool[]) buf[12])[0] = rslt.wasNull(10);
+                  ((string[]) buf[13])[0] = rslt.getVarchar(11);
                   return;
                case 20 :
                   ((long[]) buf[0])[0] = rslt.getLong(1);

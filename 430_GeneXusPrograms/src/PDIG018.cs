@@ -3,6 +3,7 @@ using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.Utils;
@@ -704,6 +705,59 @@ namespace GeneXus.Programs {
 						((String[]) buf[50])[0] = rslt.getString(32, 3);
 						((bool[]) buf[51])[0] = rslt.wasNull();
 						// Cursor 1 is an update, returns no rows and has no case here.
+						return;
+			}
+		}
+
+		/// <summary>
+		/// Binds the values pdig018 passes to the statements' places in order; a null flag comes before
+		/// each nullable value of the update and writes NULL when set.
+		/// </summary>
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+					case 0 :
+						stmt.SetParameter(1, parms[0]);
+						stmt.SetParameter(2, parms[1]);
+						stmt.SetParameter(3, parms[2]);
+						stmt.SetParameter(4, parms[3]);
+						return;
+					case 1 :
+						stmt.SetParameter(1, parms[0]);
+						stmt.SetParameter(2, parms[1]);
+						stmt.SetParameter(3, parms[2]);
+						stmt.SetParameter(4, parms[3]);
+						stmt.SetParameter(5, parms[4]);
+						stmt.SetParameter(6, parms[5]);
+						stmt.SetParameter(7, parms[6]);
+						if ( (bool)parms[7] ) stmt.SetParameterNull(8); else stmt.SetParameter(8, parms[8]);
+						if ( (bool)parms[9] ) stmt.SetParameterNull(9); else stmt.SetParameter(9, parms[10]);
+						if ( (bool)parms[11] ) stmt.SetParameterNull(10); else stmt.SetParameter(10, parms[12]);
+						if ( (bool)parms[13] ) stmt.SetParameterNull(11); else stmt.SetParameter(11, parms[14]);
+						if ( (bool)parms[15] ) stmt.SetParameterNull(12); else stmt.SetParameter(12, parms[16]);
+						if ( (bool)parms[17] ) stmt.SetParameterNull(13); else stmt.SetParameter(13, parms[18]);
+						if ( (bool)parms[19] ) stmt.SetParameterNull(14); else stmt.SetParameter(14, parms[20]);
+						stmt.SetParameter(15, parms[21]);
+						if ( (bool)parms[22] ) stmt.SetParameterNull(16); else stmt.SetParameter(16, parms[23]);
+						if ( (bool)parms[24] ) stmt.SetParameterNull(17); else stmt.SetParameter(17, parms[25]);
+						if ( (bool)parms[26] ) stmt.SetParameterNull(18); else stmt.SetParameter(18, parms[27]);
+						if ( (bool)parms[28] ) stmt.SetParameterNull(19); else stmt.SetParameter(19, parms[29]);
+						if ( (bool)parms[30] ) stmt.SetParameterNull(20); else stmt.SetParameter(20, parms[31]);
+						if ( (bool)parms[32] ) stmt.SetParameterNull(21); else stmt.SetParameter(21, parms[33]);
+						if ( (bool)parms[34] ) stmt.SetParameterNull(22); else stmt.SetParameter(22, parms[35]);
+						if ( (bool)parms[36] ) stmt.SetParameterNull(23); else stmt.SetParameter(23, parms[37]);
+						if ( (bool)parms[38] ) stmt.SetParameterNull(24); else stmt.SetParameter(24, parms[39]);
+						if ( (bool)parms[40] ) stmt.SetParameterNull(25); else stmt.SetParameter(25, parms[41]);
+						if ( (bool)parms[42] ) stmt.SetParameterNull(26); else stmt.SetParameter(26, parms[43]);
+						if ( (bool)parms[44] ) stmt.SetParameterNull(27); else stmt.SetParameter(27, parms[45]);
+						if ( (bool)parms[46] ) stmt.SetParameterNull(28); else stmt.SetParameter(28, parms[47]);
+						stmt.SetParameter(29, parms[48]);
+						stmt.SetParameter(30, parms[49]);
+						stmt.SetParameter(31, parms[50]);
+						stmt.SetParameter(32, parms[51]);
 						return;
 			}
 		}

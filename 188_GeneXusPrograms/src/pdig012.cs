@@ -1769,7 +1769,7 @@ namespace GeneXus.Programs {
 				AV16SDTDIG012Entrada.gxTpr_Dados.gxTpr_Sdtdig001saida.gxTpr_Cfeserie = GXt_char9;
 				AV16SDTDIG012Entrada.gxTpr_Dados.gxTpr_Sdtdig001saida.gxTpr_Cfenumero = GXt_int11;
 				AV16SDTDIG012Entrada.gxTpr_Dados.gxTpr_Sdtdig001saida.gxTpr_Caeseq = GXt_int10;
-				AV16SDTDIG012Entrada.gxTpr_Dados.gxTpr_Sdtdig001saida.gxTpr_Fxacodigo = GXt_int12;
+				AV16SDTDIG012Entrada.gxTpr_Dados.gxTpr_Sdtdig001saida.gxTpr_Fxacodigo = (int)(GXt_int12);
 				// The insert is retried only when pcae001 returned a nonzero CAE sequence, a
 				// non-blank series and a nonzero number. Otherwise the header stays missing, and
 				// executePrivate later reports that the CFE was not found.

@@ -1,6 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Cache;
-using GeneXus.Config;
+using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -230,9 +230,11 @@ namespace GeneXus.Programs
          CreateTable("TNUC026Empresas", " CREATE TABLE [TNUC026Empresas] ([PdeCodigo] decimal( 10) NOT NULL , [EmpCodigo] decimal( 10) NOT NULL , [PdeFchHorEliminado] datetime NULL , PRIMARY KEY([PdeCodigo], [EmpCodigo]))  ", new string[0][]) ;
       }
 
+      // TCoChaveParceiro and TCoModComercial: the partner and commercial model that pcfe169 and pnuc689's
+      // siblings filter the counts on, typed as the FilTCo columns of TNUC039 that PNUC402 queues for them.
       public void CreateTNUC029( )
       {
-         CreateTable("TNUC029", " CREATE TABLE [TNUC029] ([TCoSequencial] decimal( 18) NOT NULL , [TCoAno] smallint NULL , [TCoMes] smallint NULL , [TCoRUC] char(12) NULL , [TCoCodDGISucursal] smallint NULL , [TCoOrigem] varchar(200) NULL , [TCoTipo] varchar(200) NULL , [TCoCantidad] varchar(200) NULL , [TCoDadosIntegros] BIT NOT NULL , [TCoSal] varchar(40) NULL , PRIMARY KEY([TCoSequencial]))  ", new string[0][]) ;
+         CreateTable("TNUC029", " CREATE TABLE [TNUC029] ([TCoSequencial] decimal( 18) NOT NULL , [TCoAno] smallint NULL , [TCoMes] smallint NULL , [TCoRUC] char(12) NULL , [TCoCodDGISucursal] smallint NULL , [TCoOrigem] varchar(200) NULL , [TCoTipo] varchar(200) NULL , [TCoCantidad] varchar(200) NULL , [TCoDadosIntegros] BIT NOT NULL , [TCoSal] varchar(40) NULL , [TCoChaveParceiro] char(36) NULL , [TCoModComercial] varchar(80) NULL , PRIMARY KEY([TCoSequencial]))  ", new string[0][]) ;
       }
 
       public void CreateTNUC030( )

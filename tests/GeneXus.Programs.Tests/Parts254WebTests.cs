@@ -1,12 +1,15 @@
+using System;
+using System.IO;
 using System.Linq;
 using GeneXus.Application;
 using GeneXus.Utils;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static GeneXus.Programs.Tests.WebProgramSite;
 
 namespace GeneXus.Programs.Tests
 {
-	/// <summary>The web program's pieces of parts 254-341 (issue 15): the item barcodes' business component (267) and the partner's printing service (254).</summary>
+	/// <summary>The web program's pieces of parts 254-341 (issue 15): the item barcodes' business component (267), the partner's printing service (254) and the receipts' volume report (274).</summary>
 	public class Parts254WebTests : IClassFixture<WebProgramSite>
 	{
 		readonly WebProgramSite site;
@@ -50,6 +53,40 @@ namespace GeneXus.Programs.Tests
 			Assert.True(173 == (int)encabezado["MsgCod"], answer);
 			Assert.Equal(2541, (long)encabezado["EmpCodigo"]);
 			Assert.NotEqual("", (string)encabezado["MsgDsc"]);
+		}
+
+		/// <summary>
+		/// renvivel064's third version runs pcfe169 over the month's counts of TNUC029 (origin, type and count encrypted
+		/// with the row's salt; only those of a partner, when the page names one) and writes the RUC's volume workbook,
+		/// which the page hands to the download page.
+		/// </summary>
+		[Fact]
+		public void TheVolumeReportWritesTheMonthsIssuedCountsOfTheRucToItsWorkbook()
+		{
+			site.Db.Row("tnuc007rut", "empruc,empstatus,emprazsocial", "210000002741", (short)1, "Volumen S.A.");
+			pnuc397 crypt = new pnuc397(site.Context());
+			foreach ((long seq, string partner, string type, string count) in new[] { (27401L, "SOC-274", "101", "7"), (27402L, "SOC-OTRO", "111", "9") })
+			{
+				string salt = Guid.NewGuid().ToString("N");
+				crypt.gxep_sencrypt(salt, "E", out string origin);
+				crypt.gxep_sencrypt(salt, type, out string encryptedType);
+				crypt.gxep_sencrypt(salt, count, out string encryptedCount);
+				site.Db.Row("tnuc029", "tcosequencial,tcoano,tcomes,tcoruc,tcocoddgisucursal,tcoorigem,tcotipo,tcocantidad,tcosal,tcodadosintegros,tcochaveparceiro",
+					seq, (short)2025, (short)4, "210000002741", (short)1, origin, encryptedType, encryptedCount, salt, (short)1, partner);
+			}
+			Browser browser = site.LoggedUser(274, "volumen@example.com", "Vera");
+			string page = browser.Get(Link("renvivel064.aspx", "SOC-274,0,0,210000002741,2025,4,N"));
+			Assert.Equal(200, browser.Status);
+			page = browser.Submit(page, "E'VERSION3'.");
+			Assert.Contains("renvivel017.aspx?", page);
+			string file = Directory.GetFiles(site.Folder, "informe_volumen_*", SearchOption.AllDirectories).OrderByDescending(File.GetLastWriteTimeUtc).First();
+			using (var book = new ClosedXML.Excel.XLWorkbook(file))
+			{
+				string[] cells = book.Worksheets.First().CellsUsed().Select(c => c.GetString()).ToArray();
+				Assert.Contains("Volumen S.A.", cells);
+				Assert.Contains("7", cells);
+				Assert.DoesNotContain("9", cells);
+			}
 		}
 	}
 }

@@ -275,10 +275,10 @@ namespace GeneXus.Programs {
                   break;
                }
                pr_default.close(6);
-               // The first pass uses the caller's validation flag, and its eighteenth argument is
+               // The first pass uses the caller's validation flag, and its fourteenth argument is
                // true. The second pass below forces validation on and passes false in that
                // position instead.
-               new pcfe007(context ).execute( AV16EmpCodigo, AV18EmpRuc, AV19EmpValidarDadosV15, AV20EmpVldNumReferencia, AV26isGravarCFEBanco, false, AV8isValidacion, AV31SDT_Campos_Validar, AV17EmpContriExonerado, AV29ParUICotizacion, AV34SDTEnvioCFE.gxTpr_Encabezado.gxTpr_Pdecodigo, AV40ParFormatoV221, AV41ParFormatoV232, AV42ParFormatoV233, AV43ParFormatoV24, AV46ParFormatoV25, AV30ParValToleranciaMontos, true, AV38ValidaMontosBrutosVal3, AV47ParUseBMSCoreValidations, AV48SocProdutosBmsCore, ref  AV35SDTEnvioCFE_CFE, out  AV25isErro) ;
+               new pcfe007(context ).execute( AV16EmpCodigo, AV18EmpRuc, AV19EmpValidarDadosV15, AV20EmpVldNumReferencia, AV26isGravarCFEBanco, false, AV8isValidacion, AV31SDT_Campos_Validar, AV17EmpContriExonerado, AV29ParUICotizacion, AV34SDTEnvioCFE.gxTpr_Encabezado.gxTpr_Pdecodigo, "", AV30ParValToleranciaMontos, true, AV38ValidaMontosBrutosVal3, ref  AV35SDTEnvioCFE_CFE, out  AV25isErro) ;
                // Every status other than 3 is reset to 1, so that pcfe007 can only leave either 3
                // or 1 behind after the first pass.
                if ( ! ( AV35SDTEnvioCFE_CFE.gxTpr_Iddoc.gxTpr_Cfestatus == 3 ) )
@@ -322,7 +322,7 @@ namespace GeneXus.Programs {
                      AV45CFEOrigem = 1;
                   }
                   AV38ValidaMontosBrutosVal3 = false;
-                  new pcfe007(context ).execute( AV16EmpCodigo, AV18EmpRuc, AV19EmpValidarDadosV15, AV20EmpVldNumReferencia, AV26isGravarCFEBanco, false, true, AV31SDT_Campos_Validar, AV17EmpContriExonerado, AV29ParUICotizacion, AV34SDTEnvioCFE.gxTpr_Encabezado.gxTpr_Pdecodigo, AV40ParFormatoV221, AV41ParFormatoV232, AV42ParFormatoV233, AV43ParFormatoV24, AV46ParFormatoV25, AV30ParValToleranciaMontos, false, AV38ValidaMontosBrutosVal3, AV47ParUseBMSCoreValidations, AV48SocProdutosBmsCore, ref  AV35SDTEnvioCFE_CFE, out  AV25isErro) ;
+                  new pcfe007(context ).execute( AV16EmpCodigo, AV18EmpRuc, AV19EmpValidarDadosV15, AV20EmpVldNumReferencia, AV26isGravarCFEBanco, false, true, AV31SDT_Campos_Validar, AV17EmpContriExonerado, AV29ParUICotizacion, AV34SDTEnvioCFE.gxTpr_Encabezado.gxTpr_Pdecodigo, "", AV30ParValToleranciaMontos, false, AV38ValidaMontosBrutosVal3, ref  AV35SDTEnvioCFE_CFE, out  AV25isErro) ;
                   if ( ! ( AV35SDTEnvioCFE_CFE.gxTpr_Iddoc.gxTpr_Cfestatus == 3 ) )
                   {
                      // After the second pass, any receipt whose status is not 3 is set to 9, not

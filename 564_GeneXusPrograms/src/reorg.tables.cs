@@ -232,7 +232,7 @@ namespace GeneXus.Programs
 
       public void CreateTNUC029( )
       {
-         CreateTable("TNUC029", " CREATE TABLE [TNUC029] ([TCoSequencial] decimal( 18) NOT NULL , [TCoAno] smallint NULL , [TCoMes] smallint NULL , [TCoRUC] char(12) NULL , [TCoCodDGISucursal] smallint NULL , [TCoOrigem] varchar(200) NULL , [TCoTipo] varchar(200) NULL , [TCoCantidad] varchar(200) NULL , [TCoDadosIntegros] BIT NOT NULL , [TCoSal] varchar(40) NULL , PRIMARY KEY([TCoSequencial]))  ", new string[0][]) ;
+         CreateTable("TNUC029", " CREATE TABLE [TNUC029] ([TCoSequencial] decimal( 18) NOT NULL , [TCoAno] smallint NULL , [TCoMes] smallint NULL , [TCoRUC] char(12) NULL , [TCoCodDGISucursal] smallint NULL , [TCoOrigem] varchar(200) NULL , [TCoTipo] varchar(200) NULL , [TCoCantidad] varchar(200) NULL , [TCoDadosIntegros] BIT NOT NULL , [TCoSal] varchar(40) NULL , [TCoChaveParceiro] varchar(40) NULL , [TCoModComercial] char(3) NULL , PRIMARY KEY([TCoSequencial]))  ", new string[0][]) ;
       }
 
       public void CreateTNUC030( )

@@ -112,6 +112,7 @@ namespace GeneXus.Localization { internal static partial class NamespaceMarker {
 namespace GeneXus.Mail { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Client { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.Core { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Mail.Fields { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.GXMailMessage { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.GXMailRecipient { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Mail.MIME { internal static partial class NamespaceMarker { } }

@@ -280,9 +280,9 @@ namespace GeneXus.Programs {
          AV21WsvTipo = 6;
          AV23WsvWebProtocol = 2;
          GXt_char1 = AV22WsvDireccion;
-         // The endpoint address is built by pupd163 from protocol, server, port and base URL. It
+         // The endpoint address is built by pnuc111 from protocol, server, port and base URL. It
          // must be computed before it is copied into the insert fields.
-         new pupd163(context ).execute( AV18WsvProtocolo, AV16WsvServidor, AV20WsvPorta, AV19WsvURLBase, out  GXt_char1) ;
+         new pnuc111(context ).execute( AV18WsvProtocolo, AV16WsvServidor, AV20WsvPorta, AV19WsvURLBase, out  GXt_char1) ;
          AV22WsvDireccion = GXt_char1;
          A214WsvCodigo = AV15WsvCodigo;
          A268WsvDescricao = AV14WsvDescricao;

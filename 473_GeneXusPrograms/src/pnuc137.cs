@@ -129,7 +129,9 @@ namespace GeneXus.Programs {
 							cleanup();
 							if (true) return;
 						}
-						new pnuc300(context, remoteHandle, jContext ).execute(  AV50SDTReceptoresElectronicos,  true,  out  AV18ErrorCode,  out  AV19ErrorDsc) ;
+						GXBaseCollection<SdtSDTReceptoresElectronicos_Item> AV51SDTReceptoresElectronicos = new GXBaseCollection<SdtSDTReceptoresElectronicos_Item>( context, "SDTReceptoresElectronicos.Item", "KB_DorraViaUY");
+						foreach ( SdtSDTReceptoresElectronicos_Item AV52Receptor in AV50SDTReceptoresElectronicos ) AV51SDTReceptoresElectronicos.Add(AV52Receptor, 0);
+						new pnuc300(context ).execute(  AV51SDTReceptoresElectronicos,  true,  out  AV18ErrorCode,  out  AV19ErrorDsc) ;
 						if ( 0 == AV18ErrorCode )
 						{
 							// The sync time is stamped only after pnuc300 reports code 0, so a
@@ -153,7 +155,7 @@ namespace GeneXus.Programs {
 					AV41EmptyEmpRuc = "";
 					AV40EmptyEmpRazSocial = "";
 					GXt_dtime1 = DateTimeUtil.ResetTime( AV43DataConsultaDGI);
-					new pnuc264(context, remoteHandle, jContext ).execute(  AV41EmptyEmpRuc,  AV41EmptyEmpRuc,  AV40EmptyEmpRazSocial,  GXt_dtime1,  out  AV16XMLRetorno,  out  AV18ErrorCode,  out  AV19ErrorDsc) ;
+					new pnuc264(context ).execute(  AV41EmptyEmpRuc,  AV41EmptyEmpRuc,  AV40EmptyEmpRazSocial,  GXt_dtime1,  out  AV16XMLRetorno,  out  AV18ErrorCode,  out  AV19ErrorDsc) ;
 					// Code 101 is accepted together with 0; either one still needs a non-blank XML
 					// reply before it is imported.
 					if ( ( AV18ErrorCode == 0 || AV18ErrorCode == 101 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV16XMLRetorno)) )

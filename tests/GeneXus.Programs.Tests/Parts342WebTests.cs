@@ -1,4 +1,5 @@
 using System.Net;
+using Newtonsoft.Json.Linq;
 using Xunit;
 using static GeneXus.Programs.Tests.WebProgramSite;
 
@@ -7,7 +8,8 @@ namespace GeneXus.Programs.Tests
 	/// <summary>
 	/// The partner page (pelnora126) of a DorraVia installation (galrorio's ParTipoDorraVia 2), opened by a
 	/// logged administrator with partner 1 and mode "UPD": partner 1 has commercial model 5, model 6 is
-	/// left to add, partner 2 holds another tax number.
+	/// left to add, partner 2 holds another tax number. And the answer to received receipts that a program
+	/// sends (apact005, 393).
 	/// </summary>
 	public class Parts342WebTests : IClassFixture<WebProgramSite>
 	{
@@ -60,6 +62,20 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("El campo RUT del socio es obligatorio!", WebUtility.HtmlDecode(browser.Submit(page, "EENTER.", Form(page, "", "Socio Uno"))));
 			Assert.Contains("¡Ya existe un socio con este mismo número de documento! Utilice otro.", WebUtility.HtmlDecode(browser.Submit(page, "EENTER.", Form(page, "212222220018", "Socio Uno"))));
 			Assert.Equal(new[] { "Socio Uno|211111110019" }, site.Db.Read("SELECT socrazaosocial, socruc FROM tnuc035 WHERE socsequencial = 1"));
+		}
+
+		/// <summary>apact005: the request's checksum over the program's hidden key and its acceptances is checked
+		/// before pact003 stores any answer.</summary>
+		[Fact]
+		public void AnAcceptanceWithAWrongChecksumIsRefused()
+		{
+			(int status, string answer) = site.Send("POST", "apact005.aspx",
+				"{\"EmpCodigo\":3931,\"CK\":\"0123\",\"ACKCFE\":[{\"EntRucEmi\":\"213931390017\",\"ACKCFE_Det\":[{\"EntTipo\":111,\"EntSerie\":\"A\",\"EntNumero\":1,\"StatusAceptacionUsuario\":\"A\"}]}]}");
+			Assert.Equal(200, status);
+			JObject reply = JObject.Parse(answer);
+			Assert.True(3 == (int)reply["Mensagemtipo"], answer);
+			Assert.NotEqual("", (string)reply["Mensagemprocessamento"]);
+			Assert.Empty(site.Db.Read("SELECT entnumero FROM tent001 WHERE entrutemi = '213931390017' AND entestrespondido <> 0"));
 		}
 	}
 }

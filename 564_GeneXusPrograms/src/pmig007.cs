@@ -10,9 +10,8 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Deletes every TNUC019 row (the company's items) for one company tax identifier, one row per pass,
    /// committing after each hundred deletions. Written here: it stands in no part; pmig005 submits it
-   /// beside pmig008, pmig009 and pmig010, which clear the other tables of a RUC's typed-in data that
-   /// pmig003 counts for the migration (receivers TNUC018, currencies TNUC027, TNUC032), the items
-   /// being the fourth.
+   /// beside pmig008, pmig009 and pmig010, which clear the other three RUC-keyed tables that the in-house
+   /// migration fills (TNUC018, TNUC027, TNUC032, each with its MigradoInHouse column, as TNUC019 has).
    /// </summary>
    public class pmig007 : GXProcedure
    {

@@ -11,7 +11,7 @@ using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using GxWebStd;
+using static GeneXus.Utils.GxWebStd;
 using GeneXus.Http;
 using System.Xml.Serialization;
 using System.Web.SessionState;

@@ -91,7 +91,7 @@ namespace GeneXus.Programs
 
       [SoapElement(ElementName="TotalCFE" )]
       [XmlElement(ElementName="TotalCFE"  )]
-      public short gxTpr_Totalcfe
+      public decimal gxTpr_Totalcfe
       {
          get {
             return gxTv_SdtSDTInformeCierreParcial_ResumenCFEItem_ResumenPorOperacionItem_Totalcfe ;
@@ -119,7 +119,7 @@ namespace GeneXus.Programs
       protected short gxTv_SdtSDTInformeCierreParcial_ResumenCFEItem_ResumenPorOperacionItem_Contadocredito ;
       protected string gxTv_SdtSDTInformeCierreParcial_ResumenCFEItem_ResumenPorOperacionItem_Moneda ;
       protected decimal gxTv_SdtSDTInformeCierreParcial_ResumenCFEItem_ResumenPorOperacionItem_Total ;
-      protected short gxTv_SdtSDTInformeCierreParcial_ResumenCFEItem_ResumenPorOperacionItem_Totalcfe ;
+      protected decimal gxTv_SdtSDTInformeCierreParcial_ResumenCFEItem_ResumenPorOperacionItem_Totalcfe ;
       #endregion
    }
 }

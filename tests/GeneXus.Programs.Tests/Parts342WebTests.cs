@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Linq;
 using System.Net;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -8,8 +11,8 @@ namespace GeneXus.Programs.Tests
 	/// <summary>
 	/// The partner page (pelnora126) of a DorraVia installation (galrorio's ParTipoDorraVia 2), opened by a
 	/// logged administrator with partner 1 and mode "UPD": partner 1 has commercial model 5, model 6 is
-	/// left to add, partner 2 holds another tax number. And the answer to received receipts that a program
-	/// sends (apact005, 393).
+	/// left to add, partner 2 holds another tax number. The answer to received receipts that a program
+	/// sends (apact005, 393). The partial closing report of a day (hrpt017, 368).
 	/// </summary>
 	public class Parts342WebTests : IClassFixture<WebProgramSite>
 	{
@@ -76,6 +79,29 @@ namespace GeneXus.Programs.Tests
 			Assert.True(3 == (int)reply["Mensagemtipo"], answer);
 			Assert.NotEqual("", (string)reply["Mensagemprocessamento"]);
 			Assert.Empty(site.Db.Read("SELECT entnumero FROM tent001 WHERE entrutemi = '213931390017' AND entestrespondido <> 0"));
+		}
+
+		/// <summary>hrpt017: the day's first and last receipt of each type, and the day before's, by their
+		/// sequence number, among the statuses the report counts (2, 4, 5, 6), in the day's workbook.</summary>
+		[Fact]
+		public void ThePartialClosingReportWritesTheDaysAndThePreviousDaysRanges()
+		{
+			foreach ((int number, int day, short status) in new[] { (4, 8, (short)5), (5, 9, (short)5), (6, 9, (short)2), (7, 10, (short)5), (8, 10, (short)4), (9, 10, (short)1) })
+				site.Db.Row("tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfensu,cfedatassinatura,cfedathorassinatura,cfetottipmoeda,cfefmapagamento,cfetotmntpagar",
+					1m, (short)101, "A", number, status, (decimal)number, new DateTime(2024, 3, day), new DateTime(2024, 3, day, 9, number, 0), "UYU", (short)1, 100m);
+			Browser browser = site.LoggedUser(483, "cierre@example.com", "Cierre");
+			string page = browser.Get("hrpt017.aspx");
+			Assert.Contains("Informe de Cierre Parcial de Operaciones", page);
+			Assert.Contains("¡La fecha es obligatoria!", WebUtility.HtmlDecode(browser.Submit(page, "E'BUSCADADOS'.", "vDATAINICIAL", "")));
+			page = WebUtility.HtmlDecode(browser.Submit(page, "E'BUSCADADOS'.", "vDATAINICIAL", "10/03/2024"));
+			Assert.Contains("¡Informe generado correctamente!", page);
+			Assert.Contains("renvivel017.aspx?", page);
+			string file = Directory.GetFiles(site.Folder, "informe_de_cierre_parcial_de_operaciones_10_3_2024_210000000012_1.xlsx", SearchOption.AllDirectories).Single();
+			using (var book = new ClosedXML.Excel.XLWorkbook(file))
+			{
+				var row = book.Worksheets.First().CellsUsed(c => c.GetString() == "A5").Single().WorksheetRow();
+				Assert.Equal(new[] { "A5", "A6", "A7", "A8" }, Enumerable.Range(2, 4).Select(c => row.Cell(c).GetString()));
+			}
 		}
 	}
 }

@@ -865,13 +865,13 @@ namespace GeneXus.Programs {
             AV25SDTWEB001 = ((SdtSDTWEB001)AV9SDTWebSincronizar.gxTpr_Datos.gxTpr_Cfe.Item(AV75GXV5));
             AV27SDTWEB001_Retorno = new SdtSDTWebSincronizarRetorno_Datos_CFEItem(context);
             // The result item is filled before pweb003 runs, so it holds the key values the client
-            // sent. pweb003 gets the item by ref, with any company web code S121 filled in. No
+            // sent. pweb003 gets the item, with any company web code S121 filled in. No
             // error is taken from that call into the result.
             AV27SDTWEB001_Retorno.gxTpr_Empruc = AV25SDTWEB001.gxTpr_Webempruc;
             AV27SDTWEB001_Retorno.gxTpr_Cfetipo = AV25SDTWEB001.gxTpr_Webcfetipo;
             AV27SDTWEB001_Retorno.gxTpr_Cfeserie = AV25SDTWEB001.gxTpr_Webcfeserie;
             AV27SDTWEB001_Retorno.gxTpr_Cfenumero = AV25SDTWEB001.gxTpr_Webcfenumero;
-            new pweb003(context ).execute( ref  AV25SDTWEB001) ;
+            new pweb003(context ).execute(  AV25SDTWEB001) ;
             AV8SDTWebSincronizarRetorno.gxTpr_Datos.gxTpr_Cfe.Add(AV27SDTWEB001_Retorno, 0);
             AV75GXV5 = (int)(AV75GXV5+1);
          }

@@ -5,6 +5,7 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using System;
 namespace GeneXus.Programs {

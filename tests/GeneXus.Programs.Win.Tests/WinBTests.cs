@@ -145,7 +145,7 @@ namespace GeneXus.Programs.Win.Tests
 		{
 			using (Starters s = new Starters())
 			{
-				s.Execute("ALTER TABLE tnuc007 DROP empimppercivarollo");
+				s.Execute("ALTER TABLE tnuc007 DROP empimppercivarollo; ALTER TABLE tnuc030 DROP wlbwebcabrepcodigo, DROP wlbweblogorepcodigo, DROP wlbwebcodigo, DROP wlbwebsincronizar");
 				Row(s, "galrorio", "parcodigo,parwebtipo", 1L, 1);
 				Row(s, "tnuc030", "wlbcodigo", 1L);
 				Run("call_pupd101");

@@ -124,8 +124,8 @@ namespace GeneXus.Programs {
 					// since each one reads what the earlier steps wrote into AV19SDTEnvioCFE,
 					// AV20SDTEnvioCFERetorno or AV16SdtCFeLote.
 					new pcfe186(context ).execute(  AV9EmpCodigo,  true,  false,  AV23EmpVldNumReferencia, ref  AV19SDTEnvioCFE, ref  AV20SDTEnvioCFERetorno) ;
-					new pcfe182(context ).execute( ref  AV19SDTEnvioCFE, ref  AV20SDTEnvioCFERetorno) ;
-					new pcfe183(context ).execute(  AV10EmpFormaEnvio, ref  AV19SDTEnvioCFE, out  AV16SdtCFeLote, ref  AV20SDTEnvioCFERetorno,  AV25isFromRENVIVEL002) ;
+					new pcfe003(context ).execute( ref  AV19SDTEnvioCFE, ref  AV20SDTEnvioCFERetorno) ;
+					new pcfe009(context ).execute(  AV10EmpFormaEnvio, ref  AV19SDTEnvioCFE, out  AV16SdtCFeLote, ref  AV20SDTEnvioCFERetorno,  AV25isFromRENVIVEL002) ;
 					new pcfe037(context ).execute(  AV9EmpCodigo,  AV16SdtCFeLote,  AV19SDTEnvioCFE, ref  AV20SDTEnvioCFERetorno, out  AV15SDTCFEErroDGICollection) ;
 					AV52GXV1 = 1;
 					while ( AV52GXV1 <= AV19SDTEnvioCFE.gxTpr_Cfe.Count )

@@ -6,6 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.ADO;
 using GeneXus.Office;
 using GeneXus.Utils;
+using GeneXus.Programs.funcionalidades;
 
 namespace GeneXus.Programs
 {

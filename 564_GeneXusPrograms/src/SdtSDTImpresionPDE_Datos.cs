@@ -56,12 +56,12 @@ namespace GeneXus.Programs
       [SoapElement(ElementName="Empresas" )]
       [XmlArray(ElementName="Empresas"  )]
       [XmlArrayItemAttribute(ElementName="Item" , IsNullable=false )]
-      public GxSimpleCollection<decimal> gxTpr_Empresas_GxSimpleCollection
+      public GxSimpleCollection<long> gxTpr_Empresas_GxSimpleCollection
       {
          get {
             if ( gxTv_SdtSDTImpresionPDE_Datos_Empresas == null )
             {
-               gxTv_SdtSDTImpresionPDE_Datos_Empresas = new GxSimpleCollection<decimal>();
+               gxTv_SdtSDTImpresionPDE_Datos_Empresas = new GxSimpleCollection<long>();
             }
             return gxTv_SdtSDTImpresionPDE_Datos_Empresas ;
          }
@@ -72,12 +72,12 @@ namespace GeneXus.Programs
 
       [SoapIgnore]
       [XmlIgnore]
-      public GxSimpleCollection<decimal> gxTpr_Empresas
+      public GxSimpleCollection<long> gxTpr_Empresas
       {
          get {
             if ( gxTv_SdtSDTImpresionPDE_Datos_Empresas == null )
             {
-               gxTv_SdtSDTImpresionPDE_Datos_Empresas = new GxSimpleCollection<decimal>();
+               gxTv_SdtSDTImpresionPDE_Datos_Empresas = new GxSimpleCollection<long>();
             }
             return gxTv_SdtSDTImpresionPDE_Datos_Empresas ;
          }
@@ -89,13 +89,30 @@ namespace GeneXus.Programs
 
       [SoapElement(ElementName="Impresoras" )]
       [XmlArray(ElementName="Impresoras"  )]
-      [XmlArrayItemAttribute(ElementName="ImpresorasItem" , IsNullable=false )]
-      public GXBaseCollection<SdtSDTImpresionPDE_Datos_ImpresorasItem> gxTpr_Impresoras
+      [XmlArrayItemAttribute(ElementName="Item" , IsNullable=false )]
+      public GxSimpleCollection<string> gxTpr_Impresoras_GxSimpleCollection
       {
          get {
             if ( gxTv_SdtSDTImpresionPDE_Datos_Impresoras == null )
             {
-               gxTv_SdtSDTImpresionPDE_Datos_Impresoras = new GXBaseCollection<SdtSDTImpresionPDE_Datos_ImpresorasItem>( context, "SDTImpresionPDE.Datos.ImpresorasItem", "");
+               gxTv_SdtSDTImpresionPDE_Datos_Impresoras = new GxSimpleCollection<string>();
+            }
+            return gxTv_SdtSDTImpresionPDE_Datos_Impresoras ;
+         }
+         set {
+            gxTv_SdtSDTImpresionPDE_Datos_Impresoras = value;
+         }
+      }
+
+      /// <summary>The printers' names, as pcfe091 reads each item (a text).</summary>
+      [SoapIgnore]
+      [XmlIgnore]
+      public GxSimpleCollection<string> gxTpr_Impresoras
+      {
+         get {
+            if ( gxTv_SdtSDTImpresionPDE_Datos_Impresoras == null )
+            {
+               gxTv_SdtSDTImpresionPDE_Datos_Impresoras = new GxSimpleCollection<string>();
             }
             return gxTv_SdtSDTImpresionPDE_Datos_Impresoras ;
          }
@@ -118,8 +135,8 @@ namespace GeneXus.Programs
 
       #region Declaration
       private static Hashtable mapper;
-      protected GxSimpleCollection<decimal> gxTv_SdtSDTImpresionPDE_Datos_Empresas=null ;
-      protected GXBaseCollection<SdtSDTImpresionPDE_Datos_ImpresorasItem> gxTv_SdtSDTImpresionPDE_Datos_Impresoras=null ;
+      protected GxSimpleCollection<long> gxTv_SdtSDTImpresionPDE_Datos_Empresas=null ;
+      protected GxSimpleCollection<string> gxTv_SdtSDTImpresionPDE_Datos_Impresoras=null ;
       #endregion
    }
 }

@@ -48,7 +48,7 @@ namespace GeneXus.Programs
       #region GeneXus properties
       [SoapElement(ElementName="PdeCodigo" )]
       [XmlElement(ElementName="PdeCodigo"  )]
-      public decimal gxTpr_Pdecodigo
+      public long gxTpr_Pdecodigo
       {
          get {
             return gxTv_SdtSDTImpresionPDE_Encabezado_Pdecodigo ;
@@ -72,7 +72,7 @@ namespace GeneXus.Programs
 
       #region Declaration
       private static Hashtable mapper;
-      protected decimal gxTv_SdtSDTImpresionPDE_Encabezado_Pdecodigo ;
+      protected long gxTv_SdtSDTImpresionPDE_Encabezado_Pdecodigo ;
       #endregion
    }
 }

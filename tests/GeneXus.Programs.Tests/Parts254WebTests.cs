@@ -9,7 +9,7 @@ using static GeneXus.Programs.Tests.WebProgramSite;
 
 namespace GeneXus.Programs.Tests
 {
-	/// <summary>The web program's pieces of parts 254-341 (issue 15): the item barcodes' business component (267), the partner's printing service (254) and the receipts' volume report (274).</summary>
+	/// <summary>The web program's pieces of parts 254-341 (issue 15): the item barcodes' business component (267), the partner's printing service (254), the received receipts' acceptance service (288) and the receipts' volume report (274).</summary>
 	public class Parts254WebTests : IClassFixture<WebProgramSite>
 	{
 		readonly WebProgramSite site;
@@ -52,6 +52,21 @@ namespace GeneXus.Programs.Tests
 			JToken encabezado = JObject.Parse(answer)["ImpresionDelSocioRetorno"]["Encabezado"];
 			Assert.True(173 == (int)encabezado["MsgCod"], answer);
 			Assert.Equal(2541, (long)encabezado["EmpCodigo"]);
+			Assert.NotEqual("", (string)encabezado["MsgDsc"]);
+		}
+
+		/// <summary>
+		/// wse_aceptacionrecibidos's REST route runs its worker (written in 564) as the points of emission's service runs
+		/// the acceptance: the company key check over the request's filters comes first and refuses it (173) with its text.
+		/// </summary>
+		[Fact]
+		public void TheReceivedReceiptsAcceptanceServiceChecksTheCompanysKeyFirst()
+		{
+			(int status, string answer) = site.Send("POST", "rest/wse_aceptacionrecibidos", "{\"AceptacionCFERecibidos\":{\"Encabezado\":{\"EmpCK\":\"CK\",\"EmpCodigo\":\"2881\",\"EmpPK\":\"PK2881\"},\"Filtros\":{\"Aceptacion\":[{\"CFETipo\":\"111\",\"CFESerie\":\"A\",\"CFENumero\":\"7\",\"EmiRUT\":\"210000002881\",\"Estadorespuesta\":\"AE\"}]}}}");
+			Assert.Equal(200, status);
+			JToken encabezado = JObject.Parse(answer)["AceptacionCFERecibidosRetorno"]["Encabezado"];
+			Assert.True(173 == (int)encabezado["MsgCod"], answer);
+			Assert.Equal(2881, (long)encabezado["EmpCodigo"]);
 			Assert.NotEqual("", (string)encabezado["MsgDsc"]);
 		}
 

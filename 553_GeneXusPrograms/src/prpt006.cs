@@ -572,13 +572,4 @@ namespace GeneXus.Programs {
 
 	}
 
-	public class prpt001_wrapper : GXJWin
-	{
-		public prpt001_wrapper( int remoteHandle, ModelContext context ):
-		base( remoteHandle,  context)
-		{
-		}
-
-	}
-
 }

@@ -231,12 +231,4 @@ namespace GeneXus.Programs {
 		private string aP2_ErrorDsc ;
 		private SdtSDTRepImpresa AV8SDTRepImpresa ;
 	}
-
-	public class pnuc129_wrapper : GXJWin
-	{
-		public pnuc129_wrapper( int hnd ,com.genexus.ModelContext jContext ) : base(hnd, jContext)
-		{
-		}
-	}
-
 }

@@ -568,10 +568,4 @@ namespace GeneXus.Programs
 		protected GeneXus.Programs.SdtSDTWebSincronizar AV7SDTWebSincronizar ;
 		protected GeneXus.Programs.SdtSDTWebSincronizarRetorno AV9SDTWebSincronizarRetorno ;
 	}
-
-	public class pweb005_wrapper : GeneXus.Windows.GXJWin {
-		public pweb005_wrapper( int hnd , ModelContext jContext ) : base(hnd, jContext)
-		{
-		}
-	}
 }

@@ -226,7 +226,7 @@ namespace GeneXus.Programs {
          {
             if ( String.IsNullOrEmpty(StringUtil.RTrim( AV12pEmpRuc)) )
             {
-               new pnuc152(context, remoteHandle, jContext ).execute(  AV8EmpCodigo, ref  AV21EmpSucStatus, 4, out  AV19ErrorCode, out  AV23ErrorDsc) ;
+               new pnuc152(context ).execute(  AV8EmpCodigo, ref  AV21EmpSucStatus, 4, out  AV19ErrorCode, out  AV23ErrorDsc) ;
             }
             else
             {

@@ -9,7 +9,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Security;
 using GeneXus.Procedure;
 using GeneXus.Web;
-using GeneXus.Webx;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.XML;

@@ -2,6 +2,8 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs
@@ -520,6 +522,8 @@ namespace GeneXus.Programs
 		{
 			return "Default";
 		}
+
+		private static CursorDef[] def;
 
 		protected void cursorDefinitions( )
 		{

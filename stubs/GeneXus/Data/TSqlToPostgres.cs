@@ -19,6 +19,7 @@ namespace GeneXus.Data
 	/// CLUSTERED,
 	/// NONCLUSTERED and ROWGUIDCOL are dropped; DROP INDEX [i] ON [t] becomes DROP INDEX "i";
 	/// + next to a string literal becomes ||; DATEADD(unit, n, x) becomes x + n * INTERVAL '1 unit';
+	/// YEAR(x), MONTH(x) and DAY(x) become EXTRACT(YEAR FROM x) and so on;
 	/// 0x.. literals become decimal ones; ? placeholders become $1, $2, ... in order.
 	/// </summary>
 	public partial class TSqlToPostgres
@@ -226,6 +227,11 @@ namespace GeneXus.Data
 				DateAdd(sb, next);
 				return ")";
 			}
+			if ((upper == "YEAR" || upper == "MONTH" || upper == "DAY") && call)
+			{
+				DatePart(sb, upper, next, q);
+				return ")";
+			}
 			ulong hex;
 			if (upper.StartsWith("0X", StringComparison.Ordinal) && ulong.TryParse(w.Substring(2), System.Globalization.NumberStyles.HexNumber, null, out hex))
 			{
@@ -297,6 +303,19 @@ namespace GeneXus.Data
 			string expr = Translate(Text(commas[1] + 1, close).Trim());
 			sb.Append('(').Append(expr).Append(" + (").Append(n).Append(") * INTERVAL '1 ").Append(DateParts[Text(open + 1, commas[0]).Trim()]).Append("')");
 			pos = close + 1;
+		}
+
+		/// <summary>YEAR(expr), MONTH(expr) or DAY(expr) at pos-1, its '(' at open: writes EXTRACT(part FROM expr).</summary>
+		void DatePart(StringBuilder sb, string part, int open, Scope q)
+		{
+			sb.Append("EXTRACT(").Append(part).Append(" FROM ");
+			pos = open + 1;
+			Region(sb, q);
+			if (pos < toks.Count)
+			{
+				sb.Append(')');
+				pos++;
+			}
 		}
 
 		/// <summary>The commas between open and close that separate its arguments.</summary>

@@ -60,6 +60,14 @@ namespace GeneXus.Data.NTier.ADO
 		}
 	}
 
+	/// <summary>The definition of a SELECT that a ForEachCursor runs, as some generated files name it.</summary>
+	public partial class ForEachCursorDef : CursorDef
+	{
+		public ForEachCursorDef(string name, string statement, params object[] settings) : base(name, statement, settings)
+		{
+		}
+	}
+
 	/// <summary>
 	/// A cursor: its parameters as the program binds them (by position from 1, each position being the
 	/// next ParDef that is in the statement) and the values it read (columns from 1).

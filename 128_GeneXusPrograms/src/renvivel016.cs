@@ -2,7 +2,6 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Controls;
-using GeneXus.Grids;
 using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.XML;
@@ -1137,7 +1136,7 @@ using GeneXus.Data.NTier.ADO;
                // empty from the reset above.
                if ( AV17isEncontrouCFE )
                {
-                  new pnuc075(context ).execute(  AV7EmpCodigo, ref  AV16SDTCFE001,  AV29TabelnorteRia, out  AV18Diretorio, ref  AV19Filename, out  AV28ErrorCode, out  AV24ErrorDsc) ;
+                  new pnuc075(context ).execute(  AV7EmpCodigo,  AV16SDTCFE001,  AV29TabelnorteRia, out  AV18Diretorio, ref  AV19Filename, out  AV28ErrorCode, out  AV24ErrorDsc) ;
                   AssignAttri("", false, "AV28ErrorCode", StringUtil.LTrimStr( (decimal)(AV28ErrorCode), 3, 0));
                   AssignAttri("", false, "AV24ErrorDsc", AV24ErrorDsc);
                }

@@ -183,9 +183,10 @@ namespace GeneXus.Programs {
             if (returnInSub) { cleanup(); return; }
             S141 ();
             if (returnInSub) { cleanup(); return; }
-            // pnuc527 is called twice, once to set the task state and once to decide on the e-mail
-            // list; both calls must agree or the task state and the stored addresses can disagree.
-            if ( new GeneXus.Programs.pnuc527(context).executeUdp( ) )
+            // pnuc308 (whether the installation is in the cloud) is called twice, once to set the
+            // task state and once to decide on the e-mail list; both calls must agree or the task
+            // state and the stored addresses can disagree.
+            if ( new GeneXus.Programs.pnuc308(context).executeUdp( ) )
             {
                // "A" and "I" are written as the TarAtiva value of the scheduled task in S111.
                AV46TarAtiva = "A";
@@ -194,11 +195,11 @@ namespace GeneXus.Programs {
             {
                AV46TarAtiva = "I";
             }
-            // The task row is inserted on every run, whatever pnuc527 returns; only its TarAtiva
+            // The task row is inserted on every run, whatever pnuc308 returns; only its TarAtiva
             // flag changes.
             S111 ();
             if (returnInSub) { cleanup(); return; }
-            if ( new GeneXus.Programs.pnuc527(context).executeUdp( ) )
+            if ( new GeneXus.Programs.pnuc308(context).executeUdp( ) )
             {
                S161 ();
                if (returnInSub) { cleanup(); return; }

@@ -73,7 +73,7 @@ namespace GeneXus.Programs {
 				AV11ErrorCode = 0;
 				AV12ErrorDsc = "";
 				AV24OcorreuErro = false;
-				new pwiz031(context ).execute( out  AV11ErrorCode, out  AV12ErrorDsc) ;
+				new pnuc382(context ).execute( out  AV11ErrorCode, out  AV12ErrorDsc) ;
 				if ( 0 == AV11ErrorCode )
 				{
 					/* Using cursor P00Y02 */

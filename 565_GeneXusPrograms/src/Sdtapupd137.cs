@@ -6,8 +6,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// The external object apupd137: the update step apupd137, loaded by its name in the caller's context;
-   /// its procedure (051_GeneXusPrograms/src/apupd137.cs) calls pnuc527, which no part holds, so it stays out of the build and the run stops there with its error.
+   /// The external object apupd137: the update step apupd137 (051_GeneXusPrograms/src/apupd137.cs), loaded by its name in the caller's context.
    /// </summary>
    [Serializable]
    public class Sdtapupd137 : GxUserType, IGxExternalObject

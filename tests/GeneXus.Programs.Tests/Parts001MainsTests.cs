@@ -24,5 +24,28 @@ namespace GeneXus.Programs.Tests
 				Assert.Equal(new[] { "28|https://service.example/DorraVia/aws_validaclavewl.aspx" }, db.Read("SELECT wsvcodigo, wsvdireccion FROM tnuc011"));
 			}
 		}
+
+		/// <summary>
+		/// Update step 137 (051), on a database as it stood before it (without what it and steps 139 and 187 add): it
+		/// adds TNUC045 and TCFE001's CFEDatInclusao, web service 24 and its task;
+		/// in the cloud (type 2, pnuc308) the task is active and the vendor's alert addresses are stored,
+		/// in-house (type 1) the task is inactive and TNUC045 stays empty.
+		/// </summary>
+		[Theory]
+		[InlineData((short)1, "I", 0)]
+		[InlineData((short)2, "A", 6)]
+		public void Pupd137AddsTheCounterServiceItsTaskAndInTheCloudTheAlertAddresses(short dorraViaType, string taskState, int addresses)
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				db.Execute("DROP TABLE tnuc045; ALTER TABLE tcfe001 DROP cfedatinclusao; ALTER TABLE tnuc041 DROP provisgoogle, DROP provismicrosoft");
+				db.Row("galrorio", "parcodigo,partipodorravia", 1, dorraViaType);
+				Assert.StartsWith("0|", MainsTests.Run(db, "pupd137"));
+				Assert.Equal(new[] { "24|https://www.efactura.dgi.gub.uy/eFactura/servlet/efaccontador" }, db.Read("SELECT wsvcodigo, wsvdireccion FROM tnuc011"));
+				Assert.Equal(new[] { "24|" + taskState }, db.Read("SELECT tartipo, tarativa FROM tnuc022"));
+				Assert.Equal(new[] { addresses + "|" }, db.Read("SELECT count(*), '' FROM tnuc045"));
+			}
+		}
 	}
 }

@@ -614,7 +614,7 @@ public class apupd152 : GXProcedure
    }
 
    /// <summary>
-   /// Registers TNUC011 entries 26 and 27, which differ only in description and URL base. pupd153
+   /// Registers TNUC011 entries 26 and 27, which differ only in description and URL base. pnuc111
    /// builds the full address from protocol, server, port and base before each insert.
    /// </summary>
    protected void S181( )
@@ -631,7 +631,7 @@ public class apupd152 : GXProcedure
       AV30WsvWebProtocol = 2;
       // GXt_char1 is a shared temporary that is also used by the error path in executePrivate.
       GXt_char1 = AV27WsvDireccion;
-      new GeneXus.Programs.pupd153(context ).execute(  AV32WsvProtocolo,  AV33WsvServidor,  AV35WsvPorta,  AV34WsvURLBase, out  GXt_char1) ;
+      new GeneXus.Programs.pnuc111(context ).execute(  AV32WsvProtocolo,  AV33WsvServidor,  AV35WsvPorta,  AV34WsvURLBase, out  GXt_char1) ;
       AV27WsvDireccion = GXt_char1;
       /* Execute user subroutine: 'INSERTTNUC011' */
       S191 ();
@@ -646,7 +646,7 @@ public class apupd152 : GXProcedure
       AV36WsvTipo = 8;
       AV30WsvWebProtocol = 2;
       GXt_char1 = AV27WsvDireccion;
-      new GeneXus.Programs.pupd153(context ).execute(  AV32WsvProtocolo,  AV33WsvServidor,  AV35WsvPorta,  AV34WsvURLBase, out  GXt_char1) ;
+      new GeneXus.Programs.pnuc111(context ).execute(  AV32WsvProtocolo,  AV33WsvServidor,  AV35WsvPorta,  AV34WsvURLBase, out  GXt_char1) ;
       AV27WsvDireccion = GXt_char1;
       /* Execute user subroutine: 'INSERTTNUC011' */
       S191 ();

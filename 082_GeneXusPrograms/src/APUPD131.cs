@@ -358,7 +358,7 @@ namespace GeneXus.Programs
          }
          catch( Exception e )
          {
-            // Every failure ends here, whether in the SQL, pupd132, pupd133 or the insert. For
+            // Every failure ends here, whether in the SQL, pupd132, pnuc111 or the insert. For
             // example, code 101 gives "[APUPD131] 101 - <text from pcfe025> [ <exception text> ]".
             // Str with width 3 fits codes up to 999.
             context.RollbackDataStores("pupd131",pr_default);
@@ -397,7 +397,7 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Registers web service 23, the company migration endpoint, in TNUC011. pupd133 builds the
+      /// Registers web service 23, the company migration endpoint, in TNUC011. pnuc111 builds the
       /// full address from protocol, server, port and base URL before the insert.
       /// </summary>
       protected void S121( )
@@ -412,7 +412,7 @@ namespace GeneXus.Programs
          AV55WsvPorta = 443;
          AV58WsvTipo = (short)(6);
          GXt_char1 = AV54WsvDireccion;
-         new pupd133(context ).execute(  AV56WsvProtocolo,  AV57WsvServidor,  AV55WsvPorta,  AV59WsvURLBase, out  GXt_char1) ;
+         new pnuc111(context ).execute(  AV56WsvProtocolo,  AV57WsvServidor,  AV55WsvPorta,  AV59WsvURLBase, out  GXt_char1) ;
          AV54WsvDireccion = GXt_char1;
          A214WsvCodigo = AV52WsvCodigo;
          A268WsvDescricao = AV53WsvDescricao;

@@ -7,7 +7,7 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// The external object apupd131: the update step apupd131, loaded by its name in the caller's context;
-   /// its procedure (082_GeneXusPrograms/src/APUPD131.cs) calls pupd132 and pupd133, which no part holds, so it stays out of the build and the run stops there with its error.
+   /// its procedure (082_GeneXusPrograms/src/APUPD131.cs) calls pupd132, which no part holds, so it stays out of the build and the run stops there with its error.
    /// </summary>
    [Serializable]
    public class Sdtapupd131 : GxUserType, IGxExternalObject

@@ -7,7 +7,7 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// The external object apupd152: the update step apupd152, loaded by its name in the caller's context;
-   /// its procedure (024_GeneXusPrograms/src/apupd152.cs) calls pupd153, reorg_1_56_0_0 and its data-store helper, which no part holds, so it stays out of the build and the run stops there with its error.
+   /// its procedure (024_GeneXusPrograms/src/apupd152.cs) calls reorg_1_56_0_0 and its data-store helper, which no part holds, so it stays out of the build and the run stops there with its error.
    /// </summary>
    [Serializable]
    public class Sdtapupd152 : GxUserType, IGxExternalObject

@@ -1,0 +1,71 @@
+using System;
+using GeneXus.Utils;
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+	/// <summary>The received-receipts chain: an envelope of another company's receipts parsed (pent004) and stored in TENT001.</summary>
+	public class ReceivedReceiptsTests
+	{
+		const string Receiver = "211111110018", Emitter = "219999990015";
+
+		/// <summary>An envelope in the tax office's layout with one e-invoice of this total.</summary>
+		internal static string Envelope(decimal total) =>
+			"<EnvioCFE_entreEmpresas xmlns=\"http://cfe.dgi.gub.uy\" version=\"1.0\"><Caratula version=\"1.0\"><RutReceptor>" + Receiver +
+			"</RutReceptor><RUCEmisor>" + Emitter + "</RUCEmisor><Idemisor>77</Idemisor><CantCFE>1</CantCFE><Fecha>2026-11-02T10:00:00</Fecha>" +
+			"</Caratula><CFE_Adenda><CFE version=\"1.0\"><eFact><TmstFirma>2026-11-02T09:59:00</TmstFirma><Encabezado><IdDoc><TipoCFE>111</TipoCFE>" +
+			"<Serie>A</Serie><Nro>15</Nro><FchEmis>2026-11-02</FchEmis><FmaPago>1</FmaPago></IdDoc><Emisor><RUCEmisor>" + Emitter +
+			"</RUCEmisor><RznSoc>Emisora SA</RznSoc><CdgDGISucur>2</CdgDGISucur></Emisor><Receptor><TipoDocRecep>2</TipoDocRecep><CodPaisRecep>UY</CodPaisRecep>" +
+			"<DocRecep>" + Receiver + "</DocRecep></Receptor><Totales><TpoMoneda>UYU</TpoMoneda><MntTotal>" + total.ToString(System.Globalization.CultureInfo.InvariantCulture) +
+			"</MntTotal><CantLinDet>2</CantLinDet><MntPagar>" + total.ToString(System.Globalization.CultureInfo.InvariantCulture) + "</MntPagar></Totales></Encabezado>" +
+			"<Detalle><Item><NroLinDet>1</NroLinDet><CodItem><TpoCod>INT1</TpoCod><Cod>X1</Cod></CodItem><CodItem><TpoCod>INT2</TpoCod><Cod>X2</Cod></CodItem>" +
+			"<IndFact>3</IndFact><NomItem>Tornillo</NomItem><Cantidad>2</Cantidad><UniMed>N/A</UniMed><PrecioUnitario>5</PrecioUnitario><MontoItem>10</MontoItem></Item>" +
+			"<Item><NroLinDet>2</NroLinDet><IndFact>3</IndFact><NomItem>Tuerca</NomItem><Cantidad>1</Cantidad><UniMed>N/A</UniMed><PrecioUnitario>3</PrecioUnitario><MontoItem>3</MontoItem></Item></Detalle>" +
+			"<CAEData><CAE_ID>90110000001</CAE_ID><DNro>1</DNro><HNro>1000</HNro><FecVenc>2027-12-31</FecVenc></CAEData></eFact>" +
+			"<Signature xmlns=\"http://www.w3.org/2000/09/xmldsig#\"><SignedInfo><Reference><DigestValue>QUJDREVGR0g=</DigestValue></Reference></SignedInfo>" +
+			"<SignatureValue>c2ln</SignatureValue></Signature></CFE><Adenda>Pedido 42</Adenda></CFE_Adenda></EnvioCFE_entreEmpresas>";
+
+		/// <summary>
+		/// pent004 reads the tax office's layout (namespaces, the document's own element, repeated codes inside an
+		/// item) into the envelope, each document with the origin it is given.
+		/// </summary>
+		[Fact]
+		public void Pent004ParsesTheTaxOfficesEnvelopeLayout()
+		{
+			SdtSDTEnvioCFE_EE envelope;
+			using (new ProgramDatabase())
+				new pent004().execute(Receiver, Envelope(13m), 5, out envelope);
+			Assert.Equal(Emitter, envelope.gxTpr_Caratula.gxTpr_Rucemisor);
+			Assert.Equal(77, envelope.gxTpr_Caratula.gxTpr_Idemisor);
+			SdtSDTEnvioCFE_EE_CFE_Adenda_CFE cfe = ((SdtSDTEnvioCFE_EE_CFE_Adenda)envelope.gxTpr_Cfe_adenda.Item(1)).gxTpr_Cfe;
+			Assert.Equal(111, cfe.gxTpr_Encabezado.gxTpr_Iddoc.gxTpr_Tipocfe);
+			Assert.Equal("A", cfe.gxTpr_Encabezado.gxTpr_Iddoc.gxTpr_Serie);
+			Assert.Equal(13m, cfe.gxTpr_Encabezado.gxTpr_Totales.gxTpr_Mnttotal);
+			Assert.Equal(2, cfe.gxTpr_Detalle.Count);
+			Assert.Equal(2, ((SdtSDTEnvioCFE_EE_CFE_Adenda_CFE_Item)cfe.gxTpr_Detalle.Item(1)).gxTpr_Coditem.Count);
+			Assert.Equal("QUJDREVGR0g=", cfe.gxTpr_Signature.gxTpr_Digestvalue);
+			Assert.Equal(5, cfe.gxTpr_Entorigem);
+			Assert.Equal("Pedido 42", ((SdtSDTEnvioCFE_EE_CFE_Adenda)envelope.gxTpr_Cfe_adenda.Item(1)).gxTpr_Adenda);
+		}
+
+		/// <summary>
+		/// pent003 doesn't store a document that the caller's second envelope names (pent008's documents signed
+		/// before the company's production month): no header in TENT001, error 770 logged against its key.
+		/// </summary>
+		[Fact]
+		public void Pent003SkipsADocumentSignedBeforeProductionAndLogs770()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				new pent004().execute(Receiver, Envelope(13m), 1, out SdtSDTEnvioCFE_EE envelope);
+				new pent004().execute(Receiver, Envelope(13m), 1, out SdtSDTEnvioCFE_EE before);
+				string xml = Envelope(13m);
+				new pent003().execute(Receiver, envelope, before, "AS", new GXBaseCollection<SdtSDTEnvioCFE_EERetorno_Detalle_Motivos>(), true,
+					"emisora@example.com", 3, false, ref xml, new SdtSDTDadosDorraViaMail(), out long idRespuesta, out var motivos);
+				Assert.Empty(db.Read("SELECT empruc, entnumero FROM tent001"));
+				Assert.Equal(new[] { "111|15" }, db.Read("SELECT logcfetipo, logcfenro FROM tnuc010 WHERE logerrcodigo = 770"));
+			}
+		}
+	}
+}

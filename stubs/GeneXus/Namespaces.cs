@@ -38,6 +38,7 @@ namespace GeneXus.Data.Database { internal static partial class NamespaceMarker 
 namespace GeneXus.Data.Design { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Engine.AsyncActions { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.Events { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Data.GenericCollections { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.GXCursor { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.GxCache { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Data.GxEncryption { internal static partial class NamespaceMarker { } }
@@ -145,6 +146,7 @@ namespace GeneXus.Notifications.Service.Firebase.GXFCMMessage { internal static 
 namespace GeneXus.Objects { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Office { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Office.Hpdf { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Office.IO { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Options { internal static partial class NamespaceMarker { } }
 namespace GeneXus.PDF.Flow { internal static partial class NamespaceMarker { } }
 namespace GeneXus.PDF.Layout { internal static partial class NamespaceMarker { } }

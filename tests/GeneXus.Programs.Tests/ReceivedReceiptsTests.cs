@@ -67,5 +67,27 @@ namespace GeneXus.Programs.Tests
 				Assert.Equal(new[] { "111|15" }, db.Read("SELECT logcfetipo, logcfenro FROM tnuc010 WHERE logerrcodigo = 770"));
 			}
 		}
+
+		/// <summary>
+		/// pent008 parses the envelope itself (the one the caller passes is replaced) and, when pent002 finds it
+		/// addressed to another RUC, stops with reason S02, reported with the cover's emitter and envelope id.
+		/// </summary>
+		[Fact]
+		public void Pent008RejectsAnEnvelopeForAnotherReceiver()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				string ruc = "212222220017", xml = Envelope(13m);
+				SdtSDTEnvioCFE_EE envelope = new SdtSDTEnvioCFE_EE();
+				new pent008().execute(ref ruc, 1, "emisora@example.com", ref xml, 0, ref envelope, new SdtSDTDadosDorraViaMail(),
+					out string acuse, out string status, out var motivos, out string nome, out bool continuar, out string error);
+				Assert.False(continuar);
+				Assert.Equal(Emitter, envelope.gxTpr_Caratula.gxTpr_Rucemisor);
+				Assert.StartsWith("S02 - ", error);
+				Assert.EndsWith("[RUT del Emisor: " + Emitter + ", Sobre: 77]", error);
+				Assert.Empty(db.Read("SELECT empruc, entnumero FROM tent001"));
+			}
+		}
 	}
 }

@@ -7,6 +7,7 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.XML.Ser;

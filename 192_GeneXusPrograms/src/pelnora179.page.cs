@@ -625,6 +625,12 @@ namespace GeneXus.Programs
                               dynload_actions( ) ;
                               E16HV2 ();
                            }
+                           else if ( StringUtil.StrCmp(sEvt, "'REPROCESSAR'") == 0 )
+                           {
+                              context.wbHandled = 1;
+                              dynload_actions( ) ;
+                              E17HV2 ();
+                           }
                            else if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
                            {
                               context.wbHandled = 1;

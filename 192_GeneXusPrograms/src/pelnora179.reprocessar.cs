@@ -7,8 +7,7 @@ using GeneXus.WebControls ;
 namespace GeneXus.Programs {
    public partial class pelnora179 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
-      // Moved out of pelnora179.2.cs and left out of the build: the reprocessing it calls, pnuc704,
-      // goes through pmail004 and pcfe152 to pcfe053 and pent008, which call pnuc110, which no part holds.
+      // Moved out of pelnora179.2.cs: the selected mails reprocessed through pnuc704.
       protected void E17HV2( )
       {
          /* 'Reprocessar' Routine */

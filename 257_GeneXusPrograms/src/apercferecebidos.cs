@@ -185,7 +185,7 @@ namespace GeneXus.Programs {
 							// AV20isErro, but it does not change whether the message is
 							// acknowledged.
 							GXt_boolean1 = AV20isErro;
-							new GeneXus.Programs.pcfe152(context).execute( AV18SDTXMLPop3, 1, AV23SDTDadosDorraViaMail, out  GXt_boolean1) ;
+							new GeneXus.Programs.pcfe152(context).execute( ref  AV18SDTXMLPop3, 1, AV23SDTDadosDorraViaMail, Guid.Empty, out  GXt_boolean1) ;
 							AV20isErro = GXt_boolean1;
 							// Acknowledged after pcfe152 returns, so if pcfe152 throws, this
 							// message is left unacknowledged.

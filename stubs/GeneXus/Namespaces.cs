@@ -224,6 +224,7 @@ namespace GeneXus.Web.SecurityModes { internal static partial class NamespaceMar
 namespace GeneXus.Web.Services { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Web.ToExcel { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls { internal static partial class NamespaceMarker { } }
+namespace GeneXus.XML.Ser { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.ComponentPreview { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.Grid { internal static partial class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecialTypes { internal static partial class NamespaceMarker { } }

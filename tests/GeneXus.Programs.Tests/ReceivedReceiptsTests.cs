@@ -1,5 +1,10 @@
 using System;
+using System.Diagnostics;
+using System.IO;
+using System.Text;
+using System.Threading;
 using GeneXus.Utils;
+using Migrate.Library.GeneXus.RabbitMQ;
 using Xunit;
 
 namespace GeneXus.Programs.Tests
@@ -88,6 +93,46 @@ namespace GeneXus.Programs.Tests
 				Assert.EndsWith("[RUT del Emisor: " + Emitter + ", Sobre: 77]", error);
 				Assert.Empty(db.Read("SELECT empruc, entnumero FROM tent001"));
 			}
+		}
+
+		/// <summary>
+		/// The main apercferecebidos (its exe, queue settings in its folder's web.config): a file queued on FilaPop3
+		/// for a RUC licensed in its environment goes through pcfe152 to pent008, which logs the envelope's
+		/// rejection (it names another receiver); the message is taken off the queue.
+		/// </summary>
+		[Fact]
+		public void ApercferecebidosHandsAQueuedEnvelopeToPent008()
+		{
+			const string ruc = "212222220017";
+			GxRabbitConexao queue = MainsTests.EmptyQueue("FilaPop3");
+			GxRabbitMensagemEnviar message = new GxRabbitMensagemEnviar();
+			message.SetContentString("{\"CFEPop3RUC\":\"" + ruc + "\",\"CFEPop3Ambiente\":3,\"NomeArquivo\":\"sobre77.xml\",\"EXTENSAO\":\"xml\",\"CFEPop3XMLBase64\":\""
+				+ Convert.ToBase64String(Encoding.UTF8.GetBytes(Envelope(13m))) + "\"}");
+			Assert.True(queue.EnviarMensagem("", "FilaPop3", message, 5000));
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				db.Row("tnuc007", "empcodigo,empruc", 1m, ruc);
+				db.Row("tnuc007produtos", "empcodigo,procodigo,empambiente,empstatuslicenca", 1m, 1m, (short)3, "A");
+				string folder = MainsTests.Folder(db, "apercferecebidos"), check = "SELECT logruc, logerrdescricao FROM tnuc010 WHERE logerrdescricao LIKE 'S02 - %'";
+				File.WriteAllText(Path.Combine(folder, "web.config"), "<configuration><appSettings><add key='RabbitHostName' value='127.0.0.1'/><add key='RabbitUserName' value='guest'/>"
+					+ "<add key='RabbitUserPassword' value='guest'/><add key='RabbitBufferLimit' value='10'/><add key='RabbitAmount' value='10'/></appSettings></configuration>");
+				using (Process worker = MainsTests.Start(folder, "apercferecebidos"))
+				{
+					for (int i = 0; i < 60 && db.Read(check).Count == 0; i++)
+						Thread.Sleep(1000);
+					Thread.Sleep(2000);
+					if (!worker.HasExited)
+						worker.Kill();
+					worker.WaitForExit();
+				}
+				// The run leaves pcfe152's folder "XMLPOP3\\" (its name ends in the separator it writes).
+				Process.Start("rm", "-rf " + folder).WaitForExit();
+				Assert.EndsWith("[RUT del Emisor: " + Emitter + ", Sobre: 77]", Assert.Single(db.Read(check)));
+				Assert.Empty(db.Read("SELECT empruc, entnumero FROM tent001"));
+			}
+			Assert.Equal(0, queue.CountMensangens("FilaPop3"));
+			GxRabbit.Desconectar();
 		}
 	}
 }

@@ -96,6 +96,33 @@ namespace GeneXus.Programs.Tests
 		}
 
 		/// <summary>
+		/// pcfe152, called as PerCFERecebidosBD calls it, hands the tax office's notice of annulled receipts to
+		/// pent010: the stored receipt it names gets EntEstado 6, and the notice is filed under its type, series and number.
+		/// </summary>
+		[Fact]
+		public void Pcfe152AnnulsTheStoredReceiptThatANoticeNames()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				db.Row("tnuc007", "empcodigo,empruc", 1m, Receiver);
+				db.Row("galrorio", "parcodigo,pardirarquivos", 1m, folder + "/");
+				db.Row("tent001", "empruc,entrutemi,enttipo,entserie,entnumero,entestado", Receiver, Emitter, (short)111, "A", 15, (short)1);
+				string notice = "<CFEs_Anulados_x_RechazoDGI xmlns=\"http://cfe.dgi.gub.uy\"><Caratula><RUCEmisor>" + Emitter + "</RUCEmisor><RUCReceptor>" + Receiver +
+					"</RUCReceptor><IDComunicacion>57</IDComunicacion><CantCFEAnulados>1</CantCFEAnulados></Caratula><CFEAnulado><TipoCFE>111</TipoCFE>" +
+					"<Serie>A</Serie><NroCFE>15</NroCFE><Motivo_Cod>1</Motivo_Cod></CFEAnulado></CFEs_Anulados_x_RechazoDGI>";
+				SdtSDTXMLPop3 file = new SdtSDTXMLPop3 { gxTpr_Cfepop3ruc = Receiver, gxTpr_Nomearquivo = "anulados57.xml", gxTpr_Extensao = "xml",
+					gxTpr_Cfepop3xmlbase64 = Convert.ToBase64String(Encoding.UTF8.GetBytes(notice)) };
+				new pcfe152().execute(ref file, 1, new SdtSDTDadosDorraViaMail(), Guid.Empty, out bool isErro);
+				Assert.False(isErro);
+				Assert.Equal(new[] { "15|6" }, db.Read("SELECT entnumero, entestado FROM tent001"));
+				Assert.Equal(new[] { "111|15" }, db.Read("SELECT reptipcfe, repcfenumini FROM tnuc009"));
+			}
+			Directory.Delete(folder, true);
+		}
+
+		/// <summary>
 		/// The main apercferecebidos (its exe, queue settings in its folder's web.config): a file queued on FilaPop3
 		/// for a RUC licensed in its environment goes through pcfe152 to pent008, which logs the envelope's
 		/// rejection (it names another receiver); the message is taken off the queue.

@@ -1,6 +1,7 @@
 // Stand-in for the GeneXus runtime (see shared/design.md): reading XML node by node (System.Xml). The
 // nodes are element starts (NodeType 1) and ends (2), and text (4) only between child elements; an
-// element holding text alone is "simple" (IsSimple 1) and its start node carries that text as Value.
+// element holding text alone is "simple" (IsSimple 1) and its start and end nodes carry that text as Value
+// (readers that walk an element's children take the value at either node of a child).
 // Comments, processing instructions and blanks between elements are skipped. Read and ReadType give 1
 // while there is a node and 0 at the end; a document that is not well-formed XML, or that breaks the
 // schema (AddSchema, ValidationType 1), sets ErrCode 1 and ErrDescription.
@@ -130,7 +131,7 @@ namespace GeneXus.XML
 				}
 			}
 			start.End = nodes.Count;
-			nodes.Add(new Node { Type = 2, Element = e });
+			nodes.Add(new Node { Type = 2, Element = e, Value = start.Value });
 		}
 
 		Node Current => current >= 0 && current < nodes.Count ? nodes[current] : null;
@@ -183,7 +184,7 @@ namespace GeneXus.XML
 
 		public string NamespaceURI => Current?.Element?.Name.NamespaceName ?? "";
 
-		/// <summary>The text of a simple element (at its start) or of a text node; "" otherwise.</summary>
+		/// <summary>The text of a simple element (at its start and end) or of a text node; "" otherwise.</summary>
 		public string Value => Current?.Value ?? "";
 
 		/// <summary>1 when the element holds no child elements.</summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Xunit;
@@ -93,6 +94,16 @@ namespace GeneXus.Programs.Win.Tests
 			db.Execute("ALTER TABLE tnuc009 DROP COLUMN repidlote");
 			Starters.Run("call_pupd086");
 			Assert.Equal("numeric", Column("tnuc009", "repidlote"));
+		}
+
+		[Fact]
+		public void Pupd007ComparesTheVersionsWithoutWriting()
+		{
+			// Its answers are the starter's out values, which the starter drops: the run ends without a fault
+			// and leaves the version row as it was.
+			List<string> before = db.Read("SELECT * FROM galrorio");
+			Starters.Run("call_pupd007");
+			Assert.Equal(before, db.Read("SELECT * FROM galrorio"));
 		}
 	}
 }

@@ -733,7 +733,7 @@ namespace GeneXus.Programs
 				AV145GXV3 = (int)(AV145GXV3+1);
 			}
 			AV107SDTVarEnvioEmailValores.gxTpr_Nombrearchivo = AV80NomeAcuseRecibo;
-			new pnuc147(context, remoteHandle, jContext ).execute(  "ACS",  AV107SDTVarEnvioEmailValores, out  AV117AssuntoEmail, out  AV116ConteudoEmail) ;
+			new pnuc147(context ).execute(  "ACS",  AV107SDTVarEnvioEmailValores, out  AV117AssuntoEmail, out  AV116ConteudoEmail) ;
 			AV64SDTFila_EmailSendItem.gxTpr_Informacoes.gxTpr_Assunto = AV117AssuntoEmail;
 			AV64SDTFila_EmailSendItem.gxTpr_Informacoes.gxTpr_Mensagem = AV116ConteudoEmail;
 			AV53XMLWriter.Open( AV47ParDirArquivos+AV80NomeAcuseRecibo);

@@ -16,6 +16,7 @@ namespace GeneXus.Programs
          /* Constructor for serialization */
          gxTv_SdtSDTEmailDescarga_Assunto = "";
          gxTv_SdtSDTEmailDescarga_Cuerpo = "";
+         gxTv_SdtSDTEmailDescarga_Cuerpohtml = "";
          gxTv_SdtSDTEmailDescarga_Fromemail = "";
          gxTv_SdtSDTEmailDescarga_Fromnombre = "";
          gxTv_SdtSDTEmailDescarga_Ruc = "";
@@ -50,6 +51,7 @@ namespace GeneXus.Programs
          }
          AddObjectProperty("Assunto", gxTpr_Assunto, false);
          AddObjectProperty("Cuerpo", gxTpr_Cuerpo, false);
+         AddObjectProperty("CuerpoHTML", gxTpr_Cuerpohtml, false);
          AddObjectProperty("FchDescarga", DateTimeUtil.TToC2( gxTpr_Fchdescarga), false);
          AddObjectProperty("Fchemail", DateTimeUtil.TToC2( gxTpr_Fchemail), false);
          AddObjectProperty("Fromemail", gxTpr_Fromemail, false);
@@ -102,6 +104,19 @@ namespace GeneXus.Programs
          set {
             gxTv_SdtSDTEmailDescarga_Cuerpo = value;
             SetDirty("Cuerpo");
+         }
+      }
+
+      [SoapElement(ElementName="CuerpoHTML" )]
+      [XmlElement(ElementName="CuerpoHTML"  )]
+      public string gxTpr_Cuerpohtml
+      {
+         get {
+            return gxTv_SdtSDTEmailDescarga_Cuerpohtml ;
+         }
+         set {
+            gxTv_SdtSDTEmailDescarga_Cuerpohtml = value;
+            SetDirty("Cuerpohtml");
          }
       }
 
@@ -206,6 +221,7 @@ namespace GeneXus.Programs
       {
          gxTv_SdtSDTEmailDescarga_Assunto = "";
          gxTv_SdtSDTEmailDescarga_Cuerpo = "";
+         gxTv_SdtSDTEmailDescarga_Cuerpohtml = "";
          gxTv_SdtSDTEmailDescarga_Fchdescarga = DateTime.MinValue;
          gxTv_SdtSDTEmailDescarga_Fchemail = DateTime.MinValue;
          gxTv_SdtSDTEmailDescarga_Fromemail = "";
@@ -221,6 +237,7 @@ namespace GeneXus.Programs
       protected GXBaseCollection<SdtSDTEmailDescarga_Anexo> gxTv_SdtSDTEmailDescarga_Anexos=null ;
       protected string gxTv_SdtSDTEmailDescarga_Assunto ;
       protected string gxTv_SdtSDTEmailDescarga_Cuerpo ;
+      protected string gxTv_SdtSDTEmailDescarga_Cuerpohtml ;
       protected DateTime gxTv_SdtSDTEmailDescarga_Fchdescarga ;
       protected DateTime gxTv_SdtSDTEmailDescarga_Fchemail ;
       protected string gxTv_SdtSDTEmailDescarga_Fromemail ;

@@ -234,6 +234,14 @@ namespace GeneXus.Utils
 	[Serializable]
 	public partial class GxSimpleCollection<T> : GXBaseList<T>
 	{
+		/// <summary>Older generated code reads a regular expression match's groups as a StringCollection.</summary>
+		public static explicit operator System.Collections.Specialized.StringCollection(GxSimpleCollection<T> c)
+		{
+			var list = new System.Collections.Specialized.StringCollection();
+			foreach (T x in c)
+				list.Add(x?.ToString());
+			return list;
+		}
 	}
 
 	/// <summary>A collection of simple values of any type (older generated code).</summary>
@@ -246,6 +254,15 @@ namespace GeneXus.Utils
 	[Serializable]
 	public partial class GxUnknownObjectCollection : GxSimpleCollection
 	{
+	}
+
+	/// <summary>A collection of wrappers of an outside library's objects, made by the wrapper's name (older generated code).</summary>
+	[Serializable]
+	public partial class GxExternalCollection : GXExternalCollection<GxUserType>
+	{
+		public GxExternalCollection(IGxContext context, string type, string assembly) : base(context, type, assembly)
+		{
+		}
 	}
 
 	/// <summary>A collection of SDTs; its XML items are named after the SDT type and namespace given.</summary>

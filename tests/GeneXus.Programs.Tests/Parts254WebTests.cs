@@ -104,4 +104,37 @@ namespace GeneXus.Programs.Tests
 			}
 		}
 	}
+
+	/// <summary>The sign-in provider's callback (pelnora156, 286), in a site of its own: its Google sign-in reads the installation's parameters.</summary>
+	public class Parts254SignInTests : IClassFixture<WebProgramSite>
+	{
+		readonly WebProgramSite site;
+
+		public Parts254SignInTests(WebProgramSite site)
+		{
+			this.site = site;
+		}
+
+		/// <summary>
+		/// A Google user's sign-in (jallaren) sends the browser to Google with the callback as its return address; the callback
+		/// exchanges the code (pnuc534) and reads the profile (pnuc543), which fail here (Google can't be reached), and an account
+		/// whose e-mail isn't the one signing in is sent back to the sign-in page with notice 14, its session ended.
+		/// </summary>
+		[Fact]
+		public void TheGoogleSignInsCallbackSendsBackAnAccountThatIsNotTheUsers()
+		{
+			site.Db.Row("galrorio", "parcodigo,parssogoogle,parssogoogleusuarios", 1L, "S", (short)2);
+			site.Db.Row("tauth002", "authidcodigo,empruc,authidtpprovedoroauth,authidclient,authidsecret", 1L, "", (short)2, "cliente156", "secreto156");
+			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo, usrtpologin, usremailconfirmado) " +
+				"VALUES (1560, 'google156@example.com', '', 'Gil', 0, 1, 0, 0, 0, 'A', 2, 1)");
+			Browser browser = new Browser(site.Url);
+			browser.Submit(browser.Get("jallaren.aspx"), "E'LOGIN'.", "vUSREMAIL", "google156@example.com", "vUSRSENHA", "");
+			Assert.StartsWith("https://accounts.google.com/", browser.Location);
+			Assert.Contains("/pelnora156", Uri.UnescapeDataString(browser.Location));
+
+			browser.Get("pelnora156.aspx?code=4-abc156");
+			Assert.StartsWith("jallaren.aspx?", browser.Location);
+			Assert.StartsWith("jallaren.aspx14,", Parameters(browser.Location));
+		}
+	}
 }

@@ -1,3 +1,7 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace GeneXus.Programs.Tests
@@ -45,6 +49,41 @@ namespace GeneXus.Programs.Tests
 				Assert.Equal(new[] { "24|https://www.efactura.dgi.gub.uy/eFactura/servlet/efaccontador" }, db.Read("SELECT wsvcodigo, wsvdireccion FROM tnuc011"));
 				Assert.Equal(new[] { "24|" + taskState }, db.Read("SELECT tartipo, tarativa FROM tnuc022"));
 				Assert.Equal(new[] { addresses + "|" }, db.Read("SELECT count(*), '' FROM tnuc045"));
+			}
+		}
+
+		/// <summary>
+		/// The RUCs that don't issue electronically (036's ageneralistarucnoelectronicos), in the cloud: of the production
+		/// companies' receipts signed in the range, those of the listed types to a receiver identified by a RUC that isn't among
+		/// the electronic issuers (TNUC016) go into the workbook once, with their valid e-mails; a RUC already listed, an
+		/// electronic issuer, an e-ticket, a receiver's CI and a day outside the range don't.
+		/// </summary>
+		[Fact]
+		public void GeneraListaRucNoElectronicosWritesTheReceiversThatDontIssue()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				db.Row("galrorio", "parcodigo,partipodorravia", 1, (short)2);
+				db.Row("tnuc007produtos", "empcodigo,procodigo,empambiente", 1m, 24m, (short)3);
+				db.Row("tnuc016", "reccodigo,recruc", 1m, "210000000012");
+				foreach ((int number, short type, int day, short document, string ruc, string email) in new[] {
+					(1, (short)111, 1, (short)2, "210000000029", "compras@example.com;no es un correo"), (2, (short)111, 2, (short)2, "210000000029", "otro@example.com"),
+					(3, (short)111, 1, (short)2, "210000000012", "e@example.com"), (4, (short)101, 1, (short)2, "210000000036", "t@example.com"),
+					(5, (short)111, 2, (short)3, "12345678", "ci@example.com"), (6, (short)111, 5, (short)2, "210000000043", "d@example.com") })
+					db.Row("tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfedatassinatura,cfercptipdoc,cfercpnrodocumento,cfercpemail",
+						1m, type, "A", number, new DateTime(2026, 3, day, 10, 0, 0), document, ruc, email);
+				string folder = MainsTests.Folder(db, "generalistarucnoelectronicos");
+				using (Process p = MainsTests.Start(folder, "generalistarucnoelectronicos", "01/03/26", "02/03/26"))
+				{
+					string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
+					p.WaitForExit();
+					Assert.Contains("Processo finalizado!", output);
+				}
+				using (var book = new ClosedXML.Excel.XLWorkbook(Directory.GetFiles(folder, "ruc_no_electronicos_*.xlsx", SearchOption.AllDirectories).Single()))
+					Assert.Equal(new[] { "210000000029||compras@example.com" },
+						book.Worksheets.First().RowsUsed().Skip(1).Select(r => r.Cell(1).GetString() + "|" + r.Cell(2).GetString() + "|" + r.Cell(3).GetString()));
+				Directory.Delete(folder, true);
 			}
 		}
 	}

@@ -7,7 +7,7 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// The external object apupd139: the update step apupd139, loaded by its name in the caller's context;
-   /// its procedure (033_GeneXusPrograms/src/apupd139.cs) calls its data-store helper, which no part holds, so it stays out of the build and the run stops there with its error.
+   /// its procedure (033_GeneXusPrograms/src/apupd139.cs) is built, with its statements written in 565 (apupd139__default).
    /// </summary>
    [Serializable]
    public class Sdtapupd139 : GxUserType, IGxExternalObject

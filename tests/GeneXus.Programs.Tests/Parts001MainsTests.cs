@@ -53,6 +53,34 @@ namespace GeneXus.Programs.Tests
 		}
 
 		/// <summary>
+		/// Update step 139 (033) in-house (type 1), on a database as before it: it creates the sign-in tables and adds the RUCs'
+		/// and accounts' e-mail columns, flags the provider of smtp.gmail.com as Google with its three domains, and flags each
+		/// RUC whose sending or receiving host is that provider's (either case, padded) for that side.
+		/// </summary>
+		[Fact]
+		public void Pupd139FlagsTheGoogleProviderItsDomainsAndTheRucsThatUseIt()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				db.Execute("DROP TABLE tauth002, tauth003; ALTER TABLE tnuc041 DROP provisgoogle; ALTER TABLE tnuc038 DROP emailisoauth, DROP authcontaseq; ALTER TABLE ttsp001 DROP testauthcntseq, DROP testisoauth; " +
+					"ALTER TABLE tnuc007rut DROP empemisionbd, DROP empemisionconector, DROP empemisionws, DROP empemisiondigitacion, DROP empemailestado, DROP empemailisgoogle, DROP empemailisoauth, " +
+					"DROP empemailauthcontaseq, DROP empemlestado, DROP empemlisgoogle, DROP empemlisoauth, DROP empemlauthcontaseq");
+				db.Row("tnuc041", "provsequencial,provnome,provhostsmtp,provhostpop3", 5m, "Gmail", "smtp.gmail.com", "pop.gmail.com");
+				db.Row("tnuc041", "provsequencial,provnome,provhostsmtp,provhostpop3", 6m, "Otro", "smtp.otro.com", "pop.otro.com");
+				foreach ((string ruc, string smtp, string pop) in new[] { ("210000000012", " SMTP.GMAIL.COM", "pop.gmail.com"), ("210000000029", "smtp.gmail.com", "pop.otro.com"),
+					("210000000036", "smtp.otro.com", "POP.GMAIL.COM"), ("210000000043", "smtp.otro.com", "pop.otro.com") })
+					db.Row("tnuc007rut", "empruc,empemailhost,empemlenthost", ruc, smtp, pop);
+				Assert.StartsWith("0|", MainsTests.Run(db, "pupd139", "1"));
+				Assert.Equal(new[] { "tauth002|1", "tauth003|1" }, db.Read("SELECT table_name, 1 FROM information_schema.tables WHERE table_name LIKE 'tauth%' ORDER BY 1"));
+				Assert.Equal(new[] { "5|1", "6|0" }, db.Read("SELECT provsequencial, provisgoogle FROM tnuc041 ORDER BY 1"));
+				Assert.Equal(new[] { "5|@gmail.com.br", "5|@gmail.com.py", "5|@gmail.com.uy" }, db.Read("SELECT provsequencial, domnome FROM tnuc042 ORDER BY 2"));
+				Assert.Equal(new[] { "210000000012|1|1|A|1", "210000000029|1|0|A|1", "210000000036|0|1|A|1", "210000000043|0|0|A|1" },
+					db.Read("SELECT empruc, concat_ws('|', empemailisgoogle, empemlisgoogle, empemailestado, empemisionws) FROM tnuc007rut ORDER BY 1"));
+			}
+		}
+
+		/// <summary>
 		/// The RUCs that don't issue electronically (036's ageneralistarucnoelectronicos), in the cloud: of the production
 		/// companies' receipts signed in the range, those of the listed types to a receiver identified by a RUC that isn't among
 		/// the electronic issuers (TNUC016) go into the workbook once, with their valid e-mails; a RUC already listed, an

@@ -31,12 +31,15 @@ public class call_selvizo
       // Element order and boxed types must match the program's execute signature, since ExecuteRef
       // binds by position at run time.
       Object[] args_ = new Object[] { AV3TareaId_Initial, (short)AV4TareaVersionNumero_Initial, (int)AV5TareaIdDestino_Initial, (String)AV6TareaDestinoExternoId_Initial, (short)AV7TareaEstadoId_Initial, (short)AV8TareaActiva_Initial, (String)AV9OrigenTarea_Initial, (short)AV13TTareaId_Initial} ;
-      String aname = "selvizo";
-      java.lang.Class pgmClass = java.lang.Class.FromType ( System.Reflection.Assembly.Load(aname).GetType("GeneXus.Programs.uselvizo")) ;
+      // uselvizo, the panel this starter was built for, is uzenrilix under another name: Pcfe131 runs
+      // this exe with uzenrilix's eight arguments (company, task 0, number, series, type, format,
+      // printer, copies), with which uzenrilix prints one receipt.
+      String aname = "zenrilix";
+      java.lang.Class pgmClass = java.lang.Class.FromType ( System.Reflection.Assembly.Load(aname).GetType("GeneXus.Programs.uzenrilix")) ;
       // The runtime is initialised against the program class before the context is built from it.
       com.genexus.Application.init(pgmClass);
       com.genexus.ModelContext context = new com.genexus.ModelContext(pgmClass);
-      Object pgm = ClassLoader.GetInstance( aname, "GeneXus.Programs.uselvizo", new Object[] { -1, context } );
+      Object pgm = ClassLoader.GetInstance( aname, "GeneXus.Programs.uzenrilix", new Object[] { -1, context } );
       com.genexus.Application.realMainProgram = pgm;
       ClassLoader.ExecuteRef( pgm, "execute", args_);
    }

@@ -352,9 +352,8 @@ namespace GeneXus.Programs
             }
             // Both flags are read once here, before any data step. S121, S131 and S161 branch on
             // them, so these calls must stay ahead of those subroutines.
-            // The cloud flag is pnuc388's (pupd121 is pnuc388 under another name): ParTipoDorraVia,
-            // added just above, is still empty, so the flag comes from the DorraVia web service's
-            // server, as apupd117 reads it.
+            // pupd121 is pnuc388 under another name: ParTipoDorraVia stays empty until S161 sets it,
+            // so the cloud flag comes from the DorraVia web service's server, as apupd117 reads it.
             new pnuc388(context ).execute( out  AV34isNuvem) ;
             new pupd123(context ).execute( out  AV45isNubePruebas) ;
             // The data steps run in a fixed order: S121, then password rehash, then permissions,

@@ -13,9 +13,7 @@ namespace GeneXus.Programs {
    /// by the keys of the reorganization's tables: the receipt (TCFE001) and its children, its
    /// reference in TCFE005, its place in a batch (TCFE002CFEs; an emptied batch with its replies),
    /// its notifications (TNUC017), tasks (TNUC021), log lines (TNUC010) and stored files (TNUC009, by
-   /// the receipt's type, series and number as the file's range). The last statement deletes from
-   /// TNUC009Arquivos, which the reorganization does not create, so a receipt with stored files stops
-   /// there.
+   /// the receipt's type, series and number as the file's range, and their parts in TNUC009Arquivos).
    /// </summary>
    public class pcfe076__default : DataStoreHelperBase, IDataStoreHelper
    {

@@ -78,6 +78,35 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(new[] { "1|3" }, site.Db.Read("SELECT cfevldnumero, cfevldstatus FROM tcfe004 WHERE empcodigo = 2701"));
 		}
 
+		/// <summary>
+		/// In a cloud installation (galrorio's ParTipoDorraVia 2) pcfe109 logs the receipt's rejection at the signing (503)
+		/// in the Logs store's tlog007 instead of TCFE004Retornos.
+		/// </summary>
+		[Fact]
+		public void ACloudInstallationLogsTheRejectionInTheLogsStore()
+		{
+			Company(2703, "210000002703");
+			bool added = site.Db.Read("SELECT parcodigo, partipodorravia FROM galrorio").Count == 0;
+			if (added)
+				site.Db.Row("galrorio", "parcodigo,partipodorravia", 1, (short)2);
+			string before = site.Db.Read("SELECT partipodorravia, parcodigo FROM galrorio")[0].Split('|')[0];
+			site.Db.Execute("UPDATE galrorio SET partipodorravia = 2");
+			try
+			{
+				(int status, string answer) = site.Send("POST", "rest/wse_validacion", Batch(2703, Receipt("")));
+				Assert.Equal(200, status);
+				Assert.Equal(new[] { "1|503" }, site.Db.Read("SELECT lgcfevldretlogtipo, lgcfevldreterrcodigo FROM tlog007 WHERE lgcfevldempresa = 2703"));
+				Assert.Empty(site.Db.Read("SELECT cfevldretsecuencial, cfevldreterrcodigo FROM tcfe004retornos WHERE empcodigo = 2703"));
+			}
+			finally
+			{
+				if (added)
+					site.Db.Execute("DELETE FROM galrorio");
+				else
+					site.Db.Execute("UPDATE galrorio SET partipodorravia = @p0", short.Parse(before));
+			}
+		}
+
 		/// <summary>A receipt of a series that no CAE range of the company holds is rejected with its own code, 607, and no number.</summary>
 		[Fact]
 		public void AReceiptOfASeriesWithNoRangeGetsItsCode()

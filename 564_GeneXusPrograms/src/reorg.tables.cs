@@ -93,9 +93,11 @@ namespace GeneXus.Programs
          }) ;
       }
 
+      // AuthContaOfficeOldAPI ("S"/"N", may be null): the account's Office API that pnuc548 reads before it renews the
+      // token (pnuc544).
       public void CreateTAUTH003( )
       {
-         CreateTable("TAUTH003", " CREATE TABLE [TAUTH003] ([AuthContaSeq] decimal( 18) NOT NULL , [AuthContaEmail] varchar(100) NOT NULL , [AuthContaCode] varchar(4000) NOT NULL , [AuthContaToken] varchar(4000) NOT NULL , [AuthContaExpiration] datetime NOT NULL , [AuthContaRefreshToken] varchar(4000) NOT NULL , [AuthContaUserPicture] varchar(400) NULL , [AuthContaTpProvedorOAuth] smallint NULL , [AuthContaTpEmail] smallint NULL , PRIMARY KEY([AuthContaSeq]))  ", new string[0][]) ;
+         CreateTable("TAUTH003", " CREATE TABLE [TAUTH003] ([AuthContaSeq] decimal( 18) NOT NULL , [AuthContaEmail] varchar(100) NOT NULL , [AuthContaCode] varchar(4000) NOT NULL , [AuthContaToken] varchar(4000) NOT NULL , [AuthContaExpiration] datetime NOT NULL , [AuthContaRefreshToken] varchar(4000) NOT NULL , [AuthContaUserPicture] varchar(400) NULL , [AuthContaTpProvedorOAuth] smallint NULL , [AuthContaTpEmail] smallint NULL , [AuthContaOfficeOldAPI] varchar(1) NULL , PRIMARY KEY([AuthContaSeq]))  ", new string[0][]) ;
       }
 
       public void CreateTCAE001RangosSucursales( )

@@ -115,8 +115,8 @@ public class pcfe079 : GeneXus.Procedure.GXProcedure
 		GXt_dtime2 = DateTime.MinValue;
 		new pcfe028(context ).execute(  StringUtil.Trim( AV11SDTEntradaDescargaRecibidos.gxTpr_Filtros.gxTpr_Fechafin),  1, out  GXt_dtime2) ;
 		AV13SDTDescargaRecibidos.gxTpr_Filtros.gxTpr_Fechafin = GXt_dtime2;
-		// The flag starts true here, and the loop below also only sets it true.
-		AV17isCFEFechaFiltroValido = true;
+		// The flag starts false; the loop below sets it true when the type is in the domain.
+		AV17isCFEFechaFiltroValido = false;
 		// When the date-filter type is 0 (not supplied), it is defaulted to 1 and the domain check
 		// is skipped.
 		if ( AV11SDTEntradaDescargaRecibidos.gxTpr_Filtros.gxTpr_Cfefechafiltro == 0 )

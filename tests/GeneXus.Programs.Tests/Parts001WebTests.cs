@@ -62,5 +62,18 @@ namespace GeneXus.Programs.Tests
 			Assert.True(186 == (int)header["MsgCod"], answer);
 			Assert.False(string.IsNullOrWhiteSpace((string)header["MsgDsc"]), answer);
 		}
+
+		/// <summary>
+		/// The download's date-filter type (Cfefechafiltro) must be one of its domain's values (1-3): pcfe079 answers
+		/// another with error 896 before any search.
+		/// </summary>
+		[Fact]
+		public void DescargaRecibidosRefusesAnUnknownDateFilterType()
+		{
+			(int status, string answer) = site.Send("POST", "rest/wse_descargarecibidos",
+				"{\"DescargaCFERecibidos\":{\"Encabezado\":{\"EmpCodigo\":\"3101\"},\"Filtros\":{\"FechaIni\":\"2026-03-01\",\"FechaFin\":\"2026-03-31\",\"Cfefechafiltro\":7}}}");
+			Assert.Equal(200, status);
+			Assert.True(896 == (int)JObject.Parse(answer)["DescargaCFERecibidosRetorno"]["Encabezado"]["MsgCod"], answer);
+		}
 	}
 }

@@ -28,6 +28,10 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("Blank", false);
       }
 
+      public pcfe001( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
+      }
+
       /// <summary>
       /// With a caller's context IsMain is false, so cleanup commits and closes cursors but leaves
       /// the caller's connections open.

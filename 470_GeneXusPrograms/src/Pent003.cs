@@ -1144,7 +1144,7 @@ namespace GeneXus.Programs {
                   AV81SDTENTAceptacion_ACKCFE_ACKCFE_Det.gxTpr_Entserie = AV75EntSerie;
                   AV81SDTENTAceptacion_ACKCFE_ACKCFE_Det.gxTpr_Entnumero = AV74EntNumero;
                   AV81SDTENTAceptacion_ACKCFE_ACKCFE_Det.gxTpr_Statusaceptacionusuario = "R";
-                  foreach ( SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivo AV77Motivo in AV77SDTENTAceptacion_ACKCFE_ACKCFE_Det_Motivo_Collection ) AV81SDTENTAceptacion_ACKCFE_ACKCFE_Det.gxTpr_Motivosrechazo.Add(AV77Motivo, 0);
+                  AV81SDTENTAceptacion_ACKCFE_ACKCFE_Det.gxTpr_Motivosrechazo = AV77SDTENTAceptacion_ACKCFE_ACKCFE_Det_Motivo_Collection;
                   AV80SDTENTAceptacion_ACKCFE.gxTpr_Ackcfe_det.Add(AV81SDTENTAceptacion_ACKCFE_ACKCFE_Det, 0);
                   new pact001(context, remoteHandle, jContext ).execute(  AV86EmpRuc,  AV80SDTENTAceptacion_ACKCFE,  AV112IsVincularXMLCFE, out  AV82Filename, out  AV109XMLAceptacion) ;
                   // The e-mail is queued only when a sender address was supplied. Sending happens
@@ -1169,7 +1169,7 @@ namespace GeneXus.Programs {
             AV118EmptyCFENumero = 0;
             AV119EmptyFilTxtEmail = "";
             AV120EmptyFilUsrCodigo = 0;
-            new pnuc076(context ).execute(  AV115EmptyEmpCodigo,  AV86EmpRuc,  AV104EntRutEmi,  AV118EmptyCFENumero,  AV117EmptyCFESerie,  AV116EmptyCFETipo,  7,  AV119EmptyFilTxtEmail,  AV56EntIdRespuesta,  AV120EmptyFilUsrCodigo,  0,  "",  "",  0) ;
+            new pnuc076(context, remoteHandle, jContext ).execute(  AV115EmptyEmpCodigo,  AV86EmpRuc,  AV104EntRutEmi,  AV118EmptyCFENumero,  AV117EmptyCFESerie,  AV116EmptyCFETipo,  7,  AV119EmptyFilTxtEmail,  AV56EntIdRespuesta,  AV120EmptyFilUsrCodigo) ;
          }
          // Queued e-mails are sent in one call for the whole batch.
          if ( AV85SDTFila_Email.gxTpr_Sending.Count > 0 )
@@ -1201,7 +1201,7 @@ namespace GeneXus.Programs {
          /* 'GRAVALOGSERIE' Routine */
          if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV105EntRetMotivo)) && String.IsNullOrEmpty(StringUtil.RTrim( AV64EntRetDescricao))) )
          {
-            new pent005(context ).execute(  AV107EmpRucXml,  AV104EntRutEmi,  AV73EntTipo,  AV75EntSerie,  AV74EntNumero,  AV105EntRetMotivo,  AV64EntRetDescricao,  AV106EntRetLogTipo, ref  AV62EntRetSequencial) ;
+            new pent005(context, remoteHandle, jContext ).execute(  AV107EmpRucXml,  AV104EntRutEmi,  AV73EntTipo,  AV75EntSerie,  AV74EntNumero,  AV105EntRetMotivo,  AV64EntRetDescricao,  AV106EntRetLogTipo, ref  AV62EntRetSequencial) ;
          }
       }
 
@@ -1266,7 +1266,7 @@ namespace GeneXus.Programs {
          // The attachment name in the template must match the attached file, so both use
          // AV82Filename.
          AV96SDTVarEnvioEmailValores.gxTpr_Nombrearchivo = AV82Filename;
-         new pnuc147(context ).execute(  "ACP",  AV96SDTVarEnvioEmailValores, out  AV98AssuntoEmail, out  AV97ConteudoEmail) ;
+         new pnuc147(context, remoteHandle, jContext ).execute(  "ACP",  AV96SDTVarEnvioEmailValores, out  AV98AssuntoEmail, out  AV97ConteudoEmail) ;
          AV87SDTFila_Email_Sending.gxTpr_Informacoes.gxTpr_Assunto = AV98AssuntoEmail;
          AV87SDTFila_Email_Sending.gxTpr_Informacoes.gxTpr_Mensagem = AV97ConteudoEmail;
          AV88SDTFila_Email_Sending_Anexo = new SdtSDTFila_Email_SendItem_AnexosItem(context);
@@ -1297,7 +1297,7 @@ namespace GeneXus.Programs {
                AV105EntRetMotivo = "";
                // The sequence starts at 0, so pent005 chooses the next log sequence itself.
                AV124EntRetSecuencial = 0;
-               new pent005(context ).execute(  AV86EmpRuc,  AV104EntRutEmi,  AV73EntTipo,  AV75EntSerie,  AV74EntNumero,  AV105EntRetMotivo,  AV50ErrorDsc,  2, ref  AV124EntRetSecuencial) ;
+               new pent005(context, remoteHandle, jContext ).execute(  AV86EmpRuc,  AV104EntRutEmi,  AV73EntTipo,  AV75EntSerie,  AV74EntNumero,  AV105EntRetMotivo,  AV50ErrorDsc,  2, ref  AV124EntRetSecuencial) ;
             }
             AV153GXV16 = (int)(AV153GXV16+1);
          }

@@ -444,7 +444,7 @@ namespace GeneXus.Programs
 													S121( ) ;
 													if (returnInSub) return;
 													AV89SDTEmailDescarga_Anexo.gxTpr_Tipxml = "CFEEE";
-													new pent008(context, remoteHandle, jContext ).execute( ref  AV31EmpRuc,  1,  AV38FleEmail,  AV51XML,  0, ref  AV69SDTEnvioCFE_EE, out  AV61XMLRetorno, out  AV112EntEstSobre, out  AV113SDTEnvioCFE_EERetorno_Motivos_Collection, out  AV80NomeAcuseRecibo, out  AV77isAceito, out  AV78ErrorDsc) ;
+													new pent008(context ).execute( ref  AV31EmpRuc,  1,  AV38FleEmail, ref  AV51XML,  0, ref  AV69SDTEnvioCFE_EE,  new SdtSDTDadosDorraViaMail(context), out  AV61XMLRetorno, out  AV112EntEstSobre, out  AV113SDTEnvioCFE_EERetorno_Motivos_Collection, out  AV80NomeAcuseRecibo, out  AV77isAceito, out  AV78ErrorDsc) ;
 													// The acknowledgement e-mail is sent only when
 													// pent008 returned reply XML.
 													if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV61XMLRetorno)) )
@@ -929,7 +929,7 @@ namespace GeneXus.Programs
 			AV69SDTEnvioCFE_EE = new SdtSDTEnvioCFE_EE(context);
 			AV61XMLRetorno = "";
 			AV112EntEstSobre = "";
-			AV113SDTEnvioCFE_EERetorno_Motivos_Collection = new GxObjectCollection( context, "SDTEnvioCFE_EERetorno.Detalle.Motivos", "", "SdtSDTEnvioCFE_EERetorno_Detalle_Motivos", "GeneXus.Programs");
+			AV113SDTEnvioCFE_EERetorno_Motivos_Collection = new GXBaseCollection<SdtSDTEnvioCFE_EERetorno_Detalle_Motivos>( context, "SDTEnvioCFE_EERetorno.Detalle.Motivos", "");
 			AV80NomeAcuseRecibo = "";
 			AV33Erro = "";
 			AV62SDTFila_Email = new SdtSDTFila_Email(context);
@@ -1081,7 +1081,7 @@ namespace GeneXus.Programs
 		[ObjectCollection(ItemType=typeof( SdtMigrateAnexosPOP ))]
 		private IGxCollection AV86MigrateAnexosPOPCollection ;
 		[ObjectCollection(ItemType=typeof( SdtSDTEnvioCFE_EERetorno_Detalle_Motivos ))]
-		private IGxCollection AV113SDTEnvioCFE_EERetorno_Motivos_Collection ;
+		private GXBaseCollection<SdtSDTEnvioCFE_EERetorno_Detalle_Motivos> AV113SDTEnvioCFE_EERetorno_Motivos_Collection ;
 		private GxFile AV37File ;
 		private GxFile AV66auxFile ;
 		private GxDirectory AV91Directory ;

@@ -242,7 +242,7 @@ namespace GeneXus.Programs {
          if ( String.IsNullOrEmpty(StringUtil.RTrim( AV25EmpRuc)) )
          {
             GXt_int1 = 0;
-            new pcfe073(context ).execute(  AV13XML,  2, out  GXt_int1, out  AV34auxEmpRuc) ;
+            new pcfe073(context, remoteHandle, jContext ).execute(  AV13XML,  2, out  GXt_int1, out  AV34auxEmpRuc) ;
             // This check repeats the outer condition, so when this line is reached the value from
             // the XML is always copied.
             if ( String.IsNullOrEmpty(StringUtil.RTrim( AV25EmpRuc)) )
@@ -269,7 +269,7 @@ namespace GeneXus.Programs {
             GXt_SdtSDTEnvioCFE_EE2 = AV10SDTEnvioCFE_EE;
             // The envelope is rebuilt from the XML here. Any envelope the caller passed in is
             // replaced, and every later step uses this parsed copy.
-            new pent004(context ).execute(  AV25EmpRuc,  AV13XML,  AV51EntOrigem, out  GXt_SdtSDTEnvioCFE_EE2) ;
+            new pent004(context, remoteHandle, jContext ).execute(  AV25EmpRuc,  AV13XML,  AV51EntOrigem, out  GXt_SdtSDTEnvioCFE_EE2) ;
             AV10SDTEnvioCFE_EE = GXt_SdtSDTEnvioCFE_EE2;
             // This envelope is always created new. It stays empty unless S141 fills it, and
             // pent003 always receives it.
@@ -303,7 +303,7 @@ namespace GeneXus.Programs {
                // ErrorDsc.
                if ( ( AV51EntOrigem == 3 ) && new pnuc110(context).executeUdp(  AV25EmpRuc) )
                {
-                  new pnuc118(context ).execute(  AV25EmpRuc,  1,  AV13XML) ;
+                  new pnuc118(context, remoteHandle, jContext ).execute(  AV25EmpRuc,  1,  AV13XML) ;
                }
                else
                {

@@ -9,17 +9,6 @@ using System.Threading;
 using ModelContext = com.genexus.ModelContext;
 namespace GeneXus.Programs {
 	/// <summary>
-	/// This wrapper only passes the remote handle and execution context to its base.
-	/// </summary>
-	public class pnuc232_wrapper : GXJWin {
-		public pnuc232_wrapper( int remoteHandle ,
-		                        ModelContext executionContext ) : base(remoteHandle, executionContext)
-		{
-		}
-
-	}
-
-	/// <summary>
 	/// Splits semicolon-separated text into a collection of strings.
 	/// </summary>
 	public class pnuc232 : GXWinProcedure {

@@ -684,8 +684,10 @@ namespace GeneXus.Programs {
 
 				if (returnInSub) { this.cleanup(); return; }
 
-				// The three commercial models and pnuc293 run only when pnuc278 returns true.
-				if ( new pnuc278(context).executeUdp( ) )
+				// The three commercial models and pnuc293 (the provider's partner list) run only on
+				// a cloud installation: pnuc278 is pnuc324 under another name, the cloud check that
+				// apupd109 calls in the same form.
+				if ( new pnuc324(context).executeUdp( ) )
 
 				{
 

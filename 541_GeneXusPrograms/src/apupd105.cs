@@ -233,9 +233,10 @@ namespace GeneXus.Programs
 				if (returnInSub) { cleanup(); return; }
 				S171 ();
 				if (returnInSub) { cleanup(); return; }
-				// The file and settings steps run only when pnuc278 returns false; the column,
-				// sync-date and report steps above always run.
-				if ( ! new GeneXus.Programs.pnuc278(context).executeUdp( ) )
+				// The file and settings steps run only on an in-house installation: pnuc278 is
+				// pnuc324 under another name, the cloud check apupd109 calls in the same form. The
+				// column, sync-date and report steps above always run.
+				if ( ! new GeneXus.Programs.pnuc324(context).executeUdp( ) )
 				{
 					S121 ();
 					if (returnInSub) { cleanup(); return; }

@@ -166,6 +166,25 @@ namespace GeneXus.Programs.Win.Tests
 			}
 		}
 
+		/// <summary>An in-house installation (pnuc324: no DorraVia web service on the cloud's server): the schema of
+		/// version 1.04; its data steps are committed by the version chain that runs it, not by the step.</summary>
+		[Fact]
+		public void Pupd104()
+		{
+			using (Starters s = new Starters())
+			{
+				s.Execute("ALTER TABLE galrorio DROP parvalidacaosincoffline, DROP parambienteproducao, DROP parambientehomologacao, DROP parambientetesting;"
+					+ " ALTER TABLE tnuc022 DROP tarconfqtdintentos; ALTER TABLE tnuc007ruttareasagendadas DROP emptarqtdintentos;"
+					+ " ALTER TABLE tnuc021 DROP filenvintentos, DROP notsequencial; ALTER TABLE tnuc007produtos DROP empmodcomercial;"
+					+ " DROP TABLE tcfe006, tnuc035, tnuc035modelos, tnuc036, trpt002omisos, tnuc030empresas");
+				Row(s, "tnuc011", "wsvcodigo,wsvdescricao,wsvtipo,wsvservidor", 1L, "DorraVia", (short)2, "127.0.0.1");
+				Run("call_pupd104");
+				Assert.Contains("parambientetesting", Columns(s, "galrorio"));
+				Assert.Contains("empmodcomercial", Columns(s, "tnuc007produtos"));
+				Assert.Equal(new[] { "0" }, s.Read("SELECT count(*) FROM tnuc036"));
+			}
+		}
+
 		[Fact]
 		public void Pupd108()
 		{

@@ -1,7 +1,8 @@
 // Shared by every main procedure's exe (mains/<object>/<object>.csproj, see shared/design.md "Layout"):
 // the original build had one exe per main object, named as the object; here the class is compiled once,
 // in its program's assembly beside the exe. This entry runs the Main of GeneXus.Programs.a<object> (a
-// procedure's class) or GeneXus.Programs.<object> in that assembly, with the exe's arguments.
+// procedure's class), GeneXus.Programs.u<object> (a Windows panel's) or GeneXus.Programs.<object> in that
+// assembly, with the exe's arguments.
 using System;
 using System.IO;
 using System.Reflection;
@@ -20,7 +21,7 @@ internal static class MainEntry
 			if (!File.Exists(Path.Combine(Path.GetDirectoryName(typeof(MainEntry).Assembly.Location), program + ".dll")))
 				continue;
 			Assembly assembly = Assembly.Load(program);
-			Type type = assembly.GetType("GeneXus.Programs.a" + name, false, true) ?? assembly.GetType("GeneXus.Programs." + name, false, true);
+			Type type = assembly.GetType("GeneXus.Programs.a" + name, false, true) ?? assembly.GetType("GeneXus.Programs.u" + name, false, true) ?? assembly.GetType("GeneXus.Programs." + name, false, true);
 			MethodInfo main = type?.GetMethod("Main", BindingFlags.Public | BindingFlags.Static);
 			if (main == null)
 				continue;

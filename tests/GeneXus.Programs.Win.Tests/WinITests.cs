@@ -18,8 +18,8 @@ namespace GeneXus.Programs.Win.Tests
 	/// </summary>
 	public class WinITests : StarterWindowTests
 	{
-		/// <summary>Answers every POST, as the company's web service would, with the SOAP reply given.</summary>
-		static HttpListener Service(string reply, out int port)
+		/// <summary>Answers every POST, as the company's web service would, with the SOAP reply given (the requests' bodies kept in the list given).</summary>
+		internal static HttpListener Service(string reply, out int port, List<string> requests = null)
 		{
 			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
 			free.Start();
@@ -35,6 +35,8 @@ namespace GeneXus.Programs.Win.Tests
 					try
 					{
 						HttpListenerContext call = listener.GetContext();
+						using (System.IO.StreamReader request = new System.IO.StreamReader(call.Request.InputStream))
+							requests?.Add(request.ReadToEnd());
 						byte[] body = Encoding.UTF8.GetBytes(reply);
 						call.Response.ContentType = "text/xml";
 						call.Response.OutputStream.Write(body, 0, body.Length);

@@ -73,6 +73,18 @@ namespace GeneXus.Programs.Tests
 		}
 
 		/// <summary>
+		/// The installation's prerequisite checks (548's apwiz001, the exe pwiz001): the six checks (ASP.NET, IIS, the
+		/// administrator, memory, processors, disk) run through on this machine and the exe ends with 0; their results
+		/// are the procedure's outputs, which the exe doesn't print.
+		/// </summary>
+		[Fact]
+		public void Pwiz001RunsTheInstallationChecks()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+				Assert.Equal("0|", Run(db, "pwiz001"));
+		}
+
+		/// <summary>
 		/// The update steps that the Windows program builds (apupd001 runs them in order): each exe, on a
 		/// database put back as before its step, makes what its step adds.
 		/// </summary>

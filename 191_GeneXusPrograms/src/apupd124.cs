@@ -187,8 +187,9 @@ namespace GeneXus.Programs {
                S111 ();
                if (returnInSub) { cleanup(); return; }
             }
-            // The cloud flag decides whether S131 re-tags model links.
-            new pnuc422(context ).execute(  out  AV37isNuvem) ;
+            // The cloud flag decides whether S131 re-tags model links. pnuc422 is pnuc308 under
+            // another name: the web program's cloud flag, in the same form.
+            new pnuc308(context ).execute(  out  AV37isNuvem) ;
             S121 ();
             if (returnInSub) { cleanup(); return; }
             S131 ();

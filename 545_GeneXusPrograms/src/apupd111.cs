@@ -303,8 +303,9 @@ namespace GeneXus.Programs {
 	          if (true) return;
 	       }
 	       // The TNUC026 columns are added here only when pnuc336 returns false, while the Oracle
-	       // branch always adds them.
-	       if ( ! new pnuc336(context).executeUdp( ) )
+	       // branch always adds them. pnuc336 is pnuc324 under another name: the cloud check that
+	       // apupd109 calls in the same form (machine columns only on an in-house installation).
+	       if ( ! new pnuc324(context).executeUdp( ) )
 	       {
 	          AV13SQL = "ALTER TABLE [TNUC026] ADD [PdeNETInstalado] varchar(150) NULL , [PdeSOInstalado] varchar(100) NULL , [PdeNomeMaquina] varchar(100) NULL" ;
 	          /* Execute user subroutine: 'SQLEXEC' */
@@ -379,8 +380,8 @@ namespace GeneXus.Programs {
 	       cleanup();
 	       if (true) return;
 	    }
-	    // The web.config copy has the same pnuc336 condition as the TNUC026 columns on SQL Server.
-	    if ( ! new pnuc336(context).executeUdp( ) )
+	    // The web.config copy has the same pnuc336 (pnuc324) condition as the TNUC026 columns on SQL Server.
+	    if ( ! new pnuc324(context).executeUdp( ) )
 	    {
 	       /* Execute user subroutine: 'FILE' */
 	       S161 ();

@@ -204,8 +204,9 @@ namespace GeneXus.Programs {
                if (true) return;
             }
             // The output-settings reset runs only when pnuc346 returns true. Otherwise email, PDF
-            // and XML settings stay as they are.
-            if ( new pnuc346(context ).executeUdp( ) )
+            // and XML settings stay as they are. pnuc346 is pnuc324 under another name: the cloud
+            // check that apupd109 calls in the same form (no local output folders in the cloud).
+            if ( new pnuc324(context ).executeUdp( ) )
             {
                /* Execute user subroutine: S141 */
                S141 ();

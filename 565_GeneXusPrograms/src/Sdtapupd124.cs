@@ -7,7 +7,7 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// The external object apupd124: the update step apupd124, loaded by its name in the caller's context;
-   /// its procedure (191_GeneXusPrograms/src/apupd124.cs) calls pnuc422, plic022 and its data-store helper, which no part holds, so it stays out of the build and the run stops there with its error.
+   /// its procedure (191_GeneXusPrograms/src/apupd124.cs) calls plic022 and its data-store helper, which no part holds, so it stays out of the build and the run stops there with its error.
    /// </summary>
    [Serializable]
    public class Sdtapupd124 : GxUserType, IGxExternalObject

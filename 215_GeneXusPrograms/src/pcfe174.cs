@@ -113,8 +113,10 @@ namespace GeneXus.Programs {
 				AV48CFEUsrCodigo = AV46VariaveisGlobais.gxTpr_Usuariologado;
 				// pcfe176 fills the receiver code and the envelope from the given company, type,
 				// series and number; the loop below runs once per CFE it returns and does nothing
-				// when the list is empty.
-				new pcfe176(context ).execute(  AV12EmpRuc,  AV8EmpCodigo,  AV36pCFETipo,  AV37pCFESerie,  AV38pCFENumero, out  AV13CadRcpCodigo, out  AV15SDTEnvioCFE) ;
+				// when the list is empty. pcfe176 stands in no part: it is pcfe155 under another name
+				// (the same call form, and pcfe154, of which this is the regenerating copy, stores
+				// pcfe155's receipt envelope in the same way).
+				new pcfe155(context ).execute(  AV12EmpRuc,  AV8EmpCodigo,  AV36pCFETipo,  AV37pCFESerie,  AV38pCFENumero, out  AV13CadRcpCodigo, out  AV15SDTEnvioCFE) ;
 				/* Using cursor P01IU2 */
 				pr_default.execute(0, new Object[] {AV8EmpCodigo});
 				while ( (pr_default.getStatus(0) != 101) )

@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
       public pcfe056( )
       {
          context = new GxContext( ) ;
-	 GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( context);
+	 String sDataStoreHandle = GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( context);
          dsLogs = context.GetDataStore("Logs");
          dsDefault = context.GetDataStore("Default");
 	 IsMain = true;

@@ -26,9 +26,9 @@ namespace GeneXus.Programs.Win.Tests
 		}
 
 		/// <summary>Runs the starter as a process of its own from the folder, its exe's files copied there with the config; its exit code.</summary>
-		internal static int RunIn(string folder, string starter, string config, string args = "")
+		internal static int RunIn(string folder, string starter, string config, string args = "", string from = "starters")
 		{
-			foreach (string file in Directory.GetFiles(Path.Combine(Starters.Repo, "starters", starter, "bin", "Debug")))
+			foreach (string file in Directory.GetFiles(Path.Combine(Starters.Repo, from, starter, "bin", "Debug")))
 				File.Copy(file, Path.Combine(folder, Path.GetFileName(file)), true);
 			File.Copy(config, Path.Combine(folder, "client.exe.config"), true);
 			using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", starter + ".exe " + args) { WorkingDirectory = folder, UseShellExecute = false }))

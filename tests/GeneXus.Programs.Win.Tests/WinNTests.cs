@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Net;
 using Xunit;
@@ -29,14 +28,7 @@ namespace GeneXus.Programs.Win.Tests
 				{
 					// The service's address, from the integrator's settings in the folder given.
 					File.WriteAllText(Path.Combine(dir, "DorraViaIntegrador.xml"), "<SDTParCBD001><Host>127.0.0.1</Host><BaseURL>/</BaseURL><Port>" + port + "</Port><Secure>0</Secure></SDTParCBD001>");
-					foreach (string file in Directory.GetFiles(Path.Combine(Starters.Repo, "mains", "taltafen", "bin", "Debug")))
-						File.Copy(file, Path.Combine(dir, Path.GetFileName(file)), true);
-					File.Copy(db.ConfigFile, Path.Combine(dir, "client.exe.config"), true);
-					using (Process p = Process.Start(new ProcessStartInfo("mono", "taltafen.exe 1 111 5 A 0 0 \"" + dir + "\" 1") { WorkingDirectory = dir, UseShellExecute = false }))
-					{
-						Assert.True(p.WaitForExit(300000));
-						Assert.Equal(0, p.ExitCode);
-					}
+					Assert.Equal(0, WinBUpdateTests.RunIn(dir, "taltafen", db.ConfigFile, "1 111 5 A 0 0 \"" + dir + "\" 1", "mains"));
 				}
 				finally
 				{

@@ -11,9 +11,10 @@ namespace GeneXus.Data.NTier
 	{
 		/// <summary>
 		/// Gives the context one data store per config key Connection-&lt;name&gt;-ConnectionString
-		/// (an Npgsql connection string), each on the GxSqlServer provider.
+		/// (an Npgsql connection string), each on the GxSqlServer provider. Answers the names of the
+		/// context's stores (older generated code keeps the answer as its handle).
 		/// </summary>
-		public static void LoadDataStores(IGxContext context)
+		public static string LoadDataStores(IGxContext context)
 		{
 			GxContext gx = (GxContext)context;
 			foreach (string key in Config.Keys)
@@ -23,6 +24,7 @@ namespace GeneXus.Data.NTier
 				if (m.Success && !gx.DataStores.ContainsKey(m.Groups[1].Value) && Config.GetValueOf(key, out value))
 					gx.DataStores[m.Groups[1].Value] = new GxDataStore(m.Groups[1].Value, new GxSqlServer(), value);
 			}
+			return string.Join(",", gx.DataStores.Keys);
 		}
 	}
 }

@@ -3,7 +3,6 @@ using System.Drawing.Drawing2D;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.SpecificImplementation;
 using GeneXus.Utils;
 using GeneXus.Gx;
 namespace GeneXus.Programs
@@ -625,7 +624,7 @@ namespace GeneXus.Programs
 			// The hash for row NNNN arrives as hidden field "hsh_69_NNNN". Any change to company,
 			// type, series, number or status makes the check fail.
 			hsh = cgiGet( "hsh"+"_69_"+sGXChecksfl_idx);
-			if ( ! ( GXutil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) ) )
+			if ( ! ( GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) ) )
 			{
 				GXUtil.WriteLogError("pelnora073:[ SecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens.ToJSonString());
 				// A failed check sets GxWebError. The event loop tests this right after the check

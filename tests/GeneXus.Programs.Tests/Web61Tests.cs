@@ -26,7 +26,7 @@ namespace GeneXus.Programs.Tests
 		}
 
 		[Fact]
-		public void TheCertificationListShowsTheWeeksReceiptsFiltersThemAndRefusesAnInvalidStatus()
+		public void TheCertificationListShowsTheWeeksReceiptsFiltersThemAndDeletesTheTickedOnes()
 		{
 			// Two receipts of this week: a signed one (status 2) and a rejected one (3), the signed one newer (NSU).
 			site.Db.Row("tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfercprazsocial,cfedatemiss,cfensu,cfetottipmoeda,cfetotmntpagar", 1m, (short)101, "A", 7301, (short)2, "Cliente Uno", System.DateTime.Today, 2m, "UYU", 150.5m);
@@ -49,7 +49,12 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("Por favor, seleccione al menos un CFE", answer);
 			answer = WebUtility.HtmlDecode(browser.Submit(page, "E'GERARXML'.", CertificationRows(page, "0002")));
 			Assert.Contains("Los CFE seleccionados tienen un estado inválido", answer);
-			Assert.Equal("2", site.Db.Read("SELECT cfestatus FROM tcfe001 WHERE cfenumero = 7301")[0]);
+			Assert.Equal("7301|2", site.Db.Read("SELECT cfenumero, cfestatus FROM tcfe001 WHERE cfenumero = 7301")[0]);
+
+			// Excluir CFE deletes the ticked receipt, and only it.
+			answer = WebUtility.HtmlDecode(browser.Submit(page, "E'EXCLUIRCFE'.", CertificationRows(page, "0002")));
+			Assert.Contains("CFE correctamente eliminados", answer);
+			Assert.Equal(new[] { "7301|2" }, site.Db.Read("SELECT cfenumero, cfestatus FROM tcfe001 WHERE cfenumero IN (7301, 7302)"));
 		}
 	}
 }

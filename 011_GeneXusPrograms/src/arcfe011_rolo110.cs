@@ -431,8 +431,8 @@ namespace GeneXus.Programs {
 		public override void initialize( )
 		{
 			AV124SDTCFE001 = new SdtSDTCFE001(context);
-			AV9AdendaAux = new GxSimpleCollection();
-			GXt_objcol_char1 = new GxSimpleCollection();
+			AV9AdendaAux = new GxSimpleCollection<string>();
+			GXt_objcol_char1 = new GxSimpleCollection<string>();
 			AV10AdendaImagem = "";
 			AV108Nome = "";
 			Gx_time = "";
@@ -442,7 +442,7 @@ namespace GeneXus.Programs {
 			AV73imgAdenda = "";
 			AV8Adenda = "";
 			AV154AuxAdenda = "";
-			AV140textos = new GxSimpleCollection();
+			AV140textos = new GxSimpleCollection<string>();
 			AV57EmpImpDadosParceiro = "";
 			AV51DadosParceiroItens = "";
 			// Start time captured once per run and used in the temp image name.
@@ -483,11 +483,11 @@ namespace GeneXus.Programs {
 		private int aP2_Gx_page ;
 		private string aP3_Gx_out ;
 		[ObjectCollection(ItemType=typeof( string ))]
-		private IGxCollection AV9AdendaAux ;
+		private GxSimpleCollection<string> AV9AdendaAux ;
 		[ObjectCollection(ItemType=typeof( string ))]
-		private IGxCollection GXt_objcol_char1 ;
+		private GxSimpleCollection<string> GXt_objcol_char1 ;
 		[ObjectCollection(ItemType=typeof( string ))]
-		private IGxCollection AV140textos ;
+		private GxSimpleCollection<string> AV140textos ;
 		private SdtSDTCFE001 AV124SDTCFE001 ;
 		private SdtSDTRepImpresa AV129SDTRepImpresa ;
 	}

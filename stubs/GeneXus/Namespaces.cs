@@ -272,6 +272,7 @@ namespace GeneXus.XPath { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XSD { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Xml { internal static partial class NamespaceMarker { } }
 namespace GxEncryption { internal static partial class NamespaceMarker { } }
+namespace GxEncryptionKey { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Context { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Data { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Helpers { internal static partial class NamespaceMarker { } }

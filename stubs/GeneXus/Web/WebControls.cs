@@ -91,6 +91,11 @@ namespace GeneXus.WebControls
 	{
 	}
 
+	/// <summary>The radio button group under the name that older generated pages declare it by.</summary>
+	public partial class GXWebRadio : GXRadio
+	{
+	}
+
 	public partial class GXCheckbox : GXWebControl
 	{
 		/// <summary>The value the check box posts when checked ("true", "1"...).</summary>

@@ -49,7 +49,7 @@ namespace GeneXus.Data.NTier
 		}
 
 		/// <summary>Binds parms to the cursor's ParDefs in order (a Nullable one takes its null flag first).</summary>
-		public virtual void setParameters(int cursor, IFieldSetter stmt, Object[] parms) => ((Cursor)stmt).BindDefs(parms);
+		public virtual void setParameters(int cursor, IFieldSetter stmt, Object[] parms) => ((ADO.Cursor)stmt).BindDefs(parms);
 
 		public virtual Object[] getDynamicStatement(int cursor, IGxContext context, Object[] dynConstraints)
 		{
@@ -217,7 +217,7 @@ namespace GeneXus.Data.NTier
 		/// </summary>
 		void Run(Cursor c)
 		{
-			GxDataStore ds = (GxDataStore)context.GetDataStore(helper.getDataStoreName());
+			GxDataStore ds = (GxDataStore)context.GetDataStore(c.Def.Target ?? helper.getDataStoreName());
 			GxErrorMask mask = c.Def.ErrorMask;
 			while (true)
 			{

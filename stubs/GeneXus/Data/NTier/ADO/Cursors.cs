@@ -39,6 +39,8 @@ namespace GeneXus.Data.NTier.ADO
 		public string Name { get; }
 		public string Statement { get; }
 		public GxErrorMask ErrorMask { get; }
+		/// <summary>The data store the statement runs on, where the definition names one (else the helper's).</summary>
+		public string Target { get; protected set; }
 		internal bool IsDynamic => Statement == "scmdbuf";
 
 		internal ParDef[] Defs => defs ?? (defs = Array.ConvertAll(parameters ?? new object[0], ToDef));

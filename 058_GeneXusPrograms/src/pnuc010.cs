@@ -12,6 +12,10 @@ namespace GeneXus.Programs {
 			context.SetDefaultTheme("Blank", false);
 		}
 
+		public pnuc010( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		public pnuc010( IGxContext context )
 		{
 			this.context = context;

@@ -15,6 +15,10 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("Blank", false);
       }
 
+      public prpt007( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+      {
+      }
+
       public prpt007( IGxContext context )
       {
          this.context = context;

@@ -183,6 +183,10 @@ namespace GeneXus.Programs
 		/// Used when called from another program. The caller's context and connections are shared,
 		/// so cleanup does not close them.
 		/// </summary>
+		public prpt012( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		public prpt012(IGxContext context)
 		{
 			this.context = context;

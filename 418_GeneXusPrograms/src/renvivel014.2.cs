@@ -144,7 +144,7 @@ namespace GeneXus.Programs
          // Advances the row counter for the next call. On the last page, once the next index would
          // pass the page size, it wraps back to 1. For example, with 10 records per page, row 10
          // goes to 1 on the last page but to 11 on any other page.
-         nGXsfl_30_idx = ((subGrditesubdesc_Islastpage==1)&&(nGXsfl_30_idx+1>subGrditesubdesc_fnc_Recordsperpage( )) ? 1 : nGXsfl_30_idx+1);
+         nGXsfl_30_idx = ((subGrditesubdesc_Islastpage==1)&&(nGXsfl_30_idx+1>subGrditesubdesc_Recordsperpage( )) ? 1 : nGXsfl_30_idx+1);
          sGXsfl_30_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_30_idx), 4, 0), 4, "0");
          // Leaves the control names pointing at the next row's suffix, so code running after this
          // method sees the upcoming row, not the one just sent.
@@ -270,7 +270,7 @@ namespace GeneXus.Programs
          sendsecurityrow_424( ) ;
          // Uses the same wrap rule as the discount grid: the index resets to 1 only when this is
          // the last page and the next index exceeds the records per page.
-         nGXsfl_42_idx = ((subGrditesubadi_Islastpage==1)&&(nGXsfl_42_idx+1>subGrditesubadi_fnc_Recordsperpage( )) ? 1 : nGXsfl_42_idx+1);
+         nGXsfl_42_idx = ((subGrditesubadi_Islastpage==1)&&(nGXsfl_42_idx+1>subGrditesubadi_Recordsperpage( )) ? 1 : nGXsfl_42_idx+1);
          sGXsfl_42_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_42_idx), 4, 0), 4, "0");
          SubsflControlProps_424( ) ;
          /* End function sendrow_424 */

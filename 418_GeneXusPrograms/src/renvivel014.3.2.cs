@@ -198,7 +198,7 @@ public partial class renvivel014 : GXDataArea , System.Web.SessionState.IRequire
             // In unwrapped mode only an empty placeholder div is written. The grid itself reaches
             // the client through the ajax response assignment and the hidden fields below.
             context.WriteHtmlText( "<div id=\""+"GrditeretpercContainerDiv"+"\" "+sStyleString+"></div>") ;
-            context.httpAjaxContext.ajax_rsp_assign_grid("_Grditeretperc", (Object)(GrditeretpercContainer));
+            context.httpAjaxContext.ajax_rsp_assign_grid("_Grditeretperc", GrditeretpercContainer);
             // A full page load embeds the whole grid definition as JavaScript source. Ajax and SPA
             // requests skip this, because the client already has the definition.
             if ( ! ( context.isAjaxRequest( ) || context.isSpaRequest( ) ) )
@@ -363,7 +363,7 @@ public partial class renvivel014 : GXDataArea , System.Web.SessionState.IRequire
          {
             sStyleString = "";
             context.WriteHtmlText( "<div id=\""+"GrditesubadiContainerDiv"+"\" "+sStyleString+"></div>") ;
-            context.httpAjaxContext.ajax_rsp_assign_grid("_Grditesubadi", (Object)(GrditesubadiContainer));
+            context.httpAjaxContext.ajax_rsp_assign_grid("_Grditesubadi", GrditesubadiContainer);
             // The grid definition is embedded only on a full page load. Ajax and SPA responses
             // carry it through ajax_rsp_assign_grid.
             if ( ! ( context.isAjaxRequest( ) || context.isSpaRequest( ) ) )

@@ -110,10 +110,6 @@ namespace GeneXus.Programs
 		private string sGXsfl_30_fel_idx="0001" ;
 		private string sGXsfl_42_fel_idx="0001" ;
 		private string sGXsfl_55_fel_idx="0001" ;
-		private int subGrditecod_Recordcount ;
-		private int subGrditesubdesc_Recordcount ;
-		private int subGrditesubadi_Recordcount ;
-		private int subGrditeretperc_Recordcount ;
 		private int subGrditecod_Islastpage ;
 		private int subGrditesubdesc_Islastpage ;
 		private int subGrditesubadi_Islastpage ;

@@ -25,6 +25,10 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme("Blank");
 		}
 
+		public pnuc140( IGxContext context , int remoteHandle , com.genexus.ModelContext jContext ) : this( context )
+		{
+		}
+
 		public pnuc140( IGxContext context )
 		{
 			this.context = context;

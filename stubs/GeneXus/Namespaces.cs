@@ -278,6 +278,7 @@ namespace GxClasses.Data { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Helpers { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Web { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Web.Middleware { internal static partial class NamespaceMarker { } }
+namespace GXSoapHTTPClient { internal static partial class NamespaceMarker { } }
 namespace GxWebSearch { internal static partial class NamespaceMarker { } }
 namespace NetCoreSpeedMode { internal static partial class NamespaceMarker { } }
 namespace Model { internal static partial class NamespaceMarker { } }

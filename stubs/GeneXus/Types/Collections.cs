@@ -13,8 +13,14 @@ using Newtonsoft.Json.Linq;
 
 namespace GeneXus.Utils
 {
+	/// <summary>A value written as JSON (an SDT or a collection), as pages hand their variables to the ajax response.</summary>
+	public interface IGxJSONAble
+	{
+		string ToJSonString(bool includeState);
+	}
+
 	/// <summary>A collection whatever its item type, as the generated code passes it around.</summary>
-	public interface IGxCollection : ICloneable, IEnumerable
+	public interface IGxCollection : ICloneable, IEnumerable, IGxJSONAble
 	{
 		int Count { get; }
 		object CurrentItem { get; set; }
@@ -27,7 +33,6 @@ namespace GeneXus.Utils
 		string GetString(int index);
 		void Sort(string order);
 		DateTime GetDatetime(int index);
-		string ToJSonString(bool includeState);
 		bool FromJSonString(string s);
 		bool FromJSonString(string s, GXBaseCollection<SdtMessages_Message> Messages);
 		string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace);

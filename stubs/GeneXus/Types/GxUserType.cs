@@ -11,7 +11,7 @@ using Newtonsoft.Json.Linq;
 namespace GeneXus.Utils
 {
 	[Serializable]
-	public partial class GxUserType : ICloneable
+	public partial class GxUserType : ICloneable, IGxJSONAble
 	{
 		[NonSerialized] protected internal IGxContext context;
 		[NonSerialized] JObject jsonObj;

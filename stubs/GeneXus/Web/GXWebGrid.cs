@@ -162,3 +162,23 @@ namespace GeneXus.WebControls
 		}
 	}
 }
+
+// 369's alnoren.13 imports GxEncryptionWrapper, not GeneXus.WebControls, and finds the grid's classes
+// there (no other file imports that namespace): they are the same classes.
+namespace GxEncryptionWrapper
+{
+	public class GXWebGrid : GeneXus.WebControls.GXWebGrid
+	{
+		public GXWebGrid(IGxContext context) : base(context)
+		{
+		}
+	}
+
+	public class GXWebColumn : GeneXus.WebControls.GXWebColumn
+	{
+	}
+
+	public class GXWebRow : GeneXus.WebControls.GXWebRow
+	{
+	}
+}

@@ -23,6 +23,9 @@ namespace GeneXus.WebControls
 		public string Caption { get; set; } = "";
 		/// <summary>A background colour (0xRRGGBB), -1 none.</summary>
 		public int BackColor { get; set; } = -1;
+
+		/// <summary>The control's items as JSON, [[value, text], ...]: none for a control without a list.</summary>
+		public virtual string ToJavascriptSource() => "[]";
 	}
 
 	/// <summary>A control with a list of items: value and text (meta tags of a form, combo boxes...).</summary>
@@ -69,7 +72,7 @@ namespace GeneXus.WebControls
 		}
 
 		/// <summary>The items as JSON: [[value, text], ...].</summary>
-		public string ToJavascriptSource() => new JArray(items.Select(i => new JArray(i.Key, i.Value))).ToString(Formatting.None);
+		public override string ToJavascriptSource() => new JArray(items.Select(i => new JArray(i.Key, i.Value))).ToString(Formatting.None);
 
 		public void FromJSonString(string json)
 		{
@@ -81,7 +84,12 @@ namespace GeneXus.WebControls
 		}
 	}
 
-	public partial class GXCombobox : GXWebListControl
+	/// <summary>A combo box under the name that older generated pages cast it to: the base of GXCombobox.</summary>
+	public partial class GXWebComboBox : GXWebListControl
+	{
+	}
+
+	public partial class GXCombobox : GXWebComboBox
 	{
 		/// <summary>1 when the combo's text is bold: the page writes its style from it.</summary>
 		public int FontBold { get; set; }

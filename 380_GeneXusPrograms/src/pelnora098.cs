@@ -578,14 +578,13 @@ namespace GeneXus.Programs {
                GXDecQS = UriDecrypt64( context.GetRequestQueryString( ), GXKey);
                // The query string must decrypt with the site key into the page name, then the
                // parameters, then a 6-character checksum of everything before it. The checksum
-               // must match and the first 12 characters must be "pelnora098.aspx", or the request is
-               // refused.
-               if ( ( StringUtil.StrCmp(StringUtil.Right( GXDecQS, 6), Crypto.CheckSum( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), 6)) == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( GXDecQS, 1, 12), "pelnora098.aspx") == 0 ) )
+               // must match and it must start with "pelnora098.aspx", or the request is refused.
+               if ( ( StringUtil.StrCmp(StringUtil.Right( GXDecQS, 6), Crypto.CheckSum( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), 6)) == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( GXDecQS, 1, StringUtil.Len( "pelnora098.aspx")), "pelnora098.aspx") == 0 ) )
                {
-                  // Only the parameter list reaches SetQueryString: the 12-character page name and
+                  // Only the parameter list reaches SetQueryString: the page name and
                   // the 6-character checksum are cut off. For example, "pelnora098.aspx5,3,UPD,X"
                   // followed by a 6-character checksum gives "5,3,UPD,X".
-                  SetQueryString(StringUtil.Right( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), (short)(StringUtil.Len( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)))-12)));
+                  SetQueryString(StringUtil.Right( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), (short)(StringUtil.Len( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)))-StringUtil.Len( "pelnora098.aspx"))));
                }
                else
                {

@@ -47,5 +47,33 @@ namespace GeneXus.Programs {
        }
     }
 
+    public void getResults( int cursor ,
+                            IFieldGetter rslt ,
+                            Object[] buf )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+                ((long[]) buf[0])[0] = rslt.getLong(1);
+                ((string[]) buf[1])[0] = rslt.getString(2, 12);
+                return;
+             case 1 :
+                ((long[]) buf[0])[0] = rslt.getLong(1);
+                ((short[]) buf[1])[0] = rslt.getShort(2);
+                return;
+             case 2 :
+                ((long[]) buf[0])[0] = rslt.getLong(1);
+                ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                ((bool[]) buf[2])[0] = rslt.wasNull(2);
+                ((short[]) buf[3])[0] = rslt.getShort(3);
+                ((bool[]) buf[4])[0] = rslt.wasNull(3);
+                ((string[]) buf[5])[0] = rslt.getVarchar(4);
+                ((bool[]) buf[6])[0] = rslt.wasNull(4);
+                ((string[]) buf[7])[0] = rslt.getVarchar(5);
+                ((bool[]) buf[8])[0] = rslt.wasNull(5);
+                return;
+       }
+    }
+
  }
 }

@@ -4,10 +4,11 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// The tables of the program's other data stores, Dashboards and Logs, which the reorganization of
-   /// the Default store does not create: each with the columns that the built cursors of that store
-   /// select, insert, update and filter on, the types that their parameters and getResults give,
-   /// and the keys that they look rows up by. The dashboard tables mirror the Default store's (d +
-   /// the Default name); dempresa, drpt and omis are the older names that renbedor_dash_reportes reads.
+   /// the Default store does not create (and two older names of the Default store's tables, below):
+   /// each with the columns that the built cursors of that store select, insert, update and filter
+   /// on, the types that their parameters and getResults give, and the keys that they look rows up
+   /// by. The dashboard tables mirror the Default store's (d + the Default name); dempresa, drpt and
+   /// omis are the older names that renbedor_dash_reportes reads.
    /// </summary>
    public partial class reorg : GeneXus.Reorg.GXReorganization
    {
@@ -30,6 +31,10 @@ namespace GeneXus.Programs
          CreateStoreTable(dsDashboards, "dempresa", "[dempcodigo] decimal( 10) NOT NULL , [dprocodigo] decimal( 10) NOT NULL , [dempruc] char(14) NULL , [dempchaveparceiro] char(20) NULL , [dempsucstatus] smallint NULL , [demptoken] decimal( 18) NULL , PRIMARY KEY([dempcodigo], [dprocodigo])");
          CreateStoreTable(dsDashboards, "drpt", "[drptrucemi] char(14) NOT NULL , [drptdtaassinatura] datetime NOT NULL , [drptseq] int NOT NULL , [drptstatus] smallint NULL , PRIMARY KEY([drptrucemi], [drptdtaassinatura], [drptseq])");
          CreateStoreTable(dsDashboards, "omis", "[omisrucemi] char(14) NULL , [omisdtaentrada] datetime NULL , [omisdtaconsumo] datetime NULL");
+         // Empresas and Parametros, the older names of TNUC007 and GALRORIO that the given statements of
+         // pelnora098 (H00BD2-H00BD4) read: the columns they read, typed as the newer tables'.
+         CreateStoreTable(dsDefault, "Empresas", "[EmpCodigo] decimal( 10) NOT NULL , [EmpRuc] char(12) NOT NULL , PRIMARY KEY([EmpCodigo])");
+         CreateStoreTable(dsDefault, "Parametros", "[ParCodigo] decimal( 10) NOT NULL , [ParWebTipo] smallint NULL , [ParSsoGoogle] varchar(1) NULL , [ParSsoGoogleUsuarios] smallint NULL , [ParSsoGoogleDominios] varchar(8000) NULL , [ParSsoGoogleDominiosBloqueados] varchar(8000) NULL , PRIMARY KEY([ParCodigo])");
          IGxDataStore dsLogs = context.GetDataStore("Logs");
          CreateStoreTable(dsLogs, "tlog005", "[lgsequencial] decimal( 10) NOT NULL , [lgcreatedat] datetime NULL , [lgrecordtype] varchar(40) NULL , [lgemail] varchar(100) NULL , [lgcontent] varchar(MAX) NULL , PRIMARY KEY([lgsequencial])");
          CreateStoreTable(dsLogs, "tlog001", "[lgcodigo] decimal( 10) NOT NULL , [lgdata] datetime NOT NULL , [lgcfetipo] smallint NOT NULL , [lgcfenro] int NOT NULL , [lgcfeserie] varchar(2) NOT NULL , [lglotcodigo] decimal( 10) NOT NULL , [lgcaecodigo] decimal( 10) NOT NULL , [lgorigem] smallint NOT NULL , [lgerrcodigo] decimal( 10) NOT NULL , [lgerrdescricao] varchar(255) NOT NULL , [lgobj] varchar(100) NOT NULL , [lgtipo] smallint NOT NULL , [lgempresa] decimal( 10) NULL , [lgruc] char(12) NULL , [lgrptdtaassinatura] datetime NULL , [lgrptseq] int NULL , [lguidthread] decimal( 10) NULL , [lgnommaquina] varchar(200) NULL , [lgqtdmemoria] decimal( 18) NULL , [lgsesid] varchar(40) NULL");

@@ -1013,7 +1013,7 @@ namespace GeneXus.Programs
 			}
 			// Runs even when both lookups failed and the redirect is already pending.
 			// AV36SDTCFE001 may then be empty.
-			new pnuc075(context ).execute(  AV76WebEmpCodigo, ref  AV36SDTCFE001, "web1", out  AV79DiretorioPDF, ref  AV78FilenamePDF, out  AV96ErrorCode, out  AV97ErrorDsc) ;
+			new pnuc075(context ).execute(  AV76WebEmpCodigo,  AV36SDTCFE001, "web1", out  AV79DiretorioPDF, ref  AV78FilenamePDF, out  AV96ErrorCode, out  AV97ErrorDsc) ;
 			AssignAttri("", false, "AV79DiretorioPDF", AV79DiretorioPDF);
 			GxWebStd.gx_hidden_field( context, "gxhash_vDIRETORIOPDF", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV79DiretorioPDF, "")), context));
 			AssignAttri("", false, "AV78FilenamePDF", AV78FilenamePDF);

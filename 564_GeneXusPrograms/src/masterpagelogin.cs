@@ -164,6 +164,7 @@ namespace GeneXus.Programs {
             RenderHtmlHeaders( ) ;
             RenderHtmlOpenForm( ) ;
             GxWebStd.gx_div_start( context, divMaintable_Internalname, 1, 0, "px", 0, "px", "MasterPageLogin", "start", "top", "", "", "div");
+            DrawHeader( ) ;
             /* Content placeholder */
             context.WriteHtmlText( "<div") ;
             GxWebStd.ClassAttribute( context, "gx-content-placeholder");
@@ -173,6 +174,13 @@ namespace GeneXus.Programs {
             GxWebStd.gx_div_end( context, "start", "top", "div");
          }
          wbLoad = true;
+      }
+
+      /// <summary>
+      /// What a frame draws above the content page (masterpageweb's issuer header); this one, none.
+      /// </summary>
+      protected virtual void DrawHeader( )
+      {
       }
 
       protected void RenderHtmlCloseForm012( )

@@ -272,6 +272,7 @@ namespace GeneXus.XPath { internal static partial class NamespaceMarker { } }
 namespace GeneXus.XSD { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Xml { internal static partial class NamespaceMarker { } }
 namespace GxEncryption { internal static partial class NamespaceMarker { } }
+namespace GxExcelUtilities { internal static partial class NamespaceMarker { } }
 namespace GxEncryptionKey { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Context { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Data { internal static partial class NamespaceMarker { } }
@@ -279,6 +280,7 @@ namespace GxClasses.Helpers { internal static partial class NamespaceMarker { } 
 namespace GxClasses.Web { internal static partial class NamespaceMarker { } }
 namespace GxClasses.Web.Middleware { internal static partial class NamespaceMarker { } }
 namespace GXSoapHTTPClient { internal static partial class NamespaceMarker { } }
+namespace GXServiceLayer { internal static partial class NamespaceMarker { } }
 namespace GxWebSearch { internal static partial class NamespaceMarker { } }
 namespace NetCoreSpeedMode { internal static partial class NamespaceMarker { } }
 namespace Model { internal static partial class NamespaceMarker { } }

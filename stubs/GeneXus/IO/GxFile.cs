@@ -6,135 +6,138 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using GeneXus.Utils;
 
-namespace GeneXus.Utils
+// GxFile stands in the global namespace: 356's pelnora026 names it global::GxFile, and the other callers
+// (which name it short) find it there too.
+public partial class GxFile
 {
-	public partial class GxFile
+	readonly string baseDirectory;
+	string source = "";
+	StreamReader reader;
+
+	public GxFile(string baseDirectory)
 	{
-		readonly string baseDirectory;
-		string source = "";
-		StreamReader reader;
+		this.baseDirectory = baseDirectory ?? "";
+	}
 
-		public GxFile(string baseDirectory)
+	internal GxFile(string baseDirectory, string source) : this(baseDirectory)
+	{
+		Source = source;
+	}
+
+	/// <summary>The full path of name, relative names taken from baseDirectory.</summary>
+	internal static string Resolve(string baseDirectory, string name)
+	{
+		string n = (name ?? "").Trim().Replace('\\', Path.DirectorySeparatorChar);
+		if (n.Length == 0)
+			return "";
+		return Path.GetFullPath(Path.IsPathRooted(n) || string.IsNullOrEmpty(baseDirectory) ? n : Path.Combine(baseDirectory.Replace('\\', Path.DirectorySeparatorChar), n));
+	}
+
+	public string Source
+	{
+		get { return source; }
+		set { source = value ?? ""; }
+	}
+
+	string FullName => Resolve(baseDirectory, source);
+
+	public int ErrCode { get; private set; }
+
+	public string ErrDescription { get; private set; } = "";
+
+	bool Run(Action action)
+	{
+		try
 		{
-			this.baseDirectory = baseDirectory ?? "";
+			action();
+			ErrCode = 0;
+			ErrDescription = "";
+			return true;
 		}
-
-		internal GxFile(string baseDirectory, string source) : this(baseDirectory)
+		catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException || e is FormatException)
 		{
-			Source = source;
-		}
-
-		/// <summary>The full path of name, relative names taken from baseDirectory.</summary>
-		internal static string Resolve(string baseDirectory, string name)
-		{
-			string n = (name ?? "").Trim().Replace('\\', Path.DirectorySeparatorChar);
-			if (n.Length == 0)
-				return "";
-			return Path.GetFullPath(Path.IsPathRooted(n) || string.IsNullOrEmpty(baseDirectory) ? n : Path.Combine(baseDirectory.Replace('\\', Path.DirectorySeparatorChar), n));
-		}
-
-		public string Source
-		{
-			get { return source; }
-			set { source = value ?? ""; }
-		}
-
-		string FullName => Resolve(baseDirectory, source);
-
-		public int ErrCode { get; private set; }
-
-		public string ErrDescription { get; private set; } = "";
-
-		bool Run(Action action)
-		{
-			try
-			{
-				action();
-				ErrCode = 0;
-				ErrDescription = "";
-				return true;
-			}
-			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException || e is FormatException)
-			{
-				ErrCode = 1;
-				ErrDescription = e.Message;
-				return false;
-			}
-		}
-
-		public bool Exists() => source.Trim().Length > 0 && File.Exists(FullName);
-
-		public void Delete() => Run(() =>
-		{
-			if (!File.Exists(FullName))
-				throw new FileNotFoundException("File not found: " + FullName);
-			File.Delete(FullName);
-		});
-
-		/// <summary>Copies the file to that name (replacing a file there).</summary>
-		public void Copy(string target) => Run(() => File.Copy(FullName, Resolve(baseDirectory, target), true));
-
-		/// <summary>Moves the file to that name, which becomes its Source.</summary>
-		public void Rename(string target)
-		{
-			string to = Resolve(baseDirectory, target);
-			if (Run(() => File.Move(FullName, to)))
-				source = to;
-		}
-
-		/// <summary>The name with its extension.</summary>
-		public string GetName() => Path.GetFileName(FullName);
-
-		/// <summary>The folder it is in (no separator at the end).</summary>
-		public string GetPath() => FullName.Length == 0 ? "" : Path.GetDirectoryName(FullName) ?? "";
-
-		public string GetAbsoluteName() => FullName;
-
-		/// <summary>Where the file is: its full path (the web panels turn it into a URL).</summary>
-		public string GetURI() => FullName;
-
-		public long GetLength() => Exists() ? new FileInfo(FullName).Length : 0;
-
-		public DateTime GetLastModified() => Exists() ? File.GetLastWriteTime(FullName) : DateTime.MinValue;
-
-		public bool HasExtension() => Path.HasExtension(source);
-
-		/// <summary>The extension without its dot.</summary>
-		public string GetExtension() => Path.GetExtension(source).TrimStart('.');
-
-		/// <summary>Gives the file that extension (renaming it on disk when it is there).</summary>
-		public void SetExtension(string extension)
-		{
-			string target = Path.ChangeExtension(FullName, (extension ?? "").TrimStart('.'));
-			if (Exists())
-				Rename(target);
-			else
-				source = target;
-		}
-
-		/// <summary>Writes the bytes that the Base64 text holds into the file (replacing it).</summary>
-		public void FromBase64(string base64) => Run(() => File.WriteAllBytes(FullName, Convert.FromBase64String(base64 ?? "")));
-
-		/// <summary>Opens the file for ReadLine, in that encoding ("": UTF-8, or what a byte order mark says).</summary>
-		public void OpenRead(string encoding)
-		{
-			Close();
-			Run(() => reader = new StreamReader(FullName, string.IsNullOrEmpty(encoding) ? Encoding.UTF8 : Encoding.GetEncoding(encoding), true));
-		}
-
-		/// <summary>Whether the open file has no more lines.</summary>
-		public bool Eof => reader == null || reader.Peek() < 0;
-
-		public string ReadLine() => reader?.ReadLine() ?? "";
-
-		public void Close()
-		{
-			reader?.Dispose();
-			reader = null;
+			ErrCode = 1;
+			ErrDescription = e.Message;
+			return false;
 		}
 	}
 
+	public bool Exists() => source.Trim().Length > 0 && File.Exists(FullName);
+
+	public void Delete() => Run(() =>
+	{
+		if (!File.Exists(FullName))
+			throw new FileNotFoundException("File not found: " + FullName);
+		File.Delete(FullName);
+	});
+
+	/// <summary>Copies the file to that name (replacing a file there).</summary>
+	public void Copy(string target) => Run(() => File.Copy(FullName, Resolve(baseDirectory, target), true));
+
+	/// <summary>Moves the file to that name, which becomes its Source.</summary>
+	public void Rename(string target)
+	{
+		string to = Resolve(baseDirectory, target);
+		if (Run(() => File.Move(FullName, to)))
+			source = to;
+	}
+
+	/// <summary>The name with its extension.</summary>
+	public string GetName() => Path.GetFileName(FullName);
+
+	/// <summary>The folder it is in (no separator at the end).</summary>
+	public string GetPath() => FullName.Length == 0 ? "" : Path.GetDirectoryName(FullName) ?? "";
+
+	public string GetAbsoluteName() => FullName;
+
+	/// <summary>Where the file is: its full path (the web panels turn it into a URL).</summary>
+	public string GetURI() => FullName;
+
+	public long GetLength() => Exists() ? new FileInfo(FullName).Length : 0;
+
+	public DateTime GetLastModified() => Exists() ? File.GetLastWriteTime(FullName) : DateTime.MinValue;
+
+	public bool HasExtension() => Path.HasExtension(source);
+
+	/// <summary>The extension without its dot.</summary>
+	public string GetExtension() => Path.GetExtension(source).TrimStart('.');
+
+	/// <summary>Gives the file that extension (renaming it on disk when it is there).</summary>
+	public void SetExtension(string extension)
+	{
+		string target = Path.ChangeExtension(FullName, (extension ?? "").TrimStart('.'));
+		if (Exists())
+			Rename(target);
+		else
+			source = target;
+	}
+
+	/// <summary>Writes the bytes that the Base64 text holds into the file (replacing it).</summary>
+	public void FromBase64(string base64) => Run(() => File.WriteAllBytes(FullName, Convert.FromBase64String(base64 ?? "")));
+
+	/// <summary>Opens the file for ReadLine, in that encoding ("": UTF-8, or what a byte order mark says).</summary>
+	public void OpenRead(string encoding)
+	{
+		Close();
+		Run(() => reader = new StreamReader(FullName, string.IsNullOrEmpty(encoding) ? Encoding.UTF8 : Encoding.GetEncoding(encoding), true));
+	}
+
+	/// <summary>Whether the open file has no more lines.</summary>
+	public bool Eof => reader == null || reader.Peek() < 0;
+
+	public string ReadLine() => reader?.ReadLine() ?? "";
+
+	public void Close()
+	{
+		reader?.Dispose();
+		reader = null;
+	}
+}
+
+namespace GeneXus.Utils
+{
 	public partial class GxDirectory
 	{
 		readonly string baseDirectory;

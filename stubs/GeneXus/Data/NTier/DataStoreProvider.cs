@@ -17,6 +17,8 @@ namespace GeneXus.Data.NTier
 		/// <summary>0 on a row (or after a write), 101 when there is no (more) row, 1 after a duplicate key, 103 after a lock.</summary>
 		int getStatus(int cursor);
 		void readNext(int cursor);
+		/// <summary>readNext, as older generated code names it.</summary>
+		void next(int cursor);
 		void close(int cursor);
 		/// <summary>The values the helper's getDynamicStatement builds the cursor's statement from: { values[], kinds[] }.</summary>
 		void dynParam(int cursor, Object[] dynConstraints);
@@ -199,6 +201,8 @@ namespace GeneXus.Data.NTier
 			cursors[cursor].ReadNext();
 			Fill(cursor);
 		}
+
+		public void next(int cursor) => readNext(cursor);
 
 		/// <summary>Lets go of the cursor's rows; its status stays readable.</summary>
 		public void close(int cursor) => cursors[cursor].Close();

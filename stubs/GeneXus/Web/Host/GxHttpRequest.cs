@@ -15,7 +15,7 @@ namespace GeneXus.Http.Server
 			this.context = context;
 		}
 
-		HttpRequest Request => context.HttpContext?.Request;
+		System.Web.HttpRequest Request => context.HttpContext?.Request;
 
 		/// <summary>"GET", "POST", ... ("" outside a request).</summary>
 		public string Method => Request?.HttpMethod ?? "";

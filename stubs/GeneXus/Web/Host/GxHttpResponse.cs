@@ -16,7 +16,7 @@ namespace GeneXus.Http.Server
 			this.context = context;
 		}
 
-		HttpResponse Response => context.HttpContext?.Response;
+		System.Web.HttpResponse Response => context.HttpContext?.Response;
 
 		/// <summary>Adds the header to the answer. Its length is the body's, which the host sends itself.</summary>
 		public void AppendHeader(string name, string value)

@@ -7,7 +7,6 @@ namespace Artech.Core.RuleParser.BackendMappingAttributes.Permissions { internal
 namespace Artech.Security { internal static partial class NamespaceMarker { } }
 namespace CGI_NET { internal static partial class NamespaceMarker { } }
 namespace Echolib { internal static partial class NamespaceMarker { } }
-namespace GX { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Apis { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Attributes { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Base { internal static partial class NamespaceMarker { } }
@@ -189,7 +188,6 @@ namespace GeneXus.Serialization { internal static partial class NamespaceMarker 
 namespace GeneXus.Server.Client { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Service { internal static partial class NamespaceMarker { } }
 namespace GeneXus.ServiceModel { internal static partial class NamespaceMarker { } }
-namespace GeneXus.Services { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Services.FileService { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Services.WFInbox { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Servlet { internal static partial class NamespaceMarker { } }

@@ -3,6 +3,7 @@ using System.Drawing.Drawing2D;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Procedure;
+using GeneXus.SpecificImplementation;
 using GeneXus.Utils;
 using GeneXus.Gx;
 namespace GeneXus.Programs

@@ -22,9 +22,22 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Encryption;
+using GeneXus.Http.HttpClient;
+using GeneXus.Programs.indicadores;
+using GeneXus.Programs.qrcode;
 using GeneXus.Printer;
 using System.Web.Services;
 using System.Web.Script.Serialization;
+using GeneXus.Programs.arquitecturadp;
+using arquitecturaext;
+using arquitecturaext.entidadesbase;
+using arquitecturaext.xmlhelpers;
+using arquitecturaext.entidades;
+using arquitecturaext.graphql;
+using arquitecturaext.fiscal;
+using arquitecturaext.service;
+using arquitecturaext.formula;
+using arquitecturaext.ebaseformulas;
 namespace GeneXus.Programs {
 public partial class pelnora073 : GXDataArea, IRequiresSessionState
 {

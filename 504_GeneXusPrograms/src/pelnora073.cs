@@ -1,5 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Http;
+using GeneXus.Springboard;
 using System;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;

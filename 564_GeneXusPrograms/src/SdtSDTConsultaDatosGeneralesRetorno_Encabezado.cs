@@ -16,6 +16,7 @@ namespace GeneXus.Programs
       {
          /* Constructor for serialization */
          gxTv_SdtSDTConsultaDatosGeneralesRetorno_Encabezado_Emprut = "";
+         gxTv_SdtSDTConsultaDatosGeneralesRetorno_Encabezado_Msgdsc = "";
       }
 
       public SdtSDTConsultaDatosGeneralesRetorno_Encabezado( IGxContext context )
@@ -42,6 +43,8 @@ namespace GeneXus.Programs
       public override void ToJSON( bool includeState)
       {
          AddObjectProperty("EmpRUT", gxTpr_Emprut, false);
+         AddObjectProperty("MsgCod", gxTpr_Msgcod, false);
+         AddObjectProperty("MsgDsc", gxTpr_Msgdsc, false);
          return  ;
       }
 
@@ -61,6 +64,32 @@ namespace GeneXus.Programs
          }
       }
 
+      [SoapElement(ElementName="MsgCod" )]
+      [XmlElement(ElementName="MsgCod"  )]
+      public short gxTpr_Msgcod
+      {
+         get {
+            return gxTv_SdtSDTConsultaDatosGeneralesRetorno_Encabezado_Msgcod ;
+         }
+         set {
+            gxTv_SdtSDTConsultaDatosGeneralesRetorno_Encabezado_Msgcod = value;
+            SetDirty("Msgcod");
+         }
+      }
+
+      [SoapElement(ElementName="MsgDsc" )]
+      [XmlElement(ElementName="MsgDsc"  )]
+      public string gxTpr_Msgdsc
+      {
+         get {
+            return gxTv_SdtSDTConsultaDatosGeneralesRetorno_Encabezado_Msgdsc ;
+         }
+         set {
+            gxTv_SdtSDTConsultaDatosGeneralesRetorno_Encabezado_Msgdsc = value;
+            SetDirty("Msgdsc");
+         }
+      }
+
       #endregion
 
       #region Initialization
@@ -68,6 +97,7 @@ namespace GeneXus.Programs
       public void initialize( )
       {
          gxTv_SdtSDTConsultaDatosGeneralesRetorno_Encabezado_Emprut = "";
+         gxTv_SdtSDTConsultaDatosGeneralesRetorno_Encabezado_Msgdsc = "";
          return  ;
       }
 
@@ -76,6 +106,8 @@ namespace GeneXus.Programs
       #region Declaration
       private static Hashtable mapper;
       protected string gxTv_SdtSDTConsultaDatosGeneralesRetorno_Encabezado_Emprut ;
+      protected short gxTv_SdtSDTConsultaDatosGeneralesRetorno_Encabezado_Msgcod ;
+      protected string gxTv_SdtSDTConsultaDatosGeneralesRetorno_Encabezado_Msgdsc ;
       #endregion
    }
 
@@ -101,6 +133,30 @@ namespace GeneXus.Programs
 
          set {
             sdt.gxTpr_Emprut = value;
+         }
+      }
+
+      [DataMember( Name="MsgCod", Order=1 )]
+      public short gxTpr_Msgcod
+      {
+         get {
+            return sdt.gxTpr_Msgcod ;
+         }
+
+         set {
+            sdt.gxTpr_Msgcod = value;
+         }
+      }
+
+      [DataMember( Name="MsgDsc", Order=2 )]
+      public string gxTpr_Msgdsc
+      {
+         get {
+            return sdt.gxTpr_Msgdsc ;
+         }
+
+         set {
+            sdt.gxTpr_Msgdsc = value;
          }
       }
 

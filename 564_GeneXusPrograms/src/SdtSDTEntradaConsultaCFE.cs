@@ -44,6 +44,10 @@ namespace GeneXus.Programs
          {
             AddObjectProperty("Encabezado", gxTv_SdtSDTEntradaConsultaCFE_Encabezado, false);
          }
+         if ( gxTv_SdtSDTEntradaConsultaCFE_Filtros != null )
+         {
+            AddObjectProperty("Filtros", gxTv_SdtSDTEntradaConsultaCFE_Filtros, false);
+         }
          return  ;
       }
 
@@ -72,6 +76,28 @@ namespace GeneXus.Programs
          return (gxTv_SdtSDTEntradaConsultaCFE_Encabezado != null) ;
       }
 
+      [SoapElement(ElementName="Filtros" )]
+      [XmlElement(ElementName="Filtros"  )]
+      public SdtSDTEntradaConsultaCFE_Filtros gxTpr_Filtros
+      {
+         get {
+            if ( gxTv_SdtSDTEntradaConsultaCFE_Filtros == null )
+            {
+               gxTv_SdtSDTEntradaConsultaCFE_Filtros = new SdtSDTEntradaConsultaCFE_Filtros(context);
+            }
+            return gxTv_SdtSDTEntradaConsultaCFE_Filtros ;
+         }
+         set {
+            gxTv_SdtSDTEntradaConsultaCFE_Filtros = value;
+            SetDirty("Filtros");
+         }
+      }
+
+      public bool ShouldSerializegxTpr_Filtros_Json( )
+      {
+         return (gxTv_SdtSDTEntradaConsultaCFE_Filtros != null) ;
+      }
+
       #endregion
 
       #region Initialization
@@ -86,6 +112,7 @@ namespace GeneXus.Programs
       #region Declaration
       private static Hashtable mapper;
       protected SdtSDTEntradaConsultaCFE_Encabezado gxTv_SdtSDTEntradaConsultaCFE_Encabezado=null ;
+      protected SdtSDTEntradaConsultaCFE_Filtros gxTv_SdtSDTEntradaConsultaCFE_Filtros=null ;
       #endregion
    }
 
@@ -111,6 +138,18 @@ namespace GeneXus.Programs
 
          set {
             sdt.gxTpr_Encabezado = value.sdt;
+         }
+      }
+
+      [DataMember( Name="Filtros", Order=1, EmitDefaultValue=false)]
+      public SdtSDTEntradaConsultaCFE_Filtros_RESTInterface gxTpr_Filtros
+      {
+         get {
+            if (sdt.ShouldSerializegxTpr_Filtros_Json()) return new SdtSDTEntradaConsultaCFE_Filtros_RESTInterface(sdt.gxTpr_Filtros) ; else return null ;
+         }
+
+         set {
+            sdt.gxTpr_Filtros = value.sdt;
          }
       }
 

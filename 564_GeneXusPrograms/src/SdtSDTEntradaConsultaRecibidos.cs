@@ -44,6 +44,10 @@ namespace GeneXus.Programs
          {
             AddObjectProperty("Encabezado", gxTv_SdtSDTEntradaConsultaRecibidos_Encabezado, false);
          }
+         if ( gxTv_SdtSDTEntradaConsultaRecibidos_Filtros != null )
+         {
+            AddObjectProperty("Filtros", gxTv_SdtSDTEntradaConsultaRecibidos_Filtros, false);
+         }
          return  ;
       }
 
@@ -72,6 +76,28 @@ namespace GeneXus.Programs
          return (gxTv_SdtSDTEntradaConsultaRecibidos_Encabezado != null) ;
       }
 
+      [SoapElement(ElementName="Filtros" )]
+      [XmlElement(ElementName="Filtros"  )]
+      public SdtSDTEntradaConsultaRecibidos_Filtros gxTpr_Filtros
+      {
+         get {
+            if ( gxTv_SdtSDTEntradaConsultaRecibidos_Filtros == null )
+            {
+               gxTv_SdtSDTEntradaConsultaRecibidos_Filtros = new SdtSDTEntradaConsultaRecibidos_Filtros(context);
+            }
+            return gxTv_SdtSDTEntradaConsultaRecibidos_Filtros ;
+         }
+         set {
+            gxTv_SdtSDTEntradaConsultaRecibidos_Filtros = value;
+            SetDirty("Filtros");
+         }
+      }
+
+      public bool ShouldSerializegxTpr_Filtros_Json( )
+      {
+         return (gxTv_SdtSDTEntradaConsultaRecibidos_Filtros != null) ;
+      }
+
       #endregion
 
       #region Initialization
@@ -86,6 +112,7 @@ namespace GeneXus.Programs
       #region Declaration
       private static Hashtable mapper;
       protected SdtSDTEntradaConsultaRecibidos_Encabezado gxTv_SdtSDTEntradaConsultaRecibidos_Encabezado=null ;
+      protected SdtSDTEntradaConsultaRecibidos_Filtros gxTv_SdtSDTEntradaConsultaRecibidos_Filtros=null ;
       #endregion
    }
 
@@ -111,6 +138,18 @@ namespace GeneXus.Programs
 
          set {
             sdt.gxTpr_Encabezado = value.sdt;
+         }
+      }
+
+      [DataMember( Name="Filtros", Order=1, EmitDefaultValue=false)]
+      public SdtSDTEntradaConsultaRecibidos_Filtros_RESTInterface gxTpr_Filtros
+      {
+         get {
+            if (sdt.ShouldSerializegxTpr_Filtros_Json()) return new SdtSDTEntradaConsultaRecibidos_Filtros_RESTInterface(sdt.gxTpr_Filtros) ; else return null ;
+         }
+
+         set {
+            sdt.gxTpr_Filtros = value.sdt;
          }
       }
 

@@ -334,20 +334,6 @@ namespace GeneXus.Programs {
 		private IDataStoreProvider pr_logs;
 	}
 
-	public class pnuc307__dashboards : DataStoreHelperBase, IDataStoreHelper
-	{
-		public ICursor[] getCursors( )
-		{
-			cursorDefinitions();
-			return new Cursor[] {
-			};
-		}
-
-		public void cursorDefinitions( )
-		{
-		}
-	}
-
 	public class pnuc307__logs : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
@@ -364,6 +350,7 @@ namespace GeneXus.Programs {
 
 	public class pnuc307__default : DataStoreHelperBase, IDataStoreHelper
 	{
+		private static CursorDef[] def;
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();

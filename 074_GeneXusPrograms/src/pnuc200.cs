@@ -1,7 +1,9 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Procedure;
 using GeneXus.Programs;
 using System.Web.Services;
 using System.Data.SqlTypes;

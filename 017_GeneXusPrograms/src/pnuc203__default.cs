@@ -9,6 +9,8 @@ using System.Data;
 namespace GeneXus.Programs {
 	public partial class pnuc203__default : DataStoreHelperBase , IDataStoreHelper
 	{
+		private CursorDef[] def;
+
 		/// <summary>
 		/// Builds the cursor table once per instance; every later call finds def already set and
 		/// returns without rebuilding it.

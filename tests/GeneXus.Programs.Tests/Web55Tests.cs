@@ -31,13 +31,16 @@ namespace GeneXus.Programs.Tests
 			}
 		}
 
-		/// <summary>The CAE dashboard of a company (headers EmpCodigo and tipo) reads the company from [Empresa], a table of another schema: no list is answered.</summary>
+		/// <summary>
+		/// The CAE dashboard of a company (headers EmpCodigo and tipo) reads the company's partner key from [Empresa], a table of
+		/// another schema (here the older EMPRESA that fenravik reads, which has no such column): no list is answered.
+		/// </summary>
 		[Fact]
 		public void TheCaeDashboardFailsAtItsCompanyTable()
 		{
 			(int status, string answer) = site.Send("GET", "renbedor_dash_cae.aspx", null, "EmpCodigo: 1", "tipo: 1");
 			Assert.Equal(500, status);
-			Assert.Contains("empresa", answer.ToLowerInvariant());
+			Assert.Contains("empchaveparceiro", answer.ToLowerInvariant());
 		}
 	}
 }

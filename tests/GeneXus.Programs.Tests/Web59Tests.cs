@@ -48,7 +48,7 @@ namespace GeneXus.Programs.Tests
 				"VALUES (593, 'socio59@example.com', 'x', 'SOFIA', 0, 1, 0, 0, 0, 'N', 'SOCIO59', 1)");
 			site.Db.Execute("INSERT INTO tnuc002empresas (usrcodigo, empcodigo) VALUES (593, 1)");
 			site.Db.Execute("INSERT INTO empresas (empcodigo, empruc) VALUES (1, '210000000012')");
-			site.Db.Execute("INSERT INTO parametros (parcodigo, parwebtipo, parssogoogle, parssogoogleusuarios) VALUES (1, 1, 'N', 1)");
+			site.Db.Row("parametros", "parcodigo,parwebtipo,parssogoogle,parssogoogleusuarios", 1, 1, "N", 1);
 			// The system users' list (pelnora057) links each user's row (Editar): the user, the company, the mode and the list's name.
 			string list = browser.Get("pelnora057.aspx"), link = null;
 			foreach (Match m in Regex.Matches(list, "pelnora098\\.aspx\\?([\\w\\-~.%=+/!*]+)"))

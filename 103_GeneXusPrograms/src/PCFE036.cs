@@ -1080,7 +1080,7 @@ public class pcfe036 : GXProcedure
             P00AH4_A30CAESeq, P00AH4_A152CAEDtaAutorizacao, P00AH4_A151CAENroFim, P00AH4_A150CAENroIni, P00AH4_A149CAESerie, P00AH4_A155CAETipoCFE, P00AH4_A469CAERuc
             }
             , new Object[] {
-            P00AH5_A30CAESeq, P00AH5_A501EmpCAENroFim, P00AH5_A500EmpCAENroIni, P00AH5_A1382FsuEmpCodigo, P00AH5_A523FxaCodigo
+            P00AH5_A30CAESeq, P00AH5_A501EmpCAENroFim, P00AH5_A500EmpCAENroIni, P00AH5_A1382FsuEmpCodigo, P00AH5_A523FxaCodigo, P00AH5_n523FxaCodigo
             }
             , new Object[] {
             P00AH6_A28CFENumero, P00AH6_A27CFESerie, P00AH6_A26CFEtipo, P00AH6_A1EmpCodigo, P00AH6_A29CFEStatus, P00AH6_A1443CFETpoAnulacao, P00AH6_n1443CFETpoAnulacao, P00AH6_A480CFEProcessamento, P00AH6_A998CFEWebSincronizar, P00AH6_A1065CFEFchHorCambiado,
@@ -1089,7 +1089,7 @@ public class pcfe036 : GXProcedure
             , new Object[] {
             }
             , new Object[] {
-            P00AH8_A523FxaCodigo, P00AH8_A30CAESeq, P00AH8_A500EmpCAENroIni, P00AH8_A501EmpCAENroFim, P00AH8_A904EmpCAEProxNumUtilizar
+            P00AH8_A523FxaCodigo, P00AH8_n523FxaCodigo, P00AH8_A30CAESeq, P00AH8_A500EmpCAENroIni, P00AH8_A501EmpCAENroFim, P00AH8_A904EmpCAEProxNumUtilizar
             }
             , new Object[] {
             }
@@ -1099,7 +1099,7 @@ public class pcfe036 : GXProcedure
             P00AH11_A30CAESeq, P00AH11_A149CAESerie, P00AH11_A155CAETipoCFE, P00AH11_A469CAERuc, P00AH11_A1387CAEQtdNroDisponiveis, P00AH11_n1387CAEQtdNroDisponiveis
             }
             , new Object[] {
-            P00AH12_A523FxaCodigo, P00AH12_A30CAESeq, P00AH12_A501EmpCAENroFim, P00AH12_A500EmpCAENroIni, P00AH12_A1382FsuEmpCodigo, P00AH12_A1388EmpCAEQtdNroDisponiveis, P00AH12_n1388EmpCAEQtdNroDisponiveis
+            P00AH12_A523FxaCodigo, P00AH12_n523FxaCodigo, P00AH12_A30CAESeq, P00AH12_A501EmpCAENroFim, P00AH12_A500EmpCAENroIni, P00AH12_A1382FsuEmpCodigo, P00AH12_A1388EmpCAEQtdNroDisponiveis, P00AH12_n1388EmpCAEQtdNroDisponiveis
             }
             , new Object[] {
             }

@@ -470,10 +470,9 @@ namespace GeneXus.Programs {
 		{
 			/* Grid1_Load Routine */
 			returnInSub = false;
-			// The security row is sent after the data row it protects, and then the record counter
+			// The row sends its own security hash (sendrow_902 does), and then the record counter
 			// advances.
 			sendrow_902( ) ;
-			sendsecurityrow_902( ) ;
 			GRID1_nCurrentRecord = (long)(GRID1_nCurrentRecord+1);
 		}
 

@@ -346,7 +346,7 @@ namespace GeneXus.Programs {
          GXt_int3 = AV16SDTDig001Saida.gxTpr_Fxacodigo;
          new pcae001(context ).execute(  AV13VariaveisGlobais.gxTpr_Codigoempresa,  "",  false,  false,  AV16SDTDig001Saida.gxTpr_Cfetipo, ref  AV82CAESerie, ref  AV83CAECFENumero,  1,  1,  AV126CAETipoCAEEspecial, out  GXt_int2, out  GXt_int3,  false) ;
          AV16SDTDig001Saida.gxTpr_Caeseq = GXt_int2;
-         AV16SDTDig001Saida.gxTpr_Fxacodigo = GXt_int3;
+         AV16SDTDig001Saida.gxTpr_Fxacodigo = (int)(GXt_int3);
          AssignAttri("", false, "AV82CAESerie", AV82CAESerie);
          AssignAttri("", false, "AV83CAECFENumero", StringUtil.LTrimStr( (decimal)(AV83CAECFENumero), 7, 0));
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV16SDTDig001Saida", (Object)(AV16SDTDig001Saida));

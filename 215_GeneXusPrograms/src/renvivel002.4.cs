@@ -513,13 +513,13 @@ namespace GeneXus.Programs
 									// annulment-receipt wording and every other status gets the
 									// CFE wording. Keep those branches paired if the order
 									// changes.
-									if ( ! new GeneXus.Programs.pint008(context).executeUdp(  AV31EmpRuc,  AV62SDTCFE001.gxTpr_Cfercpnrodocumento,  "int_env") && ( AV23CFEStatus == 6 ) )
+									if ( ! new GeneXus.Programs.pint008(context).executeUdp(  AV31EmpRuc,  AV62SDTCFE001.gxTpr_Cfercpnrodocumento) && ( AV23CFEStatus == 6 ) )
 									{
 										AV22HTML += StringUtil.Format( AV50BtnModeloHTML, "javascript:void(0);", "file-xml inactive", "Reenviar Acuse de Anulación vía Intercambio no disponible – Intercambio inactivo", "", "", "", "", "", "");
 									}
 									else
 									{
-										if ( ! new GeneXus.Programs.pint008(context).executeUdp(  AV31EmpRuc,  AV62SDTCFE001.gxTpr_Cfercpnrodocumento,  "int_env") )
+										if ( ! new GeneXus.Programs.pint008(context).executeUdp(  AV31EmpRuc,  AV62SDTCFE001.gxTpr_Cfercpnrodocumento) )
 										{
 											AV22HTML += StringUtil.Format( AV50BtnModeloHTML, "javascript:void(0);", "file-xml inactive", "Reenviar CFE Entre Empresas vía Intercambio no disponible – Intercambio inactivo", "", "", "", "", "", "");
 										}

@@ -26,6 +26,8 @@ using GeneXus.Procedure;
 using GeneXus.Mail;
 using GeneXus.Security;
 using GeneXus.Search;
+using GeneXus.Utils;
+using GeneXus.Encryption;
 namespace GeneXus.Programs
 {
 	public partial class renvivel002 : GXDataArea, IRequiresSessionState
@@ -56,7 +58,7 @@ namespace GeneXus.Programs
 				// RENVIVEL025 receives the full response dataset collection, while RENVIVEL024 below
 				// receives the document key fields and the request GUID; the argument lists must
 				// match each component's parameters.
-				WebComp_Webcomp1.componentprepare(new Object[] {(string)"W0045",(string)"",(GXBaseCollection<SdtRESPONSE_DATASET_CFE>)AV62SDTCFE001});
+				WebComp_Webcomp1.componentprepare(new Object[] {(string)"W0045",(string)"",AV62SDTCFE001});
 				WebComp_Webcomp1.componentbind(new Object[] {(string)""});
 			}
 			/*  Sending validation outputs */
@@ -83,7 +85,7 @@ namespace GeneXus.Programs
 			}
 			if ( StringUtil.Len( WebComp_Webcomp1_Component) != 0 )
 			{
-				WebComp_Webcomp1.componentprepare(new Object[] {(string)"W0045",(string)"",(int)AV11EmpCodigo,(short)AV10CFEtipo,(string)AV9CFESerie,(int)AV8CFENumero,(string)AV62SDTCFE001.gxTpr_Cfereqguidenvio});
+				WebComp_Webcomp1.componentprepare(new Object[] {(string)"W0045",(string)"",(int)AV11EmpCodigo,(short)AV10CFEtipo,(string)AV9CFESerie,(int)AV8CFENumero,(string)AV62SDTCFE001.gxTpr_Cfereqguidenvio.ToString()});
 				WebComp_Webcomp1.componentbind(new Object[] {(string)"",(string)"",(string)"",(string)"",(string)""});
 			}
 			/*  Sending validation outputs */

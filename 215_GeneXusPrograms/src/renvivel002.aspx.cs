@@ -4,6 +4,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
+using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Application;
 using GeneXus.Utils;

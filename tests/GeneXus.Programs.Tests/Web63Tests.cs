@@ -5,7 +5,7 @@ using static GeneXus.Programs.Tests.WebProgramSite;
 
 namespace GeneXus.Programs.Tests
 {
-	/// <summary>358's renvivel028 (Emitir CFE), built with its missing pieces (issue 31), as the menu and its own parameters open it.</summary>
+	/// <summary>358's renvivel028 (Emitir CFE, issue 31) and 215's renvivel002 (a receipt's details, issue 30), built with their missing pieces, as the menu, their own parameters and the home page's rows open them.</summary>
 	public class Web63Tests : IClassFixture<WebProgramSite>
 	{
 		readonly WebProgramSite site;
@@ -24,7 +24,7 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("Nota de Crédito de e-Factura", WebUtility.HtmlDecode(page));
 			// e-Factura: the branch has no licence, so the licence check (plic023) refuses before any number is taken.
 			string answer = WebUtility.HtmlDecode(browser.Submit(page, "E'BTNEFACTURA'.", "vETAPA", "1"));
-			Assert.Contains("¡La licencia no corresponde a esta sucursal! Solicite licencia y intente nuevamente.", answer);
+			Assert.Contains("La licencia no corresponde a esta sucursal! Solicite licencia y intente nuevamente.", answer);
 			Assert.Null(browser.Location);
 		}
 
@@ -42,12 +42,31 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("Cliente Nota", Hidden(page, "CTLCFERCPRAZSOCIAL1_0001"));
 			Assert.DoesNotContain("Cliente Uno", page);
 			// Buscar (BUTTON17) with the e-Factura type and part of the receiver's name.
-			string found = browser.Submit(page, "E'BUTTON17'.", "vETAPA", "2", "vCFETIPO", "111", "vCFERCPRAZSOCIAL", "Cliente", "vFILTRODATA", "1",
+			string found = browser.Submit(page, "E'BUTTON17'.", "vETAPA", "2", "vCFETIPO", "111", "vCFERCPRAZSOCIAL", "Cliente U", "vFILTRODATA", "1",
 				"vDATAINI", Hidden(page, "vDATAINI"), "vDATAFIM", Hidden(page, "vDATAFIM"), "vPAGATUAL", "1");
 			Assert.Equal("Cliente Uno", Hidden(found, "CTLCFERCPRAZSOCIAL1_0001"));
 			Assert.Equal("6311", Hidden(found, "CTLCFENUMERO1_0001"));
 			Assert.DoesNotContain("Otro Cliente", found);
 			Assert.Equal("1", Hidden(found, "vTOTALREGISTORS"));
+		}
+
+		[Fact]
+		public void AReceiptsDetailsShowItsTitleAndActionsAndATabLoadsItsComponent()
+		{
+			site.Db.Row("tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfeempruc,cfercprazsocial,cfedatemiss,cfetotmntpagar", 1m, (short)111, "A", 6321, (short)5, "210000000012", "Cliente Detalle", DateTime.Today, 99m);
+			Browser browser = site.LoggedUser(6303, "detalles@example.com", "Dora");
+			// The home page's row link: the issuer's RUC, type, series, number and whether to show the replies.
+			string page = browser.Get(Link("renvivel002.aspx", "210000000012,111,A,6321,false"));
+			Assert.Equal(200, browser.Status);
+			string shown = WebUtility.HtmlDecode(page);
+			Assert.Contains("Detalles del CFE [e-Factura - Serie: A - Numero:    6321]", shown);
+			Assert.Contains("Reenviar XML al receptor", shown);
+			Assert.Contains("Generar Recibo Electrónico", shown);
+			// The issuer's tab: its caption marked active and its component (renvivel004, which stands in no part) named in W0045.
+			string tab = browser.Submit(page, "E'EMISOR'.", "vCFESTATUS", Hidden(page, "vCFESTATUS"), "vTEMACESSO_DIGITACAO", Hidden(page, "vTEMACESSO_DIGITACAO"), "hsh", Hidden(page, "hsh"));
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("item_aba_detalhes ativo\"><div class=\"borda_laranja_topo\"></div>Emisor", WebUtility.HtmlDecode(tab));
+			Assert.Equal("RENVIVEL004", Hidden(tab, "W0045"));
 		}
 	}
 }

@@ -51,7 +51,7 @@ namespace GeneXus.Programs.Tests
 		}
 
 		[Fact]
-		public void AReceiptsDetailsShowItsTitleAndActionsAndATabLoadsItsComponent()
+		public void AReceiptsDetailsShowItsActionsATabLoadsItsComponentAndADebitNoteWithoutCaeGivesTheSupportLink()
 		{
 			site.Db.Row("tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfeempruc,cfercprazsocial,cfedatemiss,cfetotmntpagar", 1m, (short)111, "A", 6321, (short)5, "210000000012", "Cliente Detalle", DateTime.Today, 99m);
 			Browser browser = site.LoggedUser(6303, "detalles@example.com", "Dora");
@@ -67,6 +67,11 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(200, browser.Status);
 			Assert.Contains("item_aba_detalhes ativo\"><div class=\"borda_laranja_topo\"></div>Emisor", WebUtility.HtmlDecode(tab));
 			Assert.Equal("RENVIVEL004", Hidden(tab, "W0045"));
+			// Debit note: no CAE range gives the new receipt a number, and the RUC's support link for action 3 comes with the message.
+			site.Db.Execute("INSERT INTO tnuc007rutnotificacoes (empruc, empnotacao, empnotmodo, empnotsuportelink) VALUES ('210000000012', 3, 1, 'https://soporte.example/cae') ON CONFLICT DO NOTHING");
+			string note = WebUtility.HtmlDecode(browser.Submit(page, "E'GERARNOTADEBITO'.", "vCFESTATUS", Hidden(page, "vCFESTATUS"), "vTEMACESSO_DIGITACAO", Hidden(page, "vTEMACESSO_DIGITACAO"), "hsh", Hidden(page, "hsh")));
+			Assert.Contains("CFE rechazado por falta de CAE. Consulte los logs o para acceder al soporte, haga", note);
+			Assert.Contains("href=https://soporte.example/cae", note);
 		}
 	}
 }

@@ -979,8 +979,9 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// 'FILTRO DATA': the typed date range (TBLFILDATAS) is shown only for the custom period
-      /// (4, Personalizado); the other periods are worked out from today by 'BUSCA REGISTROS'.
+      /// The period's choice (its combo's click, the refresh and S122 run it): the typed date range
+      /// (TBLFILDATAS) is shown only for the custom period (4, Personalizado); the other periods are
+      /// worked out from today by 'BUSCA REGISTROS'.
       /// </summary>
       protected void S132( )
       {

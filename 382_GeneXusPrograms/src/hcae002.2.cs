@@ -14,6 +14,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Encryption;
+using GeneXus.Programs.funcionalidades;
 namespace GeneXus.Programs {
 public partial class hcae002 : GXDataArea, System.Web.SessionState.IRequiresSessionState
 {

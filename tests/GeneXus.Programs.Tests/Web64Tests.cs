@@ -5,7 +5,7 @@ using static GeneXus.Programs.Tests.WebProgramSite;
 
 namespace GeneXus.Programs.Tests
 {
-	/// <summary>Issue 31's pages (parts 259 and 347), each as its menu or link reaches it, logged in as an administrator of company 1.</summary>
+	/// <summary>Issue 31's page of part 259, as its link reaches it, logged in as an administrator of company 1.</summary>
 	public class Web64Tests : IClassFixture<WebProgramSite>
 	{
 		readonly WebProgramSite site;

@@ -25,7 +25,8 @@ namespace GeneXus.Programs.Tests
 			site.Db.Row("tnuc020", "impapelido,impnome", "S28C-A", "Caja 1");
 			site.Db.Execute("DELETE FROM tnuc022 WHERE tarempcodigo = 1 AND tartipo = 3");
 			site.Db.Row("tnuc022", "tarempcodigo,tartipo,tarativa,tarintervalo,tariniciarem,tartipexecucao", 1m, (short)3, "S", 15m, System.DateTime.Today, (short)1);
-			string page = browser.Get("pelnora062.aspx");
+			browser.Submit(browser.Get("pelnora020.aspx"), "E'IMPRESSORAS'.");
+			string page = browser.Get(browser.Location);
 			Assert.Equal(200, browser.Status);
 			Assert.Contains("Impresión", WebUtility.HtmlDecode(page));
 			Assert.Equal("S", Chosen(page, "vEMPIMPPARCEIRO"));

@@ -41,6 +41,9 @@ namespace GeneXus.Programs.Tests
 			// Excluir on the printer's row: the row's signed keys pass, and the page names the event's missing code.
 			string answer = WebUtility.HtmlDecode(browser.Submit(page, "EVEXCLUIR.CLICK.0001", "nRC_GXsfl_342", "1", "IMPAPELIDO_0001", "S28C-A", "IMPNOME_0001", "Caja 1", "hsh_342_0001", Hidden(page, "hsh_342_0001")));
 			Assert.Contains("the event VEXCLUIR.CLICK (E208G2, deleting printer S28C-A) stands in no part", answer);
+			// A row whose keys were changed in the browser fails its signed hash.
+			browser.Submit(page, "EVEXCLUIR.CLICK.0001", "nRC_GXsfl_342", "1", "IMPAPELIDO_0001", "S28C-B", "IMPNOME_0001", "Caja 1", "hsh_342_0001", Hidden(page, "hsh_342_0001"));
+			Assert.Equal(403, browser.Status);
 			Assert.Equal(new[] { "S28C-A|Caja 1" }, site.Db.Read("SELECT impapelido, impnome FROM tnuc020 WHERE impapelido LIKE 'S28C%'"));
 		}
 	}

@@ -124,7 +124,7 @@ namespace GeneXus.Programs
                   // 2 rows are queued here.
                   if ( AV59CFEStatus == 2 )
                   {
-                     AV68CountAssinado = (long)(AV68CountAssinado+1);
+                     AV68CountAssinado = (short)(AV68CountAssinado+1);
                      // The action runs first. The log entry and the history record follow for the
                      // same key.
                      new pnuc354(context ).execute(  AV6VariaveisGlobais.gxTpr_Codigoempresa,  AV58CFETipo,  AV21GridCFESerie,  AV22gridCFENumero) ;
@@ -147,7 +147,7 @@ namespace GeneXus.Programs
                   }
                   else
                   {
-                     AV67CFEDifAssinado = (long)(AV67CFEDifAssinado+1);
+                     AV67CFEDifAssinado = (short)(AV67CFEDifAssinado+1);
                   }
                }
             }

@@ -17,33 +17,8 @@ namespace GeneXus.Programs {
 	/// <summary>
 	/// Implements IRequiresSessionState so ASP.NET gives this page read/write session state.
 	/// </summary>
-	public class alnoren : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class alnoren : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
-		private short AV58CFETipo ;
-		private short AV59CFEStatus ;
-		private short AV8FilCFETipo ;
-		private short AV13FilCFEStatus ;
-		private short AV12FilDatEmiAss ;
-		private short AV34Mostrando2 ;
-		private short AV46NovoCFEStatus ;
-		private int AV22gridCFENumero ;
-		private long AV36PagAtual ;
-		private string GXKey ;
-		private string GXCCtl ;
-		private bool AV19isCFESelecionado ;
-		private string AV20GridCFETipo ;
-		private string AV21GridCFESerie ;
-		private GXProperties forbiddenHiddens ;
-		private GXCombobox cmbavFilcfetipo ;
-		private GXCombobox cmbavFilcfestatus ;
-		private GXCombobox cmbavFildatemiass ;
-		private GXCheckbox chkavIscfeselecionado ;
-		private GXCombobox cmbavCfetipo ;
-		private GXCombobox cmbavCfestatus ;
-		private GXCombobox cmbavMostrando2 ;
-		private GXCombobox cmbavPagatual ;
-		private GXCombobox cmbavNovocfestatus ;
-		private string sGXsfl_85_idx ;
 		/// <summary>
 		/// Emits a tamper check for the current grid row. The row's key values are formatted as
 		/// text and hashed with the site key, and the hash goes into a hidden field. The same

@@ -370,7 +370,7 @@ namespace GeneXus.Programs {
                      AV63SDTChavesCFE_Item.gxTpr_Cfenumero = AV22gridCFENumero;
                      context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV63SDTChavesCFE_Item", AV63SDTChavesCFE_Item);
                      AV62SDTChavesCFE.Add(AV63SDTChavesCFE_Item, 0);
-                     AV54CountStatusAlterado = (int)(AV54CountStatusAlterado+1);
+                     AV54CountStatusAlterado = (short)(AV54CountStatusAlterado+1);
                      // The status change call comes before both message calls for the same row.
                      new pnuc351(context ).execute(  AV6VariaveisGlobais.gxTpr_Codigoempresa,  AV58CFETipo,  AV21GridCFESerie,  AV22gridCFENumero,  AV46NovoCFEStatus) ;
                      AV55auxMsg = "CFE %1 %2 %3 tuve su estado cambiado manualmente para %4.";

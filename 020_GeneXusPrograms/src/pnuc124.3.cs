@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Search;

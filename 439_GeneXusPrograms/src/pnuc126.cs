@@ -230,7 +230,7 @@ namespace GeneXus.Programs {
             AV16XMLWriter.Open(AV13CaminhoXML);
             AV16XMLWriter.WriteRawText(AV32XML);
             AV16XMLWriter.Close();
-            new pnuc133(context ).execute( out  AV37ParVerHASH, out  AV38ParVerConector) ;
+            new pnuc133(context ).execute( "", out  AV37ParVerHASH, out  AV38ParVerConector) ;
             GXt_char1 = AV17CaminhoInnoSetup;
             new pnuc028(context ).execute( out  GXt_char1) ;
             AV17CaminhoInnoSetup = GXt_char1 + "inno\\";

@@ -590,6 +590,14 @@ namespace GeneXus.Programs
 		{
 			switch ( cursor )
 			{
+					case 1 :
+						stmt.setParameter(1, (string)parms[0]);
+						stmt.setParameter(2, (long)parms[1]);
+						return;
+					case 2 :
+						stmt.setParameter(1, (long)parms[0]);
+						stmt.setParameter(2, (long)parms[1]);
+						return;
 					case 3 :
 						// parms[0] is the null indicator for the profile code. When it is true,
 						// NULL is bound instead of parms[1].

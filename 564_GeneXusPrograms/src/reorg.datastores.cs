@@ -4,7 +4,7 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// The tables of the program's other data stores, Dashboards and Logs, which the reorganization of
-   /// the Default store does not create (and two older names of the Default store's tables, below):
+   /// the Default store does not create (and older names of the Default store's tables, below):
    /// each with the columns that the built cursors of that store select, insert, update and filter
    /// on, the types that their parameters and getResults give, and the keys that they look rows up
    /// by. The dashboard tables mirror the Default store's (d + the Default name); dempresa, drpt and
@@ -35,6 +35,10 @@ namespace GeneXus.Programs
          // pelnora098 (H00BD2-H00BD4) and fenravik read: the columns they read, typed as the newer tables'.
          CreateStoreTable(dsDefault, "Empresas", "[EmpCodigo] decimal( 10) NOT NULL , [EmpRuc] char(12) NOT NULL , PRIMARY KEY([EmpCodigo])");
          CreateStoreTable(dsDefault, "Parametros", "[ParCodigo] decimal( 10) NOT NULL , [ParWebTipo] smallint NULL , [ParSsoGoogle] varchar(1) NULL , [ParSsoGoogleUsuarios] smallint NULL , [ParSsoGoogleDominios] varchar(8000) NULL , [ParSsoGoogleDominiosBloqueados] varchar(8000) NULL , [ParDirArquivos] varchar(255) NOT NULL , [ParStatusDGI] smallint NULL , PRIMARY KEY([ParCodigo])");
+         // SISOBJ and TNUC177Perfil, the older names of TNUC003 (the system objects) and TNUC006 (a profile's rights)
+         // that pnuc179's given statements (P00KF2, P00KF3) read: the columns they read, typed as the newer tables'.
+         CreateStoreTable(dsDefault, "SISOBJ", "[SisObjNome] varchar(100) NOT NULL , [SisObjDescricao] varchar(200) NOT NULL , [SisObjAdcDescricao] varchar(200) NULL , [SisObjGrupo] smallint NULL , PRIMARY KEY([SisObjNome])");
+         CreateStoreTable(dsDefault, "TNUC177Perfil", "[EmpRuc] char(12) NOT NULL , [SisObjNome] varchar(100) NOT NULL , [PerCodigo] decimal( 10) NOT NULL , [PerAlterar] smallint NOT NULL , [PerConsultar] smallint NOT NULL , PRIMARY KEY([EmpRuc], [SisObjNome], [PerCodigo])");
          IGxDataStore dsLogs = context.GetDataStore("Logs");
          CreateStoreTable(dsLogs, "tlog005", "[lgsequencial] decimal( 10) NOT NULL , [lgcreatedat] datetime NULL , [lgrecordtype] varchar(40) NULL , [lgemail] varchar(100) NULL , [lgcontent] varchar(MAX) NULL , PRIMARY KEY([lgsequencial])");
          CreateStoreTable(dsLogs, "tlog001", "[lgcodigo] decimal( 10) NOT NULL , [lgdata] datetime NOT NULL , [lgcfetipo] smallint NOT NULL , [lgcfenro] int NOT NULL , [lgcfeserie] varchar(2) NOT NULL , [lglotcodigo] decimal( 10) NOT NULL , [lgcaecodigo] decimal( 10) NOT NULL , [lgorigem] smallint NOT NULL , [lgerrcodigo] decimal( 10) NOT NULL , [lgerrdescricao] varchar(255) NOT NULL , [lgobj] varchar(100) NOT NULL , [lgtipo] smallint NOT NULL , [lgempresa] decimal( 10) NULL , [lgruc] char(12) NULL , [lgrptdtaassinatura] datetime NULL , [lgrptseq] int NULL , [lguidthread] decimal( 10) NULL , [lgnommaquina] varchar(200) NULL , [lgqtdmemoria] decimal( 18) NULL , [lgsesid] varchar(40) NULL");

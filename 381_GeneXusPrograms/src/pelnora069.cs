@@ -233,7 +233,7 @@ namespace GeneXus.Programs
 				rowNomemiinvocymail_Class = "displayNone";
 			}
 			AV81BMSCoreItemProdutoIdExterno = "";
-			new GeneXus.Programs.pint008(context ).execute(  AV13EmpRuc,  "",  AV81BMSCoreItemProdutoIdExterno, out  AV80isInterAtiva) ;
+			new GeneXus.Programs.pint008(context ).execute(  AV13EmpRuc,  "", out  AV80isInterAtiva) ;
 			if ( ! AV80isInterAtiva )
 			{
 				rowRowintercambio_Class = "displayNone";

@@ -250,10 +250,8 @@ namespace GeneXus.Programs {
             {
                wbStart = 137;
             }
+            // sendrow_1372 sends the row's security hash itself, under the row's own number.
             sendrow_1372( ) ;
-            // The security row must be sent together with each row so CheckSecurityRowI6137 can
-            // verify it on postback.
-            sendsecurityrow_1372( ) ;
             AV44GXV1 = (int)(AV44GXV1+1);
          }
          // Only the status of the last loaded row remains as the combo's current value.

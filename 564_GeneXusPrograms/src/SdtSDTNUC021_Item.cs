@@ -41,6 +41,12 @@ namespace GeneXus.Programs
       {
          AddObjectProperty("EmpCodigo", gxTpr_Empcodigo, false);
          AddObjectProperty("FilSequencial", gxTpr_Filsequencial, false);
+         AddObjectProperty("FilRuc", gxTpr_Filruc, false);
+         AddObjectProperty("FilStatus", gxTpr_Filstatus, false);
+         AddObjectProperty("FilEmailEnvio", gxTpr_Filemailenvio, false);
+         AddObjectProperty("FilFchHorEjecucion", DateTimeUtil.TToC2( gxTpr_Filfchhorejecucion), false);
+         AddObjectProperty("FilErrDesc", gxTpr_Filerrdesc, false);
+         AddObjectProperty("FilTxtEmail", gxTpr_Filtxtemail, false);
          return  ;
       }
 
@@ -73,12 +79,110 @@ namespace GeneXus.Programs
          }
       }
 
+      [SoapElement(ElementName="FilRuc" )]
+      [XmlElement(ElementName="FilRuc"  )]
+      public string gxTpr_Filruc
+      {
+         get {
+            return gxTv_SdtSDTNUC021_Item_Filruc ;
+         }
+         set {
+            gxTv_SdtSDTNUC021_Item_Filruc = value;
+            SetDirty("Filruc");
+         }
+      }
+
+      [SoapElement(ElementName="FilStatus" )]
+      [XmlElement(ElementName="FilStatus"  )]
+      public string gxTpr_Filstatus
+      {
+         get {
+            return gxTv_SdtSDTNUC021_Item_Filstatus ;
+         }
+         set {
+            gxTv_SdtSDTNUC021_Item_Filstatus = value;
+            SetDirty("Filstatus");
+         }
+      }
+
+      [SoapElement(ElementName="FilEmailEnvio" )]
+      [XmlElement(ElementName="FilEmailEnvio"  )]
+      public string gxTpr_Filemailenvio
+      {
+         get {
+            return gxTv_SdtSDTNUC021_Item_Filemailenvio ;
+         }
+         set {
+            gxTv_SdtSDTNUC021_Item_Filemailenvio = value;
+            SetDirty("Filemailenvio");
+         }
+      }
+
+      [SoapElement(ElementName="FilFchHorEjecucion" )]
+      [XmlElement(ElementName="FilFchHorEjecucion" , IsNullable=true )]
+      public string gxTpr_Filfchhorejecucion_Nullable
+      {
+         get {
+            if ( gxTv_SdtSDTNUC021_Item_Filfchhorejecucion == DateTime.MinValue)
+               return null;
+            return new GxDatetimeString(gxTv_SdtSDTNUC021_Item_Filfchhorejecucion).value ;
+         }
+         set {
+            gxTv_SdtSDTNUC021_Item_Filfchhorejecucion = DateTimeUtil.CToT2(value);
+         }
+      }
+
+      [SoapIgnore]
+      [XmlIgnore]
+      public DateTime gxTpr_Filfchhorejecucion
+      {
+         get {
+            return gxTv_SdtSDTNUC021_Item_Filfchhorejecucion ;
+         }
+         set {
+            gxTv_SdtSDTNUC021_Item_Filfchhorejecucion = value;
+            SetDirty("Filfchhorejecucion");
+         }
+      }
+
+      [SoapElement(ElementName="FilErrDesc" )]
+      [XmlElement(ElementName="FilErrDesc"  )]
+      public string gxTpr_Filerrdesc
+      {
+         get {
+            return gxTv_SdtSDTNUC021_Item_Filerrdesc ;
+         }
+         set {
+            gxTv_SdtSDTNUC021_Item_Filerrdesc = value;
+            SetDirty("Filerrdesc");
+         }
+      }
+
+      [SoapElement(ElementName="FilTxtEmail" )]
+      [XmlElement(ElementName="FilTxtEmail"  )]
+      public string gxTpr_Filtxtemail
+      {
+         get {
+            return gxTv_SdtSDTNUC021_Item_Filtxtemail ;
+         }
+         set {
+            gxTv_SdtSDTNUC021_Item_Filtxtemail = value;
+            SetDirty("Filtxtemail");
+         }
+      }
+
       #endregion
 
       #region Initialization
 
       public void initialize( )
       {
+         gxTv_SdtSDTNUC021_Item_Filruc = "";
+         gxTv_SdtSDTNUC021_Item_Filstatus = "";
+         gxTv_SdtSDTNUC021_Item_Filemailenvio = "";
+         gxTv_SdtSDTNUC021_Item_Filfchhorejecucion = DateTime.MinValue;
+         gxTv_SdtSDTNUC021_Item_Filerrdesc = "";
+         gxTv_SdtSDTNUC021_Item_Filtxtemail = "";
          return  ;
       }
 
@@ -88,6 +192,12 @@ namespace GeneXus.Programs
       private static Hashtable mapper;
       protected long gxTv_SdtSDTNUC021_Item_Empcodigo ;
       protected long gxTv_SdtSDTNUC021_Item_Filsequencial ;
+      protected string gxTv_SdtSDTNUC021_Item_Filruc ;
+      protected string gxTv_SdtSDTNUC021_Item_Filstatus ;
+      protected string gxTv_SdtSDTNUC021_Item_Filemailenvio ;
+      protected DateTime gxTv_SdtSDTNUC021_Item_Filfchhorejecucion ;
+      protected string gxTv_SdtSDTNUC021_Item_Filerrdesc ;
+      protected string gxTv_SdtSDTNUC021_Item_Filtxtemail ;
       #endregion
    }
 }

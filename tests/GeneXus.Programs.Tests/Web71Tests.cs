@@ -51,7 +51,9 @@ namespace GeneXus.Programs.Tests
 			Task(8304, 1, "R", 10, "Otro tipo");
 			Task(8305, 2, "R", 300, "Antigua");
 			Browser browser = site.LoggedUser(7183, "tareas183@example.com", "Tareas");
-			browser.Submit(browser.Get("pelnora020.aspx"), "E'TAREASCONERROR'.");
+			string panel = browser.Get("pelnora020.aspx");
+			Assert.Contains("Tareas con Error", WebUtility.HtmlDecode(panel));
+			browser.Submit(panel, "E'TAREASCONERROR'.");
 			Assert.Equal("pelnora183.aspx", browser.Location);
 
 			// By default the errors (R) between companies (type 2) run in the last hour.

@@ -1,52 +1,9 @@
+using GeneXus.Encryption;
+using GeneXus.Utils;
 namespace GeneXus.Programs
 {
     public partial class pelnora010 : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
     {
-        private short AV16TotalPaginas;
-        private short AV88EmpSucStatusGrid;
-        private short AV90EmpCodDGISucursalGrid;
-        private short AV165auxEmpAmbiente;
-        private short AV47AmbienteLicenca;
-        private short AV39EmpSucStatus;
-        private short AV41StatusSolLicenca;
-        private short AV125TipoBuscaSocio;
-        private short AV23Mostrando2;
-        private short AV14PagAtual;
-        private long AV87EmpCodigoGrid;
-        private long AV115FilEmpModComercial;
-        private string GXKey;
-
-        private string AV167Pgmname;
-        private string lblJs3_Internalname;
-        private string lblJs3_Caption;
-        private string AV89EmpRUCGrid;
-        private string cmbavEmpsucstatus_Internalname;
-        private string cmbavStatussollicenca_Internalname;
-        private string cmbavTipobuscasocio_Internalname;
-        private string dynavSocclavesocio_Internalname;
-        private string cmbavFilempmodcomercial_Internalname;
-        private string cmbavMostrando2_Internalname;
-        private string cmbavPagatual_Internalname;
-        private string GXEncryptionTmp;
-        private bool returnInSub;
-        private string AV97EmpNomSucursalGrid;
-        private string AV98EmpRazSocialGrid;
-        private string AV128SocClaveSocio;
-        private string AV164url;
-        private GeneXus.Application.GXWindow AV21Window;
-        private GeneXus.WebControls.GXCombobox cmbavEmpsucstatus;
-        private GeneXus.WebControls.GXCombobox cmbavStatussollicenca;
-        private GeneXus.WebControls.GXCombobox cmbavTipobuscasocio;
-        private GeneXus.WebControls.GXCombobox dynavSocclavesocio;
-        private GeneXus.WebControls.GXCombobox cmbavFilempmodcomercial;
-        private GeneXus.WebControls.GXCombobox cmbavEmpsucstatusgrid;
-        private GeneXus.WebControls.GXCombobox cmbavAuxempambiente;
-        private GeneXus.WebControls.GXCombobox cmbavAmbientelicenca;
-        private GeneXus.WebControls.GXCombobox cmbavMostrando2;
-        private GeneXus.WebControls.GXCombobox cmbavPagatual;
-        private SdtSDTFiltrosGestionDeEmpresas AV136SDTFiltrosGestionDeEmpresas;
-        private GeneXus.Utils.GXBaseCollection<SdtSDTTNUC007_SDTTNUC007Item> AV129SDTTNUC007;
-
         protected void E150H2()
         {
             returnInSub = false;

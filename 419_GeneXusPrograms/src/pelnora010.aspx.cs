@@ -49,7 +49,7 @@ namespace GeneXus.Programs
          returnInSub = false;
          if ( (0==AV138TotalRegistrosSDT) )
          {
-            AV26TotalRegistors = ((!(Math.Abs(NumberUtil.Val( "0", "."))<0.00001)) ? "0" : "0");
+            AV26TotalRegistors = ((!(Math.Abs(NumberUtil.Val( "0", "."))<0.00001m)) ? "0" : "0");
             AssignAttri("", false, "AV26TotalRegistors", AV26TotalRegistors);
             AV16TotalPaginas = 0;
             AssignAttri("", false, "AV16TotalPaginas", StringUtil.LTrimStr( (decimal)(AV16TotalPaginas), 4, 0));

@@ -271,7 +271,7 @@ namespace GeneXus.Programs
          }
          // A combo value is passed as the trimmed text of the number, so it must match an item key
          // exactly. For example, 111 is sent as "111" with no padding.
-         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavAuxenttipo,(String)cmbavAuxenttipo_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(AV27auxENTTipo), 3, 0)),(short)1,(String)cmbavAuxenttipo_Jsonclick,(short)0,(String)"'',false,''",(String)"int",(String)"",(short)0,(bool)cmbavAuxenttipo.Enabled,(short)0,(short)0,(short)476,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)" onchange=\";gx.evt.onchange(this, event)\" ",(String)"",(bool)true,(short)1});
+         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavAuxenttipo,(String)cmbavAuxenttipo_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(AV27auxENTTipo), 3, 0)),(short)1,(String)cmbavAuxenttipo_Jsonclick,(short)0,(String)"'',false,''",(String)"int",(String)"",(short)0,(bool)(cmbavAuxenttipo.Enabled!=0),(short)0,(short)0,(short)476,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)" onchange=\";gx.evt.onchange(this, event)\" ",(String)"",(bool)true,(short)1});
          // The shared combo's current value is set to this row's value after the column is added,
          // so it reflects the row just rendered.
          cmbavAuxenttipo.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV27auxENTTipo), 3, 0));
@@ -297,7 +297,7 @@ namespace GeneXus.Programs
                AV54EntFrmValidaGrid = cmbavEntfrmvalidagrid.getValidValue(AV54EntFrmValidaGrid);
             }
          }
-         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavEntfrmvalidagrid,(String)cmbavEntfrmvalidagrid_Internalname,StringUtil.RTrim( AV54EntFrmValidaGrid),(short)1,(String)cmbavEntfrmvalidagrid_Jsonclick,(short)0,(String)"'',false,''",(String)"svchar",(String)"",(short)0,(bool)cmbavEntfrmvalidagrid.Enabled,(short)0,(short)0,(short)109,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)" onchange=\";gx.evt.onchange(this, event)\" ",(String)"",(bool)true,(short)1});
+         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavEntfrmvalidagrid,(String)cmbavEntfrmvalidagrid_Internalname,StringUtil.RTrim( AV54EntFrmValidaGrid),(short)1,(String)cmbavEntfrmvalidagrid_Jsonclick,(short)0,(String)"'',false,''",(String)"svchar",(String)"",(short)0,(bool)(cmbavEntfrmvalidagrid.Enabled!=0),(short)0,(short)0,(short)109,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)" onchange=\";gx.evt.onchange(this, event)\" ",(String)"",(bool)true,(short)1});
          cmbavEntfrmvalidagrid.CurrentValue = StringUtil.RTrim( AV54EntFrmValidaGrid);
          AssignProp("", false, cmbavEntfrmvalidagrid_Internalname, "Values", (String)(cmbavEntfrmvalidagrid.ToJavascriptSource()), !bGXsfl_254_Refreshing);
          if ( Grid1Container.GetWrapped() == 1 )
@@ -356,7 +356,7 @@ namespace GeneXus.Programs
                AV26auxENTStatusAcuseDGI = cmbavAuxentstatusacusedgi.getValidValue(AV26auxENTStatusAcuseDGI);
             }
          }
-         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavAuxentstatusacusedgi,(String)cmbavAuxentstatusacusedgi_Internalname,StringUtil.RTrim( AV26auxENTStatusAcuseDGI),(short)1,(String)cmbavAuxentstatusacusedgi_Jsonclick,(short)0,(String)"'',false,''",(String)"svchar",(String)"",(short)0,(bool)cmbavAuxentstatusacusedgi.Enabled,(short)0,(short)0,(short)150,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)" onchange=\";gx.evt.onchange(this, event)\" ",(String)"",(bool)true,(short)1});
+         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavAuxentstatusacusedgi,(String)cmbavAuxentstatusacusedgi_Internalname,StringUtil.RTrim( AV26auxENTStatusAcuseDGI),(short)1,(String)cmbavAuxentstatusacusedgi_Jsonclick,(short)0,(String)"'',false,''",(String)"svchar",(String)"",(short)0,(bool)(cmbavAuxentstatusacusedgi.Enabled!=0),(short)0,(short)0,(short)150,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)" onchange=\";gx.evt.onchange(this, event)\" ",(String)"",(bool)true,(short)1});
          cmbavAuxentstatusacusedgi.CurrentValue = StringUtil.RTrim( AV26auxENTStatusAcuseDGI);
          AssignProp("", false, cmbavAuxentstatusacusedgi_Internalname, "Values", (String)(cmbavAuxentstatusacusedgi.ToJavascriptSource()), !bGXsfl_254_Refreshing);
          if ( Grid1Container.GetWrapped() == 1 )
@@ -378,7 +378,7 @@ namespace GeneXus.Programs
                AV20auxEntEstSobre = cmbavAuxentestsobre.getValidValue(AV20auxEntEstSobre);
             }
          }
-         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavAuxentestsobre,(String)cmbavAuxentestsobre_Internalname,StringUtil.RTrim( AV20auxEntEstSobre),(short)1,(String)cmbavAuxentestsobre_Jsonclick,(short)0,(String)"'',false,''",(String)"svchar",(String)"",(short)0,(bool)cmbavAuxentestsobre.Enabled,(short)0,(short)0,(short)147,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)" onchange=\";gx.evt.onchange(this, event)\" ",(String)"",(bool)true,(short)1});
+         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavAuxentestsobre,(String)cmbavAuxentestsobre_Internalname,StringUtil.RTrim( AV20auxEntEstSobre),(short)1,(String)cmbavAuxentestsobre_Jsonclick,(short)0,(String)"'',false,''",(String)"svchar",(String)"",(short)0,(bool)(cmbavAuxentestsobre.Enabled!=0),(short)0,(short)0,(short)147,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)" onchange=\";gx.evt.onchange(this, event)\" ",(String)"",(bool)true,(short)1});
          cmbavAuxentestsobre.CurrentValue = StringUtil.RTrim( AV20auxEntEstSobre);
          AssignProp("", false, cmbavAuxentestsobre_Internalname, "Values", (String)(cmbavAuxentestsobre.ToJavascriptSource()), !bGXsfl_254_Refreshing);
          if ( Grid1Container.GetWrapped() == 1 )
@@ -402,7 +402,7 @@ namespace GeneXus.Programs
                AV19auxEntEstRespuesta = (short)(Math.Round(NumberUtil.Val( cmbavAuxentestrespuesta.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV19auxEntEstRespuesta), 2, 0))), "."), 18, MidpointRounding.ToEven));
             }
          }
-         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavAuxentestrespuesta,(String)cmbavAuxentestrespuesta_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(AV19auxEntEstRespuesta), 2, 0)),(short)1,(String)cmbavAuxentestrespuesta_Jsonclick,(short)0,(String)"'',false,''",(String)"int",(String)"",(short)0,(bool)cmbavAuxentestrespuesta.Enabled,(short)0,(short)0,(short)135,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)" onchange=\";gx.evt.onchange(this, event)\" ",(String)"",(bool)true,(short)1});
+         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavAuxentestrespuesta,(String)cmbavAuxentestrespuesta_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(AV19auxEntEstRespuesta), 2, 0)),(short)1,(String)cmbavAuxentestrespuesta_Jsonclick,(short)0,(String)"'',false,''",(String)"int",(String)"",(short)0,(bool)(cmbavAuxentestrespuesta.Enabled!=0),(short)0,(short)0,(short)135,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)" onchange=\";gx.evt.onchange(this, event)\" ",(String)"",(bool)true,(short)1});
          cmbavAuxentestrespuesta.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV19auxEntEstRespuesta), 2, 0));
          AssignProp("", false, cmbavAuxentestrespuesta_Internalname, "Values", (String)(cmbavAuxentestrespuesta.ToJavascriptSource()), !bGXsfl_254_Refreshing);
          // Order matters here. The integrity hashes are sent before the row is added to the

@@ -378,7 +378,7 @@ namespace GeneXus.Programs {
 			// called again.
 			if ( nDonePA == 0 )
 			{
-				GXKey = Crypto.GetSiteKey( );
+				GXKey = GeneXus.Encryption.Crypto.GetSiteKey( );
 				toggleJsOutput = isJsOutputEnabled( );
 				init_web_controls( ) ;
 				// Initial focus is placed on the filter field only for full page loads, so Ajax

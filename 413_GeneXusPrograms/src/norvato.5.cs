@@ -25,7 +25,7 @@ namespace GeneXus.Programs
                 // The running count identifies the row in its button events. Row 7 is padded to
                 // "0007", giving the event 'E'CONFIRMAR'.0007', so the count must rise by one for
                 // every row actually sent.
-                AV75gridCount = (int)(AV75gridCount + 1);
+                AV75gridCount = (short)(AV75gridCount + 1);
                 AssignAttri("", false, "AV75gridCount", StringUtil.LTrimStr((decimal)((decimal)AV75gridCount), 4, 0));
                 // The count is also sent as a signed hidden token over its "ZZZ9" form, so the
                 // value the client posts back can be checked against what was rendered.

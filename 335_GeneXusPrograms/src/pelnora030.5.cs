@@ -22,7 +22,7 @@ using GeneXus.Search;
 using GeneXus.WebControls;
 using System.Web.UI.WebControls;
 using GeneXus.Programs.wwpbaseobjects;
-using GxEncryptionKey = GeneXus.Encryption.Crypto;
+using GeneXus.Encryption;
 namespace GeneXus.Programs
 {
 	public partial class pelnora030 : GXDataArea , System.Web.SessionState.IRequiresSessionState
@@ -60,12 +60,12 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				GXKey = GxEncryptionKey.GetSiteKey( );
+				GXKey = Crypto.GetSiteKey( );
 				// Parameters are the program name, "PELNORA042" and the company code as up to 10
 				// digits. A 6-character checksum is appended and the whole string is encrypted
 				// with the site key.
 				GXEncryptionTmp = "pelnora043.aspx" + UrlEncode(StringUtil.RTrim(AV123Pgmname)) + "," + UrlEncode(StringUtil.RTrim("PELNORA042")) + "," + UrlEncode(StringUtil.LTrimStr((decimal)(AV9EmpCodigo),10,0));
-				CallWebObject(formatLink("pelnora043.aspx") + "?" + UriEncrypt64(GXEncryptionTmp+GxEncryptionKey.CheckSum( GXEncryptionTmp, 6 )
+				CallWebObject(formatLink("pelnora043.aspx") + "?" + UriEncrypt64(GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6 )
 					, GXKey));
 				context.wjLocDisableFrm = 1;
 			}

@@ -300,7 +300,6 @@ namespace GeneXus.Programs
          return false ;
       }
 
-      private int edtavGridempsucfechavigencia_Enabled ;
 	}
 
 }

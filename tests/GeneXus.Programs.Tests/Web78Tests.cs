@@ -1,0 +1,47 @@
+using System;
+using System.Net;
+using Xunit;
+using static GeneXus.Programs.Tests.WebProgramSite;
+
+namespace GeneXus.Programs.Tests
+{
+	/// <summary>Issue 32's pages of s28q, each as its link reaches it, logged in as an administrator of company 1.</summary>
+	public class Web78Tests : IClassFixture<WebProgramSite>
+	{
+		readonly WebProgramSite site;
+
+		public Web78Tests(WebProgramSite site) => this.site = site;
+
+		/// <summary>hrpt018: the omitted daily reports (TRPT002Omisos), filtered by RUC; a date that is no date gets the page's message.</summary>
+		[Fact]
+		public void TheOmittedReportsListShowsTheReportsNotSentAndFiltersThemByRuc()
+		{
+			site.Db.Row("trpt002omisos", "omirptrucemi,omirptdtaassinatura,omirpterro,omirptdtahoraultimaexecucao,omirptintentos", "210000000018", new DateTime(2026, 11, 2), "Sin respuesta", new DateTime(2026, 11, 3, 8, 30, 0), 3m);
+			site.Db.Row("trpt002omisos", "omirptrucemi,omirptdtaassinatura,omirpterro,omirptdtahoraultimaexecucao,omirptintentos", "219999999918", new DateTime(2026, 11, 4), "Rechazado", new DateTime(2026, 11, 5, 9, 0, 0), 1m);
+			Browser browser = site.LoggedUser(7801, "omisos018@example.com", "Omisos");
+			string page = browser.Get("hrpt018.aspx");
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("Reportes Omissos", WebUtility.HtmlDecode(page));
+			Assert.Equal("210000000018", Hidden(page, "vOMIRPTRUCEMI_0001"));
+			Assert.Equal("Rechazado", Hidden(page, "vOMIRPTERRO_0002"));
+			Assert.Equal("2", Hidden(page, "vTOTALREGISTORS"));
+
+			string[] signed = { "vTOTALPAGINAS", Hidden(page, "vTOTALPAGINAS"), "hsh", Hidden(page, "hsh"), "vMOSTRANDO2", "5" };
+			string found = browser.Submit(page, "EENTER.", Join(signed, "vFILRUC", "219999999918"));
+			Assert.Equal("219999999918", Hidden(found, "vOMIRPTRUCEMI_0001"));
+			Assert.DoesNotContain("210000000018", found);
+			Assert.Equal("1", Hidden(found, "vTOTALREGISTORS"));
+
+			string wrong = WebUtility.HtmlDecode(browser.Submit(page, "EENTER.", Join(signed, "vDATINICIO", "32/13/2026")));
+			Assert.Contains("<span class=\"gx-error-message\">GXM_faildate</span>", wrong);
+		}
+
+		static string[] Join(string[] first, params string[] more)
+		{
+			string[] all = new string[first.Length + more.Length];
+			first.CopyTo(all, 0);
+			more.CopyTo(all, first.Length);
+			return all;
+		}
+	}
+}

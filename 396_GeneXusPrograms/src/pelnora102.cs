@@ -1,3 +1,8 @@
+using System;
+using GeneXus.Encryption;
+using GeneXus.Http;
+using GeneXus.Utils;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class pelnora102 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
@@ -205,7 +210,7 @@ namespace GeneXus.Programs {
          {
             // The component receives the company code read from the global variables above, so
             // this call must come after AV5EmpCodigo is set.
-            WebComp_Webcomp1.componentprepare(new Object[] {"W0115",(string)"",(string)AV5EmpCodigo,(short)9});
+            WebComp_Webcomp1.componentprepare(new Object[] {"W0115",(string)"",(long)AV5EmpCodigo,(short)9});
             WebComp_Webcomp1.componentbind(new Object[] {(string)"",(string)""});
          }
          /* Using cursor H00BM10 */

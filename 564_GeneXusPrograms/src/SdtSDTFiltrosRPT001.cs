@@ -39,18 +39,76 @@ namespace GeneXus.Programs
 
       public override void ToJSON( bool includeState)
       {
+         AddObjectProperty("RptDtaAssinaturaInicial", DateTimeUtil.DToC2( gxTpr_Rptdtaassinaturainicial), false);
+         AddObjectProperty("RptDtaAssinaturaFinal", DateTimeUtil.DToC2( gxTpr_Rptdtaassinaturafinal), false);
          return  ;
       }
 
       #endregion
 
       #region GeneXus properties
+      [SoapElement(ElementName="RptDtaAssinaturaInicial" )]
+      [XmlElement(ElementName="RptDtaAssinaturaInicial" , IsNullable=true )]
+      public string gxTpr_Rptdtaassinaturainicial_Nullable
+      {
+         get {
+            if ( gxTv_SdtSDTFiltrosRPT001_Rptdtaassinaturainicial == DateTime.MinValue)
+               return null;
+            return new GxDateString(gxTv_SdtSDTFiltrosRPT001_Rptdtaassinaturainicial).value ;
+         }
+         set {
+            gxTv_SdtSDTFiltrosRPT001_Rptdtaassinaturainicial = DateTimeUtil.CToD2(value);
+         }
+      }
+
+      [SoapIgnore]
+      [XmlIgnore]
+      public DateTime gxTpr_Rptdtaassinaturainicial
+      {
+         get {
+            return gxTv_SdtSDTFiltrosRPT001_Rptdtaassinaturainicial ;
+         }
+         set {
+            gxTv_SdtSDTFiltrosRPT001_Rptdtaassinaturainicial = value;
+            SetDirty("Rptdtaassinaturainicial");
+         }
+      }
+
+      [SoapElement(ElementName="RptDtaAssinaturaFinal" )]
+      [XmlElement(ElementName="RptDtaAssinaturaFinal" , IsNullable=true )]
+      public string gxTpr_Rptdtaassinaturafinal_Nullable
+      {
+         get {
+            if ( gxTv_SdtSDTFiltrosRPT001_Rptdtaassinaturafinal == DateTime.MinValue)
+               return null;
+            return new GxDateString(gxTv_SdtSDTFiltrosRPT001_Rptdtaassinaturafinal).value ;
+         }
+         set {
+            gxTv_SdtSDTFiltrosRPT001_Rptdtaassinaturafinal = DateTimeUtil.CToD2(value);
+         }
+      }
+
+      [SoapIgnore]
+      [XmlIgnore]
+      public DateTime gxTpr_Rptdtaassinaturafinal
+      {
+         get {
+            return gxTv_SdtSDTFiltrosRPT001_Rptdtaassinaturafinal ;
+         }
+         set {
+            gxTv_SdtSDTFiltrosRPT001_Rptdtaassinaturafinal = value;
+            SetDirty("Rptdtaassinaturafinal");
+         }
+      }
+
       #endregion
 
       #region Initialization
 
       public void initialize( )
       {
+         gxTv_SdtSDTFiltrosRPT001_Rptdtaassinaturainicial = DateTime.MinValue;
+         gxTv_SdtSDTFiltrosRPT001_Rptdtaassinaturafinal = DateTime.MinValue;
          return  ;
       }
 
@@ -58,6 +116,8 @@ namespace GeneXus.Programs
 
       #region Declaration
       private static Hashtable mapper;
+      protected DateTime gxTv_SdtSDTFiltrosRPT001_Rptdtaassinaturainicial ;
+      protected DateTime gxTv_SdtSDTFiltrosRPT001_Rptdtaassinaturafinal ;
       #endregion
    }
 }

@@ -36,6 +36,29 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("<span class=\"gx-error-message\">GXM_faildate</span>", wrong);
 		}
 
+		/// <summary>pelnora102: the company's daily reports of the last week; an export with none ticked, and dates the wrong way round, get the page's messages.</summary>
+		[Fact]
+		public void TheDailyReportsExportListsTheCompanysReportsAndChecksTheSelectionAndTheDates()
+		{
+			string cols = "rptrucemi,rptdtaassinatura,rptseq,rpttmstassreporte,rptstatus,rptrepcodigo";
+			site.Db.Row("trpt001", cols, "210000000012", DateTime.Today.AddDays(-1), 1, DateTime.Now, (short)2, 10201m);
+			site.Db.Row("trpt001", cols, "210000000012", DateTime.Today.AddDays(-2), 1, DateTime.Now, (short)2, 10202m);
+			Browser browser = site.LoggedUser(7802, "export102@example.com", "Export");
+			string page = browser.Get("pelnora102.aspx");
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("Exportación de Reporte Diário", WebUtility.HtmlDecode(page));
+			Assert.Equal("10202", Hidden(page, "RPTREPCODIGO_0001"));
+			Assert.Equal("10201", Hidden(page, "RPTREPCODIGO_0002"));
+			Assert.Equal("2", Hidden(page, "vTOTALREGISTROS"));
+
+			string[] state = { "vDATINICIO", Hidden(page, "vDATINICIO"), "vDATFIM", Hidden(page, "vDATFIM"), "vMOSTRANDO2", "50", "nRC_GXsfl_52", "0" };
+			string none = WebUtility.HtmlDecode(browser.Submit(page, "E'EXPORTAR'.", state));
+			Assert.Contains("Por favor, seleccione al menos un Reporte Diario", none);
+
+			string wrong = WebUtility.HtmlDecode(browser.Submit(page, "E'BUSCAR'.", "vDATINICIO", DateTime.Today.ToString("dd/MM/yyyy"), "vDATFIM", DateTime.Today.AddDays(-3).ToString("dd/MM/yyyy"), "vMOSTRANDO2", "50"));
+			Assert.Contains("Ingresar una fecha de inicio menor o igual a la fecha final", wrong);
+		}
+
 		static string[] Join(string[] first, params string[] more)
 		{
 			string[] all = new string[first.Length + more.Length];

@@ -307,6 +307,29 @@ namespace GeneXus.Programs {
                         E41202 ();
                      }
                   }
+                  else if ( StringUtil.StrCmp(sEvtType, "W") == 0 )
+                  {
+                     /* An event of the tab's component (W0045), to the component posted in W0045. */
+                     sEvtType = StringUtil.Left( sEvt, 4);
+                     sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-4));
+                     nCmpId = (short)(NumberUtil.Val( sEvtType, "."));
+                     if ( nCmpId == 45 )
+                     {
+                        OldWebcomp1 = cgiGet( "W0045");
+                        if ( ( StringUtil.Len( OldWebcomp1) == 0 ) || ( StringUtil.StrCmp(OldWebcomp1, WebComp_Webcomp1_Component) != 0 ) )
+                        {
+                           WebComp_Webcomp1 = getWebComponent(GetType(), "GeneXus.Programs", OldWebcomp1, new Object[] {context} );
+                           WebComp_Webcomp1.ComponentInit();
+                           WebComp_Webcomp1.Name = "OldWebcomp1";
+                           WebComp_Webcomp1_Component = OldWebcomp1;
+                        }
+                        if ( StringUtil.Len( WebComp_Webcomp1_Component) != 0 )
+                        {
+                           WebComp_Webcomp1.componentprocess("W0045", "", sEvt);
+                        }
+                        WebComp_Webcomp1_Component = OldWebcomp1;
+                     }
+                  }
                   context.wbHandled = 1;
                }
             }

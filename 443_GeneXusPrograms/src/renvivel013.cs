@@ -171,7 +171,6 @@ namespace GeneXus.Programs
 				// current variable values. Moving the call outside the loop would emit only the
 				// last item.
 				sendrow_92( ) ;
-				sendsecurityrow_92( ) ;
 				AV39GXV1 = (int)(AV39GXV1+1);
 			}
 			// The combo values are set after the loop, so they reflect the last item processed.

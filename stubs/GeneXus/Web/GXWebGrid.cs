@@ -120,7 +120,7 @@ namespace GeneXus.WebControls
 		/// GxWebStd function, without the context and help file) or a freestyle grid's tag ("row", "cell",
 		/// "table"). A wrapped grid draws it now; the row keeps the control's value for the JSON of the grid.
 		/// </summary>
-		public void AddColumnProperties(string kind, int valueIndex, bool isAjaxCallMode, object[] args)
+		public void AddColumnProperties(string kind, int valueIndex, bool isAjaxCallMode, params object[] args)
 		{
 			if (valueIndex >= 0 && args.Length > valueIndex)
 				Values.Add(Convert.ToString(args[valueIndex], System.Globalization.CultureInfo.InvariantCulture));

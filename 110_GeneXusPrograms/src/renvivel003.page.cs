@@ -13,7 +13,7 @@ namespace GeneXus.Programs {
    /// (WB220) that its pieces leave out, written after the built components (hlic007, and
    /// renvivel013.cs's own component steps): the controls of init_default_properties in their
    /// order, captioned with the page's own captions where the code sets them, else the variable's
-   /// name; the combos' items as the same domains stand in the built pages (renvivel029, renvivel031).
+   /// name; the combos' items as the same domains stand in other pages (renvivel029, renvivel031, zaltarex).
    /// </summary>
    public partial class renvivel003 : GXWebComponent, IRequiresSessionState
    {

@@ -14,6 +14,7 @@ namespace GeneXus.Programs
       public SdtSDTColEmpresas_Empresa( )
       {
          /* Constructor for serialization */
+         gxTv_SdtSDTColEmpresas_Empresa_Empruc = "";
       }
 
       public SdtSDTColEmpresas_Empresa( IGxContext context )
@@ -39,18 +40,33 @@ namespace GeneXus.Programs
 
       public override void ToJSON( bool includeState)
       {
+         AddObjectProperty("EmpRuc", gxTpr_Empruc, false);
          return  ;
       }
 
       #endregion
 
       #region GeneXus properties
+      [SoapElement(ElementName="EmpRuc" )]
+      [XmlElement(ElementName="EmpRuc"  )]
+      public string gxTpr_Empruc
+      {
+         get {
+            return gxTv_SdtSDTColEmpresas_Empresa_Empruc ;
+         }
+         set {
+            gxTv_SdtSDTColEmpresas_Empresa_Empruc = value;
+            SetDirty("Empruc");
+         }
+      }
+
       #endregion
 
       #region Initialization
 
       public void initialize( )
       {
+         gxTv_SdtSDTColEmpresas_Empresa_Empruc = "";
          return  ;
       }
 
@@ -58,6 +74,7 @@ namespace GeneXus.Programs
 
       #region Declaration
       private static Hashtable mapper;
+      protected string gxTv_SdtSDTColEmpresas_Empresa_Empruc ;
       #endregion
    }
 }

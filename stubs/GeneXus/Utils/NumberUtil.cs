@@ -69,8 +69,8 @@ namespace GeneXus.Utils
 		/// <summary>The remainder of a / b (0 when b is 0).</summary>
 		public static decimal Mod(decimal a, decimal b) => b == 0 ? 0 : a % b;
 
-		/// <summary>The whole part of a / b (0 when b is 0).</summary>
-		public static long Div(long a, long b) => b == 0 ? 0 : a / b;
+		/// <summary>a / b (0 when b is 0); callers take its whole part with Int.</summary>
+		public static decimal Div(decimal a, decimal b) => b == 0 ? 0 : a / b;
 	}
 
 	public static partial class BooleanUtil

@@ -541,9 +541,9 @@ namespace GeneXus.Programs {
          {
             wbStart = 104;
          }
-         // The data row and its security row are sent together. Then the record counter advances.
+         // sendrow_1042 sends the row with its security row and moves to the next row's index.
+         // Then the record counter advances.
          sendrow_1042( ) ;
-         sendsecurityrow_1042( ) ;
          GRDCFE_nCurrentRecord = (long)(GRDCFE_nCurrentRecord+1);
       }
 

@@ -9,7 +9,8 @@ namespace GeneXus.Programs {
    /// SdtSvcGestionClavesService, SdtaWS_CreaNotificacion, SdtWS_PFIR001): an HTTP POST to the
    /// location the caller set through SoapParm.getlocation, written with GXXMLWriter and read with
    /// GXXMLReader. The call's error state goes to the context (nSOAPErr, sSOAPErrMsg); a failed call
-   /// also throws, as every caller handles the failure in a catch block.
+   /// also throws, as every caller handles the failure in a catch block. The location's proxy (pnuc068)
+   /// is the HTTP client's.
    /// </summary>
    internal static class GxSoapCall
    {
@@ -39,6 +40,15 @@ namespace GeneXus.Programs {
          if ( location.Timeout > 0 )
          {
             http.Timeout = location.Timeout;
+         }
+         if ( StringUtil.Len( StringUtil.Trim( location.ProxyServerHost)) > 0 )
+         {
+            if ( StringUtil.Len( location.ProxyAuthenticationUser) > 0 )
+            {
+               http.AddProxyAuthentication(location.ProxyAuthenticationMethod, location.ProxyAuthenticationRealm, location.ProxyAuthenticationUser, location.ProxyAuthenticationPassword);
+            }
+            http.ProxyServerHost = location.ProxyServerHost;
+            http.ProxyServerPort = location.ProxyServerPort;
          }
          http.AddHeader("Content-Type", "text/xml;charset=utf-8");
          http.AddHeader("SOAPAction", "\"" + soapAction + "\"");

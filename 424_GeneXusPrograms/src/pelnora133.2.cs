@@ -377,7 +377,7 @@ namespace GeneXus.Programs {
                      // The status is saved under the company RUT from the global variables with
                      // the row's date and sequence; the grid's RUT only goes into the key list and
                      // the message text.
-                     new pnuc357(context ).execute(  AV38VariaveisGlobais.gxTpr_Rucempresa,  AV35GridRptDtaAssinatura,  AV36GridRptSeq,  AV48NovoRptStatus) ;
+                     new prpt005(context ).execute(  AV38VariaveisGlobais.gxTpr_Rucempresa,  AV35GridRptDtaAssinatura,  AV36GridRptSeq,  AV48NovoRptStatus) ;
                      // %1 to %4 are filled in order with RUT, date, sequence and the description
                      // of the new status.
                      AV57auxMsg = "Reporte Diario RUT %1 Fecha %2 Seq %3 tuve su estado cambiado manualmente para %4.";

@@ -186,7 +186,6 @@ namespace GeneXus.Programs {
                wbStart = 72;
             }
             sendrow_722( ) ;
-            sendsecurityrow_722( ) ;
             AV78GXV1 = (int)(AV78GXV1+1);
          }
          // Clearing after sending keeps the page's lots from being re-sent in the next AJAX

@@ -3,7 +3,8 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-	/// <summary>Issue 32's daily reports' maintenance (424's pelnora133), as its address reaches it.</summary>
+	/// <summary>Issues 31-32's maintenance pages of the daily reports (424's pelnora133) and of the batches (383's
+	/// zaltarex), as their addresses reach them.</summary>
 	public class Web80Tests : IClassFixture<WebProgramSite>
 	{
 		readonly WebProgramSite site;
@@ -38,6 +39,35 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(200, browser.Status);
 			Assert.Equal(new[] { "801|5", "802|4", "803|1", "804|2", "805|2" }, site.Db.Read("SELECT rptseq, rptstatus FROM trpt001 WHERE rptseq BETWEEN 801 AND 805 ORDER BY 1"));
 			Assert.Equal(new[] { "210000000012 801|794 PELNORA133" }, site.Db.Read("SELECT logruc || ' ' || logrptseq, logerrcodigo || ' ' || trim(logobj) FROM tnuc010 WHERE logrptseq BETWEEN 801 AND 805"));
+		}
+
+		/// <summary>The batches' maintenance (zaltarex, opened by its address like pelnora133): the company's batches
+		/// created today (an older one and another company's left out); 'NOVOESTADO' with no new status gets the
+		/// page's own message; with the first row ticked and a new status, that batch alone takes it.</summary>
+		[Fact]
+		public void TheBatchesMaintenanceChangesTheTickedBatchsStatus()
+		{
+			WebProgramSite.Browser browser = site.LoggedUser(802, "lot802@example.com", "Lucas");
+			site.Db.Execute("INSERT INTO tcfe002 (empcodigo, lotcodigo, lotidrespuesta, lotidreceptor, lotsituacao, lottoken, lotdtahoraconsulta, lotdtahoracriacao, lotnomarch) VALUES " +
+				"(1, 8021, 71, 81, 6, 'tok8021', @p0, @p0, 'a.xml'), (1, 8022, 72, 82, 6, 'tok8022', @p0, @p0, 'b.xml'), " +
+				"(1, 8023, 73, 83, 6, 'tok8023', @p1, @p1, 'c.xml'), (2, 8024, 74, 84, 6, 'tok8024', @p0, @p0, 'd.xml') ON CONFLICT DO NOTHING", DateTime.Now, DateTime.Now.AddDays(-3));
+			string page = browser.Get("zaltarex.aspx");
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("Mantenimiento de Lote", page);
+			string[] codes = { WebProgramSite.Hidden(page, "vGRIDLOTCODIGO_0001"), WebProgramSite.Hidden(page, "vGRIDLOTCODIGO_0002"), WebProgramSite.Hidden(page, "vGRIDLOTCODIGO_0003") };
+			Assert.Contains("8021", codes);
+			Assert.Contains("8022", codes);
+			Assert.Equal("", codes[2]);
+
+			string[] rows = Drawn(page, "hsh", "vTOTALPAGINAS", "vMOSTRANDO2", "vAUXFILDATEINICIAL", "vAUXFILDATEFINAL", "nRC_GXsfl_72",
+				"vGRIDLOTCODIGO_0001", "vGRIDLOTIDRESPUESTA_0001", "vGRIDLOTIDRECEPTOR_0001", "vGRIDLOTDTAHORACRIACAO_0001", "vGRIDLOTDTAHORACONSULTA_0001", "vGRIDLOTTOKEN_0001", "hsh_72_0001",
+				"vGRIDLOTCODIGO_0002", "vGRIDLOTIDRESPUESTA_0002", "vGRIDLOTIDRECEPTOR_0002", "vGRIDLOTDTAHORACRIACAO_0002", "vGRIDLOTDTAHORACONSULTA_0002", "vGRIDLOTTOKEN_0002", "hsh_72_0002");
+			string none = System.Net.WebUtility.HtmlDecode(browser.Submit(page, "E'NOVOESTADO'.", WebProgramSite.Fields(rows, "vISCFESELECIONADO_0001", "true")));
+			Assert.Contains("¡Es obligatorio informar el Nuevo Estado deseado!", none);
+
+			browser.Submit(page, "E'NOVOESTADO'.", WebProgramSite.Fields(rows, "vISCFESELECIONADO_0001", "true", "vNOVOLOTSITUACAO", "5"));
+			Assert.Equal(200, browser.Status);
+			Assert.Equal(new[] { codes[0] + "|5", codes[1] + "|6" }, site.Db.Read("SELECT lotcodigo, lotsituacao FROM tcfe002 WHERE lotcodigo IN (8021, 8022) ORDER BY lotcodigo = " + codes[1]));
 		}
 
 		/// <summary>The fields as the page drew them, (name, value) pairs.</summary>

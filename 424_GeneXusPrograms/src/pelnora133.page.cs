@@ -485,7 +485,7 @@ namespace GeneXus.Programs {
       {
          cmbavFilrptstatus.Name = "vFILRPTSTATUS";
          cmbavFilrptstatus.WebTags = "";
-         cmbavFilrptstatus.addItem("0", "Todos", 0);
+         cmbavFilrptstatus.addItem("0", "", 0);
          StatusItems( cmbavFilrptstatus) ;
          cmbavNovorptstatus.Name = "vNOVORPTSTATUS";
          cmbavNovorptstatus.WebTags = "";
@@ -500,7 +500,9 @@ namespace GeneXus.Programs {
          chkavIscfeselecionado.CheckedValue = "false";
          cmbavMostrando2.Name = "vMOSTRANDO2";
          cmbavMostrando2.WebTags = "";
+         cmbavMostrando2.addItem("5", "5", 0);
          cmbavMostrando2.addItem("10", "10", 0);
+         cmbavMostrando2.addItem("15", "15", 0);
          cmbavMostrando2.addItem("20", "20", 0);
          cmbavMostrando2.addItem("50", "50", 0);
          cmbavMostrando2.addItem("100", "100", 0);

@@ -115,7 +115,7 @@ namespace GeneXus.Programs
          // account is configured.
          AV47GXLvl26 = 0;
          /* Using cursor H00FR4 */
-         pr_default.execute(2);
+         pr_default.execute(2, new Object[] {AV13EmailSeq});
          // Status 101 from the data provider marks end of data; every opened cursor is closed
          // after its loop so the cursor slot can be used again.
          while ( (pr_default.getStatus(2) != 101) )

@@ -128,6 +128,13 @@ namespace GeneXus.Programs {
 			executePrivate();
 		}
 
+		// The form that 120's pweb005 calls (the XML by reference, as the web program's build takes it); this
+		// build leaves the XML as it was sent.
+		public void execute( SdtSDTAceitacao_CFE aP0_SDTAceitacao_CFE , short aP1_WSEmail , string aP2_pNomeArquivo , string aP3_pArquivo , ref string aP4_XMLEnvio )
+		{
+			execute(aP0_SDTAceitacao_CFE, aP1_WSEmail, aP2_pNomeArquivo, aP3_pArquivo, aP4_XMLEnvio);
+		}
+
 		public void executeSubmit( SdtSDTAceitacao_CFE aP0_SDTAceitacao_CFE ,
 								   short aP1_WSEmail ,
 								   string aP2_pNomeArquivo ,

@@ -309,7 +309,7 @@ namespace GeneXus.Programs
 				while ( AV16isMaisPendentes )
 				{
 					new pweb004(context, remoteHandle, base.context).execute( AV15pEmpCodigo, out AV7SDTWebSincronizar, out AV16isMaisPendentes);
-					new pweb005(context, remoteHandle, base.context).execute( AV7SDTWebSincronizar, out AV9SDTWebSincronizarRetorno, out AV14isError);
+					new pweb005(context).execute( AV7SDTWebSincronizar, out AV9SDTWebSincronizarRetorno, out AV14isError);
 				}
 				// Reached only when the loop ends without an exception.
 				AV10ErrorCode = (short)(91);

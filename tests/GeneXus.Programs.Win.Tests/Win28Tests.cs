@@ -1,0 +1,81 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Security;
+using System.Text;
+using System.Threading;
+using Xunit;
+
+namespace GeneXus.Programs.Win.Tests
+{
+	/// <summary>
+	/// The in-house installation's web synchronization: the window of call_dorraviawebsincronizacion
+	/// (udorraviawebsincronizacion) sends the company's pending package (pweb004) through pweb005 to the
+	/// DorraVia Web service (TNUC011's row that GALRORIO names), here the test's own listener, and writes its
+	/// answer back. The window ends its process when done, so it runs as a program of its own.
+	/// </summary>
+	public class Win28Tests : IDisposable
+	{
+		const string Ruc = "211111110018";
+		readonly Starters db = new Starters();
+
+		public void Dispose() => db.Dispose();
+
+		[Fact]
+		public void SincronizacionSendsThePendingCompanyOnceAndClearsItsFlag()
+		{
+			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+			free.Start();
+			int port = ((IPEndPoint)free.LocalEndpoint).Port;
+			free.Stop();
+			WinBUpdateTests.Row(db, "tnuc011", "wsvcodigo,wsvservidor,wsvporta,wsvurlbase,wsvprotocolo", 1, "127.0.0.1", port, "/web/", (short)0);
+			WinBUpdateTests.Row(db, "galrorio", "parcodigo,parwebsincronizar,parwsvinvweb", 1, (short)1, 1);
+			WinBUpdateTests.Row(db, "tnuc007", "empcodigo,empruc,empwebsincronizar", 1, Ruc, (short)1);
+			string answer = "<SDTWebSincronizarRetorno><Datos><Empresa><EmpresaItem><EmpCodigo>1</EmpCodigo><EmpWebCodigo>77</EmpWebCodigo>"
+				+ "<ErrorCode>0</ErrorCode></EmpresaItem></Empresa></Datos><Encabezado><ErrorCode>0</ErrorCode></Encabezado></SDTWebSincronizarRetorno>";
+			int requests = 0;
+			using (HttpListener web = new HttpListener())
+			{
+				web.Prefixes.Add("http://127.0.0.1:" + port + "/");
+				web.Start();
+				Thread server = new Thread(() =>
+				{
+					try
+					{
+						while (true)
+						{
+							HttpListenerContext c = web.GetContext();
+							Interlocked.Increment(ref requests);
+							byte[] body = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><SOAP-ENV:Envelope xmlns:SOAP-ENV=\"http://schemas.xmlsoap.org/soap/envelope/\">"
+								+ "<SOAP-ENV:Body><WS_WebSincronizar.ExecuteResponse xmlns=\"KB_DorraViaUY\"><Xmlretorno>" + SecurityElement.Escape(answer)
+								+ "</Xmlretorno></WS_WebSincronizar.ExecuteResponse></SOAP-ENV:Body></SOAP-ENV:Envelope>");
+							c.Response.ContentType = "text/xml;charset=utf-8";
+							c.Response.OutputStream.Write(body, 0, body.Length);
+							c.Response.Close();
+						}
+					}
+					catch (Exception)
+					{
+						// The listener stopped.
+					}
+				});
+				server.IsBackground = true;
+				server.Start();
+				string dir = Path.Combine(Path.GetTempPath(), db.Name + "_call_dorraviawebsincronizacion");
+				Directory.CreateDirectory(dir);
+				try
+				{
+					WinBUpdateTests.RunIn(dir, "call_dorraviawebsincronizacion", db.ConfigFile, "1");
+				}
+				finally
+				{
+					Directory.Delete(dir, true);
+				}
+			}
+			// One pass: the package held all that was pending.
+			Assert.Equal(1, requests);
+			Assert.Equal(new[] { "77|0" }, db.Read("SELECT empwebcodigo, empwebsincronizar FROM tnuc007"));
+		}
+	}
+}

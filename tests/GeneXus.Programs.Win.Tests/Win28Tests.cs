@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Security;
@@ -76,6 +77,32 @@ namespace GeneXus.Programs.Win.Tests
 			// One pass: the package held all that was pending.
 			Assert.Equal(1, requests);
 			Assert.Equal(new[] { "77|0" }, db.Read("SELECT empwebcodigo, empwebsincronizar FROM tnuc007"));
+		}
+		[Fact]
+		public void PendingPackageHoldsTheCompanysPendingRowsOnly()
+		{
+			WinBUpdateTests.Row(db, "tnuc007", "empcodigo,empruc,empwebsincronizar", 1, Ruc, (short)1);
+			WinBUpdateTests.Row(db, "tnuc007", "empcodigo,empruc,empwebsincronizar", 2, "219999990017", (short)1);
+			WinBUpdateTests.Row(db, "tnuc007rut", "empruc,rutwebsincronizar", Ruc, (short)1);
+			// Users 1 and 2 pending, with rights on companies 1 and 2; user 3 has rights on company 1 and nothing pending.
+			foreach (int user in new[] { 1, 2, 3 })
+			{
+				WinBUpdateTests.Row(db, "tnuc002", "usrcodigo,usremail,usrwebsincronizar", user, "u" + user + "@localhost", (short)(user < 3 ? 1 : 0));
+				WinBUpdateTests.Row(db, "tnuc004", "empcodigo,usrcodigo,sisobjnome", user == 2 ? 2 : 1, user, "X");
+			}
+			WinBUpdateTests.Row(db, "tnuc030", "wlbcodigo,wlbwebsincronizar", 5, (short)1);
+			SdtSDTWebSincronizar package;
+			bool more;
+			GeneXus.Application.GxContext context = new GeneXus.Application.GxContext();
+			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+			new pweb004(context).execute(1, out package, out more);
+			context.CloseConnections();
+			Assert.False(more);
+			Assert.Equal(Ruc, package.gxTpr_Encabezado.gxTpr_Empruc.Trim());
+			Assert.Equal(new[] { 1L }, package.gxTpr_Datos.gxTpr_Empresa.Select(e => e.gxTpr_Empcodigo));
+			Assert.Single(package.gxTpr_Datos.gxTpr_Rut);
+			Assert.Equal(new[] { 1L }, package.gxTpr_Datos.gxTpr_Usuario.Select(u => u.gxTpr_Usrcodigo));
+			Assert.Equal(new[] { 5L }, package.gxTpr_Datos.gxTpr_Whitelabel.Select(w => w.gxTpr_Wlbcodigo));
 		}
 	}
 }

@@ -19,9 +19,8 @@ namespace GeneXus.Programs {
 			// logged.
 			if ( StringUtil.StrCmp(O504ParServidorLDAP, A504ParServidorLDAP) != 0 && StringUtil.StrCmp(Gx_mode, "INS") != 0 )
 			{
-				// AV43Pgmname is passed by ref, and whatever the call leaves in it is sent back to
-				// the client on the next line.
-				new pnuc052(context ).execute(  0, "El servidor LDAP en los parámetros generales fue cambiado de " + O504ParServidorLDAP + " para " + A504ParServidorLDAP, ref  AV43Pgmname, 0) ;
+				// AV43Pgmname is passed to the log and sent back to the client on the next line.
+				new pnuc052(context ).execute(  0, "El servidor LDAP en los parámetros generales fue cambiado de " + O504ParServidorLDAP + " para " + A504ParServidorLDAP, AV43Pgmname, 0) ;
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV43Pgmname", AV43Pgmname);
 			}
 			GxWebStd.set_html_headers( context, 0, "", "");
@@ -45,7 +44,7 @@ namespace GeneXus.Programs {
 			{
 				// The old port is formatted 10 wide and the new one 4 wide, so the two numbers in
 				// the message can be padded differently.
-				new pnuc052(context ).execute(  0, "El puerto del servidor LDAP en los parámetros generales fue cambiado de " + StringUtil.Str( (decimal)(O505ParPortaLDAP), 10, 0) + " para " + StringUtil.Str( (decimal)(A505ParPortaLDAP), 4, 0), ref  AV43Pgmname, 0) ;
+				new pnuc052(context ).execute(  0, "El puerto del servidor LDAP en los parámetros generales fue cambiado de " + StringUtil.Str( (decimal)(O505ParPortaLDAP), 10, 0) + " para " + StringUtil.Str( (decimal)(A505ParPortaLDAP), 4, 0), AV43Pgmname, 0) ;
 			}
 			GxWebStd.set_html_headers( context, 0, "", "");
 			context.GX_webresponse.AddString("[[");
@@ -71,10 +70,9 @@ namespace GeneXus.Programs {
 			// tolerance comparison. The first three comparisons fire in any mode.
 			if ( O1081ParUICotizacion != A1081ParUICotizacion || O1637ParAlgoritmoFirma != A1637ParAlgoritmoFirma || StringUtil.StrCmp(O1649ParFormatoV19, A1649ParFormatoV19) != 0 || ( O1656ParValToleranciaMontos != A1656ParValToleranciaMontos ) && StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
 			{
-				// A224ParCodigo is passed by ref. Its resulting value is echoed back to the client
-				// together with a freshly signed hash of it, so the hidden hash stays consistent
-				// with the code the client holds.
-				new pnuc245(context ).execute(  7,  "", ref  A224ParCodigo) ;
+				// A224ParCodigo is echoed back to the client together with a freshly signed hash
+				// of it, so the hidden hash stays consistent with the code the client holds.
+				new pnuc245(context ).execute(  7,  "", A224ParCodigo) ;
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A224ParCodigo", StringUtil.LTrim( StringUtil.Str( (decimal)(A224ParCodigo), 10, 0)));
 				// The hash is computed over the same "ZZZZZZZZZ9" formatting the form uses. If the
 				// format differs, the signed token will not match.
@@ -98,7 +96,7 @@ namespace GeneXus.Programs {
 		{
 			if ( O1537ParStatusDGI != A1537ParStatusDGI && StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
 			{
-				new pnuc251(context ).execute( ref  AV43Pgmname) ;
+				new pnuc251(context ).execute( AV43Pgmname) ;
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV43Pgmname", AV43Pgmname);
 			}
 			GxWebStd.set_html_headers( context, 0, "", "");
@@ -110,11 +108,11 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString("]");
 		}
 		/// <summary>
-		/// Runs unconditionally on every call and returns the resulting AV25TarAtiva to the client.
+		/// Runs unconditionally on every call and returns AV25TarAtiva to the client.
 		/// </summary>
 		protected void XC_70_0G31( string AV25TarAtiva )
 		{
-			new pdel011(context ).execute(  0, ref  AV25TarAtiva, 18) ;
+			new pdel011(context ).execute(  0, AV25TarAtiva, 18) ;
 			context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV25TarAtiva", AV25TarAtiva);
 			GxWebStd.set_html_headers( context, 0, "", "");
 			context.GX_webresponse.AddString("[[");

@@ -78,7 +78,7 @@ namespace GeneXus.Programs {
                {
                   Gx_longc = true;
                }
-               if ( Gx_longc || ( StringUtil.StrCmp(Z834ParProxy, T000G2_A834ParProxy[0]) != 0 ) || ( StringUtil.StrCmp(Z877ParKfiDeloitte, T000G2_A877ParKfiDeloitte[0]) != 0 ) || ( Z994ParWebTipo != T000G2_A994ParWebTipo[0] ) || ( Z995ParExpLimite != T000G2_A995ParExpLimite[0] ) || ( Z996ParWebSincronizar != T000G2_A996ParWebSincronizar[0] ) )
+               if ( Gx_longc || ( StringUtil.StrCmp(Z834ParProxy, T000G2_A834ParProxy[0]) != 0 ) || ( StringUtil.StrCmp(Z877ParKfiIxdavel, T000G2_A877ParKfiIxdavel[0]) != 0 ) || ( Z994ParWebTipo != T000G2_A994ParWebTipo[0] ) || ( Z995ParExpLimite != T000G2_A995ParExpLimite[0] ) || ( Z996ParWebSincronizar != T000G2_A996ParWebSincronizar[0] ) )
                {
                   Gx_longc = true;
                }
@@ -263,11 +263,11 @@ namespace GeneXus.Programs {
                      GXUtil.WriteLogRaw("Old: ",Z834ParProxy);
                      GXUtil.WriteLogRaw("Current: ",T000G2_A834ParProxy[0]);
                   }
-                  if ( StringUtil.StrCmp(Z877ParKfiDeloitte, T000G2_A877ParKfiDeloitte[0]) != 0 )
+                  if ( StringUtil.StrCmp(Z877ParKfiIxdavel, T000G2_A877ParKfiIxdavel[0]) != 0 )
                   {
                      GXUtil.WriteLog("galrorio:[seudo value changed for attri]"+"ParKfiDeloitte");
-                     GXUtil.WriteLogRaw("Old: ",Z877ParKfiDeloitte);
-                     GXUtil.WriteLogRaw("Current: ",T000G2_A877ParKfiDeloitte[0]);
+                     GXUtil.WriteLogRaw("Old: ",Z877ParKfiIxdavel);
+                     GXUtil.WriteLogRaw("Current: ",T000G2_A877ParKfiIxdavel[0]);
                   }
                   if ( Z994ParWebTipo != T000G2_A994ParWebTipo[0] )
                   {

@@ -115,7 +115,7 @@ namespace GeneXus.Programs
               this.context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV59SDTCFE001Chaves_CFE", (object) this.AV59SDTCFE001Chaves_CFE);
               this.AV59SDTCFE001Chaves_CFE.gxTpr_Cfestatus = this.A29CFEStatus;
               this.context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV59SDTCFE001Chaves_CFE", (object) this.AV59SDTCFE001Chaves_CFE);
-              this.AV58SDTCFE001Chaves.gxTpr_Cfe.Add((object) this.AV59SDTCFE001Chaves_CFE, 0);
+              this.AV58SDTCFE001Chaves.gxTpr_Cfe.Add(this.AV59SDTCFE001Chaves_CFE, 0);
               this.gx_BV185 = true;
             }
           }

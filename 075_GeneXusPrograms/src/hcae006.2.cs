@@ -424,7 +424,7 @@ namespace GeneXus.Programs {
          AV85GXV5 = 1;
          while ( AV85GXV5 <= AV37SDTFaixas.gxTpr_Fsuempcodigocollection.Count )
          {
-            AV39AuxEmpCodigo = AV37SDTFaixas.gxTpr_Fsuempcodigocollection.GetNumeric(AV85GXV5);
+            AV39AuxEmpCodigo = (long)(AV37SDTFaixas.gxTpr_Fsuempcodigocollection.GetNumeric(AV85GXV5));
             AV38GridEmpCodigoCollection.Add(AV39AuxEmpCodigo, 0);
             AV85GXV5 = (int)(AV85GXV5+1);
          }

@@ -444,8 +444,9 @@ namespace GeneXus.Programs {
             {
                wbStart = 84;
             }
+            // sendrow_842 sends the row's hash under its own name; a second call here sent it
+            // again under the next row's name.
             sendrow_842( ) ;
-            sendsecurityrow_842( ) ;
             AV82GXV3 = (int)(AV82GXV3+1);
          }
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV38GridEmpCodigoCollection", AV38GridEmpCodigoCollection);

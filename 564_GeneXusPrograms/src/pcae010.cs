@@ -34,7 +34,7 @@ namespace GeneXus.Programs
 		public void execute( long aP0_CAESeq ,
 		                     long aP1_FxaCodigo ,
 		                     long aP2_EmpCodigo ,
-		                     bool aP3_isExcluir ,
+		                     bool aP3_Flag ,
 		                     out string aP4_MsgRetorno )
 		{
 			this.AV8CAESeq = aP0_CAESeq;

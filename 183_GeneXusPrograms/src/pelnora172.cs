@@ -575,9 +575,9 @@ namespace GeneXus.Programs {
       private String AV41GridSocio ;
       private String AV39GridRazaoSocial ;
       private String AV40GridRUT ;
-      private String AV108GridEmpCodigo ;
+      private long AV108GridEmpCodigo ;
       private String AV111GridOrganizacion ;
-      private String AV110GridCodDgiSucursal ;
+      private short AV110GridCodDgiSucursal ;
       private String AV114GridTipoDorraVia ;
       private String AV115GridEmpNomSucursal ;
       private DateTime GXt_dtime5 ;
@@ -598,8 +598,8 @@ namespace GeneXus.Programs {
       private GXCombobox dynavFilsocsequencial ;
       private GXCombobox cmbavIsusedateparams ;
       private GXCombobox cmbavGridorganizacion ;
-      private SdtSDTBRead AV70SDTBRead ;
-      private SdtSDTDadosActivacionesLicencias AV109SDTDadosActivacionesLicencias ;
+      private SdtSDTBread AV70SDTBRead ;
+      private GXBaseCollection<SdtSDTDadosActivacionesLicencias_Item> AV109SDTDadosActivacionesLicencias ;
       private SdtSDTDadosActivacionesLicencias_Item AV102item ;
       private SdtVariaveisGlobais AV78VariaveisGlobais ;
    }

@@ -5,6 +5,7 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
+using GeneXus.Data;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs{
 	public class pnuc646 : GXProcedure

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
-namespace GeneXus.Programs
+namespace GeneXus.Programs.blacklistemails
 {
    [XmlRoot(ElementName="item")]
    [XmlType(TypeName="item" , Namespace="")]

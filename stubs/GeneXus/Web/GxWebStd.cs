@@ -188,6 +188,12 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>A single line edit; a password (isPassword -1) hides its text; a read-only one (enabled 0) shows its formatted value.</summary>
+		// A later generator version's grid cells (383's zaltarex) pass one more string before the json click. A grid
+		// row draws with the first overload that takes its arguments (with or without the help file), so this one
+		// stands before the next, which takes as many arguments with the help file.
+		public static void gx_single_line_edit(IGxContext context, string name, string value, string formattedValue, string tags, string jsEvent, string link, string linkTarget, string tooltip, string placeholder, string s10, string jsonClick, int eventType, string cls, string style, string roClass, string s16, string s17, int visible, int enabled, int readOnly, string inputType, string step, int size, string sizeUnit, int rows, string rowsUnit, int maxLength, int isPassword, int p29, int p30, int p31, int p32, int p33, bool p34, string domain, string align, bool p37, string p38, string helpFile) =>
+			Edit(context, name, value, formattedValue, tags, link, linkTarget, tooltip, placeholder, cls, style, visible, enabled, size, sizeUnit, maxLength, isPassword, align, domain);
+
 		public static void gx_single_line_edit(IGxContext context, string name, string value, string formattedValue, string tags, string jsEvent, string link, string linkTarget, string tooltip, string placeholder, string jsonClick, int eventType, string cls, string style, string roClass, string s15, string s16, int visible, int enabled, int readOnly, string inputType, string step, int size, string sizeUnit, int rows, string rowsUnit, int maxLength, int isPassword, int p28, int p29, int p30, int p31, int p32, bool p33, string domain, string align, bool p36, string p37, string helpFile) =>
 			Edit(context, name, value, formattedValue, tags, link, linkTarget, tooltip, placeholder, cls, style, visible, enabled, size, sizeUnit, maxLength, isPassword, align, domain);
 

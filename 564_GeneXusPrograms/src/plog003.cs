@@ -7,8 +7,10 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Writes the log entry of a daily report: plog001's record (origin, code, text, object, type) under the
-   /// company RUT, with the report's signature date and sequence in TNUC010's LogRptDtaAssinatura and
-   /// LogRptSeq, which plog001 leaves empty. In cloud mode it is published to the log queue, as plog001 does.
+   /// company RUT, to which it adds the report's signature date and sequence (TNUC010's LogRptDtaAssinatura
+   /// and LogRptSeq, which plog001 leaves empty). In cloud mode the record goes to the log queue, whose reader
+   /// (031's selradexsdorravia) stores the report's date and sequence from the message: plog001's message
+   /// has none, so the message is sent here with them.
    /// </summary>
    public class plog003 : GXProcedure
    {
@@ -51,12 +53,12 @@ namespace GeneXus.Programs {
 
       protected override void ExecutePrivate( )
       {
-         new pnuc055(context ).execute( out  AV22LogUidThread, out  AV23LogNomMaquina, out  AV24LogQtdMemoria, out  AV25LogSesId) ;
-         new pnuc140(context ).execute( out  AV26LogDtaHora) ;
          GXt_boolean1 = false;
          new pnuc308(context ).execute( out  GXt_boolean1) ;
          if ( GXt_boolean1 )
          {
+            new pnuc055(context ).execute( out  AV22LogUidThread, out  AV23LogNomMaquina, out  AV24LogQtdMemoria, out  AV25LogSesId) ;
+            new pnuc140(context ).execute( out  AV26LogDtaHora) ;
             AV32SDTLogSistema = new SdtSDTLogSistema_SDTLogSistemaItem(context);
             AV32SDTLogSistema.gxTpr_Logruc = AV21EmpRuc;
             AV32SDTLogSistema.gxTpr_Logrptdtaassinatura = AV8RptDtaAssinatura;
@@ -75,12 +77,20 @@ namespace GeneXus.Programs {
          }
          else
          {
-            GXt_int3 = 0;
-            new pnuc019(context ).execute(  "TNUC010", out  GXt_int3) ;
-            /* Using cursor P003L2 */
-            pr_default.execute(0, new Object[] {GXt_int3, (short)(0), 0, "", 0L, 0L, AV14LogOrigem, AV15LogErrCodigo, AV16LogErrDescricao, AV26LogDtaHora, AV17LogObj, AV19LogTipo, true, 0L, String.IsNullOrEmpty(StringUtil.RTrim( AV21EmpRuc)), AV21EmpRuc, false, AV8RptDtaAssinatura, false, AV9RptSeq, false, AV22LogUidThread, false, AV23LogNomMaquina, false, AV24LogQtdMemoria, false, AV25LogSesId});
+            new plog001(context ).execute(  0,  AV21EmpRuc,  0,  0,  "",  0,  0,  AV14LogOrigem,  AV15LogErrCodigo,  AV16LogErrDescricao,  AV17LogObj,  AV19LogTipo) ;
+            /* Using cursor P003L2: the record plog001 wrote, the last of the RUT and object with no report */
+            pr_default.execute(0, new Object[] {AV21EmpRuc, AV17LogObj});
+            while ( (pr_default.getStatus(0) != 101) )
+            {
+               A202LogSequencial = P003L2_A202LogSequencial[0];
+               /* Using cursor P003L3 */
+               pr_default.execute(1, new Object[] {false, AV8RptDtaAssinatura, false, AV9RptSeq, A202LogSequencial});
+               pr_default.close(1);
+               pr_default.SmartCacheProvider.SetUpdated("TNUC010");
+               /* Exiting from a For First loop. */
+               if (true) break;
+            }
             pr_default.close(0);
-            pr_default.SmartCacheProvider.SetUpdated("TNUC010");
          }
          cleanup();
       }
@@ -102,9 +112,13 @@ namespace GeneXus.Programs {
          AV25LogSesId = "";
          AV30RabbitErrorDsc = "";
          AV26LogDtaHora = DateTime.MinValue;
+         P003L2_A202LogSequencial = new long[1] ;
          pr_default = new DataStoreProvider(context, new plog003__default(),
             new Object[][] {
                 new Object[] {
+               P003L2_A202LogSequencial
+               }
+               , new Object[] {
                }
             }
          );
@@ -117,7 +131,7 @@ namespace GeneXus.Programs {
       private int AV9RptSeq ;
       private long AV22LogUidThread ;
       private long AV24LogQtdMemoria ;
-      private long GXt_int3 ;
+      private long A202LogSequencial ;
       private string AV21EmpRuc ;
       private string AV16LogErrDescricao ;
       private string AV17LogObj ;
@@ -130,6 +144,7 @@ namespace GeneXus.Programs {
       private IGxDataStore dsDefault ;
       private SdtSDTLogSistema_SDTLogSistemaItem AV32SDTLogSistema ;
       private IDataStoreProvider pr_default ;
+      private long[] P003L2_A202LogSequencial ;
    }
 
    public class plog003__default : DataStoreHelperBase, IDataStoreHelper
@@ -138,7 +153,8 @@ namespace GeneXus.Programs {
       {
          cursorDefinitions();
          return new Cursor[] {
-          new UpdateCursor(def[0])
+          new ForEachCursor(def[0])
+         ,new UpdateCursor(def[1])
        };
       }
 
@@ -149,29 +165,18 @@ namespace GeneXus.Programs {
          {
             Object[] prmP003L2;
             prmP003L2 = new Object[] {
-            new ParDef("LogSequencial",GXType.Int64,10,0) ,
-            new ParDef("LogCFETipo",GXType.Int16,1,0) ,
-            new ParDef("LogCFENro",GXType.Int32,9,0) ,
-            new ParDef("LogCFESerie",GXType.NChar,10,0) ,
-            new ParDef("LogLotCodigo",GXType.Int64,10,0) ,
-            new ParDef("LogCAECodigo",GXType.Int64,10,0) ,
-            new ParDef("LogOrigem",GXType.Int16,1,0) ,
-            new ParDef("LogErrCodigo",GXType.Int16,1,0) ,
-            new ParDef("LogErrDescricao",GXType.VarChar,1000,0) ,
-            new ParDef("LogDtaHora",GXType.DateTime,8,0) ,
-            new ParDef("LogObj",GXType.LongVarChar,2097152,0) ,
-            new ParDef("LogTipo",GXType.Int16,1,0) ,
-            new ParDef("EmpCodigo",GXType.Int64,10,0){Nullable=true} ,
-            new ParDef("LogRuc",GXType.VarChar,14,0){Nullable=true} ,
+            new ParDef("AV21EmpRuc",GXType.Char,12,0) ,
+            new ParDef("AV17LogObj",GXType.VarChar,100,0)
+            };
+            Object[] prmP003L3;
+            prmP003L3 = new Object[] {
             new ParDef("LogRptDtaAssinatura",GXType.DateTime,8,0){Nullable=true} ,
             new ParDef("LogRptSeq",GXType.Int32,9,0){Nullable=true} ,
-            new ParDef("LogUidThread",GXType.Int64,10,0){Nullable=true} ,
-            new ParDef("LogNomMaquina",GXType.Char,100,0){Nullable=true} ,
-            new ParDef("LogQtdMemoria",GXType.Int64,10,0){Nullable=true} ,
-            new ParDef("LogSesId",GXType.Char,20,0){Nullable=true}
+            new ParDef("LogSequencial",GXType.Int64,10,0)
             };
             def= new CursorDef[] {
-                new CursorDef("P003L2", "INSERT INTO [TNUC010] WITH (ROWLOCK) ([LogSequencial], [LogCFETipo], [LogCFENro], [LogCFESerie], [LogLotCodigo], [LogCAECodigo], [LogOrigem], [LogErrCodigo], [LogErrDescricao], [LogDtaHora], [LogObj], [LogTipo], [EmpCodigo], [LogRuc], [LogRptDtaAssinatura], [LogRptSeq], [LogUidThread], [LogNomMaquina], [LogQtdMemoria], [LogSesId]) VALUES (@LogSequencial, @LogCFETipo, @LogCFENro, @LogCFESerie, @LogLotCodigo, @LogCAECodigo, @LogOrigem, @LogErrCodigo, @LogErrDescricao, @LogDtaHora, @LogObj, @LogTipo, @EmpCodigo, @LogRuc, @LogRptDtaAssinatura, @LogRptSeq, @LogUidThread, @LogNomMaquina, @LogQtdMemoria, @LogSesId)", GxErrorMask.GX_NOMASK,prmP003L2)
+                new CursorDef("P003L2", "SELECT TOP 1 [LogSequencial] FROM [TNUC010] WITH (UPDLOCK) WHERE ([LogRuc] = @AV21EmpRuc) AND ([LogObj] = @AV17LogObj) AND ([LogRptSeq] IS NULL) ORDER BY [LogSequencial] DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L2,1, GxCacheFrequency.OFF ,true,true )
+               ,new CursorDef("P003L3", "UPDATE [TNUC010] SET [LogRptDtaAssinatura]=@LogRptDtaAssinatura, [LogRptSeq]=@LogRptSeq  WHERE [LogSequencial] = @LogSequencial", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003L3)
             };
          }
       }
@@ -180,6 +185,12 @@ namespace GeneXus.Programs {
                               IFieldGetter rslt ,
                               Object[] buf )
       {
+         switch ( cursor )
+         {
+               case 0 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1) ;
+                  return;
+         }
       }
 
    }

@@ -1,5 +1,4 @@
 using System;
-using System.Text;
 using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Utils;
@@ -99,8 +98,8 @@ namespace GeneXus.Programs {
 
 		protected override void ExecutePrivate( )
 		{
-			GXPagingFrom2 = (int)(((AV16NumeroDaPagina-1)*AV15QtdRegistrosPorPagina)+1);
-			GXPagingTo2 = (int)(((AV16NumeroDaPagina-1)*AV15QtdRegistrosPorPagina)+AV15QtdRegistrosPorPagina);
+			GXPagingFrom2 = (int)((AV16NumeroDaPagina-1)*AV15QtdRegistrosPorPagina);
+			GXPagingTo2 = AV15QtdRegistrosPorPagina;
 			pr_default.dynParam(0, new Object[]{ new Object[]{
 												 AV10FilLotCodigo ,
 												 AV6FilDateFinal ,
@@ -118,7 +117,7 @@ namespace GeneXus.Programs {
 												 }
 			});
 			/* Using cursor P00172 */
-			pr_default.execute(0, new Object[] {AV9EmpCodigo, AV10FilLotCodigo, AV6FilDateFinal, AV7FilDateInicial, AV11FilLotSituacao, AV12FilLotIDReceptor, GXPagingFrom2, GXPagingTo2, GXPagingFrom2, GXPagingTo2});
+			pr_default.execute(0, new Object[] {AV9EmpCodigo, AV10FilLotCodigo, AV6FilDateFinal, AV7FilDateInicial, AV11FilLotSituacao, AV12FilLotIDReceptor, GXPagingFrom2, GXPagingTo2});
 			while ( (pr_default.getStatus(0) != 101) )
 			{
 				A1EmpCodigo = P00172_A1EmpCodigo[0];
@@ -210,85 +209,26 @@ namespace GeneXus.Programs {
 		private GXBaseCollection<SdtSDT_Lote_Manutencao_Lote> aP8_Gxm2rootcol ;
 	}
 
+ /// <summary>
+ /// dp_lote_manutencao's statement: dp_lote_manutencao_count's (its filters), with the batch's response ID,
+ /// token and query date/time added to the columns, the newest batch first and the page's rows (OFFSET/FETCH).
+ /// </summary>
  public class dp_lote_manutencao__default : DataStoreHelperBase, IDataStoreHelper
  {
-    protected Object[] conditional_P00172( IGxContext context ,
-                                           long AV10FilLotCodigo ,
-                                           DateTime AV6FilDateFinal ,
-                                           DateTime AV7FilDateInicial ,
-                                           short AV11FilLotSituacao ,
-                                           long AV12FilLotIDReceptor ,
-                                           long A133LotCodigo ,
-                                           DateTime A139LotDtaHoraCriacao ,
-                                           short A136LotSituacao ,
-                                           long A135LotIDReceptor ,
-                                           long AV9EmpCodigo ,
-                                           long A1EmpCodigo )
-    {
-       StringBuilder sWhereString = new StringBuilder();
-       String scmdbuf = "";
-       short[] GXv_int1 ;
-       GXv_int1 = new short [10] ;
-       Object[] GXv_Object2 = new Object [2] ;
-       scmdbuf = "SELECT [EmpCodigo], [LotIDReceptor], [LotSituacao], [LotDtaHoraCriacao], [LotCodigo], [LotIDRespuesta], [LotToken], [LotDtaHoraConsulta]";
-       AddWhere(sWhereString, "([EmpCodigo] = @AV9EmpCodigo)");
-       if ( ! (0==AV10FilLotCodigo) )
-       {
-          AddWhere(sWhereString, "([LotCodigo] = @AV10FilLotCodigo)");
-       }
-       else
-       {
-          GXv_int1[1] = 1;
-       }
-       if ( ! (DateTime.MinValue==AV6FilDateFinal) )
-       {
-          AddWhere(sWhereString, "([LotDtaHoraCriacao] <= @AV6FilDateFinal)");
-       }
-       else
-       {
-          GXv_int1[2] = 1;
-       }
-       if ( ! (DateTime.MinValue==AV7FilDateInicial) )
-       {
-          AddWhere(sWhereString, "([LotDtaHoraCriacao] >= @AV7FilDateInicial)");
-       }
-       else
-       {
-          GXv_int1[3] = 1;
-       }
-       if ( ! (0==AV11FilLotSituacao) )
-       {
-          AddWhere(sWhereString, "([LotSituacao] = @AV11FilLotSituacao)");
-       }
-       else
-       {
-          GXv_int1[4] = 1;
-       }
-       if ( ! (0==AV12FilLotIDReceptor) )
-       {
-          AddWhere(sWhereString, "([LotIDReceptor] = @AV12FilLotIDReceptor)");
-       }
-       else
-       {
-          GXv_int1[5] = 1;
-       }
-       scmdbuf = "SELECT * FROM (" + scmdbuf + ", ROW_NUMBER() OVER ( ORDER BY [EmpCodigo], [LotCodigo] DESC ) AS GX_ROW_NUMBER FROM [TCFE002] WITH (NOLOCK)" + sWhereString + ") AS GX_CTE WHERE GX_ROW_NUMBER >= @GXPagingFrom2 AND GX_ROW_NUMBER <= (CASE WHEN (@GXPagingTo2 < @GXPagingFrom2) THEN CAST(0x7FFFFFFFFFFFFFFF AS bigint) ELSE @GXPagingTo2 END) ORDER BY GX_ROW_NUMBER";
-       GXv_Object2[0] = scmdbuf;
-       GXv_Object2[1] = GXv_int1;
-       return GXv_Object2 ;
-    }
+    readonly dp_lote_manutencao_count__default count = new dp_lote_manutencao_count__default();
 
     public override Object [] getDynamicStatement( int cursor ,
                                                    IGxContext context ,
                                                    Object [] dynConstraints )
     {
-       switch ( cursor )
-       {
-             case 0 :
-                   return conditional_P00172(context, (long)dynConstraints[0] , (DateTime)dynConstraints[1] , (DateTime)dynConstraints[2] , (short)dynConstraints[3] , (long)dynConstraints[4] , (long)dynConstraints[5] , (DateTime)dynConstraints[6] , (short)dynConstraints[7] , (long)dynConstraints[8] , (long)dynConstraints[9] , (long)dynConstraints[10] );
-       }
-       return base.getDynamicStatement(cursor, context, dynConstraints);
+       Object[] statement = count.getDynamicStatement(0, context, dynConstraints);
+       short[] GXv_int1 = new short[8];
+       Array.Copy((short[])statement[1], GXv_int1, 6);
+       string scmdbuf = ((string)statement[0]).Replace("[LotCodigo] FROM", "[LotCodigo], [LotIDRespuesta], [LotToken], [LotDtaHoraConsulta] FROM");
+       scmdbuf = scmdbuf + ", [LotCodigo] DESC OFFSET @GXPagingFrom2 ROWS FETCH NEXT @GXPagingTo2 ROWS ONLY";
+       return new Object[] {scmdbuf, GXv_int1} ;
     }
+
     public ICursor[] getCursors( )
     {
        cursorDefinitions();
@@ -311,8 +251,6 @@ namespace GeneXus.Programs {
          new ParDef("@AV11FilLotSituacao",GXType.Int16,2,0) ,
          new ParDef("@AV12FilLotIDReceptor",GXType.Int64,10,0) ,
          new ParDef("@GXPagingFrom2",GXType.Int32,9,0) ,
-         new ParDef("@GXPagingTo2",GXType.Int32,9,0) ,
-         new ParDef("@GXPagingFrom2",GXType.Int32,9,0) ,
          new ParDef("@GXPagingTo2",GXType.Int32,9,0)
          } ;
          def= new CursorDef[] {
@@ -325,19 +263,10 @@ namespace GeneXus.Programs {
                            IFieldGetter rslt ,
                            Object[] buf )
    {
-      switch ( cursor )
-      {
-            case 0 :
-               ((long[]) buf[0])[0] = rslt.getLong(1);
-               ((long[]) buf[1])[0] = rslt.getLong(2);
-               ((short[]) buf[2])[0] = rslt.getShort(3);
-               ((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
-               ((long[]) buf[4])[0] = rslt.getLong(5);
-               ((long[]) buf[5])[0] = rslt.getLong(6);
-               ((string[]) buf[6])[0] = rslt.getLongVarchar(7);
-               ((DateTime[]) buf[7])[0] = rslt.getGXDateTime(8);
-               return;
-      }
+      count.getResults(0, rslt, buf);
+      ((long[]) buf[5])[0] = rslt.getLong(6);
+      ((string[]) buf[6])[0] = rslt.getLongVarchar(7);
+      ((DateTime[]) buf[7])[0] = rslt.getGXDateTime(8);
    }
 
 }

@@ -45,7 +45,6 @@ namespace GeneXus.Programs {
                wbStart = 55;
             }
             sendrow_552( ) ;
-            sendsecurityrow_552( ) ;
             AV54GXV1 = (int)(AV54GXV1+1);
          }
       }

@@ -508,7 +508,7 @@ namespace GeneXus.Programs
       private int edtavRescantdocsemi_Visible ;
       private int idxLst ;
       private long GRDRPTRESUMO_nFirstRecordOnPage ;
-      private long GXt_int2 ;
+      private short GXt_int2 ;
       private decimal AV26ResCantDocsUtil ;
       private decimal AV27ResCantDocsMay_TopeUI ;
       private decimal AV28ResCantDocsAnulados ;
@@ -650,8 +650,8 @@ namespace GeneXus.Programs
       private bool entryPointCalled ;
       private bool toggleJsOutput ;
       private bool wbLoad ;
-      private bool wbEnd ;
-      private bool wbStart ;
+      private short wbEnd ;
+      private short wbStart ;
       private bool bGXsfl_55_Refreshing=false ;
       private bool bDynCreated_Newtable ;
       private bool gx_refresh_fired ;

@@ -43,6 +43,8 @@ namespace GeneXus.XML
 			tagOpen = false;
 			pendingValue = null;
 			this.sink = sink;
+			ErrCode = 0;
+			ErrDescription = "";
 			return 0;
 		}
 
@@ -209,9 +211,22 @@ namespace GeneXus.XML
 				EndTop();
 			Action<string> s = sink;
 			sink = null;
-			s?.Invoke(text.ToString());
-			return 0;
+			try
+			{
+				s?.Invoke(text.ToString());
+			}
+			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
+			{
+				ErrCode = 1;
+				ErrDescription = e.Message;
+			}
+			return ErrCode;
 		}
+
+		/// <summary>1 when the file could not be written (Close), with the reason.</summary>
+		public short ErrCode { get; private set; }
+
+		public string ErrDescription { get; private set; } = "";
 
 		static string Escape(string s, bool attribute)
 		{

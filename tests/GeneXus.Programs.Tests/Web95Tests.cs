@@ -36,5 +36,32 @@ namespace GeneXus.Programs.Tests
 			done = WebUtility.HtmlDecode(browser.Submit(page, "E'BAIXAR RETORNO'."));
 			Assert.Contains("No se encontró respuesta. ¡Por favor, haga primero el envío!", done);
 		}
+
+		/// <summary>
+		/// The send's answer, as the page keeps it between posts (Sdtenviocferetorno), is drawn in the result's grids:
+		/// a rejected receipt without a print link, an authorised one with its link to renvivel016, and each error.
+		/// </summary>
+		[Fact]
+		public void TheSendsAnswerListsItsReceiptsWithTheirPrintLinksAndTheirErrors()
+		{
+			Browser browser = site.LoggedUser(1802, "retorno018@example.com", "Retorno");
+			string page = browser.Get("renvivel018.aspx");
+			GeneXus.Application.GxContext context = site.Context();
+			SdtSDTEnvioCFERetorno answer = new SdtSDTEnvioCFERetorno(context);
+			SdtSDTEnvioCFERetorno_CFE rejected = new SdtSDTEnvioCFERetorno_CFE(context) { gxTpr_Cfetipo = 111, gxTpr_Cfeserie = "A", gxTpr_Cfenro = 42, gxTpr_Cfestatus = 3, gxTpr_Cfemsgcod = 5, gxTpr_Cfemsgdsc = "Rechazado" };
+			rejected.gxTpr_Erros.Add(new SdtSDTEnvioCFERetorno_CFE_ErrosItem(context) { gxTpr_Cfeerrcod = 77, gxTpr_Cfeerrdesc = "Falta el receptor" }, 0);
+			answer.gxTpr_Listacfe.Add(rejected, 0);
+			answer.gxTpr_Listacfe.Add(new SdtSDTEnvioCFERetorno_CFE(context) { gxTpr_Cfetipo = 101, gxTpr_Cfeserie = "B", gxTpr_Cfenro = 43, gxTpr_Cfestatus = 5 }, 0);
+			string done = browser.Submit(page, "ERFR.", "Sdtenviocferetorno", answer.ToJSonString(false), "vSECONDSTART", "true");
+			Assert.Equal(200, browser.Status);
+			Assert.DoesNotMatch("id=\"TABLE4\"[^>]*display:none", done);
+			Assert.Equal("A", Hidden(done, "vGRIDCFESERIE_0001"));
+			Assert.Equal("43", Hidden(done, "vGRIDCFENUMERO_0002"));
+			Assert.Contains("<option value=\"111\" selected>e-Factura</option>", done);
+			Assert.Contains("Imprimir documento indisponible", WebUtility.HtmlDecode(done));
+			Assert.Contains("href=\"renvivel016.aspx?", done);
+			Assert.Equal("Falta el receptor", Hidden(done, "vLOGERRDESCRICAO_0001"));
+			Assert.Equal("42", Hidden(done, "vLOGCFENRO_0001"));
+		}
 	}
 }

@@ -727,7 +727,8 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// The company grid (85) of the month row being drawn, as hweb005's E159M8: each company of the
-		/// month, its total the branches' emitted counts and its received count.
+		/// month, its business name by its RUC (H00B311), its total the branches' emitted counts and its
+		/// received count.
 		/// </summary>
 		protected void E16B311( )
 		{
@@ -737,6 +738,17 @@ namespace GeneXus.Programs
 				AV48SDTTotComprovantes_Empresas = ((SdtSDTTotComprovantes_AnosItem_MesesItem_EmpresasItem)AV47SDTTotComprovantes_Mes.gxTpr_Empresas.Item(AV91GXV3));
 				AV14EmpRucGrid = AV48SDTTotComprovantes_Empresas.gxTpr_Empruc;
 				AV12EmpRazSocial = AV48SDTTotComprovantes_Empresas.gxTpr_Emprazsocial;
+				/* Using cursor H00B311 */
+				pr_default.execute(9, new Object[] {AV14EmpRucGrid});
+				while ( (pr_default.getStatus(9) != 101) )
+				{
+					A156EmpRuc = H00B311_A156EmpRuc[0];
+					A810EmpRazSocial = H00B311_A810EmpRazSocial[0];
+					AV12EmpRazSocial = A810EmpRazSocial;
+					/* Exiting from a For First loop. */
+					if (true) break;
+				}
+				pr_default.close(9);
 				AV55TotalRecebidos = AV48SDTTotComprovantes_Empresas.gxTpr_Totrecebidosruc;
 				AV68TotalRepDiario = AV48SDTTotComprovantes_Empresas.gxTpr_Totrepdiariosruc;
 				AV60TotalRecEmi = AV55TotalRecebidos;

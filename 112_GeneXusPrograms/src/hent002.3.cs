@@ -332,11 +332,11 @@ namespace GeneXus.Programs {
             {
                AV15HTML = AV15HTML + StringUtil.Format( AV37BtnModeloHTML, "javascript:void(0);", "file-xml inactive", "Reenviar Acuse de Comprobantes vía Intercambio no disponible – Receptor sin URL para Intercambio", "", "", "", "", "", "");
             }
-            else if ( ! new GeneXus.Programs.pint008(context).executeUdp(  AV24EmpRuc,  AV28EntRucEmi,  "int_env") && ( AV41ENTStatusRespuesta == 3 ) )
+            else if ( ! new GeneXus.Programs.pint008(context).executeUdp(  AV24EmpRuc,  AV28EntRucEmi) && ( AV41ENTStatusRespuesta == 3 ) )
             {
                AV15HTML = AV15HTML + StringUtil.Format( AV37BtnModeloHTML, "javascript:void(0);", "file-xml inactive", "Reenviar Acuse de Recibo vía Intercambio no disponible – Intercambio inactivo", "", "", "", "", "", "");
             }
-            else if ( ! new GeneXus.Programs.pint008(context).executeUdp(  AV24EmpRuc,  AV28EntRucEmi,  "int_env") && ( AV41ENTStatusRespuesta != 3 ) )
+            else if ( ! new GeneXus.Programs.pint008(context).executeUdp(  AV24EmpRuc,  AV28EntRucEmi) && ( AV41ENTStatusRespuesta != 3 ) )
             {
                AV15HTML = AV15HTML + StringUtil.Format( AV37BtnModeloHTML, "javascript:void(0);", "file-xml inactive", "Reenviar Acuse de Comprobantes vía Intercambio no disponible – Intercambio inactivo", "", "", "", "", "", "");
             }

@@ -1,0 +1,42 @@
+using System;
+using System.Net;
+using Xunit;
+using static GeneXus.Programs.Tests.WebProgramSite;
+
+namespace GeneXus.Programs.Tests
+{
+	/// <summary>112's hent002 (a received receipt's details, issue 30) and 134's hent013 (its Ítems tab), built with their missing pieces, as norvato's rows open hent002 and its 'DETALHES' loads hent013.</summary>
+	public class Web87Tests : IClassFixture<WebProgramSite>
+	{
+		readonly WebProgramSite site;
+
+		public Web87Tests(WebProgramSite site) => this.site = site;
+
+		/// <summary>A received receipt (TENT001) of the company: issuer, type, series, number, and its response status.</summary>
+		void Received(int number, short status)
+		{
+			site.Db.Execute("INSERT INTO tent001 (empruc, entrutemi, enttipo, entserie, entnumero, entcoddgisucursal, entestsobre, entestado, entestrespuesta, entnsu, entcaeid, entcaenroini, entcaenrofim, entcaefchvencimiento, entfchhorfirma, entfchemis, entperdesde, entperhasta, entmntbruto, entfmapago, entfchvencimiento, enttiptraslado, entemirazsocial, enteminomcomercial, entemigiroemis, entemitelefono, entemitelefono2, entemicorreo, enteminomsucursal, entemidomfiscal, entemiciudad, entemidepartamento, entrcptipdocumento, entrcpcodpais, entrcpnrodocumento, entrcprazsocial, entrcpdireccion, entrcpciudad, entrcpdepartamento, entrcpcodpostal, enttottipmoneda, enttottipcambio, enttotmntnogravado, enttotmntexpoyasim, enttotmntimppercibido, enttotmntivasuspenso, enttotmntnetoivatasamin, enttotmntnetoivatasabasica, enttotmntnetoivaotra, enttotivatasamin, enttotivatasabasica, enttotmntivatasamin, enttotmntivatasabasica, enttotmntivaotra, enttotmnttotal, enttotmnttotretenido, enttotmntcreditofiscal, enttotmntnofacturable, enttotmntpagar, entadenda, entestrespondido, entdtahraimportacao) " +
+				"VALUES ('210000000012', '219999990087', 111, 'A', @p0, 1, 'AS', 5, @p1, @p0, 1, 1, 1000, '2030-01-01', now(), current_date, '1753-01-01', '1753-01-01', 0, 1, current_date, 0, 'Emisora Detalle', 'Emisora', '', '', '', 'emisora@example.com', '', '', '', '', 2, 'UY', '210000000012', 'Receptora', '', '', '', 0, 'UYU', 1, 0, 0, 0, 0, 0, 0, 0, 10, 22, 0, 0, 0, 100, 0, 0, 0, 100, '', 0, now()) ON CONFLICT DO NOTHING", number, status);
+		}
+
+		/// <summary>
+		/// norvato's row link ('DETALHES': the issuer's RUC, type, series, number and the signature flag, blank to read it
+		/// from the receipt) passes the page's checksum and its permission; its Start then reads the receipt through 058's
+		/// pnuc097, the only copy, whose given statements read another schema's tables (WEB_eTicket.ENTCAEMANUAL_*): the
+		/// page stops there and answers that error. A link whose checksum does not match is refused.
+		/// </summary>
+		[Fact]
+		public void AReceivedReceiptsDetailsStopAtTheReceiptsReadingOfAnotherSchema()
+		{
+			Received(8701, 1);
+			Browser browser = site.LoggedUser(8701, "recibido@example.com", "Rosa");
+			string page = browser.Get(Link("hent002.aspx", "219999990087,111,A,8701,"));
+			Assert.Equal(500, browser.Status);
+			Assert.Contains("entcaemanual_etiqueta", page.ToLowerInvariant());
+			Assert.Contains("GeneXus.Programs.pnuc097.execute", page);
+			string forged = Link("hent002.aspx", "219999990087,111,A,8701,");
+			browser.Get(forged.Substring(0, forged.Length - 2) + "AA");
+			Assert.Equal(403, browser.Status);
+		}
+	}
+}

@@ -38,5 +38,33 @@ namespace GeneXus.Programs.Tests
 			browser.Get(forged.Substring(0, forged.Length - 2) + "AA");
 			Assert.Equal(403, browser.Status);
 		}
+
+		/// <summary>
+		/// hent013, the Ítems tab that hent002's 'DETALHES' loads into W0043, run as hent002 runs it (created by name,
+		/// prepared with the receipt's key, started and drawn), since its host stops at pnuc097: a row an item of the
+		/// receipt (TENT001Items), its values in the receipt's currency, each row signed under its own name.
+		/// </summary>
+		[Fact]
+		public void TheReceivedReceiptsItemsTabListsItsItems()
+		{
+			Received(8702, 1);
+			site.Db.Execute("INSERT INTO tent001items (empruc, entrutemi, enttipo, entserie, entnumero, entitesecuencial, entiteindfacturacion, entiteindageresponsable, entitenombre, entitedescripcion, entitecantidad, entiteunimedida, entitepreunitario, entitepctdescuento, entitemntdescuento, entitepctrecargo, entitemntrecargo, entitemonto) " +
+				"VALUES ('210000000012', '219999990087', 111, 'A', 8702, 1, 3, '', 'Tornillo', 'Acero', 2, 'N/A', 10, 0, 0, 0, 0, 20), ('210000000012', '219999990087', 111, 'A', 8702, 2, 1, '', 'Tuerca', 'Bronce', 1, 'N/A', 5, 0, 0, 0, 0, 5) ON CONFLICT DO NOTHING");
+			GeneXus.Application.GxContext context = site.Context();
+			GeneXus.Http.GXWebComponent tab = GeneXus.Http.GXHttpHandler.getWebComponent(typeof(hent002), "GeneXus.Programs", "HENT013", new object[] { context });
+			Assert.IsType<hent013>(tab);
+			tab.ComponentInit();
+			tab.setjustcreated();
+			tab.componentprepare(new object[] { "W0043", "", "210000000012", "219999990087", (short)111, "A", 8702 });
+			tab.componentstart();
+			tab.componentdraw();
+			string drawn = WebUtility.HtmlDecode(context.Output.ToString());
+			Assert.Equal("Tornillo", Hidden(drawn, "W0043ENTITENOMBRE_0001"));
+			Assert.Equal("Tuerca", Hidden(drawn, "W0043ENTITENOMBRE_0002"));
+			Assert.Matches("^UYU +20,00$", Hidden(drawn, "W0043vENTITEMONTO_0001"));
+			Assert.Contains("name=\"W0043hsh_9_0002\"", drawn);
+			Assert.DoesNotContain("name=\"W0043hsh_9_0003\"", drawn);
+			Assert.Contains("Ver más detalles del ítem", drawn);
+		}
 	}
 }

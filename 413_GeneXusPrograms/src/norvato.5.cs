@@ -253,10 +253,8 @@ namespace GeneXus.Programs
                 {
                     wbStart = 254;
                 }
-                // Each row is followed by its security row, which carries the signed values for
-                // that row.
+                // The row sends its own security row (sendrow_2542), under its own name.
                 sendrow_2542( ) ;
-                sendsecurityrow_2542( ) ;
                 AV150GXV1 = (int)(AV150GXV1 + 1);
             }
             // The collection is emptied only after every row has been sent. The empty collection

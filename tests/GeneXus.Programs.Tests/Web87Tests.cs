@@ -21,16 +21,27 @@ namespace GeneXus.Programs.Tests
 
 		/// <summary>
 		/// norvato's row link ('DETALHES': the issuer's RUC, type, series, number and the signature flag, blank to read it
-		/// from the receipt) passes the page's checksum and its permission; its Start then reads the receipt through 058's
-		/// pnuc097, the only copy, whose given statements read another schema's tables (WEB_eTicket.ENTCAEMANUAL_*): the
-		/// page stops there and answers that error. A link whose checksum does not match is refused.
+		/// from the receipt; any row, since each row's hash goes out under its own name) passes the page's checksum and
+		/// its permission; its Start then reads the receipt through 058's pnuc097, the only copy, whose given statements
+		/// read another schema's tables (WEB_eTicket.ENTCAEMANUAL_*): the page stops there and answers that error. A link
+		/// whose checksum does not match is refused.
 		/// </summary>
 		[Fact]
 		public void AReceivedReceiptsDetailsStopAtTheReceiptsReadingOfAnotherSchema()
 		{
 			Received(8701, 1);
 			Browser browser = site.LoggedUser(8701, "recibido@example.com", "Rosa");
-			string page = browser.Get(Link("hent002.aspx", "219999990087,111,A,8701,"));
+			// CFE Recibidos (norvato, the menu's entry): the receipt's row; its 'DETALHES' opens hent002 with the row's key.
+			string list = browser.Get("norvato.aspx");
+			string at = System.Text.RegularExpressions.Regex.Match(list, "name=\"vENTNUMEROGRID_(\\d{4})\"[^>]* value=\"8701\"").Groups[1].Value;
+			var row = new System.Collections.Generic.List<string> { "vTIPODTAFILTRO", "2", "vMOSTRANDO2", "10", "vPAGATUAL", "1" };
+			foreach (string n in new[] { "vDATAINICIAL", "vDATAFINAL", "vTOTALPAGINAS", "vISVEIODAMESMATELA", "hsh", "hsh_254_" + at })
+				row.AddRange(new[] { n, Hidden(list, n) });
+			foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(list, "name=\"(v\\w+_" + at + ")\"[^>]* value=\"([^\"]*)\""))
+				row.AddRange(new[] { m.Groups[1].Value, WebUtility.HtmlDecode(m.Groups[2].Value) });
+			browser.Submit(list, "E'DETALHES'." + at, row.ToArray());
+			Assert.StartsWith("hent002.aspx219999990087,111,A,8701,", Parameters(browser.Location));
+			string page = browser.Get(browser.Location.Substring(browser.Location.IndexOf("hent002.aspx")));
 			Assert.Equal(500, browser.Status);
 			Assert.Contains("entcaemanual_etiqueta", page.ToLowerInvariant());
 			Assert.Contains("GeneXus.Programs.pnuc097.execute", page);

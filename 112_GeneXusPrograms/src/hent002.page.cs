@@ -302,7 +302,7 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
          {
             OldWebcomp1 = cgiGet( "W0043");
-            if ( string.IsNullOrEmpty( StringUtil.RTrim( OldWebcomp1)) == false && ( StringUtil.StrCmp(OldWebcomp1, WebComp_Webcomp1_Component) != 0 ) )
+            if ( ! string.IsNullOrEmpty( StringUtil.RTrim( OldWebcomp1)) && ( StringUtil.StrCmp(OldWebcomp1, WebComp_Webcomp1_Component) != 0 ) )
             {
                WebComp_Webcomp1 = getWebComponent(GetType(), "GeneXus.Programs", OldWebcomp1, new Object[] {context} );
                WebComp_Webcomp1.ComponentInit();

@@ -11,6 +11,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Programs;
+using GeneXus.Programs.funcionalidades;
 using System.Web.SessionState;
 
 namespace GeneXus.Programs

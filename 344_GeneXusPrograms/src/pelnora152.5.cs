@@ -365,9 +365,9 @@ namespace GeneXus.Programs {
 					}
 				}
 			}
-			// rnuc011 receives the rows by reference along with the same visibility flags sent to
+			// rnuc011 receives the rows along with the same visibility flags sent to
 			// the page. It returns the file name and an error code and description.
-			new rnuc011(context ).execute(  AV24FilDatEmiAss,  AV38mes,  AV5ano,  AV55TipoDorraVia,  AV49SocClaveSocio,  AV88ModComercialStr,  AV33isContabilizarReporte, ref  AV89SDTRelatorioActivacionesFranquicia,  AV95isShowEstado,  AV100isShowEstadoRUC,  AV96isShowRUT,  AV97isShowRazSocRUT,  AV98isShowUltimaSinc,  AV99isShowDatosIntgros,  AV101isShowRepDiario, out  AV87FileName, out  AV85ErrorCode, out  AV86ErrorDsc) ;
+			new rnuc011(context ).execute(  AV24FilDatEmiAss,  AV38mes,  AV5ano,  AV55TipoDorraVia,  AV49SocClaveSocio,  AV88ModComercialStr,  AV33isContabilizarReporte,  AV89SDTRelatorioActivacionesFranquicia,  AV95isShowEstado,  AV100isShowEstadoRUC,  AV96isShowRUT,  AV97isShowRazSocRUT,  AV98isShowUltimaSinc,  AV99isShowDatosIntgros,  AV101isShowRepDiario, out  AV87FileName, out  AV85ErrorCode, out  AV86ErrorDsc) ;
 			GXt_char6 = AV102Diretorio;
 			// The directory is fetched even when rnuc011 failed. GXt_char6 is a shared temporary
 			// that is reused for the error message below.

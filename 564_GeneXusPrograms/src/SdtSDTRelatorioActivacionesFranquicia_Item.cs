@@ -15,6 +15,7 @@ namespace GeneXus.Programs
       {
          /* Constructor for serialization */
          gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Datosintegros = "";
+         gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Estado = "";
          gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Estadorut = "";
          gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Razaosocial = "";
          gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Rut = "";
@@ -45,6 +46,7 @@ namespace GeneXus.Programs
       public override void ToJSON( bool includeState)
       {
          AddObjectProperty("Datosintegros", gxTpr_Datosintegros, false);
+         AddObjectProperty("Estado", gxTpr_Estado, false);
          AddObjectProperty("Estadorut", gxTpr_Estadorut, false);
          AddObjectProperty("Qtdcfeemitidos", gxTpr_Qtdcfeemitidos, false);
          AddObjectProperty("Qtdcferecebidos", gxTpr_Qtdcferecebidos, false);
@@ -71,6 +73,19 @@ namespace GeneXus.Programs
          set {
             gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Datosintegros = value;
             SetDirty("Datosintegros");
+         }
+      }
+
+      [SoapElement(ElementName="Estado" )]
+      [XmlElement(ElementName="Estado"  )]
+      public string gxTpr_Estado
+      {
+         get {
+            return gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Estado ;
+         }
+         set {
+            gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Estado = value;
+            SetDirty("Estado");
          }
       }
 
@@ -225,6 +240,7 @@ namespace GeneXus.Programs
       public void initialize( )
       {
          gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Datosintegros = "";
+         gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Estado = "";
          gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Estadorut = "";
          gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Razaosocial = "";
          gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Rut = "";
@@ -238,6 +254,7 @@ namespace GeneXus.Programs
       #region Declaration
       private static Hashtable mapper;
       protected string gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Datosintegros ;
+      protected string gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Estado ;
       protected string gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Estadorut ;
       protected decimal gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Qtdcfeemitidos ;
       protected decimal gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Qtdcferecebidos ;

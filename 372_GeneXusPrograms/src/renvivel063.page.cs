@@ -568,30 +568,30 @@ namespace GeneXus.Programs {
       /// <summary>The page's message for a routine or event whose handler stands in no part.</summary>
       protected void RoutineMissing( string name )
       {
-         lblTxtmensagem_Caption = "renvivel063: the routine "+name+" stands in no part; nothing more was done";
+         lblTxtmensagem_Caption = "renvivel063: "+name+" stands in no part; nothing more was done";
          AssignProp("", false, lblTxtmensagem_Internalname, "Caption", lblTxtmensagem_Caption, true);
       }
 
       /// <summary>'ACAO' (Buscar, the pager, the page selector and a row's selection run it) stands in no part.</summary>
       protected void S142( )
       {
-         RoutineMissing( "'ACAO'");
+         RoutineMissing( "the routine 'ACAO'");
          returnInSub = true;
       }
 
       protected void E19E22( )
       {
-         RoutineMissing( "of the event 'Sí'");
+         RoutineMissing( "the handler of 'Sí'");
       }
 
       protected void E20E22( )
       {
-         RoutineMissing( "of the event 'INDGLOBAL'");
+         RoutineMissing( "the handler of 'INDGLOBAL'");
       }
 
       protected void E27E21( )
       {
-         RoutineMissing( "of the event 'NO'");
+         RoutineMissing( "the handler of 'NO'");
       }
 
       private short AV13FiltroData ;

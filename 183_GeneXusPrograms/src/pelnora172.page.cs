@@ -16,7 +16,7 @@ namespace GeneXus.Programs {
    /// rows, the partner combo's load (H00HF2) and routine S112 (H00HF3: the partner of a partner
    /// user's key), which stand in no part, worked out from the page's pieces beside it (its events,
    /// dyn-event metadata, cursors and posted values) in the way the built pages (pelnora179) have
-   /// them. Its export and add-data events stand in no part and answer so.
+   /// them. Its export event stands in no part and answers so; its add-data event opens pelnora173.
    /// </summary>
    public partial class pelnora172 : GXDataArea, IRequiresSessionState
    {
@@ -617,9 +617,14 @@ namespace GeneXus.Programs {
          EventMissing( "'ExportarExcel' (E11HF2, the grid's rows to a spreadsheet)");
       }
 
+      /// <summary>
+      /// 'AgregarDadosManualmente': its code stands in no part; it opens pelnora173, whose caption it
+      /// names ("Agregar datos manualmente") and whose breadcrumb leads back here.
+      /// </summary>
       protected void E12HF2( )
       {
-         EventMissing( "'AgregarDadosManualmente' (E12HF2)");
+         CallWebObject(formatLink("pelnora173.aspx") );
+         context.wjLocDisableFrm = 1;
       }
 
       /// <summary>A row's controls are named with its four-digit index, e.g. "vGRIDSOCIO_0003".</summary>

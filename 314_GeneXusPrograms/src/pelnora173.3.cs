@@ -1,3 +1,4 @@
+using GeneXus.Utils;
 namespace GeneXus.Programs
 {
    public partial class pelnora173 : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState

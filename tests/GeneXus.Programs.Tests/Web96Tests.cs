@@ -52,8 +52,19 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("210000000019", Hidden(added, "vGRIDRUT_0001"));
 			Assert.Equal("Sucursal Sur", Hidden(added, "vGRIDNOMBRESUCURSAL_0001"));
 
+			// The second row's Editar puts its branch in the fields, its RUT and DGI code locked.
+			string[] row = { "vGRIDEMPCODIGO_0002", Hidden(added, "vGRIDEMPCODIGO_0002"), "vGRIDSOCIOSEQUENCIAL_0002", Hidden(added, "vGRIDSOCIOSEQUENCIAL_0002"),
+				"vGRIDRUT_0002", Hidden(added, "vGRIDRUT_0002"), "vGRIDNOMBRESUCURSAL_0002", Hidden(added, "vGRIDNOMBRESUCURSAL_0002"), "vGRIDCASAPRINCIPAL_0002", "N",
+				"vGRIDCODDGISUCURSAL_0002", Hidden(added, "vGRIDCODDGISUCURSAL_0002"), "vGRIDFECHAACTIVACION_0002", Hidden(added, "vGRIDFECHAACTIVACION_0002"),
+				"vGRIDFECHAINACTIVACION_0002", Hidden(added, "vGRIDFECHAINACTIVACION_0002"), "hsh_81_0002", Hidden(added, "hsh_81_0002") };
+			string[] addedDrawn = Fields(drawn, "vTOTALPAGINAS", Hidden(added, "vTOTALPAGINAS"), "hsh", Hidden(added, "hsh"));
+			string edit = browser.Submit(added, "EVBTNEDITAR.CLICK.0002", Fields(addedDrawn, row));
+			Assert.Equal(200, browser.Status);
+			Assert.Equal("Sucursal Norte", Hidden(edit, "vLICEMPINHNOMBRESUCURSAL"));
+			Assert.Contains("id=\"vLICEMPINHRUT\" name=\"vLICEMPINHRUT\" value=\"210000000029\" class=\"ReadonlyDetalhes\"", edit);
+
 			// A row's Eliminar deletes its branch.
-			browser.Submit(added, "E'DELETE'.", Fields(drawn, "vAUXRUT", "210000000029", "vAUXCODDGI", "2", "vTOTALPAGINAS", Hidden(added, "vTOTALPAGINAS"), "hsh", Hidden(added, "hsh")));
+			browser.Submit(added, "E'DELETE'.", Fields(addedDrawn, "vAUXRUT", "210000000029", "vAUXCODDGI", "2"));
 			Assert.Equal(200, browser.Status);
 			Assert.Empty(site.Db.Read("SELECT licempinhrut, licempinhcoddgi FROM tinh003 WHERE licempinhrut = '210000000029'"));
 		}

@@ -12,7 +12,7 @@ using GeneXus.Storage;
 using GeneXus.Http;
 
 namespace GeneXus.Programs {
-   public class renvivel058 : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class renvivel058 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void E36AB2( )
       {

@@ -180,12 +180,12 @@ namespace GeneXus.Programs
       [SoapElement(ElementName="EntEstRespuesta" )]
       [XmlArray(ElementName="EntEstRespuesta"  )]
       [XmlArrayItemAttribute(ElementName="Item" , IsNullable=false )]
-      public GxSimpleCollection<decimal> gxTpr_Entestrespuesta_GxSimpleCollection
+      public GxSimpleCollection<short> gxTpr_Entestrespuesta_GxSimpleCollection
       {
          get {
             if ( gxTv_SdtSDTCamposExportar_Entestrespuesta == null )
             {
-               gxTv_SdtSDTCamposExportar_Entestrespuesta = new GxSimpleCollection<decimal>();
+               gxTv_SdtSDTCamposExportar_Entestrespuesta = new GxSimpleCollection<short>();
             }
             return gxTv_SdtSDTCamposExportar_Entestrespuesta ;
          }
@@ -196,12 +196,12 @@ namespace GeneXus.Programs
 
       [SoapIgnore]
       [XmlIgnore]
-      public GxSimpleCollection<decimal> gxTpr_Entestrespuesta
+      public GxSimpleCollection<short> gxTpr_Entestrespuesta
       {
          get {
             if ( gxTv_SdtSDTCamposExportar_Entestrespuesta == null )
             {
-               gxTv_SdtSDTCamposExportar_Entestrespuesta = new GxSimpleCollection<decimal>();
+               gxTv_SdtSDTCamposExportar_Entestrespuesta = new GxSimpleCollection<short>();
             }
             return gxTv_SdtSDTCamposExportar_Entestrespuesta ;
          }
@@ -393,7 +393,7 @@ namespace GeneXus.Programs
       protected GxSimpleCollection<decimal> gxTv_SdtSDTCamposExportar_Cfestatus=null ;
       protected long gxTv_SdtSDTCamposExportar_Empcodigo ;
       protected string gxTv_SdtSDTCamposExportar_Empruc ;
-      protected GxSimpleCollection<decimal> gxTv_SdtSDTCamposExportar_Entestrespuesta=null ;
+      protected GxSimpleCollection<short> gxTv_SdtSDTCamposExportar_Entestrespuesta=null ;
       protected GxSimpleCollection<string> gxTv_SdtSDTCamposExportar_Entestsobre=null ;
       protected DateTime gxTv_SdtSDTCamposExportar_Fechafin ;
       protected DateTime gxTv_SdtSDTCamposExportar_Fechaini ;

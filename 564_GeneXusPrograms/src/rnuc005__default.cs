@@ -190,7 +190,7 @@ namespace GeneXus.Programs {
                                              DateTime AV54FechaHoraFin ,
                                              DateTime A1355EntDtaHraImportacao ,
                                              GxSimpleCollection<string> AV29SDTCamposExportar_gxTpr_Entestsobre ,
-                                             GxSimpleCollection<decimal> AV29SDTCamposExportar_gxTpr_Entestrespuesta ,
+                                             GxSimpleCollection<short> AV29SDTCamposExportar_gxTpr_Entestrespuesta ,
                                              string AV20EmpRuc ,
                                              string A156EmpRuc )
       {
@@ -254,7 +254,7 @@ namespace GeneXus.Programs {
                                             string column ,
                                             string parameter ,
                                             GxSimpleCollection<string> AV29SDTCamposExportar_gxTpr_Entestsobre ,
-                                            GxSimpleCollection<decimal> AV29SDTCamposExportar_gxTpr_Entestrespuesta )
+                                            GxSimpleCollection<short> AV29SDTCamposExportar_gxTpr_Entestrespuesta )
       {
          StringBuilder sWhereString = new StringBuilder();
          if ( dateColumn != null )
@@ -276,31 +276,31 @@ namespace GeneXus.Programs {
          switch ( cursor )
          {
                case 1 :
-                     return conditional_P00HJ4(context, (string)dynConstraints[0] , (short)dynConstraints[1] , (short)dynConstraints[2] , (GxSimpleCollection<short>)dynConstraints[3] , (short)dynConstraints[4] , (int)dynConstraints[5] , (DateTime)dynConstraints[6] , (DateTime)dynConstraints[7] , (DateTime)dynConstraints[8] , (DateTime)dynConstraints[9] , (DateTime)dynConstraints[10] , (DateTime)dynConstraints[11] , (DateTime)dynConstraints[12] , (GxSimpleCollection<string>)dynConstraints[13] , (GxSimpleCollection<decimal>)dynConstraints[14] , (string)dynConstraints[15] , (string)dynConstraints[16] );
+                     return conditional_P00HJ4(context, (string)dynConstraints[0] , (short)dynConstraints[1] , (short)dynConstraints[2] , (GxSimpleCollection<short>)dynConstraints[3] , (short)dynConstraints[4] , (int)dynConstraints[5] , (DateTime)dynConstraints[6] , (DateTime)dynConstraints[7] , (DateTime)dynConstraints[8] , (DateTime)dynConstraints[9] , (DateTime)dynConstraints[10] , (DateTime)dynConstraints[11] , (DateTime)dynConstraints[12] , (GxSimpleCollection<string>)dynConstraints[13] , (GxSimpleCollection<short>)dynConstraints[14] , (string)dynConstraints[15] , (string)dynConstraints[16] );
                case 4 :
-                     return conditional_count("EntFchEmis", "@AV25FechaIni", "@AV24FechaFin", "EntEstSobre", "@AV44StatusAcuseDGI", (GxSimpleCollection<string>)dynConstraints[1] , (GxSimpleCollection<decimal>)dynConstraints[3] );
+                     return conditional_count("EntFchEmis", "@AV25FechaIni", "@AV24FechaFin", "EntEstSobre", "@AV44StatusAcuseDGI", (GxSimpleCollection<string>)dynConstraints[1] , (GxSimpleCollection<short>)dynConstraints[3] );
                case 5 :
-                     return conditional_count("EntFchHorFirma", "@AV55FechaHoraIni", "@AV54FechaHoraFin", "EntEstSobre", "@AV44StatusAcuseDGI", (GxSimpleCollection<string>)dynConstraints[1] , (GxSimpleCollection<decimal>)dynConstraints[3] );
+                     return conditional_count("EntFchHorFirma", "@AV55FechaHoraIni", "@AV54FechaHoraFin", "EntEstSobre", "@AV44StatusAcuseDGI", (GxSimpleCollection<string>)dynConstraints[1] , (GxSimpleCollection<short>)dynConstraints[3] );
                case 6 :
-                     return conditional_count("EntDtaHraImportacao", "@AV55FechaHoraIni", "@AV54FechaHoraFin", "EntEstSobre", "@AV44StatusAcuseDGI", (GxSimpleCollection<string>)dynConstraints[1] , (GxSimpleCollection<decimal>)dynConstraints[3] );
+                     return conditional_count("EntDtaHraImportacao", "@AV55FechaHoraIni", "@AV54FechaHoraFin", "EntEstSobre", "@AV44StatusAcuseDGI", (GxSimpleCollection<string>)dynConstraints[1] , (GxSimpleCollection<short>)dynConstraints[3] );
                case 7 :
-                     return conditional_count(null, null, null, "EntEstSobre", "@AV44StatusAcuseDGI", (GxSimpleCollection<string>)dynConstraints[1] , (GxSimpleCollection<decimal>)dynConstraints[3] );
+                     return conditional_count(null, null, null, "EntEstSobre", "@AV44StatusAcuseDGI", (GxSimpleCollection<string>)dynConstraints[1] , (GxSimpleCollection<short>)dynConstraints[3] );
                case 8 :
-                     return conditional_count("EntFchEmis", "@AV25FechaIni", "@AV24FechaFin", "EntEstRespuesta", "@AV47StatusRespuesta", (GxSimpleCollection<string>)dynConstraints[1] , (GxSimpleCollection<decimal>)dynConstraints[2] );
+                     return conditional_count("EntFchEmis", "@AV25FechaIni", "@AV24FechaFin", "EntEstRespuesta", "@AV47StatusRespuesta", (GxSimpleCollection<string>)dynConstraints[1] , (GxSimpleCollection<short>)dynConstraints[2] );
                case 9 :
-                     return conditional_count("EntFchHorFirma", "@AV55FechaHoraIni", "@AV54FechaHoraFin", "EntEstRespuesta", "@AV47StatusRespuesta", (GxSimpleCollection<string>)dynConstraints[1] , (GxSimpleCollection<decimal>)dynConstraints[2] );
+                     return conditional_count("EntFchHorFirma", "@AV55FechaHoraIni", "@AV54FechaHoraFin", "EntEstRespuesta", "@AV47StatusRespuesta", (GxSimpleCollection<string>)dynConstraints[1] , (GxSimpleCollection<short>)dynConstraints[2] );
                case 10 :
-                     return conditional_count("EntDtaHraImportacao", "@AV55FechaHoraIni", "@AV54FechaHoraFin", "EntEstRespuesta", "@AV47StatusRespuesta", (GxSimpleCollection<string>)dynConstraints[1] , (GxSimpleCollection<decimal>)dynConstraints[2] );
+                     return conditional_count("EntDtaHraImportacao", "@AV55FechaHoraIni", "@AV54FechaHoraFin", "EntEstRespuesta", "@AV47StatusRespuesta", (GxSimpleCollection<string>)dynConstraints[1] , (GxSimpleCollection<short>)dynConstraints[2] );
                case 11 :
-                     return conditional_count(null, null, null, "EntEstRespuesta", "@AV47StatusRespuesta", (GxSimpleCollection<string>)dynConstraints[1] , (GxSimpleCollection<decimal>)dynConstraints[2] );
+                     return conditional_count(null, null, null, "EntEstRespuesta", "@AV47StatusRespuesta", (GxSimpleCollection<string>)dynConstraints[1] , (GxSimpleCollection<short>)dynConstraints[2] );
                case 12 :
-                     return conditional_count("EntFchEmis", "@AV25FechaIni", "@AV24FechaFin", "EntTipo", "@AV37TpComprovante", (GxSimpleCollection<string>)dynConstraints[2] , (GxSimpleCollection<decimal>)dynConstraints[3] );
+                     return conditional_count("EntFchEmis", "@AV25FechaIni", "@AV24FechaFin", "EntTipo", "@AV37TpComprovante", (GxSimpleCollection<string>)dynConstraints[2] , (GxSimpleCollection<short>)dynConstraints[3] );
                case 13 :
-                     return conditional_count("EntFchHorFirma", "@AV55FechaHoraIni", "@AV54FechaHoraFin", "EntTipo", "@AV37TpComprovante", (GxSimpleCollection<string>)dynConstraints[2] , (GxSimpleCollection<decimal>)dynConstraints[3] );
+                     return conditional_count("EntFchHorFirma", "@AV55FechaHoraIni", "@AV54FechaHoraFin", "EntTipo", "@AV37TpComprovante", (GxSimpleCollection<string>)dynConstraints[2] , (GxSimpleCollection<short>)dynConstraints[3] );
                case 14 :
-                     return conditional_count("EntDtaHraImportacao", "@AV55FechaHoraIni", "@AV54FechaHoraFin", "EntTipo", "@AV37TpComprovante", (GxSimpleCollection<string>)dynConstraints[2] , (GxSimpleCollection<decimal>)dynConstraints[3] );
+                     return conditional_count("EntDtaHraImportacao", "@AV55FechaHoraIni", "@AV54FechaHoraFin", "EntTipo", "@AV37TpComprovante", (GxSimpleCollection<string>)dynConstraints[2] , (GxSimpleCollection<short>)dynConstraints[3] );
                case 15 :
-                     return conditional_count(null, null, null, "EntTipo", "@AV37TpComprovante", (GxSimpleCollection<string>)dynConstraints[2] , (GxSimpleCollection<decimal>)dynConstraints[3] );
+                     return conditional_count(null, null, null, "EntTipo", "@AV37TpComprovante", (GxSimpleCollection<string>)dynConstraints[2] , (GxSimpleCollection<short>)dynConstraints[3] );
          }
          return base.getDynamicStatement(cursor, context, dynConstraints);
       }

@@ -64,21 +64,7 @@ namespace GeneXus.Programs {
             gxfirstwebparm_bkp = gxfirstwebparm;
             gxfirstwebparm = DecryptAjaxCall( gxfirstwebparm);
             toggleJsOutput = isJsOutputEnabled( );
-            if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxNewRow_"+"Grddados") == 0 )
-            {
-               nRC_GXsfl_35 = (int)(context.localUtil.CToN( cgiGet( "nRC_GXsfl_35"), ",", "."));
-               nGXsfl_35_idx = (int)(context.localUtil.CToN( cgiGet( "nGXsfl_35_idx"), ",", "."));
-               sGXsfl_35_idx = GetPar( "sGXsfl_35_idx");
-               setAjaxCallMode();
-               if ( ! IsValidAjaxCall( true) )
-               {
-                  GxWebError = 1;
-                  return  ;
-               }
-               gxnrGrddados_newrow( ) ;
-               return  ;
-            }
-            else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxEvt") == 0 || StringUtil.StrCmp(gxfirstwebparm, "gxfullajaxEvt") == 0 )
+            if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxEvt") == 0 || StringUtil.StrCmp(gxfirstwebparm, "gxfullajaxEvt") == 0 )
             {
                if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxEvt") == 0 )
                {

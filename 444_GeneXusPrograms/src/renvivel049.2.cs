@@ -277,9 +277,6 @@ namespace GeneXus.Programs {
                }
                /* Send Grid row using user api */
                sendrow_1222( ) ;
-               // Each data row is followed by its security row, so the hashes of the row's values
-               // are emitted together with it.
-               sendsecurityrow_1222( ) ;
                AV121GXV3 = (int)(AV121GXV3+1);
             }
          }

@@ -97,10 +97,7 @@ namespace GeneXus.Programs
 					{
 						wbStart = 127;
 					}
-					// Each row is sent together with its security row. Dropping one of the pair
-					// leaves the grid's rows and its signatures out of step.
 					sendrow_1273( ) ;
-					sendsecurityrow_1273( ) ;
 					AV122GXV4 = (int)(AV122GXV4+1);
 				}
 			}
@@ -141,7 +138,6 @@ namespace GeneXus.Programs
 						wbStart = 143;
 					}
 					sendrow_1434( ) ;
-					sendsecurityrow_1434( ) ;
 					AV123GXV5 = (int)(AV123GXV5+1);
 				}
 			}
@@ -241,7 +237,6 @@ namespace GeneXus.Programs
 						wbStart = 148;
 					}
 					sendrow_1485( ) ;
-					sendsecurityrow_1485( ) ;
 					AV124GXV6 = (int)(AV124GXV6+1);
 				}
 			}
@@ -282,7 +277,6 @@ namespace GeneXus.Programs
 						wbStart = 164;
 					}
 					sendrow_1646( ) ;
-					sendsecurityrow_1646( ) ;
 					AV125GXV7 = (int)(AV125GXV7+1);
 				}
 			}
@@ -378,7 +372,6 @@ namespace GeneXus.Programs
 						wbStart = 169;
 					}
 					sendrow_1697( ) ;
-					sendsecurityrow_1697( ) ;
 					AV126GXV8 = (int)(AV126GXV8+1);
 				}
 			}
@@ -424,7 +417,6 @@ namespace GeneXus.Programs
 						wbStart = 186;
 					}
 					sendrow_1868( ) ;
-					sendsecurityrow_1868( ) ;
 					AV127GXV9 = (int)(AV127GXV9+1);
 				}
 			}

@@ -14,6 +14,8 @@ namespace GeneXus.Programs
       public SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem( )
       {
          /* Constructor for serialization */
+         gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdesctipovalidamsg = "";
+         gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdescvalorvalidamsg = "";
       }
 
       public SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem( IGxContext context )
@@ -39,18 +41,90 @@ namespace GeneXus.Programs
 
       public override void ToJSON( bool includeState)
       {
+         AddObjectProperty("CFEIteSubDescSeq", gxTpr_Cfeitesubdescseq, false);
+         AddObjectProperty("CFEIteSubDescTipo", gxTpr_Cfeitesubdesctipo, false);
+         AddObjectProperty("CFEIteSubDescTipoValidaMsg", gxTpr_Cfeitesubdesctipovalidamsg, false);
+         AddObjectProperty("CFEIteSubDescValor", gxTpr_Cfeitesubdescvalor, false);
+         AddObjectProperty("CFEIteSubDescValorValidaMsg", gxTpr_Cfeitesubdescvalorvalidamsg, false);
          return  ;
       }
 
       #endregion
 
       #region GeneXus properties
+      [SoapElement(ElementName="CFEIteSubDescSeq" )]
+      [XmlElement(ElementName="CFEIteSubDescSeq"  )]
+      public short gxTpr_Cfeitesubdescseq
+      {
+         get {
+            return gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdescseq ;
+         }
+         set {
+            gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdescseq = value;
+            SetDirty("Cfeitesubdescseq");
+         }
+      }
+
+      [SoapElement(ElementName="CFEIteSubDescTipo" )]
+      [XmlElement(ElementName="CFEIteSubDescTipo"  )]
+      public short gxTpr_Cfeitesubdesctipo
+      {
+         get {
+            return gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdesctipo ;
+         }
+         set {
+            gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdesctipo = value;
+            SetDirty("Cfeitesubdesctipo");
+         }
+      }
+
+      [SoapElement(ElementName="CFEIteSubDescTipoValidaMsg" )]
+      [XmlElement(ElementName="CFEIteSubDescTipoValidaMsg"  )]
+      public string gxTpr_Cfeitesubdesctipovalidamsg
+      {
+         get {
+            return gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdesctipovalidamsg ;
+         }
+         set {
+            gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdesctipovalidamsg = value;
+            SetDirty("Cfeitesubdesctipovalidamsg");
+         }
+      }
+
+      [SoapElement(ElementName="CFEIteSubDescValor" )]
+      [XmlElement(ElementName="CFEIteSubDescValor"  )]
+      public decimal gxTpr_Cfeitesubdescvalor
+      {
+         get {
+            return gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdescvalor ;
+         }
+         set {
+            gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdescvalor = value;
+            SetDirty("Cfeitesubdescvalor");
+         }
+      }
+
+      [SoapElement(ElementName="CFEIteSubDescValorValidaMsg" )]
+      [XmlElement(ElementName="CFEIteSubDescValorValidaMsg"  )]
+      public string gxTpr_Cfeitesubdescvalorvalidamsg
+      {
+         get {
+            return gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdescvalorvalidamsg ;
+         }
+         set {
+            gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdescvalorvalidamsg = value;
+            SetDirty("Cfeitesubdescvalorvalidamsg");
+         }
+      }
+
       #endregion
 
       #region Initialization
 
       public void initialize( )
       {
+         gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdesctipovalidamsg = "";
+         gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdescvalorvalidamsg = "";
          return  ;
       }
 
@@ -58,6 +132,11 @@ namespace GeneXus.Programs
 
       #region Declaration
       private static Hashtable mapper;
+      protected short gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdescseq ;
+      protected short gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdesctipo ;
+      protected string gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdesctipovalidamsg ;
+      protected decimal gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdescvalor ;
+      protected string gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdescvalorvalidamsg ;
       #endregion
    }
 }

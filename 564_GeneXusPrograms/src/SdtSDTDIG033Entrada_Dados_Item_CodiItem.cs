@@ -41,6 +41,7 @@ namespace GeneXus.Programs
 
       public override void ToJSON( bool includeState)
       {
+         AddObjectProperty("CFEIteCodSeq", gxTpr_Cfeitecodseq, false);
          AddObjectProperty("CFEIteCodCodigo", gxTpr_Cfeitecodcodigo, false);
          AddObjectProperty("CFEIteCodTpoCodigo", gxTpr_Cfeitecodtpocodigo, false);
          return  ;
@@ -49,6 +50,19 @@ namespace GeneXus.Programs
       #endregion
 
       #region GeneXus properties
+      [SoapElement(ElementName="CFEIteCodSeq" )]
+      [XmlElement(ElementName="CFEIteCodSeq"  )]
+      public short gxTpr_Cfeitecodseq
+      {
+         get {
+            return gxTv_SdtSDTDIG033Entrada_Dados_Item_CodiItem_Cfeitecodseq ;
+         }
+         set {
+            gxTv_SdtSDTDIG033Entrada_Dados_Item_CodiItem_Cfeitecodseq = value;
+            SetDirty("Cfeitecodseq");
+         }
+      }
+
       [SoapElement(ElementName="CFEIteCodCodigo" )]
       [XmlElement(ElementName="CFEIteCodCodigo"  )]
       public string gxTpr_Cfeitecodcodigo
@@ -90,6 +104,7 @@ namespace GeneXus.Programs
 
       #region Declaration
       private static Hashtable mapper;
+      protected short gxTv_SdtSDTDIG033Entrada_Dados_Item_CodiItem_Cfeitecodseq ;
       protected string gxTv_SdtSDTDIG033Entrada_Dados_Item_CodiItem_Cfeitecodcodigo ;
       protected string gxTv_SdtSDTDIG033Entrada_Dados_Item_CodiItem_Cfeitecodtpocodigo ;
       #endregion

@@ -39,6 +39,7 @@ namespace GeneXus.Programs
 
       public override void ToJSON( bool includeState)
       {
+         AddObjectProperty("CFEIteSubAdiSeq", gxTpr_Cfeitesubadiseq, false);
          AddObjectProperty("CFEIteSubAdiTipo", gxTpr_Cfeitesubaditipo, false);
          AddObjectProperty("CFEIteSubAdiValor", gxTpr_Cfeitesubadivalor, false);
          return  ;
@@ -47,6 +48,19 @@ namespace GeneXus.Programs
       #endregion
 
       #region GeneXus properties
+      [SoapElement(ElementName="CFEIteSubAdiSeq" )]
+      [XmlElement(ElementName="CFEIteSubAdiSeq"  )]
+      public short gxTpr_Cfeitesubadiseq
+      {
+         get {
+            return gxTv_SdtSDTDIG033Entrada_Dados_Item_SubAdicItem_Cfeitesubadiseq ;
+         }
+         set {
+            gxTv_SdtSDTDIG033Entrada_Dados_Item_SubAdicItem_Cfeitesubadiseq = value;
+            SetDirty("Cfeitesubadiseq");
+         }
+      }
+
       [SoapElement(ElementName="CFEIteSubAdiTipo" )]
       [XmlElement(ElementName="CFEIteSubAdiTipo"  )]
       public short gxTpr_Cfeitesubaditipo
@@ -86,6 +100,7 @@ namespace GeneXus.Programs
 
       #region Declaration
       private static Hashtable mapper;
+      protected short gxTv_SdtSDTDIG033Entrada_Dados_Item_SubAdicItem_Cfeitesubadiseq ;
       protected short gxTv_SdtSDTDIG033Entrada_Dados_Item_SubAdicItem_Cfeitesubaditipo ;
       protected decimal gxTv_SdtSDTDIG033Entrada_Dados_Item_SubAdicItem_Cfeitesubadivalor ;
       #endregion

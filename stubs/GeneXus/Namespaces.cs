@@ -24,6 +24,7 @@ namespace GeneXus.Controls { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Controls.Security { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Controls.WebPanel { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Core.grid { internal static partial class NamespaceMarker { } }
+namespace GeneXus.Core.Cryptography { internal static partial class NamespaceMarker { } }
 namespace GeneXus.CryptoProvider { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Cryptography { internal static partial class NamespaceMarker { } }
 namespace GeneXus.Cryptography.Openssl { internal static partial class NamespaceMarker { } }

@@ -76,6 +76,8 @@ namespace GeneXus.Http
 
 		public void ajax_rsp_assign_grid(string name, object grid, string control) => ajax_rsp_assign_grid(name, (GXWebGrid)grid, control);
 
+		public void ajax_rsp_assign_grid(string name, object grid) => ajax_rsp_assign_grid(name, (GXWebGrid)grid);
+
 		/// <summary>A grid's new rows, for an ajax call that asked for them.</summary>
 		public void ajax_response(string name, GXWebGrid grid) => grids[name] = grid.ToJObject();
 

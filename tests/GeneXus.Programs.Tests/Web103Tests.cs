@@ -35,6 +35,10 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(200, browser.Status);
 			Assert.Equal(new[] { "1|7791234567890" }, site.Db.Read("SELECT cfeitecodseq, cfeitecodcodigo FROM tcfe001itenscodi WHERE cfenumero = 9 ORDER BY 1").ToArray());
 			Assert.DoesNotContain("A-77", done);
+			// A negative quantity on Confirmar is the page's bad number for that field, and nothing is saved.
+			string refused = browser.Submit(done, "EENTER.", "vCFEITENOME", "Tuerca", "vCFEITEQUANTIDADE", "-1");
+			Assert.Contains("GXM_badnum", refused);
+			Assert.Equal(new[] { "Tornillo|3.0000" }, site.Db.Read("SELECT cfeitenome, cfeitequantidade FROM tcfe001itens WHERE cfenumero = 9").ToArray());
 			// An altered link is refused.
 			browser.Get("renvivel049.aspx?x" + Link("renvivel049.aspx", "1,111,A,9,1,0").Split('?')[1]);
 			Assert.Equal(403, browser.Status);

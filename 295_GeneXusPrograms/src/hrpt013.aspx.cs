@@ -370,7 +370,7 @@ namespace GeneXus.Programs
 				// one, so removing a middle row leaves no duplicate: rows 1,2,3 with 2 removed
 				// give 1,3 and the next row is 4.
 				AV29ResUtiSeq = ((SdtSDTRPT001_ResumoItem_UtilizadosItem)((SdtSDTRPT001_ResumoItem)AV15SDTRPT001.gxTpr_Resumo.Item((int)(AV13iResumo))).gxTpr_Utilizados.Item((int)(AV42iIndexOf))).gxTpr_Resutiseq;
-				AV29ResUtiSeq = (int)(AV29ResUtiSeq+1);
+				AV29ResUtiSeq = (short)(AV29ResUtiSeq+1);
 				AV42iIndexOf = 0;
 			}
 			else
@@ -402,7 +402,7 @@ namespace GeneXus.Programs
 				// Same numbering rule as for used documents: last sequence plus one, or 1 when the
 				// list is empty.
 				AV33ResAnuSeq = ((SdtSDTRPT001_ResumoItem_AnuladosItem)((SdtSDTRPT001_ResumoItem)AV15SDTRPT001.gxTpr_Resumo.Item((int)(AV13iResumo))).gxTpr_Anulados.Item((int)(AV42iIndexOf))).gxTpr_Resanuseq;
-				AV33ResAnuSeq = (int)(AV33ResAnuSeq+1);
+				AV33ResAnuSeq = (short)(AV33ResAnuSeq+1);
 				AV42iIndexOf = 0;
 			}
 			else
@@ -433,7 +433,7 @@ namespace GeneXus.Programs
 				// Same numbering rule as for used and voided documents: last sequence plus one, or
 				// 1 when the list is empty.
 				AV43ResTotSeq = ((SdtSDTRPT001_ResumoItem_TotaisItem)((SdtSDTRPT001_ResumoItem)AV15SDTRPT001.gxTpr_Resumo.Item((int)(AV13iResumo))).gxTpr_Totais.Item((int)(AV42iIndexOf))).gxTpr_Restotseq;
-				AV43ResTotSeq = (int)(AV43ResTotSeq+1);
+				AV43ResTotSeq = (short)(AV43ResTotSeq+1);
 				AV42iIndexOf = 0;
 			}
 			else

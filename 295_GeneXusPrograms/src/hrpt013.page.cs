@@ -313,7 +313,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_button_ctrl( context, name, "", caption, "", 5, caption, "", "", cls, 1, 1, "standard", "'',false,'"+evt+"'", "", "", context.GetButtonType( ), "HLP_HRPT013.htm");
       }
 
-      void GridEnd( string title, string button, string caption, string evt )
+      void GridEnd( string button, string caption, string evt )
       {
          context.WriteHtmlText( "</table>") ;
          context.WriteHtmlText( "</div>") ;
@@ -401,7 +401,7 @@ namespace GeneXus.Programs {
          {
             wbEnd = 0;
             nRC_GXsfl_77 = (int)(nGXsfl_77_idx-1);
-            GridEnd( "", bttBtnaddtot_Internalname, "btnAddTot", "E\\'RESTOTADD\\'.");
+            GridEnd( bttBtnaddtot_Internalname, "btnAddTot", "E\\'RESTOTADD\\'.");
             GxWebStd.gx_div_start( context, divDivtitresutilizados_Internalname, 1, 0, "px", 0, "px", "", "start", "top", "", "", "div");
             Label( lblTxttitresutilizados_Internalname, "Utilizados");
             GxWebStd.gx_div_end( context, "start", "top", "div");
@@ -412,7 +412,7 @@ namespace GeneXus.Programs {
          {
             wbEnd = 0;
             nRC_GXsfl_183 = (int)(nGXsfl_183_idx-1);
-            GridEnd( "", bttBtnadduti_Internalname, "btnAddUti", "E\\'RESUTIADD\\'.");
+            GridEnd( bttBtnadduti_Internalname, "btnAddUti", "E\\'RESUTIADD\\'.");
             GxWebStd.gx_div_start( context, divDivtitresanulados_Internalname, 1, 0, "px", 0, "px", "", "start", "top", "", "", "div");
             Label( lblTxttitresanulados_Internalname, "Anulados");
             GxWebStd.gx_div_end( context, "start", "top", "div");
@@ -423,7 +423,7 @@ namespace GeneXus.Programs {
          {
             wbEnd = 0;
             nRC_GXsfl_192 = (int)(nGXsfl_192_idx-1);
-            GridEnd( "", bttBtnaddanu_Internalname, "btnAddAnu", "E\\'RESANUADD\\'.");
+            GridEnd( bttBtnaddanu_Internalname, "btnAddAnu", "E\\'RESANUADD\\'.");
             Button( bttBtnsave_Internalname, "Guardar", "EENTER.", "btn-primario");
             context.WriteHtmlText( "</td></tr></tbody></table>") ;
             GxWebStd.gx_div_end( context, "start", "top", "div");
@@ -434,7 +434,7 @@ namespace GeneXus.Programs {
          {
             wbEnd = 0;
             nRC_GXsfl_252 = (int)(nGXsfl_252_idx-1);
-            GridEnd( "", "", "", "");
+            GridEnd( "", "", "");
             context.WriteHtmlText( "</td></tr></tbody></table>") ;
             GxWebStd.gx_div_start( context, divSection1_Internalname, 1, 0, "px", 0, "px", "btn_rodape", "start", "top", "", "", "div");
             GxWebStd.gx_button_ctrl( context, bttBtnvoltar_Internalname, "", "Volver", bttBtnvoltar_Jsonclick, 1, "Volver", "", "", "btn-secundario btn-voltar", 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"ECANCEL."+"'", "", "", context.GetButtonType( ), "HLP_HRPT013.htm");

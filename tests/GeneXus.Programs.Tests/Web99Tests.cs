@@ -22,11 +22,12 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void TheSummaryEditorShowsTheReportsSummaryAndKeepsItsChangesForTheReport()
 		{
-			// A generated report with its e-Ticket summary: receipts 1 to 10 used, 9 issued.
+			// A generated report with its e-Ticket summary: receipts 1 to 10 used, 9 issued, a day's total of 1220.
 			site.Db.Execute("INSERT INTO tnuc009 (repcodigo, reptipo, repnome, repextarquivo) VALUES (99, 1, 'reporte', 'xml')");
 			site.Db.Execute("INSERT INTO trpt001 (rptrucemi, rptdtaassinatura, rptseq, rpttmstassreporte, rptstatus, rptrepcodigo) VALUES ('210000000099', '2024-07-01', 1, '2024-07-01 10:00', 1, 99)");
 			site.Db.Execute("INSERT INTO trpt001resumo (rptrucemi, rptdtaassinatura, rptseq, restipcfe, rescantdocsutil, rescantdocsmay_topeui, rescantdocsanulados, rescantdocsemi, resxmlorden) VALUES ('210000000099', '2024-07-01', 1, 101, 10, 0, 1, 9, 1)");
 			site.Db.Execute("INSERT INTO trpt001resumoutilizados VALUES ('210000000099', '2024-07-01', 1, 101, 1, 'A', 1, 10)");
+			site.Db.Execute("INSERT INTO trpt001resumototais VALUES ('210000000099', '2024-07-01', 1, 101, 1, '2024-07-01', 2, 0, 0, 0, 0, 0, 220, 0, 0, 1000, 0, 2, 3, 1220, 0, 0, 0)");
 			Browser browser = site.LoggedUser(9901, "rpt013@example.com", "Reportes");
 			string editor = browser.Get(Link("hrpt012.aspx", "210000000099,20240701,1"));
 			browser.Submit(editor, "E'EDITARRESUMO'.0001", "vIRESUMO_0001", Hidden(editor, "vIRESUMO_0001"), "vRESTIPCFE_0001", Selected(editor, "vRESTIPCFE_0001"), "hsh_55_0001", Hidden(editor, "hsh_55_0001"), "nRC_GXsfl_55", "1");
@@ -38,6 +39,7 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("101", Selected(page, "vRESTIPCFE"));
 			Assert.Equal("9", Hidden(page, "vRESCANTDOCSEMI"));
 			Assert.Equal("10", Hidden(page, "vRESUTINROATE_0001"));
+			Assert.StartsWith("1220", Hidden(page, "vRESTOTMNTTOTAL_0001"));
 
 			// A count that is no count: the page's own message, and the summary is kept as it was.
 			string answer = browser.Submit(page, "EENTER.", SummaryFields(page, "vRESCANTDOCSEMI", "-1"));

@@ -105,7 +105,6 @@ namespace GeneXus.Programs {
                wbStart = 150;
             }
             sendrow_1502( ) ;
-            sendsecurityrow_1502( ) ;
             AV96GXV1 = (int)(AV96GXV1+1);
          }
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV35SDTEmpUsuario", AV35SDTEmpUsuario);

@@ -539,7 +539,7 @@ namespace GeneXus.Programs
 			}
 		}
 
-		/// <summary>The combos' items: the billing indicator and the agent/responsible as renvivel029's item fields have them, the new-code flag S/N.</summary>
+		/// <summary>The combos' items: the billing indicator (its domain) and the agent/responsible as renvivel029's item fields have them, the new-code flag S/N.</summary>
 		protected void init_web_controls( )
 		{
 			cmbavCtlcaditeindfaturacao.Name = "CTLCADITEINDFATURACAO";

@@ -491,29 +491,16 @@ namespace GeneXus.Programs
 			}
 		}
 
-		/// <summary>The combos' items: the billing indicator and the agent/responsible as renvivel029's item fields have them, the new-code flag S/N.</summary>
+		/// <summary>The combos' items: the billing indicator (its domain) and the agent/responsible as renvivel029's item fields have them, the new-code flag S/N.</summary>
 		protected void init_web_controls( )
 		{
 			cmbavCfeiteindfaturacao.Name = "vCFEITEINDFATURACAO";
 			cmbavCfeiteindfaturacao.WebTags = "";
 			cmbavCfeiteindfaturacao.addItem("0", "Seleccione", 0);
-			cmbavCfeiteindfaturacao.addItem("1", "Exento de IVA", 0);
-			cmbavCfeiteindfaturacao.addItem("2", "Gravado a Tasa Mínima", 0);
-			cmbavCfeiteindfaturacao.addItem("3", "Gravado a Tasa Básica", 0);
-			cmbavCfeiteindfaturacao.addItem("4", "Gravado a Otra Tasa/IVA sobre fictos", 0);
-			cmbavCfeiteindfaturacao.addItem("5", "Entrega Gratuita", 0);
-			cmbavCfeiteindfaturacao.addItem("6", "Producto o servicio no facturable", 0);
-			cmbavCfeiteindfaturacao.addItem("7", "Producto o servicio no facturable negativo", 0);
-			cmbavCfeiteindfaturacao.addItem("8", "Solo para remitos", 0);
-			cmbavCfeiteindfaturacao.addItem("9", "Solo para resguardos", 0);
-			cmbavCfeiteindfaturacao.addItem("10", "Exportación y asimiladas", 0);
-			cmbavCfeiteindfaturacao.addItem("11", "Impuesto percibido", 0);
-			cmbavCfeiteindfaturacao.addItem("12", "IVA en suspenso", 0);
-			cmbavCfeiteindfaturacao.addItem("13", "Artículo vendido por un no contribuyente", 0);
-			cmbavCfeiteindfaturacao.addItem("14", "Artículo vendido por un contribuyente IVA Mínimo, Monotributo o MIDES", 0);
-			cmbavCfeiteindfaturacao.addItem("15", "Artículo vendido por un contribuyente IMEBA", 0);
-			cmbavCfeiteindfaturacao.addItem("16", "Sólo para contribuyentes IVA Mínimo, Monotributo o MIDES", 0);
-			cmbavCfeiteindfaturacao.addItem("17", "Se trata de compra de moneda extranjera para su reventa y la contrapartida es en moneda local", 0);
+			for ( short i = 1 ; i <= 17 ; i++ )
+			{
+				cmbavCfeiteindfaturacao.addItem(StringUtil.Trim( StringUtil.Str( (decimal)(i), 2, 0)), gxdomaintpfaturacao.getDescription(context, i), 0);
+			}
 			cmbavCfeiteageresponsavel.Name = "vCFEITEAGERESPONSAVEL";
 			cmbavCfeiteageresponsavel.WebTags = "";
 			cmbavCfeiteageresponsavel.addItem("0", "", 0);

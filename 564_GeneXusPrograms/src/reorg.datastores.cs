@@ -57,6 +57,10 @@ namespace GeneXus.Programs
          CreateStoreTable(dsLogs, "tlog003", "[lgusrseq] decimal( 10) NOT NULL , [lgusrdatahora] datetime NOT NULL , [lgusrcodigo] decimal( 10) NOT NULL , [lgusremail] varchar(100) NOT NULL , [lgusrdescricao] varchar(255) NOT NULL , [lgusrobjeto] varchar(100) NULL , [lgusrempresa] decimal( 10) NULL , [lgusrnomsucursal] varchar(34) NULL");
          CreateStoreTable(dsLogs, "tlog004", "[lgrptrucemi] char(12) NULL , [lgrptsecuencial] decimal( 10) NULL , [lglgrptdtaassinatura] datetime NULL , [lgrptretsecuencial] decimal( 10) NULL , [lgrptretfchhora] datetime NULL , [lgrptretobjeto] varchar(100) NULL , [lgrptretlogtipo] smallint NULL , [lgrptretlogorigem] smallint NULL , [lgrptreterrcodigo] smallint NULL , [lgrptreterrdescricao] varchar(255) NULL , [lgrptretrchmotivo] varchar(3) NULL , [lgrptretrchglosa] varchar(50) NULL , [lgrptretrchdetalle] varchar(255) NULL , [lgrptretorigem] smallint NULL , [lgrptretuidthread] decimal( 10) NULL , [lgrptretnommaquina] varchar(200) NULL , [lgrptretqtdmemoria] decimal( 18) NULL , [lgrptretsesid] varchar(40) NULL");
          CreateStoreTable(dsLogs, "tlog002", "[lgreqguid] uniqueidentifier NOT NULL , [lgreqdtahraentrada] datetime NOT NULL , [lgreqtipo] smallint NULL , [lgreqempresa] decimal( 10) NULL , [lgreqruc] char(12) NULL , [lgreqpdecodigo] decimal( 10) NULL , [lgreqservidor] varchar(100) NULL , [lgreqqtddocumentos] decimal( 18) NULL , [lgreqxml] varchar(MAX) NULL , [lgreqhash] varchar(32) NULL , [lgreqkbentrada] decimal( 18, 2) NULL , [lgreqdtahrasaida] datetime NULL , [lgreqkbsaida] decimal( 18, 2) NULL , [lgreqxmlsaida] varchar(MAX) NULL , [lgreqtmpprocessamento] decimal( 18) NULL , [lgreqidinhouse] uniqueidentifier NULL , [lgreqbucketname] varchar(100) NULL , [lgreqpathnamestorage] varchar(200) NULL , [lgreqfilenamestorage] varchar(200) NULL , [lgreqsaidabucketname] varchar(100) NULL , [lgreqsaidapathnamestorage] varchar(200) NULL , [lgreqsaidafilenamestorage] varchar(200) NULL , [lgreqmetodoapi] smallint NULL , PRIMARY KEY([lgreqguid], [lgreqdtahraentrada])");
+         // Logs.MIGLIBEMP, the companies allowed to migrate as hmig010's given statements (H00I32, H00I33) name them
+         // (the Logs schema's table): the columns they select and filter on, typed as their getResults and parameters give them.
+         ExecuteStoreDDL(dsLogs, " CREATE SCHEMA IF NOT EXISTS [Logs] ") ;
+         CreateStoreTable(dsLogs, "Logs.MIGLIBEMP", "[MigLibEmpRuc] char(12) NOT NULL , [MigLibEmpNome] varchar(80) NULL , [MigLibLiberado] varchar(1) NOT NULL , [MigLibDatInclusao] datetime NOT NULL , [MigQtdMesDadRetroativo] smallint NULL , PRIMARY KEY([MigLibEmpRuc])");
          // pcfe109's log of a receipt's validation answers in a cloud installation (its insert's columns and
          // parameter types; the key its duplicate retry names), the Logs store's form of TCFE004Retornos.
          CreateStoreTable(dsLogs, "tlog007", "[lgcfevldempresa] decimal( 10) NOT NULL , [lgcfevldcodigo] decimal( 10) NOT NULL , [lgcfevldretsecuencial] decimal( 10) NOT NULL , [lgcfevldretfchhora] datetime NOT NULL , [lgcfevldretobjeto] varchar(100) NOT NULL , [lgcfevldretlogtipo] smallint NOT NULL , [lgcfevldretlogorigem] smallint NULL , [lgcfevldreterrcodigo] smallint NULL , [lgcfevldreterrdescricao] varchar(255) NULL , [lgcfevldretrchmotivo] varchar(3) NULL , [lgcfevldretrchglosa] varchar(50) NULL , [lgcfevldretrchdetalle] varchar(255) NULL , [lgcfevldretorigem] smallint NULL , [lgcfevldretuidthread] decimal( 10) NULL , [lgcfevldretnommaquina] varchar(200) NULL , [lgcfevldretqtdmemoria] decimal( 18) NULL , [lgcfevldretsesid] varchar(40) NULL , PRIMARY KEY([lgcfevldempresa], [lgcfevldcodigo], [lgcfevldretsecuencial])");
@@ -72,19 +76,19 @@ namespace GeneXus.Programs
          CreateStoreTable(dsDefault, "REPORTDIARIO", "[RptRucEmi] char(12) NOT NULL , [RptDtaAssinatura] datetime NOT NULL , [RptSeq] int NOT NULL , [RptRepCodigo] decimal( 10) NULL , PRIMARY KEY([RptRucEmi], [RptDtaAssinatura], [RptSeq])");
       }
 
-      /// <summary>Creates the table on that store; one that stands already is dropped and created again.</summary>
+      /// <summary>Creates the table on that store (a name Schema.Table in that schema); one that stands already is dropped and created again.</summary>
       private void CreateStoreTable( IGxDataStore store ,
                                      string table ,
                                      string columns )
       {
-         string create = " CREATE TABLE [" + table + "] (" + columns + ")  " ;
+         string create = " CREATE TABLE [" + table.Replace(".", "].[") + "] (" + columns + ")  " ;
          try
          {
             ExecuteStoreDDL(store, create) ;
          }
          catch
          {
-            ExecuteStoreDDL(store, " DROP TABLE [" + table + "] ") ;
+            ExecuteStoreDDL(store, " DROP TABLE [" + table.Replace(".", "].[") + "] ") ;
             ExecuteStoreDDL(store, create) ;
          }
       }

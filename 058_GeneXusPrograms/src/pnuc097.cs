@@ -1471,18 +1471,110 @@ namespace GeneXus.Programs {
 			// each query to the wrong result buffers.
 			if ( def == null )
 			{
+				Object[] prmP00BX2;
+				prmP00BX2 = new Object[] {
+				new ParDef("@AV29EmpRuc",GXType.NChar,12,0) ,
+				new ParDef("@AV24ENTRucEmi",GXType.NChar,12,0) ,
+				new ParDef("@AV26ENTTipo",GXType.Int16,3,0) ,
+				new ParDef("@AV27ENTSerie",GXType.NVarChar,2,0) ,
+				new ParDef("@AV28ENTNumero",GXType.Int32,7,0)
+				} ;
+				Object[] prmP00BX3;
+				prmP00BX3 = new Object[] {
+				new ParDef("@EmpRuc",GXType.NChar,12,0) ,
+				new ParDef("@EntRutEmi",GXType.NChar,12,0) ,
+				new ParDef("@EntTipo",GXType.Int16,3,0) ,
+				new ParDef("@EntSerie",GXType.NVarChar,2,0) ,
+				new ParDef("@EntNumero",GXType.Int32,7,0)
+				} ;
+				Object[] prmP00BX4;
+				prmP00BX4 = new Object[] {
+				new ParDef("@EmpRuc",GXType.NChar,12,0) ,
+				new ParDef("@EntRutEmi",GXType.NChar,12,0) ,
+				new ParDef("@EntTipo",GXType.Int16,3,0) ,
+				new ParDef("@EntSerie",GXType.NVarChar,2,0) ,
+				new ParDef("@EntNumero",GXType.Int32,7,0)
+				} ;
+				Object[] prmP00BX5;
+				prmP00BX5 = new Object[] {
+				new ParDef("@EmpRuc",GXType.NChar,12,0) ,
+				new ParDef("@EntRutEmi",GXType.NChar,12,0) ,
+				new ParDef("@EntTipo",GXType.Int16,3,0) ,
+				new ParDef("@EntSerie",GXType.NVarChar,2,0) ,
+				new ParDef("@EntNumero",GXType.Int32,7,0) ,
+				new ParDef("@EntIteSecuencial",GXType.Int16,4,0)
+				} ;
+				Object[] prmP00BX6;
+				prmP00BX6 = new Object[] {
+				new ParDef("@EmpRuc",GXType.NChar,12,0) ,
+				new ParDef("@EntRutEmi",GXType.NChar,12,0) ,
+				new ParDef("@EntTipo",GXType.Int16,3,0) ,
+				new ParDef("@EntSerie",GXType.NVarChar,2,0) ,
+				new ParDef("@EntNumero",GXType.Int32,7,0) ,
+				new ParDef("@EntIteSecuencial",GXType.Int16,4,0)
+				} ;
+				Object[] prmP00BX7;
+				prmP00BX7 = new Object[] {
+				new ParDef("@EmpRuc",GXType.NChar,12,0) ,
+				new ParDef("@EntRutEmi",GXType.NChar,12,0) ,
+				new ParDef("@EntTipo",GXType.Int16,3,0) ,
+				new ParDef("@EntSerie",GXType.NVarChar,2,0) ,
+				new ParDef("@EntNumero",GXType.Int32,7,0) ,
+				new ParDef("@EntIteSecuencial",GXType.Int16,4,0)
+				} ;
+				Object[] prmP00BX8;
+				prmP00BX8 = new Object[] {
+				new ParDef("@EmpRuc",GXType.NChar,12,0) ,
+				new ParDef("@EntRutEmi",GXType.NChar,12,0) ,
+				new ParDef("@EntTipo",GXType.Int16,3,0) ,
+				new ParDef("@EntSerie",GXType.NVarChar,2,0) ,
+				new ParDef("@EntNumero",GXType.Int32,7,0) ,
+				new ParDef("@EntIteSecuencial",GXType.Int16,4,0)
+				} ;
+				Object[] prmP00BX9;
+				prmP00BX9 = new Object[] {
+				new ParDef("@EmpRuc",GXType.NChar,12,0) ,
+				new ParDef("@EntRutEmi",GXType.NChar,12,0) ,
+				new ParDef("@EntTipo",GXType.Int16,3,0) ,
+				new ParDef("@EntSerie",GXType.NVarChar,2,0) ,
+				new ParDef("@EntNumero",GXType.Int32,7,0)
+				} ;
+				Object[] prmP00BX10;
+				prmP00BX10 = new Object[] {
+				new ParDef("@EmpRuc",GXType.NChar,12,0) ,
+				new ParDef("@EntRutEmi",GXType.NChar,12,0) ,
+				new ParDef("@EntTipo",GXType.Int16,3,0) ,
+				new ParDef("@EntSerie",GXType.NVarChar,2,0) ,
+				new ParDef("@EntNumero",GXType.Int32,7,0)
+				} ;
+				Object[] prmP00BX11;
+				prmP00BX11 = new Object[] {
+				new ParDef("@EmpRuc",GXType.NChar,12,0) ,
+				new ParDef("@EntRutEmi",GXType.NChar,12,0) ,
+				new ParDef("@EntTipo",GXType.Int16,3,0) ,
+				new ParDef("@EntSerie",GXType.NVarChar,2,0) ,
+				new ParDef("@EntNumero",GXType.Int32,7,0)
+				} ;
+				Object[] prmP00BX12;
+				prmP00BX12 = new Object[] {
+				new ParDef("@EmpRuc",GXType.NChar,12,0) ,
+				new ParDef("@EntRutEmi",GXType.NChar,12,0) ,
+				new ParDef("@EntTipo",GXType.Int16,3,0) ,
+				new ParDef("@EntSerie",GXType.NVarChar,2,0) ,
+				new ParDef("@EntNumero",GXType.Int32,7,0)
+				} ;
 				 def = new CursorDef[] {
-					   new CursorDef("P00BX2", "SELECT T1.[EntNumero], T1.[EntSerie], T1.[EntTipo], T1.[EntRutEmi], T1.[EmpRuc], T1.[EntDtaHraImportacao], T1.[EntCAEId], T1.[EntCAENroIni], T1.[EntCAENroFim], T1.[EntCAEFchVencimiento], T1.[EntCAEEspecial], T1.[EntCAETipoEspecial], T1.[EntCausalCAEEsp], T1.[EntCodDGISucursal], T1.[EntHASH], T1.[EntFchHorFirma], T1.[EntFchEmis], T1.[EntPerDesde], T1.[EntPerHasta], T1.[EntMntBruto], T1.[EntFmaPago], T1.[EntFchVencimiento], T1.[EntTipTraslado], T1.[EntAdenda], T1.[EntIdEmisor], T1.[EntIdCompra], T1.[EntExpClaVenta], T1.[EntExpModVenta], T1.[EntExpViaTransporte], T1.[EntInfAdicional], T1.[EntIvaAlDia], T1.[EntCobranzaPropia], T1.[EntPagoCuentaTerceros], T1.[EntEmiRazSocial], T1.[EntEmiNomComercial], T1.[EntEmiGiroEmis], T1.[EntEmiTelefono], T1.[EntEmiTelefono2], T1.[EntEmiCorreo], T1.[EntEmiNomSucursal], T1.[EntEmiDomFiscal], T1.[EntEmiCiudad], T1.[EntEmiDepartamento], T1.[EntEmiInfAdicional], T1.[EntRcpTipDocumento], T1.[EntRcpCodPais], T1.[EntRcpNroDocumento], T1.[EntRcpRazSocial], T1.[EntRcpDireccion], T1.[EntRcpCiudad], T1.[EntRcpDepartamento], T1.[EntRcpCodPostal], T1.[EntRcpInfAdicional], T1.[EntRcpDirPais], T1.[EntRcpDstEntrega], T1.[EntMndRutEmi], T1.[EntMndTipDoc], T1.[EntMndCodPais], T1.[EntMndNroDocumento], T1.[EntMndRazSocial], T1.[EntMndEncriptar], T1.[ENTMrcTerceiros], T1.[ENTPrmTipDoc], T1.[ENTPrmNumDoc], T1.[ENTPrmRznSoc], T1.[ENTPrmCodPais], T1.[EntTotTipMoneda], T1.[EntTotTipCambio], T1.[EntTotMntNoGravado], T1.[EntTotMntExpoyAsim], T1.[EntTotMntImpPercibido], T1.[EntTotMntIVASuspenso], T1.[EntTotMntNetoIVATasaMin], T1.[EntTotMntNetoIVATasaBasica], T1.[EntTotMntNetoIVAOtra], T1.[EntSecretoProfesional], T1.[EntTotIVATasaMin], T1.[EntTotIVATasaBasica], T1.[EntTotMntIVATasaMin], T1.[EntTotMntIVATasaBasica], T1.[EntTotMntIVAOtra], T1.[EntTotMntTotal], T1.[EntTotMntTotRetenido], T1.[EntTotMntNoFacturable], T1.[EntTotMntPagar], T1.[EntTotMntCreditoFiscal] FROM [WEB_eTicket].[ENTCAEMANUAL_ETIQUETA] T1 WHERE T1.[EmpRuc] = @AV29EmpRuc and T1.[EntRutEmi] = @AV24ENTRucEmi and T1.[EntTipo] = @AV26ENTTipo and T1.[EntSerie] = @AV27ENTSerie and T1.[EntNumero] = @AV28ENTNumero ORDER BY T1.[EntRutEmi], T1.[EntTipo], T1.[EntSerie], T1.[EntNumero] ",true, GxErrorMask.GX_NOMASK, false, this,100,0,false )
-					,new CursorDef("P00BX3", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntRetPerCodigo], [EntRetPerValorCreditoFiscal], [EntRetPerValor], [EntRetPerSecuencial] FROM [WEB_eTicket].[ENTCAEMANUAL_RETENCION] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero] ",true, GxErrorMask.GX_NOMASK, false, this,100,0,false )
-					,new CursorDef("P00BX4", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteIndFacturacion], [EntIteIndAgeResponsable], [EntIteNombre], [EntIteDescripcion], [EntIteCantidad], [EntIteUniMedida], [EntItePreUnitario], [EntItePctDescuento], [EntIteMntDescuento], [EntItePctRecargo], [EntIteMntRecargo], [EntIteMonto] FROM [WEB_eTicket].[ENTCAEMANUAL_ITEM] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial] ",true, GxErrorMask.GX_NOMASK, false, this,100,0,false )
-					,new CursorDef("P00BX5", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteCodTipCodigo], [EntIteCodCodigo], [EntIteCodSecuencial] FROM [WEB_eTicket].[ENTCAEMANUAL_ITEMCODIGO] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero and [EntIteSecuencial] = @EntIteSecuencial ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteCodSecuencial] ",true, GxErrorMask.GX_NOMASK, false, this,100,0,false )
-					,new CursorDef("P00BX6", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteSubDscTipo], [EntIteSubDscMonto], [EntIteSubDscSecuencial] FROM [WEB_eTicket].[ENTCAEMANUAL_ITEMSUBDES] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero and [EntIteSecuencial] = @EntIteSecuencial ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteSubDscSecuencial] ",true, GxErrorMask.GX_NOMASK, false, this,100,0,false )
-					,new CursorDef("P00BX7", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteSubRcgTipo], [EntIteSubRcgMonto], [EntIteSubRcgSecuencial] FROM [WEB_eTicket].[ENTCAEMANUAL_ITEMSUBREC] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero and [EntIteSecuencial] = @EntIteSecuencial ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteSubRcgSecuencial] ",true, GxErrorMask.GX_NOMASK, false, this,100,0,false )
-					,new CursorDef("P00BX8", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteRetPerCodigo], [EntIteRetPerTasa], [EntIteRetPerMntSujRetencion], [EntIteRetPerMntRecencion], [EntIteRetPerSecuencial] FROM [WEB_eTicket].[ENTCAEMANUAL_ITEMRETENC] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero and [EntIteSecuencial] = @EntIteSecuencial ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteRetPerSecuencial] ",true, GxErrorMask.GX_NOMASK, false, this,100,0,false )
-					,new CursorDef("P00BX9", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntSubTotSecuencial], [EntSubTotNumero], [EntSubTotGlosa], [EntSubTotMonto], [EntSubTotOrden] FROM [WEB_eTicket].[ENTCAEMANUAL_SUBTOTALES] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntSubTotNumero] ",true, GxErrorMask.GX_NOMASK, false, this,100,0,false )
-					,new CursorDef("P00BX10", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntDscRcgTipMovimiento], [EntDscRcgTipo], [EntDscRcgCodigo], [EntDscRcgGlosa], [EntDscRcgValor], [EntDscRcgIndFacturacion], [EntDscRcgSecuencial] FROM [WEB_eTicket].[ENTCAEMANUAL_DESCRECARGO] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntDscRcgSecuencial] ",true, GxErrorMask.GX_NOMASK, false, this,100,0,false )
-					,new CursorDef("P00BX11", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntMedPagCodigo], [EntMedPagGlosa], [EntMedPagOrden], [EntMedPagValor], [EntMedPagSecuencial] FROM [WEB_eTicket].[ENTCAEMANUAL_MEDIOPAGO] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntMedPagSecuencial] ",true, GxErrorMask.GX_NOMASK, false, this,100,0,false )
-					,new CursorDef("P00BX12", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntRefIndGlobal], [EntRefCFETipo], [EntRefCFESerie], [EntRefCFENumero], [EntRefRazon], [EntRefCFEFecha], [EntRefSecuencial] FROM [WEB_eTicket].[ENTCAEMANUAL_REFERENCIAS] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntRefSecuencial] ",true, GxErrorMask.GX_NOMASK, false, this,100,0,false )
+					   new CursorDef("P00BX2", "SELECT T1.[EntNumero], T1.[EntSerie], T1.[EntTipo], T1.[EntRutEmi], T1.[EmpRuc], T1.[EntDtaHraImportacao], T1.[EntCAEId], T1.[EntCAENroIni], T1.[EntCAENroFim], T1.[EntCAEFchVencimiento], T1.[EntCAEEspecial], T1.[EntCAETipoEspecial], T1.[EntCausalCAEEsp], T1.[EntCodDGISucursal], T1.[EntHASH], T1.[EntFchHorFirma], T1.[EntFchEmis], T1.[EntPerDesde], T1.[EntPerHasta], T1.[EntMntBruto], T1.[EntFmaPago], T1.[EntFchVencimiento], T1.[EntTipTraslado], T1.[EntAdenda], T1.[EntIdEmisor], T1.[EntIdCompra], T1.[EntExpClaVenta], T1.[EntExpModVenta], T1.[EntExpViaTransporte], T1.[EntInfAdicional], T1.[EntIvaAlDia], T1.[EntCobranzaPropia], T1.[EntPagoCuentaTerceros], T1.[EntEmiRazSocial], T1.[EntEmiNomComercial], T1.[EntEmiGiroEmis], T1.[EntEmiTelefono], T1.[EntEmiTelefono2], T1.[EntEmiCorreo], T1.[EntEmiNomSucursal], T1.[EntEmiDomFiscal], T1.[EntEmiCiudad], T1.[EntEmiDepartamento], T1.[EntEmiInfAdicional], T1.[EntRcpTipDocumento], T1.[EntRcpCodPais], T1.[EntRcpNroDocumento], T1.[EntRcpRazSocial], T1.[EntRcpDireccion], T1.[EntRcpCiudad], T1.[EntRcpDepartamento], T1.[EntRcpCodPostal], T1.[EntRcpInfAdicional], T1.[EntRcpDirPais], T1.[EntRcpDstEntrega], T1.[EntMndRutEmi], T1.[EntMndTipDoc], T1.[EntMndCodPais], T1.[EntMndNroDocumento], T1.[EntMndRazSocial], T1.[EntMndEncriptar], T1.[ENTMrcTerceiros], T1.[ENTPrmTipDoc], T1.[ENTPrmNumDoc], T1.[ENTPrmRznSoc], T1.[ENTPrmCodPais], T1.[EntTotTipMoneda], T1.[EntTotTipCambio], T1.[EntTotMntNoGravado], T1.[EntTotMntExpoyAsim], T1.[EntTotMntImpPercibido], T1.[EntTotMntIVASuspenso], T1.[EntTotMntNetoIVATasaMin], T1.[EntTotMntNetoIVATasaBasica], T1.[EntTotMntNetoIVAOtra], T1.[EntSecretoProfesional], T1.[EntTotIVATasaMin], T1.[EntTotIVATasaBasica], T1.[EntTotMntIVATasaMin], T1.[EntTotMntIVATasaBasica], T1.[EntTotMntIVAOtra], T1.[EntTotMntTotal], T1.[EntTotMntTotRetenido], T1.[EntTotMntNoFacturable], T1.[EntTotMntPagar], T1.[EntTotMntCreditoFiscal] FROM [WEB_eTicket].[ENTCAEMANUAL_ETIQUETA] T1 WHERE T1.[EmpRuc] = @AV29EmpRuc and T1.[EntRutEmi] = @AV24ENTRucEmi and T1.[EntTipo] = @AV26ENTTipo and T1.[EntSerie] = @AV27ENTSerie and T1.[EntNumero] = @AV28ENTNumero ORDER BY T1.[EntRutEmi], T1.[EntTipo], T1.[EntSerie], T1.[EntNumero] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00BX2,100,0,false )
+					,new CursorDef("P00BX3", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntRetPerCodigo], [EntRetPerValorCreditoFiscal], [EntRetPerValor], [EntRetPerSecuencial] FROM [WEB_eTicket].[ENTCAEMANUAL_RETENCION] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00BX3,100,0,false )
+					,new CursorDef("P00BX4", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteIndFacturacion], [EntIteIndAgeResponsable], [EntIteNombre], [EntIteDescripcion], [EntIteCantidad], [EntIteUniMedida], [EntItePreUnitario], [EntItePctDescuento], [EntIteMntDescuento], [EntItePctRecargo], [EntIteMntRecargo], [EntIteMonto] FROM [WEB_eTicket].[ENTCAEMANUAL_ITEM] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00BX4,100,0,false )
+					,new CursorDef("P00BX5", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteCodTipCodigo], [EntIteCodCodigo], [EntIteCodSecuencial] FROM [WEB_eTicket].[ENTCAEMANUAL_ITEMCODIGO] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero and [EntIteSecuencial] = @EntIteSecuencial ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteCodSecuencial] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00BX5,100,0,false )
+					,new CursorDef("P00BX6", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteSubDscTipo], [EntIteSubDscMonto], [EntIteSubDscSecuencial] FROM [WEB_eTicket].[ENTCAEMANUAL_ITEMSUBDES] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero and [EntIteSecuencial] = @EntIteSecuencial ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteSubDscSecuencial] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00BX6,100,0,false )
+					,new CursorDef("P00BX7", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteSubRcgTipo], [EntIteSubRcgMonto], [EntIteSubRcgSecuencial] FROM [WEB_eTicket].[ENTCAEMANUAL_ITEMSUBREC] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero and [EntIteSecuencial] = @EntIteSecuencial ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteSubRcgSecuencial] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00BX7,100,0,false )
+					,new CursorDef("P00BX8", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteRetPerCodigo], [EntIteRetPerTasa], [EntIteRetPerMntSujRetencion], [EntIteRetPerMntRecencion], [EntIteRetPerSecuencial] FROM [WEB_eTicket].[ENTCAEMANUAL_ITEMRETENC] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero and [EntIteSecuencial] = @EntIteSecuencial ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntIteSecuencial], [EntIteRetPerSecuencial] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00BX8,100,0,false )
+					,new CursorDef("P00BX9", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntSubTotSecuencial], [EntSubTotNumero], [EntSubTotGlosa], [EntSubTotMonto], [EntSubTotOrden] FROM [WEB_eTicket].[ENTCAEMANUAL_SUBTOTALES] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntSubTotNumero] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00BX9,100,0,false )
+					,new CursorDef("P00BX10", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntDscRcgTipMovimiento], [EntDscRcgTipo], [EntDscRcgCodigo], [EntDscRcgGlosa], [EntDscRcgValor], [EntDscRcgIndFacturacion], [EntDscRcgSecuencial] FROM [WEB_eTicket].[ENTCAEMANUAL_DESCRECARGO] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntDscRcgSecuencial] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00BX10,100,0,false )
+					,new CursorDef("P00BX11", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntMedPagCodigo], [EntMedPagGlosa], [EntMedPagOrden], [EntMedPagValor], [EntMedPagSecuencial] FROM [WEB_eTicket].[ENTCAEMANUAL_MEDIOPAGO] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntMedPagSecuencial] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00BX11,100,0,false )
+					,new CursorDef("P00BX12", "SELECT [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntRefIndGlobal], [EntRefCFETipo], [EntRefCFESerie], [EntRefCFENumero], [EntRefRazon], [EntRefCFEFecha], [EntRefSecuencial] FROM [WEB_eTicket].[ENTCAEMANUAL_REFERENCIAS] WITH (NOLOCK) WHERE [EmpRuc] = @EmpRuc and [EntRutEmi] = @EntRutEmi and [EntTipo] = @EntTipo and [EntSerie] = @EntSerie and [EntNumero] = @EntNumero ORDER BY [EmpRuc], [EntRutEmi], [EntTipo], [EntSerie], [EntNumero], [EntRefSecuencial] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00BX12,100,0,false )
 				 };
 			}
 		}
@@ -1607,9 +1699,9 @@ namespace GeneXus.Programs {
 						((decimal[]) buf[101])[0] = rslt.getDecimal(73);
 						((decimal[]) buf[102])[0] = rslt.getDecimal(74);
 						((decimal[]) buf[103])[0] = rslt.getDecimal(75);
-						((decimal[]) buf[104])[0] = rslt.getDecimal(76);
-						((string[]) buf[105])[0] = rslt.getString(77, 2);
-						((bool[]) buf[106])[0] = rslt.wasNull(77);
+						((string[]) buf[104])[0] = rslt.getString(76, 1);
+						((bool[]) buf[105])[0] = rslt.wasNull(76);
+						((decimal[]) buf[106])[0] = rslt.getDecimal(77);
 						((decimal[]) buf[107])[0] = rslt.getDecimal(78);
 						((decimal[]) buf[108])[0] = rslt.getDecimal(79);
 						((decimal[]) buf[109])[0] = rslt.getDecimal(80);
@@ -1734,8 +1826,8 @@ namespace GeneXus.Programs {
 						((string[]) buf[3])[0] = rslt.getString(4, 1);
 						((int[]) buf[4])[0] = rslt.getInt(5);
 						((short[]) buf[5])[0] = rslt.getShort(6);
-						((short[]) buf[6])[0] = rslt.getShort(7);
-						((string[]) buf[7])[0] = rslt.getVarchar(8);
+						((string[]) buf[6])[0] = rslt.getVarchar(7);
+						((short[]) buf[7])[0] = rslt.getShort(8);
 						((decimal[]) buf[8])[0] = rslt.getDecimal(9);
 						((short[]) buf[9])[0] = rslt.getShort(10);
 						break;

@@ -22,14 +22,18 @@ namespace GeneXus.Programs.Tests
 		/// <summary>
 		/// norvato's row link ('DETALHES': the issuer's RUC, type, series, number and the signature flag, blank to read it
 		/// from the receipt; any row, since each row's hash goes out under its own name) passes the page's checksum and
-		/// its permission; its Start then reads the receipt through 058's pnuc097, the only copy, whose given statements
-		/// read another schema's tables (WEB_eTicket.ENTCAEMANUAL_*): the page stops there and answers that error. A link
-		/// whose checksum does not match is refused.
+		/// its permission; its Start reads the receipt through 058's pnuc097 (WEB_eTicket.ENTCAEMANUAL_*: the header, an
+		/// item and a payment means) into the page's state and draws its tabs with the General tab (hent003, TENT001) in
+		/// W0043. A link whose checksum does not match is refused.
 		/// </summary>
 		[Fact]
-		public void AReceivedReceiptsDetailsStopAtTheReceiptsReadingOfAnotherSchema()
+		public void AReceivedReceiptsDetailsShowTheReceiptAndItsGeneralTab()
 		{
 			Received(8701, 1);
+			site.Db.Execute("INSERT INTO web_eticket.entcaemanual_etiqueta (empruc, entrutemi, enttipo, entserie, entnumero, entcaeid, entcaenroini, entcaenrofim, entcaefchvencimiento, entcoddgisucursal, entfchhorfirma, entfchemis, entperdesde, entperhasta, entmntbruto, entfmapago, entfchvencimiento, enttiptraslado, entadenda, entemirazsocial, enteminomcomercial, entemigiroemis, entemitelefono, entemitelefono2, entemicorreo, enteminomsucursal, entemidomfiscal, entemiciudad, entemidepartamento, entrcptipdocumento, entrcpcodpais, entrcpnrodocumento, entrcprazsocial, entrcpdireccion, entrcpciudad, entrcpdepartamento, entrcpcodpostal, enttottipmoneda, enttottipcambio, enttotmntnogravado, enttotmntexpoyasim, enttotmntimppercibido, enttotmntivasuspenso, enttotmntnetoivatasamin, enttotmntnetoivatasabasica, enttotmntnetoivaotra, enttotivatasamin, enttotivatasabasica, enttotmntivatasamin, enttotmntivatasabasica, enttotmntivaotra, enttotmnttotal, enttotmnttotretenido, enttotmntnofacturable, enttotmntpagar, enttotmntcreditofiscal) " +
+				"VALUES ('210000000012', '219999990087', 111, 'A', 8701, 90000000001, 1, 1000, '2030-01-01', 1, now(), current_date, '1753-01-01', '1753-01-01', 0, 1, current_date, 0, '', 'Emisora Detalle', 'Emisora', '', '', '', 'emisora@example.com', '', '', '', '', 2, 'UY', '210000000012', 'Receptora', '', '', '', 0, 'UYU', 1, 0, 0, 0, 0, 0, 0, 0, 10, 22, 0, 0, 0, 100, 0, 0, 100, 0) ON CONFLICT DO NOTHING");
+			site.Db.Execute("INSERT INTO web_eticket.entcaemanual_item VALUES ('210000000012', '219999990087', 111, 'A', 8701, 1, 3, '', 'Tornillo', 'Acero', 2, 'N/A', 10, 0, 0, 0, 0, 20) ON CONFLICT DO NOTHING");
+			site.Db.Execute("INSERT INTO web_eticket.entcaemanual_mediopago VALUES ('210000000012', '219999990087', 111, 'A', 8701, 1, 'Efectivo', 1, 100, 1) ON CONFLICT DO NOTHING");
 			Browser browser = site.LoggedUser(8701, "recibido@example.com", "Rosa");
 			// CFE Recibidos (norvato, the menu's entry): the receipt's row; its 'DETALHES' opens hent002 with the row's key.
 			string list = browser.Get("norvato.aspx");
@@ -42,9 +46,14 @@ namespace GeneXus.Programs.Tests
 			browser.Submit(list, "E'DETALHES'." + at, row.ToArray());
 			Assert.StartsWith("hent002.aspx219999990087,111,A,8701,", Parameters(browser.Location));
 			string page = browser.Get(browser.Location.Substring(browser.Location.IndexOf("hent002.aspx")));
-			Assert.Equal(500, browser.Status);
-			Assert.Contains("entcaemanual_etiqueta", page.ToLowerInvariant());
-			Assert.Contains("GeneXus.Programs.pnuc097.execute", page);
+			Assert.Equal(200, browser.Status);
+			string state = Hidden(page, "GXState");
+			Assert.Contains("\"CAEId\":90000000001", state);
+			Assert.Matches("\"Itens\":\\[\\{[^]]*\"CFEIteNome\":\"Tornillo\"", state);
+			Assert.Contains("\"MeioPag\":[{\"CFEMeioPagCodigo\":1,\"CFEMeioPagDescricao\":\"Efectivo\",\"CFEMeioPagOrdem\":1", state);
+			Assert.Contains(">Detalles del CFE recibido<", page);
+			Assert.Equal("8701", Hidden(page, "W0043ENTNUMERO"));
+			Assert.Equal("1", Hidden(page, "W0043ENTCAEID"));
 			string forged = Link("hent002.aspx", "219999990087,111,A,8701,");
 			browser.Get(forged.Substring(0, forged.Length - 2) + "AA");
 			Assert.Equal(403, browser.Status);

@@ -68,7 +68,7 @@ namespace GeneXus.Programs.funcionalidades {
          initialized = 1;
          // The callee shares this context, so its own cleanup does not close the connections this
          // instance owns.
-         new funcionalidades.buscatodosdatos(context ).execute( AV17FuncTipo, out  AV22SDTDatosFuncionalidades) ;
+         new buscatodosdatos(context ).execute( AV17FuncTipo, out  AV22SDTDatosFuncionalidades) ;
          // executePrivate only calls cleanup, and cleanup is called again below; with IsMain, both
          // calls close connections and call exitApplication.
          executePrivate();
@@ -91,7 +91,7 @@ namespace GeneXus.Programs.funcionalidades {
          initialized = 1;
          // Whether the feature is on is decided entirely by buscaestado from the type, company
          // RUC, company code and user code; the false set above is the value before that call.
-         new funcionalidades.buscaestado(context ).execute( AV17FuncTipo, AV18EmpRuc, AV19EmpCodigo, AV20UsrCodigo, out  AV21isUsarFuncionalidade) ;
+         new buscaestado(context ).execute( AV17FuncTipo, AV18EmpRuc, AV19EmpCodigo, AV20UsrCodigo, out  AV21isUsarFuncionalidade) ;
          executePrivate();
          aP4_isUsarFuncionalidade=this.AV21isUsarFuncionalidade;
          cleanup();
@@ -104,7 +104,7 @@ namespace GeneXus.Programs.funcionalidades {
          this.AV23JSON = "" ;
          initialize();
          initialized = 1;
-         new funcionalidades.buscaparametros(context ).execute( AV17FuncTipo, out  AV23JSON) ;
+         new buscaparametros(context ).execute( AV17FuncTipo, out  AV23JSON) ;
          executePrivate();
          aP1_JSON=this.AV23JSON;
          cleanup();

@@ -23,6 +23,9 @@ namespace GeneXus.Programs.Tests
 			site.Db.Execute("INSERT INTO funcionalidadessucursales VALUES (4, 31) ON CONFLICT DO NOTHING");
 			site.Db.Execute("INSERT INTO funcionalidadesusuarios VALUES (4, 7331) ON CONFLICT DO NOTHING");
 
+			string blank = browser.Get("funcionalidades.funcionalidades.aspx");
+			Assert.Contains("name=\"FUNCTIPO\"", blank);
+			Assert.Equal("INS", Hidden(blank, "Mode"));
 			string shown = System.Net.WebUtility.HtmlDecode(browser.Get("funcionalidades.funcionalidades.aspx?viewer,4"));
 			Assert.Equal(200, browser.Status);
 			Assert.Contains("Vence la contraseña", shown);

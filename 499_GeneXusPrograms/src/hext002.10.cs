@@ -364,7 +364,7 @@ namespace GeneXus.Programs
          {
             A2188SolSequencial = H00HG10_A2188SolSequencial[0];
             A2190SolCodProduto = (long)(H00HG10_A2190SolCodProduto[0]);
-            A2192SolModulo = (short)(H00HG10_A2192SolModulo[0]);
+            A2192SolModulo = H00HG10_A2192SolModulo[0];
             A2189SolNomSoftware = H00HG10_A2189SolNomSoftware[0];
             A2191SolSolSoftware = H00HG10_A2191SolSolSoftware[0];
             AV36itemSoluciones = new SdtSDTDeclaracionProvedores_SolucionesItem(context);

@@ -50,7 +50,7 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV33SDTDeclaracionProvedores_Soluciones_Item", AV33SDTDeclaracionProvedores_Soluciones_Item);
                AV33SDTDeclaracionProvedores_Soluciones_Item.gxTpr_Decsoftnombre = AV15NombreSW;
                context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV33SDTDeclaracionProvedores_Soluciones_Item", AV33SDTDeclaracionProvedores_Soluciones_Item);
-               AV33SDTDeclaracionProvedores_Soluciones_Item.gxTpr_Decsoftcodpro = AV6CodigoProduto;
+               AV33SDTDeclaracionProvedores_Soluciones_Item.gxTpr_Decsoftcodpro = (long)(AV6CodigoProduto);
                context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV33SDTDeclaracionProvedores_Soluciones_Item", AV33SDTDeclaracionProvedores_Soluciones_Item);
                AV33SDTDeclaracionProvedores_Soluciones_Item.gxTpr_Decsoftmodulo = AV13Modulo;
                context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV33SDTDeclaracionProvedores_Soluciones_Item", AV33SDTDeclaracionProvedores_Soluciones_Item);
@@ -99,7 +99,7 @@ namespace GeneXus.Programs {
                      context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV33SDTDeclaracionProvedores_Soluciones_Item", AV33SDTDeclaracionProvedores_Soluciones_Item);
                      AV33SDTDeclaracionProvedores_Soluciones_Item.gxTpr_Decsoftnombre = AV15NombreSW;
                      context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV33SDTDeclaracionProvedores_Soluciones_Item", AV33SDTDeclaracionProvedores_Soluciones_Item);
-                     AV33SDTDeclaracionProvedores_Soluciones_Item.gxTpr_Decsoftcodpro = AV6CodigoProduto;
+                     AV33SDTDeclaracionProvedores_Soluciones_Item.gxTpr_Decsoftcodpro = (long)(AV6CodigoProduto);
                      context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV33SDTDeclaracionProvedores_Soluciones_Item", AV33SDTDeclaracionProvedores_Soluciones_Item);
                      AV33SDTDeclaracionProvedores_Soluciones_Item.gxTpr_Decsoftmodulo = AV13Modulo;
                      context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV33SDTDeclaracionProvedores_Soluciones_Item", AV33SDTDeclaracionProvedores_Soluciones_Item);

@@ -62,7 +62,7 @@ namespace GeneXus.Programs {
             context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV33SDTDeclaracionProvedores_Soluciones_Item", AV33SDTDeclaracionProvedores_Soluciones_Item);
             AV33SDTDeclaracionProvedores_Soluciones_Item.gxTpr_Decsoftnombre = A2121DecSoftNombre;
             context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV33SDTDeclaracionProvedores_Soluciones_Item", AV33SDTDeclaracionProvedores_Soluciones_Item);
-            AV33SDTDeclaracionProvedores_Soluciones_Item.gxTpr_Decsoftcodpro = A2123DecSoftCodPro;
+            AV33SDTDeclaracionProvedores_Soluciones_Item.gxTpr_Decsoftcodpro = (long)(A2123DecSoftCodPro);
             context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV33SDTDeclaracionProvedores_Soluciones_Item", AV33SDTDeclaracionProvedores_Soluciones_Item);
             AV33SDTDeclaracionProvedores_Soluciones_Item.gxTpr_Decsoftmodulo = A2122DecSoftModulo;
             context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV33SDTDeclaracionProvedores_Soluciones_Item", AV33SDTDeclaracionProvedores_Soluciones_Item);

@@ -225,9 +225,9 @@ namespace GeneXus.Programs {
          // The parameters are replaced with an empty object after their text has been copied. This
          // empty object is what gets sent to the client at the end of this method.
          AV18SDTParametrosDeclaracionProv = new SdtSDTParametrosDeclaracionProv(context);
-         // pnuc648 reports failure through an out string. pext002 and the file write run only when
+         // pnuc647 (the XML of the declaration) reports failure through an out string. pext002 and the file write run only when
          // that string is blank.
-         new pnuc648(context ).execute(  AV32SDTDeclaracionProvedores.gxTpr_Ruc,  AV32SDTDeclaracionProvedores, out  AV61XML, out  AV40Exception) ;
+         new pnuc647(context ).execute(  AV32SDTDeclaracionProvedores, out  AV61XML, out  AV40Exception) ;
          if ( String.IsNullOrEmpty(StringUtil.RTrim( AV40Exception)) )
          {
             new pext002(context ).execute(  AV32SDTDeclaracionProvedores.gxTpr_Seq,  AV32SDTDeclaracionProvedores.gxTpr_Ano,  AV32SDTDeclaracionProvedores.gxTpr_Mes,  AV32SDTDeclaracionProvedores.gxTpr_Ruc) ;

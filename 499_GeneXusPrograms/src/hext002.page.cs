@@ -422,6 +422,12 @@ namespace GeneXus.Programs {
             Check( chkavIsaceptar, chkavIsaceptar_Internalname, AV12isAceptar);
             Button( bttButton5_Internalname, "Guardar", "GUARDAR", 1);
             Button( bttBtngeraxml_Internalname, "Generar XML", "GERARXML", bttBtngeraxml_Visible);
+            Edit( edtavExtparametros_Internalname, AV9ExtParametros, 0, 2097152);
+            Combo( cmbavModo, cmbavModo_Internalname, StringUtil.RTrim( AV37Modo));
+            Combo( cmbavSolucionmodo, cmbavSolucionmodo_Internalname, StringUtil.RTrim( AV52SolucionModo));
+            Combo( cmbavClientemodo, cmbavClientemodo_Internalname, StringUtil.RTrim( AV107ClienteModo));
+            Combo( cmbavClientesolucionmodo, cmbavClientesolucionmodo_Internalname, StringUtil.RTrim( AV106ClienteSolucionModo));
+            Check( chkavIsonce, chkavIsonce_Internalname, AV51isonce);
             Label( lblJs_Internalname, lblJs_Caption);
             Label( lblJs2_Internalname, lblJs2_Caption);
             Label( lblJs3_Internalname, lblJs3_Caption);

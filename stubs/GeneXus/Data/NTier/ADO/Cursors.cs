@@ -122,7 +122,7 @@ namespace GeneXus.Data.NTier.ADO
 		{
 			List<ParDef> active = new List<ParDef>();
 			for (int i = 0; i < Def.Defs.Length; i++)
-				if (skip == null || i >= skip.Length || skip[i] == 0)
+				if ((skip == null || i >= skip.Length || skip[i] == 0) && !(i > 0 && Def.Defs[i - 1].Name == "@" + Def.Defs[i].Name))
 					active.Add(Def.Defs[i]);
 			return active;
 		}
@@ -134,10 +134,15 @@ namespace GeneXus.Data.NTier.ADO
 			ParDef[] defs = Def.Defs;
 			for (int i = 0; i < defs.Length && p < parms.Length; i++)
 			{
-				bool isNull = defs[i].Nullable && (bool)parms[p++];
+				// Some generator versions list a nullable parameter twice, "@name" then "name": the
+				// first takes its null flag, the second its value, and the statement has one placeholder.
+				bool pair = i + 1 < defs.Length && defs[i].Name.StartsWith("@") && defs[i + 1].Name == defs[i].Name.Substring(1);
+				bool isNull = (defs[i].Nullable || pair) && (bool)parms[p++];
 				object value = p < parms.Length ? parms[p++] : null;
 				if (skip == null || i >= skip.Length || skip[i] == 0)
 					Set(++k, isNull ? null : value);
+				if (pair)
+					i++;
 			}
 		}
 

@@ -228,7 +228,6 @@ private void E223K2( )
    // The row is sent before the record counter advances, so the counter always equals the number
    // of rows emitted.
    sendrow_472( ) ;
-   sendsecurityrow_472( ) ;
    GRDDADOS_nCurrentRecord = (long)(GRDDADOS_nCurrentRecord+1);
 }
 

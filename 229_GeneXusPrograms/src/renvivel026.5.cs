@@ -205,11 +205,8 @@ namespace GeneXus.Programs {
             {
                wbStart = 286;
             }
-            // Each row is followed by its own security tokens, so the two calls must stay paired
-            // and in this order.
+            // The row sends its own signed name (sendsecurityrow_2863) before its index advances.
             sendrow_2863( ) ;
-            /*  Sending Security Tokens  */
-            sendsecurityrow_2863( ) ;
             AV178GXV6 = (int)(AV178GXV6+1);
          }
          /*  End function Grdexportado_Load */

@@ -6,7 +6,7 @@ namespace GeneXus.Programs.Tests
 {
 	/// <summary>
 	/// Issue 30's page renvivel026 (part 229, Informe de Comprobantes Emitidos), as the master page's Reportes
-	/// link reaches it, logged in as an administrator of company 1.
+	/// link reaches it for a user of company 1 whose only report right is this one.
 	/// </summary>
 	public class Web116Tests : IClassFixture<WebProgramSite>
 	{
@@ -17,14 +17,18 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void TheReportShowsTheSavedChoiceAndSaysWhatIsMissing()
 		{
+			// A user (type N) whose one right is this report's ("INFORME DE COMPROBANTES EMITIDOS", pnuc021's name for RENVIVEL026).
+			site.LoggedUser(11601, "emitidos@example.com", "Emitidos");
+			site.Db.Execute("UPDATE tnuc002 SET usrtipo = 'N' WHERE usrcodigo = 11601; DELETE FROM tnuc004 WHERE usrcodigo = 11601");
+			site.Db.Execute("INSERT INTO tnuc004 (empcodigo, usrcodigo, sisobjnome, objusralterar, objusrexcluir, objusrincluir, objusrconsultar) VALUES (1, 11601, 'INFORME DE COMPROBANTES EMITIDOS', 0, 0, 0, 1) ON CONFLICT DO NOTHING");
 			Browser browser = site.LoggedUser(11601, "emitidos@example.com", "Emitidos");
 			// The user's saved choice (preference 2, as pnuc108 keeps it): two fields and March 2031 by issue date.
 			site.Db.Execute("INSERT INTO tnuc002preferencias VALUES (11601, 1, 2, @p0) ON CONFLICT DO NOTHING",
 				"{\"Camposexportar\":[{\"Descricao\":\"\",\"NOme\":\"CFEtipo\"},{\"Descricao\":\"\",\"NOme\":\"CFESerie\"}],\"FechaIni\":\"2031-03-01T00:00:00\",\"FechaFin\":\"2031-03-31T00:00:00\",\"FilDatEmiAss\":1}");
 			string page = browser.Get("renvivel026.aspx");
 			Assert.Equal(200, browser.Status);
-			// The master page's Reportes entry: to renvivel026 for a user whose only report right is RENVIVEL026, else to pelnora044.
-			Assert.Contains("id=\"TXBREPORTE_MPAGE\"", page);
+			// The master page's Reportes entry leads to this report, the user's only one.
+			Assert.Matches("id=\"TXBREPORTE_MPAGE\"[^>]*><a [^>]*href=\"renvivel026.aspx\"", page);
 			string text = WebUtility.HtmlDecode(page);
 			Assert.Contains("Informe de Comprobantes Emitidos", text);
 			Assert.Equal("01/03/2031", Hidden(page, "vDATAINICIAL"));

@@ -499,7 +499,7 @@ namespace GeneXus.Programs
                A563EmpNomSucursal = H002K10_A563EmpNomSucursal[0];
                A1EmpCodigo = H002K10_A1EmpCodigo[0];
                cmbavEmpcodigo.addItem(StringUtil.Trim( StringUtil.Str( (decimal)(A1EmpCodigo), 10, 0)), A563EmpNomSucursal, 0);
-               AV36i = (int)(AV36i+1);
+               AV36i = (short)(AV36i+1);
                if ( AV40DefinirFaixas )
                {
                   // The first branch starts at the CAE start. Each later one starts right after

@@ -15,10 +15,10 @@ namespace GeneXus.Programs
 	/// built pages (hcae006, hcae002) for the controls and events that the page's own pieces name: its page
 	/// cycle (START2K2/WS2K2/EVT2K2/WE2K2, the close of the form with the values its post reads back), the
 	/// drawing of its seven panels (import, registration, CAE already imported, step 2, single branch,
-	/// numbering control, branches with the ranges grid 192), the grid's rows, initialize and the
-	/// declarations. Captions are the page's own words where its code holds them (its title, the grid's
+	/// numbering control, branches with the ranges grid 192), the grid's rows and initialize (the
+	/// declarations stand in hcae001.cs). Captions are the page's own words where its code holds them (its title, the grid's
 	/// column titles, the combos' and radios' items, the panels' texts that its events set), else those of
-	/// the CAE editor hcae007 for its same-named labels, else the control's name. Of the fourteen buttons
+	/// the built CAE pages (hcae007, hcae006) for their same-named controls, else the control's name. Of the fourteen buttons
 	/// only the import panel's BTIMPORTCAE shows by its name the event it posts ('IMPORTAR XML'); the
 	/// others post their own name and answer that their event stands in no part. The events that stand
 	/// are dispatched by their generated names, also those of controls this version lacks.
@@ -193,7 +193,7 @@ namespace GeneXus.Programs
 				Edit( edtavCaeruc_Internalname, StringUtil.RTrim( AV88CAERuc), 12, edtavCaeruc_Enabled);
 				GxWebStd.gx_checkbox_ctrl( context, chkavIspassouprimeiraetapa_Internalname, StringUtil.BoolToStr( AV90isPassouPrimeiraEtapa), "", "", 1, chkavIspassouprimeiraetapa.Enabled, "true", "", "", "Attribute", "", "", "");
 				TableEnd( );
-				Button( bttBtimportcae_Internalname, "Importar", 1, "E\\'IMPORTAR XML\\'.");
+				Button( bttBtimportcae_Internalname, "BtImportCAE", 1, "E\\'IMPORTAR XML\\'.");
 				TableEnd( );
 				wb_table3_12_2K2e( true) ;
 			}

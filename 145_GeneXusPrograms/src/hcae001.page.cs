@@ -461,7 +461,7 @@ namespace GeneXus.Programs
 				context.WriteHtmlText( "<tr class=\""+subGridfaixascollection_Linesclass+"\" gxrow=\""+sGXsfl_192_idx+"\"><td>") ;
 			}
 			chkavCtlselecionado.Name = chkavCtlselecionado_Internalname;
-			GridfaixascollectionRow.AddColumnProperties("checkbox", -1, isAjaxCallMode( ), new Object[] {(string)chkavCtlselecionado_Internalname,StringUtil.BoolToStr( row.gxTpr_Selecionado),(string)"",(string)"",(short)-1,(short)1,(string)"true",(string)"",(string)"",(string)"Attribute",(string)"",(string)""});
+			GridfaixascollectionRow.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {(string)chkavCtlselecionado_Internalname,StringUtil.BoolToStr( row.gxTpr_Selecionado),(string)"",(string)"",(short)-1,(short)1,(string)"true",(string)"",(string)"",(string)"Attribute",(string)"",(string)""});
 			RowEdit( edtavCtlempcodigo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(row.gxTpr_Empcodigo), 10, 0, ",", "")), edtavCtlempcodigo_Enabled, 0);
 			RowEdit( edtavCtlempnomsucursal_Internalname, row.gxTpr_Empnomsucursal, edtavCtlempnomsucursal_Enabled, 1);
 			RowEdit( edtavCtlempcaenroini_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(row.gxTpr_Empcaenroini), 7, 0, ",", "")), 1, edtavCtlempcaenroini_Visible);

@@ -26,7 +26,6 @@ using System.Web;
 using System.Web.Security;
 using System.Web.SessionState;
 using GeneXus.WebControls;
-using GeneXus.File;
 namespace GeneXus.Programs {
 	public partial class pelnora026 : GXDataArea, IRequiresSessionState
 	{

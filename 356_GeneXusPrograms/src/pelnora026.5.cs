@@ -434,7 +434,7 @@ namespace GeneXus.Programs
 							// The component receives prefix W0375, the RUT, the company code and
 							// the button flag. vEMPRUC and vEMPCODIGO are bound so its values flow
 							// back to this page.
-							WebComp_Webcomp1.componentprepare(new Object[] {(String)"W0375",(string)"",(string)AV44EmpRuc,(long)AV49EmpCodigo,(bool)AV27ExibirBotao});
+							WebComp_Webcomp1.componentprepare(new Object[] {(String)"W0375",(string)"",(string)AV44EmpRuc,(long)AV49EmpCodigo,(string)AV27ExibirBotao});
 							WebComp_Webcomp1.componentbind(new Object[] {(String)"vEMPRUC",(String)"vEMPCODIGO",(String)""});
 						}
 						AV61TpCertificado = 1;

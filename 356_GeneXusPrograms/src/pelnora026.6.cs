@@ -409,7 +409,7 @@ namespace GeneXus.Programs {
                   context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV161SDTDadosAntigosItem", AV161SDTDadosAntigosItem);
                   AV161SDTDadosAntigosItem.gxTpr_Empcodigo = A1EmpCodigo;
                   context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV161SDTDadosAntigosItem", AV161SDTDadosAntigosItem);
-                  GXt_int4 = (int)(AV161SDTDadosAntigosItem.gxTpr_Empstatuslicenca);
+                  GXt_int4 = (short)(AV161SDTDadosAntigosItem.gxTpr_Empstatuslicenca);
                   new plic019(context ).execute(  A1EmpCodigo,  A1435EmpStatusLicenca, out  GXt_int4, out  AV137isLicencaValida, out  AV187dataUltimaConsultaLicenca) ;
                   AV161SDTDadosAntigosItem.gxTpr_Empstatuslicenca = GXt_int4;
                   context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV161SDTDadosAntigosItem", AV161SDTDadosAntigosItem);

@@ -42,7 +42,7 @@ namespace GeneXus.Programs.Tests
 		}
 
 		[Fact]
-		public void TheBranchWizardAddsABranchCodeAndAsksForOneBeforeGoingOn()
+		public void TheBranchWizardAsksForABranchCodeAddsOneAndSavesTheBranch()
 		{
 			Browser browser = site.LoggedUser(11502, "sucursal026@example.com", "Sucursal");
 			if (site.Db.Read("SELECT empruc FROM tnuc007rut").Count == 0)
@@ -59,6 +59,13 @@ namespace GeneXus.Programs.Tests
 			answer = browser.Submit(page, "E'NEWCODDGISUC'.", Drawn(page, "vNEWEMPCODDGISUCURSAL1", "7", "vNEWEMPSUCFECHAVIGENCIA1", "01/01/2020"));
 			Assert.Equal(200, browser.Status);
 			Assert.Equal("7", Hidden(answer, "vGRIDEMPCODDGISUCURSAL_0001"));
+
+			// Siguiente with the code: the branch is saved (TNUC007, through its business component) under the next code (TNUC015's).
+			site.Db.Execute("INSERT INTO tnuc015 (unstabela, unscodigo, unsmaxcodigo) VALUES ('TNUC007', 115, 0) ON CONFLICT (unstabela) DO UPDATE SET unscodigo = 115");
+			string saved = browser.Submit(answer, "EENTER.", Drawn(answer, "vEMPNOMSUCURSAL", "Sucursal Sur", "vEMPEMAILRESPONSAVEL", "sur@example.com"));
+			Assert.Equal(new[] { "210000000012|Sucursal Sur" }, site.Db.Read("SELECT empruc, empnomsucursal FROM tnuc007 WHERE empcodigo = 116"));
+			// The next step then calls pnuc246, which stands in no part: its error names it.
+			Assert.Contains("pnuc246 stands in no part", WebUtility.HtmlDecode(saved));
 		}
 	}
 }

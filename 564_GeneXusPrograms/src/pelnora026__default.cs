@@ -49,7 +49,7 @@ namespace GeneXus.Programs {
             new ParDef("@ParWsvInvWeb",GXType.Decimal,10,0){Nullable=true}
             };
             Object[] prmPK = new Object[] {
-            new ParDef("@UsrChaveParceiro",GXType.NVarChar,40,0){Nullable=true}
+            new ParDef("@UsrChaveParceiro",GXType.VarChar,40,0){Nullable=true}
             };
             def= new CursorDef[] {
                 new CursorDef("H004B3", "SELECT COUNT(*) FROM [TNUC007] WITH (NOLOCK) ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmNone,1, GxCacheFrequency.OFF ,true,false )

@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
          {
             Object[] prmP02122;
             prmP02122 = new Object[] {
-            new ParDef("@AV8UsrChaveParceiro",GXType.NVarChar,40,0)
+            new ParDef("@AV8UsrChaveParceiro",GXType.VarChar,40,0)
             };
             def= new CursorDef[] {
                 new CursorDef("P02122", "SELECT TOP 1 [WLbCodigo] FROM [TNUC030] WITH (NOLOCK) WHERE [WLbChaveParceiro] = @AV8UsrChaveParceiro and [WLbStatus] = 'A' ORDER BY [WLbCodigo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02122,1, GxCacheFrequency.OFF ,false,true )

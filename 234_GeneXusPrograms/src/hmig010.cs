@@ -2487,19 +2487,23 @@ namespace GeneXus.Programs {
        {
          Object[] prmH00I32;
          prmH00I32 = new Object[] {
-         new ParDef("lV9FiltroRUC",GXType.NChar,12,0) ,
-         new ParDef("GXPagingFrom2",GXType.Int32,8,0) ,
-         new ParDef("GXPagingTo2",GXType.Int32,8,0) ,
-         new ParDef("GXPagingFrom2",GXType.Int32,8,0) ,
-         new ParDef("GXPagingTo2",GXType.Int32,8,0)
+         new ParDef("AV9FiltroRUC",GXType.NChar,12,0){Nullable=true} ,
+         new ParDef("A2277MigLibEmpRuc",GXType.NChar,12,0){Nullable=true} ,
+         new ParDef("GXPagingFrom2",GXType.Int32,8,0){Nullable=true} ,
+         new ParDef("GXPagingTo2",GXType.Int32,8,0){Nullable=true} ,
+         new ParDef("GXPagingFrom2",GXType.Int32,8,0){Nullable=true} ,
+         new ParDef("GXPagingTo2",GXType.Int32,8,0){Nullable=true} ,
+         new ParDef("subGrddados_Rows",GXType.Int32,9,0){Nullable=true}
          };
          Object[] prmH00I33;
          prmH00I33 = new Object[] {
-         new ParDef("lV9FiltroRUC",GXType.NChar,12,0)
+         new ParDef("AV9FiltroRUC",GXType.NChar,12,0){Nullable=true} ,
+         new ParDef("A2277MigLibEmpRuc",GXType.NChar,12,0){Nullable=true} ,
+         new ParDef("subGrddados_Rows",GXType.Int32,9,0){Nullable=true}
          };
          def= new CursorDef[] {
-             new CursorDef("H00I32", "SELECT MigLibLiberado, MigLibDatInclusao, MigQtdMesDadRetroativo, MigLibEmpNome, MigLibEmpRuc FROM (SELECT MigLibLiberado, MigLibDatInclusao, MigQtdMesDadRetroativo, MigLibEmpNome, MigLibEmpRuc, ROW_NUMBER() OVER (ORDER BY MigLibEmpRuc) AS GX_ROW_NUMBER FROM Logs.MIGLIBEMP WHERE MigLibEmpRuc like '%' || ?) AS GX_CTE WHERE GX_ROW_NUMBER >= ? AND (GX_ROW_NUMBER <= ? OR ? > ?) ORDER BY MigLibEmpRuc",GxErrorMask.GX_NOMASK,prmH00I32,false, GxCacheFrequency.OFF,true,false )
-            ,new CursorDef("H00I33", "SELECT COUNT(*) FROM Logs.MIGLIBEMP WHERE (MigLibEmpRuc like '%' || ?)",GxErrorMask.GX_NOMASK,prmH00I33,true, GxCacheFrequency.OFF,true,false )
+             new CursorDef("H00I32", "SELECT MigLibLiberado, MigLibDatInclusao, MigQtdMesDadRetroativo, MigLibEmpNome, MigLibEmpRuc FROM Logs.MIGLIBEMP WHERE ((COALESCE( ROW_NUMBER() OVER (ORDER BY MigLibEmpRuc),0) >= ?) AND (COALESCE( ROW_NUMBER() OVER (ORDER BY MigLibEmpRuc),0) <= ?) AND ((? <= COALESCE( ROW_NUMBER() OVER (ORDER BY MigLibEmpRuc),0) + 1) AND (? > COALESCE( ROW_NUMBER() OVER (ORDER BY MigLibEmpRuc),0))) and (MigLibEmpRuc like '%' || ?)) and (MigLibEmpRuc = ( ?)) ORDER BY MigLibEmpRuc  LIMIT CASE WHEN ? = 0 THEN -1 ELSE ? END",GxErrorMask.GX_NOMASK,false, GxCacheFrequency.OFF,true,false )
+            ,new CursorDef("H00I33", "SELECT COUNT(*) FROM Logs.MIGLIBEMP WHERE (MigLibEmpRuc like '%' || ?) and (MigLibEmpRuc = ( ?))  LIMIT CASE WHEN ? = 0 THEN -1 ELSE ? END",GxErrorMask.GX_NOMASK,true, GxCacheFrequency.OFF,true,false )
           };
        }
     }

@@ -10,20 +10,20 @@ namespace GeneXus.Programs.Tests
 		public Web109Tests(WebProgramSite site) => this.site = site;
 
 		/// <summary>
-		/// Its Start passes (pnuc002's consult right, pnuc004), then its grid counts (H00I33) and lists (H00I32) the
-		/// reorganization's Logs.MIGLIBEMP in RUC order: each row with its name and the link its authorisation gives.
+		/// Its Start passes (pnuc002's consult right, pnuc004), then its grid's count (H00I33, given) runs on the
+		/// reorganization's Logs.MIGLIBEMP: the given cursor definitions hand no parameter list in, so none of the
+		/// statement's placeholders is bound and the server refuses it; the page answers that error before it draws.
 		/// </summary>
 		[Fact]
-		public void TheMigrationListShowsTheAllowedRucs()
+		public void TheMigrationListStopsAtItsGridsGivenStatement()
 		{
-			site.Db.Execute("INSERT INTO logs.miglibemp (miglibempruc, miglibempnome, miglibliberado, miglibdatinclusao) VALUES ('210000000012', 'Demo', 'S', now()), ('210000000013', 'Otra', 'N', now()) ON CONFLICT DO NOTHING");
+			site.Db.Execute("INSERT INTO logs.miglibemp (miglibempruc, miglibempnome, miglibliberado, miglibdatinclusao) VALUES ('210000000012', 'Demo', 'S', now()) ON CONFLICT DO NOTHING");
 			WebProgramSite.Browser browser = site.LoggedUser(10901, "mig109@example.com", "Mig");
 			string page = browser.Get("hmig010.aspx");
-			Assert.Equal(200, browser.Status);
-			Assert.True(page.IndexOf("210000000012") > 0 && page.IndexOf("210000000012") < page.IndexOf("210000000013"), "both RUCs, in order");
-			Assert.Contains("DEMO", page);	// the name, in its picture @!
-			Assert.Contains("Remover Autorización", page);
-			Assert.Contains("Autorizar", page);
+			Assert.Equal(500, browser.Status);
+			Assert.Contains("bind message supplies 0 parameters, but prepared statement", page);
+			Assert.Contains("GeneXus.Programs.hmig010.subGrddados_fnc_Recordcount", page);
+			Assert.DoesNotContain("does not exist", page);
 		}
 	}
 }

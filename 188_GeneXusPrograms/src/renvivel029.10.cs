@@ -20,7 +20,6 @@ using GeneXus.Notifications;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
-using GeneXus.Random;
 using GeneXus.Reorg;
 namespace GeneXus.Programs {
 	public partial class renvivel029 : GXDataArea, System.Web.SessionState.IRequiresSessionState {

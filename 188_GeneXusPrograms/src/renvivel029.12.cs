@@ -9,7 +9,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using System.Web;
 using GeneXus.Procedure;
-using GxWebControlType = GeneXus.Http.GXWebControlType;
 using System.Xml.Serialization;
 using GeneXus.XML;
 using GeneXus.WebControls;

@@ -301,7 +301,7 @@ namespace GeneXus.Programs
             GXt_int7 = AV51SDTDig001Saida.gxTpr_Fxacodigo;
             new GeneXus.Programs.pcae001(context ).execute(  AV51SDTDig001Saida.gxTpr_Empcodigo,  "",  false,  false,  AV51SDTDig001Saida.gxTpr_Cfetipo, ref  AV168CFESerie, ref  AV235AuxCFENumero,  1,  1,  AV316CAETipoCAEEspecial, out  GXt_int6, out  GXt_int7,  false) ;
             AV51SDTDig001Saida.gxTpr_Caeseq = GXt_int6;
-            AV51SDTDig001Saida.gxTpr_Fxacodigo = GXt_int7;
+            AV51SDTDig001Saida.gxTpr_Fxacodigo = (int)(GXt_int7);
             AssignAttri("", false, "AV168CFESerie", AV168CFESerie);
             context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV51SDTDig001Saida", AV51SDTDig001Saida);
             context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV51SDTDig001Saida", AV51SDTDig001Saida);
@@ -389,7 +389,7 @@ namespace GeneXus.Programs
                // DateTime.MinValue), and only under format V21 "S".
                if ( AV120IseResguardo && ! (DateTime.MinValue==AV305CFEFechaValor) )
                {
-                  new GeneXus.Programs.pnuc591(context ).execute(  AV305CFEFechaValor,  AV144CFEDatEmiss,  3, out  AV306isFechaValorValido, out  AV174ErrorCode, out  AV245ErrorDsc) ;
+                  new GeneXus.Programs.pnuc591(context ).execute(  AV305CFEFechaValor,  3, out  AV306isFechaValorValido, out  AV174ErrorCode, out  AV245ErrorDsc) ;
                   if ( ! AV306isFechaValorValido )
                   {
                      GXt_char3 = "";
@@ -775,7 +775,7 @@ namespace GeneXus.Programs
                   // pcfe090 receives the company RUC by ref. Its value is written back to the
                   // global variables and resent to the page, and a zero code means the new key may
                   // be used.
-                  new GeneXus.Programs.pcfe090(context ).execute(  AV171SDTCFE001Chaves_CFE_Original, ref  AV172SDTCFE001Chaves_CFE_Novo, ref  GXt_char3, out  GXt_int5) ;
+                  new GeneXus.Programs.pcfe090(context ).execute(  AV171SDTCFE001Chaves_CFE_Original,  AV172SDTCFE001Chaves_CFE_Novo, ref  GXt_char3, out  GXt_int5) ;
                   AV48VariaveisGlobais.gxTpr_Rucempresa = GXt_char3;
                   context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV48VariaveisGlobais", AV48VariaveisGlobais);
                   AV174ErrorCode = GXt_int5;
@@ -1056,7 +1056,7 @@ namespace GeneXus.Programs
                      }
                      else
                      {
-                        AV338countDesc = (int)(AV338countDesc+1);
+                        AV338countDesc = (short)(AV338countDesc+1);
                      }
                      AV377GXV17 = (int)(AV377GXV17+1);
                   }
@@ -1125,7 +1125,7 @@ namespace GeneXus.Programs
                      }
                      else
                      {
-                        AV338countDesc = (int)(AV338countDesc+1);
+                        AV338countDesc = (short)(AV338countDesc+1);
                         if ( ( AV338countDesc == AV52SDTDIG008Saida.gxTpr_Itens.Count ) && ! AV339IsAchouDesc )
                         {
                            // A listed discount that matched no item sets AV340isTemErroGlobal. The
@@ -1427,7 +1427,7 @@ namespace GeneXus.Programs
             AV79SDTDIG012Entrada.gxTpr_Dados.gxTpr_Sdtdig006entrada = AV175SDTDIG006Entrada;
             AV79SDTDIG012Entrada.gxTpr_Dados.gxTpr_Caetipocaeespecial = AV316CAETipoCAEEspecial;
             // pdig012 receives the full entry. An empty AV81Retorno counts as success.
-            new GeneXus.Programs.pdig012(context ).execute(  ref AV79SDTDIG012Entrada, out  AV81Retorno) ;
+            new GeneXus.Programs.pdig012(context ).execute(  AV79SDTDIG012Entrada, out  AV81Retorno) ;
             AV297auxEmpPersonalizacionIDCompra = "";
             /* Using cursor H006J9 */
             pr_default.execute(7, new Object[] {AV48VariaveisGlobais.gxTpr_Codigoempresa});

@@ -163,7 +163,7 @@ namespace GeneXus.Programs
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV138SDTCFEItensValores", AV138SDTCFEItensValores);
          AV138SDTCFEItensValores.gxTpr_Cfeorigem = 3;
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV138SDTCFEItensValores", AV138SDTCFEItensValores);
-         new pnuc077(context ).execute(  AV138SDTCFEItensValores, out  AV139SDTCFETotais) ;
+         new pnuc077(context ).execute(  AV138SDTCFEItensValores, "", out  AV139SDTCFETotais) ;
          // Each total is overwritten with the returned value and pushed to the client again,
          // replacing the zeros set above.
          AV28CFETotMntNaoGravado = AV139SDTCFETotais.gxTpr_Cfetotmntnaogravado;

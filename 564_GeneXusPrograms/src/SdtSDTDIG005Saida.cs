@@ -1,0 +1,67 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// SDTDIG005's answer as renvivel029 declares it; its Refresh sends it to the page, and no piece of the page
+   /// that stands names a field of it.
+   /// </summary>
+   [XmlRoot(ElementName="SDTDIG005Saida")]
+   [XmlType(TypeName="SDTDIG005Saida" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTDIG005Saida : GxUserType
+   {
+      public SdtSDTDIG005Saida( )
+      {
+         /* Constructor for serialization */
+      }
+
+      public SdtSDTDIG005Saida( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      #endregion
+   }
+}

@@ -1,0 +1,85 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   [XmlRoot(ElementName="SDTDIG024Entrada")]
+   [XmlType(TypeName="SDTDIG024Entrada" , Namespace="")]
+   [Serializable]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDTDIG024Entrada : GxUserType
+   {
+      public SdtSDTDIG024Entrada( )
+      {
+         /* Constructor for serialization */
+      }
+
+      public SdtSDTDIG024Entrada( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      #region JsonMethods
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)mapper[value] ;
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON( true) ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         if ( gxTv_SdtSDTDIG024Entrada_Dados != null )
+         {
+            AddObjectProperty("Dados", gxTv_SdtSDTDIG024Entrada_Dados, false);
+         }
+         return  ;
+      }
+
+      #endregion
+
+      #region GeneXus properties
+      [SoapElement(ElementName="Dados" )]
+      [XmlElement(ElementName="Dados"  )]
+      public SdtSDTDIG024Entrada_Dados gxTpr_Dados
+      {
+         get {
+            if ( gxTv_SdtSDTDIG024Entrada_Dados == null )
+            {
+               gxTv_SdtSDTDIG024Entrada_Dados = new SdtSDTDIG024Entrada_Dados(context);
+            }
+            return gxTv_SdtSDTDIG024Entrada_Dados ;
+         }
+         set {
+            gxTv_SdtSDTDIG024Entrada_Dados = value;
+            SetDirty("Dados");
+         }
+      }
+
+      #endregion
+
+      #region Initialization
+
+      public void initialize( )
+      {
+         return  ;
+      }
+
+      #endregion
+
+      #region Declaration
+      private static Hashtable mapper;
+      protected SdtSDTDIG024Entrada_Dados gxTv_SdtSDTDIG024Entrada_Dados=null ;
+      #endregion
+   }
+}

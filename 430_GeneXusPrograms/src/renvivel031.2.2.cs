@@ -44,15 +44,15 @@ namespace GeneXus.Programs {
 				{
 					GXDecQS = Decrypt64( context.GetRequestQueryString( ), GXKey);
 					// Accepts the query string only if its last 6 characters equal the 6-character
-					// checksum of everything before them and the first 12 characters name this
+					// checksum of everything before them and the first 16 characters name this
 					// page; anything else gets a 403.
-					if ( ( StringUtil.StrCmp(StringUtil.Right( GXDecQS, 6), Crypto.CheckSum( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), 6)) == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( GXDecQS, 1, 12), "renvivel031.aspx") == 0 ) )
+					if ( ( StringUtil.StrCmp(StringUtil.Right( GXDecQS, 6), Crypto.CheckSum( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), 6)) == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( GXDecQS, 1, 16), "renvivel031.aspx") == 0 ) )
 					{
 						// Strips the 6-character checksum from the end and the 12-character page
 						// name from the front, so only the parameters are left for GetNextPar. For
 						// example, a 30-character decrypted string leaves 24 characters after the
 						// checksum and 12 parameter characters after the page name.
-						SetQueryString( StringUtil.Right( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), (short)(StringUtil.Len( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)))-12)));
+						SetQueryString( StringUtil.Right( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)), (short)(StringUtil.Len( StringUtil.Left( GXDecQS, (short)(StringUtil.Len( GXDecQS)-6)))-16)));
 					}
 					else
 					{

@@ -107,7 +107,7 @@ namespace GeneXus.Programs {
          }
          // The totals are computed only after every item, retention and discount/surcharge line
          // has been copied; calling this earlier would total a partial document.
-         new pnuc077(context ).execute(  AV221SDTCFEItensValores, out  AV225SDTCFETotais) ;
+         new pnuc077(context ).execute(  AV221SDTCFEItensValores, "", out  AV225SDTCFETotais) ;
       }
 
       /// <summary>

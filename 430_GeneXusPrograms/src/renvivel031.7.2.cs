@@ -18,7 +18,6 @@ using GeneXus.Storage;
 using GeneXus.Images;
 using GeneXus.WebControls;
 using GeneXus.WWWLink;
-using GxEncryptionKey = GeneXus.Cryptography.GXKey;
 using System.Net.Mail;
 namespace GeneXus.Programs
 {

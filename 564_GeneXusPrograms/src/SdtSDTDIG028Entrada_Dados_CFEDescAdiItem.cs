@@ -41,6 +41,7 @@ namespace GeneXus.Programs
 
       public override void ToJSON( bool includeState)
       {
+         AddObjectProperty("CFEDescAdiSeq", gxTpr_Cfedescadiseq, false);
          AddObjectProperty("CFEDescAdiCodigo", gxTpr_Cfedescadicodigo, false);
          AddObjectProperty("CFEDescAdiDescricao", gxTpr_Cfedescadidescricao, false);
          AddObjectProperty("CFEDescAdiIndFaturacao", gxTpr_Cfedescadiindfaturacao, false);
@@ -53,6 +54,18 @@ namespace GeneXus.Programs
       #endregion
 
       #region GeneXus properties
+      [SoapElement(ElementName="CFEDescAdiSeq" )]
+      [XmlElement(ElementName="CFEDescAdiSeq"  )]
+      public short gxTpr_Cfedescadiseq
+      {
+         get {
+            return gxTv_SdtSDTDIG028Entrada_Dados_CFEDescAdiItem_Cfedescadiseq ;
+         }
+         set {
+            gxTv_SdtSDTDIG028Entrada_Dados_CFEDescAdiItem_Cfedescadiseq = value;
+            SetDirty("Cfedescadiseq");
+         }
+      }
       [SoapElement(ElementName="CFEDescAdiCodigo" )]
       [XmlElement(ElementName="CFEDescAdiCodigo"  )]
       public short gxTpr_Cfedescadicodigo
@@ -145,6 +158,7 @@ namespace GeneXus.Programs
       #endregion
 
       #region Declaration
+      protected short gxTv_SdtSDTDIG028Entrada_Dados_CFEDescAdiItem_Cfedescadiseq ;
       private static Hashtable mapper;
       protected short gxTv_SdtSDTDIG028Entrada_Dados_CFEDescAdiItem_Cfedescadicodigo ;
       protected string gxTv_SdtSDTDIG028Entrada_Dados_CFEDescAdiItem_Cfedescadidescricao ;

@@ -232,7 +232,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_button_ctrl( context, name, "gx.evt.setGridEvt(538,null);", caption, jsonclick, 5, caption, "", "", "btn-secundario", visible, 1, "standard", "'',false,'"+evt+"'", "", "", context.GetButtonType( ), "HLP_RENVIVEL031.htm");
       }
 
-      /// <summary>The form's table 5: edtavCfenumero, edtavCfeserie, cmbavCfetipo, edtavCfedatemiss, edtavCfedtavencimento, cmbavCfemntbruto, cmbavCfefmapagamento, cmbavCfetiptranslado, ed....</summary>
+      /// <summary>The form's table 5: the general fields (number, series, type, dates, payment, printing, operation), in init_default_properties' order.</summary>
       protected void wb_table5_33_6L2( bool wbgen )
       {
          if ( wbgen )
@@ -320,7 +320,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>The form's table 6: edtavCfeemirazsocial, edtavCfeeminomcomercial, edtavEmpruc, edtavEmpcoddgi, edtavCfeemitelefone, edtavCfeemitelefone2, edtavCfeemigiroemis, edtavCfeem....</summary>
+      /// <summary>The form's table 6: the issuer, in init_default_properties' order.</summary>
       protected void wb_table6_163_6L2( bool wbgen )
       {
          if ( wbgen )
@@ -375,12 +375,12 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>The form's table 7: edtavCfemndrutemi, cmbavCfemndencriptartela, edtavCfemndcoddorravia, edtavCfemndrazsocial, cmbavCfemndtipdoc, edtavCfemndtipdocdsc, cmbavCfemndcodpais....</summary>
+      /// <summary>The form's table 7: the third party (mandante), shown when the receipt is marked as a third party's, in init_default_properties' order.</summary>
       protected void wb_table7_245_6L2( bool wbgen )
       {
          if ( wbgen )
          {
-            GxWebStd.gx_table_start( context, tblTable7_Internalname, tblTable7_Internalname, "", "Table", 0, "", "", 1, 2, "", "", "", 0);
+            GxWebStd.gx_table_start( context, tblTable8_Internalname, tblTable8_Internalname, "", "Table", 0, "", "", 1, 2, ( tblTable8_Visible == 0 ) ? "display:none;" : "", "", "", 0);
             context.WriteHtmlText( "<tbody><tr><td>") ;
             Label( lblTxtcfemndrutemi_Internalname, "CFEMndRutEmi", 1, lblTxtcfemndrutemi_Jsonclick);
             Edit( edtavCfemndrutemi_Internalname, StringUtil.RTrim( AV282CFEMndRutEmi), 1, edtavCfemndrutemi_Enabled, edtavCfemndrutemi_Jsonclick);
@@ -414,12 +414,12 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>The form's table 8: edtavCfercpcoddorravia, edtavCfercprazsocial, edtavCfercpendereco, cmbavCfercptipdoc, edtavCfercptipdocdsc, edtavCfercpnrodocumento, edtavCfercpcidade....</summary>
+      /// <summary>The form's table 8: the receiver and its e-mail files, in init_default_properties' order.</summary>
       protected void wb_table8_295_6L2( bool wbgen )
       {
          if ( wbgen )
          {
-            GxWebStd.gx_table_start( context, tblTable8_Internalname, tblTable8_Internalname, "", "Table", 0, "", "", 1, 2, "", "", "", 0);
+            GxWebStd.gx_table_start( context, tblTable7_Internalname, tblTable7_Internalname, "", "Table", 0, "", "", 1, 2, "", "", "", 0);
             context.WriteHtmlText( "<tbody><tr><td>") ;
             Label( lblTextblock26_Internalname, "CFERcpCodDorraVia", 1, lblTextblock26_Jsonclick);
             Edit( edtavCfercpcoddorravia_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV220CFERcpCodDorraVia), 18, 0, ",", "")), edtavCfercpcoddorravia_Visible, edtavCfercpcoddorravia_Enabled, edtavCfercpcoddorravia_Jsonclick);
@@ -477,7 +477,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>The form's table 9: edtavCfeprmrznsoc, edtavCfeprmcoddorravia, cmbavCfeprmcodpais, cmbavCfeprmtipdoc, edtavCfeprmtipdocdsc, edtavCfeprmnumdoc....</summary>
+      /// <summary>The form's table 9: the goods owner (complemento fiscal), in init_default_properties' order.</summary>
       protected void wb_table9_390_6L2( bool wbgen )
       {
          if ( wbgen )
@@ -510,12 +510,12 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>The form's table 11: cmbavCfecodbarcasa, edtavCfecodbarcodempresa, edtavCfecodbarnrocliente, edtavCfecodbarfchvencimiento, cmbavCfecodbarmoneda, edtavCfecodbarimptotal, ed....</summary>
+      /// <summary>The form's table 11: the code bar, then Emitir, the messages, Volver and Siguiente, in init_default_properties' order.</summary>
       protected void wb_table11_706_6L2( bool wbgen )
       {
          if ( wbgen )
          {
-            GxWebStd.gx_table_start( context, tblTblcodbarra_Internalname, tblTblcodbarra_Internalname, "", "Table", 0, "", "", 1, 2, "", "", "", 0);
+            GxWebStd.gx_table_start( context, tblTblcodbarra_Internalname, tblTblcodbarra_Internalname, "", "Table", 0, "", "", 1, 2, ( tblTblcodbarra_Visible == 0 ) ? "display:none;" : "", "", "", 0);
             context.WriteHtmlText( "<tbody><tr><td>") ;
             Label( lblTextblock39_Internalname, "CFECodBarCasa", 1, lblTextblock39_Jsonclick);
             Combo( cmbavCfecodbarcasa, cmbavCfecodbarcasa_Internalname, StringUtil.RTrim( AV302CFECodBarCasa), cmbavCfecodbarcasa_Jsonclick);

@@ -58,7 +58,6 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         AV11CFESerie = "";
       }
 
       private short AV10CFEtipo ;

@@ -116,7 +116,6 @@ namespace GeneXus.Programs
 		public override void initialize( )
 		{
 			AV14Retorno = "";
-			AV9CFESerie = "";
 			AV12ErrorDsc = "";
 			GXt_char1 = "";
 			pr_default = new DataStoreProvider(context, new pdig042__default(),

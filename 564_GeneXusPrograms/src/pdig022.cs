@@ -73,7 +73,8 @@ namespace GeneXus.Programs
 			while ( (pr_default.getStatus(0) != 101) )
 			{
 				AV27GXLvl37 = 1;
-				// The receipt's TCFE001RetPerc rows are deleted, then the list is written again with sequences 1, 2, 3...
+				// The receipt's TCFE001RetPerc rows are deleted, then the list is written again with
+				// sequences 1, 2, 3...
 				/* Using cursor P007G3 */
 				pr_default.execute(1, new Object[] {AV12EmpCodigo, AV11CFETipo, AV10CFESerie, AV9CFENumero});
 				pr_default.close(1);

@@ -15,10 +15,11 @@ namespace GeneXus.Programs {
    /// init_default_properties names them, captioned with the page's own captions, else their variables'
    /// names) and the declarations its pieces use, written after the built pages of its kind (hrpt001, hext002).
    /// The events whose handlers stand in no piece of this version ('ATUALIZAR GUIA ITENS', 'ADICIONAR ITEM',
-   /// 'ATUALIZAR GUIA SUBTO', 'ATUALIZAR GUIA DESCO', 'ATUALIZAR GUIA MEIPG', 'ATUALIZAR GUIA REFER',
-   /// 'ADICIONAR REFER', 'ADICIONAR RETPERC', 'RECALCULAR RETEN', 'ATUALIZAR GUIA TOTAL',
-   /// 'ATUALIZAR GUIA PROPRIETARIO', 'EDITARPROP', 'ATUALIZAR GUIA CóDIGO DE BARRA', 'NEXT') say so on
-   /// the page; the handlers named 'BtnGravarProp', 'BtnGravarCodBarra' and 'BtnCriarCodBarra' answer to those names.
+   /// 'ADICIONAR SUBTO', 'ADICIONAR DESCADI', 'ADICIONAR MEIOPAGO', 'ATUALIZAR GUIA REFER', 'ADICIONAR REFER',
+   /// 'ADICIONAR RETPERC', 'RECALCULAR RETEN', 'RECALCULAR TOTAIS', 'NEXT') say so on the page. Each event goes to the handler whose work fits its control: the save of a tab clears that
+   /// tab's save link and redraws its pencil, its pencil opens the tab's fields (E416L2, E426L2 and E466L2,
+   /// whose comments name them 'BtnGravarCodBarra', 'BtnCriarCodBarra' and 'BtnGravarProp', save the code
+   /// bar, save the owner and open the owner's fields).
    /// </summary>
    public partial class renvivel031 : GXDataArea, IRequiresSessionState
    {
@@ -96,33 +97,30 @@ namespace GeneXus.Programs {
                            case "'ATUALIZAR GUIA COMPLEMENTO FISCAL'" : E206L2 (); break;
                            case "'RECEB'" : E446L2 (); break;
                            case "'ATUALIZAR GUIA RECEB'" : E216L2 (); break;
-                           case "'BTNGRAVARPROP'" : E466L2 (); break;
+                           case "'EDITARPROP'" : E466L2 (); break;
                            case "'SUBTO'" : E146L2 (); break;
                            case "'DESCO'" : E156L2 (); break;
                            case "'MEIPG'" : E166L2 (); break;
                            case "'REFER'" : E176L2 (); break;
-                           case "'ADICIONAR SUBTO'" : E236L2 (); break;
-                           case "'ADICIONAR DESCADI'" : E246L2 (); break;
-                           case "'ADICIONAR MEIOPAGO'" : E256L2 (); break;
-                           case "'RECALCULAR TOTAIS'" : E226L2 (); break;
+                           case "'ATUALIZAR GUIA SUBTO'" : E236L2 (); break;
+                           case "'ATUALIZAR GUIA DESCO'" : E246L2 (); break;
+                           case "'ATUALIZAR GUIA MEIPG'" : E256L2 (); break;
+                           case "'ATUALIZAR GUIA TOTAL'" : E226L2 (); break;
                            case "'LINKDIGITACAO'" : E126L2 (); break;
                            case "'LINKMEIOPAGO'" : E136L2 (); break;
-                           case "'BTNGRAVARCODBARRA'" : E416L2 (); break;
-                           case "'BTNCRIARCODBARRA'" : E426L2 (); break;
+                           case "'ATUALIZAR GUIA CóDIGO DE BARRA'" : E416L2 (); break;
+                           case "'ATUALIZAR GUIA PROPRIETARIO'" : E426L2 (); break;
                            case "'ATUALIZAR GUIA ITENS'" :
                            case "'ADICIONAR ITEM'" :
-                           case "'ATUALIZAR GUIA SUBTO'" :
-                           case "'ATUALIZAR GUIA DESCO'" :
-                           case "'ATUALIZAR GUIA MEIPG'" :
+                           case "'ADICIONAR SUBTO'" :
+                           case "'ADICIONAR DESCADI'" :
+                           case "'ADICIONAR MEIOPAGO'" :
+                           case "'RECALCULAR TOTAIS'" :
                            case "'ATUALIZAR GUIA REFER'" :
                            case "'ADICIONAR REFER'" :
                            case "'ADICIONAR RETPERC'" :
                            case "'RECALCULAR RETEN'" :
-                           case "'ATUALIZAR GUIA TOTAL'" :
-                           case "'ATUALIZAR GUIA PROPRIETARIO'" :
                            case "'NEXT'" :
-                           case "'EDITARPROP'" :
-                           case "'ATUALIZAR GUIA CóDIGO DE BARRA'" :
                               GX_msglist.addItem("renvivel031: the event "+sEvt+" stands in no piece of the page; nothing was done");
                               break;
                         }

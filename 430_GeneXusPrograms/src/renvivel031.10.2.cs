@@ -240,9 +240,6 @@ namespace GeneXus.Programs {
 						wbStart = 538;
 					}
 					sendrow_5382( ) ;
-					// The security row is sent right after each data row, so the two stay paired
-					// one to one.
-					sendsecurityrow_5382( ) ;
 					AV382GXV2 = (int)(AV382GXV2+1);
 				}
 			}

@@ -120,7 +120,6 @@ namespace GeneXus.Programs {
                }
                // The row is sent with the field values set above. Its security row must follow it.
                sendrow_5866( ) ;
-               sendsecurityrow_5866( ) ;
                // This advance must stay at the end of the loop. An early continue placed above it
                // would loop forever.
                AV383GXV3 = (int)(AV383GXV3+1);
@@ -162,7 +161,6 @@ namespace GeneXus.Programs {
                   wbStart = 592;
                }
                sendrow_5927( ) ;
-               sendsecurityrow_5927( ) ;
                AV384GXV4 = (int)(AV384GXV4+1);
             }
          }
@@ -304,7 +302,6 @@ namespace GeneXus.Programs {
                   wbStart = 613;
                }
                sendrow_6138( ) ;
-               sendsecurityrow_6138( ) ;
                AV385GXV5 = (int)(AV385GXV5+1);
             }
          }
@@ -346,7 +343,6 @@ namespace GeneXus.Programs {
                   wbStart = 622;
                }
                sendrow_6229( ) ;
-               sendsecurityrow_6229( ) ;
                AV386GXV6 = (int)(AV386GXV6+1);
             }
          }
@@ -442,7 +438,6 @@ namespace GeneXus.Programs {
                   wbStart = 646;
                }
                sendrow_64610( ) ;
-               sendsecurityrow_64610( ) ;
                AV387GXV7 = (int)(AV387GXV7+1);
             }
          }

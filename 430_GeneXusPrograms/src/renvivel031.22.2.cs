@@ -38,7 +38,6 @@ namespace GeneXus.Programs {
                // Each row is sent right after the row variables are loaded from the current entry.
                // Reordering these lines would send stale values.
                sendrow_65311( ) ;
-               sendsecurityrow_65311( ) ;
                AV388GXV8 = (int)(AV388GXV8+1);
             }
          }
@@ -200,7 +199,6 @@ namespace GeneXus.Programs {
                   wbStart = 676;
                }
                sendrow_67612( ) ;
-               sendsecurityrow_67612( ) ;
                AV389GXV9 = (int)(AV389GXV9+1);
             }
          }
@@ -266,7 +264,6 @@ namespace GeneXus.Programs {
                   wbStart = 685;
                }
                sendrow_68513( ) ;
-               sendsecurityrow_68513( ) ;
                AV390GXV10 = (int)(AV390GXV10+1);
             }
          }
@@ -354,7 +351,6 @@ namespace GeneXus.Programs {
                   wbStart = 563;
                }
                sendrow_56314( ) ;
-               sendsecurityrow_56314( ) ;
                AV391GXV11 = (int)(AV391GXV11+1);
             }
          }

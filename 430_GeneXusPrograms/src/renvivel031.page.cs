@@ -9,17 +9,19 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Digitación de CFE (step 1 of a receipt's entry): the pieces of renvivel031's version of grids 538-685
-   /// that stand in no part: its page cycle (START6L2, WS6L2, EVT6L2), the drawing's outer step WB6L0 (as the
-   /// other version's), the form's tables 5, 6, 7, 8, 9 and 11 (their controls in the order that the page's
-   /// init_default_properties names them, captioned with the page's own captions, else their variables'
-   /// names) and the declarations its pieces use, written after the built pages of its kind (hrpt001, hext002).
-   /// The events whose handlers stand in no piece of this version ('ATUALIZAR GUIA ITENS', 'ADICIONAR ITEM',
-   /// 'ADICIONAR SUBTO', 'ADICIONAR DESCADI', 'ADICIONAR MEIOPAGO', 'ATUALIZAR GUIA REFER', 'ADICIONAR REFER',
-   /// 'ADICIONAR RETPERC', 'RECALCULAR RETEN', 'RECALCULAR TOTAIS', 'NEXT') say so on the page. Each event goes to the handler whose work fits its control: the save of a tab clears that
-   /// tab's save link and redraws its pencil, its pencil opens the tab's fields (E416L2, E426L2 and E466L2,
-   /// whose comments name them 'BtnGravarCodBarra', 'BtnCriarCodBarra' and 'BtnGravarProp', save the code
-   /// bar, save the owner and open the owner's fields).
+   /// Digitación de CFE (step 2 of a receipt's entry): the pieces of renvivel031's version of grids 538-685
+   /// that stand in no part: its page cycle (START6L2, WS6L2, EVT6L2), GetForm and the page's names, the
+   /// drawing's outer step WB6L0 (as the other version's), the form's tables 5, 6, 7, 8, 9 and 11 (their
+   /// controls in the order that the page's init_default_properties names them, those whose divs the code
+   /// shows and hides in those divs, captioned with the page's own captions, else their variables' names)
+   /// and the declarations its pieces use, written after the built pages of its kind (hrpt001, hext002).
+   /// Each event goes to the handler whose work fits its control: a tab's save clears that tab's save link
+   /// and redraws its pencil, its pencil opens the tab's fields (E416L2, E426L2 and E466L2, whose comments
+   /// name them 'BtnGravarCodBarra', 'BtnCriarCodBarra' and 'BtnGravarProp', save the code bar, save the
+   /// owner and open the owner's fields). The events whose handlers stand in no piece of this version
+   /// ('ATUALIZAR GUIA ITENS', 'ADICIONAR ITEM', 'ADICIONAR SUBTO', 'ADICIONAR DESCADI', 'ADICIONAR MEIOPAGO',
+   /// 'ATUALIZAR GUIA REFER', 'ADICIONAR REFER', 'ADICIONAR RETPERC', 'RECALCULAR RETEN', 'RECALCULAR TOTAIS',
+   /// 'NEXT') say so on the page.
    /// </summary>
    public partial class renvivel031 : GXDataArea, IRequiresSessionState
    {
@@ -65,8 +67,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Runs the posted event: the tabs' edit and save links, the add buttons, the totals' recalculation, the
-      /// wizard's links and the code bar's save; a grid row's delete reads that row's sequence first.
+      /// Runs the posted event: the tabs' pencils and saves and the wizard's links; the events whose handlers
+      /// stand in no piece answer so; a grid row's delete reads that row's sequence first.
       /// </summary>
       protected void EVT6L2( )
       {

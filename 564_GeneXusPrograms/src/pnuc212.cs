@@ -1,13 +1,9 @@
 using System ;
 using GeneXus.Application;
-using GeneXus.Data;
-using GeneXus.Data.ADO;
-using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Whether the partner (its key) has an active White Label (TNUC030, status "A"), as 231's pnuc455 reads it. pelnora026's Start shows the White Label choices to a partner user when it has one.
+   /// Whether the partner (its key) has an active White Label: pnuc287 finds its code, 0 when it has none. pelnora026's Start shows the White Label choices to a partner user when it has one.
    /// </summary>
    public class pnuc212 : GXProcedure
    {
@@ -15,96 +11,15 @@ namespace GeneXus.Programs {
       {
          this.context = context;
          IsMain = false;
-         dsDefault = this.context.GetDataStore("Default");
       }
 
       public void execute( string aP0_UsrChaveParceiro ,
                            out bool aP1 )
       {
-         this.AV8UsrChaveParceiro = aP0_UsrChaveParceiro;
-         initialize();
-         ExecutePrivate();
-         aP1=this.AV9isWLAtivo;
+         long GXt_int1 = 0;
+         new pnuc287(context ).execute(  aP0_UsrChaveParceiro, out  GXt_int1) ;
+         aP1 = (GXt_int1!=0);
       }
-
-      protected override void ExecutePrivate( )
-      {
-         /* Using cursor P02122 */
-         pr_default.execute(0, new Object[] {AV8UsrChaveParceiro});
-         if ( (pr_default.getStatus(0) != 101) )
-         {
-            AV9isWLAtivo = true;
-         }
-         else
-         {
-            AV9isWLAtivo = false;
-         }
-         pr_default.close(0);
-         cleanup();
-      }
-
-      public override void cleanup( )
-      {
-         CloseCursors();
-         ExitApp();
-      }
-
-      public override void initialize( )
-      {
-         P02122_A1409WLbCodigo = new long[1] ;
-         pr_default = new DataStoreProvider(context, new pnuc212__default(),
-            new Object[][] {
-                new Object[] {
-               P02122_A1409WLbCodigo
-               }
-            }
-         );
-      }
-
-      private string AV8UsrChaveParceiro ;
-      private bool AV9isWLAtivo ;
-      private long[] P02122_A1409WLbCodigo ;
-      private IDataStoreProvider pr_default ;
-      private IGxDataStore dsDefault;
-   }
-
-   public class pnuc212__default : DataStoreHelperBase, IDataStoreHelper
-   {
-      public ICursor[] getCursors( )
-      {
-         cursorDefinitions();
-         return new Cursor[] {
-          new ForEachCursor(def[0])
-       };
-      }
-
-      private static CursorDef[] def;
-      private void cursorDefinitions( )
-      {
-         if ( def == null )
-         {
-            Object[] prmP02122;
-            prmP02122 = new Object[] {
-            new ParDef("@AV8UsrChaveParceiro",GXType.VarChar,40,0)
-            };
-            def= new CursorDef[] {
-                new CursorDef("P02122", "SELECT TOP 1 [WLbCodigo] FROM [TNUC030] WITH (NOLOCK) WHERE [WLbChaveParceiro] = @AV8UsrChaveParceiro and [WLbStatus] = 'A' ORDER BY [WLbCodigo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02122,1, GxCacheFrequency.OFF ,false,true )
-            };
-         }
-      }
-
-      public void getResults( int cursor ,
-                              IFieldGetter rslt ,
-                              Object[] buf )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  ((long[]) buf[0])[0] = rslt.getLong(1);
-                  return;
-         }
-      }
-
    }
 
 }

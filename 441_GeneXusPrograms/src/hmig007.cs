@@ -443,6 +443,349 @@ namespace GeneXus.Programs
 			CallWebObject(formatLink("hmig001.aspx") );
 			context.wjLocDisableFrm = 1;
 		}
+
+      /// <summary>
+      /// Builds the partner-name label for one job: first collects the distinct partner keys linked
+      /// to AV12AuxMigSec, then looks up one company name per key and joins them as "SOCIO(S): A,
+      /// B". It must run after AV12AuxMigSec is set for the current row.
+      /// </summary>
+      protected void S122( )
+      {
+         /* 'BUSCA LSITA DE CLAVES SOCIO DEL EST' Routine */
+         AV7AuxClaveSocioCollection.Clear();
+         AV6AuxClaveSocio = "";
+         AssignAttri("", false, "AV6AuxClaveSocio", AV6AuxClaveSocio);
+         AV11AuxMigEmpClaveSocio = "";
+         /* Using cursor H00GC4 */
+         pr_default.execute(2, new Object[] {AV12AuxMigSec});
+         while ( (pr_default.getStatus(2) != 101) )
+         {
+            // The cursor overwrites A1879MigSec with each matching row's value; the caller has
+            // already copied the row's sequence into AV12AuxMigSec, so the row link and the hidden
+            // hash still use the right value.
+            A1879MigSec = H00GC4_A1879MigSec[0];
+            A1895MigEmpClaveSocio = H00GC4_A1895MigEmpClaveSocio[0];
+            n1895MigEmpClaveSocio = H00GC4_n1895MigEmpClaveSocio[0];
+            // Keys are trimmed before comparison, so the same key stored with different padding is
+            // counted once.
+            AV11AuxMigEmpClaveSocio = StringUtil.Trim( A1895MigEmpClaveSocio);
+            AV32isTemChave = false;
+            AV61GXV1 = 1;
+            // Linear scan keeps the collection free of duplicates, so a partner linked twice to
+            // the same job is listed once.
+            while ( AV61GXV1 <= AV7AuxClaveSocioCollection.Count )
+            {
+               AV6AuxClaveSocio = ((string)AV7AuxClaveSocioCollection.Item(AV61GXV1));
+               AssignAttri("", false, "AV6AuxClaveSocio", AV6AuxClaveSocio);
+               if ( StringUtil.StrCmp(AV6AuxClaveSocio, AV11AuxMigEmpClaveSocio) == 0 )
+               {
+                  AV32isTemChave = true;
+                  if (true) break;
+               }
+               AV61GXV1 = (int)(AV61GXV1+1);
+            }
+            if ( ! AV32isTemChave )
+            {
+               AV7AuxClaveSocioCollection.Add(AV11AuxMigEmpClaveSocio, 0);
+            }
+            pr_default.readNext(2);
+         }
+         pr_default.close(2);
+         // Reset before the name loop so a row with no partners leaves the label empty instead of
+         // carrying the previous row's names.
+         AV13AuxRazaoSocialParceiros = "";
+         AssignAttri("", false, "AV13AuxRazaoSocialParceiros", AV13AuxRazaoSocialParceiros);
+         GxWebStd.gx_hidden_field( context, "gxhash_vAUXRAZAOSOCIALPARCEIROS", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV13AuxRazaoSocialParceiros, "")), context));
+         AV31isFirst = true;
+         AV62GXV2 = 1;
+         while ( AV62GXV2 <= AV7AuxClaveSocioCollection.Count )
+         {
+            AV6AuxClaveSocio = ((string)AV7AuxClaveSocioCollection.Item(AV62GXV2));
+            AssignAttri("", false, "AV6AuxClaveSocio", AV6AuxClaveSocio);
+            /* Using cursor H00GC5 */
+            pr_default.execute(3, new Object[] {AV6AuxClaveSocio});
+            while ( (pr_default.getStatus(3) != 101) )
+            {
+               A1575SocClaveSocio = H00GC5_A1575SocClaveSocio[0];
+               A1577SocRazaoSocial = H00GC5_A1577SocRazaoSocial[0];
+               // The first name found gets the prefix and later ones a comma separator, e.g. keys
+               // K1 and K2 give "SOCIO(S): Name1, Name2". A key with no matching partner adds
+               // nothing and does not consume the prefix.
+               if ( AV31isFirst )
+               {
+                  AV31isFirst = false;
+                  AV13AuxRazaoSocialParceiros = "SOCIO(S): ";
+                  AssignAttri("", false, "AV13AuxRazaoSocialParceiros", AV13AuxRazaoSocialParceiros);
+                  GxWebStd.gx_hidden_field( context, "gxhash_vAUXRAZAOSOCIALPARCEIROS", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV13AuxRazaoSocialParceiros, "")), context));
+               }
+               else
+               {
+                  AV13AuxRazaoSocialParceiros = AV13AuxRazaoSocialParceiros + ", ";
+                  AssignAttri("", false, "AV13AuxRazaoSocialParceiros", AV13AuxRazaoSocialParceiros);
+                  GxWebStd.gx_hidden_field( context, "gxhash_vAUXRAZAOSOCIALPARCEIROS", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV13AuxRazaoSocialParceiros, "")), context));
+               }
+               AV13AuxRazaoSocialParceiros = AV13AuxRazaoSocialParceiros + StringUtil.Trim( A1577SocRazaoSocial);
+               AssignAttri("", false, "AV13AuxRazaoSocialParceiros", AV13AuxRazaoSocialParceiros);
+               GxWebStd.gx_hidden_field( context, "gxhash_vAUXRAZAOSOCIALPARCEIROS", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV13AuxRazaoSocialParceiros, "")), context));
+               // Only the first partner row per key is used, so each key contributes at most one
+               // name.
+               if (true) break;
+            }
+            pr_default.close(3);
+            AV62GXV2 = (int)(AV62GXV2+1);
+         }
+      }
+
+      /// <summary>
+      /// Fills AV46MigSecSocioCollection with the distinct job sequences linked to the logged-in
+      /// user's partner key; the collection is cleared first so repeated calls do not accumulate.
+      /// </summary>
+      protected void S112( )
+      {
+         /* 'VERIFICA PARCEIROS EST' Routine */
+         AV46MigSecSocioCollection.Clear();
+         /* Using cursor H00GC6 */
+         pr_default.execute(4, new Object[] {AV43VariaveisGlobais.gxTpr_Usrchaveparceiro});
+         while ( (pr_default.getStatus(4) != 101) )
+         {
+            A1895MigEmpClaveSocio = H00GC6_A1895MigEmpClaveSocio[0];
+            n1895MigEmpClaveSocio = H00GC6_n1895MigEmpClaveSocio[0];
+            A1879MigSec = H00GC6_A1879MigSec[0];
+            AV48isTem = false;
+            AV65GXV3 = 1;
+            // The scan does not stop at the first match, but since a duplicate is never added, at
+            // most one entry can match.
+            while ( AV65GXV3 <= AV46MigSecSocioCollection.Count )
+            {
+               AV47MigSecSocio = AV46MigSecSocioCollection.GetNumeric(AV65GXV3);
+               if ( AV47MigSecSocio == A1879MigSec )
+               {
+                  AV48isTem = true;
+               }
+               AV65GXV3 = (int)(AV65GXV3+1);
+            }
+            if ( ! AV48isTem )
+            {
+               AV46MigSecSocioCollection.Add(A1879MigSec, 0);
+            }
+            pr_default.readNext(4);
+         }
+         pr_default.close(4);
+      }
+
+      /// <summary>
+      /// wbgen false skips this table's own markup but still calls the nested table so its controls
+      /// are processed.
+      /// </summary>
+      protected void wb_table1_3_GC2( bool wbgen )
+      {
+         if ( wbgen )
+         {
+            /* Table start */
+            sStyleString = "";
+            sStyleString = sStyleString + " width: "+StringUtil.LTrimStr( (decimal)(100), 10, 0)+"%;";
+            GxWebStd.gx_table_start( context, tblTable1_Internalname, tblTable1_Internalname, "", "Table", 0, "center", "", 0, 0, sStyleString, "", "", 0);
+            context.WriteHtmlText( "<tbody>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "chamada_pag", "left", "top", "", "", "div");
+            GxWebStd.gx_label_ctrl( context, lblTxttitulo_Internalname, lblTxttitulo_Caption, "", "", lblTxttitulo_Jsonclick, "'',false,''", "", "", 0, "", 1, 1, 0, "HLP_HMIG007.htm");
+            GxWebStd.gx_div_end( context, "left", "top", "div");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td style=\""+CSSHelper.Prettify( "width:100%")+"\">") ;
+            wb_table2_10_GC2( true) ;
+         }
+         else
+         {
+            wb_table2_10_GC2( false) ;
+         }
+         return  ;
+      }
+
+		/// <summary>
+		/// Writes out any buffered output before releasing data resources. Connections are closed
+		/// only when this object is the main program of the request, so a page embedded in another
+		/// keeps the connections its host still needs.
+		/// </summary>
+		public override void cleanup( )
+		{
+			flushBuffer();
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections() ;
+			}
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		/// <summary>
+		/// Resets all state to empty or minimum values and wires up the data provider.
+		/// DateTime.MinValue marks a date filter or date field that has no value.
+		/// </summary>
+		public override void initialize( )
+		{
+			gxfirstwebparm = "";
+			gxfirstwebparm_bkp = "";
+			sDynURL = "";
+			FormProcess = "";
+			bodyStyle = "";
+			GXKey = "";
+			AV22filtroMigRazSocial = "";
+			AV21filtroMigFechaInicioIni = DateTime.MinValue;
+			AV23filtroMigRuc = "";
+			// This default makes the list start filtered to status 1 instead of showing all
+			// statuses.
+			AV17filtroMigEstado = 1;
+			AV19filtroMigFechaFinIni = DateTime.MinValue;
+			AV43VariaveisGlobais = new SdtVariaveisGlobais(context);
+			AV10AuxIconeEstado = "";
+			AV8AuxDescricaoEstado = "";
+			AV5AuxAuxiliarEstado = "";
+			AV7AuxClaveSocioCollection = new GxSimpleCollection<string>();
+			AV13AuxRazaoSocialParceiros = "";
+			A1895MigEmpClaveSocio = "";
+			A1575SocClaveSocio = "";
+			A1577SocRazaoSocial = "";
+			GX_FocusControl = "";
+			Form = new GXWebForm();
+			sPrefix = "";
+			lblTxtmensagem_Jsonclick = "";
+			TempTags = "";
+			ClassString = "";
+			StyleString = "";
+			bttBtnvoltar_Jsonclick = "";
+			lblTxbtopo_Jsonclick = "";
+			GrddadosContainer = new GXWebGrid( context);
+			sStyleString = "";
+			sEvt = "";
+			EvtGridId = "";
+			EvtRowId = "";
+			sEvtType = "";
+			A1884MigFechaInicio = DateTime.MinValue;
+			A1885MigFechaFin = DateTime.MinValue;
+			A1889MigRazSocial = "";
+			AV24gridEstado = "";
+			AV49GridMigTipVarChar = "";
+			A1882MigRuc = "";
+			AV28gridMigRazSocial = "";
+			A1891MigFechaProg = DateTime.MinValue;
+			AV27gridMigFechaInicio = "";
+			AV26gridMigFechaFin = "";
+			AV29gridTiempoMigracion = "";
+			AV25gridMasDetalles = "";
+			AV59Pgmdesc = "";
+			AV58Pgmname = "";
+			scmdbuf = "";
+			lV22filtroMigRazSocial = "";
+			AV46MigSecSocioCollection = new GxSimpleCollection<long>();
+			AV55auxfiltroMigFechaInicioFin = DateTime.MinValue;
+			AV50auxfiltroMigFechaFinFin = DateTime.MinValue;
+			// Each result buffer is a one-element array that the data provider fills row by row.
+			// The "n" bool arrays flag whether the matching nullable date or text column came back
+			// null.
+			H00GC2_A1891MigFechaProg = new DateTime[] {DateTime.MinValue} ;
+			H00GC2_A1882MigRuc = new string[] {""} ;
+			H00GC2_A1888MigTipo = new short[1] ;
+			H00GC2_A1889MigRazSocial = new string[] {""} ;
+			H00GC2_A1885MigFechaFin = new DateTime[] {DateTime.MinValue} ;
+			H00GC2_n1885MigFechaFin = new bool[] {false} ;
+			H00GC2_A1884MigFechaInicio = new DateTime[] {DateTime.MinValue} ;
+			H00GC2_n1884MigFechaInicio = new bool[] {false} ;
+			H00GC2_A1883MigEstado = new short[1] ;
+			H00GC2_A1879MigSec = new long[1] ;
+			GXCCtl = "";
+			forbiddenHiddens = new GXProperties();
+			hsh = "";
+			H00GC3_AGRDDADOS_nRecordCount = new long[1] ;
+			AV20filtroMigFechaInicioFin = DateTime.MinValue;
+			AV18filtroMigFechaFinFin = DateTime.MinValue;
+			AV42TotalRegistors = "";
+			GXEncryptionTmp = "";
+			AV39SDTBRead = new SdtSDTBread(context);
+			AV44WebSession = context.GetSession();
+			AV9auxHTML = "";
+			GXt_char1 = "";
+			AV6AuxClaveSocio = "";
+			AV11AuxMigEmpClaveSocio = "";
+			H00GC4_A1886MigEmpCodigoInHouse = new long[1] ;
+			H00GC4_A1879MigSec = new long[1] ;
+			H00GC4_A1895MigEmpClaveSocio = new string[] {""} ;
+			H00GC4_n1895MigEmpClaveSocio = new bool[] {false} ;
+			H00GC5_A1574SocSequencial = new long[1] ;
+			H00GC5_A1575SocClaveSocio = new string[] {""} ;
+			H00GC5_A1577SocRazaoSocial = new string[] {""} ;
+			H00GC6_A1886MigEmpCodigoInHouse = new long[1] ;
+			H00GC6_A1895MigEmpClaveSocio = new string[] {""} ;
+			H00GC6_n1895MigEmpClaveSocio = new bool[] {false} ;
+			H00GC6_A1879MigSec = new long[1] ;
+			lblTxttitulo_Jsonclick = "";
+			bttBtnpesquisar_Jsonclick = "";
+			subGrddados_Linesclass = "";
+			GrddadosColumn = new GXWebColumn();
+			bttBtn_primeiro_Jsonclick = "";
+			bttBtn_anterior_Jsonclick = "";
+			bttBtn_proximo_Jsonclick = "";
+			bttBtn_ultimo_Jsonclick = "";
+			lblTextblock3_Jsonclick = "";
+			lblTextblock2_Jsonclick = "";
+			lblTextblock666_Jsonclick = "";
+			lblTxbfiltrorazonsocial_Jsonclick = "";
+			lblTxbfiltrofechainicio_Jsonclick = "";
+			lblTxbfiltrofechainiciohifem_Jsonclick = "";
+			lblTxbfiltroruc_Jsonclick = "";
+			lblTxbfiltroestado_Jsonclick = "";
+			lblTxbfiltrofechafin_Jsonclick = "";
+			lblTxbfiltrofechafinhifem_Jsonclick = "";
+			BackMsgLst = new msglist();
+			LclMsgLst = new msglist();
+			GrddadosRow = new GXWebRow();
+			ROClassString = "";
+			// The order of the buffer groups follows the order of cursors in hmig007__default.
+			// Cursor 0 is the grid query, cursor 1 its record count, and cursors 2 to 4 are the
+			// related company and partner lookups. Reordering a group would bind its columns to
+			// the wrong query.
+			pr_default = new DataStoreProvider(context, new hmig007__default(),
+				new Object[][] {
+					new Object[] {
+					H00GC2_A1891MigFechaProg, H00GC2_A1882MigRuc, H00GC2_A1888MigTipo, H00GC2_A1889MigRazSocial, H00GC2_A1885MigFechaFin, H00GC2_n1885MigFechaFin, H00GC2_A1884MigFechaInicio, H00GC2_n1884MigFechaInicio, H00GC2_A1883MigEstado, H00GC2_A1879MigSec
+					}
+					, new Object[] {
+					H00GC3_AGRDDADOS_nRecordCount
+					}
+					, new Object[] {
+					H00GC4_A1886MigEmpCodigoInHouse, H00GC4_A1879MigSec, H00GC4_A1895MigEmpClaveSocio, H00GC4_n1895MigEmpClaveSocio
+					}
+					, new Object[] {
+					H00GC5_A1574SocSequencial, H00GC5_A1575SocClaveSocio, H00GC5_A1577SocRazaoSocial
+					}
+					, new Object[] {
+					H00GC6_A1886MigEmpCodigoInHouse, H00GC6_A1895MigEmpClaveSocio, H00GC6_n1895MigEmpClaveSocio, H00GC6_A1879MigSec
+					}
+				}
+			);
+			// The program name and description are assigned twice with the same values. The second
+			// pair has no further effect.
+			AV59Pgmdesc = "Migraciones ya realizadas";
+			AV58Pgmname = "HMIG007";
+			AV59Pgmdesc = "Migraciones ya realizadas";
+			AV58Pgmname = "HMIG007";
+			context.Gx_err = 0;
+			// The computed grid columns and the total-records and total-pages fields are
+			// read-only. This repeats the disabled state after initialize_properties has enabled
+			// the two totals.
+			edtavGridestado_Enabled = 0;
+			edtavGridmigtipvarchar_Enabled = 0;
+			edtavGridmigrazsocial_Enabled = 0;
+			edtavGridtiempomigracion_Enabled = 0;
+			edtavGridmasdetalles_Enabled = 0;
+			edtavTotalregistors_Enabled = 0;
+			edtavTotalpaginas_Enabled = 0;
+		}
 	}
 
 }

@@ -19,7 +19,8 @@ namespace GeneXus.Programs
 	/// reads them, the buttons, the pager and grid 84) and the grid's rows. Captions are the page's own
 	/// words where its code holds them (its title, column titles, link texts and messages), else the
 	/// attributes' as the CAE editor hcae007 shows them, else the control's name. Of the posted events
-	/// only those whose handlers stand are dispatched; Enter refreshes the grid with the posted filters.
+	/// only those whose handlers stand are dispatched, and Importar and Cadastrar, which open hcae001;
+	/// Enter refreshes the grid with the posted filters.
 	/// </summary>
 	public partial class hcae002 : GXDataArea, IRequiresSessionState
 	{
@@ -480,9 +481,10 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Runs the posted event whose handler stands: the page size and page choices and the four pager
-		/// buttons. Enter has no handler of its own: the page refreshes with the posted filters (STRUP440
-		/// has already sent the grid back to its first page where one changed).
+		/// Runs the posted event whose handler stands: the page size and page choices, the four pager
+		/// buttons, and Importar and Cadastrar (written below). Enter has no handler of its own: the page
+		/// refreshes with the posted filters (STRUP440 has already sent the grid back to its first page
+		/// where one changed).
 		/// </summary>
 		protected void EVT442( )
 		{
@@ -526,11 +528,47 @@ namespace GeneXus.Programs
 							{
 								E16442 ();
 							}
+							else if ( StringUtil.StrCmp(sEvt, "'IMPORTAR'") == 0 )
+							{
+								E17442 ();
+							}
+							else if ( StringUtil.StrCmp(sEvt, "'CADASTRAR'") == 0 )
+							{
+								E18442 ();
+							}
 						}
 						context.wbHandled = 1;
 					}
 				}
 			}
+		}
+
+		/// <summary>
+		/// 'IMPORTAR' and 'CADASTRAR' (their handlers stand in no part): the buttons that the Start shows by
+		/// HCAE001's include right open hcae001 with the session flag FlagIsCadCAE that its Start asks for,
+		/// as the control panel flags and opens the new company wizard; its parameter 2 shows the manual
+		/// registration panel, any other value the import panel.
+		/// </summary>
+		protected void E17442( )
+		{
+			/* 'IMPORTAR' Routine */
+			returnInSub = false;
+			AV34WebSession.Set("FlagIsCadCAE", "true");
+			GXKey = Crypto.GetSiteKey( );
+			GXEncryptionTmp = "hcae001.aspx"+UrlEncode(StringUtil.LTrimStr(1,1,0));
+			CallWebObject(formatLink("hcae001.aspx") + "?" + UriEncrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey));
+			context.wjLocDisableFrm = 1;
+		}
+
+		protected void E18442( )
+		{
+			/* 'CADASTRAR' Routine */
+			returnInSub = false;
+			AV34WebSession.Set("FlagIsCadCAE", "true");
+			GXKey = Crypto.GetSiteKey( );
+			GXEncryptionTmp = "hcae001.aspx"+UrlEncode(StringUtil.LTrimStr(2,1,0));
+			CallWebObject(formatLink("hcae001.aspx") + "?" + UriEncrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey));
+			context.wjLocDisableFrm = 1;
 		}
 
 		protected void WE442( )

@@ -4,7 +4,7 @@
 // (readers that walk an element's children take the value at either node of a child).
 // Comments, processing instructions and blanks between elements are skipped. Read and ReadType give 1
 // while there is a node and 0 at the end; a document that is not well-formed XML, or that breaks the
-// schema (AddSchema, ValidationType 1), sets ErrCode 1 and ErrDescription.
+// schema (AddSchema, ValidationType 1), or whose schema could not be loaded, sets ErrCode 1 and ErrDescription.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -29,6 +29,7 @@ namespace GeneXus.XML
 		readonly string baseDirectory;
 		readonly XmlSchemaSet schemas = new XmlSchemaSet();
 		readonly Queue<string> errors = new Queue<string>();
+		string schemaError;
 		List<Node> nodes = new List<Node>();
 		int current = -1;
 
@@ -60,6 +61,7 @@ namespace GeneXus.XML
 			}
 			catch (Exception e) when (e is XmlException || e is XmlSchemaException || e is IOException)
 			{
+				schemaError = e.Message;
 				Fail(e.Message);
 			}
 		}
@@ -94,6 +96,8 @@ namespace GeneXus.XML
 		short Load(Func<XmlReaderSettings, XmlReader> create)
 		{
 			Close();
+			if (ValidationType == 1 && schemaError != null)
+				errors.Enqueue(schemaError);
 			XmlReaderSettings settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null };
 			if (ValidationType == 1 && schemas.Count > 0)
 			{

@@ -508,12 +508,6 @@ namespace GeneXus.Programs {
          STRUP6J0( ) ;
       }
 
-      protected void WS6J2( )
-      {
-         START6J2( ) ;
-         EVT6J2( ) ;
-      }
-
       /// <summary>
       /// The page's events: Confirm (ENTER), the add-item ('NOVO PRODUTO'), the reload after the
       /// import ('NEXT'), the refresh; the others that its scripts, hidden buttons and grid rows

@@ -382,12 +382,6 @@ namespace GeneXus.Programs {
          STRUPA70( ) ;
       }
 
-      protected void WSA72( )
-      {
-         STARTA72( ) ;
-         EVTA72( ) ;
-      }
-
       /// <summary>
       /// The page's events, as its event metadata names their handlers: Buscar, the pager, the page
       /// selector, the period and origin choices, the XML import, the import or reference and its

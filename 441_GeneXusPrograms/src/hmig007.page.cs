@@ -805,12 +805,6 @@ namespace GeneXus.Programs {
          return context.localUtil.CToT( cgiGet( name)) ;
       }
 
-      protected void GXStart( )
-      {
-         E18GC2 ();
-         if (returnInSub) return;
-      }
-
       /// <summary>
       /// Start (stands in no version): the user's globals, which the grid's Load (Usrtipo) and S112
       /// (Usrchaveparceiro) read, loaded by pnuc004 as every page of the family does; the consult

@@ -294,10 +294,9 @@ namespace GeneXus.Programs {
             W169ProCodigo = A169ProCodigo;
             /* Using cursor P00XE3 */
             A1EmpCodigo = AV19EmpCodigo;
-            // Every history row is filed under product 24, not under the ProCodigo of the row that
-            // was read. A company with several products therefore gets several product-24 rows,
-            // each with its own sequence number.
-            A169ProCodigo = 24;
+            // Every history row is filed under the ProCodigo of the row that was read, so a company
+            // with several products gets one row per product, each with its own sequence number.
+            A169ProCodigo = W169ProCodigo;
             GXt_int2 = A1658EmpHistSeq;
             // Gets the next EmpHistSeq for the history table on each insert, so that rows for the
             // same company and product do not collide on the sequence.

@@ -100,9 +100,9 @@ namespace GeneXus.Programs {
 				{
 					AV10auxTextoComPipe = StringUtil.StringReplace( AV10auxTextoComPipe, "[S]", "|[S]");
 				}
-				// The closing [S] tag gets a pipe only when the flag is set; that flag is never
-				// assigned here, so it stays false.
-				if ( StringUtil.StringSearch( AV10auxTextoComPipe, "[/S]|", 0) == 0 && AV13isSemPipe )
+				// The closing [S] tag gets a pipe only when the flag is set; it uses the same
+				// flag as the closing [N] tag.
+				if ( StringUtil.StringSearch( AV10auxTextoComPipe, "[/S]|", 0) == 0 && AV11isComPipe )
 				{
 					AV10auxTextoComPipe = StringUtil.StringReplace( AV10auxTextoComPipe, "[/S]", "[/S]|");
 				}

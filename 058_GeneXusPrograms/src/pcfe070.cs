@@ -84,8 +84,8 @@ namespace GeneXus.Programs
             {
                AV10auxTextoComPipe = StringUtil.StringReplace( AV10auxTextoComPipe, "[S]", "|[S]");
             }
-            // AV13isSemPipe is never set here and stays false, so this replacement does not run.
-            if ( ( StringUtil.StringSearch( AV10auxTextoComPipe, "[/S]|", 0) == 0 ) && AV13isSemPipe )
+            // The closing [S] tag gets a pipe on the same flag as the closing [N] tag.
+            if ( ( StringUtil.StringSearch( AV10auxTextoComPipe, "[/S]|", 0) == 0 ) && AV11isComPipe )
             {
                AV10auxTextoComPipe = StringUtil.StringReplace( AV10auxTextoComPipe, "[/S]", "[/S]|");
             }

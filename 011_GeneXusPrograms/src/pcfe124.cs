@@ -157,12 +157,17 @@ namespace GeneXus.Programs
                // edges are padded or cropped to fit. The file name used here already carries the
                // extension.
                AV9isSuccess = GxImage.canvassizeandsave((int)(AV10MaxLargura), (int)(AV15TamanhoImagemAdenda), GxImagePosition.gxTpr_Middlecenter, AV12Filename);
-               // A false result leaves the error code at 0 and the height band still set, so a
-               // failed save is not reported to the caller.
+               // A false result is reported with code 101, as for an exception, and leaves the
+               // height band still set.
                if ( AV9isSuccess )
                {
                   AV19ErrorCode = 0 ;
                   AV18ErrorDsc = "" ;
+               }
+               else
+               {
+                  AV19ErrorCode = 101 ;
+                  AV18ErrorDsc = "The image could not be saved to " + AV12Filename;
                }
             }
             else

@@ -145,6 +145,11 @@ namespace GeneXus.Programs
 						A26CFEtipo = P00DQ2_A26CFEtipo[0] ;
 						n26CFEtipo = P00DQ2_n26CFEtipo[0] ;
 						A1EmpCodigo = P00DQ2_A1EmpCodigo[0] ;
+						if ( A1EmpCodigo != AV8EmpCodigo )
+						{
+							pr_default.readNext(0);
+							continue;
+						}
 						AV22GXLvl33 = 1;
 						// The row takes the status and error text from the request as given; no
 						// check against the current status is made before the update.

@@ -584,6 +584,8 @@ namespace GeneXus.Programs {
 			// Otherwise it comes from the web service address configured in the parameters, and it
 			// is concatenated directly in front of the relative page link.
 			AV10NotDescricao = AV10NotDescricao + " <br> <a href="+AV56WsvDireccion+AV63link+">"+AV56WsvDireccion+AV63link+"</a>";
+			AV26NomeRecebedor = "";
+			AV27EmailRecebedor = "";
 			if ( 0 != AV8EmpCodigo )
 			{
 				/* Using cursor P003412 */

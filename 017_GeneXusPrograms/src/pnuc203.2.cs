@@ -324,6 +324,7 @@ namespace GeneXus.Programs
 						new GeneXus.Programs.pcfe025(context ).execute( AV16SDTRegistroEmpresaRetorno_Erros.gxTpr_Emperrcode, 0, out  GXt_char1) ;
 						AV16SDTRegistroEmpresaRetorno_Erros.gxTpr_Emperrdesc = GXt_char1;
 						AV15SDTRegistroEmpresaRetorno.gxTpr_Empresa.gxTpr_Erros.Add(AV16SDTRegistroEmpresaRetorno_Erros, 0);
+						AV50isErroCertificado = true;
 					}
 				}
 				else

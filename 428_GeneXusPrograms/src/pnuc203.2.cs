@@ -368,7 +368,7 @@ namespace GeneXus.Programs {
 					}
 					pr_default.close(4);
 					// AV350GXLvl623 stays 0 only when no certificate with this nickname exists for
-					// the company; error 201 here leaves AV50isErroCertificado unchanged.
+					// the company; error 201 here also sets AV50isErroCertificado.
 					if ( AV350GXLvl623 == 0 )
 					{
 						AV16SDTRegistroEmpresaRetorno_Erros = new SdtSDTRegistroEmpresaRetorno_Empresa_ErrosItem(context);
@@ -377,6 +377,7 @@ namespace GeneXus.Programs {
 						new pcfe025(context ).execute(  AV16SDTRegistroEmpresaRetorno_Erros.gxTpr_Emperrcode, 0L, out  GXt_char2) ;
 						AV16SDTRegistroEmpresaRetorno_Erros.gxTpr_Emperrdesc = GXt_char2;
 						AV15SDTRegistroEmpresaRetorno.gxTpr_Empresa.gxTpr_Erros.Add(AV16SDTRegistroEmpresaRetorno_Erros, 0);
+						AV50isErroCertificado = true;
 					}
 				}
 				else

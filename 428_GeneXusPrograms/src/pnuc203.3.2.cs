@@ -308,8 +308,7 @@ namespace GeneXus.Programs
 						pr_default.readNext(4);
 					}
 					pr_default.close(4);
-					// Error 201 for an unknown alias is added without setting isErroCertificado,
-					// so callers that test only that flag do not see it.
+					// Error 201 for an unknown alias also sets isErroCertificado.
 					if ( AV329GXLvl558 == 0 )
 					{
 						AV16SDTRegistroEmpresaRetorno_Erros = new SdtSDTRegistroEmpresaRetorno_Empresa_ErrosItem(context);
@@ -318,6 +317,7 @@ namespace GeneXus.Programs
 						new pcfe025(context).execute(  AV16SDTRegistroEmpresaRetorno_Erros.gxTpr_Emperrcode,  0, out  GXt_char2) ;
 						AV16SDTRegistroEmpresaRetorno_Erros.gxTpr_Emperrdesc = GXt_char2;
 						AV15SDTRegistroEmpresaRetorno.gxTpr_Empresa.gxTpr_Erros.Add(AV16SDTRegistroEmpresaRetorno_Erros, 0);
+						AV50isErroCertificado = true;
 					}
 				}
 				else

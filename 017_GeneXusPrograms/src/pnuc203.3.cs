@@ -196,6 +196,7 @@ namespace GeneXus.Programs
 							}
 							if ( AV27SDTRegistroEmpresa_Sucursales.gxTpr_Codigossucursal.Count > 1 )
 							{
+								short auxContadorSucursais = AV48auxContador;
 								AV48auxContador = 0;
 								AV37SucCodSucursalCollection = new GxSimpleCollection<short>();
 								AV37SucCodSucursalCollection.Clear();
@@ -284,6 +285,7 @@ namespace GeneXus.Programs
 									}
 									AV295GXV7 = (int)(AV295GXV7+1);
 								}
+								AV48auxContador = auxContadorSucursais;
 							}
 							if ( ! AV53isErroSucursais )
 							{

@@ -312,6 +312,7 @@ namespace GeneXus.Programs {
                   // repeated code or date cancels the whole request, not just this branch.
                   if ( AV27SDTRegistroEmpresa_Sucursales.gxTpr_Codigossucursal.Count > 1 )
                   {
+                     int auxContadorSucursais = AV48auxContador;
                      AV48auxContador = 0;
                      AV37SucCodSucursalCollection = new GxSimpleCollection<short>();
                      AV37SucCodSucursalCollection.Clear();
@@ -409,6 +410,7 @@ namespace GeneXus.Programs {
                         }
                         AV361GXV9 = (int)(AV361GXV9+1);
                      }
+                     AV48auxContador = auxContadorSucursais;
                   }
                   // Cursor 11 is queried with the request RUT and one code. Any row means that
                   // code is already stored under this RUT, so code 848 is raised.

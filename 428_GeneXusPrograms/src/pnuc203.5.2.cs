@@ -286,6 +286,7 @@ namespace GeneXus.Programs
 						// whole registration.
 						if ( AV27SDTRegistroEmpresa_Sucursales.gxTpr_Codigossucursal.Count > 1 )
 						{
+							short auxContadorSucursais = AV48auxContador;
 							AV48auxContador = 0;
 							AV37SucCodSucursalCollection = new GxSimpleCollection<short>();
 							AV37SucCodSucursalCollection.Clear();
@@ -379,6 +380,7 @@ namespace GeneXus.Programs
 								}
 								AV339GXV8 = (int)(AV339GXV8+1);
 							}
+							AV48auxContador = auxContadorSucursais;
 						}
 						// Each code is looked up for this RUT in cursor 11. Any existing row
 						// reports 848, filled with that row's code and company, and the loop stops

@@ -44,7 +44,10 @@ namespace GeneXus.Programs
             // The collection is 1-based, so Item(1) is the first entry after sorting. The code
             // stored here is the one later passed to pnuc047 when the access key is built for a
             // new branch.
-            AV155EmpCodDGISucursal = ((SdtSDTTNUC007CodigosSucursal_SDTTNUC007CodigosSucursalItem)AV272SDTTNUC007CodigosSucursal.Item(1)).gxTpr_Empsuccoddgi;
+            if ( AV272SDTTNUC007CodigosSucursal.Count > 0 )
+            {
+               AV155EmpCodDGISucursal = ((SdtSDTTNUC007CodigosSucursal_SDTTNUC007CodigosSucursalItem)AV272SDTTNUC007CodigosSucursal.Item(1)).gxTpr_Empsuccoddgi;
+            }
          }
          if ( AV27SDTRegistroEmpresa_Sucursales.gxTpr_Sucaccion == 1 )
          {

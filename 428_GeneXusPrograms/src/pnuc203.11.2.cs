@@ -31,8 +31,7 @@ namespace GeneXus.Programs
 					AV268SDTRegistroEmpresa_Sucursales_Codigos_Item = ((SdtSDTRegistroEmpresa_Empresa_DatosSucursal_CodigosSucursalItem)AV27SDTRegistroEmpresa_Sucursales.gxTpr_Codigossucursal.Item(AV370GXV14));
 					// Only a code whose validity date is not after the value returned by pnuc140
 					// is taken, and the break keeps just the first such code in list order. If no
-					// code qualifies, the collection stays empty and the Item(1) read below has
-					// nothing to return.
+					// code qualifies, the collection stays empty and the Item(1) read below is skipped.
 					if ( AV268SDTRegistroEmpresa_Sucursales_Codigos_Item.gxTpr_Succodfechavigencia <= new pnuc140(context).executeUdp( ) )
 					{
 						AV273SDTTNUC007CodigosSucursal_Item = new SdtSDTTNUC007CodigosSucursal_SDTTNUC007CodigosSucursalItem(context);
@@ -47,7 +46,10 @@ namespace GeneXus.Programs
 				// With a single item, sorting does not change which code is chosen;
 				// AV155EmpCodDGISucursal is then passed to pnuc047 to build the access key.
 				AV272SDTTNUC007CodigosSucursal.Sort("[EmpSucFechaVigencia]");
-				AV155EmpCodDGISucursal = ((SdtSDTTNUC007CodigosSucursal_SDTTNUC007CodigosSucursalItem)AV272SDTTNUC007CodigosSucursal.Item(1)).gxTpr_Empsuccoddgi;
+				if ( AV272SDTTNUC007CodigosSucursal.Count > 0 )
+				{
+					AV155EmpCodDGISucursal = ((SdtSDTTNUC007CodigosSucursal_SDTTNUC007CodigosSucursalItem)AV272SDTTNUC007CodigosSucursal.Item(1)).gxTpr_Empsuccoddgi;
+				}
 			}
 			if ( AV27SDTRegistroEmpresa_Sucursales.gxTpr_Sucaccion == 1 )
 			{

@@ -16,11 +16,11 @@ namespace GeneXus.Programs
          while ( AV337GXV18 <= AV27SDTRegistroEmpresa_Sucursales.gxTpr_Usuarios.Count )
          {
             AV55SDTRegistroEmpresa_Sucursales_Usuarios = ((SdtSDTRegistroEmpresa_Empresa_DatosSucursal_UsuariosItem)AV27SDTRegistroEmpresa_Sucursales.gxTpr_Usuarios.Item(AV337GXV18));
+            AV134UsrCodigo = 0;
             /* Using cursor P00LK48 */
             pr_default.execute(46, new Object[] {AV55SDTRegistroEmpresa_Sucursales_Usuarios.gxTpr_Usrcorreoacceso});
             // Only the first row with this access email is read. If none matches, AV134UsrCodigo
-            // keeps the value it held before this iteration, and actions 2, 3 and 4 then use that
-            // code.
+            // stays 0, and actions 2, 3 and 4 then use that code.
             while ( (pr_default.getStatus(46) != 101) )
             {
                A486UsrEmail = P00LK48_A486UsrEmail[0];

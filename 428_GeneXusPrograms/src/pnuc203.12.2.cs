@@ -18,11 +18,11 @@ namespace GeneXus.Programs {
          while ( AV379GXV19 <= AV27SDTRegistroEmpresa_Sucursales.gxTpr_Usuarios.Count )
          {
             AV55SDTRegistroEmpresa_Sucursales_Usuarios = ((SdtSDTRegistroEmpresa_Empresa_DatosSucursal_UsuariosItem)AV27SDTRegistroEmpresa_Sucursales.gxTpr_Usuarios.Item(AV379GXV19));
+            AV134UsrCodigo = 0;
             /* Using cursor P00LK53 */
             pr_default.execute(51, new Object[] {AV55SDTRegistroEmpresa_Sucursales_Usuarios.gxTpr_Usrcorreoacceso});
             // Only the first row matching the access email is read. If none matches,
-            // AV134UsrCodigo keeps the value left by the previous item or call, so actions 2, 3
-            // and 4 then act on that code.
+            // AV134UsrCodigo stays 0, and actions 2, 3 and 4 then act on that code.
             while ( (pr_default.getStatus(51) != 101) )
             {
                A486UsrEmail = P00LK53_A486UsrEmail[0];

@@ -20,10 +20,11 @@ namespace GeneXus.Programs
       while ( AV409GXV26 <= AV27SDTRegistroEmpresa_Sucursales.gxTpr_Usuarios.Count )
       {
         AV55SDTRegistroEmpresa_Sucursales_Usuarios = ((SdtSDTRegistroEmpresa_Empresa_DatosSucursal_UsuariosItem)AV27SDTRegistroEmpresa_Sucursales.gxTpr_Usuarios.Item(AV409GXV26));
+        AV134UsrCodigo = 0;
         /* Using cursor P00LK55 */
         pr_default.execute(53, new Object[] {AV55SDTRegistroEmpresa_Sucursales_Usuarios.gxTpr_Usrcorreoacceso});
-        // Only the first row with this email is read. If none matches, AV134UsrCodigo keeps its
-        // value from the previous user; actions 3 and 4 and the update email use it.
+        // Only the first row with this email is read. If none matches, AV134UsrCodigo stays 0;
+        // actions 3 and 4 and the update email use it.
         while ((pr_default.getStatus(53) != 101))
         {
           A486UsrEmail = P00LK55_A486UsrEmail[0];

@@ -433,7 +433,15 @@ namespace GeneXus.Programs {
             {
                new pnuc435(context ).execute(  AV31LisHistSecuencial,  AV42NuevoSocLicSequencial) ;
                new pnuc434(context ).execute(  AV34AntSocSequencial,  AV32TipoDorraVia,  AV49Ina_SocLicAno,  AV48Ina_SolLicMes, out  AV43AntSocLicSequencial, out  AV39AuxErrorCode, out  AV40AuxErrorDsc) ;
-               new pnuc435(context ).execute(  AV31LisHistSecuencial,  AV43AntSocLicSequencial) ;
+               if ( AV39AuxErrorCode == 0 )
+               {
+                  new pnuc435(context ).execute(  AV31LisHistSecuencial,  AV43AntSocLicSequencial) ;
+               }
+               else
+               {
+                  AV10ErrorCode = AV39AuxErrorCode;
+                  AV11ErrorDsc = AV40AuxErrorDsc;
+               }
             }
             else
             {

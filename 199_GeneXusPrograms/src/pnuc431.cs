@@ -351,10 +351,17 @@ namespace GeneXus.Programs
 				if ( 0 == AV39AuxErrorCode )
 				{
 					new pnuc435(context ).execute(  AV31LisHistSecuencial,  AV42NuevoSocLicSequencial) ;
-					// This runs only after pnuc433 succeeded. Its returned code is not checked
-					// before linking, and it overwrites the auxiliary error fields.
+					// This runs only after pnuc433 succeeded; its own code decides the link.
 					new pnuc434(context ).execute(  AV34AntSocSequencial,  AV32TipoDorraVia,  AV49Ina_SocLicAno,  AV48Ina_SolLicMes, out  AV43AntSocLicSequencial, out  AV39AuxErrorCode, out  AV40AuxErrorDsc) ;
-					new pnuc435(context ).execute(  AV31LisHistSecuencial,  AV43AntSocLicSequencial) ;
+					if ( 0 == AV39AuxErrorCode )
+					{
+						new pnuc435(context ).execute(  AV31LisHistSecuencial,  AV43AntSocLicSequencial) ;
+					}
+					else
+					{
+						AV10ErrorCode = AV39AuxErrorCode;
+						AV11ErrorDsc = AV40AuxErrorDsc;
+					}
 				}
 				else
 				{

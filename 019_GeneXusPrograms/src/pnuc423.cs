@@ -210,13 +210,15 @@ namespace GeneXus.Programs {
          }
          catch ( System.Exception exc )
          {
-               // On any exception, the text for code 101 plus the exception text is built, but it
-               // is not written into the reply, which keeps whatever was filled before the
+               // On any exception, the text for code 101 plus the exception text is built and
+               // written into the reply with code 101, over whatever was filled before the
                // failure.
                AV10ErrorCode = 101;
                new GeneXus.Programs.pcfe025(context ).execute(  AV10ErrorCode,  0, out  AV11ErrorDsc) ;
                AV14LogErrDescricao = exc.ToString( ) ;
                AV11ErrorDsc = AV11ErrorDsc + ": [" + AV14LogErrDescricao + "]" ;
+               AV8SDTConsultaSocioRetorno.gxTpr_Encabezado.gxTpr_Errorcode = AV10ErrorCode;
+               AV8SDTConsultaSocioRetorno.gxTpr_Encabezado.gxTpr_Errordsc = AV11ErrorDsc;
          }
          // Cleanup always runs, both after the catch and after a normal finish.
          cleanup();

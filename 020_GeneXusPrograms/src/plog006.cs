@@ -53,10 +53,10 @@ namespace GeneXus.Programs
 			objplog006.AV17ReqForma = aP1_ReqForma;
 			objplog006.context.SetSubmitInitialConfig(context);
 			objplog006.initialize();
-			// Runs on a pool thread against a new instance, so the ref record returned to the
-			// caller is not updated by that run.
+			// Runs on a pool thread against a new instance, so the ref record is returned to the
+			// caller as passed, and that run may still be filling it in.
 			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )), objplog006);
-			aP0_SDTLogRequisicoes=this.AV20SDTLogRequisicoes;
+			aP0_SDTLogRequisicoes=objplog006.AV20SDTLogRequisicoes;
 		}
 
 		private void executePrivateCatch( object stateInfo )

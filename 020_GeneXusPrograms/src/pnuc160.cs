@@ -77,10 +77,10 @@ namespace GeneXus.Programs {
 			objpnuc160.AV11isRedis = false ;
 			objpnuc160.context.SetSubmitInitialConfig(context);
 			objpnuc160.initialize();
-			// The copy runs on a pool thread, so the ref and out values copied back below are this
-			// instance's fields, not the results of the queued run.
+			// The copy runs on a pool thread, so the structure passed back below is the one the queued
+			// run fills later, and the out value is this instance's field, not the result of the queued run.
 			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpnuc160);
-			aP2_SDTNUC026=this.AV8SDTNUC026;
+			aP2_SDTNUC026=objpnuc160.AV8SDTNUC026;
 			aP3_isRedis=this.AV11isRedis;
 		}
 
@@ -93,9 +93,8 @@ namespace GeneXus.Programs {
 			catch (Exception e)
 			{
 				GXUtil.SaveToEventLog("Upgrades for Versão 1.68.0.0 -", e);
-				// The exception is logged and then rethrown on the pool thread, where nothing in
-				// this class catches it.
-				throw e;
+				// The exception is logged and not rethrown, since nothing on the pool thread
+				// would catch it.
 			}
 		}
 

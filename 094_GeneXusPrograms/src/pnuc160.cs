@@ -164,8 +164,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Queues the work on a thread-pool thread with a fresh instance. The SDT and flag returned
-      /// here come from this instance, not from the queued one.
+      /// Queues the work on a thread-pool thread with a fresh instance. The SDT returned here is the
+      /// one the queued run fills later; the flag comes from this instance, not from the queued one.
       /// </summary>
       public void executeSubmit( long aP0_PdeCodigo ,
                                  short aP1_WSComando ,
@@ -182,7 +182,7 @@ namespace GeneXus.Programs {
          objpnuc160.context.SetSubmitInitialConfig(context);
          objpnuc160.initialize();
          ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )), objpnuc160);
-         aP2_SDTNUC026=this.AV8SDTNUC026;
+         aP2_SDTNUC026=objpnuc160.AV8SDTNUC026;
          aP3_isRedis=this.AV11isRedis;
       }
 
@@ -195,9 +195,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Upgrades for Versão 1.52.0.0 -", e);
-            // The exception is logged to the event log first, because nothing waits on the pool
-            // thread to observe it.
-            throw e;
+            // The exception is logged to the event log and not rethrown, because nothing waits on
+            // the pool thread to observe it.
          }
       }
 

@@ -75,9 +75,9 @@ public class pnuc089 : GeneXus.Procedure.GXProcedure
       }
       catch ( Exception e )
       {
-         // The exception is logged and then rethrown on the pool thread.
+         // On the pool thread the exception is logged and printed but not rethrown.
          GXUtil.SaveToEventLog("Design", e);
-         throw;
+         System.Console.WriteLine(e.ToString());
       }
    }
 

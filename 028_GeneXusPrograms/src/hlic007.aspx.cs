@@ -1166,7 +1166,6 @@ namespace GeneXus.Programs {
 			// The row is emitted here, inside the load event. Anything assigned above this call
 			// ends up in the row and in its hash.
 			sendrow_132( ) ;
-			sendsecurityrow_132( ) ;
 		}
 
 		/// <summary>

@@ -524,12 +524,15 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// An exception is kept only in this field; the error code and description returned
-				// to the caller stay as they were when the exception was thrown.
+				// The exception text is kept in this field; pending changes are rolled back and the
+				// caller gets error 999 with a fixed description.
 				AV40ExceptionErrorDsc = e.ToString( );
+				context.RollbackDataStores("pmig006", pr_default);
+				AV15ErrorCode = 999;
+				AV14ErrorDsc = "¡Error al programar migración del dato! Favor entre en contacto con nuestro equipo de soporte para más informaciones!";
 			}
-			// Cleanup runs after both the normal path and a caught exception, so pending
-			// data-store changes are committed in either case.
+			// Cleanup runs after both the normal path and a caught exception; after an exception
+			// the changes were already rolled back, so nothing partial is committed.
 			cleanup();
 		}
 

@@ -567,7 +567,6 @@ namespace GeneXus.Programs {
 					context.StatusMessage( AV22ErrorDsc);
 				}
 			}
-			System.Environment.Exit( 0 );
 			cleanup();
 		}
 

@@ -485,7 +485,7 @@ namespace GeneXus.Programs {
          {
             AV27TipoLog = 2;
          }
-         new plog001(context ).execute(  0,  "",  0,  0,  "",  0,  0,  46,  101,  StringUtil.Trim( AV10ErrorDsc),  AV47Pgmname,  2) ;
+         new plog001(context ).execute(  0,  "",  0,  0,  "",  0,  0,  46,  101,  StringUtil.Trim( AV10ErrorDsc),  AV47Pgmname,  AV27TipoLog) ;
          // Type and text are reset after each log entry so the next one starts empty.
          AV27TipoLog = 0;
          AV10ErrorDsc = "";

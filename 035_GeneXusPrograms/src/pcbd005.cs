@@ -133,6 +133,7 @@ namespace GeneXus.Programs {
 					AV17EntNumero = A942CBDEntNumero;
 					AV9ErrorCode = 0;
 					AV8ErrorDsc = "";
+					AV21SDTENT001Selecionadas_CFE = new SdtSDTENT001Selecionadas_CFE(context);
 					/* Using cursor P00C63 */
 					pr_default.execute(1, new Object[] {A1328CBDEmpRuc, A938CBDEntRutEmi, A940CBDEntTipo, A941CBDEntSerie, A942CBDEntNumero});
 					// Reasons are appended to the reply in cursor order. The loop stops at the
@@ -312,12 +313,12 @@ namespace GeneXus.Programs {
 					AV21SDTENT001Selecionadas_CFE.gxTpr_Entemiemail = A301EntEmiCorreo;
 					AV21SDTENT001Selecionadas_CFE.gxTpr_Entemirazsocial = A296EntEmiRazSocial;
 					AV21SDTENT001Selecionadas_CFE.gxTpr_Statusaceptacionusuario = AV34StatusAceptacionUsuario;
+					AV20SDTENT001Selecionadas = new GXBaseCollection<SdtSDTENT001Selecionadas_CFE>(context, "CFE", "");
 					AV20SDTENT001Selecionadas.Add(AV21SDTENT001Selecionadas_CFE, 0);
 					new pnuc038(context ).execute(  "", out  GXt_char1) ;
 					AV8ErrorDsc = GXt_char1;
 					AV8ErrorDsc = "";
-					// The list sent always holds this document's entry, appended after any earlier
-					// ones.
+					// The list sent holds only this document's entry.
 					new pact003(context ).execute(  AV11EmpCodigo,  A156EmpRuc,  AV20SDTENT001Selecionadas,  "M", ref  AV24SDTENTAceptacion) ;
 					// Any overall message type other than 2 marks the reply as failed (101),
 					// carrying the processing message. Per-document acknowledgements below can

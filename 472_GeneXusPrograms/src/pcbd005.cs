@@ -169,6 +169,7 @@ namespace GeneXus.Programs
 					AV17EntNumero = (int)(A942CBDEntNumero);
 					AV9ErrorCode = 0;
 					AV8ErrorDsc = "";
+					AV21SDTENT001Selecionadas_CFE = new SdtSDTENT001Selecionadas_CFE(context);
 					/* Using cursor P00C63 */
 					pr_default.execute(1, new Object[] {A1328CBDEmpRuc, A938CBDEntRutEmi, A940CBDEntTipo, A941CBDEntSerie, A942CBDEntNumero});
 					// Rejection reasons are read in sequence order. Each one is added to the
@@ -354,6 +355,7 @@ namespace GeneXus.Programs
 					// The document with its reasons and the user's decision is sent as a one-item
 					// collection through pact003 in mode "M". The reply comes back in
 					// AV24SDTENTAceptacion.
+					AV20SDTENT001Selecionadas = new GxObjectCollection( context, "SDTENT001Selecionadas.CFE", "KB_DorraViaUY", "SdtSDTENT001Selecionadas_CFE", "GeneXus.Programs");
 					AV20SDTENT001Selecionadas.Add(AV21SDTENT001Selecionadas_CFE, 0);
 					GXt_char1 = AV8ErrorDsc;
 					new pnuc038(context, remoteHandle, jContext ).execute( out  GXt_char1) ;

@@ -156,8 +156,9 @@ namespace GeneXus.Programs
 							if ( StringUtil.StrCmp(AV32TagName, "CFE") == 0 )
 							{
 								// Reading the raw XML moves the reader past the CFE element, and
-								// the S121 call below then reads the node after it.
+								// the S121 call below then reuses the node after it.
 								AV42auxXML = AV35XMLReader.ReadRawXML( );
+								AV44isLerProxTag = false;
 								GXt_SdtSDTEnvioCFE2 = AV43SDTImportacaoXML_SDTEnvio;
 								new pcfe094(context ).execute(  AV10EmpCodigo,  "",  AV42auxXML,  5,  1,  0, out  GXt_SdtSDTEnvioCFE2) ;
 								AV43SDTImportacaoXML_SDTEnvio = GXt_SdtSDTEnvioCFE2;

@@ -96,6 +96,7 @@ namespace GeneXus.Programs {
                         // pcfe094, and each result is appended to the Sdt collection in document
                         // order.
                         AV23auxXML = AV18XMLReader.ReadRawXML();
+                        AV25isLerProxTag = false;
                         GXt_SdtSDTEnvioCFE2 = AV24SDTImportacaoXML_SDTEnvio;
                         new pcfe094(context).execute( AV8EmpCodigo,  "",  AV23auxXML,  5,  2,  0, out  GXt_SdtSDTEnvioCFE2) ;
                         AV24SDTImportacaoXML_SDTEnvio = GXt_SdtSDTEnvioCFE2;

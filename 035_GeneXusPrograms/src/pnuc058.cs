@@ -114,9 +114,9 @@ namespace GeneXus.Programs
 						AV27PosIni--;
 						AV28PosEnd = StringUtil.StringSearch( AV8XML, "CFE_Adenda>", AV27PosIni+StringUtil.Len("<CFE_Adenda>"));
 						AV28PosEnd += StringUtil.Len("CFE_Adenda>");
-						// The cut is made only when a start was found and the end falls before the
-						// end of the string. Otherwise the failed CFE stays in the XML.
-						if ( ( AV27PosIni > 0 ) && ( AV28PosEnd < StringUtil.Len( AV8XML) ) )
+						// The cut is made only when a start was found and the end falls within the
+						// string or just past its last character. Otherwise the failed CFE stays in the XML.
+						if ( ( AV27PosIni > 0 ) && ( AV28PosEnd <= StringUtil.Len( AV8XML) + 1 ) )
 						{
 							AV8XML = StringUtil.Substring( AV8XML, 1, AV27PosIni) + StringUtil.Substring( AV8XML, AV28PosEnd, StringUtil.Len( AV8XML));
 						}

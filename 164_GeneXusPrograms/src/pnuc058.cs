@@ -143,7 +143,7 @@ namespace GeneXus.Programs
 						AV27PosIni = (int)(AV27PosIni-1);
 						AV28PosEnd = StringUtil.StringSearch( AV8XML, "CFE_Adenda>", AV27PosIni+StringUtil.Len( "<CFE_Adenda>"));
 						AV28PosEnd = (int)(AV28PosEnd+StringUtil.Len( "CFE_Adenda>"));
-						if ( ( AV27PosIni > 0 ) && ( AV28PosEnd < StringUtil.Len( AV8XML) ) )
+						if ( ( AV27PosIni > 0 ) && ( AV28PosEnd <= StringUtil.Len( AV8XML) + 1 ) )
 						{
 							AV8XML = StringUtil.Substring( AV8XML, 1, AV27PosIni) + StringUtil.Substring( AV8XML, AV28PosEnd, StringUtil.Len( AV8XML));
 						}

@@ -114,7 +114,7 @@ namespace GeneXus.Programs {
 						// The cut happens only when both ends are found inside the string; matches
 						// were taken before the edit, so later positions come from the changed
 						// string.
-						if ( ( AV27PosIni > 0 ) && ( AV28PosEnd < StringUtil.Len( AV8XML) ) )
+						if ( ( AV27PosIni > 0 ) && ( AV28PosEnd <= StringUtil.Len( AV8XML) + 1 ) )
 						{
 							AV8XML = StringUtil.Substring( AV8XML, 1, AV27PosIni) + StringUtil.Substring( AV8XML, AV28PosEnd, StringUtil.Len( AV8XML));
 						}

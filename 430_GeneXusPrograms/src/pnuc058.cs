@@ -115,9 +115,8 @@ namespace GeneXus.Programs {
                   AV27PosIni = (int)(AV27PosIni-1);
                   AV28PosEnd = StringUtil.StringSearch( AV8XML, "CFE_Adenda>", AV27PosIni+StringUtil.Len( "<CFE_Adenda>"));
                   AV28PosEnd = (int)(AV28PosEnd+StringUtil.Len( "CFE_Adenda>"));
-                  // Nothing is cut when no opening tag precedes the block, or when the closing tag
-                  // ends at the XML's last character.
-                  if ( ( AV27PosIni > 0 ) && ( AV28PosEnd < StringUtil.Len( AV8XML) ) )
+                  // Nothing is cut when no opening tag precedes the block.
+                  if ( ( AV27PosIni > 0 ) && ( AV28PosEnd <= StringUtil.Len( AV8XML) + 1 ) )
                   {
                      AV8XML = StringUtil.Substring( AV8XML, 1, AV27PosIni) + StringUtil.Substring( AV8XML, AV28PosEnd, StringUtil.Len( AV8XML));
                   }

@@ -407,7 +407,7 @@ namespace GeneXus.Programs
             }
             AV186GXV1 = (int)(AV186GXV1+1);
          }
-         // On failure, P00958 runs for every item in the batch, including those that were sent.
+         // On failure, P00958 runs for every item in the batch that was not sent.
          // Each item is keyed by its queue company and sequence.
          if ( AV161isError )
          {
@@ -415,12 +415,15 @@ namespace GeneXus.Programs
             while ( AV187GXV2 <= AV18SDTFila_Email.gxTpr_Sending.Count )
             {
                AV51SDTFila_Email_Sending = ((SdtSDTFila_Email_SendItem)AV18SDTFila_Email.gxTpr_Sending.Item(AV187GXV2));
-               /* Using cursor P00958 */
-               pr_default.execute(6, new Object[] {AV51SDTFila_Email_Sending.gxTpr_Empcodigo, AV51SDTFila_Email_Sending.gxTpr_Filsequencial});
-               pr_default.close(6);
-               // Marks TNUC021 as changed so the smart cache does not serve stale queue rows. The
-               // same step follows every update of that table here.
-               pr_default.SmartCacheProvider.SetUpdated("TNUC021");
+               if ( AV51SDTFila_Email_Sending.gxTpr_Retornosenvio.gxTpr_Logerrcodigo != 100 )
+               {
+                  /* Using cursor P00958 */
+                  pr_default.execute(6, new Object[] {AV51SDTFila_Email_Sending.gxTpr_Empcodigo, AV51SDTFila_Email_Sending.gxTpr_Filsequencial});
+                  pr_default.close(6);
+                  // Marks TNUC021 as changed so the smart cache does not serve stale queue rows. The
+                  // same step follows every update of that table here.
+                  pr_default.SmartCacheProvider.SetUpdated("TNUC021");
+               }
                AV187GXV2 = (int)(AV187GXV2+1);
             }
          }
@@ -1190,7 +1193,10 @@ namespace GeneXus.Programs
          if ( ! AV151IsExisteCFe )
          {
             // Without a type-4 row, the first type-2 row supplies either base64 content or a file
-            // path. If no type-2 row exists, the values from the previous task are reused.
+            // path. If no type-2 row exists, the values stay empty.
+            AV149ReqArqBase64 = "";
+            AV148ReqArqTipo = 0;
+            AV150RepArquivo = "";
             AV147RepTipo = 2;
             /* Using cursor P009512 */
             pr_default.execute(10, new Object[] {AV17EmpCodigo, AV147RepTipo, AV9CFENumero, AV10CFESerie, AV11CFEtipo});
@@ -1266,7 +1272,7 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// Records a task error. It logs with type 1 and writes AV61ErrorDsc and the current
-      /// (shifted) time to the task's queue row, keyed by AV146FEmpCodigo and AV145FilSequencial.
+      /// time to the task's queue row, keyed by AV146FEmpCodigo and AV145FilSequencial.
       /// </summary>
       protected void S171( )
       {
@@ -1367,18 +1373,16 @@ namespace GeneXus.Programs
          GXt_dtime1 = AV86Now;
          new GeneXus.Programs.pnuc140(context ).execute( out  GXt_dtime1) ;
          AV86Now = GXt_dtime1;
-         // Shifts "now" back 43200 seconds, which is 12 hours. S121 uses this to decide which
-         // retries are due. Tasks processed after this point (S171, P009510) also store this
-         // shifted value as their execution time, so a task failing at 15:00 is stamped 03:00 of
-         // the same day.
-         AV86Now = DateTimeUtil.TAdd( AV86Now, -43200);
+         // "Now" shifted back 43200 seconds, which is 12 hours, is used below to decide which
+         // retries are due. Tasks processed after this point (S171, P009510) store the unshifted
+         // value as their execution time.
          AV199GXV6 = 1;
          while ( AV199GXV6 <= AV129SDT_PCFE078_Filas.Count )
          {
             AV131SDT_PCFE078_Filas_Item = ((SdtSDT_PCFE078_Filas_SDT_PCFE078_FilasItem)AV129SDT_PCFE078_Filas.Item(AV199GXV6));
             // A task never attempted (FilEnvIntentos 0) runs at once. A retried task runs only if
-            // its last execution time is at least 12 hours old, compared against the shifted
-            // AV86Now. Any other task is left for a later run.
+            // its last execution time is at least 12 hours old, compared against AV86Now shifted
+            // back 12 hours. Any other task is left for a later run.
             if ( AV131SDT_PCFE078_Filas_Item.gxTpr_Filenvintentos == 0 )
             {
                /* Execute user subroutine: 'S221' */
@@ -1388,7 +1392,7 @@ namespace GeneXus.Programs
                   if (true) return;
                }
             }
-            else if ( AV131SDT_PCFE078_Filas_Item.gxTpr_Filfchhorejecucion <= AV86Now )
+            else if ( AV131SDT_PCFE078_Filas_Item.gxTpr_Filfchhorejecucion <= DateTimeUtil.TAdd( AV86Now, -43200) )
             {
                /* Execute user subroutine: 'S221' */
                S221 ();

@@ -436,19 +436,21 @@ namespace GeneXus.Programs
 				}
 				AV176GXV1 = (int)(AV176GXV1+1);
 			}
-			// A single failure flags every entry of the block through P00957, including the
-			// entries that were sent, because the entries are handled as one block.
+			// A single failure flags through P00957 every entry of the block that was not sent.
 			if ( AV161isError )
 			{
 				AV177GXV2 = 1;
 				while ( AV177GXV2 <= AV18SDTFila_Email.gxTpr_Sending.Count )
 				{
 					AV51SDTFila_Email_Sending = ((SdtSDTFila_Email_SendItem)AV18SDTFila_Email.gxTpr_Sending.Item(AV177GXV2));
-					/* Using cursor P00957 */
-					pr_default.execute(5, new Object[] {AV51SDTFila_Email_Sending.gxTpr_Empcodigo, AV51SDTFila_Email_Sending.gxTpr_Filsequencial});
-					pr_default.close(5);
-					dsDefault.SmartCacheProvider.SetUpdated("TNUC021") ;
-					dsDefault.SmartCacheProvider.SetUpdated("TNUC021") ;
+					if ( AV51SDTFila_Email_Sending.gxTpr_Retornosenvio.gxTpr_Logerrcodigo != 100 )
+					{
+						/* Using cursor P00957 */
+						pr_default.execute(5, new Object[] {AV51SDTFila_Email_Sending.gxTpr_Empcodigo, AV51SDTFila_Email_Sending.gxTpr_Filsequencial});
+						pr_default.close(5);
+						dsDefault.SmartCacheProvider.SetUpdated("TNUC021") ;
+						dsDefault.SmartCacheProvider.SetUpdated("TNUC021") ;
+					}
 					AV177GXV2 = (int)(AV177GXV2+1);
 				}
 			}
@@ -1187,6 +1189,9 @@ namespace GeneXus.Programs
 			AV31XMLEnvio = "";
 			if ( ! AV151IsExisteCFe )
 			{
+				AV149ReqArqBase64 = "";
+				AV148ReqArqTipo = 0;
+				AV150RepArquivo = "";
 				AV147RepTipo = 2;
 				/* Using cursor P009511 */
 				pr_default.execute(9, new Object[] {AV17EmpCodigo, AV147RepTipo, AV9CFENumero, AV10CFESerie, AV11CFEtipo});

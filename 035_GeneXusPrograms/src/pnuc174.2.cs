@@ -632,17 +632,18 @@ namespace GeneXus.Programs {
             // The staging list must be empty before the first key is added, or keys from an
             // earlier task would be sent again.
             AV181auxSDTCFE001Chaves.gxTpr_Cfe.Clear();
+            SdtSDTCFEExportacao exportacaoLote = AV26SDTCFEExportacao;
             AV268GXV1 = 1;
-            while ( AV268GXV1 <= AV26SDTCFEExportacao.gxTpr_Sdtcfe001chaves.gxTpr_Cfe.Count )
+            while ( AV268GXV1 <= exportacaoLote.gxTpr_Sdtcfe001chaves.gxTpr_Cfe.Count )
             {
-               AV180SDTCFE001ChavesItem = ((SdtSDTCFE001Chaves_CFEItem)AV26SDTCFEExportacao.gxTpr_Sdtcfe001chaves.gxTpr_Cfe.Item(AV268GXV1));
+               AV180SDTCFE001ChavesItem = ((SdtSDTCFE001Chaves_CFEItem)exportacaoLote.gxTpr_Sdtcfe001chaves.gxTpr_Cfe.Item(AV268GXV1));
                AV181auxSDTCFE001Chaves.gxTpr_Cfe.Add(AV180SDTCFE001ChavesItem, 0);
                AV182count = (int)(AV182count+1);
                AV196count2 = (long)(AV196count2+1);
                // The export is cut into batches of at most 2000 keys: a batch is flushed when 2000
                // keys have been gathered or when the last key is reached, so 4500 keys give three
                // archives of 2000, 2000 and 500, each sent and counted on its own.
-               if ( ( AV182count == 2000 ) || ( AV196count2 == AV26SDTCFEExportacao.gxTpr_Sdtcfe001chaves.gxTpr_Cfe.Count ) )
+               if ( ( AV182count == 2000 ) || ( AV196count2 == exportacaoLote.gxTpr_Sdtcfe001chaves.gxTpr_Cfe.Count ) )
                {
                   // Only the per-batch counter is reset; AV196count2 keeps the running total so
                   // the last-key test above still sees the whole list.

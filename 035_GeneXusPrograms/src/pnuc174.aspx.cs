@@ -67,6 +67,9 @@ namespace GeneXus.Programs {
                   while ( AV290GXV21 <= AV35SDTImportacaoXML.gxTpr_Sdt.Count )
                   {
                      AV36SDTEnvioCFE = ((SdtSDTEnvioCFE)AV35SDTImportacaoXML.gxTpr_Sdt.Item(AV290GXV21));
+                     AV38isErro = false;
+                     AV44SDTEnvioCFERetorno = new SdtSDTEnvioCFERetorno(context);
+                     AV227auxSDTEnvioCFE = new SdtSDTEnvioCFE(context);
                      // Duplicates are looked up under the company code from the envelope header,
                      // not under AV8EmpCodigo.
                      AV43CFEEmpCodigo = AV36SDTEnvioCFE.gxTpr_Encabezado.gxTpr_Empcodigo;
@@ -129,8 +132,6 @@ namespace GeneXus.Programs {
                      // clean envelope reaches the duplicate check.
                      if ( ! AV38isErro )
                      {
-                        AV44SDTEnvioCFERetorno = new SdtSDTEnvioCFERetorno(context);
-                        AV227auxSDTEnvioCFE = new SdtSDTEnvioCFE(context);
                         AV227auxSDTEnvioCFE.gxTpr_Encabezado = AV36SDTEnvioCFE.gxTpr_Encabezado;
                         AV292GXV23 = 1;
                         while ( AV292GXV23 <= AV36SDTEnvioCFE.gxTpr_Cfe.Count )
@@ -196,8 +197,6 @@ namespace GeneXus.Programs {
                            AV292GXV23 = (int)(AV292GXV23+1);
                         }
                      }
-                     AV290GXV21 = (int)(AV290GXV21+1);
-                  }
                   // Submission and usage recording happen only when at least one receipt was
                   // accepted.
                   if ( 0 == AV227auxSDTEnvioCFE.gxTpr_Cfe.Count )
@@ -311,8 +310,7 @@ namespace GeneXus.Programs {
                            // and in the stored row. The stored attempt count is also set to 15.
                            // Only the first matching row is updated.
                            AV46ItemListaCFE.gxTpr_Cfestatus = 4;
-                           // The company code comes from AV36SDTEnvioCFE, which by now holds the
-                           // last envelope processed in the loop above.
+                           // The company code comes from AV36SDTEnvioCFE, the envelope being submitted.
                            AV178AuxCFEEmpCodigo = AV36SDTEnvioCFE.gxTpr_Encabezado.gxTpr_Empcodigo;
                            /* Using cursor P00K216 */
                            pr_default.execute(14, new Object[] {AV178AuxCFEEmpCodigo, AV46ItemListaCFE.gxTpr_Cfetipo, AV46ItemListaCFE.gxTpr_Cfeserie, AV46ItemListaCFE.gxTpr_Cfenro});
@@ -351,6 +349,8 @@ namespace GeneXus.Programs {
                      // Status 3 is set whenever anything was submitted. The failure check below
                      // may override it with 4.
                      AV80StatusImportacaoArquivo = 3;
+                  }
+                     AV290GXV21 = (int)(AV290GXV21+1);
                   }
                   if ( 0 == AV109qtdCFEImpFalha )
                   {

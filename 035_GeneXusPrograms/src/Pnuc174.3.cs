@@ -110,9 +110,9 @@ namespace GeneXus.Programs
 									AV73FileSizeBytes = (long)(AV73FileSizeBytes+AV58File.GetLength());
 								}
 								Gx7Zip.extractall(AV84auxFileName, AV56Diretorio, false, true);
+								AV58File.Delete();
 								AV276GXV9 = 1;
-								// The listing is taken after extraction and includes the archive
-								// itself, so it is counted and read like any extracted file.
+								// The listing is taken after extraction, once the archive is deleted.
 								AV275GXV8 = AV57Directory.GetFiles("");
 								while ( AV276GXV9 <= AV275GXV8.ItemCount )
 								{

@@ -185,10 +185,9 @@ namespace GeneXus.Programs
                   {
                      AV24SDTFila_Email_Sending = new SdtSDTFila_Email_SendItem(context);
                      GXt_SdtSDTFila_Email_SendItem6 = AV24SDTFila_Email_Sending;
-                     // This batched path takes the address from the payload, not from
-                     // AV205FilEmailEnvio. So an address set on the job does not apply to these
-                     // batches.
-                     new pnuc313(context ).execute(  AV8EmpCodigo,  AV12EmpRuc,  AV218EmpNomSucursal,  AV203TipoExportacao,  AV111SDTExpCFERecebido.gxTpr_Email,  AV17FilSequencial,  AV69FilFchHorCreacion,  AV215FilTipoTarefa,  AV209WsvDireccion,  AV28ArqZip,  AV27DirArqZip,  AV219FilHostApp,  AV229FilDescricaoEmail,  AV176SDTErros, out  GXt_SdtSDTFila_Email_SendItem6) ;
+                     // This batched path uses AV205FilEmailEnvio, which holds the job address or,
+                     // when that is blank, the one from the payload.
+                     new pnuc313(context ).execute(  AV8EmpCodigo,  AV12EmpRuc,  AV218EmpNomSucursal,  AV203TipoExportacao,  AV205FilEmailEnvio,  AV17FilSequencial,  AV69FilFchHorCreacion,  AV215FilTipoTarefa,  AV209WsvDireccion,  AV28ArqZip,  AV27DirArqZip,  AV219FilHostApp,  AV229FilDescricaoEmail,  AV176SDTErros, out  GXt_SdtSDTFila_Email_SendItem6) ;
                      AV24SDTFila_Email_Sending = GXt_SdtSDTFila_Email_SendItem6;
                      S151 ();
                      if (returnInSub) return;
@@ -286,9 +285,10 @@ namespace GeneXus.Programs
                            AV73FileSizeBytes = (long)(AV73FileSizeBytes+AV58File.GetLength());
                         }
                         // Extraction goes into the same directory as the uploaded archive. The
-                        // directory listing below therefore also returns the archive itself, and
-                        // it is processed and deleted like the extracted files.
+                        // archive is deleted once extracted, so the directory listing below
+                        // returns only the extracted files.
                         Gx7Zip.extractall(AV84auxFileName, AV56Diretorio, false, true);
+                        AV58File.Delete();
                         AV273GXV6 = 1;
                         AV272GXV5 = AV57Directory.GetFiles("");
                         while ( AV273GXV6 <= AV272GXV5.ItemCount )

@@ -232,6 +232,7 @@ namespace GeneXus.Programs {
 									AV73FileSizeBytes = (long)(AV73FileSizeBytes+AV58File.GetLength());
 								}
 								Gx7Zip.extractall(AV84auxFileName, AV56Diretorio, false, true);
+								AV58File.Delete();
 								AV222GXV11 = 1;
 								AV221GXV10 = AV57Directory.GetFiles("");
 								while ( AV222GXV11 <= AV221GXV10.ItemCount )

@@ -93,6 +93,7 @@ namespace GeneXus.Programs
                            AV73FileSizeBytes = (long)(AV73FileSizeBytes+AV58File.GetLength());
                         }
                         Gx7Zip.extractall(AV84auxFileName, AV56Diretorio, false, true);
+                        AV58File.Delete();
                         AV225GXV14 = 1;
                         AV224GXV13 = AV57Directory.GetFiles("");
                         while ( AV225GXV14 <= AV224GXV13.ItemCount )

@@ -155,7 +155,7 @@ namespace GeneXus.Programs {
                   if ( AV10ErrorCode != 101 )
                   {
                      GXt_SdtSDTFila_Email_SendItem4 = AV24SDTFila_Email_Sending;
-                     new pnuc313(context, remoteHandle, jContext ).execute(  AV8EmpCodigo,  AV203TipoExportacao,  AV111SDTExpCFERecebido.gxTpr_Email,  AV17FilSequencial,  AV69FilFchHorCreacion,  AV215FilTipoTarefa,  AV209WsvDireccion, AV28ArqZip, AV27DirArqZip, AV176SDTErros, out  GXt_SdtSDTFila_Email_SendItem4) ;
+                     new pnuc313(context, remoteHandle, jContext ).execute(  AV8EmpCodigo,  AV203TipoExportacao,  AV205FilEmailEnvio,  AV17FilSequencial,  AV69FilFchHorCreacion,  AV215FilTipoTarefa,  AV209WsvDireccion, AV28ArqZip, AV27DirArqZip, AV176SDTErros, out  GXt_SdtSDTFila_Email_SendItem4) ;
                      AV24SDTFila_Email_Sending = GXt_SdtSDTFila_Email_SendItem4;
                      AV22SDTFila_Email.gxTpr_Sending.Add(AV24SDTFila_Email_Sending, 0);
                      AV112qtdExportacaoCfeRec = (int)(AV112qtdExportacaoCfeRec+1);
@@ -262,6 +262,7 @@ namespace GeneXus.Programs {
                            AV73FileSizeBytes = (long)(AV73FileSizeBytes+AV58File.GetLength());
                         }
                         Gx7Zip.extractall(AV84auxFileName, AV56Diretorio, false, true);
+                        AV58File.Delete();
                         AV232GXV8 = 1;
                         AV231GXV7 = AV57Directory.GetFiles("");
                         while ( AV232GXV8 <= AV231GXV7.ItemCount )

@@ -827,7 +827,7 @@ using System;
           };
           Object[] prmP00OJ30;
           prmP00OJ30 = new Object[] {
-          new ParDef("@ParVersaoSincInHouse",GXType.Int64,10,0){Nullable=true} ,
+          new ParDef("@ParVersaoSincInHouse",GXType.Int64,10,0) ,
           new ParDef("@ParCodigo",GXType.Int64,10,0)
           };
           def= new CursorDef[] {

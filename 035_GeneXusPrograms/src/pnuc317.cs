@@ -150,12 +150,11 @@ namespace GeneXus.Programs {
 					// The name and text come from the row that was found. pnuc156 overwrites
 					// DirArqZip even when the caller supplied a value.
 					new pnuc156(context ).execute(  0, AV13Base64, AV10ArqZip, true, out  AV11DirArqZip, out  AV16ErrorCode, out  GXt_char1) ;
-					// The flag is already true at this point, so a nonzero error code leaves the
-					// result unchanged. Callers cannot tell a failed write from a successful one
-					// by this flag.
+					// A nonzero error code clears the flag, so callers can tell a failed write
+					// from a successful one by this flag.
 					if ( ! ( AV16ErrorCode == 0 ) )
 					{
-						AV15isAchouRegistro = true ;
+						AV15isAchouRegistro = false ;
 					}
 				}
 			}

@@ -236,11 +236,10 @@ namespace GeneXus.Programs
             {
                GXt_char1 = "" ;
                new pnuc156(context, remoteHandle, jContext ).execute(  0,  AV13Base64,  AV10ArqZip,  true, out  AV11DirArqZip, out  AV16ErrorCode, out  GXt_char1) ;
-               // The flag is set to true whatever the error code is, so a failed file write still
-               // reports the record as found.
+               // A failed file write clears the flag.
                if ( ! ( 0 == AV16ErrorCode ) )
                {
-                  AV15isAchouRegistro = true ;
+                  AV15isAchouRegistro = false ;
                }
             }
          }

@@ -123,7 +123,7 @@ namespace GeneXus.Programs
 				}
 				else
 				{
-					AV17ErrorDsc = ((object)(AV9HTTPClient)).ToString();
+					AV17ErrorDsc = AV9HTTPClient.ErrDescription;
 				}
 			}
 			catch ( Exception e )

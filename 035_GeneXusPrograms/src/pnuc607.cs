@@ -122,6 +122,9 @@ namespace GeneXus.Programs
 						{
 							AV32item = ((SdtsdtMoedas_sdtMoedasItem)AV30sdtMoedas.Item(AV34GXV1));
 							AV35GXLvl38 = 0;
+							// S151 overwrites A815MdaSequencial, so it is reloaded from the current
+							// row of cursor 0 before each check.
+							A815MdaSequencial = P01BJ2_A815MdaSequencial[0];
 							/* Using cursor P01BJ3 */
 							pr_default.execute(1, new Object[] {A815MdaSequencial, AV32item.gxTpr_Mdabcufecha, AV32item.gxTpr_Mdacodigo});
 							while ( (pr_default.getStatus(1) != 101) )

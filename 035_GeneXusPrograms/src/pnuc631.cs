@@ -186,6 +186,8 @@ namespace GeneXus.Programs {
 		protected void S161( )
 		{
 			returnInSub = false;
+			AV15EmpChaveParceiro = "";
+			AV17SocSequencial = 0;
 			/* Using cursor P01D25 */
 			pr_default.execute(3, new Object[] {AV13RUC});
 			// Walks the companies with this tax ID until one has a partner key. RTrim makes an

@@ -370,6 +370,7 @@ namespace GeneXus.Programs
       {
          /* 'BUSCAMODCOMERCIAL' Routine */
          returnInSub = false;
+         AV23ModComSigla = "";
          AV37GXV1 = 1;
          // GeneXus collections are 1-based, so the index runs from 1 to Count.
          while ( AV37GXV1 <= AV25SDTModComerciais.Count )

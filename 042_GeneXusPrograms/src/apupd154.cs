@@ -381,9 +381,8 @@ namespace GeneXus.Programs
 				AV19TarAtiva = "A";
 			}
 			AV18TarIniciarEm = DateTimeUtil.Now( context);
-			// Start time is now plus one hour. Hour+1 is passed raw, so at 23:xx the hour argument
-			// becomes 24; the result for that case depends on YMDHMSToT.
-			AV18TarIniciarEm = context.localUtil.YMDHMSToT( (short)(DateTimeUtil.Year( AV18TarIniciarEm)), (short)(DateTimeUtil.Month( AV18TarIniciarEm)), (short)(DateTimeUtil.Day( AV18TarIniciarEm)), (short)(DateTimeUtil.Hour( AV18TarIniciarEm)+1), (short)(DateTimeUtil.Minute( AV18TarIniciarEm)), (short)(DateTimeUtil.Second( AV18TarIniciarEm)));
+			// Start time is now plus one hour.
+			AV18TarIniciarEm = context.localUtil.YMDHMSToT( (short)(DateTimeUtil.Year( AV18TarIniciarEm)), (short)(DateTimeUtil.Month( AV18TarIniciarEm)), (short)(DateTimeUtil.Day( AV18TarIniciarEm)), (short)(DateTimeUtil.Hour( AV18TarIniciarEm)), (short)(DateTimeUtil.Minute( AV18TarIniciarEm)), (short)(DateTimeUtil.Second( AV18TarIniciarEm))).AddHours(1);
 			/*
 				INSERT RECORD ON TABLE TNUC022
 

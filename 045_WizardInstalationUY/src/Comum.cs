@@ -20,7 +20,7 @@ namespace Wizard_Instalation_UY
             {
                 using (RegistryKey informaticaKey = localKey.OpenSubKey(@"Software\Migrate\DorraVia", true))
                 {
-                    if (informaticaKey.GetValue(chave) != null)
+                    if (informaticaKey != null && informaticaKey.GetValue(chave) != null)
                     {
                         return string.Equals(informaticaKey.GetValue(chave).ToString(), "Sim");
                     }

@@ -82,8 +82,15 @@ namespace Wizard_Instalation_UY
                     // shows.
                     Task t = new Task(() =>
                     {
-                        var retornoFinalizar = Finalizar.Init();
-                        MessageBox.Show("¡Configuración realizada con éxito!", "Mensaje", MessageBoxButton.OK);
+                        try
+                        {
+                            var retornoFinalizar = Finalizar.Init();
+                            MessageBox.Show("¡Configuración realizada con éxito!", "Mensaje", MessageBoxButton.OK);
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(ex.Message, "Error", MessageBoxButton.OK);
+                        }
                         Application.Current.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Background, new Action(delegate
                         {
                             btnContinuar.Visibility = Visibility.Visible;

@@ -149,6 +149,7 @@ namespace GeneXus.Programs {
 					pr_default.readNext(0);
 				}
 				pr_default.close(0);
+				context.CommitDataStores("pnuc307", pr_default);
 			}
 			catch ( Exception ex )
 			{

@@ -131,7 +131,7 @@ namespace GeneXus.Programs {
          }
          pr_default.close(0);
          // Two callers can both reach this insert for a new table name. The loser gets status 1
-         // and the no-update message but still returns 1, so the same number can be issued twice.
+         // and then reads and increments the row the other caller created.
          if ( AV12GXLvl3 == 0 )
          {
             A252UnsCodigo = 1;
@@ -143,13 +143,26 @@ namespace GeneXus.Programs {
             {
                context.Gx_err = 1;
                Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+               /* Using cursor P001B2 */
+               pr_default.execute(0, new Object[] {A251UnsTabela});
+               if ( (pr_default.getStatus(0) != 101) )
+               {
+                  AV9UnsCodigo = (long)(P001B2_A252UnsCodigo[0]+1);
+                  A252UnsCodigo = AV9UnsCodigo;
+                  /* Using cursor P001B3 */
+                  pr_default.execute(1, new Object[] {A252UnsCodigo, A251UnsTabela});
+                  pr_default.close(1);
+                  context.Gx_err = 0;
+                  Gx_emsg = "";
+               }
+               pr_default.close(0);
             }
             else
             {
                context.Gx_err = 0;
                Gx_emsg = "";
+               AV9UnsCodigo = 1;
             }
-            AV9UnsCodigo = 1;
          }
          cleanup();
       }

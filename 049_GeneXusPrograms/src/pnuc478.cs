@@ -459,7 +459,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Locates the XML and PDF for the receipt and sets the send type. It writes ErrorDsc only
-		/// when the XML content is empty.
+		/// when both the XML content and the XML file path are empty.
 		/// </summary>
 		protected void S111( )
 		{
@@ -469,11 +469,11 @@ namespace GeneXus.Programs
 			// Returns an XML file name, a file path and the XML content. Empty strings are literal
 			// arguments, and the two false flags are passed unchanged.
 			new pcfe047(context ).execute(  AV29EmpCodigo,  AV23CFETipo,  AV22CFESerie,  AV17CFENumero,  "",  AV37Diretorio,  "",  "",  AV16CFEIDEmissor,  "",  AV39EmpRuc,  false,  false, out  AV34NomArquivoXML, out  AV36ArquivoRetorno, out  AV49ArquivoXMLConteudo) ;
-			if ( StringUtil.StrCmp(StringUtil.RTrim( AV49ArquivoXMLConteudo), "") == 0 )
+			if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV49ArquivoXMLConteudo), "") == 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( AV36ArquivoRetorno), "") == 0 ) )
 			{
 				AV41ErrorDsc = "XML Entre Empresas no encontrado";
 			}
-			else
+			else if ( StringUtil.StrCmp(StringUtil.RTrim( AV49ArquivoXMLConteudo), "") != 0 )
 			{
 				// Clearing the path when content exists makes the caller attach the content rather
 				// than read a file.

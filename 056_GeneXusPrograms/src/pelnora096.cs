@@ -1063,8 +1063,8 @@ namespace GeneXus.Programs {
       private void E22BA2( )
       {
          returnInSub = false;
-         // These are cleared once, before the loop. On each row they are overwritten only when
-         // S124 and S135 find a matching row.
+         // These are cleared once, before the loop. S124 clears the tax number, branch and
+         // profile name again on each row, before S124 and S135 look up the matching rows.
          AV66GridEmpCodigo = 0;
          AV68GridEmpRuc = "";
          AV67GridEmpNomSucursal = "";
@@ -1289,6 +1289,9 @@ namespace GeneXus.Programs {
          AV71LoadSimNao = "S";
          AssignAttri("", false, "AV71LoadSimNao", AV71LoadSimNao);
          GxWebStd.gx_hidden_field( context, "gxhash_vLOADSIMNAO", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV71LoadSimNao, "")), context));
+         AV68GridEmpRuc = "";
+         AV67GridEmpNomSucursal = "";
+         AV70GridPerNome = "";
          /* Using cursor H00BA4 */
          pr_default.execute(2, new Object[] {AV66GridEmpCodigo});
          // Reads the tax number and branch name of the given company. The break at the end of the

@@ -275,9 +275,9 @@ namespace GeneXus.Programs {
                   AV62LoadSimNao = "N";
                }
             }
-            // The name filter is a case-insensitive substring match. The typed filter is the value
-            // tested, and the user's name, wrapped in %, is used as the pattern.
-            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV35UsrNome)) && ! StringUtil.Like( StringUtil.Trim( StringUtil.Upper( AV35UsrNome)) , StringUtil.PadR( "%"+StringUtil.Trim( StringUtil.Upper( AV55GridUsrNome))+"%", 256, "%"), ' ' ) )
+            // The name filter is a case-insensitive substring match. The user's name is the value
+            // tested, and the typed filter, wrapped in %, is used as the pattern.
+            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV35UsrNome)) && ! StringUtil.Like( StringUtil.Trim( StringUtil.Upper( AV55GridUsrNome)) , StringUtil.PadR( "%"+StringUtil.Trim( StringUtil.Upper( AV35UsrNome))+"%", 256, "%"), ' ' ) )
             {
                AV62LoadSimNao = "N";
             }
@@ -289,7 +289,7 @@ namespace GeneXus.Programs {
                   AV62LoadSimNao = "N";
                }
             }
-            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV42FilEmail)) && ! StringUtil.Like( StringUtil.Trim( StringUtil.Upper( AV42FilEmail)) , StringUtil.PadR( "%"+StringUtil.Trim( StringUtil.Upper( AV49GridEmailUsuario))+"%", 256, "%"), ' ' ) )
+            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV42FilEmail)) && ! StringUtil.Like( StringUtil.Trim( StringUtil.Upper( AV49GridEmailUsuario)) , StringUtil.PadR( "%"+StringUtil.Trim( StringUtil.Upper( AV42FilEmail))+"%", 256, "%"), ' ' ) )
             {
                AV62LoadSimNao = "N";
             }

@@ -660,9 +660,9 @@ namespace GeneXus.Programs
 				AV53gridUsrCodigo = H000D2_A491UsrCodigo[0];
 				S133 ();
 				bool shown = ( StringUtil.StrCmp(AV28VariaveisGlobais.gxTpr_Usrtipo, "N") != 0 ) || ( StringUtil.StrCmp(AV71GridUsrTipo, "N") == 0 );
-				shown = shown && ( String.IsNullOrEmpty(StringUtil.RTrim( AV35UsrNome)) || StringUtil.Like( StringUtil.Trim( StringUtil.Upper( AV35UsrNome)) , StringUtil.PadR( "%"+StringUtil.Trim( StringUtil.Upper( AV55GridUsrNome))+"%", 256, "%"), ' ' ) );
+				shown = shown && ( String.IsNullOrEmpty(StringUtil.RTrim( AV35UsrNome)) || StringUtil.Like( StringUtil.Trim( StringUtil.Upper( AV55GridUsrNome)) , StringUtil.PadR( "%"+StringUtil.Trim( StringUtil.Upper( AV35UsrNome))+"%", 256, "%"), ' ' ) );
 				shown = shown && ( ( AV66UsrTpoLogin == 0 ) || ( AV66UsrTpoLogin == AV65GridUsrTpoLogin ) );
-				shown = shown && ( String.IsNullOrEmpty(StringUtil.RTrim( AV42FilEmail)) || StringUtil.Like( StringUtil.Trim( StringUtil.Upper( AV42FilEmail)) , StringUtil.PadR( "%"+StringUtil.Trim( StringUtil.Upper( AV49GridEmailUsuario))+"%", 256, "%"), ' ' ) );
+				shown = shown && ( String.IsNullOrEmpty(StringUtil.RTrim( AV42FilEmail)) || StringUtil.Like( StringUtil.Trim( StringUtil.Upper( AV49GridEmailUsuario)) , StringUtil.PadR( "%"+StringUtil.Trim( StringUtil.Upper( AV42FilEmail))+"%", 256, "%"), ' ' ) );
 				if ( shown )
 				{
 					AV60count = (short)(AV60count+1);

@@ -106,7 +106,7 @@ namespace GeneXus.Programs
 				}
 				/* Single line edit */
 				ROClassString = "Attribute";
-				GrddadosRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(String)edtavGridusrsenha_Internalname,(String)AV56gridUsrSenha,""," onchange=\";gx.evt.onchange(this, event)\" ","'',false,''","","","","",edtavGridusrsenha_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(int)edtavGridusrsenha_Enabled,(short)0,"text","",(short)570,"px",(short)17,"px",(short)250,(short)-1,(short)0,(short)48,(short)1,(short)0,(short)-1,(bool)true,"","start",(bool)true,""});
+				GrddadosRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(String)edtavGridusrsenha_Internalname,(String)"",""," onchange=\";gx.evt.onchange(this, event)\" ","'',false,''","","","","",edtavGridusrsenha_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(int)edtavGridusrsenha_Enabled,(short)0,"text","",(short)570,"px",(short)17,"px",(short)250,(short)-1,(short)0,(short)48,(short)1,(short)0,(short)-1,(bool)true,"","start",(bool)true,""});
 				if ( GrddadosContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\"\" style=\"display:none;\">") ;

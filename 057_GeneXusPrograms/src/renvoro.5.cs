@@ -151,7 +151,7 @@ namespace GeneXus.Programs
             GrddadosColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtavGridempcodigo_Enabled), 5, 0, ".", "")));
             GrddadosContainer.AddColumnProperties(GrddadosColumn);
             GrddadosColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
-            GrddadosColumn.AddObjectProperty("Value", GXUtil.ValueEncode( AV56gridUsrSenha));
+            GrddadosColumn.AddObjectProperty("Value", GXUtil.ValueEncode( ""));
             GrddadosColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtavGridusrsenha_Enabled), 5, 0, ".", "")));
             GrddadosContainer.AddColumnProperties(GrddadosColumn);
             GrddadosColumn = GXWebColumn.GetNew(isAjaxCallMode( ));

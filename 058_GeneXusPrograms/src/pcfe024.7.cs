@@ -222,12 +222,12 @@ namespace GeneXus.Programs
 			AV131PaginaAtualImpresso = (short)(AV131PaginaAtualImpresso+1);
 			S181( ) ;
 			if (returnInSub) return;
-			// A zero total skips the modulo, which would divide by zero. A remainder of 0 keeps
-			// the raw counter instead of showing 0. For example, with 3 total pages, printed page
+			// A zero total skips the modulo, which would divide by zero. A remainder of 0 shows
+			// the total page count instead of 0. For example, with 3 total pages, printed page
 			// 4 shows 1, and printed page 3 shows 3.
 			if ( (Decimal.Zero==AV100TotalPaginas) || ( NumberUtil.Mod( (decimal)(System.Convert.ToDecimal(AV131PaginaAtualImpresso)), AV100TotalPaginas) <= 0 ) )
 			{
-				AV76PaginaAtual = AV131PaginaAtualImpresso;
+				AV76PaginaAtual = (short)((Decimal.Zero==AV100TotalPaginas) ? System.Convert.ToDecimal(AV131PaginaAtualImpresso) : AV100TotalPaginas);
 			}
 			else
 			{

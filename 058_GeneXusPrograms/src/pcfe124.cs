@@ -128,12 +128,17 @@ namespace GeneXus.Programs
 					// The image is centred on a canvas of the maximum width and the band height
 					// and saved under the new file name.
 					AV9isSuccess = GxImage.canvassizeandsave( (int)(AV10MaxLargura), (int)(AV15TamanhoImagemAdenda),GxImagePosition.gxTpr_Middlecenter, AV12Filename);
-					// A failed save leaves the codes cleared at the start, so the caller sees no
-					// error for it.
+					// A failed save is reported as code 101, so the caller does not take the
+					// returned file name as written.
 					if ( AV9isSuccess )
 					{
 						AV19ErrorCode = 0;
 						AV18ErrorDsc = "";
+					}
+					else
+					{
+						AV19ErrorCode = 101;
+						AV18ErrorDsc = "The image could not be saved to " + AV12Filename;
 					}
 				}
 				else

@@ -1511,7 +1511,7 @@ namespace GeneXus.Programs {
 						((bool[]) buf[5])[0] = rslt.wasNull();
 						((short[]) buf[6])[0] = rslt.getShort(5);
 						((bool[]) buf[7])[0] = rslt.wasNull();
-						((string[]) buf[8])[0] = rslt.getString(6, 32);
+						((string[]) buf[8])[0] = rslt.getLongVarchar(6);
 						((bool[]) buf[9])[0] = rslt.wasNull();
 						((string[]) buf[10])[0] = rslt.getBLOBFile(7, rslt.getVarchar(4), rslt.getLongVarchar(3));
 						((bool[]) buf[11])[0] = rslt.wasNull();

@@ -67,6 +67,11 @@ namespace GeneXus.Programs
             // Takes everything before the comma: "12,3456" gives "12".
             AV9ValorStrOut = StringUtil.Substring( AV8ValorStrIn, 1, AV12PosDecimal-1) ;
          }
+         else if ( AV12PosDecimal == 0 )
+         {
+            // No comma: the whole number has no fraction to cut.
+            AV9ValorStrOut = AV8ValorStrIn ;
+         }
          else
          {
             // Everything after the comma. The length passed is the whole string length, enough to

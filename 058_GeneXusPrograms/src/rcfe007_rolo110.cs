@@ -179,14 +179,13 @@ namespace GeneXus.Programs {
                   }
                   else
                   {
-                     // The code prefix is already part of the text passed in here. Adding
-                     // AV201TxtItens again in the single-line branch below puts it in front of the
-                     // code a second time.
+                     // The code prefix is already part of the text passed in here, so the
+                     // single-line branch below does not add AV201TxtItens again.
                      new pcfe027(context ).execute(  AV201TxtItens + StringUtil.Trim( StringUtil.Upper( AV126SDTCFE001_Itens.gxTpr_Cfeitenome)), 55, out  AV90linhas, out  AV140textos) ;
                      if ( AV90linhas == 1 )
                      {
                         AV172nomeItem = "";
-                        AV183auxNomeItem = AV201TxtItens + (string)(AV140textos.Item(1));
+                        AV183auxNomeItem = (string)(AV140textos.Item(1));
                         HTX0( false, 19) ;
                         getPrinter().GxAttris("Impact", 10, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
                         getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV183auxNomeItem, "")), 0, Gx_line, 385, Gx_line+19, 0, 0, 0, 0) ;

@@ -190,7 +190,7 @@ namespace GeneXus.Programs
                   }
                   AV172isJaImprimiuGlobal = true;
                }
-               else
+               else if ( AV41CFERefIndGlobal != 1 )
                {
                   // Tipdoc 0 means there is no type, and the type cell is left empty instead of
                   // calling the description lookup.
@@ -406,10 +406,10 @@ namespace GeneXus.Programs
          pr_default.close(0);
          // The received-documents lookup runs only when the issued lookup left both the total at
          // zero and the currency blank, and only for a withholding receipt (type 182, detected by
-         // S111). AV64EmpRUC is never assigned in this class beyond its empty initial value, so
-         // the query runs with that value as the company key.
+         // S111). The company's own RUC, the receiver of those documents, is the company key.
          if ( ( Convert.ToDecimal(0) == AV182CFETotMntTotal ) && String.IsNullOrEmpty(StringUtil.RTrim( AV183CFETotTipMoeda)) && AV179EResguardo )
          {
+            AV64EmpRUC = AV129SDTRepImpresa.gxTpr_Empresa.gxTpr_Empruc;
             /* Using cursor P00U43 */
             pr_default.execute(1, new Object[] {AV64EmpRUC, AV177CFERefTipo, AV43CFERefSerie, AV42CFERefNro});
             while ( (pr_default.getStatus(1) != 101) )

@@ -28,14 +28,14 @@ namespace GeneXus.Programs {
             prmP00U42 = new Object[] {
             new ParDef("@AV56EmpCodigo",GXType.Decimal,10,0) ,
             new ParDef("@AV177CFERefTipo",GXType.Int16,4,0) ,
-            new ParDef("@AV43CFERefSerie",GXType.Clob,2,0) ,
+            new ParDef("@AV43CFERefSerie",GXType.NVarChar,2,0) ,
             new ParDef("@AV42CFERefNro",GXType.Int32,7,0)
             } ;
             Object[] prmP00U43 ;
             prmP00U43 = new Object[] {
             new ParDef("@AV64EmpRUC",GXType.NVarChar,12,0) ,
             new ParDef("@AV177CFERefTipo",GXType.Int16,4,0) ,
-            new ParDef("@AV43CFERefSerie",GXType.Clob,2,0) ,
+            new ParDef("@AV43CFERefSerie",GXType.NVarChar,2,0) ,
             new ParDef("@AV42CFERefNro",GXType.Int32,7,0)
             } ;
             // Both queries are built once, kept in a static field and reused by every instance.

@@ -517,7 +517,7 @@ namespace GeneXus.Programs {
 							AV161ItemDescricao = "";
 							if ( AV153isQuebraCodigoItem )
 							{
-								if ( AV465linhasAuxItem > 1 )
+								if ( AV465linhasAuxItem >= 1 )
 								{
 									if ( ( StringUtil.StrCmp(AV440EmpImpFonte, "M") == 0 ) && ( AV291SDTCFE001.gxTpr_Cfeimpformato != 4 ) )
 									{
@@ -1149,9 +1149,9 @@ namespace GeneXus.Programs {
 											getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV161ItemDescricao, "")), 6, Gx_line, 791, Gx_line+14, 0, 0, 0, 0) ;
 											Gx_OldLine = Gx_line;
 											Gx_line = (int)(Gx_line+15);
-											// Each extra info line adds 1.5 to the requested line
+											// Each extra info line adds 1.5 to the running line
 											// count (15/10).
-											AV456QtdLinhas = (decimal)(AV456QtdLinhas+((decimal)(15)/ (decimal)(10)));
+											AV236linhas = (decimal)(AV236linhas+((decimal)(15)/ (decimal)(10)));
 											AV268QtdItens = (short)(AV268QtdItens+1);
 											AV235linhaAux = (short)(AV235linhaAux+1);
 										}

@@ -709,7 +709,7 @@ namespace GeneXus.Programs {
             // QtdVezesImpressao is how many total rows sit beside the current left-hand row. A
             // reference with a value line is 31 units tall and sets 2, so two 15-unit total rows
             // fill its height.
-            while ( AV457QtdVezesImpressao > 0 )
+            while ( AV457QtdVezesImpressao > 0 && AV454ITotales <= AV452QtdTotais )
             {
                // LinhasTotales grows by 1.5 per pass even when the collection is empty or IsPrint
                // is false. The counter measures the space the totals column claims, not what was
@@ -1684,14 +1684,14 @@ namespace GeneXus.Programs {
                      {
                         AV85ContTamTotais = (long)(AV85ContTamTotais+1);
                         AV297SDTTotaisRepImpressaItem = new SdtSDTTotaisRepImpressa_SDTTotaisRepImpressaItem(context);
-                        // Unlike the other groups, the over-long case here adds the full
-                        // description and value twice rather than splitting caption and value.
+                        // As in the other groups, the over-long case splits caption and value
+                        // into two rows.
                         AV297SDTTotaisRepImpressaItem.gxTpr_Textototal = StringUtil.Upper( StringUtil.Trim( AV286SDTCFE001_DescAdi.gxTpr_Cfedescadidescricao));
-                        AV297SDTTotaisRepImpressaItem.gxTpr_Valortotal = AV286SDTCFE001_DescAdi.gxTpr_Cfedescadivalor;
+                        AV297SDTTotaisRepImpressaItem.gxTpr_Valortotal = 0;
                         AV296SDTTotaisRepImpressa.Add(AV297SDTTotaisRepImpressaItem, 0);
                         AV85ContTamTotais = (long)(AV85ContTamTotais+1);
                         AV297SDTTotaisRepImpressaItem = new SdtSDTTotaisRepImpressa_SDTTotaisRepImpressaItem(context);
-                        AV297SDTTotaisRepImpressaItem.gxTpr_Textototal = StringUtil.Upper( StringUtil.Trim( AV286SDTCFE001_DescAdi.gxTpr_Cfedescadidescricao));
+                        AV297SDTTotaisRepImpressaItem.gxTpr_Textototal = "";
                         AV297SDTTotaisRepImpressaItem.gxTpr_Valortotal = AV286SDTCFE001_DescAdi.gxTpr_Cfedescadivalor;
                         AV296SDTTotaisRepImpressa.Add(AV297SDTTotaisRepImpressaItem, 0);
                      }

@@ -1668,11 +1668,11 @@ namespace GeneXus.Programs
 								AV85ContTamTotais = (int)(AV85ContTamTotais+1);
 								AV297SDTTotaisRepImpressaItem = new SdtSDTTotaisRepImpressa_SDTTotaisRepImpressaItem(context);
 								AV297SDTTotaisRepImpressaItem.gxTpr_Textototal = StringUtil.Upper( StringUtil.Trim( AV286SDTCFE001_DescAdi.gxTpr_Cfedescadidescricao));
-								AV297SDTTotaisRepImpressaItem.gxTpr_Valortotal = AV286SDTCFE001_DescAdi.gxTpr_Cfedescadivalor;
+								AV297SDTTotaisRepImpressaItem.gxTpr_Valortotal = 0;
 								AV296SDTTotaisRepImpressa.Add(AV297SDTTotaisRepImpressaItem, 0);
 								AV85ContTamTotais = (int)(AV85ContTamTotais+1);
 								AV297SDTTotaisRepImpressaItem = new SdtSDTTotaisRepImpressa_SDTTotaisRepImpressaItem(context);
-								AV297SDTTotaisRepImpressaItem.gxTpr_Textototal = StringUtil.Upper( StringUtil.Trim( AV286SDTCFE001_DescAdi.gxTpr_Cfedescadidescricao));
+								AV297SDTTotaisRepImpressaItem.gxTpr_Textototal = "";
 								AV297SDTTotaisRepImpressaItem.gxTpr_Valortotal = AV286SDTCFE001_DescAdi.gxTpr_Cfedescadivalor;
 								AV296SDTTotaisRepImpressa.Add(AV297SDTTotaisRepImpressaItem, 0);
 							}

@@ -414,6 +414,7 @@ namespace GeneXus.Programs
 			// The row that did not fit on the previous page is printed here, unless it is blank.
 			if ( !String.IsNullOrEmpty(StringUtil.RTrim( AV9Adenda)) )
 			{
+				AV451QtdLinhas = ( StringUtil.StrCmp(AV296SDTRepImpresa.gxTpr_Empresa.gxTpr_Empimpdestacaradenda, "S") == 0 ) ? 2 : (decimal)(4.5);
 				AV456IsImpAdenda = true;
 				AV231linhas = (decimal)(AV231linhas+AV451QtdLinhas);
 				AV457LinhasAdenda = (decimal)(AV457LinhasAdenda+AV451QtdLinhas);

@@ -274,17 +274,17 @@ namespace GeneXus.Programs.blacklistemails {
 
       protected void disable_std_buttons( )
       {
-         if ( ! IsIns( ) )
+         if ( IsIns( ) )
          {
             imgBtn_delete2_Enabled = 0;
             AssignProp("", false, imgBtn_delete2_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Enabled), 5, 0), true);
          }
-         if ( ! IsIns( ) )
+         if ( IsIns( ) )
          {
             imgBtn_delete2_separator_Enabled = 0;
             AssignProp("", false, imgBtn_delete2_separator_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_separator_Enabled), 5, 0), true);
          }
-         if ( ! IsIns( ) )
+         if ( IsIns( ) )
          {
             bttBtn_delete_Enabled = 0;
             AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);

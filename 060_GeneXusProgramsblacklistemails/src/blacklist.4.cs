@@ -271,8 +271,8 @@ namespace GeneXus.Programs.blacklistemails {
             Gx_mode = sMode268;
             AssignAttri("", false, "Gx_mode", Gx_mode);
          }
-         // Attribute disabling happens only in modes that allow editing.
-         if ( ! ( IsDsp() || IsDlt() ) )
+         // Attribute disabling happens only in display and delete modes.
+         if ( IsDsp() || IsDlt() )
          {
             DisableAttributes2T268( ) ;
          }

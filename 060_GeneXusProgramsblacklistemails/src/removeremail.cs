@@ -18,7 +18,7 @@ using System.IO;
 
 namespace GeneXus.Programs.blacklistemails {
 	/// <summary>
-	/// Deletes a blacklisted address together with the first log entry found for it. Failures come
+	/// Deletes a blacklisted address together with all log entries found for it. Failures come
 	/// back as text in the out parameter instead of being thrown.
 	/// </summary>
 	public class removeremail : GXProcedure
@@ -154,9 +154,10 @@ namespace GeneXus.Programs.blacklistemails {
 						pr_default.execute(2, new Object[] {A2068BlkEmail, A2073BlkLogSeq});
 						pr_default.close(2);
 						dsDefault.SmartCacheProvider.SetUpdated("BlackListBlackListLogs") ;
-						// P01CU3 is TOP 1 and the loop breaks after one pass. Only one log entry
-						// per call is deleted, and any others for the address remain.
-						break;
+						// P01CU3 is TOP 1, so it is run again after each delete until no log
+						// entry for the address remains.
+						pr_default.close(1);
+						pr_default.execute(1, new Object[] {A2068BlkEmail});
 					}
 					pr_default.close(1);
 					/* Using cursor P01CU5 */
@@ -174,6 +175,7 @@ namespace GeneXus.Programs.blacklistemails {
 				// ToString() includes the exception type, message and stack trace, not just the
 				// message.
 				AV9Exception = e.ToString();
+				context.RollbackDataStores("blacklistemails.removeremail",pr_default);
 			}
 			cleanup();
 		}
@@ -227,7 +229,7 @@ namespace GeneXus.Programs.blacklistemails {
 				prmP01CU5 = new Object[] {
 				new Object[] {"@BlkEmail",SqlDbType.VarChar,100,0}
 				} ;
-				// Both SELECTs are TOP 1 with UPDLOCK. Each loop body runs at most once, and the
+				// Both SELECTs are TOP 1 with UPDLOCK. Each execution returns at most one row, and the
 				// rows it reads stay locked for the deletes that follow.
 				def= new CursorDef[] {
 					new CursorDef("P01CU2", "SELECT TOP 1 [BlkEmail] FROM [BlackList] WITH (UPDLOCK) WHERE [BlkEmail] = @AV8BlkEmail ORDER BY [BlkEmail] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01CU2,1,GxCacheFrequency.OFF,true,true )

@@ -585,10 +585,10 @@ namespace GeneXus.Programs
          AV30SDTChavesTabela.gxTpr_Tent001.gxTpr_Entserie = A285EntSerie;
          AV30SDTChavesTabela.gxTpr_Tent001.gxTpr_Entnumero = A286EntNumero;
          AV27Filename = "";
+         AV42PDFBase64 = "";
          GXt_int4 = 0;
          new pnuc080(context ).execute(  AV30SDTChavesTabela, ref  GXt_int4, out  AV28Diretorio, ref  AV27Filename, out  AV32ErrorCode, out  AV31ErrorDsc) ;
-         // On a non-zero error code AV42PDFBase64 keeps the value from the previous document,
-         // because it is not reset here.
+         // On a non-zero error code AV42PDFBase64 stays empty, because it is reset above.
          if ( AV32ErrorCode == 0 )
          {
             AV15SDTDescargaRecibidosRetorno_CFE.gxTpr_Cferepimpresa = "";

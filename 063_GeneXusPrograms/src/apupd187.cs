@@ -373,8 +373,7 @@ namespace GeneXus.Programs {
 				pr_default.execute(5, new Object[] {A1854DomSequencial});
 				pr_default.close(5);
 				dsDefault.SmartCacheProvider.SetUpdated("TNUC042");
-				/* Exit For each command. Update data (if necessary), close cursors & exit. */
-				if (true) break;
+				pr_default.readNext(4);
 			}
 			pr_default.close(4);
 		}
@@ -556,7 +555,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("P01HV3", "INSERT INTO [TNUC042]([DomSequencial], [ProvSequencial], [DomNome]) VALUES(@DomSequencial, @ProvSequencial, @DomNome)", GxErrorMask.GX_NOMASK,prmP01HV3)
 					,new CursorDef("P01HV4", "SELECT TOP 1 [ProvHostSMTP], [ProvSequencial] FROM [TNUC041] WITH (UPDLOCK) WHERE UPPER([ProvHostSMTP]) = 'SMTP-MAIL.OUTLOOK.COM' ORDER BY [ProvSequencial] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01HV4,1, GxCacheFrequency.OFF,true,true )
 					,new CursorDef("P01HV5", "DELETE FROM [TNUC041]  WHERE [ProvSequencial] = @ProvSequencial", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01HV5)
-					,new CursorDef("P01HV6", "SELECT TOP 1 [ProvSequencial], [DomSequencial] FROM [TNUC042] WITH (UPDLOCK) WHERE [ProvSequencial] = @AV36ProvSequencial ORDER BY [ProvSequencial] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01HV6,1, GxCacheFrequency.OFF,true,true )
+					,new CursorDef("P01HV6", "SELECT [ProvSequencial], [DomSequencial] FROM [TNUC042] WITH (UPDLOCK) WHERE [ProvSequencial] = @AV36ProvSequencial ORDER BY [ProvSequencial] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01HV6,1, GxCacheFrequency.OFF,true,false )
 					,new CursorDef("P01HV7", "DELETE FROM [TNUC042]  WHERE [DomSequencial] = @DomSequencial", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01HV7)
 				};
 			}

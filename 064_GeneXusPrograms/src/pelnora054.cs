@@ -1248,7 +1248,6 @@ namespace GeneXus.Programs {
          // A row is sent only after both links are built, because sendrow_382 writes AV5Alterar
          // and AV7Excluir into the row.
          sendrow_382( ) ;
-         sendsecurityrow_382( ) ;
          // This counter, not the row index, is what the read loop in RF7V2 checks against the page
          // size.
          GRDDADOS_nCurrentRecord = (long)(GRDDADOS_nCurrentRecord+1);

@@ -59,6 +59,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public SdtSDTConsultaDatosGeneralesRetorno executeUdp( SdtSDTConsultaDatosGenerales aP0_SDTConsultaDatosGenerales )
 		{
+			aP1_SDTConsultaDatosGeneralesRetorno = new SdtSDTConsultaDatosGeneralesRetorno(context);
 			execute(aP0_SDTConsultaDatosGenerales, ref aP1_SDTConsultaDatosGeneralesRetorno);
 			return AV25SDTConsultaDatosGeneralesRetorno ;
 		}

@@ -53,8 +53,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Blank content is always passed in here because the field aP3_PrfUsrConteudo is never
-		/// assigned, so this overload only reads.
+		/// Blank content is always passed in here, so this overload only reads.
 		/// </summary>
 		public string executeUdp( long aP0_UsrCodigo ,
 								  long aP1_pEmpCodigo ,
@@ -63,7 +62,7 @@ namespace GeneXus.Programs
 			this.AV12UsrCodigo = aP0_UsrCodigo;
 			this.AV13pEmpCodigo = aP1_pEmpCodigo;
 			this.AV8PrfUsrPreferencia = aP2_PrfUsrPreferencia;
-			this.AV9PrfUsrConteudo = aP3_PrfUsrConteudo;
+			this.AV9PrfUsrConteudo = "";
 			initialize();
 			executePrivate();
 			aP3_PrfUsrConteudo=this.AV9PrfUsrConteudo;

@@ -64,6 +64,7 @@ namespace GeneXus.Programs {
                                 long aP1_pEmpCodigo ,
                                 short aP2_PrfUsrPreferencia )
       {
+         aP3_PrfUsrConteudo = "";
          execute(aP0_UsrCodigo, aP1_pEmpCodigo, aP2_PrfUsrPreferencia, ref aP3_PrfUsrConteudo);
          return AV9PrfUsrConteudo ;
       }

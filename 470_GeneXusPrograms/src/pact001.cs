@@ -691,7 +691,7 @@ namespace GeneXus.Programs {
                P005F3_n193RepCodigo
                }
                , new Object[] {
-               P005F4_A193RepCodigo, P005F4_A1318RepNomeCompleto, P005F4_n1318RepNomeCompleto, P005F4_A194RepTipo
+               P005F4_A193RepCodigo, P005F4_n193RepCodigo, P005F4_A1318RepNomeCompleto, P005F4_n1318RepNomeCompleto, P005F4_A194RepTipo
                }
                , new Object[] {
                }

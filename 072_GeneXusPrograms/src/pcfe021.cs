@@ -29,9 +29,9 @@ namespace GeneXus.Programs {
       private short AV105NotCodigo ;
       private short A194RepTipo ;
       private short A1536ReqArqTipo ;
-      private short AV41PosIni ;
-      private short AV42PosFim ;
-      private short AV43Tamanho ;
+      private int AV41PosIni ;
+      private int AV42PosFim ;
+      private int AV43Tamanho ;
       private short AV45Aux ;
       private long A224ParCodigo ;
       private long A173CerSequencial ;
@@ -482,9 +482,9 @@ namespace GeneXus.Programs {
             GxSignature.addtransform("http://www.w3.org/2000/09/xmldsig#enveloped-signature");
             GxSignature.addtransform("http://www.w3.org/TR/2001/REC-xml-c14n-20010315");
          }
-         // An exception sets 501 and the message, but the outcome is still decided by
-         // GxSignature's own error fields below. The exception text is then appended to that
-         // result.
+         // An exception sets 501 and the message, and the outcome below is then a failure even
+         // when GxSignature's own error fields are clear. The exception text is then appended to
+         // that result.
          try
          {
             GxSignature.gxTpr_Typekeyinfo = AV99tipoAssinatura;
@@ -496,9 +496,9 @@ namespace GeneXus.Programs {
             AV12ErrorMessage = e.ToString();
             AV12ErrorMessage = AV12ErrorMessage + " - " + AV61XMLEntradaAux;
          }
-         // Success requires both a zero error code and an empty description. On success the digest
-         // value becomes the returned hash.
-         if ( ( GxSignature.gxTpr_Errorcode == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( GxSignature.gxTpr_Errordescription)) )
+         // Success requires no exception, a zero error code and an empty description. On success the
+         // digest value becomes the returned hash.
+         if ( ( AV11ErrorCode != 501 ) && ( GxSignature.gxTpr_Errorcode == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( GxSignature.gxTpr_Errordescription)) )
          {
             AV11ErrorCode = 100;
             AV12ErrorMessage = "¡Archivo firmado correctamente!";
@@ -556,16 +556,16 @@ namespace GeneXus.Programs {
          // be found by plain text search.
          AV9XMLAssinado = StringUtil.StringReplace( AV9XMLAssinado, "<![CDATA[", "");
          AV9XMLAssinado = StringUtil.StringReplace( AV9XMLAssinado, "]]>", "");
-         AV41PosIni = (short)(StringUtil.StringSearch( AV9XMLAssinado, "<XMLRespuesta>", 1));
+         AV41PosIni = (int)(StringUtil.StringSearch( AV9XMLAssinado, "<XMLRespuesta>", 1));
          // Adding 15, the length of "</XMLRespuesta>", moves the end index past the closing tag.
          // Because of this the end index is never 0, so only a missing start tag is actually
          // caught.
-         AV42PosFim = (short)(StringUtil.StringSearch( AV9XMLAssinado, "</XMLRespuesta>", 1)+15);
+         AV42PosFim = (int)(StringUtil.StringSearch( AV9XMLAssinado, "</XMLRespuesta>", 1)+15);
          if ( ( AV41PosIni != 0 ) && ( 0 != AV42PosFim ) )
          {
-            // Positions and lengths are stored as short. A response longer than 32767 characters
-            // would overflow these values.
-            AV43Tamanho = (short)(AV42PosFim-AV41PosIni);
+            // Positions and lengths are held as int, which covers responses longer than 32767
+            // characters.
+            AV43Tamanho = (int)(AV42PosFim-AV41PosIni);
             AV9XMLAssinado = StringUtil.Substring( AV9XMLAssinado, AV41PosIni, AV43Tamanho);
             AV44XMLReader.OpenFromString(AV9XMLAssinado);
             AV45Aux = (short)(AV44XMLReader.ReadType(1, "status"));
@@ -583,11 +583,11 @@ namespace GeneXus.Programs {
                // Adding 7, the length of "<value>", makes the start index point just after the
                // opening tag. The start is therefore never 0 either, so only a missing closing tag
                // fails this check.
-               AV41PosIni = (short)(StringUtil.StringSearch( AV9XMLAssinado, "<value>", 1)+7);
-               AV42PosFim = (short)(StringUtil.StringSearch( AV9XMLAssinado, "</value>", 1));
+               AV41PosIni = (int)(StringUtil.StringSearch( AV9XMLAssinado, "<value>", 1)+7);
+               AV42PosFim = (int)(StringUtil.StringSearch( AV9XMLAssinado, "</value>", 1));
                if ( ( AV41PosIni != 0 ) && ( 0 != AV42PosFim ) )
                {
-                  AV43Tamanho = (short)(AV42PosFim-AV41PosIni);
+                  AV43Tamanho = (int)(AV42PosFim-AV41PosIni);
                   AV9XMLAssinado = StringUtil.Substring( AV9XMLAssinado, AV41PosIni, AV43Tamanho);
                   // For CFE document types the XML declaration is removed from the returned signed
                   // document. eBoleta is not part of this list.

@@ -429,9 +429,8 @@ namespace GeneXus.Programs {
             // in the output and in the log.
             AV12ErrorMessage = AV12ErrorMessage + " - " + AV61XMLEntradaAux;
          }
-         // Success depends on the signer's own error fields. If an exception was caught and those
-         // fields are still clean, this overwrites the 501.
-         if ( ( GxSignature.gxTpr_Errorcode == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( GxSignature.gxTpr_Errordescription)) )
+         // Success needs no caught exception and clean error fields from the signer.
+         if ( ( AV11ErrorCode != 501 ) && ( GxSignature.gxTpr_Errorcode == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( GxSignature.gxTpr_Errordescription)) )
          {
             AV11ErrorCode = 100;
             AV12ErrorMessage = "¡Archivo firmado correctamente!";
@@ -495,20 +494,20 @@ namespace GeneXus.Programs {
          // were wrapped in CDATA in the response.
          AV9XMLAssinado = StringUtil.StringReplace( AV9XMLAssinado, "<![CDATA[", "");
          AV9XMLAssinado = StringUtil.StringReplace( AV9XMLAssinado, "]]>", "");
-         // The positions are 1-based and stored as short. A response longer than 32767 characters
-         // wraps the value when it is cast.
-         AV41PosIni = (short)(StringUtil.StringSearch( AV9XMLAssinado, "<XMLRespuesta>", 1));
+         // The positions are 1-based and held as int, which covers responses longer than 32767
+         // characters.
+         AV41PosIni = (int)(StringUtil.StringSearch( AV9XMLAssinado, "<XMLRespuesta>", 1));
          // +15 moves the end past the 15-character "</XMLRespuesta>" closing tag, so the slice
          // keeps it. The sum is never 0, so the check on the next line only filters on the start
          // position.
-         AV42PosFim = (short)(StringUtil.StringSearch( AV9XMLAssinado, "</XMLRespuesta>", 1)+15);
+         AV42PosFim = (int)(StringUtil.StringSearch( AV9XMLAssinado, "</XMLRespuesta>", 1)+15);
          // A missing closing tag still passes this check, because the end position becomes 0 + 15
          // = 15.
          if ( ( AV41PosIni != 0 ) && ( 0 != AV42PosFim ) )
          {
             // Example: a start of 10 and a closing tag found at 200 give an end of 215 and a
             // length of 205, which covers the whole element.
-            AV43Tamanho = (short)(AV42PosFim-AV41PosIni);
+            AV43Tamanho = (int)(AV42PosFim-AV41PosIni);
             AV9XMLAssinado = StringUtil.Substring( AV9XMLAssinado, AV41PosIni, AV43Tamanho);
             AV44XMLReader.OpenFromString(AV9XMLAssinado);
             AV45Aux = (short)(AV44XMLReader.ReadType(1, "status"));
@@ -528,11 +527,11 @@ namespace GeneXus.Programs {
                // +7 skips the 7-character "<value>" tag, so only the inner text is kept. The
                // non-zero test on the next line cannot catch a missing start tag, because the
                // position is then 0 + 7 = 7.
-               AV41PosIni = (short)(StringUtil.StringSearch( AV9XMLAssinado, "<value>", 1)+7);
-               AV42PosFim = (short)(StringUtil.StringSearch( AV9XMLAssinado, "</value>", 1));
+               AV41PosIni = (int)(StringUtil.StringSearch( AV9XMLAssinado, "<value>", 1)+7);
+               AV42PosFim = (int)(StringUtil.StringSearch( AV9XMLAssinado, "</value>", 1));
                if ( ( AV41PosIni != 0 ) && ( 0 != AV42PosFim ) )
                {
-                  AV43Tamanho = (short)(AV42PosFim-AV41PosIni);
+                  AV43Tamanho = (int)(AV42PosFim-AV41PosIni);
                   AV9XMLAssinado = StringUtil.Substring( AV9XMLAssinado, AV41PosIni, AV43Tamanho);
                   if ( ( StringUtil.StrCmp(AV16TpDocumentoAssinar, "eFact") == 0 ) || ( StringUtil.StrCmp(AV16TpDocumentoAssinar, "eTck") == 0 ) || ( StringUtil.StrCmp(AV16TpDocumentoAssinar, "eRem") == 0 ) || ( StringUtil.StrCmp(AV16TpDocumentoAssinar, "eResg") == 0 ) || ( StringUtil.StrCmp(AV16TpDocumentoAssinar, "eFact_Exp") == 0 ) || ( StringUtil.StrCmp(AV16TpDocumentoAssinar, "eRem_Exp") == 0 ) )
                   {
@@ -742,9 +741,9 @@ namespace GeneXus.Programs {
       private short AV105NotCodigo ;
       private short A194RepTipo ;
       private short A1536ReqArqTipo ;
-      private short AV41PosIni ;
-      private short AV42PosFim ;
-      private short AV43Tamanho ;
+      private int AV41PosIni ;
+      private int AV42PosFim ;
+      private int AV43Tamanho ;
       private short AV45Aux ;
       private short AV106TipoLog ;
       private short AV107LogOrigem ;

@@ -444,14 +444,14 @@ namespace GeneXus.Programs {
          // CDATA markers are removed so the reply content can be searched as plain XML.
          AV9XMLAssinado = StringUtil.StringReplace( AV9XMLAssinado, "<![CDATA[", "");
          AV9XMLAssinado = StringUtil.StringReplace( AV9XMLAssinado, "]]>", "");
-         AV41PosIni = (short)(StringUtil.StringSearch( AV9XMLAssinado, "<XMLRespuesta>", 1));
+         AV41PosIni = (int)(StringUtil.StringSearch( AV9XMLAssinado, "<XMLRespuesta>", 1));
          // The closing tag is 15 characters long, so adding 15 makes the end position point just
          // past it; if the tag is absent the search returns 0 and this becomes 15, so the non-zero
          // check below only really guards the start position.
-         AV42PosFim = (short)(StringUtil.StringSearch( AV9XMLAssinado, "</XMLRespuesta>", 1)+15);
+         AV42PosFim = (int)(StringUtil.StringSearch( AV9XMLAssinado, "</XMLRespuesta>", 1)+15);
          if ( ( AV41PosIni != 0 ) && ( 0 != AV42PosFim ) )
          {
-            AV43Tamanho = (short)(AV42PosFim-AV41PosIni);
+            AV43Tamanho = (int)(AV42PosFim-AV41PosIni);
             AV9XMLAssinado = StringUtil.Substring( AV9XMLAssinado, AV41PosIni, AV43Tamanho);
             AV44XMLReader.OpenFromString(AV9XMLAssinado);
             // The status is read first; any status other than "ERROR" is treated as success.
@@ -470,11 +470,11 @@ namespace GeneXus.Programs {
                // Adding 7 skips past the opening tag itself, so the extracted text is the content
                // between the value tags; when the tag is missing the search returns 0 and the
                // start becomes 7, so only the end position check is effective here.
-               AV41PosIni = (short)(StringUtil.StringSearch( AV9XMLAssinado, "<value>", 1)+7);
-               AV42PosFim = (short)(StringUtil.StringSearch( AV9XMLAssinado, "</value>", 1));
+               AV41PosIni = (int)(StringUtil.StringSearch( AV9XMLAssinado, "<value>", 1)+7);
+               AV42PosFim = (int)(StringUtil.StringSearch( AV9XMLAssinado, "</value>", 1));
                if ( ( AV41PosIni != 0 ) && ( 0 != AV42PosFim ) )
                {
-                  AV43Tamanho = (short)(AV42PosFim-AV41PosIni);
+                  AV43Tamanho = (int)(AV42PosFim-AV41PosIni);
                   AV9XMLAssinado = StringUtil.Substring( AV9XMLAssinado, AV41PosIni, AV43Tamanho);
                   // The leading XML declaration is removed from the signed XML for these document
                   // types only; the ticket-style "eBoleta" keeps it.
@@ -647,9 +647,9 @@ namespace GeneXus.Programs {
       private short AV73NotCodigo ;
       private short A194RepTipo ;
       private short A1536ReqArqTipo ;
-      private short AV41PosIni ;
-      private short AV42PosFim ;
-      private short AV43Tamanho ;
+      private int AV41PosIni ;
+      private int AV42PosFim ;
+      private int AV43Tamanho ;
       private short AV45Aux ;
       private long A173CerSequencial ;
       private long A244CerRepCodigo ;

@@ -308,9 +308,13 @@ namespace GeneXus.Programs {
 						/* Execute user subroutine: 'SAVE' */
 						S111 ();
 						if (returnInSub) { cleanup(); return; }
+						short AV26ErrorCodeSave = AV26ErrorCode;
+						string AV25ErrorDscSave = AV25ErrorDsc;
 						/* Execute user subroutine: 'ABEND' */
 						S131 ();
 						if (returnInSub) { cleanup(); return; }
+						AV26ErrorCode = AV26ErrorCodeSave;
+						AV25ErrorDsc = AV25ErrorDscSave;
 						// If ABEND found DGI rejection text, a second entry with code 545 is saved
 						// after the 502 one.
 						if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV30ErrorDGI)) )

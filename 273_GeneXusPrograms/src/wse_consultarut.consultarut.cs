@@ -334,8 +334,12 @@ namespace GeneXus.Programs
 						AV43SDTCFEErroRetorno.gxTpr_Errordsc = AV25ErrorDsc;
 						S111 ();
 						if (returnInSub) { cleanup(); return; }
+						short AV26ErrorCodeSave = AV26ErrorCode;
+						string AV25ErrorDscSave = AV25ErrorDsc;
 						S141 ();
 						if (returnInSub) { cleanup(); return; }
+						AV26ErrorCode = AV26ErrorCodeSave;
+						AV25ErrorDsc = AV25ErrorDscSave;
 						// A rejection text found by S141 is logged as a second record with code
 						// 545.
 						if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV30ErrorDGI)) )

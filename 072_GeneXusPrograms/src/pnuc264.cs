@@ -268,9 +268,9 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				// Values are trimmed and inserted without XML escaping. A tax id or company name
-				// that contains markup characters would change the request document.
-				AV13XMLEnvio += "<dgi:Filtro_eFacDocNro>" + StringUtil.Trim( AV8EmpRuc) + "</dgi:Filtro_eFacDocNro>";
+				// Values are trimmed and XML-escaped before they are inserted, so markup characters
+				// in a tax id or company name stay part of the value.
+				AV13XMLEnvio += "<dgi:Filtro_eFacDocNro>" + System.Security.SecurityElement.Escape( StringUtil.Trim( AV8EmpRuc)) + "</dgi:Filtro_eFacDocNro>";
 			}
 			if ( StringUtil.StrCmp(StringUtil.RTrim( AV14EmpRazSocial), "") == 0 )
 			{
@@ -278,7 +278,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				AV13XMLEnvio += "<dgi:Filtro_eFacDenominacion>" + StringUtil.Trim( AV14EmpRazSocial) + "</dgi:Filtro_eFacDenominacion>";
+				AV13XMLEnvio += "<dgi:Filtro_eFacDenominacion>" + System.Security.SecurityElement.Escape( StringUtil.Trim( AV14EmpRazSocial)) + "</dgi:Filtro_eFacDenominacion>";
 			}
 			// The change-date filter is the date text formatted by pcfe010 with format 2,
 			// immediately followed by the time-zone offset string.

@@ -199,12 +199,14 @@ namespace GeneXus.Programs {
                   A419ResUtiNroAte = P00LE5_A419ResUtiNroAte[0];
                   A417ResUtiSerie = P00LE5_A417ResUtiSerie[0];
                   A416ResUtiSeq = P00LE5_A416ResUtiSeq[0];
-                  // A fresh range item per row. It is appended to the detail only after the
-                  // amounts loop for it finishes.
+                  // A fresh range item per row. It is appended to the detail at the end of the
+                  // row; the amounts of the type are read once, on its first range row.
                   AV17SDTConsultaReporteDiarioRetorno_RptDetallesDocsUtilItem = new SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_RptDetallesDocs_RptDetallesDocsUtilItem(context);
                   AV17SDTConsultaReporteDiarioRetorno_RptDetallesDocsUtilItem.gxTpr_Rptnrodesde = A418ResUtiNroDe;
                   AV17SDTConsultaReporteDiarioRetorno_RptDetallesDocsUtilItem.gxTpr_Rptnrohasta = A419ResUtiNroAte;
                   AV17SDTConsultaReporteDiarioRetorno_RptDetallesDocsUtilItem.gxTpr_Rptserie = A417ResUtiSerie;
+                  if ( AV16SDTConsultaReporteDiarioRetorno_RptDetallesItem.gxTpr_Rptdetallesdocs.gxTpr_Rptdetallesdocsutil.Count == 0 )
+                  {
                   /* Using cursor P00LE6 */
                   pr_default.execute(4, new Object[] {A388RptRucEmi, A389RptDtaAssinatura, A390RptSeq, A394ResTipCFE});
                   while ( (pr_default.getStatus(4) != 101) )
@@ -263,6 +265,7 @@ namespace GeneXus.Programs {
                      pr_default.readNext(4);
                   }
                   pr_default.close(4);
+                  }
                   AV16SDTConsultaReporteDiarioRetorno_RptDetallesItem.gxTpr_Rptdetallesdocs.gxTpr_Rptdetallesdocsutil.Add(AV17SDTConsultaReporteDiarioRetorno_RptDetallesDocsUtilItem, 0);
                   pr_default.readNext(3);
                }

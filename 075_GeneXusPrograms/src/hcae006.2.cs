@@ -305,12 +305,12 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "AV11EmpCAENroFim", StringUtil.LTrimStr( (decimal)(AV11EmpCAENroFim), 7, 0));
             AssignAttri("", false, "AV16FxaApelido", AV16FxaApelido);
             AssignAttri("", false, "AV17FxaCodigo", StringUtil.LTrimStr( (decimal)(AV17FxaCodigo), 10, 0));
-            // The loop does not check AV22MsgRetorno after each branch call, so a later failure
-            // does not stop the redirect.
+            // The loop stops at the first branch call that returns AV22MsgRetorno, and that
+            // message is shown instead of the redirect.
             if ( String.IsNullOrEmpty(StringUtil.RTrim( AV22MsgRetorno)) )
             {
                AV84GXV4 = 1;
-               while ( AV84GXV4 <= AV38GridEmpCodigoCollection.Count )
+               while ( ( AV84GXV4 <= AV38GridEmpCodigoCollection.Count ) && String.IsNullOrEmpty(StringUtil.RTrim( AV22MsgRetorno)) )
                {
                   AV39AuxEmpCodigo = AV38GridEmpCodigoCollection.GetNumeric(AV84GXV4);
                   AV49EmpCAETpoEmissao = AV67tipoEmissao;
@@ -323,6 +323,14 @@ namespace GeneXus.Programs {
                   AssignAttri("", false, "AV11EmpCAENroFim", StringUtil.LTrimStr( (decimal)(AV11EmpCAENroFim), 7, 0));
                   AssignAttri("", false, "AV16FxaApelido", AV16FxaApelido);
                   AV84GXV4 = (int)(AV84GXV4+1);
+               }
+               if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV22MsgRetorno)) )
+               {
+                  GXt_char1 = "";
+                  new pnuc037(context ).execute(  AV22MsgRetorno,  3,  "", out  GXt_char1) ;
+                  lblTxbmensagem_Caption = GXt_char1;
+                  AssignProp("", false, lblTxbmensagem_Internalname, "Caption", lblTxbmensagem_Caption, true);
+                  return;
                }
                AV34WebSession.Set("Msg_Retorno_Sucesso", "¡Rango registrado correctamente!");
                // The saved branch grid is dropped before reopening the page in UPD mode. S132 then

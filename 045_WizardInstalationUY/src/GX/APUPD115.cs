@@ -11,8 +11,8 @@ namespace Wizard_Instalation_UY.GX
         public Exception LastException = null;
 
         /// <summary>
-        /// Construction errors are swallowed. ObjetoGX then stays null and IsGxInstanceOk stays
-        /// false.
+        /// Construction errors are kept in LastException. ObjetoGX then stays null and
+        /// IsGxInstanceOk stays false.
         /// </summary>
         public APUPD115()
         {
@@ -21,8 +21,9 @@ namespace Wizard_Instalation_UY.GX
                 ObjetoGX = new apupd115();
                 IsGxInstanceOk = true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                LastException = ex;
             }
         }
 

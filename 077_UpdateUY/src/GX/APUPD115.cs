@@ -4,7 +4,7 @@ using Update_UY.ClassesGx;
 namespace Update_UY.GX
 {
     /// <summary>
-    /// If the constructor fails to create the backend object it swallows the error, leaving
+    /// If the constructor fails to create the backend object it stores the error in LastException, leaving
     /// ObjetoGX null and IsGxInstanceOk false.
     /// </summary>
     public class APUPD115
@@ -20,7 +20,7 @@ namespace Update_UY.GX
                 ObjetoGX = new GeneXus.Programs.apupd115();
                 IsGxInstanceOk = true;
             }
-            catch (Exception) { }
+            catch (Exception ex) { LastException = ex; }
         }
 
         public SDTParmAtualizacaoDBRet Execute(SDTParmAtualizacaoDB SDTParmAtualizacaoDB)

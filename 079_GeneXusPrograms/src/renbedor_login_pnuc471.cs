@@ -156,6 +156,8 @@ namespace GeneXus.Programs {
             AV39Exception = GXt_char1;
             AV40auxException = ex.ToString();
             AV39Exception = AV39Exception + ": " + AV40auxException;
+            AV12Excepcion = AV39Exception;
+            AV30VariaveisGlobais = new SdtVariaveisGlobais(context) ;
             cleanup();
             if (true) return;
          }
@@ -176,9 +178,9 @@ namespace GeneXus.Programs {
          AV33WebSession.Set("Provedor", "Google");
          AV33WebSession.Set("Email_Validar", AV27UsrEmail);
          CallWebObject(formatLink(AV45Url) );
-         // Clears the flag that would otherwise keep the redirect from taking effect in this
+         // Sets the flag that suppresses the form so the redirect takes effect in this
          // response.
-         context.wjLocDisableFrm = 0;
+         context.wjLocDisableFrm = 1;
       }
 
       /// <summary>

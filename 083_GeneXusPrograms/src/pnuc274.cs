@@ -129,6 +129,11 @@ namespace GeneXus.Programs
 			// pnuc299 writes straight into the output error code and description, replacing the
 			// preset code 100 and its message.
 			new pnuc299(context ).execute( out  AV32SDTReceptoresElectronicos, out  AV9ErrorCode, out  AV8ErrorDsc) ;
+			if ( AV9ErrorCode != 0 )
+			{
+				returnInSub = true;
+				if (true) return;
+			}
 		}
 
 		protected void S121( )

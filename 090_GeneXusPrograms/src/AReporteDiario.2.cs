@@ -526,7 +526,7 @@ namespace GeneXus.Programs {
 		protected void S181( )
 		{
 			/* 'FINALIZAR' Routine */
-			Environment.Exit( 0 );
+			returnInSub = true;
 		}
 
 		protected void CloseOpenCursors()

@@ -530,10 +530,8 @@ namespace GeneXus.Programs {
       {
          /* 'FECHAR_CONEXOES' Routine */
          returnInSub = false;
-         // Environment.Exit ends the whole process with exit code 0, even when this procedure runs
-         // inside a caller's context. Nothing after the call to S181 runs, including cleanup() and
-         // the ExitCode returned by ExecuteCmdLine.
-         Environment.Exit( 0 );
+         // Ends the run; the caller of S181 then performs cleanup() and returns normally.
+         returnInSub = true;
       }
 
       public override void cleanup( )

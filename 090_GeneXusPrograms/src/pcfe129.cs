@@ -385,9 +385,8 @@ namespace GeneXus.Programs {
 				GXt_dtime2 = GXt_dtime3;
 				AV69DataHoje = GXt_dtime2;
 				AV65Month = (short)(DateTimeUtil.Month( AV69DataHoje));
-				// The year comes from the report signature timestamp but the month comes from
-				// today's date, so they can belong to different years near a year boundary.
-				new pnuc402(context ).execute( (short)(DateTimeUtil.Year( AV64RptTmstAssReporte)), AV65Month, AV10EmpRuc, 0, "P", AV66TpComprovante, 1) ;
+				// The year and the month both come from today's date.
+				new pnuc402(context ).execute( (short)(DateTimeUtil.Year( AV69DataHoje)), AV65Month, AV10EmpRuc, 0, "P", AV66TpComprovante, 1) ;
 				AV67RptDtaGenerImpor = AV69DataHoje;
 			}
 			else if ( ( AV63AuxRptStatus != 3 ) && ( AV30RptStatus == 3 ) )

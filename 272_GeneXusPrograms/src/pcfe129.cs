@@ -412,8 +412,8 @@ namespace GeneXus.Programs
          /* 'ADDINVOICECOUNTER' Routine */
          returnInSub = false;
          AV66TpComprovante = 0;
-         // Leaving status 3: the counter runs with action 1 for the current month (the year is
-         // taken from the report signature timestamp) and the generation date becomes today.
+         // Leaving status 3: the counter runs with action 1 for the current month and year, and
+         // the generation date becomes today.
          if ( AV63AuxRptStatus == 3 && AV30RptStatus != 3 )
          {
             GXt_dtime2 = AV69DataHoje;
@@ -422,7 +422,7 @@ namespace GeneXus.Programs
             GXt_dtime2 = GXt_dtime3;
             AV69DataHoje = GXt_dtime2;
             AV65Month = (short)(DateTimeUtil.Month( AV69DataHoje));
-            new pnuc402(context ).execute(  (short)(DateTimeUtil.Year( AV64RptTmstAssReporte)),  AV65Month,  AV10EmpRuc,  0,  "P",  AV66TpComprovante,  1) ;
+            new pnuc402(context ).execute(  (short)(DateTimeUtil.Year( AV69DataHoje)),  AV65Month,  AV10EmpRuc,  0,  "P",  AV66TpComprovante,  1) ;
             AV67RptDtaGenerImpor = AV69DataHoje;
          }
          else if ( AV63AuxRptStatus != 3 && AV30RptStatus == 3 )

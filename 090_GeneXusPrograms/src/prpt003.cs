@@ -278,7 +278,7 @@ namespace GeneXus.Programs
 													// which is taken to be the end of this block. Each
 													// block produces one item. If a tag repeats inside a
 													// block, the later value overwrites the earlier one.
-													while ( StringUtil.StrCmp(AV8XmlReader.Name, "MotivosRechazo") != 0 )
+													while ( ( StringUtil.StrCmp(AV8XmlReader.Name, "MotivosRechazo") != 0 ) && ! AV8XmlReader.EOF )
 													{
 														if ( StringUtil.StrCmp(AV8XmlReader.Name, "Motivo") == 0 )
 														{
@@ -485,7 +485,7 @@ namespace GeneXus.Programs
 					AV8XmlReader.Read();
 					// Each Respuesta block ends at the next node with the same name. It yields one
 					// item, added at the end of the list.
-					while ( StringUtil.StrCmp(AV8XmlReader.Name, "Respuesta") != 0 )
+					while ( ( StringUtil.StrCmp(AV8XmlReader.Name, "Respuesta") != 0 ) && ! AV8XmlReader.EOF )
 					{
 						if ( StringUtil.StrCmp(AV8XmlReader.Name, "codigo") == 0 )
 						{

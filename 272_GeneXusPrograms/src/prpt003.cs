@@ -206,10 +206,9 @@ namespace GeneXus.Programs {
                {
                   AV26Existe = "S";
                   AV8XmlReader.Read();
-                  // Reads until the next node named MotivosRechazo, which is the closing tag; a
-                  // reason block with no closing tag keeps reading past EOF because this loop does
-                  // not test EOF.
-                  while ( StringUtil.StrCmp(AV8XmlReader.Name, "MotivosRechazo") != 0 )
+                  // Reads until the next node named MotivosRechazo, which is the closing tag, or
+                  // until the end of the input.
+                  while ( ( StringUtil.StrCmp(AV8XmlReader.Name, "MotivosRechazo") != 0 ) && ! AV8XmlReader.EOF )
                   {
                      if ( StringUtil.StrCmp(AV8XmlReader.Name, "Motivo") == 0 )
                      {
@@ -364,9 +363,8 @@ namespace GeneXus.Programs {
             if ( StringUtil.StrCmp(AV8XmlReader.Name, "Respuesta") == 0 )
             {
                AV8XmlReader.Read();
-               // Stops at the closing Respuesta node; a Respuesta without its closing tag runs
-               // past EOF because this loop does not test EOF.
-               while ( StringUtil.StrCmp(AV8XmlReader.Name, "Respuesta") != 0 )
+               // Stops at the closing Respuesta node, or at the end of the input.
+               while ( ( StringUtil.StrCmp(AV8XmlReader.Name, "Respuesta") != 0 ) && ! AV8XmlReader.EOF )
                {
                   if ( StringUtil.StrCmp(AV8XmlReader.Name, "codigo") == 0 )
                   {

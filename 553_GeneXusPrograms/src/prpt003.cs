@@ -295,9 +295,9 @@ namespace GeneXus.Programs {
 						AV26Existe = "S" ;
 						AV8XmlReader.Read();
 						// Reads until the closing MotivosRechazo node. Motivo, Glosa and Detalle
-						// are assumed to appear in the same node as their text value. If the
-						// closing tag is never reached, the loop depends on Name at EOF.
-						while ( StringUtil.StrCmp(AV8XmlReader.Name, "MotivosRechazo") != 0 )
+						// are assumed to appear in the same node as their text value. The loop
+						// also stops at the end of the input.
+						while ( ( StringUtil.StrCmp(AV8XmlReader.Name, "MotivosRechazo") != 0 ) && ! AV8XmlReader.EOF )
 						{
 							if ( StringUtil.StrCmp(AV8XmlReader.Name, "Motivo") == 0 )
 							{
@@ -457,7 +457,7 @@ namespace GeneXus.Programs {
 				if ( StringUtil.StrCmp(AV8XmlReader.Name, "Respuesta") == 0 )
 				{
 					AV8XmlReader.Read();
-					while ( StringUtil.StrCmp(AV8XmlReader.Name, "Respuesta") != 0 )
+					while ( ( StringUtil.StrCmp(AV8XmlReader.Name, "Respuesta") != 0 ) && ! AV8XmlReader.EOF )
 					{
 						if ( StringUtil.StrCmp(AV8XmlReader.Name, "codigo") == 0 )
 						{

@@ -278,17 +278,17 @@ namespace GeneXus.Programs.integracionbcu {
          AV26XmlRetorno = StringUtil.StringReplace( AV26XmlRetorno, "&amp;", "&");
          // Positions are 1-based; 0 means not found. The search depends on this exact namespace
          // declaration.
-         AV18PosIni = (short)(StringUtil.StringSearch( AV26XmlRetorno, "<Salida xmlns=\"Cotiza\">", 1));
+         int lngPosIni = StringUtil.StringSearch( AV26XmlRetorno, "<Salida xmlns=\"Cotiza\">", 1);
          // The end position is just past "</Salida>", so the cut keeps the closing tag.
-         AV17PosFim = (short)(StringUtil.StringSearch( AV26XmlRetorno, "</Salida>", AV18PosIni)+StringUtil.Len( "</Salida>"));
-         // Positions are held in shorts, so a reply longer than 32767 characters overflows the
-         // length. When no end tag is found, the length falls to 9 minus the start.
-         AV22Tamanho = (short)(AV17PosFim-AV18PosIni);
-         // A zero or negative length means the markers were not found in order, and the whole
-         // reply is kept.
-         if ( AV22Tamanho > 0 )
+         int lngPosFim = StringUtil.StringSearch( AV26XmlRetorno, "</Salida>", lngPosIni)+StringUtil.Len( "</Salida>");
+         // Positions are held in ints, so long replies keep their positions. When no end tag is
+         // found, the length falls to 9 minus the start.
+         int lngTamanho = lngPosFim-lngPosIni;
+         // A missing start tag, or a zero or negative length, means the markers were not found in
+         // order, and the whole reply is kept.
+         if ( ( lngPosIni > 0 ) && ( lngTamanho > 0 ) )
          {
-            AV26XmlRetorno = StringUtil.Substring( AV26XmlRetorno, AV18PosIni, AV22Tamanho);
+            AV26XmlRetorno = StringUtil.Substring( AV26XmlRetorno, lngPosIni, lngTamanho);
          }
       }
 

@@ -176,7 +176,7 @@ namespace GeneXus.Programs {
          /* 'INSERE O LOTE' Routine */
          returnInSub = false;
          GXt_int1 = AV22LotCodigo;
-         new pnuc001(context ).execute(  A1EmpCodigo,  "TCFE002", out GXt_int1) ;
+         new pnuc001(context ).execute(  AV17EmpCodigo,  "TCFE002", out GXt_int1) ;
          AV22LotCodigo = GXt_int1;
          A1EmpCodigo = AV17EmpCodigo;
          A133LotCodigo = AV22LotCodigo;

@@ -198,6 +198,7 @@ namespace GeneXus.Programs
          new pcfe116(context ).execute(  AV12EmpRuc,  AV8EmpCodigo,  AV52auxLotCFETipo,  AV53auxLotCFESerie,  AV54auxLotCFENumero, out  GXt_int1) ;
          AV40StatusCFE = GXt_int1;
          AV36LogErrCodigo = 15;
+         AV34LogErrDescricao = "";
          if ( 0 != AV40StatusCFE )
          {
             AV34LogErrDescricao = "[" + StringUtil.Trim( gxdomainstatuscfe.getDescription(context,AV40StatusCFE)) + "]";

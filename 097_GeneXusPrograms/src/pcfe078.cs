@@ -62,6 +62,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public SdtSDTConsultaRecibidosRetorno executeUdp( SdtSDTConsultaRecibidos aP0_SDTConsultaRecibidos )
 		{
+			aP1_SDTConsultaRecibidosRetorno = new SdtSDTConsultaRecibidosRetorno(context);
 			execute(aP0_SDTConsultaRecibidos, ref aP1_SDTConsultaRecibidosRetorno);
 			return AV9SDTConsultaRecibidosRetorno ;
 		}

@@ -54,6 +54,7 @@ namespace GeneXus.Programs {
       public SdtSDTConsultaRecibidosRetorno executeUdp( SdtSDTConsultaRecibidos aP0_SDTConsultaRecibidos )
       {
          this.AV8SDTConsultaRecibidos = aP0_SDTConsultaRecibidos;
+         aP1_SDTConsultaRecibidosRetorno = new SdtSDTConsultaRecibidosRetorno(context);
          this.AV9SDTConsultaRecibidosRetorno = aP1_SDTConsultaRecibidosRetorno;
          initialize();
          executePrivate();

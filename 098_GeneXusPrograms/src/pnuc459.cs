@@ -297,6 +297,11 @@ namespace GeneXus.Programs {
 				A1872RepFilenameStorage = P012U4_A1872RepFilenameStorage[0];
 				n1872RepFilenameStorage = P012U4_n1872RepFilenameStorage[0];
 				A194RepTipo = P012U4_A194RepTipo[0];
+				if ( A194RepTipo != AV9RepTipo )
+				{
+					pr_default.readNext(2);
+					continue;
+				}
 				A1870RepBucketName = AV23RepBucketName;
 				n1870RepBucketName = false;
 				A1871RepPathNameStorage = AV18RepPathNameStorage;

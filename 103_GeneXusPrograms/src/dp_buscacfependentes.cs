@@ -105,8 +105,8 @@ namespace GeneXus.Programs {
          /* Using cursor P000K2 */
          pr_default.execute(0, new Object[] {AV6EmpCodigo, AV13DataAtual});
          // Status 101 marks the end of the result set. Every row read is copied into the output,
-         // so any other limit would have to be added here.
-         while ( (pr_default.getStatus(0) != 101) )
+         // and reading stops once the requested maximum count (zero: no limit) has been reached.
+         while ( (pr_default.getStatus(0) != 101) && ( ( AV19MaxCFEProcessar == 0 ) || ( Gxm2rootcol.Count < AV19MaxCFEProcessar ) ) )
          {
             A29CFEStatus = P000K2_A29CFEStatus[0];
             A1327CFEEnvIntentos = P000K2_A1327CFEEnvIntentos[0];

@@ -386,14 +386,18 @@ namespace GeneXus.Programs {
 		{
 			/* 'CONSULTAR ULTIMO STATUS' Routine */
 			returnInSub = false;
-			// Exactly one destination is used per run. Either the record is published as JSON to
-			// the "IntercambioDocsEnviados" queue, or it is saved through pnuc720, which returns
-			// the new IntCodigo.
+			// The record is published as JSON to the "IntercambioDocsEnviados" queue when that
+			// route is active. Otherwise, or when publishing returns a nonzero error code, it is
+			// saved through pnuc720, which returns the new IntCodigo.
 			if ( new pnuc308(context).executeUdp( ) )
 			{
 				// The JSON is produced from the record as it stands at this point. Any field
 				// changes must happen before this call.
 				new prabbit001(context ).execute(  "IntercambioDocsEnviados",  "DorraVia",  AV8SDTFilaIntercambio.ToJSonString(false, true), out  AV20ErrorCode, out  AV21ErrorDsc) ;
+				if ( AV20ErrorCode != 0 )
+				{
+					new pnuc720(context ).execute(  AV8SDTFilaIntercambio, out  AV19IntCodigo) ;
+				}
 			}
 			else
 			{

@@ -568,6 +568,7 @@ namespace GeneXus.Programs
             try
             {
                 AV49CFENumero = 0;
+                AV35CAESeq = 0;
                 AV96isAchouCAE = false;
                 /* Using cursor P001Z15 */
                 pr_default.dynParam(13, new Object[] {new Object[] {AV101pCAETipoCAEEspecial, A1692CAETipoCAEEspecial, AV100CAETipoCAEEspecial, A153CAEDtaVencimento, Gx_date, A152CAEDtaAutorizacao, A149CAESerie, AV11CAESerie, AV36EmpRUC, AV10CAETipoCFE, A469CAERuc, A155CAETipoCFE}, new int[] {2, 10, 2, 8, 8, 8, 2, 2}});

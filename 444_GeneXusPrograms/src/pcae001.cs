@@ -589,6 +589,7 @@ namespace GeneXus.Programs
 			try
 			{
 				AV49CFENumero = 0;
+				AV35CAESeq = 0;
 				AV96isAchouCAE = false;
 				/* Using cursor P001Z15 */
 				pr_default.execute(13, new Object[] {AV36EmpRUC, AV10CAETipoCFE, Gx_date, AV11CAESerie});

@@ -805,6 +805,13 @@ namespace GeneXus.Programs {
 				while ( ( AV87GXV2 <= AV13SDTCFE001Collection.Count ) )
 				{
 					AV12SDTCFE001 = ((SdtSDTCFE001)AV13SDTCFE001Collection.Item(AV87GXV2));
+					/* Using cursor P00753 */
+					pr_default.execute(1, new Object[] {AV12SDTCFE001.gxTpr_Empcodigo});
+					if ( (pr_default.getStatus(1) != 101) )
+					{
+						AV67EmpBase64PDF = P00753_A864EmpBase64PDF[0];
+					}
+					pr_default.close(1);
 					AV88GXLvl457 = 0;
 					/* Using cursor P007521 */
 					pr_default.execute(19, new Object[] {AV12SDTCFE001.gxTpr_Empcodigo, AV12SDTCFE001.gxTpr_Cfetipo, AV12SDTCFE001.gxTpr_Cfeserie, AV12SDTCFE001.gxTpr_Cfenumero});
@@ -1542,7 +1549,7 @@ namespace GeneXus.Programs {
 						}
 						// This success log entry is written even when archiving failed.
 						AV9ErrorDsc = "CFE importado del conector CBD";
-						new pcfe005(context ).execute(  AV11SDTCBD001Item.gxTpr_Cbdempcodigo,  AV11SDTCBD001Item.gxTpr_Cbdcfetipo,  AV11SDTCBD001Item.gxTpr_Cbdcfeserie,  AV11SDTCBD001Item.gxTpr_Cbdcfenumero,  "",  "",  "",  AV85Pgmname,  14,  1,  0,  AV9ErrorDsc,  3) ;
+						new pcfe005(context ).execute(  AV12SDTCFE001.gxTpr_Empcodigo,  AV12SDTCFE001.gxTpr_Cfetipo,  AV12SDTCFE001.gxTpr_Cfeserie,  AV12SDTCFE001.gxTpr_Cfenumero,  "",  "",  "",  AV85Pgmname,  14,  1,  0,  AV9ErrorDsc,  3) ;
 						/* Using cursor P007542 */
 						pr_default.execute(40, new Object[] {n1146CFEDatProcesamiento, A1146CFEDatProcesamiento, n854CFEImpresora, A854CFEImpresora, n858CFEImpCantidad, A858CFEImpCantidad, n855CFEImp, A855CFEImp, A499CFENumReferencia, A446CFEEmpRuc, A447CFEEmpCodDGISucursal, A29CFEStatus, n986CFENSU, A986CFENSU, A32CFEDatEmiss, A33CFEPerDesde, A34CFEPerHasta, A35CFEMntBruto, A36CFEFmaPagamento, A37CFEDtaVencimento, A38CFETipTranslado, n813CFECAEFxaApelido, A813CFECAEFxaApelido, n866CFEImpFormato, A866CFEImpFormato, n919CFEIdCompra, A919CFEIdCompra, n1176CFEIdCompraApodo, A1176CFEIdCompraApodo, n953CFEExpClaVenta, A953CFEExpClaVenta, n954CFEExpModVenta, A954CFEExpModVenta, n955CFEExpViaTransporte, A955CFEExpViaTransporte, n1190CFEInfAdicional, A1190CFEInfAdicional, n1508CFEIvaAlDia, A1508CFEIvaAlDia, n1632CFEPagoCuentaTerceros, A1632CFEPagoCuentaTerceros, n1628CFECobranzaPropia, A1628CFECobranzaPropia, n2004CFEIndCompraME, A2004CFEIndCompraME, n2008CFEFechaValor, A2008CFEFechaValor, A39CFEEmiRazSocial, A40CFEEmiNomComercial, A41CFEEmiGiroEmis, A42CFEEmiTelefone, A243CFEEmiTelefone2, A43CFEEmiEmail, A44CFEEmiNomSucursal, A45CFEEmiDomFiscal, A46CFEEmiCidade, A47CFEEmiDepartamento, n1188CFEEmiInfAdicional, A1188CFEEmiInfAdicional, n48CFERcpTipDoc, A48CFERcpTipDoc, n49CFERcpCodPais, A49CFERcpCodPais, n50CFERcpNroDocumento, A50CFERcpNroDocumento, A51CFERcpRazSocial, A52CFERcpEndereco, A53CFERcpCidade, A54CFERcpDepartamento, A55CFERcpCodPostal, A56CFERcpEmail, n898CFERcpInfoAdicional, A898CFERcpInfoAdicional, n912CFERcpEndPais, A912CFERcpEndPais, n922CFERcpEndDstEntrega, A922CFERcpEndDstEntrega, n976CFEEmlArchivos, A976CFEEmlArchivos, n1102CFEMndRutEmi, A1102CFEMndRutEmi, n1103CFEMndTipDoc, A1103CFEMndTipDoc, n1104CFEMndTipDocDsc, A1104CFEMndTipDocDsc, n1105CFEMndCodPais, A1105CFEMndCodPais, n1106CFEMndNroDocumento, A1106CFEMndNroDocumento, n1107CFEMndRazSocial, A1107CFEMndRazSocial, n1108CFEMndEncriptar, A1108CFEMndEncriptar, n1495CFEPrmTipDoc, A1495CFEPrmTipDoc, n1496CFEPrmTipDocDsc, A1496CFEPrmTipDocDsc, n1497CFEPrmNumDoc, A1497CFEPrmNumDoc, n1498CFEPrmRznSoc, A1498CFEPrmRznSoc, n1499CFEPrmCodPais, A1499CFEPrmCodPais, A57CFETotTipMoeda, A58CFETotTipCambio, A59CFETotMntNaoGravado, A60CFETotMntExportacao, A61CFETotMntImpPercebido, A62CFETotMntIVASuspenso, A63CFETotMntIVAMinima, A64CFETotMntIVABasica, A65CFETotMntIVAOutra, A66CFETotIVATaxMinima, A67CFETotIVATaxBasica, A68CFETotIVAMinima, A69CFETotIVABasica, A70CFETotIVAOutra, A71CFETotMntTotal, A72CFETotMntTotRetido, n1189CFETotMntCreditoFiscal, A1189CFETotMntCreditoFiscal, A73CFETotMntNaoFaturavel, A74CFETotMntPagar, A386CFEAdenda, n1376CFEAdendaImagen, A1376CFEAdendaImagen, A435CFEEfectivo, A436CFEPesoTotal, A437CFECambio, A445CFEAcimaUI, n1209CFECodBarCasa, A1209CFECodBarCasa, n1212CFECodBarCodEmpresa, A1212CFECodBarCodEmpresa, n1213CFECodBarNroCliente, A1213CFECodBarNroCliente, n1214CFECodBarFchVencimiento, A1214CFECodBarFchVencimiento, n1215CFECodBarMoneda, A1215CFECodBarMoneda, n1216CFECodBarImpMinimo, A1216CFECodBarImpMinimo, n1217CFECodBarImpTotal, A1217CFECodBarImpTotal, n1220CFECodBarCuota, A1220CFECodBarCuota, n1219CFECodBarMora, A1219CFECodBarMora, n1218CFECodBarCuenta, A1218CFECodBarCuenta, A452CFEIDEmissor, A453CFEStatusAcuse, A1082CFETpoOperacion, A812CFEOrigem, n1504CFESecretoProfesional, A1504CFESecretoProfesional, A702CFEImportarCBD, A998CFEWebSincronizar, A1EmpCodigo, A26CFEtipo, A27CFESerie, A28CFENumero});
 						pr_default.close(40);
@@ -1560,20 +1567,19 @@ namespace GeneXus.Programs {
 						AV9ErrorDsc = GXt_char1;
 						AV9ErrorDsc = StringUtil.Format( AV9ErrorDsc, "de CFE", "", "", "", "", "", "", "", "");
 						// Unlike the connector-side case, this path makes no pcfe005 call and
-						// changes no row. The identifiers come from AV11SDTCBD001Item, which still
-						// holds the last item processed in the first phase, not necessarily this
-						// document.
-						new plog001(context ).execute(  AV11SDTCBD001Item.gxTpr_Cbdempcodigo,  "",  AV11SDTCBD001Item.gxTpr_Cbdcfetipo,  AV11SDTCBD001Item.gxTpr_Cbdcfenumero,  AV11SDTCBD001Item.gxTpr_Cbdcfeserie,  0,  0,  14,  901,  AV9ErrorDsc,  AV85Pgmname,  1) ;
+						// changes no row. The identifiers come from the collected document being
+						// processed.
+						new plog001(context ).execute(  AV12SDTCFE001.gxTpr_Empcodigo,  "",  AV12SDTCFE001.gxTpr_Cfetipo,  AV12SDTCFE001.gxTpr_Cfenumero,  AV12SDTCFE001.gxTpr_Cfeserie,  0,  0,  14,  901,  AV9ErrorDsc,  AV85Pgmname,  1) ;
 						AV41SDTCreaNotificacion.gxTpr_Notificaciones.Clear();
 						AV42SDTCreaNotificacion_Notificacion = new SdtSDTCreaNotificacion_Notificacion(context);
 						AV42SDTCreaNotificacion_Notificacion.gxTpr_Notaccion = 2;
 						AV42SDTCreaNotificacion_Notificacion.gxTpr_Notcodigo = AV46NotCodigo;
 						AV42SDTCreaNotificacion_Notificacion.gxTpr_Notdescripcion = AV9ErrorDsc;
-						AV42SDTCreaNotificacion_Notificacion.gxTpr_Notempruc = AV11SDTCBD001Item.gxTpr_Cbdempruc;
-						AV42SDTCreaNotificacion_Notificacion.gxTpr_Notempcodigo = AV11SDTCBD001Item.gxTpr_Cbdempcodigo;
-						AV42SDTCreaNotificacion_Notificacion.gxTpr_Notcfetipo = AV11SDTCBD001Item.gxTpr_Cbdcfetipo;
-						AV42SDTCreaNotificacion_Notificacion.gxTpr_Notcfeserie = AV11SDTCBD001Item.gxTpr_Cbdcfeserie;
-						AV42SDTCreaNotificacion_Notificacion.gxTpr_Notcfenumero = AV11SDTCBD001Item.gxTpr_Cbdcfenumero;
+						AV42SDTCreaNotificacion_Notificacion.gxTpr_Notempruc = AV12SDTCFE001.gxTpr_Cfeempruc;
+						AV42SDTCreaNotificacion_Notificacion.gxTpr_Notempcodigo = AV12SDTCFE001.gxTpr_Empcodigo;
+						AV42SDTCreaNotificacion_Notificacion.gxTpr_Notcfetipo = AV12SDTCFE001.gxTpr_Cfetipo;
+						AV42SDTCreaNotificacion_Notificacion.gxTpr_Notcfeserie = AV12SDTCFE001.gxTpr_Cfeserie;
+						AV42SDTCreaNotificacion_Notificacion.gxTpr_Notcfenumero = AV12SDTCFE001.gxTpr_Cfenumero;
 						AV41SDTCreaNotificacion.gxTpr_Notificaciones.Add(AV42SDTCreaNotificacion_Notificacion, 0);
 						new pnuc025(context ).execute(  AV41SDTCreaNotificacion) ;
 					}

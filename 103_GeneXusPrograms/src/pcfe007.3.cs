@@ -971,7 +971,7 @@ namespace GeneXus.Programs
 				{
 					// For a missing department, flag "N" always reports code 568. With flag "S" it
 					// is an error only on exports, using code 566.
-					if ( StringUtil.StrCmp(AV221ParFormatoV221, "S") == 0 || AV45isExportacion )
+					if ( StringUtil.StrCmp(AV221ParFormatoV221, "N") == 0 || AV45isExportacion )
 					{
 						if ( StringUtil.StrCmp(AV221ParFormatoV221, "N") == 0 )
 						{
@@ -2185,6 +2185,10 @@ namespace GeneXus.Programs
 				}
 			}
 			AV143isRetPercInfoInvalid = false;
+			int GXDetIdx = 1;
+			while ( GXDetIdx <= AV24SDTEnvioCFE_CFE.gxTpr_Detalle.Count )
+			{
+			AV56SDTEnvioCFE_Detale_Item = (SdtSDTEnvioCFE_CFEItem_Item)(AV24SDTEnvioCFE_CFE.gxTpr_Detalle.Item(GXDetIdx));
 			AV276GXV27 = 1;
 			while ( AV276GXV27 <= AV56SDTEnvioCFE_Detale_Item.gxTpr_Retencpercep.Count )
 			{
@@ -2223,6 +2227,8 @@ namespace GeneXus.Programs
 					}
 				}
 				AV276GXV27 = (int)(AV276GXV27+1);
+			}
+			GXDetIdx = (int)(GXDetIdx+1);
 			}
 			if ( AV143isRetPercInfoInvalid )
 			{

@@ -1904,6 +1904,10 @@ namespace GeneXus.Programs
 				}
 			}
 			AV143isRetPercInfoInvalid = false;
+			int GXDetIdx = 1;
+			while ( GXDetIdx <= AV24SDTEnvioCFE_CFE.gxTpr_Detalle.Count )
+			{
+			AV56SDTEnvioCFE_Detale_Item = ((SdtSDTEnvioCFE_CFEItem_Item)AV24SDTEnvioCFE_CFE.gxTpr_Detalle.Item(GXDetIdx));
 			AV238GXV23 = 1;
 			while ( AV238GXV23 <= AV56SDTEnvioCFE_Detale_Item.gxTpr_Retencpercep.Count )
 			{
@@ -1915,6 +1919,8 @@ namespace GeneXus.Programs
 					AV143isRetPercInfoInvalid = true;
 				}
 				AV238GXV23 = (int)(AV238GXV23+1);
+			}
+			GXDetIdx = (int)(GXDetIdx+1);
 			}
 			if ( AV143isRetPercInfoInvalid )
 			{

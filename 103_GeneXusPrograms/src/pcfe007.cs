@@ -198,6 +198,7 @@ namespace GeneXus.Programs
             catch ( Exception e )
             {
                 this.AV234newErrorDsc = e.Message;
+                this.AV104isErro = true;
             }
             // cleanup runs on both the normal path and the exception path.
             cleanup();

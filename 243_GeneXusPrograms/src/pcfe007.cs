@@ -320,9 +320,8 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception ex )
 			{
-				// The exception is swallowed here. isErro is not set in this block, so the caller
-				// cannot tell a failed run from a run with no errors by the returned flag alone.
 				AV234newErrorDsc = ex.Message;
+				AV104isErro = true;
 			}
 			cleanup();
 		}

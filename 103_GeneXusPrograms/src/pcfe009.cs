@@ -195,11 +195,14 @@ namespace GeneXus.Programs {
 				AV54CFESerie = AV133SDTEnvioCFE_CFE.gxTpr_Iddoc.gxTpr_Cfeserie ;
 				AV42CFENumero = AV133SDTEnvioCFE_CFE.gxTpr_Iddoc.gxTpr_Cfenro ;
 				AV150CFEStatus = AV133SDTEnvioCFE_CFE.gxTpr_Iddoc.gxTpr_Cfestatus ;
-				// Statuses 5 and 6 force the flag back to "N". This also cancels an "S" set by an
-				// earlier receipt in the same envelope.
+				// Statuses 5 and 6 add nothing to the lot. An "S" set by an earlier receipt in the
+				// same envelope is kept.
 				if ( ( AV150CFEStatus == 6 ) || ( AV150CFEStatus == 5 ) )
 				{
-					AV135GeraLote = "N";
+					if ( StringUtil.StrCmp(AV135GeraLote, "S") != 0 )
+					{
+						AV135GeraLote = "N";
+					}
 				}
 				else if ( AV150CFEStatus == 1 )
 				{

@@ -434,9 +434,10 @@ namespace GeneXus.Programs {
 				// Any other status is considered only when pnuc255 reports 1.
 				if ( ( AV150CFEStatus == 6 ) || ( AV150CFEStatus == 5 ) )
 				{
-					// AV135GeraLote is overwritten for each item, so a later status 5 or 6 item
-					// resets a "S" set by an earlier item.
-					AV135GeraLote = "N";
+					if ( StringUtil.StrCmp(AV135GeraLote, "S") != 0 )
+					{
+						AV135GeraLote = "N";
+					}
 				}
 				else if ( AV150CFEStatus == 1 )
 				{

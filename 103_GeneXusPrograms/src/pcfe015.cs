@@ -59,8 +59,9 @@ namespace GeneXus.Programs
 												 short aP6_ErrorCode ,
 												 string aP7_ErroDsc )
 		{
-			// This passes the aP8_SDTEnvioCFERetorno field, which is never assigned in this class,
+			// This passes the aP8_SDTEnvioCFERetorno field, set here to a new empty list,
 			// and returns the resulting list.
+			aP8_SDTEnvioCFERetorno = new SdtSDTEnvioCFERetorno(context);
 			execute(aP0_EmpCodigo, aP1_CFETipo, aP2_CFESerie, aP3_CFENumero, aP4_CFENumReferencia, aP5_CFEStatus, aP6_ErrorCode, aP7_ErroDsc, ref aP8_SDTEnvioCFERetorno);
 			return AV8SDTEnvioCFERetorno ;
 		}

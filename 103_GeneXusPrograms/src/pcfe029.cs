@@ -180,9 +180,9 @@ public class pcfe029 : GXProcedure
 					AV14SDT_CFE_Retorno_DGI_MotivosRechazo = new SdtSDT_CFE_Retorno_DGI_Detalle_MotivosRechazoItem(context);
 					AV8XmlReader.Read();
 					// This consumes child nodes until the matching MotivosRechazo closing name. It
-					// has no EOF check, so a reply cut off inside this element never leaves the
+					// also stops at EOF, so a reply cut off inside this element leaves the
 					// inner loop.
-					while ( StringUtil.StrCmp(AV8XmlReader.Name, "MotivosRechazo") != 0 )
+					while ( ! AV8XmlReader.EOF && ( StringUtil.StrCmp(AV8XmlReader.Name, "MotivosRechazo") != 0 ) )
 					{
 						if ( StringUtil.StrCmp(AV8XmlReader.Name, "Motivo") == 0 )
 						{

@@ -249,9 +249,8 @@ namespace GeneXus.Programs {
                      AV13SDT_Consulta_Retorno_DGI_ACKCFE = new SdtSDT_Consulta_Retorno_DGI_ACKCFE_DetItem(context);
                      AV9XmlReader.Read();
                      // The loop ends at the next node named ACKCFE_Det, which is the closing tag.
-                     // If that tag is missing, the loop keeps reading until the reader stops
-                     // producing nodes with that name.
-                     while ( StringUtil.StrCmp(AV9XmlReader.Name, "ACKCFE_Det") != 0 )
+                     // If that tag is missing, the loop stops at the end of the input.
+                     while ( ( StringUtil.StrCmp(AV9XmlReader.Name, "ACKCFE_Det") != 0 ) && ! (AV9XmlReader.EOF) )
                      {
                         if ( StringUtil.StrCmp(AV9XmlReader.Name, "Nro_ordinal") == 0 )
                         {
@@ -306,7 +305,7 @@ namespace GeneXus.Programs {
                            {
                               AV14SDT_Consulta_Retorno_DGI_ACKCFE_Motivos = new SdtSDT_Consulta_Retorno_DGI_ACKCFE_DetItem_MotivosRechazoCFItem(context);
                               AV9XmlReader.Read();
-                              while ( StringUtil.StrCmp(AV9XmlReader.Name, "MotivosRechazoCF") != 0 )
+                              while ( ( StringUtil.StrCmp(AV9XmlReader.Name, "MotivosRechazoCF") != 0 ) && ! (AV9XmlReader.EOF) )
                               {
                                  if ( StringUtil.StrCmp(AV9XmlReader.Name, "Motivo") == 0 )
                                  {
@@ -334,7 +333,7 @@ namespace GeneXus.Programs {
                            {
                               AV16SDT_Consulta_Retorno_DGI_Motivos_Obs = new SdtSDT_Consulta_Retorno_DGI_ACKCFE_DetItem_ObsCFCItem(context);
                               AV9XmlReader.Read();
-                              while ( StringUtil.StrCmp(AV9XmlReader.Name, "ObsCFC") != 0 )
+                              while ( ( StringUtil.StrCmp(AV9XmlReader.Name, "ObsCFC") != 0 ) && ! (AV9XmlReader.EOF) )
                               {
                                  if ( StringUtil.StrCmp(AV9XmlReader.Name, "Motivo") == 0 )
                                  {
@@ -360,7 +359,7 @@ namespace GeneXus.Programs {
                            if ( AV9XmlReader.NodeType != 2 )
                            {
                               AV9XmlReader.Read();
-                              while ( StringUtil.StrCmp(AV9XmlReader.Name, "InfoRespOri") != 0 )
+                              while ( ( StringUtil.StrCmp(AV9XmlReader.Name, "InfoRespOri") != 0 ) && ! (AV9XmlReader.EOF) )
                               {
                                  if ( StringUtil.StrCmp(AV9XmlReader.Name, "IDRespSobre") == 0 )
                                  {

@@ -259,9 +259,8 @@ namespace GeneXus.Programs {
                   AV13SDT_Consulta_Retorno_DGI_ACKCFE = new SdtSDT_Consulta_Retorno_DGI_ACKCFE_DetItem(context);
                   AV9XmlReader.Read();
                   // Every child element is handled inside this loop. If the reader reaches the end
-                  // of input without finding a node named ACKCFE_Det, this loop never exits,
-                  // because it tests only the name and not EOF.
-                  while ( StringUtil.StrCmp(AV9XmlReader.Name, "ACKCFE_Det") != 0 )
+                  // of input without finding a node named ACKCFE_Det, the loop stops there.
+                  while ( ( StringUtil.StrCmp(AV9XmlReader.Name, "ACKCFE_Det") != 0 ) && ! AV9XmlReader.EOF )
                   {
                      if ( StringUtil.StrCmp(AV9XmlReader.Name, "Nro_ordinal") == 0 )
                      {
@@ -315,7 +314,7 @@ namespace GeneXus.Programs {
                         // A reason block ends at the next node named MotivosRechazoCF. Each block
                         // becomes exactly one reason item, so a repeated Motivo inside the same
                         // block overwrites the earlier one instead of adding another.
-                        while ( StringUtil.StrCmp(AV9XmlReader.Name, "MotivosRechazoCF") != 0 )
+                        while ( ( StringUtil.StrCmp(AV9XmlReader.Name, "MotivosRechazoCF") != 0 ) && ! AV9XmlReader.EOF )
                         {
                            if ( StringUtil.StrCmp(AV9XmlReader.Name, "Motivo") == 0 )
                            {
@@ -342,7 +341,7 @@ namespace GeneXus.Programs {
                         // The observation block is read the same way as rejection reasons: it ends
                         // at the next ObsCFC node, and the same Motivo, Glosa and Detalle tags
                         // fill one item.
-                        while ( StringUtil.StrCmp(AV9XmlReader.Name, "ObsCFC") != 0 )
+                        while ( ( StringUtil.StrCmp(AV9XmlReader.Name, "ObsCFC") != 0 ) && ! AV9XmlReader.EOF )
                         {
                            if ( StringUtil.StrCmp(AV9XmlReader.Name, "Motivo") == 0 )
                            {
@@ -366,7 +365,7 @@ namespace GeneXus.Programs {
                         // sub-structure rather than a new object, so a second InfoRespOri block in
                         // the same detail overwrites the first.
                         AV9XmlReader.Read();
-                        while ( StringUtil.StrCmp(AV9XmlReader.Name, "InfoRespOri") != 0 )
+                        while ( ( StringUtil.StrCmp(AV9XmlReader.Name, "InfoRespOri") != 0 ) && ! AV9XmlReader.EOF )
                         {
                            if ( StringUtil.StrCmp(AV9XmlReader.Name, "IDRespSobre") == 0 )
                            {

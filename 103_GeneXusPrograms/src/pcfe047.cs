@@ -161,6 +161,47 @@ namespace GeneXus.Programs {
 						AV50NomArquivo = AV84RepNomeCompleto;
 						AV57XMLGerado = "";
 						new pnuc098(context ).execute(  "",  ref  AV57XMLGerado,  ref  AV85ReqArqBase64) ;
+						if ( AV77isGerarArquivo )
+						{
+							S131 ();
+							if (returnInSub)
+							{
+								cleanup();
+								return;
+							}
+							AV48File.Source = AV78Diretorio;
+							if ( AV48File.Exists() )
+							{
+								AV48File.Delete();
+							}
+							AV73iErro = (short)(context.FileIOInstance.dfwopen(AV78Diretorio, "", "", (short)(0), "UTF-8"));
+							if ( AV73iErro == 0 )
+							{
+								AV73iErro = (short)(context.FileIOInstance.dfwptxt(AV57XMLGerado, 0));
+								if ( AV73iErro == 0 )
+								{
+									AV73iErro = (short)(context.FileIOInstance.dfwnext());
+								}
+								if ( AV73iErro == 0 )
+								{
+									AV73iErro = (short)(context.FileIOInstance.dfwclose());
+								}
+							}
+							if ( AV73iErro != 0 )
+							{
+								AV45TipoLog = 1;
+								AV76ErrorCode = AV73iErro;
+								GXt_char2 = AV75ErrorDsc;
+								new pcfe025(context ).execute(  AV73iErro,  0L,  out GXt_char2) ;
+								AV75ErrorDsc = "[Generación del XML EE para enviar el e-mail] " + GXt_char2+" ("+AV78Diretorio+")";
+								S121 ();
+								if (returnInSub)
+								{
+									cleanup();
+									return;
+								}
+							}
+						}
 					}
 					else
 					{

@@ -249,6 +249,39 @@ namespace GeneXus.Programs {
 						// the repository is the filled side and AV57XMLGerado starts empty; S111
 						// calls it the other way round.
 						new pnuc098(context ).execute(  "", ref  AV57XMLGerado, ref  AV85ReqArqBase64) ;
+						if ( AV77isGerarArquivo )
+						{
+							S131( ) ;
+							if (returnInSub) { cleanup(); return; }
+							AV48File.Source = AV78Diretorio;
+							if ( AV48File.Exists() )
+							{
+								AV48File.Delete();
+							}
+							AV73iErro = context.FileIOInstance.dfwopen( AV78Diretorio, "", "", 0, "UTF-8");
+							if ( 0 == AV73iErro )
+							{
+								AV73iErro = context.FileIOInstance.dfwptxt( AV57XMLGerado,  0);
+								if ( 0 == AV73iErro )
+								{
+									AV73iErro = context.FileIOInstance.dfwnext();
+								}
+								if ( 0 == AV73iErro )
+								{
+									AV73iErro = context.FileIOInstance.dfwclose();
+								}
+							}
+							if ( 0 != AV73iErro )
+							{
+								AV45TipoLog = 1;
+								AV76ErrorCode = AV73iErro;
+								GXt_char2 = AV75ErrorDsc;
+								new pcfe025(context ).execute(  AV73iErro,  0, out  GXt_char2) ;
+								AV75ErrorDsc = "[Generación del XML EE para enviar el e-mail] " + GXt_char2 + " ("+AV78Diretorio+")";
+								S121( ) ;
+								if (returnInSub) { cleanup(); return; }
+							}
+						}
 					}
 					else
 					{

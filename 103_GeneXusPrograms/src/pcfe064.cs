@@ -269,6 +269,7 @@ namespace GeneXus.Programs {
 				// Any exception drops the whole list built so far from further processing: it is
 				// logged under code 101 with the message from pcfe025 plus the exception text, and
 				// then the method returns.
+				AV61SDTListaCFEs.Clear();
 				AV37ErrorDsc = e.ToString();
 				AV35ErrorCode = 101;
 				GXt_char3 = AV37ErrorDsc;

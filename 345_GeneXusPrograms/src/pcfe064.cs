@@ -262,6 +262,7 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
+				AV61SDTListaCFEs.Clear();
 				AV37ErrorDsc = e.ToString();
 				AV35ErrorCode = 101;
 				GXt_char3 = AV37ErrorDsc;

@@ -407,8 +407,7 @@ public class pcfe069 : GXProcedure
 				if (true) break;
 			}
 			pr_default.close(4);
-			// An unknown company gives error code 162. TARCONTROL and the send below still run
-			// afterwards, and in ENVIARCFE any code other than zero is still sent.
+			// An unknown company gives error code 162 and ends the run without sending anything.
 			if ( AV97GXLvl152 == 0 )
 			{
 				/* Execute user subroutine: 'PREPARARERRO' */
@@ -418,6 +417,8 @@ public class pcfe069 : GXProcedure
 					this.cleanup();
 					if (true) return;
 				}
+				this.cleanup();
+				if (true) return;
 			}
 			/* Execute user subroutine: 'TARCONTROL' */
 			S111 ();

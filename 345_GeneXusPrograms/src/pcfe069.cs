@@ -334,6 +334,8 @@ namespace GeneXus.Programs
 						cleanup();
 						return;
 					}
+					cleanup();
+					return;
 				}
 				/* Execute user subroutine: 'S111' */
 				S111 ();

@@ -216,6 +216,7 @@ namespace GeneXus.Programs {
 		{
 			/* 'ATUALIZANROCAEUTILIZADA' Routine */
 			returnInSub = false;
+			AV165CAESeq = 0;
 			/* Using cursor P00FR3 */
 			pr_default.execute(1, new Object[] {AV122EmpRuc, AV99CFEtipo, Gx_date, AV92CFESerie});
 			while ( (pr_default.getStatus(1) != 101) )

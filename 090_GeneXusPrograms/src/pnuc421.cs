@@ -355,13 +355,13 @@ namespace GeneXus.Programs {
          pr_default.close(2);
          if ( ! AV10isChaveSocioExistente )
          {
-            // A new partner takes its sequence number from pnuc095 for table "TNUC035". The raw
-            // caller key is stored as SocClaveSocio.
+            // A new partner takes its sequence number from pnuc095 for table "TNUC035". The key
+            // is stored as transformed for the lookup above.
             GXt_int2 = AV16auxSocSequencial;
             new pnuc095(context ).execute( "TNUC035", "", out  GXt_int2) ;
             AV16auxSocSequencial = GXt_int2;
             A1574SocSequencial = AV16auxSocSequencial;
-            A1575SocClaveSocio = AV17ChaveSocio;
+            A1575SocClaveSocio = AV48Udparg1;
             A1576SocRUC = AV26SDTConsultaSocioRetorno.gxTpr_Datos.gxTpr_Socio.gxTpr_Socruc;
             A1577SocRazaoSocial = AV26SDTConsultaSocioRetorno.gxTpr_Datos.gxTpr_Socio.gxTpr_Socrazaosocial;
             A1578SocEmail = AV26SDTConsultaSocioRetorno.gxTpr_Datos.gxTpr_Socio.gxTpr_Socemail;

@@ -397,7 +397,7 @@ namespace GeneXus.Programs {
             new pnuc095(context ).execute( "TNUC035", "",  out GXt_int2) ;
             AV16auxSocSequencial = GXt_int2;
             A1574SocSequencial = AV16auxSocSequencial;
-            A1575SocClaveSocio = AV17ChaveSocio;
+            A1575SocClaveSocio = AV46Udparg1;
             A1576SocRUC = AV26SDTConsultaSocioRetorno.gxTpr_Datos.gxTpr_Socio.gxTpr_Socruc;
             A1577SocRazaoSocial = AV26SDTConsultaSocioRetorno.gxTpr_Datos.gxTpr_Socio.gxTpr_Socrazaosocial;
             A1578SocEmail = AV26SDTConsultaSocioRetorno.gxTpr_Datos.gxTpr_Socio.gxTpr_Socemail;

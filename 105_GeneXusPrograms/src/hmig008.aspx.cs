@@ -1152,9 +1152,9 @@ namespace GeneXus.Programs {
                      AV45AuxDifferenceSeconds = (long)(DateTimeUtil.TDiffMs(AV44AuxDateTimeEstimada,A1897MigDatFechaInicio));
                      // The elapsed span is scaled by total over migrated records. For example,
                      // with 2000 total and 500 migrated, the projected span is four times the
-                     // elapsed span. Both counts are read back from the formatted display strings,
-                     // not from the raw attributes.
-                     AV51AuxSegundosPMigrarTudo = (long)(NumberUtil.Trunc( AV45AuxDifferenceSeconds*NumberUtil.Val( AV23gridMigDatTotalRegistros, ".")/ (decimal)(NumberUtil.Val( AV22gridMigDatRegistrosMigrados, ".")), 0));
+                     // elapsed span. Both counts are taken from the raw attributes, not from the
+                     // formatted display strings.
+                     AV51AuxSegundosPMigrarTudo = (long)(NumberUtil.Trunc( AV45AuxDifferenceSeconds*(decimal)(A1899MigDatTotalRegistros)/ (decimal)(A1900MigDatRegistrosMigrados), 0));
                      // The projected span is cast to int and added to the start time of this data
                      // kind, giving the projected end.
                      AV49AuxDateTimeEstimadaFinal = DateTimeUtil.TAdd( A1897MigDatFechaInicio, (int)(AV51AuxSegundosPMigrarTudo));

@@ -128,12 +128,16 @@ namespace GeneXus.Programs {
                A849FilTxtEmail = P01KJ3_A849FilTxtEmail[0];
                n849FilTxtEmail = P01KJ3_n849FilTxtEmail[0];
                A1EmpCodigo = P01KJ3_A1EmpCodigo[0];
-               // If no pending row exists, these variables still hold the previous pass's values,
-               // so the same sequence and payload are handled again.
+               // Only set when a pending row exists; otherwise the batch ends below.
                AV12FilSequencial = A846FilSequencial;
                AV8Dados = A849FilTxtEmail;
                /* Exiting from a For First loop. */
                if (true) break;
+            }
+            if ( pr_default.getStatus(1) == 101 )
+            {
+               pr_default.close(1);
+               break;
             }
             pr_default.close(1);
             AV10SDTConsumo.FromJSonString(AV8Dados, null);
@@ -180,7 +184,7 @@ namespace GeneXus.Programs {
                if (true) break;
             }
             pr_default.close(2);
-            // Decrement happens after every pass, whether or not a row was found or published.
+            // Decrement happens after every pass that found a row, whether or not it was published.
             AV14lote = (short)(AV14lote-1);
          }
          cleanup();

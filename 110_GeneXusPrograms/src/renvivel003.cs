@@ -347,6 +347,8 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void RF222( )
 		{
+			initialize_formulas( ) ;
+			clear_multi_value_controls( ) ;
 			gxdyncontrolsrefreshing = true;
 			fix_multi_value_controls( ) ;
 			gxdyncontrolsrefreshing = false;

@@ -868,8 +868,18 @@ namespace GeneXus.Programs
 					AssignAttri("", false, "AV202filtro_DataFinal", context.localUtil.Format( AV202filtro_DataFinal, "99/99/9999"));
 					tblTablefiltrosemana1_Visible = 1;
 					AssignProp("", false, tblTablefiltrosemana1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablefiltrosemana1_Visible), 5, 0), true);
+					AV262isDiaEnCurso = false;
+					AssignAttri("", false, "AV262isDiaEnCurso", AV262isDiaEnCurso);
 					AV263isUnaSemana = true;
 					AssignAttri("", false, "AV263isUnaSemana", AV263isUnaSemana);
+					AV264isDosSemanas = false;
+					AssignAttri("", false, "AV264isDosSemanas", AV264isDosSemanas);
+					AV265isUltimos30Dias = false;
+					AssignAttri("", false, "AV265isUltimos30Dias", AV265isUltimos30Dias);
+					AV266isPersonalizado = false;
+					AssignAttri("", false, "AV266isPersonalizado", AV266isPersonalizado);
+					AV244isDocumentosRecentes = false;
+					AssignAttri("", false, "AV244isDocumentosRecentes", AV244isDocumentosRecentes);
 					// Mode 3 matches the value that the one-week preset branch assigns. On the
 					// next call the same dates take that branch again.
 					AV282filData = 3;

@@ -19,7 +19,7 @@ namespace GeneXus.Programs {
       {
          cursorDefinitions();
          return new Cursor[] {
-          new ForEachCursor(def[0])
+          new CallCursor(def[0])
          };
       }
 

@@ -189,9 +189,9 @@ namespace GeneXus.Programs
             /* Single line edit */
             TempTags = " " + ((edtavRestipcfestr_Enabled!=0&&edtavRestipcfestr_Visible!=0)&&(edtavRestipcfestr_Enabled!=0) ? " onfocus=\"gx.evt.onfocus(this, 60,'',false,'" + sGXsfl_55_idx + "',55)\"" : " ");
             ROClassString = "";
-            // The description column raises 'MOSTRARESUMO' for this row when clicked. Its value is
-            // taken from AV44ResTipCFEStr, and the formatted-value argument is empty.
-            GrdrptresumoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavRestipcfestr_Internalname,(String)AV44ResTipCFEStr,(String)"",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+((edtavRestipcfestr_Enabled!=0&&edtavRestipcfestr_Visible!=0)&&(edtavRestipcfestr_Enabled!=0) ? " onblur=\";gx.evt.onblur(this,60);\"" : " "),"'',false,'E\\'MOSTRARESUMO\\'."+sGXsfl_55_idx+"'","","","","",edtavRestipcfestr_Jsonclick,(short)5,"","",ROClassString,"","",(short)-1,edtavRestipcfestr_Enabled,(short)0,"text","",(short)570,"px",(short)17,"px",(short)200,(short)0,(short)0,(short)55,(short)0,(short)-1,(short)-1,(bool)true,"","left",(bool)true,""});
+            // The description column raises 'MOSTRARESUMO' for this row when clicked. Its value and
+            // its formatted value are both taken from AV44ResTipCFEStr.
+            GrdrptresumoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavRestipcfestr_Internalname,(String)AV44ResTipCFEStr,(String)AV44ResTipCFEStr,TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+((edtavRestipcfestr_Enabled!=0&&edtavRestipcfestr_Visible!=0)&&(edtavRestipcfestr_Enabled!=0) ? " onblur=\";gx.evt.onblur(this,60);\"" : " "),"'',false,'E\\'MOSTRARESUMO\\'."+sGXsfl_55_idx+"'","","","","",edtavRestipcfestr_Jsonclick,(short)5,"","",ROClassString,"","",(short)-1,edtavRestipcfestr_Enabled,(short)0,"text","",(short)570,"px",(short)17,"px",(short)200,(short)0,(short)0,(short)55,(short)0,(short)-1,(short)-1,(bool)true,"","left",(bool)true,""});
             if ( GrdrptresumoContainer.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;

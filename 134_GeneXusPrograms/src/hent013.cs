@@ -50,9 +50,13 @@ namespace GeneXus.Programs {
       {
          /* Grid1_Load Routine */
          returnInSub = false;
-         // A zero amount leaves the display variable unassigned in this routine, so the cell shows
-         // whatever the variable already holds rather than "0.00". Each of the four amounts
+         // A zero amount leaves the display variable empty in this routine, so the cell shows
+         // nothing rather than "0.00". Each of the four amounts
          // follows the same rule.
+         AV11EntItePreUnitario = "";
+         AV12EntIteMntRecargo = "";
+         AV13EntIteMntDescuento = "";
+         AV14EntIteMonto = "";
          if ( ( A349EntItePreUnitario != Convert.ToDecimal( 0 )) )
          {
             // The unit price keeps six decimals, unlike the other amounts, which keep two. For

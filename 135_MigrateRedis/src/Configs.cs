@@ -42,7 +42,11 @@ namespace Migrate.Redis
 			}
 			catch (Exception e)
 			{
-				File.WriteAllText("c:/temp/rediserror.txt", e.Message);
+				try
+				{
+					File.WriteAllText("c:/temp/rediserror.txt", e.Message);
+				}
+				catch { }
 			}
 		}
 

@@ -61,24 +61,26 @@ namespace Migrate.Redis
         {
             // Items are stored as raw bytes and handed back as base64 text, so a 3-byte item comes
             // back as 4 characters.
-            return Convert.ToBase64String((byte[])Database.ListGetByIndex(Key, index));
+            byte[] val = (byte[])Database.ListGetByIndex(Key, index);
+            return val == null ? String.Empty : Convert.ToBase64String(val);
         }
 
         public long InsertAfter(string pivot, string base64)
         {
-            // Only the new item is decoded from base64; the pivot is matched as given. Invalid
+            // Both the pivot and the new item are decoded from base64. Invalid
             // base64 throws FormatException before anything reaches the server.
-            return Database.ListInsertAfter(Key, pivot, Convert.FromBase64String(base64));
+            return Database.ListInsertAfter(Key, Convert.FromBase64String(pivot), Convert.FromBase64String(base64));
         }
 
         public long InsertBefore(string pivot, string base64)
         {
-            return Database.ListInsertBefore(Key, pivot, Convert.FromBase64String(base64));
+            return Database.ListInsertBefore(Key, Convert.FromBase64String(pivot), Convert.FromBase64String(base64));
         }
 
         public string LeftPop()
         {
-            return Convert.ToBase64String((byte[])Database.ListLeftPop(Key));
+            byte[] val = (byte[])Database.ListLeftPop(Key);
+            return val == null ? String.Empty : Convert.ToBase64String(val);
         }
 
         public long LeftPush(string base64)
@@ -124,14 +126,16 @@ namespace Migrate.Redis
 
         public string RightPop()
         {
-            return Convert.ToBase64String((byte[])Database.ListRightPop(Key));
+            byte[] val = (byte[])Database.ListRightPop(Key);
+            return val == null ? String.Empty : Convert.ToBase64String(val);
         }
 
         public string RightPopLeftPush(string key)
         {
             // This pops from the tail of this list and pushes onto the head of the list named by
             // key. Passing this list's own key rotates it by one.
-            return Convert.ToBase64String((byte[])Database.ListRightPopLeftPush(Key, key));
+            byte[] val = (byte[])Database.ListRightPopLeftPush(Key, key);
+            return val == null ? String.Empty : Convert.ToBase64String(val);
         }
 
         public long RightPush(string base64)

@@ -48,6 +48,7 @@ namespace GeneXus.Programs {
 
       public SdtVariaveisGlobais executeUdp( short aP0_WebSessionComando )
       {
+         aP1_VariaveisGlobais = new SdtVariaveisGlobais(context);
          this.AV10WebSessionComando = aP0_WebSessionComando;
          this.AV8VariaveisGlobais = aP1_VariaveisGlobais;
          initialize();

@@ -627,7 +627,8 @@ namespace GeneXus.Programs
                                           dsDefault.SmartCacheProvider.SetUpdated("TNUC040");
                                           // A status of 1 after the insert is treated as a
                                           // rejected row. Gx_err is set to 1 and the record fields
-                                          // are reloaded with a freshly drawn sequence number.
+                                          // are reloaded with a freshly drawn sequence number and
+                                          // inserted once more.
                                           if ( (pr_default.getStatus(7) == 1) )
                                           {
                                              context.Gx_err = 1;
@@ -649,6 +650,14 @@ namespace GeneXus.Programs
                                              n1771CFEPop3FleEmail = false;
                                              A1772CFEPop3FleEmitente = AV89SDTXMLPop3.gxTpr_Fleemitente;
                                              n1772CFEPop3FleEmitente = false;
+                                             pr_default.execute(7, new Object[] {A1760CFEPop3RecSeq, n1761CFEPop3XMLBase64, A1761CFEPop3XMLBase64, n1767CFEPop3RUC, A1767CFEPop3RUC, n1768CFEPop3Ambiente, A1768CFEPop3Ambiente, n1769CFEPop3Nomearquivo, A1769CFEPop3Nomearquivo, n1770CFEPop3Extensao, A1770CFEPop3Extensao, n1771CFEPop3FleEmail, A1771CFEPop3FleEmail, n1772CFEPop3FleEmitente, A1772CFEPop3FleEmitente, A1773CFEPop3Processado});
+                                             pr_default.close(7);
+                                             dsDefault.SmartCacheProvider.SetUpdated("TNUC040");
+                                             if ( pr_default.getStatus(7) != 1 )
+                                             {
+                                                context.Gx_err = 0;
+                                                Gx_emsg = "";
+                                             }
                                           }
                                           else
                                           {

@@ -628,6 +628,9 @@ namespace GeneXus.Programs
                                                         A1772CFEPop3FleEmitente = AV89SDTXMLPop3.gxTpr_Fleemitente;
                                                         n1772CFEPop3FleEmitente = false;
                                                         A1773CFEPop3Processado = false;
+                                                        GX_INS222 = 0;
+                                                        while ( GX_INS222 == 0 )
+                                                        {
                                                         /* Using cursor P017S9 */
                                                         pr_default.execute(7, new Object[] {A1760CFEPop3RecSeq, n1761CFEPop3XMLBase64, A1761CFEPop3XMLBase64, n1767CFEPop3RUC, A1767CFEPop3RUC, n1768CFEPop3Ambiente, A1768CFEPop3Ambiente, n1769CFEPop3Nomearquivo, A1769CFEPop3Nomearquivo, n1770CFEPop3Extensao, A1770CFEPop3Extensao, n1771CFEPop3FleEmail, A1771CFEPop3FleEmail, n1772CFEPop3FleEmitente, A1772CFEPop3FleEmitente, A1773CFEPop3Processado});
                                                         pr_default.close(7);
@@ -660,6 +663,8 @@ namespace GeneXus.Programs
                                                         {
                                                             context.Gx_err = 0;
                                                             Gx_emsg = "";
+                                                            GX_INS222 = 1;
+                                                        }
                                                         }
                                                     }
                                                     AV51FirstTag = "";

@@ -144,9 +144,8 @@ namespace GeneXus.Programs {
                      new pnuc098(context ).execute(  "", ref  AV17XML, ref  GXt_char2) ;
                      AV16Attachment.gxTpr_Filebase64 = GXt_char2;
                      new pcfe165(context ).execute(  AV17XML, out  AV42isXMLValido, out  AV46XMLTipo, out  AV43AuxTipoLog, out  AV44AuxLogErrCodigo, out  AV45AuxLogErrDescricao) ;
-                     // An invalid attachment logs pcfe165's error and then breaks out of the loop.
-                     // Attachments after it in the same e-mail are not processed, but the ones
-                     // already saved stay saved.
+                     // An invalid attachment logs pcfe165's error and is then skipped, so the
+                     // attachments after it in the same e-mail are still processed.
                      if ( ! AV42isXMLValido )
                      {
                         AV17XML = "";
@@ -160,7 +159,8 @@ namespace GeneXus.Programs {
                            this.cleanup();
                            if (true) return;
                         }
-                        if (true) break;
+                        AV50GXV1 = (int)(AV50GXV1+1);
+                        continue;
                      }
                      /* Execute user subroutine: 'SALVARXMLBASE64' */
                      S111 ();

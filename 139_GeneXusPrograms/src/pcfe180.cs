@@ -142,9 +142,10 @@ namespace GeneXus.Programs {
 								cleanup();
 								return;
 							}
-							// An invalid attachment is logged and then ends the loop, so any
-							// attachments after it in the same e-mail are not processed.
-							if (true) break;
+							// An invalid attachment is logged and then skipped, so any
+							// attachments after it in the same e-mail are still processed.
+							AV49GXV1 = (int)(AV49GXV1+1);
+							continue;
 						}
 						/* Execute user subroutine: 'XML VALIDO' */
 						S111 ();

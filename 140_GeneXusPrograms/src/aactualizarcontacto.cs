@@ -364,7 +364,7 @@ namespace GeneXus.Programs {
          returnInSub = false;
          AV48GXLvl138 = 0;
          /* Using cursor P01JN5 */
-         pr_default.execute(3, new Object[] {AV42CertificadoRUC, AV36SDTActualizarContacto.gxTpr_Empruc});
+         pr_default.execute(3, new Object[] {(String.IsNullOrEmpty(StringUtil.RTrim( AV42CertificadoRUC)) ? AV36SDTActualizarContacto.gxTpr_Empruc : AV42CertificadoRUC), AV36SDTActualizarContacto.gxTpr_Empruc});
          // Only the first certificate row by CerSequencial is used, because the loop breaks after
          // one read.
          while ( (pr_default.getStatus(3) != 101) )

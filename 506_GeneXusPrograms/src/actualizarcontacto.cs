@@ -329,14 +329,14 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Loads the signing data for the RUC in AV36SDTActualizarContacto, looked up together with
-		/// AV42CertificadoRUC. Only the first matching certificate is used.
+		/// AV42CertificadoRUC, or alone when that is blank. Only the first matching certificate is used.
 		/// </summary>
 		protected void S161( )
 		{
 			/* 'DATOS DEL CERTIFICADO' Routine */
 			returnInSub = false;
 			/* Using cursor P01JN7 */
-			pr_default.execute(5, new Object[] {AV42CertificadoRUC, AV36SDTActualizarContacto.gxTpr_Empruc});
+			pr_default.execute(5, new Object[] {(String.IsNullOrEmpty(StringUtil.RTrim( AV42CertificadoRUC)) ? AV36SDTActualizarContacto.gxTpr_Empruc : AV42CertificadoRUC), AV36SDTActualizarContacto.gxTpr_Empruc});
 			AV56GXLvl175 = 0;
 			while ( (pr_default.getStatus(5) != 101) )
 			{

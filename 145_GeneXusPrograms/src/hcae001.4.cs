@@ -256,6 +256,8 @@ namespace GeneXus.Programs {
             bttBtnfaixas_Visible = 0;
             AssignProp("", false, bttBtnfaixas_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtnfaixas_Visible), 5, 0), true);
             cmbavCtltipoemissaogrid.Visible = 0;
+            cmbavTipoemissaoempresas.Visible = 1;
+            AssignProp("", false, cmbavTipoemissaoempresas_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavTipoemissaoempresas.Visible), 5, 0), true);
          }
          else
          {

@@ -459,14 +459,14 @@ namespace GeneXus.Programs
                if (true) return;
             }
             // With one branch, that branch gets the whole CAE range. NumerosPorFaixa is set to the
-            // final number here, not to the count.
+            // count of numbers in the CAE range.
             if ( AV20EmpRucQuan == 1 )
             {
                AV49CAENroIni = AV24SDTCAE.gxTpr_Dnro_nroini;
                AssignAttri("", false, "AV49CAENroIni", StringUtil.LTrimStr( (decimal)(AV49CAENroIni), 7, 0));
                AV50CAENroFim = AV24SDTCAE.gxTpr_Hnro_nrofim;
                AssignAttri("", false, "AV50CAENroFim", StringUtil.LTrimStr( (decimal)(AV50CAENroFim), 7, 0));
-               AV52NumerosPorFaixa = AV24SDTCAE.gxTpr_Hnro_nrofim;
+               AV52NumerosPorFaixa = (int)(AV24SDTCAE.gxTpr_Hnro_nrofim-AV24SDTCAE.gxTpr_Dnro_nroini+1);
                AssignAttri("", false, "AV52NumerosPorFaixa", StringUtil.LTrimStr( (decimal)(AV52NumerosPorFaixa), 7, 0));
             }
             else

@@ -179,7 +179,6 @@ namespace GeneXus.Programs {
 		public void Refresh( )
 		{
 			send_integrity_hashes( ) ;
-			E222K2 ();
 			RF2K2 ();
 			/* End function Refresh */
 			if ( isFullAjaxMode( ) )

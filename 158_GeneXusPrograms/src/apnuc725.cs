@@ -488,10 +488,11 @@ namespace GeneXus.Programs
             A126CFERefNro = AV20CFENumero;
             A128CFERefData = AV130CFEDatEmiss ;
             A127CFERefMotivo = "" ;
-            // Only when pcfe187 answers "S" are the amount, currency and exchange rate copied, and
-            // they come from the first reference item of the envelope document. Otherwise these
-            // fields keep their earlier values and flags.
-            if ( StringUtil.StrCmp(new pcfe187(context).executeUdp( ), "S") == 0 )
+            // Only when pcfe187 answers "S" and the envelope document has a reference item are the
+            // amount, currency and exchange rate copied, and they come from the first reference
+            // item of the envelope document. Otherwise these fields keep their earlier values and
+            // flags.
+            if ( ( StringUtil.StrCmp(new pcfe187(context).executeUdp( ), "S") == 0 ) && ( AV57SDTEnvioCFE_CFE.gxTpr_Referencia.Count > 0 ) )
             {
                A2380CFERefMonto = ((SdtSDTEnvioCFE_CFEItem_ReferenciaItem)AV57SDTEnvioCFE_CFE.gxTpr_Referencia.Item(1)).gxTpr_Refmontoref;
                n2380CFERefMonto = false ;

@@ -58,10 +58,10 @@ namespace GeneXus.Programs {
       {
          // The lazy fill has no lock. Two threads arriving together can each build an array, and
          // the last assignment wins. Both arrays are built identically, so either result works,
-         // but the assignment to def must stay the first step of this block.
+         // but the shared def must only be assigned once its array is completely filled.
          if ( def == null )
          {
-          def = new GeneXus.Data.NTier.ADO.CursorDef[30];
+          GeneXus.Data.NTier.ADO.CursorDef[] def = new GeneXus.Data.NTier.ADO.CursorDef[30];
           Object[] prmP00OJ2;
           // Keys are declared Decimal(10,0) and bound from long. The version counters are
           // Decimal(18,0), and tax IDs are Char(12), read back with getString(…, 12).
@@ -298,6 +298,7 @@ namespace GeneXus.Programs {
              ;
           def[29] = new GeneXus.Data.NTier.ADO.CursorDef("P00OJ31", "UPDATE [GALRORIO] SET [ParVersaoSincInHouse]=@ParVersaoSincInHouse  WHERE [ParCodigo] = @ParCodigo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00OJ31)
              ;
+          pnuc245__default.def = def;
          }
       }
 

@@ -1283,6 +1283,12 @@ namespace GeneXus.Programs {
 		{
 			/* Gridruts_Load Routine */
 			returnInSub = false;
+			// The user and the partner are re-read here, since this routine also runs for
+			// refreshes and grid loads that no action handler precedes.
+			S112 ();
+			if (returnInSub) return;
+			S132 ();
+			if (returnInSub) return;
 			// E19J52 resets AV68QtdAtivos and counts again from the list, replacing the value S132
 			// read from H00J53.
 			AV69QtdRuts = 0;
@@ -1327,7 +1333,6 @@ namespace GeneXus.Programs {
 						// sendrow_862 writes the row together with its hash and advances the row
 						// index. The index at the end decides how many rows the form posts back.
 						sendrow_862( ) ;
-						sendsecurityrow_862( ) ;
 					}
 					AV80GXV1 = (int)(AV80GXV1+1);
 				}
@@ -1448,6 +1453,7 @@ namespace GeneXus.Programs {
 				CheckSecurityRow86( sGXsfl_86_fel_idx) ;
 				if ( GxWebError != 0 )
 				{
+					returnInSub = true;
 					return;
 				}
 				if ( AV72isSelecionado )

@@ -363,10 +363,9 @@ namespace GeneXus.Programs {
 				AV12ErrorMessage = e.ToString();
 				AV12ErrorMessage = AV12ErrorMessage + " - " + AV61XMLEntradaAux;
 			}
-			// Even after an exception has set code 501, success is decided only by the signer's
-			// own error state. When that state reports an error, the exception text is added to
-			// the signer's message.
-			if ( GxSignature.gxTpr_Errorcode == 0 && String.IsNullOrEmpty(StringUtil.RTrim( GxSignature.gxTpr_Errordescription)) )
+			// Success requires that no exception was raised and that the signer's own error
+			// state is clear. On failure, any exception text is added to the signer's message.
+			if ( AV11ErrorCode == 0 && GxSignature.gxTpr_Errorcode == 0 && String.IsNullOrEmpty(StringUtil.RTrim( GxSignature.gxTpr_Errordescription)) )
 			{
 				AV11ErrorCode = 100;
 				AV12ErrorMessage = "¡Archivo firmado correctamente!";
@@ -418,16 +417,14 @@ namespace GeneXus.Programs {
 			// XML.
 			AV9XMLAssinado = StringUtil.StringReplace( AV9XMLAssinado, "<![CDATA[", "");
 			AV9XMLAssinado = StringUtil.StringReplace( AV9XMLAssinado, "]]>", "");
-			AV41PosIni = (short)(StringUtil.StringSearch( AV9XMLAssinado, "<XMLRespuesta>", 1));
+			AV41PosIni = (int)(StringUtil.StringSearch( AV9XMLAssinado, "<XMLRespuesta>", 1));
 			// The end position adds 15, the length of "</XMLRespuesta>", so the cut keeps the
 			// closing tag. If the closing tag is absent, StringSearch gives 0 and the end becomes
 			// 15, never 0, so only the start position really guards this branch.
-			AV42PosFim = (short)(StringUtil.StringSearch( AV9XMLAssinado, "</XMLRespuesta>", 1)+15);
+			AV42PosFim = (int)(StringUtil.StringSearch( AV9XMLAssinado, "</XMLRespuesta>", 1)+15);
 			if ( ( AV41PosIni != 0 ) && ( 0 != AV42PosFim ) )
 			{
-				// The positions are held in short, so a response longer than 32767 characters
-				// overflows these values.
-				AV43Tamanho = (short)(AV42PosFim-AV41PosIni);
+				AV43Tamanho = (int)(AV42PosFim-AV41PosIni);
 				AV9XMLAssinado = StringUtil.Substring( AV9XMLAssinado, AV41PosIni, AV43Tamanho);
 				AV44XMLReader.OpenFromString(AV9XMLAssinado);
 				AV45Aux = AV44XMLReader.ReadType( 1, "status");
@@ -445,11 +442,11 @@ namespace GeneXus.Programs {
 					// Adding 7, the length of "<value>", makes the start point just past the
 					// opening tag. If "<value>" is absent the start becomes 7, not 0, so the check
 					// below only catches a missing "</value>".
-					AV41PosIni = (short)(StringUtil.StringSearch( AV9XMLAssinado, "<value>", 1)+7);
-					AV42PosFim = (short)(StringUtil.StringSearch( AV9XMLAssinado, "</value>", 1));
+					AV41PosIni = (int)(StringUtil.StringSearch( AV9XMLAssinado, "<value>", 1)+7);
+					AV42PosFim = (int)(StringUtil.StringSearch( AV9XMLAssinado, "</value>", 1));
 					if ( ( AV41PosIni != 0 ) && ( 0 != AV42PosFim ) )
 					{
-						AV43Tamanho = (short)(AV42PosFim-AV41PosIni);
+						AV43Tamanho = (int)(AV42PosFim-AV41PosIni);
 						AV9XMLAssinado = StringUtil.Substring( AV9XMLAssinado, AV41PosIni, AV43Tamanho);
 						if ( ( StringUtil.StrCmp(AV16TpDocumentoAssinar, "eFact") == 0 ) || ( StringUtil.StrCmp(AV16TpDocumentoAssinar, "eTck") == 0 ) || ( StringUtil.StrCmp(AV16TpDocumentoAssinar, "eRem") == 0 ) || ( StringUtil.StrCmp(AV16TpDocumentoAssinar, "eResg") == 0 ) || ( StringUtil.StrCmp(AV16TpDocumentoAssinar, "eFact_Exp") == 0 ) || ( StringUtil.StrCmp(AV16TpDocumentoAssinar, "eRem_Exp") == 0 ) )
 						{
@@ -627,9 +624,9 @@ namespace GeneXus.Programs {
 		private short AV105NotCodigo ;
 		private short A194RepTipo ;
 		private short A1536ReqArqTipo ;
-		private short AV41PosIni ;
-		private short AV42PosFim ;
-		private short AV43Tamanho ;
+		private int AV41PosIni ;
+		private int AV42PosFim ;
+		private int AV43Tamanho ;
 		private short AV45Aux ;
 		private long A224ParCodigo ;
 		private long A173CerSequencial ;

@@ -226,6 +226,7 @@ namespace GeneXus.Programs {
             AV85MonthStr = StringUtil.Substring( AV83RepNomeCompleto, 22, 2);
             AV86DayStr = StringUtil.Substring( AV83RepNomeCompleto, 24, 2);
             AV82Fecha = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( AV84YearStr, ".")), (short)(NumberUtil.Val( AV85MonthStr, ".")), (short)(NumberUtil.Val( AV86DayStr, ".")), 0, 0, 0);
+            n1458EntDtaHraArqEE = false;
             pr_default.execute(3, new Object[] {n1458EntDtaHraArqEE, AV82Fecha, AV49EmpRuc, AV56SDTENTAceptacion_ACKCFE.gxTpr_Entrucemi, AV57SDTENTAceptacion_ACKCFE_ACKCFE_Det.gxTpr_Enttipo, AV57SDTENTAceptacion_ACKCFE_ACKCFE_Det.gxTpr_Entserie, AV57SDTENTAceptacion_ACKCFE_ACKCFE_Det.gxTpr_Entnumero});
             pr_default.close(3);
             // The table is marked as changed so cached reads of it are not served stale after the

@@ -290,6 +290,7 @@ namespace GeneXus.Programs {
             AV85MonthStr = StringUtil.Substring( AV83RepNomeCompleto, 22, 2);
             AV86DayStr = StringUtil.Substring( AV83RepNomeCompleto, 24, 2);
             AV82Fecha = context.localUtil.YMDHMSToT( (int)(NumberUtil.Val( AV84YearStr, ".")), (int)(NumberUtil.Val( AV85MonthStr, ".")), (int)(NumberUtil.Val( AV86DayStr, ".")), 0, 0, 0);
+            n1458EntDtaHraArqEE = false;
             /* Using cursor P005F6 */
             pr_default.execute(3, new Object[] {n1458EntDtaHraArqEE, AV82Fecha, AV49EmpRuc, AV56SDTENTAceptacion_ACKCFE.gxTpr_Entrucemi, AV57SDTENTAceptacion_ACKCFE_ACKCFE_Det.gxTpr_Enttipo, AV57SDTENTAceptacion_ACKCFE_ACKCFE_Det.gxTpr_Entserie, AV57SDTENTAceptacion_ACKCFE_ACKCFE_Det.gxTpr_Entnumero});
             pr_default.close(3);

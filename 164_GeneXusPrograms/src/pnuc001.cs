@@ -131,19 +131,36 @@ namespace GeneXus.Programs {
 				pr_default.execute(2, new Object[] {A1EmpCodigo, A17UltTabela, A15UltCodigo});
 				pr_default.close(2);
 				dsDefault.SmartCacheProvider.SetUpdated("TNUC001");
-				// Status 1 on the insert is reported through Gx_err and the "GXM_noupdate"
-				// message.
+				// Status 1 on the insert means the row was created meanwhile, so the code is taken
+				// from that row. If it still cannot be read, this is reported through Gx_err and the
+				// "GXM_noupdate" message.
 				if ( (pr_default.getStatus(2) == 1) )
 				{
-					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					pr_default.execute(0, new Object[] {A1EmpCodigo, A17UltTabela});
+					if ( (pr_default.getStatus(0) != 101) )
+					{
+						A15UltCodigo = P00042_A15UltCodigo[0];
+						AV8UltCodigo = (long)(A15UltCodigo+1);
+						A15UltCodigo = AV8UltCodigo;
+						pr_default.execute(1, new Object[] {A15UltCodigo, A1EmpCodigo, A17UltTabela});
+						pr_default.close(1);
+						dsDefault.SmartCacheProvider.SetUpdated("TNUC001");
+						context.Gx_err = 0;
+						Gx_emsg = "";
+					}
+					else
+					{
+						context.Gx_err = 1;
+						Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					}
+					pr_default.close(0);
 				}
 				else
 				{
 					context.Gx_err = 0;
 					Gx_emsg = "";
+					AV8UltCodigo = 1;
 				}
-				AV8UltCodigo = 1;
 			}
 			cleanup();
 		}

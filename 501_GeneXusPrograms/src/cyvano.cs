@@ -113,7 +113,7 @@ public class pnuc001 : GXProcedure
 		}
 		pr_default.close(0);
 		// No row existed: insert the counter at 1. Two callers that both miss the row can both
-		// reach this insert, and the loser gets the error status below.
+		// reach this insert, and the loser takes the next code from the winner's row below.
 		if ( AV9GXLvl4 == 0 )
 		{
 			A15UltCodigo = 1 ;
@@ -121,19 +121,35 @@ public class pnuc001 : GXProcedure
 			pr_default.execute(2, new Object[] {A1EmpCodigo, A17UltTabela, A15UltCodigo});
 			pr_default.close(2);
 			pr_default.SmartCacheProvider.SetUpdated("TNUC001");
-			// Status 1 from the insert is turned into the GXM_noupdate message in Gx_emsg, yet
-			// AV8UltCodigo is still set to 1 afterwards.
+			// Status 1 from the insert means the row was created meanwhile, so the code is taken
+			// from that row; only when it still cannot be read is GXM_noupdate set in Gx_emsg.
 			if ( (pr_default.getStatus(2) == 1) )
 			{
-				context.Gx_err = (short)(1) ;
-				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", "")) ;
+				pr_default.execute(0, new Object[] {A1EmpCodigo, A17UltTabela});
+				if ( (pr_default.getStatus(0) != 101) )
+				{
+					A15UltCodigo = P00042_A15UltCodigo[0] ;
+					AV8UltCodigo = (long)(A15UltCodigo+1) ;
+					A15UltCodigo = AV8UltCodigo ;
+					pr_default.execute(1, new Object[] {A15UltCodigo, A1EmpCodigo, A17UltTabela});
+					pr_default.close(1);
+					pr_default.SmartCacheProvider.SetUpdated("TNUC001");
+					context.Gx_err = (short)(0) ;
+					Gx_emsg = "" ;
+				}
+				else
+				{
+					context.Gx_err = (short)(1) ;
+					Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", "")) ;
+				}
+				pr_default.close(0);
 			}
 			else
 			{
 				context.Gx_err = (short)(0) ;
 				Gx_emsg = "" ;
+				AV8UltCodigo = 1 ;
 			}
-			AV8UltCodigo = 1 ;
 		}
 		cleanup();
 	}

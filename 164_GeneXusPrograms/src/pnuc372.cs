@@ -215,6 +215,7 @@ namespace GeneXus.Programs {
 				// brackets. The same text goes into the message's return fields, so the queued
 				// item records the failure.
 				AV50isError = true ;
+				AV18isErro = true ;
 				AV49Exception = e.ToString();
 				AV51ErrorCode = 805;
 				GXt_char1 = AV19ErrorDsc;

@@ -220,9 +220,9 @@ namespace GeneXus.Programs {
          {
             // Exception path: the text for code 805 is fetched first, then the full exception
             // string is appended in brackets. The same text and code are written into the message
-            // return block so the caller sees them on the object as well. The error flag itself is
-            // not set here.
+            // return block so the caller sees them on the object as well, and the error flag is set.
             AV50isError = true;
+            AV18isErro = true;
             AV49Exception = e.ToString() ;
             AV51ErrorCode = 805;
             GXt_char1 = AV19ErrorDsc;

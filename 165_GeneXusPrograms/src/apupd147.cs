@@ -503,11 +503,11 @@ namespace GeneXus.Programs {
       protected void S201( )
       {
          AV19TarHraNowMore6 = DateTimeUtil.Now( context);
-         // Six is added to the current hour, for example 10:25:00 becomes 16:25:00 on the same
-         // day. From 18:00 onward the hour passed to YMDHMSToT is 24 or more.
+         // Six hours are added to the current time, for example 10:25:00 becomes 16:25:00 on the
+         // same day. From 18:00 onward the result falls on the next day.
          AV20hourMore6 = (short)(DateTimeUtil.Hour( AV19TarHraNowMore6)+6);
-         // The date, minute and second of "now" are kept, and only the hour is shifted.
-         AV19TarHraNowMore6 = context.localUtil.YMDHMSToT( (int)(DateTimeUtil.Year( AV19TarHraNowMore6)), (int)(DateTimeUtil.Month( AV19TarHraNowMore6)), (int)(DateTimeUtil.Day( AV19TarHraNowMore6)), (int)(AV20hourMore6), (int)(DateTimeUtil.Minute( AV19TarHraNowMore6)), (int)(DateTimeUtil.Second( AV19TarHraNowMore6)));
+         // The minute and second of "now" are kept, and the time is shifted by six hours.
+         AV19TarHraNowMore6 = DateTimeUtil.TAdd( AV19TarHraNowMore6, 21600);
          // The task row uses company code 0 and type 26. S228 uses the same type 26, so the two
          // values must stay equal.
          A859TarEmpCodigo = 0;

@@ -237,10 +237,10 @@ namespace GeneXus.Programs {
          AV32TarHraTomorrow = DateTimeUtil.TAdd( AV32TarHraTomorrow, 60*(60*24));
          AV33TarHra07Tomorrow = context.localUtil.YMDHMSToT( (short)(DateTimeUtil.Year( AV32TarHraTomorrow)), (short)(DateTimeUtil.Month( AV32TarHraTomorrow)), (short)(DateTimeUtil.Day( AV32TarHraTomorrow)), 7, 0, 0);
          AV34TarHraNowMore6 = DateTimeUtil.Now( context);
-         // The hour is moved six ahead and the minutes and seconds are kept. For example, 10:40:05
-         // gives 16:40:05.
+         // The time is moved six hours ahead, into the next day from 18:00 on. For example,
+         // 10:40:05 gives 16:40:05.
          AV35hourMore6 = (short)(DateTimeUtil.Hour( AV34TarHraNowMore6)+6);
-         AV34TarHraNowMore6 = context.localUtil.YMDHMSToT( (short)(DateTimeUtil.Year( AV34TarHraNowMore6)), (short)(DateTimeUtil.Month( AV34TarHraNowMore6)), (short)(DateTimeUtil.Day( AV34TarHraNowMore6)), AV35hourMore6, (short)(DateTimeUtil.Minute( AV34TarHraNowMore6)), (short)(DateTimeUtil.Second( AV34TarHraNowMore6)));
+         AV34TarHraNowMore6 = DateTimeUtil.TAdd( AV34TarHraNowMore6, 21600);
          // Code 0 is used for every task row inserted here, so all of them are created at the
          // global level, not for one company.
          A859TarEmpCodigo = 0;

@@ -173,6 +173,10 @@ namespace GeneXus.Programs{
 							pr_default.readNext(0);
 						}
 						pr_default.close(0);
+						if ( ! AV22isEncontrouRegistro )
+						{
+							S121 ();
+						}
 					}
 					else
 					{

@@ -381,7 +381,7 @@ namespace GeneXus.Programs {
                // time of 10:20.
                if ( ( AV26PdeEstado != 2 ) && ( ( StringUtil.RTrim( AV31pPdeApodo) != "" ) || ( AV32pPdeMaxSincronizacion != 0 ) ) && ( AV28PdeFchHorCambiado < AV30pPdeFchHorSincronizacion ) )
                {
-                  if ( StringUtil.StrCmp(AV17PdeApodo, AV31pPdeApodo) != 0 )
+                  if ( ( StringUtil.StrCmp(AV17PdeApodo, AV31pPdeApodo) != 0 ) && ( StringUtil.RTrim( AV31pPdeApodo) != "" ) )
                   {
                      S131 ();
                      if ( returnInSub )
@@ -391,7 +391,7 @@ namespace GeneXus.Programs {
                      }
                      AV36SDTNUC026.gxTpr_Pdeapodo = AV31pPdeApodo;
                   }
-                  if ( AV16PdeMaxSincronizacion != AV32pPdeMaxSincronizacion )
+                  if ( ( AV16PdeMaxSincronizacion != AV32pPdeMaxSincronizacion ) && ( AV32pPdeMaxSincronizacion != 0 ) )
                   {
                      S141 ();
                      if ( returnInSub )

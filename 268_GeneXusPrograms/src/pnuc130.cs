@@ -377,7 +377,7 @@ namespace GeneXus.Programs
 					// the terminal last synced is therefore kept rather than overwritten.
 					if ( (AV26PdeEstado != 2) && ( StringUtil.Len( StringUtil.RTrim( AV31pPdeApodo)) > 0 || ( 0L != AV32pPdeMaxSincronizacion ) ) && ( AV28PdeFchHorCambiado < AV30pPdeFchHorSincronizacion ) )
 					{
-						if ( StringUtil.StrCmp(AV17PdeApodo, AV31pPdeApodo) != 0 )
+						if ( ( StringUtil.StrCmp(AV17PdeApodo, AV31pPdeApodo) != 0 ) && ( StringUtil.Len( StringUtil.RTrim( AV31pPdeApodo)) > 0 ) )
 						{
 							S131 ();
 							if ( returnInSub )
@@ -387,7 +387,7 @@ namespace GeneXus.Programs
 							}
 							AV36SDTNUC026.gxTpr_Pdeapodo = AV31pPdeApodo;
 						}
-						if ( AV16PdeMaxSincronizacion != AV32pPdeMaxSincronizacion )
+						if ( ( AV16PdeMaxSincronizacion != AV32pPdeMaxSincronizacion ) && ( 0L != AV32pPdeMaxSincronizacion ) )
 						{
 							S141 ();
 							if ( returnInSub )

@@ -1125,7 +1125,6 @@ namespace GeneXus.Programs {
                wbStart = 3;
             }
             sendrow_32( ) ;
-            sendsecurityrow_32( ) ;
             pr_default.readNext(0);
          }
          pr_default.close(0);

@@ -285,7 +285,7 @@ namespace GeneXus.Programs {
                while ( AV78GXV5 <= AV6collectionEmpRuc.Count )
                {
                   AV37EmpRuc = AV6collectionEmpRuc.GetString(AV78GXV5);
-                  if ( StringUtil.StrCmp(AV37EmpRuc, A1882MigRuc) != 0 )
+                  if ( ( StringUtil.StrCmp(AV37EmpRuc, A1882MigRuc) != 0 ) && ( AV6collectionEmpRuc.IndexOf(A1882MigRuc) == 0 ) )
                   {
                      AV6collectionEmpRuc.Add(A1882MigRuc, 0);
                   }

@@ -191,9 +191,9 @@ namespace GeneXus.Programs
       {
          /* Avfiltroempruc_Isvalid Routine */
          returnInSub = false;
-         // The filter change keeps the current page number, unlike the type and page-size
-         // handlers. A filter that shrinks the result set can therefore leave the page past the
-         // new last page.
+         // The filter change resets the page to 1, like the type and page-size handlers.
+         AV42PagAtual = 1;
+         AssignAttri(sPrefix, false, "AV42PagAtual", StringUtil.LTrimStr( (decimal)(AV42PagAtual), 4, 0));
          AV40isExecRefresh = true;
          AssignAttri(sPrefix, false, "AV40isExecRefresh", AV40isExecRefresh);
          AV58isSelectedAll = false;

@@ -278,8 +278,8 @@ namespace GeneXus.Programs {
                GXt_char1 = AV23ErrorDsc;
                new pcfe025(context ).execute( AV22ErrorCode,  0, out  GXt_char1) ;
                AV23ErrorDsc = GXt_char1 + " - " + AV10HttpClient.ErrDescription + " - " + context.GetSoapErrMsg();
-               // The exception path below never decrements the counter, so a request that keeps
-               // throwing is retried with no limit and with no pause.
+               // The exception path below also decrements the counter and pauses before the
+               // retry, so a request that keeps throwing ends after the same number of attempts.
                AV28i = (short)(AV28i-1) ;
                if ( AV28i == 0 )
                {
@@ -302,6 +302,11 @@ namespace GeneXus.Programs {
                new pcfe025(context ).execute( AV22ErrorCode,  0, out  GXt_char1) ;
                AV23ErrorDsc = GXt_char1 + " - " + AV25auxErrorDsc;
                AV24isSucesso = false ;
+               AV28i = (short)(AV28i-1) ;
+               if ( AV28i > 0 )
+               {
+                  AV27Sleep = (short)(GXUtil.Sleep( 3));
+               }
             }
          }
          cleanup();
@@ -317,19 +322,17 @@ namespace GeneXus.Programs {
          returnInSub = false;
          AV32tagInicial = "<Xmlsalida xmlns=\"KB_DorraViaUY\">";
          AV33tagFinal = "</Xmlsalida>";
-         // Positions and lengths are held in short, so a reply longer than 32767 characters
-         // overflows these casts and the extraction goes wrong.
-         AV34PosIni = (short)(StringUtil.StringSearch( AV21XmlRetorno, AV32tagInicial, 1));
+         AV34PosIni = (int)(StringUtil.StringSearch( AV21XmlRetorno, AV32tagInicial, 1));
          // Positions are 1-based; moving past the opening tag makes the start the first character
          // of the payload. If the opening tag is absent the search returns 0, so the start is just
          // the tag length, and the payload is only taken if a closing tag happens to appear after
          // that point.
-         AV34PosIni = (short)(AV34PosIni+StringUtil.Len(AV32tagInicial));
-         AV36PosFim = (short)(StringUtil.StringSearch( AV21XmlRetorno, AV33tagFinal, AV34PosIni));
+         AV34PosIni = (int)(AV34PosIni+StringUtil.Len(AV32tagInicial));
+         AV36PosFim = (int)(StringUtil.StringSearch( AV21XmlRetorno, AV33tagFinal, AV34PosIni));
          // Payload length between the tags, e.g. opening tag found at 10 with a length of 33 gives
          // a start of 43, closing tag at 143 gives 100 characters. A length of zero or less leaves
          // the raw SOAP reply in the result undecrypted.
-         AV35Tamanho = (short)(AV36PosFim-AV34PosIni);
+         AV35Tamanho = (int)(AV36PosFim-AV34PosIni);
          if ( AV35Tamanho > 0 )
          {
             AV21XmlRetorno = StringUtil.Substring( AV21XmlRetorno, AV34PosIni, AV35Tamanho);
@@ -405,9 +408,9 @@ namespace GeneXus.Programs {
       private short A216WsvProtocolo ;
       private short AV28i ;
       private short AV27Sleep ;
-      private short AV34PosIni ;
-      private short AV36PosFim ;
-      private short AV35Tamanho ;
+      private int AV34PosIni ;
+      private int AV36PosFim ;
+      private int AV35Tamanho ;
       private int A219WsvPorta ;
       private long AV12MigSec ;
       private long A224ParCodigo ;

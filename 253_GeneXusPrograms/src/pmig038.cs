@@ -333,6 +333,11 @@ namespace GeneXus.Programs
 					new pcfe025(context ).execute( AV22ErrorCode, 0L, out  AV23ErrorDsc) ;
 					AV23ErrorDsc = AV23ErrorDsc+" - "+AV25auxErrorDsc;
 					AV24isSucesso = false;
+					AV28i = (short)(AV28i-1);
+					if ( AV28i > 0 )
+					{
+						AV27Sleep = GXUtil.Sleep( 3);
+					}
 				}
 			}
 			cleanup();

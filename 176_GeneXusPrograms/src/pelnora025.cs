@@ -1351,8 +1351,20 @@ namespace GeneXus.Programs {
             }
             else
             {
-               AV35ErrorDsc = "\u00a1Por raz\u00f3n de seguridad, recomendamos que no sea utilizado el puerto 25!";
-               AssignAttri("", false, "AV35ErrorDsc", AV35ErrorDsc);
+               if ( ( AV40EmpEmailTimeout < 30 ) || ( AV40EmpEmailTimeout > 180 ) )
+               {
+                  AV78isError = true;
+                  AssignAttri("", false, "AV78isError", AV78isError);
+                  AV35ErrorDsc = "El periodo de Time Out permitido es entre 30 y 180 segundos.";
+                  AssignAttri("", false, "AV35ErrorDsc", AV35ErrorDsc);
+               }
+               else
+               {
+                  AV78isError = false;
+                  AssignAttri("", false, "AV78isError", AV78isError);
+                  AV35ErrorDsc = "\u00a1Por raz\u00f3n de seguridad, recomendamos que no sea utilizado el puerto 25!";
+                  AssignAttri("", false, "AV35ErrorDsc", AV35ErrorDsc);
+               }
             }
          }
          else if ( ( AV40EmpEmailTimeout < 30 ) || ( AV40EmpEmailTimeout > 180 ) )

@@ -550,7 +550,7 @@ namespace GeneXus.Programs
 			switch ( cursor )
 			{
 				case 2 :
-					((string[]) buf[0])[0] = rslt.getString(1, 1);
+					((string[]) buf[0])[0] = rslt.getVarchar(1);
 					((bool[]) buf[1])[0] = rslt.wasNull(1);
 					((string[]) buf[2])[0] = rslt.getString(2, 10);
 					((string[]) buf[3])[0] = rslt.getString(3, 50);

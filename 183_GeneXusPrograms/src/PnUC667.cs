@@ -393,6 +393,7 @@ namespace GeneXus.Programs
 				if (returnInSub) return;
 				// Second window, ending on the activation cut-off day of the report month.
 				// Example: with the default of 20, it runs up to day 20.
+				AV30endOfMonth = DateTimeUtil.DateEndOfMonth( AV25auxIniDate);
 				AV40auxLastDate = context.localUtil.YMDToD( (int)(AV17LicAno), (int)(AV18LicMes), (int)(AV31ParDiaLimiteActivaciones));
 				pr_default.dynParam(6, new Object[]{ new Object[]{
 													A1814LisHistSecuencial ,

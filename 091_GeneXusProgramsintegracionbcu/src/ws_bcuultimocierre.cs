@@ -203,9 +203,9 @@ namespace GeneXus.Programs.integracionbcu
          // found at 150 give 159, so the length is 59.
          AV11PosFim = (short)(StringUtil.StringSearch( AV18XmlRetorno, "</Salida>", AV12PosIni)+StringUtil.Len( "</Salida>"));
          AV14Tamanho = (short)(AV11PosFim-AV12PosIni);
-         // If the start tag is not found, the computed length is not positive and the whole
-         // unescaped reply is kept for FromXml.
-         if ( AV14Tamanho > 0 )
+         // If the start tag is not found, no cut is made and the whole unescaped reply is kept
+         // for FromXml.
+         if ( ( AV12PosIni > 0 ) && ( AV14Tamanho > 0 ) )
          {
             AV18XmlRetorno = StringUtil.Substring( AV18XmlRetorno, AV12PosIni, AV14Tamanho);
          }

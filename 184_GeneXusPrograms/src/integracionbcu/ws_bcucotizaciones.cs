@@ -281,15 +281,15 @@ namespace GeneXus.Programs.integracionbcu {
          AV26XmlRetorno = StringUtil.StringReplace( AV26XmlRetorno, "&amp;", "&");
          // Positions are 1-based. If the opening tag is not found, the later length check stops
          // any cut from being made.
-         AV18PosIni = (short)(StringUtil.StringSearch( AV26XmlRetorno, "<Salida xmlns=\"Cotiza\">", 1));
+         int nPosIni = StringUtil.StringSearch( AV26XmlRetorno, "<Salida xmlns=\"Cotiza\">", 1);
+         int nPosFim = ((nPosIni > 0) ? StringUtil.StringSearch( AV26XmlRetorno, "</Salida>", nPosIni) : 0);
          // The end position points just past "</Salida>", so the extracted substring includes the
          // closing tag.
-         AV17PosFim = (short)(StringUtil.StringSearch( AV26XmlRetorno, "</Salida>", AV18PosIni)+StringUtil.Len( "</Salida>"));
-         AV22Tamanho = (short)(AV17PosFim-AV18PosIni);
+         int nTamanho = ((nPosFim > 0) ? nPosFim+StringUtil.Len( "</Salida>")-nPosIni : 0);
          // When no Salida element is found, the reply is left as is for FromXml.
-         if ( AV22Tamanho > 0 )
+         if ( nTamanho > 0 )
          {
-            AV26XmlRetorno = StringUtil.Substring( AV26XmlRetorno, AV18PosIni, AV22Tamanho);
+            AV26XmlRetorno = StringUtil.Substring( AV26XmlRetorno, nPosIni, nTamanho);
          }
       }
 

@@ -194,7 +194,7 @@ namespace GeneXus.Programs.integracionbcu {
          // If "</Salida>" is not found its search returns 0, so the length is 9 minus the start
          // and the text is normally left whole.
          AV14Tamanho = (short)(AV11PosFim-AV12PosIni);
-         if ( AV14Tamanho > 0 )
+         if ( ( AV12PosIni > 0 ) && ( AV14Tamanho > 0 ) )
          {
             AV18XmlRetorno = StringUtil.Substring( AV18XmlRetorno, AV12PosIni, AV14Tamanho);
          }

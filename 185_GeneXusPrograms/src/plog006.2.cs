@@ -56,7 +56,7 @@ namespace GeneXus.Programs
 			objplog006.context.SetSubmitInitialConfig(context);
 			objplog006.initialize();
 			System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objplog006);
-			aP0_SDTLogRequisicoes=this.AV20SDTLogRequisicoes;
+			aP0_SDTLogRequisicoes=objplog006.AV20SDTLogRequisicoes;
 		}
 
 		private void executePrivateCatch( Object stateInfo )

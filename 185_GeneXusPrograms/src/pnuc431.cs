@@ -340,7 +340,15 @@ namespace GeneXus.Programs
                // This call reuses AV39AuxErrorCode and AV40AuxErrorDsc, so after it they hold this
                // call's result, not the activation's.
                new pnuc434(context ).execute(  AV34AntSocSequencial,  AV32TipoDorraVia,  AV49Ina_SocLicAno,  AV48Ina_SolLicMes, out  AV43AntSocLicSequencial, out  AV39AuxErrorCode, out  AV40AuxErrorDsc) ;
-               new pnuc435(context ).execute(  AV31LisHistSecuencial,  AV43AntSocLicSequencial) ;
+               if ( 0 == AV39AuxErrorCode )
+               {
+                  new pnuc435(context ).execute(  AV31LisHistSecuencial,  AV43AntSocLicSequencial) ;
+               }
+               else
+               {
+                  AV10ErrorCode = AV39AuxErrorCode;
+                  AV11ErrorDsc = AV40AuxErrorDsc;
+               }
             }
             else
             {

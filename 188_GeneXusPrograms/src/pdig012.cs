@@ -1644,11 +1644,11 @@ namespace GeneXus.Programs {
 			GXt_dtime8 = AV118Now;
 			new pnuc140(context ).execute( out  GXt_dtime8) ;
 			AV118Now = GXt_dtime8;
-			AV105CFEDatProcesamiento = AV118Now;
-			// The processing time is the current time with two minutes subtracted from its minute
-			// part, so it always sits just before the inclusion time stored from AV118Now. For
+			AV105CFEDatProcesamiento = AV118Now.AddMinutes(-2);
+			// The processing time is the current time with two minutes subtracted, so it always
+			// sits just before the inclusion time stored from AV118Now. For
 			// example, 14:37:05 is stored as 14:35:05.
-			AV105CFEDatProcesamiento = context.localUtil.YMDHMSToT( (short)(DateTimeUtil.Year( AV105CFEDatProcesamiento)), (short)(DateTimeUtil.Month( AV105CFEDatProcesamiento)), (short)(DateTimeUtil.Day( AV105CFEDatProcesamiento)), (short)(DateTimeUtil.Hour( AV105CFEDatProcesamiento)), (short)(DateTimeUtil.Minute( AV105CFEDatProcesamiento)-2), (short)(DateTimeUtil.Second( AV105CFEDatProcesamiento)));
+			AV105CFEDatProcesamiento = context.localUtil.YMDHMSToT( (short)(DateTimeUtil.Year( AV105CFEDatProcesamiento)), (short)(DateTimeUtil.Month( AV105CFEDatProcesamiento)), (short)(DateTimeUtil.Day( AV105CFEDatProcesamiento)), (short)(DateTimeUtil.Hour( AV105CFEDatProcesamiento)), (short)(DateTimeUtil.Minute( AV105CFEDatProcesamiento)), (short)(DateTimeUtil.Second( AV105CFEDatProcesamiento)));
 			A1EmpCodigo = AV11EmpCodigo;
 			A26CFEtipo = AV16SDTDIG012Entrada.gxTpr_Dados.gxTpr_Sdtdig001saida.gxTpr_Cfetipo;
 			A27CFESerie = AV16SDTDIG012Entrada.gxTpr_Dados.gxTpr_Sdtdig001saida.gxTpr_Cfeserie;

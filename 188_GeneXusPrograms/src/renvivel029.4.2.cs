@@ -505,7 +505,7 @@ namespace GeneXus.Programs {
          {
             // Currency is optional only for domestic remittances. The UYU exchange-rate rule below
             // still applies to export remittances.
-            if ( String.IsNullOrEmpty(StringUtil.RTrim( AV26CFETotTipMoeda)) && ! AV119IseRemito && ! AV154isExportacion )
+            if ( String.IsNullOrEmpty(StringUtil.RTrim( AV26CFETotTipMoeda)) && ( ! AV119IseRemito || AV154isExportacion ) )
             {
                GXt_char3 = "";
                new pnuc037(context ).execute(  "Es obligatorio informar la Moneda",  3,  "", out GXt_char3) ;

@@ -620,8 +620,8 @@ namespace GeneXus.Programs
                AV158isError = true;
             }
          }
-         // Currency is required except on remitos and exports.
-         if ( ( ! AV158isError ) && String.IsNullOrEmpty(StringUtil.RTrim( AV26CFETotTipMoeda)) && ! AV119IseRemito && ! AV154isExportacion )
+         // Currency is required except on domestic remitos.
+         if ( ( ! AV158isError ) && String.IsNullOrEmpty(StringUtil.RTrim( AV26CFETotTipMoeda)) && ( ! AV119IseRemito || AV154isExportacion ) )
          {
             GXt_char3 = "";
             new GeneXus.Programs.pnuc037(context ).execute(  "Es obligatorio informar la Moneda",  3,  "", out  GXt_char3) ;

@@ -64,6 +64,8 @@ namespace GeneXus.Programs
 			// include the tax. Otherwise they are net.
 			AV138SDTCFEItensValores.gxTpr_Cfemntbruto = AV111CFEMntBruto;
 			context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV138SDTCFEItensValores", AV138SDTCFEItensValores);
+			AV138SDTCFEItensValores.gxTpr_Itens.Clear();
+			AV138SDTCFEItensValores.gxTpr_Descadi.Clear();
 			AV349GXV21 = 1;
 			while ( AV349GXV21 <= AV52SDTDIG008Saida.gxTpr_Itens.Count )
 			{

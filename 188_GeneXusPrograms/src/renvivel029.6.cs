@@ -662,7 +662,7 @@ namespace GeneXus.Programs
             context.DoAjaxSetFocus(GX_FocusControl);
             AV158isError = true;
          }
-         if ( AV214isBoleta && ( ( ( AV304CFEIndCompraME != 1 ) && ( StringUtil.StrCmp(AV303ParFormatoV21, "S") == 0 ) && ( StringUtil.StrCmp(AV320ParFormatoV232, "N") == 0 ) ) || ( ( AV304CFEIndCompraME != 1 ) || ( AV304CFEIndCompraME != 2 ) ) && ( StringUtil.StrCmp(AV320ParFormatoV232, "S") == 0 ) ) )
+         if ( AV214isBoleta && ( ( ( AV304CFEIndCompraME != 1 ) && ( StringUtil.StrCmp(AV303ParFormatoV21, "S") == 0 ) && ( StringUtil.StrCmp(AV320ParFormatoV232, "N") == 0 ) ) || ( ( AV304CFEIndCompraME != 1 ) && ( AV304CFEIndCompraME != 2 ) ) && ( StringUtil.StrCmp(AV320ParFormatoV232, "S") == 0 ) ) )
          {
             // S252 runs before the receiver document fields are tested. An exit through
             // returnInSub ends the handler here.
@@ -1211,21 +1211,25 @@ namespace GeneXus.Programs
                   }
                }
                // A ticket without a receiver, and without a professional secret of 1 or 2, fails
-               // (972) when above the UI limit or when AV64SDTDIG008Saida_Item has any retention
+               // (972) when above the UI limit or when any item has any retention
                // code.
                if ( AV115IseTicket && ( 0 == AV52SDTDIG008Saida.gxTpr_Cadrcpcodigo ) && ( StringUtil.StrCmp(AV230CFESecretoProfesional, "1") != 0 ) && ( StringUtil.StrCmp(AV230CFESecretoProfesional, "2") != 0 ) )
                {
                   AV322hasRetenciones = false;
-                  AV380GXV20 = 1;
-                  while ( AV380GXV20 <= AV64SDTDIG008Saida_Item.gxTpr_Itensretperc.Count )
+                  for ( int idxRetItem = 1 ; ( idxRetItem <= AV52SDTDIG008Saida.gxTpr_Itens.Count ) && ! AV322hasRetenciones ; idxRetItem++ )
                   {
-                     AV90SDTDIG008Saida_Item_RetPerc = ((SdtSDTDIG008Saida_Item_ItensRetPercItem)AV64SDTDIG008Saida_Item.gxTpr_Itensretperc.Item(AV380GXV20));
-                     if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV90SDTDIG008Saida_Item_RetPerc.gxTpr_Cfeiteretperccodigo)) )
+                     AV64SDTDIG008Saida_Item = ((SdtSDTDIG008Saida_Item)AV52SDTDIG008Saida.gxTpr_Itens.Item(idxRetItem));
+                     AV380GXV20 = 1;
+                     while ( AV380GXV20 <= AV64SDTDIG008Saida_Item.gxTpr_Itensretperc.Count )
                      {
-                        AV322hasRetenciones = true;
-                        if (true) break;
+                        AV90SDTDIG008Saida_Item_RetPerc = ((SdtSDTDIG008Saida_Item_ItensRetPercItem)AV64SDTDIG008Saida_Item.gxTpr_Itensretperc.Item(AV380GXV20));
+                        if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV90SDTDIG008Saida_Item_RetPerc.gxTpr_Cfeiteretperccodigo)) )
+                        {
+                           AV322hasRetenciones = true;
+                           if (true) break;
+                        }
+                        AV380GXV20 = (int)(AV380GXV20+1);
                      }
-                     AV380GXV20 = (int)(AV380GXV20+1);
                   }
                   if ( ( StringUtil.StrCmp(AV161CFEAcimaUI, "S") == 0 ) || AV322hasRetenciones )
                   {

@@ -67,6 +67,7 @@ namespace GeneXus.Programs
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV138SDTCFEItensValores", AV138SDTCFEItensValores);
          // Collections are 1-based. An empty item list skips the loop and sends no items to the
          // totals.
+         AV138SDTCFEItensValores.gxTpr_Itens.Clear();
          AV387GXV26 = 1;
          while ( AV387GXV26 <= AV52SDTDIG008Saida.gxTpr_Itens.Count )
          {
@@ -141,6 +142,7 @@ namespace GeneXus.Programs
          }
          // Discounts and surcharges are copied with their movement type, value and billing
          // indicator. An empty list adds none.
+         AV138SDTCFEItensValores.gxTpr_Descadi.Clear();
          AV389GXV28 = 1;
          while ( AV389GXV28 <= AV52SDTDIG008Saida.gxTpr_Descadi.Count )
          {

@@ -289,13 +289,6 @@ namespace GeneXus.Programs {
 				AV8FilUsrCodigo = AV19UsrCodigo;
 				AssignAttri("", false, "AV8FilUsrCodigo", StringUtil.LTrimStr( (decimal)(AV8FilUsrCodigo), 10, 0));
 			}
-			// This runs after the AV19UsrCodigo override, so for type "A" the filter always ends
-			// as 0 on refresh, whatever was selected or passed in.
-			if ( StringUtil.StrCmp(AV20VariaveisGlobais.gxTpr_Usrtipo, "A") == 0 )
-			{
-				AV8FilUsrCodigo = 0;
-				AssignAttri("", false, "AV8FilUsrCodigo", StringUtil.LTrimStr( (decimal)(AV8FilUsrCodigo), 10, 0));
-			}
 			GXt_objcol_SdtSDTLogUsuario_SDTLogUsuarioItem1 = AV35SDTLogUsuario;
 			// The data provider receives page size, page number, filters and company, and returns
 			// only that page's items. The grid row count is then set to the same page size.

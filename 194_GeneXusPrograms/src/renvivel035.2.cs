@@ -25,8 +25,8 @@ namespace GeneXus.Programs {
          new pdig049(context ).execute(  AV42CodRetIsCreditoFiscal, out  AV47SDTDIG049) ;
          AV43isPrimeiroItem = true;
          // Builds a JavaScript array literal such as ['1234-Desc', '5678-Other'], with ", " only
-         // between items. An empty result gives "[]". Descriptions are inserted as they are, so a
-         // quote inside one would end the string literal early.
+         // between items. An empty result gives "[]". Descriptions are escaped for a single-quoted
+         // script string literal.
          AV49SuggestRetPercCodFiscal.append("[");
          AV58GXV2 = 1;
          while ( AV58GXV2 <= AV47SDTDIG049.Count )
@@ -45,7 +45,7 @@ namespace GeneXus.Programs {
             AV49SuggestRetPercCodFiscal.append("'");
             AV49SuggestRetPercCodFiscal.append(StringUtil.Trim( StringUtil.Str( (decimal)(AV40AuxCodRetPercCodFiscal), 7, 0)));
             AV49SuggestRetPercCodFiscal.append("-");
-            AV49SuggestRetPercCodFiscal.append(AV41AuxDescRetPercCodFiscal);
+            AV49SuggestRetPercCodFiscal.append(GXUtil.EncodeJSConstant( AV41AuxDescRetPercCodFiscal));
             AV49SuggestRetPercCodFiscal.append("'");
             AV58GXV2 = (int)(AV58GXV2+1);
          }

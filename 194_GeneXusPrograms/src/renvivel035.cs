@@ -413,6 +413,10 @@ namespace GeneXus.Programs {
          // comes from AV52CFEIteRetPercCodigoAux, not from this text.
          AV11CFEIteRetPercCodigo = ((SdtSDTDIGItemRetPerc_RetPercItem)AV18SDTDIGItemRetPerc.gxTpr_Retperc.Item(AV31gridIndexOf)).gxTpr_Cfeiteretperccodigo+"-"+((SdtSDTDIGItemRetPerc_RetPercItem)AV18SDTDIGItemRetPerc.gxTpr_Retperc.Item(AV31gridIndexOf)).gxTpr_Cfeiteretpercdescricao;
          AssignAttri("", false, "AV11CFEIteRetPercCodigo", AV11CFEIteRetPercCodigo);
+         AV52CFEIteRetPercCodigoAux = ((SdtSDTDIGItemRetPerc_RetPercItem)AV18SDTDIGItemRetPerc.gxTpr_Retperc.Item(AV31gridIndexOf)).gxTpr_Cfeiteretperccodigo;
+         AssignAttri("", false, "AV52CFEIteRetPercCodigoAux", AV52CFEIteRetPercCodigoAux);
+         AV55isCodExistente = true;
+         AssignAttri("", false, "AV55isCodExistente", AV55isCodExistente);
          AV23CFEIteRetPercDescricao = ((SdtSDTDIGItemRetPerc_RetPercItem)AV18SDTDIGItemRetPerc.gxTpr_Retperc.Item(AV31gridIndexOf)).gxTpr_Cfeiteretpercdescricao;
          AssignAttri("", false, "AV23CFEIteRetPercDescricao", AV23CFEIteRetPercDescricao);
          AV12CFEIteRetPercTaxa = ((SdtSDTDIGItemRetPerc_RetPercItem)AV18SDTDIGItemRetPerc.gxTpr_Retperc.Item(AV31gridIndexOf)).gxTpr_Cfeiteretperctaxa;

@@ -214,6 +214,7 @@ namespace GeneXus.Programs.extensoes {
 		{
 			/* 'NAOESTAVAATIVOUNAQUELEMES' Routine */
 			AV14isAtivou = false;
+			AV19ExtEntHistEstado = "";
 			/* Using cursor P01DC4 */
 			pr_default.execute(2, new Object[] {AV11DateTIni, AV8ExtSeq, AV16ExtEntChave});
 			while ( (pr_default.getStatus(2) != 101) )

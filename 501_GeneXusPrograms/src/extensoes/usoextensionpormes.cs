@@ -198,6 +198,7 @@ namespace GeneXus.Programs.extensoes
 			/* 'VERIFICA EXTENSÕES ATIVADAS MESES ANTERIORES' Routine */
 			returnInSub = false;
 			AV14isAtivou = false;
+			AV19ExtEntHistEstado = "";
 			/* Using cursor P01DC4 */
 			pr_default.execute(2, new Object[] {AV11DateTIni, AV8ExtSeq, AV16ExtEntChave});
 			while ( (pr_default.getStatus(2) != 101) )
@@ -212,9 +213,8 @@ namespace GeneXus.Programs.extensoes
 				if (true) break;
 			}
 			pr_default.close(2);
-			// AV19ExtEntHistEstado is not reset here, so when no earlier row exists it keeps the
-			// value from the previous key (or "" on the first), and a stale "A" can mark this key
-			// active.
+			// AV19ExtEntHistEstado is cleared first, so when no earlier row exists the key is not
+			// marked active.
 			if ( StringUtil.StrCmp(AV19ExtEntHistEstado, "A") == 0 )
 			{
 				AV14isAtivou = true;

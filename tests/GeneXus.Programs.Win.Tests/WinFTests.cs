@@ -26,5 +26,19 @@ namespace GeneXus.Programs.Win.Tests
 			Assert.Equal(new[] { "120.0000|N" }, db.Read("SELECT parverdatabase, parformatov25 FROM galrorio"));
 			Assert.Equal(new[] { "cbdemigiroemis|YES", "cfereftpomoneda|YES" }, db.Read("SELECT column_name, is_nullable FROM information_schema.columns WHERE column_name IN ('cbdemigiroemis', 'cfereftpomoneda') ORDER BY 1"));
 		}
+
+		/// <summary>Step 43 (apupd116) writes one licence history row for each product of a company, under that product.</summary>
+		[Fact]
+		public void Pupd001Step43WritesAHistoryRowUnderEachProduct()
+		{
+			// The database as version 42 left it: the history's requester column still there, without the tables that step 43 creates.
+			db.Execute("ALTER TABLE tnuc007produtoshistorico ADD emphistemailsolicitante varchar(100); DROP TABLE IF EXISTS tnuc002recuperasenha, tnuc038");
+			WinBUpdateTests.Row(db, "galrorio", "parcodigo,partipodorravia,parverdatabase", 1, (short)1, 42m);
+			WinBUpdateTests.Row(db, "tnuc007", "empcodigo,empsucstatus", 1, (short)1);
+			foreach (int product in new[] { 1, 2 })
+				WinBUpdateTests.Row(db, "tnuc007produtos", "empcodigo,procodigo,empambiente", 1, product, (short)product);
+			WinBUpdateTests.Run("call_pupd001", "42");
+			Assert.Equal(new[] { "1|1", "2|2" }, db.Read("SELECT procodigo, emphistambiente FROM tnuc007produtoshistorico ORDER BY procodigo"));
+		}
 	}
 }

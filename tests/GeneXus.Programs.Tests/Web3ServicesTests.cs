@@ -198,5 +198,20 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("{\"notification\":true}", (string)JObject.Parse(site.Send("GET", "torbezopendientes.aspx", null, "UsrCodigo: 91", "EmpCodigo: 5").Item2)["Data"]["Responsedata"]);
 			Assert.Equal("{\"notification\":false}", (string)JObject.Parse(site.Send("GET", "torbezopendientes.aspx", null, "UsrCodigo: 91", "EmpCodigo: 6").Item2)["Data"]["Responsedata"]);
 		}
+
+		/// <summary>The task status update (pcfe088, the worker of the connector's aws_updestadotareafila): it changes the requesting
+		/// company's task only, though another company's task has the same sequence.</summary>
+		[Fact]
+		public void TheTaskStatusUpdateChangesOnlyTheRequestingCompanysTask()
+		{
+			foreach (int company in new[] { 881, 882 })
+				site.Db.Row("tnuc021", "empcodigo,filsequencial,filstatus,filtipotarefa", company, 7, "P", (short)5);
+			GeneXus.Application.GxContext context = site.Context();
+			SdtSDTUpdEstadoTareaFila request = new SdtSDTUpdEstadoTareaFila(context);
+			request.gxTpr_Encabezado.gxTpr_Empcodigo = 881;
+			request.gxTpr_Tareas.Add(new SdtSDTUpdEstadoTareaFila_TareaFila(context) { gxTpr_Filsecuencial = 7, gxTpr_Filestadotarea = "C" }, 0);
+			new pcfe088(context).execute(request, out SdtSDTUpdEstadoTareaFilaRetorno reply);
+			Assert.Equal(new[] { "881|C", "882|P" }, site.Db.Read("SELECT empcodigo, filstatus FROM tnuc021 WHERE filsequencial = 7 ORDER BY 1"));
+		}
 	}
 }

@@ -75,5 +75,17 @@ namespace GeneXus.Programs.Tests
 			browser.Submit(page, "EVEMPUSUARIO.CLICK." + row, fields);
 			Assert.Equal(403, browser.Status);
 		}
+
+		[Fact]
+		public void TheListCarriesNoUsersPassword()
+		{
+			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo, usrtpologin) " +
+				"VALUES (7203, 'sucursal3@example.com', 'Clave7203', 'RENVORO 3', 0, 1, 0, 0, 0, 'N', 1) ON CONFLICT DO NOTHING");
+			site.Db.Execute("INSERT INTO tnuc002empresas (usrcodigo, empcodigo, percodigo) VALUES (7203, 1, 72) ON CONFLICT DO NOTHING");
+			Browser browser = site.LoggedUser(7292, "admin072c@example.com", "Adm");
+			string page = browser.Get("renvoro.aspx");
+			Assert.NotEqual("", Row(page, "RENVORO 3"));
+			Assert.DoesNotContain("Clave7203", page);
+		}
 	}
 }

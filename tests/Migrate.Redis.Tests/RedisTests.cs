@@ -65,6 +65,19 @@ public class RedisTests
     }
 
     [Fact]
+    public void BinaryListInsertsBesideABase64PivotAndPopsAnEmptyListAsEmpty()
+    {
+        var list = new GxRedisListBinary(conn, p + "lb2");
+        list.RightPush("AQ==");
+        Assert.Equal(2, list.InsertAfter("AQ==", "Ag=="));
+        Assert.Equal(3, list.InsertBefore("AQ==", "AA=="));
+        Assert.Equal(new List<string> { "AA==", "AQ==", "Ag==" }, list.Range(0, -1));
+        list.Delete();
+        Assert.Equal("", list.LeftPop());
+        Assert.Equal("", list.RightPop());
+    }
+
+    [Fact]
     public void ListPushesTrimsAndReadsWholeList()
     {
         var list = new GxRedisList(conn, p + "l");

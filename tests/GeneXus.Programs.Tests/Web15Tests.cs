@@ -66,6 +66,31 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(401, status);
 		}
 
+		/// <summary>
+		/// On the dashboard page an administrator ticks the second of a partner's two RUTs and activates it: each row posts
+		/// back its RUT and the one signed hash drawn for it, and the RUT is stored as active for the partner (dtextdashrut).
+		/// </summary>
+		[Fact]
+		public void AnAdministratorActivatesThePartnersSecondRut()
+		{
+			site.Db.Execute("INSERT INTO dtnuc035 VALUES (157, 'SOCIO157', 'Socio Ciento Cincuenta y Siete', NULL, 'A')");
+			site.Db.Execute("INSERT INTO dtnuc007 (dempcodigo, dempruc, dempnomsucursal, dempsucstatus) VALUES (157, '215700000011', 'Uno', 1), (158, '215800000010', 'Dos', 1)");
+			site.Db.Execute("INSERT INTO dtnuc007rut VALUES ('215700000011', 'Uno SA'), ('215800000010', 'Dos SA')");
+			site.Db.Execute("INSERT INTO dtnuc007produtos VALUES (157, 1, 'SOCIO157'), (158, 1, 'SOCIO157')");
+			Guid salt = Guid.Empty;
+			new pnuc408().execute("secreta", ref salt, out string hash);
+			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo, usrsal, usrtpologin) " +
+				"VALUES (157, 'dash157@example.com', @p0, 'Dash', 0, 1, 0, 0, 0, 'A', @p1, 1)", hash, salt);
+			WebProgramSite.Browser browser = new WebProgramSite.Browser(site.Url);
+			browser.Submit(browser.Get("jallaren.aspx"), "E'LOGIN'.", "vUSREMAIL", "dash157@example.com", "vUSRSENHA", "secreta");
+			string page = browser.Submit(browser.Get("dashextdashboard.aspx"), "E'BUSCAR'.", "vCHAVEPARCEIRO", "SOCIO157");
+			browser.Submit(page, "E'ACTIVAR'.", "vCHAVEPARCEIRO", "SOCIO157", "nRC_GXsfl_86", "2", "vISSELECIONADO_0002", "true",
+				"vGRIDRUC_0001", WebProgramSite.Hidden(page, "vGRIDRUC_0001"), "hsh_860001", WebProgramSite.Hidden(page, "hsh_860001"),
+				"vGRIDRUC_0002", WebProgramSite.Hidden(page, "vGRIDRUC_0002"), "hsh_860002", WebProgramSite.Hidden(page, "hsh_860002"));
+			Assert.Equal(200, browser.Status);
+			Assert.Equal("SOCIO157|215800000010", Assert.Single(site.Db.Read("SELECT dextdashsocio, dextdashruc FROM dtextdashrut WHERE dextdashsocio = 'SOCIO157'")));
+		}
+
 		/// <summary>The acknowledgements' API (api_dash_acuses) counts a partner's receipts of the period per acknowledgement status, from dtcfe001.</summary>
 		[Fact]
 		public void TheAcknowledgementsApiCountsThePartnersReceiptsPerStatus()

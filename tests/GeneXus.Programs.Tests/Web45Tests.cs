@@ -33,30 +33,31 @@ namespace GeneXus.Programs.Tests
 			return Fields(fields, more);
 		}
 
-		/// <summary>An administrator (type "A") sees every user's actions of the company, whichever user's row opened it.</summary>
+		/// <summary>An administrator (type "A") sees the actions of the user whose row opened it.</summary>
 		[Fact]
-		public void AUsersRowListsTheCompanysActionsNewestFirstAndPagesThroughThem()
+		public void AUsersRowListsTheUsersActionsNewestFirstAndPagesThroughThem()
 		{
 			Browser browser = site.LoggedUser(4531, "log193@example.com", "Log");
 			string page = browser.Get(Link("pelnora193.aspx", "4532"));
 			Assert.Equal(200, browser.Status);
 			Assert.Contains("Logs de las acciones de los usuarios", page);
-			Assert.Equal("12", Hidden(page, "vTOTALREGISTORS"));
-			Assert.Equal("2", Hidden(page, "vTOTALPAGINAS"));
-			Assert.Equal("Accion 1", Hidden(page, "vLGUSRDESCRICAO_0001"));
-			Assert.Equal("4531", Hidden(page, "vLGUSRCODIGO_0001"));
-			Assert.Equal("Accion 10", Hidden(page, "vLGUSRDESCRICAO_0010"));
-			Assert.DoesNotContain("Accion 11", page);
+			Assert.Equal("6", Hidden(page, "vTOTALREGISTORS"));
+			Assert.Equal("1", Hidden(page, "vTOTALPAGINAS"));
+			Assert.Equal("Accion 2", Hidden(page, "vLGUSRDESCRICAO_0001"));
+			Assert.Equal("4532", Hidden(page, "vLGUSRCODIGO_0001"));
+			Assert.Equal("Accion 12", Hidden(page, "vLGUSRDESCRICAO_0006"));
+			Assert.DoesNotContain("value=\"Accion 1\"", page);
 			Assert.DoesNotContain("Accion 13", page);
 			// The description filter matches the whole text, whatever its case.
 			string found = browser.Submit(page, "EENTER.", Form(page, "vFILDESCRICAO", "accion 4"));
 			Assert.Equal("1", Hidden(found, "vTOTALREGISTORS"));
 			Assert.Equal("otro193@example.com", Hidden(found, "vLGUSREMAIL_0001"));
-			// The next page holds the last two.
-			page = browser.Submit(page, "E'PROXIMO'.", Form(page));
+			// Five a page: the next page holds the last one.
+			page = browser.Submit(page, "EENTER.", Form(page, "vMOSTRANDO2", "5"));
+			Assert.Equal("2", Hidden(page, "vTOTALPAGINAS"));
+			page = browser.Submit(page, "E'PROXIMO'.", Form(page, "vMOSTRANDO2", "5"));
 			Assert.Equal(200, browser.Status);
-			Assert.Equal("Accion 11", Hidden(page, "vLGUSRDESCRICAO_0001"));
-			Assert.Equal("Accion 12", Hidden(page, "vLGUSRDESCRICAO_0002"));
+			Assert.Equal("Accion 12", Hidden(page, "vLGUSRDESCRICAO_0001"));
 			Assert.DoesNotContain("Accion 10", page);
 			// Volver goes back to the system's users.
 			browser.Submit(page, "E'VOLTAR'.", Form(page));

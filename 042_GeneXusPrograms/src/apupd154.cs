@@ -382,7 +382,7 @@ namespace GeneXus.Programs
 			}
 			AV18TarIniciarEm = DateTimeUtil.Now( context);
 			// Start time is now plus one hour.
-			AV18TarIniciarEm = context.localUtil.YMDHMSToT( (short)(DateTimeUtil.Year( AV18TarIniciarEm)), (short)(DateTimeUtil.Month( AV18TarIniciarEm)), (short)(DateTimeUtil.Day( AV18TarIniciarEm)), (short)(DateTimeUtil.Hour( AV18TarIniciarEm)), (short)(DateTimeUtil.Minute( AV18TarIniciarEm)), (short)(DateTimeUtil.Second( AV18TarIniciarEm))).AddHours(1);
+			AV18TarIniciarEm = DateTimeUtil.TAdd( AV18TarIniciarEm, 3600);
 			/*
 				INSERT RECORD ON TABLE TNUC022
 

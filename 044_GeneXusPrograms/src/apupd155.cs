@@ -326,7 +326,7 @@ namespace GeneXus.Programs {
          AV14TarIniciarEm = DateTimeUtil.Now( context);
          // The first run is set one hour after now, keeping minutes and seconds. A run at 10:15:30
          // gives 11:15:30.
-         AV14TarIniciarEm = context.localUtil.YMDHMSToT( (short)(DateTimeUtil.Year( AV14TarIniciarEm)), (short)(DateTimeUtil.Month( AV14TarIniciarEm)), (short)(DateTimeUtil.Day( AV14TarIniciarEm)), (short)(DateTimeUtil.Hour( AV14TarIniciarEm)), (short)(DateTimeUtil.Minute( AV14TarIniciarEm)), (short)(DateTimeUtil.Second( AV14TarIniciarEm))).AddHours(1);
+         AV14TarIniciarEm = DateTimeUtil.TAdd( AV14TarIniciarEm, 3600);
          /*
             INSERT RECORD ON TABLE TNUC022
 

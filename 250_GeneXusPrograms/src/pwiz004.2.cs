@@ -217,7 +217,7 @@ namespace GeneXus.Programs {
          AV20TarIniciarEm = DateTimeUtil.Now( context);
          // The first start time is one hour from now, to the second. For example, 14:25:10 becomes
          // 15:25:10 on the same day.
-         AV20TarIniciarEm = context.localUtil.YMDHMSToT( (short)(DateTimeUtil.Year( AV20TarIniciarEm)), (short)(DateTimeUtil.Month( AV20TarIniciarEm)), (short)(DateTimeUtil.Day( AV20TarIniciarEm)), (short)(DateTimeUtil.Hour( AV20TarIniciarEm)), (short)(DateTimeUtil.Minute( AV20TarIniciarEm)), (short)(DateTimeUtil.Second( AV20TarIniciarEm))).AddHours(1);
+         AV20TarIniciarEm = DateTimeUtil.TAdd( AV20TarIniciarEm, 3600);
          AV16TarHra = DateTimeUtil.Now( context);
          AV24TarHra03 = context.localUtil.YMDHMSToT( (short)(DateTimeUtil.Year( AV16TarHra)), (short)(DateTimeUtil.Month( AV16TarHra)), (short)(DateTimeUtil.Day( AV16TarHra)), 3, 0, 0);
          AV23TarHra04 = context.localUtil.YMDHMSToT( (short)(DateTimeUtil.Year( AV16TarHra)), (short)(DateTimeUtil.Month( AV16TarHra)), (short)(DateTimeUtil.Day( AV16TarHra)), 4, 0, 0);

@@ -451,7 +451,7 @@ namespace GeneXus.Programs
          AV59TarHra12 = context.localUtil.YMDHMSToT( (short)(DateTimeUtil.Year( AV39TarIniciarEm)), (short)(DateTimeUtil.Month( AV39TarIniciarEm)), (short)(DateTimeUtil.Day( AV39TarIniciarEm)), 12, 0, 0);
          // The same date and time, one hour later. For example, 10:30:15 becomes 11:30:15 on the
          // same day.
-         AV39TarIniciarEm = context.localUtil.YMDHMSToT( (short)(DateTimeUtil.Year( AV39TarIniciarEm)), (short)(DateTimeUtil.Month( AV39TarIniciarEm)), (short)(DateTimeUtil.Day( AV39TarIniciarEm)), (short)(DateTimeUtil.Hour( AV39TarIniciarEm)), (short)(DateTimeUtil.Minute( AV39TarIniciarEm)), (short)(DateTimeUtil.Second( AV39TarIniciarEm))).AddHours(1);
+         AV39TarIniciarEm = DateTimeUtil.TAdd( AV39TarIniciarEm, 3600);
          A859TarEmpCodigo = 0;
          A860TarTipo = 20;
          A861TarAtiva = "A";

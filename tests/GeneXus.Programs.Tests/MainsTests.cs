@@ -35,6 +35,11 @@ namespace GeneXus.Programs.Tests
 			string config = File.ReadAllText(Path.Combine(from, "client.exe.config"));
 			File.Delete(Path.Combine(folder, "client.exe.config"));
 			File.WriteAllText(Path.Combine(folder, "client.exe.config"), config.Replace("Database=gxprograms;", "Pooling=false;Database=" + db.Name + ";"));
+			// Mono 6.8 aborts its timer thread at exit; caught mid-sort (a timer that SqlClient left), the
+			// abort ends the exe with 1 after its work is done. Only the main thread's exceptions count here.
+			string exeConfig = File.ReadAllText(Path.Combine(from, exe + ".exe.config"));
+			File.Delete(Path.Combine(folder, exe + ".exe.config"));
+			File.WriteAllText(Path.Combine(folder, exe + ".exe.config"), exeConfig.Replace("<runtime>", "<runtime><legacyUnhandledExceptionPolicy enabled=\"1\" />"));
 			return folder;
 		}
 

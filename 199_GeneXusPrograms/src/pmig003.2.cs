@@ -420,9 +420,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// Any exception, whether from counting or from pmig004, is turned into its full
-				// text in the description. The error code keeps whatever value it had at that
-				// moment, which is 0 if pmig004 never ran.
+				// Any exception, whether from counting or from pmig004, sets the error code to 1
+				// and turns the exception into its full text in the description.
+				AV40ErrorCode = 1 ;
 				AV22ErrorDsc = e.ToString() ;
 			}
 			cleanup();

@@ -292,8 +292,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception exception )
 			{
-				// Only the description is set here. The error code keeps whatever value it had
-				// when the exception was thrown.
+				// The error code is set to a non-zero value and the description to the exception
+				// text.
+				AV40ErrorCode = 1;
 				AV22ErrorDsc = exception.ToString();
 			}
 			cleanup();

@@ -338,9 +338,10 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // An exception ends processing of the remaining companies. Only the description is
-            // set, so the error code keeps whatever value it had. cleanup still commits, so rows
+            // An exception ends processing of the remaining companies. The error code and the
+            // description are both set. cleanup still commits, so rows
             // written for earlier companies persist.
+            AV26ErrorCode = 1;
             AV27ErrorDsc = e.ToString();
          }
          cleanup();

@@ -104,19 +104,34 @@ namespace GeneXus.Programs {
 				pr_default.execute(2, new Object[] {A251UnsTabela, A252UnsCodigo});
 				pr_default.close(2);
 				dsDefault.SmartCacheProvider.SetUpdated("TNUC015");
-				// Status 1 from the insert sets the error fields. AV9UnsCodigo is still set to 1
-				// below either way.
+				// Status 1 from the insert means another caller created the row first; the row is
+				// then read under lock and advanced like an existing one. AV9UnsCodigo is set below.
 				if ( (pr_default.getStatus(2) == 1) )
 				{
-					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					/* Using cursor P001B2 */
+					pr_default.execute(0, new Object[] {A251UnsTabela});
+					if ( (pr_default.getStatus(0) != 101) )
+					{
+						A252UnsCodigo = (long)(P001B2_A252UnsCodigo[0]+1);
+						/* Using cursor P001B3 */
+						pr_default.execute(1, new Object[] {A252UnsCodigo, A251UnsTabela});
+						pr_default.close(1);
+						context.Gx_err = 0;
+						Gx_emsg = "";
+					}
+					else
+					{
+						context.Gx_err = 1;
+						Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					}
+					pr_default.close(0);
 				}
 				else
 				{
 					context.Gx_err = 0;
 					Gx_emsg = "";
 				}
-				AV9UnsCodigo = 1;
+				AV9UnsCodigo = A252UnsCodigo;
 			}
 			cleanup();
 		}

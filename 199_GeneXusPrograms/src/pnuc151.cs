@@ -450,6 +450,8 @@ namespace GeneXus.Programs {
                      AV17isUpdate = true;
                      // On a match, the row is written and the scan ends, so preference rows after
                      // it are not processed.
+                     A989PrfUsrConteudo = AV20VariaveisGlobais_Empresas.ToJSonString(false, true);
+                     n989PrfUsrConteudo = false;
                      pr_default.execute(12, new Object[] {n989PrfUsrConteudo, A989PrfUsrConteudo, A491UsrCodigo, A987PrfUsrEmpCodigo, A988PrfUsrPreferencia});
                      pr_default.close(12);
                      dsDefault.SmartCacheProvider.SetUpdated("TNUC002Preferencias") ;

@@ -192,7 +192,7 @@ namespace GeneXus.Programs {
 						}
 						pr_default.close(4);
 					}
-					if ( AV12isDesabilitar )
+					if ( AV12isDesabilitar && ( A1078PdeEstado != 2 ) )
 					{
 						// Saves the previous state before disabling, so a later reactivation can
 						// restore it.

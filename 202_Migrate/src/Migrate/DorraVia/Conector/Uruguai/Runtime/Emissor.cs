@@ -196,7 +196,10 @@ namespace Migrate.DorraVia.Conector.Uruguai.Runtime
             }
             catch
             {
-
+                // A file that stayed in its input folder gets no record claiming it is in procerro;
+                // a tracked file still counts the failure.
+                if (ControleErro.GetErroByNome(con, info.Name) == null)
+                    return;
             }
             // Failures are tracked by file name only. A file's first failure is stored with zero
             // attempts, and each later failure adds one.
@@ -258,7 +261,7 @@ namespace Migrate.DorraVia.Conector.Uruguai.Runtime
             var novo = new FileInfo(Path.Combine(diretorio, fileName));
 
             // CopyTo does not overwrite, so an existing file of the same name is removed first.
-            if (novo.Exists)
+            if (novo.Exists && old.Exists)
                 novo.Delete();
 
             old.CopyTo(Path.Combine(diretorio, fileName));

@@ -61,17 +61,16 @@ namespace Migrate.DorraVia.Conector.Uruguai.Runtime.Impressao
         }
 
         /// <summary>
-        /// A false return means nothing was sent to a printer; when a document passes the check but
-        /// has no matching setup, the rejection from PrintPDF is dropped and true is still
-        /// returned.
+        /// A false return means the document was not printed: it failed the check, has no matching
+        /// setup, or its print task was rejected.
         /// </summary>
         public bool Imprimir(IImprimivel cfe, Filial f, bool isOffline)
         {
             ConfigImpressao config = GetConfigImpressao(cfe);
             if (DecidirSeImprimir(cfe, config, f, isOffline))
             {
-                PrintPDF(config, cfe);
-                return true;
+                TareaFila tarea = PrintPDF(config, cfe);
+                return tarea == null || tarea.FilEstadoTarea != "R";
             }
 
             return false;

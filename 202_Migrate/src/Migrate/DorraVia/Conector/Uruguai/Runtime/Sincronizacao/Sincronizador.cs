@@ -635,7 +635,7 @@ namespace Migrate.DorraVia.Conector.Uruguai.Runtime.Sincronizacao
                 bool isNew = false;
                 try
                 {
-                    Task.Factory.StartNew(() => verificaVersao(cab));
+                    Task.Factory.StartNew(() => { lock (locker) { verificaVersao(cab); } });
                     pdv = Entidades.PontoEmissao.GetPontoEmissao(con);
                     isNew = false;
                 }

@@ -127,7 +127,7 @@ namespace Migrate.DorraVia.Conector.Uruguai.Runtime.SincronizacaoCFE
                         }
 
                         string codigoErro = respostaEmissao.Encabezado.ErrorCode;
-                        if (!codigoErro.Equals("635") || !codigoErro.Equals("626") || !codigoErro.Equals("298"))
+                        if (!codigoErro.Equals("635") && !codigoErro.Equals("626") && !codigoErro.Equals("298"))
                         {
                             // Each document named in the reply is marked not to sync, which keeps
                             // it out of the next batch. Diretorios keeps the branch of the last
@@ -136,7 +136,9 @@ namespace Migrate.DorraVia.Conector.Uruguai.Runtime.SincronizacaoCFE
                                                 Enumerable.Empty<ClassesXML.Emissao.Retorno.Offline>())
                             {
                                 Filial filial = Filial.GetFilialByCodigoDorravia(DB.GetConnection(), cfe.EmpCodigo);
+                                if (filial == null) continue;
                                 Documento auxDocRet = GetDocumentoFromRetOffline(filial, cfe);
+                                if (auxDocRet == null) continue;
                                 auxDocRet.Sincronizar = false;
                                 DB.GetConnection().Update(auxDocRet);
                                 Pdv.DocumentosPendentes = Pdv.GetDocumentosPendentes(DB.GetConnection()) - 1;
@@ -344,7 +346,7 @@ namespace Migrate.DorraVia.Conector.Uruguai.Runtime.SincronizacaoCFE
         /// <returns></returns>
         private Documento GetDocumentoFromRetOffline(Filial f, ClassesXML.Emissao.Retorno.Offline cfe)
         {
-            return Documento.GetDocumento(DB.GetConnection(), f, cfe.CFETipo, cfe.CFESerie, cfe.CFENumero);
+            return Documento.GetDocumento(DB.GetConnection(), f, cfe.CFETipo, cfe.CFESerie.Trim(), cfe.CFENumero);
         }
 
         /// <summary>

@@ -132,15 +132,13 @@ namespace GeneXus.Programs
 					}
 					HTP0( false, 0) ;
 					new rcfe013_rolo110(context ).execute( ref  AV295SDTRepImpresa, ref  Gx_line, ref  Gx_page, ref  Gx_out) ;
+					AV111ErrorCode = 100;
 				}
 				catch ( Exception e )
 				{
-					// The text of the exception is overwritten a few lines below, so a failing
-					// section still ends with code 100 and an empty description.
+					AV111ErrorCode = 101;
 					AV112ErrorDsc = e.ToString();
 				}
-				AV111ErrorCode = 100;
-				AV112ErrorDsc = "";
 				// With ToSkip above the page length, HTP0 keeps advancing until a page break
 				// happens. bFoot then ends the last page without starting a new one.
 				ToSkip = (int)(P_lines+1);

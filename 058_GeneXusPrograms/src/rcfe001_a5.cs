@@ -176,15 +176,13 @@ namespace GeneXus.Programs
 					// rcfe017_a5 is the last section, so it is printed after all the other
 					// content.
 					new rcfe017_a5(context ).execute( ref  AV295SDTRepImpresa,  AV132isCFEEntrada,  AV145isPreVisualizacao,  AV447TamanhoFonte,  AV144isNegrito, ref  AV446IsNovaPagina, ref  AV230linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out) ;
+					AV111ErrorCode = 100 ;
 				}
 				catch ( System.Exception e )
 				{
+					AV111ErrorCode = 101 ;
 					AV112ErrorDsc = e.ToString() ;
 				}
-				// These assignments run after the try/catch, so they also apply when a section has
-				// thrown.
-				AV111ErrorCode = 100 ;
-				AV112ErrorDsc = "" ;
 				// ToSkip is one more than a full page, which drives HUW0 to the end of the page.
 				// Passing bFoot=true makes HUW0 end the page and return without starting a new
 				// one.

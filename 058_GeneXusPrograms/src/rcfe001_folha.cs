@@ -92,8 +92,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Every return sets ErrorCode to 100 and ErrorDsc to empty, even when a section throws,
-      /// because the catch result is overwritten.
+      /// ErrorCode is 100 when every section printed; a section that throws gives 101, with the
+      /// exception text in ErrorDsc.
       /// </summary>
       protected override void ExecutePrivate( )
       {
@@ -243,13 +243,13 @@ namespace GeneXus.Programs {
                new rcfe021_folha(context ).execute( ref  AV301SDTRepImpresa,  AV138isCFEEntrada,  AV151isPreVisualizacao,  AV454TamanhoFonte,  AV150isNegrito, ref  AV453IsNovaPagina, ref  AV236linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out,  true, out  GXt_decimal2) ;
                HQP0( false, 0) ;
                new rcfe017_folha(context ).execute( ref  AV301SDTRepImpresa,  AV138isCFEEntrada,  AV151isPreVisualizacao,  AV454TamanhoFonte,  AV150isNegrito, ref  AV453IsNovaPagina, ref  AV236linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out) ;
+               AV117ErrorCode = 100;
             }
             catch ( Exception e )
             {
+               AV117ErrorCode = 101;
                AV118ErrorDsc = e.ToString();
             }
-            AV117ErrorCode = 100;
-            AV118ErrorDsc = "";
             // Skipping past P_lines forces HQP0 to end the current page as a footer, so the last
             // page is closed.
             ToSkip = (int)(P_lines+1);

@@ -137,15 +137,13 @@ namespace GeneXus.Programs {
                }
                HTP0(false,0);
                new rcfe013_rolo110(context ).execute( ref  AV295SDTRepImpresa, ref  Gx_line, ref  Gx_page, ref  Gx_out) ;
+               AV111ErrorCode = 100;
             }
             catch ( Exception e )
             {
+               AV111ErrorCode = 101;
                AV112ErrorDsc = e.ToString();
             }
-            // Code 100 and an empty description are returned even when a section threw, so callers
-            // cannot tell from these outputs whether printing failed.
-            AV111ErrorCode = 100;
-            AV112ErrorDsc = "";
             // ToSkip past the page length with bFoot true ends the current page without starting a
             // new one, which closes the last page.
             ToSkip = (int)(P_lines+1) ;

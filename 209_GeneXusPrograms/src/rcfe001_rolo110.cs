@@ -140,13 +140,13 @@ namespace GeneXus.Programs {
 					}
 					HTP0( false, 0) ;
 					new rcfe013_rolo110(context ).execute( ref  AV295SDTRepImpresa, ref  Gx_line, ref  Gx_page, ref  Gx_out) ;
+					AV111ErrorCode = 100;
 				}
 				catch ( Exception e )
 				{
+					AV111ErrorCode = 101;
 					AV112ErrorDsc = e.ToString();
 				}
-				AV111ErrorCode = 100;
-				AV112ErrorDsc = "" ;
 				// Forcing a skip past the page end with bFoot true closes the last page without
 				// opening a new one.
 				ToSkip = (int)(P_lines+1);

@@ -187,13 +187,13 @@ namespace GeneXus.Programs {
 					}
 					HUW0( false, 0) ;
 					new rcfe017_a5(context ).execute( ref  AV295SDTRepImpresa,  AV132isCFEEntrada,  AV145isPreVisualizacao,  AV447TamanhoFonte,  AV144isNegrito, ref  AV446IsNovaPagina, ref  AV230linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out) ;
+					AV111ErrorCode = 100 ;
 				}
 				catch ( Exception e )
 				{
+					AV111ErrorCode = 101 ;
 					AV112ErrorDsc = e.ToString() ;
 				}
-				AV111ErrorCode = 100 ;
-				AV112ErrorDsc = "" ;
 				ToSkip = (int)(P_lines+1) ;
 				HUW0( true, 0) ;
 			}

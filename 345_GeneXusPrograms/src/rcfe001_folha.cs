@@ -200,16 +200,14 @@ namespace GeneXus.Programs {
 					HQP0( false, 0) ;
 					// The page-number footer is drawn last, after all content sections.
 					new rcfe017_folha(context ).execute(  ref  AV301SDTRepImpresa,  AV138isCFEEntrada,  AV151isPreVisualizacao,  AV454TamanhoFonte,  AV150isNegrito, ref  AV453IsNovaPagina, ref  AV236linhas, ref  Gx_line, ref  Gx_page, ref  Gx_out) ;
+					AV117ErrorCode = 100;
 				}
 				catch ( Exception e )
 				{
 					// Any section failure is caught here so the document is still closed below.
+					AV117ErrorCode = 101;
 					AV118ErrorDsc = e.ToString ();
 				}
-				// These two lines run whether or not a section failed, so the caller gets 100 with
-				// an empty description either way.
-				AV117ErrorCode = 100;
-				AV118ErrorDsc = "";
 				// Forcing a skip past the page length with bFoot true ends the current page
 				// without starting a new one.
 				ToSkip = P_lines+1;

@@ -165,13 +165,13 @@ namespace GeneXus.Programs
 				}
 				HTP0( false, 0) ;
 				new rcfe013_rolo110(context ).execute( ref  AV295SDTRepImpresa, ref  Gx_line, ref  Gx_page, ref  Gx_out) ;
+				AV111ErrorCode = 100;
 				}
 				catch ( Exception e )
 				{
+					AV111ErrorCode = 101;
 					AV112ErrorDsc = e.ToString() ;
 				}
-				AV111ErrorCode = 100;
-				AV112ErrorDsc = "";
 				// Skipping more lines than a page holds drives HTP0 to the page end. With bFoot
 				// true it closes the last page without opening another.
 				ToSkip = (int)(P_lines+1);

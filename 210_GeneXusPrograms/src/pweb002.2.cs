@@ -601,7 +601,7 @@ public class pweb002 : GXProcedure
                AV18SDTNUC002_Retorno.gxTpr_Errordsc = GXt_char2;
             }
          }
-         if ( 0 != AV17SDTNUC002.gxTpr_Usrwebcodigo )
+         if ( 0 == AV17SDTNUC002.gxTpr_Usrwebcodigo )
          {
             /* Using cursor P00EQ10 */
             pr_default.execute(8, new Object[] {AV17SDTNUC002.gxTpr_Usremail});

@@ -1402,12 +1402,12 @@ public class pweb002 : GXProcedure
       if ( 0 != AV46EmpCodigo )
       {
          AV88GXV13 = 1 ;
-         while ( AV88GXV13 <= AV8SDTWebSincronizarRetorno.gxTpr_Datos.gxTpr_Empresa.Count )
+         while ( AV88GXV13 <= AV9SDTWebSincronizar.gxTpr_Datos.gxTpr_Empresa.Count )
          {
-            AV15SDTNUC007_Retorno = ((SdtSDTWebSincronizarRetorno_Datos_EmpresaItem)AV8SDTWebSincronizarRetorno.gxTpr_Datos.gxTpr_Empresa.Item(AV88GXV13));
-            if ( AV15SDTNUC007_Retorno.gxTpr_Empcodigo == AV26SDTNUC009.gxTpr_Empcodigo )
+            AV13SDTNUC007 = ((SdtSDTNUC007)AV9SDTWebSincronizar.gxTpr_Datos.gxTpr_Empresa.Item(AV88GXV13));
+            if ( AV13SDTNUC007.gxTpr_Empcodigo == AV26SDTNUC009.gxTpr_Empcodigo )
             {
-               AV46EmpCodigo = AV15SDTNUC007_Retorno.gxTpr_Empwebcodigo;
+               AV46EmpCodigo = AV13SDTNUC007.gxTpr_Empwebcodigo;
             }
             AV88GXV13 = (int)(AV88GXV13+1) ;
          }

@@ -1581,12 +1581,12 @@ namespace GeneXus.Programs {
          if ( 0L != (long)(AV46EmpCodigo) )
          {
             AV86GXV13 = 1;
-            while ( AV86GXV13 <= AV8SDTWebSincronizarRetorno.gxTpr_Datos.gxTpr_Empresa.Count )
+            while ( AV86GXV13 <= AV9SDTWebSincronizar.gxTpr_Datos.gxTpr_Empresa.Count )
             {
-               AV15SDTNUC007_Retorno = ((SdtSDTWebSincronizarRetorno_Datos_EmpresaItem)AV8SDTWebSincronizarRetorno.gxTpr_Datos.gxTpr_Empresa.Item(AV86GXV13));
-               if ( AV15SDTNUC007_Retorno.gxTpr_Empcodigo == AV26SDTNUC009.gxTpr_Empcodigo )
+               AV13SDTNUC007 = ((SdtSDTNUC007)AV9SDTWebSincronizar.gxTpr_Datos.gxTpr_Empresa.Item(AV86GXV13));
+               if ( AV13SDTNUC007.gxTpr_Empcodigo == AV26SDTNUC009.gxTpr_Empcodigo )
                {
-                  AV46EmpCodigo = AV15SDTNUC007_Retorno.gxTpr_Empwebcodigo;
+                  AV46EmpCodigo = AV13SDTNUC007.gxTpr_Empwebcodigo;
                }
                AV86GXV13 = (int)(AV86GXV13+1);
             }

@@ -352,8 +352,8 @@ namespace GeneXus.Programs {
 			}
 			/* Using cursor P00644 */
 			pr_default.execute(2, new Object[] {AV11EmpCodigo, AV98Importar_CFETipo, AV99Importar_CFESerie, AV100Importar_CFENumero});
-			// If no header row is found, the whole block is skipped. The header variables then
-			// keep their initialize values, and EmlArchivos and TpoOperacion stay at 1.
+			// If no header row is found, the whole block is skipped and the routine returns
+			// below, leaving the current receipt untouched.
 			while ( (pr_default.getStatus(2) != 101) )
 			{
 				A28CFENumero = P00644_A28CFENumero[0];
@@ -466,8 +466,8 @@ namespace GeneXus.Programs {
 					AV101RetPercSeq = A75RetPercSeq;
 					AV112RetPercCodigo = A76RetPercCodigo;
 					AV114RetPercVal = A77RetPercVal;
-					// S155 resets the A key fields to the current receipt. Any cursor opened after
-					// this point receives those values as parameters.
+					// S155 resets the A key fields to the current receipt, so the cursors below
+					// read the source receipt by the AV11/AV98-AV100 key.
 					S155 ();
 					if ( returnInSub )
 					{
@@ -480,7 +480,7 @@ namespace GeneXus.Programs {
 				}
 				pr_default.close(3);
 				/* Using cursor P00646 */
-				pr_default.execute(4, new Object[] {A1EmpCodigo, A26CFEtipo, A27CFESerie, A28CFENumero});
+				pr_default.execute(4, new Object[] {AV11EmpCodigo, AV98Importar_CFETipo, AV99Importar_CFESerie, AV100Importar_CFENumero});
 				while ( (pr_default.getStatus(4) != 101) )
 				{
 					A78CFEIteSeq = P00646_A78CFEIteSeq[0];
@@ -523,7 +523,7 @@ namespace GeneXus.Programs {
 						return;
 					}
 					/* Using cursor P00647 */
-					pr_default.execute(5, new Object[] {A1EmpCodigo, A26CFEtipo, A27CFESerie, A28CFENumero, A78CFEIteSeq});
+					pr_default.execute(5, new Object[] {AV11EmpCodigo, AV98Importar_CFETipo, AV99Importar_CFESerie, AV100Importar_CFENumero, A78CFEIteSeq});
 					while ( (pr_default.getStatus(5) != 101) )
 					{
 						A91CFEIteCodSeq = P00647_A91CFEIteCodSeq[0];
@@ -542,7 +542,7 @@ namespace GeneXus.Programs {
 					}
 					pr_default.close(5);
 					/* Using cursor P00648 */
-					pr_default.execute(6, new Object[] {A1EmpCodigo, A26CFEtipo, A27CFESerie, A28CFENumero, A78CFEIteSeq});
+					pr_default.execute(6, new Object[] {AV11EmpCodigo, AV98Importar_CFETipo, AV99Importar_CFESerie, AV100Importar_CFENumero, A78CFEIteSeq});
 					while ( (pr_default.getStatus(6) != 101) )
 					{
 						A94CFEIteSubDescSeq = P00648_A94CFEIteSubDescSeq[0];
@@ -561,7 +561,7 @@ namespace GeneXus.Programs {
 					}
 					pr_default.close(6);
 					/* Using cursor P00649 */
-					pr_default.execute(7, new Object[] {A1EmpCodigo, A26CFEtipo, A27CFESerie, A28CFENumero, A78CFEIteSeq});
+					pr_default.execute(7, new Object[] {AV11EmpCodigo, AV98Importar_CFETipo, AV99Importar_CFESerie, AV100Importar_CFENumero, A78CFEIteSeq});
 					while ( (pr_default.getStatus(7) != 101) )
 					{
 						A97CFEIteSubAdiSeq = P00649_A97CFEIteSubAdiSeq[0];
@@ -580,7 +580,7 @@ namespace GeneXus.Programs {
 					}
 					pr_default.close(7);
 					/* Using cursor P006410 */
-					pr_default.execute(8, new Object[] {A1EmpCodigo, A26CFEtipo, A27CFESerie, A28CFENumero, A78CFEIteSeq});
+					pr_default.execute(8, new Object[] {AV11EmpCodigo, AV98Importar_CFETipo, AV99Importar_CFESerie, AV100Importar_CFENumero, A78CFEIteSeq});
 					while ( (pr_default.getStatus(8) != 101) )
 					{
 						A100CFEIteRetPercSeq = P006410_A100CFEIteRetPercSeq[0];
@@ -614,7 +614,7 @@ namespace GeneXus.Programs {
 				}
 				pr_default.close(4);
 				/* Using cursor P006411 */
-				pr_default.execute(9, new Object[] {A1EmpCodigo, A26CFEtipo, A27CFESerie, A28CFENumero});
+				pr_default.execute(9, new Object[] {AV11EmpCodigo, AV98Importar_CFETipo, AV99Importar_CFESerie, AV100Importar_CFENumero});
 				while ( (pr_default.getStatus(9) != 101) )
 				{
 					A105CFESubTotSeq = P006411_A105CFESubTotSeq[0];
@@ -637,7 +637,7 @@ namespace GeneXus.Programs {
 				}
 				pr_default.close(9);
 				/* Using cursor P006412 */
-				pr_default.execute(10, new Object[] {A1EmpCodigo, A26CFEtipo, A27CFESerie, A28CFENumero});
+				pr_default.execute(10, new Object[] {AV11EmpCodigo, AV98Importar_CFETipo, AV99Importar_CFESerie, AV100Importar_CFENumero});
 				while ( (pr_default.getStatus(10) != 101) )
 				{
 					A110CFEDescAdiSeq = P006412_A110CFEDescAdiSeq[0];
@@ -664,7 +664,7 @@ namespace GeneXus.Programs {
 				}
 				pr_default.close(10);
 				/* Using cursor P006413 */
-				pr_default.execute(11, new Object[] {A1EmpCodigo, A26CFEtipo, A27CFESerie, A28CFENumero});
+				pr_default.execute(11, new Object[] {AV11EmpCodigo, AV98Importar_CFETipo, AV99Importar_CFESerie, AV100Importar_CFENumero});
 				while ( (pr_default.getStatus(11) != 101) )
 				{
 					A117CFEMeioPagSeq = P006413_A117CFEMeioPagSeq[0];
@@ -758,7 +758,12 @@ namespace GeneXus.Programs {
 				// Only the first header row is used.
 				if (true) break;
 			}
+			bool importarEncontrado = (pr_default.getStatus(2) != 101);
 			pr_default.close(2);
+			if ( ! importarEncontrado )
+			{
+				return;
+			}
 			// Logs the 706 message against the current receipt. The placeholders are filled with
 			// the imported receipt's type, series and number.
 			AV96ErrorCode = 706;

@@ -689,7 +689,7 @@ namespace GeneXus.Programs
 					A446CFEEmpRuc = H00205_A446CFEEmpRuc[0];
 					AV72isReferenciado = true;
 					GXKey = Crypto.GetSiteKey( );
-					GXEncryptionTmp = "renvivel002.aspx"+UrlEncode(StringUtil.RTrim(AV31EmpRuc))+","+UrlEncode(StringUtil.LTrimStr(AV10CFEtipo,3,0))+","+UrlEncode(StringUtil.RTrim(AV9CFESerie))+","+UrlEncode(StringUtil.LTrimStr(AV8CFENumero,7,0))+","+UrlEncode(StringUtil.BoolToStr(false));
+					GXEncryptionTmp = "renvivel002.aspx"+UrlEncode(StringUtil.RTrim(A446CFEEmpRuc))+","+UrlEncode(StringUtil.LTrimStr(A26CFEtipo,3,0))+","+UrlEncode(StringUtil.RTrim(A27CFESerie))+","+UrlEncode(StringUtil.LTrimStr(A28CFENumero,7,0))+","+UrlEncode(StringUtil.BoolToStr(false));
 					AV22HTML = AV22HTML+"<div class=\"status_ativo\"><span class=\"texto_status\"><a class=\"link_preto\" target=\"_blank\" href=\""+formatLink("renvivel002.aspx") + "?" + UriEncrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey)+"\">N.C. / N. D.</a></span></div>";
 					break;
 				}

@@ -974,6 +974,7 @@ namespace GeneXus.Programs {
 				context.GX_msglist = LclMsgLst;
 				if ( auxTrn.Errors() == 0 )
 				{
+					RowToVars197( auxBC, 1) ;
 					Gx_mode = auxTrn.GetMode();
 					AfterTrn( ) ;
 				}

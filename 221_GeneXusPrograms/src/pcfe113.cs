@@ -156,7 +156,7 @@ namespace GeneXus.Programs
 					AV23SDTImpresionDelSocioRetorno_RepImpresa.gxTpr_Msgdsc = AV15ErrorDsc;
 					AV24ErroCFE = true;
 				}
-				if ( ! AV24ErroCFE )
+				if ( AV14ErrorCode == 0 )
 				{
 					AV33GXLvl71 = 0;
 					// The lookup filter is built from the key fields the entry supplies, so one

@@ -11,8 +11,8 @@ namespace GeneXus.Programs {
 			cursorDefinitions();
 			// Cursor index 0 runs P008S2 and 1 runs P008S3.
 			return new Cursor[] {
-				new ForEachCursor(def[0]) ,
-				new ForEachCursor(def[1])
+				new UpdateCursor(def[0]) ,
+				new UpdateCursor(def[1])
 			};
 		}
 

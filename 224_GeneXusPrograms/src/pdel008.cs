@@ -175,7 +175,7 @@ namespace GeneXus.Programs {
             // is 55 and the length is 50.
             AV22PosIni = (short)(StringUtil.StringSearch( AV21Retorno, "<XMLRespuesta>", 1));
             AV23PosFim = (short)(StringUtil.StringSearch( AV21Retorno, "</XMLRespuesta>", 1)+StringUtil.Len( "</XMLRespuesta>"));
-            if ( ( AV22PosIni != 0 ) && ( AV23PosFim != 0 ) )
+            if ( ( AV22PosIni != 0 ) && ( StringUtil.StringSearch( AV21Retorno, "</XMLRespuesta>", 1) != 0 ) )
             {
                // Positions and length are shorts, so the cut block must stay within short range.
                AV24Tamanho = (short)(AV23PosFim-AV22PosIni);
@@ -200,7 +200,7 @@ namespace GeneXus.Programs {
                // positions are relative to that block.
                AV22PosIni = (short)(StringUtil.StringSearch( AV21Retorno, "<XMLDispositivo>", 1));
                AV23PosFim = (short)(StringUtil.StringSearch( AV21Retorno, "</XMLDispositivo>", 1)+StringUtil.Len( "</XMLDispositivo>"));
-               if ( ( AV22PosIni != 0 ) && ( AV23PosFim != 0 ) )
+               if ( ( AV22PosIni != 0 ) && ( StringUtil.StringSearch( AV21Retorno, "</XMLDispositivo>", 1) != 0 ) )
                {
                   AV24Tamanho = (short)(AV23PosFim-AV22PosIni);
                   AV21Retorno = StringUtil.Substring( AV21Retorno, AV22PosIni, AV24Tamanho);

@@ -247,7 +247,7 @@ namespace GeneXus.Programs
 				// 15 is the length of "</XMLRespuesta>", so the end points just past the closing
 				// tag. For example, an opening tag at 5 and a closing tag at 40 give an end of 55.
 				AV21PosFim = (short)(StringUtil.StringSearch( AV19Retorno, "</XMLRespuesta>", 1)+15);
-				if ( ( AV20PosIni != 0 ) && ( 0 != AV21PosFim ) )
+				if ( ( AV20PosIni != 0 ) && ( 15 != AV21PosFim ) )
 				{
 					// Continuing the example, 55 - 5 = 50 characters, taken from position 5
 					// (1-based), which covers positions 5 to 54 up to the end of the closing tag.

@@ -237,10 +237,10 @@ namespace GeneXus.Programs {
 				AV19Retorno = StringUtil.StringReplace( AV19Retorno, "&gt;", ">");
 				AV20PosIni = (short)(StringUtil.StringSearch( AV19Retorno, "<XMLRespuesta>", 1));
 				// Adding 15, the length of "</XMLRespuesta>", moves the end past the closing tag.
-				// When the tag is missing the search returns 0, so the end becomes 15 and the
-				// nonzero test below still passes; only the start check rejects such a reply.
+				// When the tag is missing the search returns 0, so the end becomes 15, which the
+				// test below rejects.
 				AV21PosFim = (short)(StringUtil.StringSearch( AV19Retorno, "</XMLRespuesta>", 1)+15);
-				if ( ( AV20PosIni != 0 ) && ( 0 != AV21PosFim ) )
+				if ( ( AV20PosIni != 0 ) && ( 15 != AV21PosFim ) )
 				{
 					// For example, start 10 and end 60 give a length of 50, a 1-based span that
 					// keeps both tags so the reader sees one whole element.

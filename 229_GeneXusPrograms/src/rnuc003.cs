@@ -310,8 +310,9 @@ namespace GeneXus.Programs {
 				if ( AV74CFETipoCollection.IndexOf(AV42TpComprovante) > 0 )
 				{
 					// The total for each type is computed separately for every company code that
-					// matches the filter. Only the total from the last company in the list
-					// survives into AV43TotalDocTipo, since each call overwrites it.
+					// matches the filter. The totals of all companies in the list are added up
+					// in AV43TotalDocTipo.
+					AV43TotalDocTipo = 0;
 					AV94GXV7 = 1;
 					while ( AV94GXV7 <= AV78CollectionAuxEmpCodigo.Count )
 					{
@@ -356,6 +357,7 @@ namespace GeneXus.Programs {
 				AV38StatusCFE = AV95GXV8.GetNumeric(AV96GXV9);
 				if ( AV10SDTCamposExportar.gxTpr_Cfestatus.IndexOf(AV38StatusCFE) > 0 )
 				{
+					AV36TotalDocStatus = 0;
 					AV97GXV10 = 1;
 					while ( AV97GXV10 <= AV78CollectionAuxEmpCodigo.Count )
 					{
@@ -1397,7 +1399,7 @@ namespace GeneXus.Programs {
 			/* Execute user subroutine: S181 */
 			S181 ();
 			if (returnInSub) return;
-			AV36TotalDocStatus = AV66AuxTotalCFE;
+			AV36TotalDocStatus = (long)(AV36TotalDocStatus+AV66AuxTotalCFE);
 		}
 
 		/// <summary>
@@ -1423,7 +1425,7 @@ namespace GeneXus.Programs {
 			/* Execute user subroutine: S181 */
 			S181 ();
 			if (returnInSub) return;
-			AV43TotalDocTipo = AV66AuxTotalCFE;
+			AV43TotalDocTipo = (long)(AV43TotalDocTipo+AV66AuxTotalCFE);
 		}
 
 		/// <summary>

@@ -1016,6 +1016,10 @@ namespace GeneXus.Programs {
       {
          /* 'Alterar' Routine */
          returnInSub = false;
+         if ( 0 == AV13ObjUsrAlterar )
+         {
+            return  ;
+         }
          new pmig045(context ).execute(  A2277MigLibEmpRuc,  "",  0,  false,  false,  true,  false, out  AV11MigLibLiberado, out  AV7errorDsc) ;
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV7errorDsc)) )
          {
@@ -1044,8 +1048,22 @@ namespace GeneXus.Programs {
       {
          /* 'Excluir' Routine */
          returnInSub = false;
+         if ( 0 == AV15ObjUsrExcluir )
+         {
+            return  ;
+         }
          new pmig045(context ).execute(  A2277MigLibEmpRuc,  "",  0,  false,  true,  false,  false, out  AV11MigLibLiberado, out  AV7errorDsc) ;
-         new pnuc052(context ).execute(  AV24VariaveisGlobais.gxTpr_Usuariologado,  "Autorización Migración: Eliminado el RUT [ "+StringUtil.Trim( A2277MigLibEmpRuc)+" ]",  AV27Pgmname,  AV24VariaveisGlobais.gxTpr_Codigoempresa) ;
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV7errorDsc)) )
+         {
+            GXt_char1 = "";
+            new pnuc037(context ).execute(  StringUtil.Trim( AV7errorDsc),  3,  "", out  GXt_char1) ;
+            lblTxbmensagem_Caption = GXt_char1;
+            AssignProp("", false, lblTxbmensagem_Internalname, "Caption", lblTxbmensagem_Caption, true);
+         }
+         else
+         {
+            new pnuc052(context ).execute(  AV24VariaveisGlobais.gxTpr_Usuariologado,  "Autorización Migración: Eliminado el RUT [ "+StringUtil.Trim( A2277MigLibEmpRuc)+" ]",  AV27Pgmname,  AV24VariaveisGlobais.gxTpr_Codigoempresa) ;
+         }
       }
 
       public void GXEnter( )

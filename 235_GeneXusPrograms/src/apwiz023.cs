@@ -188,9 +188,8 @@ namespace GeneXus.Programs
 					// ErrorCode 0, and gives no description.
 					if ( StringUtil.StrCmp(AV15RetornoBD, "OK") == 0 )
 					{
-						// S111 never sets returnInSub to true, so this branch is never taken. A
-						// connection failure in S111 sets ErrorCode 101, but pwiz008 then runs and
-						// overwrites the code and description.
+						// S111 sets returnInSub to true when the connection fails. The step then
+						// ends with ErrorCode 101 and its description, and pwiz008 does not run.
 						S111 ();
 						if (returnInSub)
 						{
@@ -248,12 +247,16 @@ namespace GeneXus.Programs
 					AV19DBConnection.Connection.Data = "DATABASE=" + AV11DBName + ";SERVER=" + AV10DBHostName;
 					AV19DBConnection.Connection.UserId = AV12DBUserName;
 					AV19DBConnection.Connection.UserPassword = AV13DBUserPassword;
-					// The result of FullConnect is stored in AV45res but never checked. A failed
-					// connect that does not throw is not reported.
+					// A non-zero result of FullConnect is handled as a connection failure.
 					AV45res = (short)(AV19DBConnection.Connection.FullConnect());
+					if ( AV45res != 0 )
+					{
+						throw new Exception("FullConnect returned " + AV45res);
+					}
 				}
 				catch ( Exception e )
 				{
+					returnInSub = true;
 					AV34ErrorCode = 101;
 					GXt_char1 = AV35ErrorDsc;
 					new pcfe025(context ).execute(  AV34ErrorCode,  0, out  GXt_char1) ;
@@ -280,6 +283,7 @@ namespace GeneXus.Programs
 					}
 					catch ( Exception e )
 					{
+						returnInSub = true;
 						AV34ErrorCode = 101;
 						GXt_char1 = AV35ErrorDsc;
 						new pcfe025(context ).execute(  AV34ErrorCode,  0, out  GXt_char1) ;

@@ -458,9 +458,12 @@ namespace GeneXus.Programs
                AV19DBConnection.Connection.Data = "DATABASE="+AV11DBName+";SERVER="+AV10DBHostName;
                AV19DBConnection.Connection.UserId = AV12DBUserName;
                AV19DBConnection.Connection.UserPassword = AV13DBUserPassword;
-               // The value returned by FullConnect is stored but not checked here. Only an
-               // exception marks the connection as failed.
+               // A non-zero result of FullConnect is handled as a connection failure.
                AV45res = AV19DBConnection.Connection.FullConnect();
+               if ( AV45res != 0 )
+               {
+                  throw new Exception("FullConnect returned " + AV45res);
+               }
             }
             catch ( Exception e )
             {

@@ -74,7 +74,7 @@ namespace GeneXus.Programs {
 				if ( AV20File.Exists() )
 				{
 					// A non-zero result means the file could not be opened; the procedure then
-					// returns code 0 with an empty message, as if nothing were wrong.
+					// returns code 101 with the matching message.
 					AV18i = context.FileIOInstance.dfropen( AV20File.GetAbsoluteName(), 1024, "", "", "");
 					if ( AV18i == 0 )
 					{
@@ -104,6 +104,13 @@ namespace GeneXus.Programs {
 							}
 						}
 						AV18i = context.FileIOInstance.dfrclose() ;
+					}
+					else
+					{
+						AV23ErrorCode = 101;
+						GXt_char2 = AV22ErrorDsc;
+						new pcfe025(context ).execute(  AV23ErrorCode,  0, out  GXt_char2) ;
+						AV22ErrorDsc = GXt_char2;
 					}
 				}
 				else

@@ -331,7 +331,7 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(16);
 				}
-				if ( (pr_default.getStatus(16) != 101) && ( ( T000B18_A184EsqCodigo[0] == A184EsqCodigo ) ) )
+				if ( (pr_default.getStatus(16) != 101) && ( ( T000B18_A184EsqCodigo[0] != A184EsqCodigo ) ) )
 				{
 					RcdFound26 = 1;
 				}
@@ -353,7 +353,7 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(17);
 				}
-				if ( (pr_default.getStatus(17) != 101) && ( ( T000B19_A184EsqCodigo[0] == A184EsqCodigo ) ) )
+				if ( (pr_default.getStatus(17) != 101) && ( ( T000B19_A184EsqCodigo[0] != A184EsqCodigo ) ) )
 				{
 					RcdFound26 = 1;
 				}

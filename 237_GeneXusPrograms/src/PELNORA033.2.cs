@@ -110,8 +110,11 @@ namespace GeneXus.Programs {
          // The default period is 3, which E13E02 turns into today minus 30 days through today.
          AV12FiltroData = 3;
          AssignAttri("", false, "AV12FiltroData", StringUtil.Str( (decimal)(AV12FiltroData), 1, 0));
-         AV45FilDatEmiAss = 2;
-         AssignAttri("", false, "AV45FilDatEmiAss", StringUtil.Str( (decimal)(AV45FilDatEmiAss), 1, 0));
+         if ( ! AV37VariaveisGlobais.gxTpr_Isdorraviaweb )
+         {
+            AV45FilDatEmiAss = 2;
+            AssignAttri("", false, "AV45FilDatEmiAss", StringUtil.Str( (decimal)(AV45FilDatEmiAss), 1, 0));
+         }
          // Both captions are concatenated unescaped into a JavaScript string literal, so they must
          // not contain double quotes or backslashes.
          AV68auxTxt = "Filtros avanzados (Mostrar) »";

@@ -103,10 +103,13 @@ namespace GeneXus.Programs
          // The default of 3 picks the last-30-days preset handled in the Enter routine.
          AV12FiltroData = 3;
          AssignAttri("", false, "AV12FiltroData", StringUtil.Str( (decimal)(AV12FiltroData), 1, 0));
-         // This runs after the web-mode branch above, so AV45FilDatEmiAss always ends as 2 when
-         // the page starts, even though that branch set it to 1 and styled the combo read-only.
-         AV45FilDatEmiAss = 2;
-         AssignAttri("", false, "AV45FilDatEmiAss", StringUtil.Str( (decimal)(AV45FilDatEmiAss), 1, 0));
+         // Outside the web mode AV45FilDatEmiAss starts as 2. In the web mode it keeps the 1 set
+         // by the branch above, which also styled the combo read-only.
+         if ( ! AV37VariaveisGlobais.gxTpr_Isdorraviaweb )
+         {
+            AV45FilDatEmiAss = 2;
+            AssignAttri("", false, "AV45FilDatEmiAss", StringUtil.Str( (decimal)(AV45FilDatEmiAss), 1, 0));
+         }
          // These two labels are the texts the toggle link swaps between.
          AV68auxTxt = "Filtros avanzados (Mostrar) »";
          AV69auxTxt2 = "Filtros avanzados (Omitir) »";

@@ -1586,7 +1586,7 @@ namespace GeneXus.Programs
 				// The company name goes into a JavaScript string argument and also into HTML text,
 				// so it is encoded once for each context. Without this, a quote in a branch name
 				// would break the link.
-				AV56NomSucHTML = "<a href=\"javascript:selempresa("+StringUtil.Trim( StringUtil.Str( (decimal)(AV17EmpCodigo), 10, 0))+",'"+HttpUtility.JavaScriptStringEncode( AV42EmpNomSucursal)+"');\"><span>"+HttpUtility.HtmlEncode( AV42EmpNomSucursal)+"</span></a>";
+				AV56NomSucHTML = "<a href=\"javascript:selempresa("+StringUtil.Trim( StringUtil.Str( (decimal)(AV17EmpCodigo), 10, 0))+",'"+HttpUtility.HtmlAttributeEncode( HttpUtility.JavaScriptStringEncode( AV42EmpNomSucursal))+"');\"><span>"+HttpUtility.HtmlEncode( AV42EmpNomSucursal)+"</span></a>";
 				AV41TempoExecEmpresa = AV51ProcExclusao_Sucursal.gxTpr_Tempostring;
 				if ( wbStart != -1 )
 				{

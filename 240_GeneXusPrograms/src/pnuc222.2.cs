@@ -162,7 +162,7 @@ namespace GeneXus.Programs
                if (true) cmdBuffer = " " + AV18SQL + ";";
                RGZ = new GeneXus.Data.ADO.GxCommand(dsDefault.Db, cmdBuffer, dsDefault, 0, true, false, null );
                RGZ.ErrorMask = GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK;
-               RGZ.ExecuteStmt() ;
+               if ( StringUtil.StrCmp(StringUtil.Trim(AV13EmpRuc), "") != 0 ) RGZ.ExecuteStmt() ;
                // Each command is dropped before the next is built, so RGZ never holds two commands
                // at once.
                RGZ.Drop();
@@ -209,7 +209,7 @@ namespace GeneXus.Programs
                if (true) cmdBuffer = " " + AV18SQL + ";";
                RGZ = new GeneXus.Data.ADO.GxCommand(dsDefault.Db, cmdBuffer, dsDefault, 0, true, false, null );
                RGZ.ErrorMask = GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK;
-               RGZ.ExecuteStmt() ;
+               if ( StringUtil.StrCmp(StringUtil.Trim(AV13EmpRuc), "") != 0 ) RGZ.ExecuteStmt() ;
                RGZ.Drop();
                AV18SQL = "BEGIN" + StringUtil.NewLine( );
                AV18SQL = AV18SQL + "	LOOP" + StringUtil.NewLine( );

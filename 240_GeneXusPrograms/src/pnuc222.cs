@@ -134,7 +134,7 @@ public class pnuc222 : GXProcedure
             cmdBuffer=" "+AV18SQL+";";
             RGZ = new GeneXus.Data.ADO.GxCommand(dsDefault.Db, cmdBuffer,dsDefault, 0, true, false, null);
             RGZ.ErrorMask = GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK;
-            RGZ.ExecuteStmt() ;
+            if ( ! String.IsNullOrEmpty( StringUtil.Trim( AV13EmpRuc)) ) RGZ.ExecuteStmt() ;
             RGZ.Drop();
             // Runs after the tax-number pass, so rows carrying only this company's code are
             // removed too.
@@ -177,7 +177,7 @@ public class pnuc222 : GXProcedure
             cmdBuffer=" "+AV18SQL+";";
             RGZ = new GeneXus.Data.ADO.GxCommand(dsDefault.Db, cmdBuffer,dsDefault, 0, true, false, null);
             RGZ.ErrorMask = GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK;
-            RGZ.ExecuteStmt() ;
+            if ( ! String.IsNullOrEmpty( StringUtil.Trim( AV13EmpRuc)) ) RGZ.ExecuteStmt() ;
             RGZ.Drop();
             AV18SQL = "BEGIN" + StringUtil.NewLine( );
             AV18SQL = AV18SQL + "	LOOP" + StringUtil.NewLine( );

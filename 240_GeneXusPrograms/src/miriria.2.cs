@@ -94,8 +94,8 @@ namespace GeneXus.Programs {
 					{
 						A169ProCodigo = P00MO3_A169ProCodigo[0];
 						// AV13EmpRuc is copied only when the company also has a row with ProCodigo
-						// 24. Otherwise it keeps the value set in initialize, and the TCAE001
-						// query and final delete run with that value.
+						// 24. Otherwise it stays empty and nothing is deleted below, as an empty RUC
+						// would match the CAEs of other companies.
 						AV13EmpRuc = A156EmpRuc;
 						/* Exiting from a For First loop. */
 						if (true) break;
@@ -122,7 +122,10 @@ namespace GeneXus.Programs {
 				// deleted at the same time.
 				pr_default.close(2);
 				// Any DBMS value other than "sqlserver" takes the Oracle PL/SQL branch.
-				if ( StringUtil.StrCmp(AV23DBMS, "sqlserver") == 0 )
+				if ( String.IsNullOrEmpty(StringUtil.Trim( AV13EmpRuc)) )
+				{
+				}
+				else if ( StringUtil.StrCmp(AV23DBMS, "sqlserver") == 0 )
 				{
 					AV27GXV1 = 1;
 					// Link rows in TCAE001RangosSucursales and TCAE001Empresas are removed for

@@ -116,8 +116,8 @@ namespace GeneXus.Programs
         });
         // Status 101 ends the cursor. Both loops break after their first row, so only the first
         // company row is read. The tax ID is copied only when cursor 1 also yields a row;
-        // otherwise AV13EmpRuc keeps the value set in initialize and the deletes still run with
-        // it.
+        // otherwise AV13EmpRuc stays empty and no delete runs, as an empty tax ID would match
+        // the rows of other companies.
         while (this.pr_default.getStatus(0) != (short) 101)
         {
           this.A1EmpCodigo = this.P00MN2_A1EmpCodigo[0];
@@ -139,7 +139,10 @@ namespace GeneXus.Programs
         // Any value other than "sqlserver", including null, takes the PL/SQL branch. Both branches
         // delete from the same tables in the same order, with TRPT001 last, so a change to one
         // branch must be mirrored in the other.
-        if (StringUtil.StrCmp(this.AV19DBMS, "sqlserver") == 0)
+        if (string.IsNullOrEmpty(StringUtil.Trim(this.AV13EmpRuc)))
+        {
+        }
+        else if (StringUtil.StrCmp(this.AV19DBMS, "sqlserver") == 0)
         {
           this.AV18SQL = "DECLARE @Rows INT" + StringUtil.NewLine();
           this.AV18SQL = this.AV18SQL + "SET @Rows = 1" + StringUtil.NewLine();

@@ -156,7 +156,10 @@ namespace GeneXus.Programs {
 					cmdBuffer=" " + AV18SQL + ";";
 					RGZ = new GxCommand(dsDefault.Db, cmdBuffer, dsDefault,0,true,false,null);
 					RGZ.ErrorMask = GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK;
-					RGZ.ExecuteStmt();
+					if ( StringUtil.StrCmp(StringUtil.Trim( AV13EmpRuc), "") != 0 )
+					{
+						RGZ.ExecuteStmt();
+					}
 					RGZ.Drop();
 					AV18SQL = "BEGIN TRAN" + StringUtil.NewLine( );
 					AV18SQL = AV18SQL + "DECLARE @Rows INT" + StringUtil.NewLine( );
@@ -198,7 +201,10 @@ namespace GeneXus.Programs {
 					cmdBuffer=" " + AV18SQL + ";";
 					RGZ = new GxCommand(dsDefault.Db, cmdBuffer, dsDefault,0,true,false,null);
 					RGZ.ErrorMask = GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK;
-					RGZ.ExecuteStmt();
+					if ( StringUtil.StrCmp(StringUtil.Trim( AV13EmpRuc), "") != 0 )
+					{
+						RGZ.ExecuteStmt();
+					}
 					RGZ.Drop();
 					AV18SQL = "BEGIN" + StringUtil.NewLine( );
 					AV18SQL = AV18SQL + "	LOOP" + StringUtil.NewLine( );

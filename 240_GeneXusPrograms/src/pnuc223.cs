@@ -137,7 +137,10 @@ public class pnuc223 : GXProcedure
             cmdBuffer=" "+AV18SQL+";";
             RGZ = new GeneXus.Data.ADO.GxCommand(dsDefault.Db, cmdBuffer,dsDefault, 0, true, false, null);
             RGZ.ErrorMask = GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK;
-            RGZ.ExecuteStmt() ;
+            if ( StringUtil.StrCmp(StringUtil.Trim( AV13EmpRuc), "") != 0 )
+            {
+               RGZ.ExecuteStmt() ;
+            }
             RGZ.Drop();
             // The second pass, by company code, removes rows the tax-number pass did not match. It
             // runs even when the first pass found nothing.
@@ -181,7 +184,10 @@ public class pnuc223 : GXProcedure
             cmdBuffer=" "+AV18SQL+";";
             RGZ = new GeneXus.Data.ADO.GxCommand(dsDefault.Db, cmdBuffer,dsDefault, 0, true, false, null);
             RGZ.ErrorMask = GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK;
-            RGZ.ExecuteStmt() ;
+            if ( StringUtil.StrCmp(StringUtil.Trim( AV13EmpRuc), "") != 0 )
+            {
+               RGZ.ExecuteStmt() ;
+            }
             RGZ.Drop();
             AV18SQL = "BEGIN" + StringUtil.NewLine( );
             AV18SQL = AV18SQL + "	LOOP" + StringUtil.NewLine( );

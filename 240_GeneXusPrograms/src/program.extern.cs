@@ -449,8 +449,12 @@ public class pnuc230 : GXProcedure
             }
             pr_default.close(2);
             // Only an exact match on "sqlserver" selects the T-SQL batches. Every other DBMS value
-            // runs the PL/SQL blocks.
-            if ( StringUtil.StrCmp(AV23DBMS, "sqlserver") == 0 )
+            // runs the PL/SQL blocks. Without the company's RUC nothing is deleted, as an empty
+            // RUC would match the CAEs of other companies.
+            if ( String.IsNullOrEmpty(StringUtil.Trim( AV13EmpRuc)) )
+            {
+            }
+            else if ( StringUtil.StrCmp(AV23DBMS, "sqlserver") == 0 )
             {
                AV29GXV1 = 1;
                while ( AV29GXV1 <= AV22CollCAESeq.Count )

@@ -289,7 +289,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Deletes one repository record: its cloud file first, then one attached file row, then
+		/// Deletes one repository record: its cloud file first, then its attached file rows, then
 		/// the record itself. Reads AV26AuxRepCodigo and the AV27/AV28/AV32 fields left by the
 		/// caller's fetch.
 		/// </summary>
@@ -310,8 +310,8 @@ namespace GeneXus.Programs
 				pr_default.execute(4, new Object[] {A1916RepArqCodigo});
 				pr_default.close(4);
 				dsDefault.SmartCacheProvider.SetUpdated("TNUC009Arquivos") ;
-				// Only the first attached file row is deleted per call.
-				break;
+				// Every attached file row of the record is deleted.
+				pr_default.readNext(3);
 			}
 			pr_default.close(3);
 			/* Using cursor P00MR7 */

@@ -337,7 +337,7 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Deletes the stored file, then one attachment row, then the record itself, using the
+		/// Deletes the stored file, then its attachment rows, then the record itself, using the
 		/// values copied into AV26 to AV32 by the caller.
 		/// </summary>
 		protected void S111( )
@@ -363,7 +363,7 @@ namespace GeneXus.Programs {
 				pr_default.close(4);
 				// Marks the table as changed so the smart cache does not return the deleted row.
 				pr_default.SmartCacheProvider.SetUpdated("TNUC009Arquivos") ;
-				break;
+				pr_default.readNext(3);
 			}
 			pr_default.close(3);
 			/* Using cursor P00MR7 */

@@ -328,8 +328,7 @@ namespace GeneXus.Programs {
 					AV18SQL = AV18SQL + "WHILE (@Rows > 0)" + StringUtil.NewLine();
 					AV18SQL = AV18SQL + "BEGIN" + StringUtil.NewLine();
 					// TNUC021 is cleared twice: first by company code, then by the company's RUC
-					// in FilRuc. The second pass also removes rows whose EmpCodigo differs but
-					// whose FilRuc equals this RUC.
+					// in FilRuc. The second pass is also limited to rows of this company.
 					AV18SQL = AV18SQL + "DELETE TOP (100) FROM TNUC021 WHERE EmpCodigo=" + StringUtil.Trim( StringUtil.Str( (decimal)(AV11EmpCodigo), 10, 0)) + StringUtil.NewLine();
 					AV18SQL = AV18SQL + "SET @Rows = @@ROWCOUNT" + StringUtil.NewLine();
 					AV18SQL += "END";
@@ -344,7 +343,7 @@ namespace GeneXus.Programs {
 					AV18SQL = AV18SQL + "BEGIN" + StringUtil.NewLine();
 					// Quotes are doubled so the RUC stays inside the SQL string literal. For
 					// example, ab'c is written as 'ab''c'.
-					AV18SQL = AV18SQL + "DELETE TOP (100) FROM TNUC021 WHERE FilRuc='" + StringUtil.Trim( StringUtil.StrReplace( AV13EmpRuc, "'", "''")) + "'" + StringUtil.NewLine();
+					AV18SQL = AV18SQL + "DELETE TOP (100) FROM TNUC021 WHERE FilRuc='" + StringUtil.Trim( StringUtil.StrReplace( AV13EmpRuc, "'", "''")) + "' AND EmpCodigo=" + StringUtil.Trim( StringUtil.Str( (decimal)(AV11EmpCodigo), 10, 0)) + StringUtil.NewLine();
 					AV18SQL = AV18SQL + "SET @Rows = @@ROWCOUNT" + StringUtil.NewLine();
 					AV18SQL += "END";
 					cmdBuffer=" " + AV18SQL + ";";

@@ -323,10 +323,10 @@ namespace GeneXus.Programs {
 					AV18SQL = AV18SQL + "SET @Rows = 1" + StringUtil.NewLine( );
 					AV18SQL = AV18SQL + "WHILE (@Rows > 0)" + StringUtil.NewLine( );
 					AV18SQL = AV18SQL + "BEGIN" + StringUtil.NewLine( );
-					// This second pass over TNUC021 matches on the RUC read from the cursor, not
-					// on the company code. Only the SQL Server branch has it. The RUC is trimmed
-					// here but is used untrimmed in the TNUC029 and TNUC039 deletes.
-					AV18SQL = AV18SQL + "DELETE TOP (100) FROM TNUC021 WHERE FilRuc='" + SqlLiteral( StringUtil.Trim( AV13EmpRuc)) + "'" + StringUtil.NewLine( );
+					// This second pass over TNUC021 matches on the RUC read from the cursor and is
+					// limited to this company's rows. Only the SQL Server branch has it. The RUC is
+					// trimmed here but is used untrimmed in the TNUC029 and TNUC039 deletes.
+					AV18SQL = AV18SQL + "DELETE TOP (100) FROM TNUC021 WHERE FilRuc='" + SqlLiteral( StringUtil.Trim( AV13EmpRuc)) + "' AND EmpCodigo=" + StringUtil.Trim( StringUtil.Str( (decimal)(AV11EmpCodigo), 10, 0)) + StringUtil.NewLine( );
 					AV18SQL = AV18SQL + "SET @Rows = @@ROWCOUNT" + StringUtil.NewLine( );
 					AV18SQL += "END";
 					cmdBuffer=" " + AV18SQL + ";";

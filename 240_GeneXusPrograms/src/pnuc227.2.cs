@@ -125,7 +125,7 @@ namespace GeneXus.Programs {
 				pr_default.execute(0, new Object[] {AV11EmpCodigo});
 				// Status 101 means the cursor has no more rows. The body breaks after the first
 				// row, so at most one RUC is read. If the company is missing, AV13EmpRuc keeps the
-				// value set in initialize.
+				// value set in initialize, and the RUC-based deletes below are skipped.
 				while ( (pr_default.getStatus(0) != 101) )
 				{
 					A1EmpCodigo = P00MU2_A1EmpCodigo[0];
@@ -337,6 +337,8 @@ namespace GeneXus.Programs {
 					RGZ.ErrorMask = GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK;
 					RGZ.ExecuteStmt();
 					RGZ.Drop();
+					if ( ! String.IsNullOrWhiteSpace( AV13EmpRuc) )
+					{
 					AV18SQL = "DECLARE @Rows INT" + StringUtil.NewLine();
 					AV18SQL = AV18SQL + "SET @Rows = 1" + StringUtil.NewLine();
 					AV18SQL = AV18SQL + "WHILE (@Rows > 0)" + StringUtil.NewLine();
@@ -377,6 +379,7 @@ namespace GeneXus.Programs {
 					RGZ.ErrorMask = GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK;
 					RGZ.ExecuteStmt();
 					RGZ.Drop();
+					}
 				}
 				else
 				{
@@ -581,6 +584,8 @@ namespace GeneXus.Programs {
 					RGZ.ErrorMask = GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK;
 					RGZ.ExecuteStmt();
 					RGZ.Drop();
+					if ( ! String.IsNullOrWhiteSpace( AV13EmpRuc) )
+					{
 					AV18SQL = "BEGIN" + StringUtil.NewLine();
 					AV18SQL = AV18SQL + "	LOOP" + StringUtil.NewLine();
 					AV18SQL = AV18SQL + "		DELETE TNUC029" + StringUtil.NewLine();
@@ -609,6 +614,7 @@ namespace GeneXus.Programs {
 					RGZ.ErrorMask = GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK;
 					RGZ.ExecuteStmt();
 					RGZ.Drop();
+					}
 				}
 				// Follow-up step. It runs after both branches and only if no delete threw.
 				new pnuc245(context ).execute(  2,  "",  AV11EmpCodigo) ;

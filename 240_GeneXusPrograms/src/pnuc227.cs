@@ -105,7 +105,7 @@ namespace GeneXus.Programs {
 				pr_default.execute(0, new Object[] {AV11EmpCodigo});
 				// Only the first row the cursor returns is used, because the break leaves after
 				// one read. If there is no row, AV13EmpRuc keeps the value set in initialize, and
-				// the RUC-based deletes below use that value.
+				// both branches skip their RUC-based deletes.
 				while ( (pr_default.getStatus(0) != 101) )
 				{
 					// The cursor writes into the one-element arrays bound in initialize, so index
@@ -319,6 +319,8 @@ namespace GeneXus.Programs {
 					RGZ.ErrorMask = GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK;
 					RGZ.ExecuteStmt();
 					RGZ.Drop();
+					if ( ! String.IsNullOrWhiteSpace( AV13EmpRuc) )
+					{
 					AV18SQL = "DECLARE @Rows INT" + StringUtil.NewLine( );
 					AV18SQL = AV18SQL + "SET @Rows = 1" + StringUtil.NewLine( );
 					AV18SQL = AV18SQL + "WHILE (@Rows > 0)" + StringUtil.NewLine( );
@@ -360,6 +362,7 @@ namespace GeneXus.Programs {
 					RGZ.ErrorMask = GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK;
 					RGZ.ExecuteStmt();
 					RGZ.Drop();
+					}
 				}
 				else
 				{
@@ -565,6 +568,8 @@ namespace GeneXus.Programs {
 					RGZ.ErrorMask = GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK;
 					RGZ.ExecuteStmt();
 					RGZ.Drop();
+					if ( ! String.IsNullOrWhiteSpace( AV13EmpRuc) )
+					{
 					AV18SQL = "BEGIN" + StringUtil.NewLine( );
 					AV18SQL = AV18SQL + "	LOOP" + StringUtil.NewLine( );
 					AV18SQL = AV18SQL + "		DELETE TNUC029" + StringUtil.NewLine( );
@@ -591,6 +596,7 @@ namespace GeneXus.Programs {
 					RGZ.ErrorMask = GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK;
 					RGZ.ExecuteStmt();
 					RGZ.Drop();
+					}
 				}
 				// The refresh runs only when every delete above has finished without throwing.
 				new GeneXus.Programs.pnuc245(context).execute( 2, "", AV11EmpCodigo);

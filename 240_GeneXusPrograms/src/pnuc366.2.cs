@@ -328,6 +328,8 @@ namespace GeneXus.Programs {
             AV18TipoProcExclusao = AV22GXV1.GetNumeric(AV23GXV2);
             AV15ProcTempo = "-" ;
             AV12AuxTempo = 0 ;
+            AV14CExDtaHraInicio = DateTime.MinValue ;
+            AV13CExDtaHraFim = DateTime.MinValue ;
             // An empty message means no earlier step has failed, so this step is still read from
             // the database.
             if ( StringUtil.StrCmp(StringUtil.RTrim( AV8CExMsgErro), "") == 0 )

@@ -73,6 +73,8 @@ namespace GeneXus.Programs
 				// "-" remains the time text when no row is found for the step.
 				AV15ProcTempo = "-";
 				AV12AuxTempo = 0;
+				AV14CExDtaHraInicio = (DateTime)(DateTime.MinValue);
+				AV13CExDtaHraFim = (DateTime)(DateTime.MinValue);
 				// Once a non-blank error has been read, later steps skip the query. They report
 				// status 4 with zero time and carry the same message.
 				if ( String.IsNullOrEmpty(StringUtil.RTrim( AV8CExMsgErro)) )

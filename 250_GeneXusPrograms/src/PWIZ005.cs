@@ -652,8 +652,8 @@ namespace GeneXus.Programs
 					}
 				}
 				// Web type 3 hands the work to pnuc113 instead of recording code 13. Any other
-				// value records code 13 even when the DorraVia server is blank, which stores an
-				// empty server name.
+				// value records code 13 on the web server, or on the DorraVia server when no web
+				// server is given.
 				if ( AV19ParWebTipo == 3 )
 				{
 					new GeneXus.Programs.pnuc113(context).execute();
@@ -664,7 +664,7 @@ namespace GeneXus.Programs
 					AV12WsvDescricao = "DorraVia Web";
 					AV14WsvAmbiente = 3;
 					AV15WsvProtocolo = AV21ProtocoloWS;
-					AV16WsvServidor = AV10ServidorDorraVia;
+					AV16WsvServidor = (String.IsNullOrEmpty(StringUtil.RTrim( AV9ServidorWeb)) ? AV10ServidorDorraVia : AV9ServidorWeb);
 					AV13WsvURLBase = "DorraViaWeb/";
 					AV17WsvPorta = AV22WsvPortnorteRia;
 					AV18WsvTipo = 2;

@@ -593,8 +593,8 @@ namespace GeneXus.Programs {
 					}
 				}
 				// Type 3 hands the web portal row to pnuc113, so no row with code 13 is written
-				// here. Any other type writes code 13 with the DorraVia server, even when that
-				// server is empty.
+				// here. Any other type writes code 13 with the web server, or with the DorraVia
+				// server when no web server is given.
 				if ( AV19ParWebTipo == 3 )
 				{
 					new pnuc113(context ).execute( ) ;
@@ -605,7 +605,7 @@ namespace GeneXus.Programs {
 					AV12WsvDescricao = "DorraVia Web";
 					AV14WsvAmbiente = 3;
 					AV15WsvProtocolo = AV21ProtocoloWS;
-					AV16WsvServidor = AV10ServidorDorraVia;
+					AV16WsvServidor = (String.IsNullOrEmpty(StringUtil.RTrim( AV9ServidorWeb)) ? AV10ServidorDorraVia : AV9ServidorWeb);
 					AV13WsvURLBase = "DorraViaWeb/";
 					AV17WsvPorta = AV22WsvPortnorteRia;
 					AV18WsvTipo = 2;

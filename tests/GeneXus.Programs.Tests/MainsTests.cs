@@ -165,7 +165,7 @@ namespace GeneXus.Programs.Tests
 			{
 				new reorganization().execute();
 				Assert.StartsWith("0|", Run(db, "pwiz005", "firma.example", "dorravia.example", "web.example", "1", "1"));
-				Assert.Equal(new[] { "9|https://firma.example/DorraViaFirma/", "12|https://dorravia.example/DorraVia/", "13|https://dorravia.example/DorraViaWeb/" },
+				Assert.Equal(new[] { "9|https://firma.example/DorraViaFirma/", "12|https://dorravia.example/DorraVia/", "13|https://web.example/DorraViaWeb/" },
 					db.Read("SELECT wsvcodigo, wsvdireccion FROM tnuc011 WHERE wsvcodigo IN (9, 12, 13) ORDER BY 1"));
 				Assert.Equal(new[] { "TNUC011|18" }, db.Read("SELECT unstabela, unscodigo FROM tnuc015 WHERE unstabela = 'TNUC011'"));
 			}

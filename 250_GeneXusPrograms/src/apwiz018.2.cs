@@ -414,9 +414,8 @@ namespace GeneXus.Programs
                   AV43VDServerNameWeb = AV27VDServerName;
                }
                new pwiz005(context ).execute(  AV42VDServerNameFirma,  AV41VDServerNameDorraVia,  AV43VDServerNameWeb,  AV23ParWebTipo,  AV30ProtocoloWS, out  AV34ErrorCode, out  AV35ErrorDsc) ;
-               // Success is set to true regardless of the error code pwiz005 returns, so callers
-               // should check the error code as well.
-               AV36Sucesso = true;
+               // Success is set to true only when pwiz005 returns error code 0.
+               AV36Sucesso = (0==AV34ErrorCode);
             }
          }
          catch ( Exception e )

@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
          // condition.
          AV11SQL = AV11SQL + "				/* Tem ReqDtaHraEntradaIni e ReqDtaHraEntradaFin VAZIO */" + StringUtil.NewLine( );
          AV11SQL = AV11SQL + "				IF  (@ReqDtaHraEntradaIni IS NOT NULL AND @ReqDtaHraEntradaIni > @ValorDateTimeBranco) AND" + StringUtil.NewLine( );
-         AV11SQL = AV11SQL + "					(@ReqDtaHraEntradaFin IS NULL OR @ReqDtaHraEntradaFin = @ValorDateTimeBranco)" + StringUtil.NewLine( );
+         AV11SQL = AV11SQL + "					(@ReqDtaHraEntradaFin IS NULL OR @ReqDtaHraEntradaFin <= @ValorDateTimeBranco)" + StringUtil.NewLine( );
          AV11SQL = AV11SQL + "					BEGIN" + StringUtil.NewLine( );
          AV11SQL = AV11SQL + "					" + StringUtil.NewLine( );
          AV11SQL = AV11SQL + "					IF @SQLTemWhere = 1" + StringUtil.NewLine( );
@@ -263,7 +263,7 @@ namespace GeneXus.Programs {
          // itself.
          AV11SQL = AV11SQL + "				/* Tem ReqDtaHraEntradaFin e ReqDtaHraEntradaIni VAZIO */" + StringUtil.NewLine( );
          AV11SQL = AV11SQL + "				IF  (@ReqDtaHraEntradaFin IS NOT NULL AND @ReqDtaHraEntradaFin > @ValorDateTimeBranco) AND" + StringUtil.NewLine( );
-         AV11SQL = AV11SQL + "					(@ReqDtaHraEntradaIni IS NULL OR @ReqDtaHraEntradaIni = @ValorDateTimeBranco)" + StringUtil.NewLine( );
+         AV11SQL = AV11SQL + "					(@ReqDtaHraEntradaIni IS NULL OR @ReqDtaHraEntradaIni <= @ValorDateTimeBranco)" + StringUtil.NewLine( );
          AV11SQL = AV11SQL + "					BEGIN" + StringUtil.NewLine( );
          AV11SQL = AV11SQL + "					" + StringUtil.NewLine( );
          AV11SQL = AV11SQL + "					IF @SQLTemWhere = 1" + StringUtil.NewLine( );

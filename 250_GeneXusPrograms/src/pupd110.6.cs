@@ -193,7 +193,7 @@ namespace GeneXus.Programs {
          // different. At most one of them runs.
          AV11SQL = AV11SQL + "\t\t\t\t/* Tem ReqDtaHraEntradaIni e ReqDtaHraEntradaFin VAZIO */" + GeneXus.Utils.StringUtil.NewLine();
          AV11SQL = AV11SQL + "\t\t\t\tIF  (@ReqDtaHraEntradaIni IS NOT NULL AND @ReqDtaHraEntradaIni > @ValorDateTimeBranco) AND" + GeneXus.Utils.StringUtil.NewLine();
-         AV11SQL = AV11SQL + "\t\t\t\t\t(@ReqDtaHraEntradaFin IS NULL OR @ReqDtaHraEntradaFin = @ValorDateTimeBranco)" + GeneXus.Utils.StringUtil.NewLine();
+         AV11SQL = AV11SQL + "\t\t\t\t\t(@ReqDtaHraEntradaFin IS NULL OR @ReqDtaHraEntradaFin <= @ValorDateTimeBranco)" + GeneXus.Utils.StringUtil.NewLine();
          AV11SQL = AV11SQL + "\t\t\t\t\tBEGIN" + GeneXus.Utils.StringUtil.NewLine();
          AV11SQL = AV11SQL + "\t\t\t\t\t" + GeneXus.Utils.StringUtil.NewLine();
          AV11SQL = AV11SQL + "\t\t\t\t\tIF @SQLTemWhere = 1" + GeneXus.Utils.StringUtil.NewLine();
@@ -213,7 +213,7 @@ namespace GeneXus.Programs {
          AV11SQL = AV11SQL + "\t\t\t\t\t" + GeneXus.Utils.StringUtil.NewLine();
          AV11SQL = AV11SQL + "\t\t\t\t/* Tem ReqDtaHraEntradaFin e ReqDtaHraEntradaIni VAZIO */" + GeneXus.Utils.StringUtil.NewLine();
          AV11SQL = AV11SQL + "\t\t\t\tIF  (@ReqDtaHraEntradaFin IS NOT NULL AND @ReqDtaHraEntradaFin > @ValorDateTimeBranco) AND" + GeneXus.Utils.StringUtil.NewLine();
-         AV11SQL = AV11SQL + "\t\t\t\t\t(@ReqDtaHraEntradaIni IS NULL OR @ReqDtaHraEntradaIni = @ValorDateTimeBranco)" + GeneXus.Utils.StringUtil.NewLine();
+         AV11SQL = AV11SQL + "\t\t\t\t\t(@ReqDtaHraEntradaIni IS NULL OR @ReqDtaHraEntradaIni <= @ValorDateTimeBranco)" + GeneXus.Utils.StringUtil.NewLine();
          AV11SQL = AV11SQL + "\t\t\t\t\tBEGIN" + GeneXus.Utils.StringUtil.NewLine();
          AV11SQL = AV11SQL + "\t\t\t\t\t" + GeneXus.Utils.StringUtil.NewLine();
          AV11SQL = AV11SQL + "\t\t\t\t\tIF @SQLTemWhere = 1" + GeneXus.Utils.StringUtil.NewLine();

@@ -41,7 +41,7 @@ namespace GeneXus.Programs {
 			// BY that precedes it.
 			AV11SQL = AV11SQL + "			SET @SQLBasePaging = ' OFFSET 0 ROWS FETCH FIRST @QtdRegistros ROWS ONLY' /* SQL para paginação */ " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "			SET @SQLBaseXML = ' FOR XML EXPLICIT)' /* Cláusula que converte resultado para formato XML */ " + GeneXus.Utils.StringUtil.NewLine( ) ;
-			AV11SQL = AV11SQL + "			SET @SQLParm = '' /* Inicializa sem parâmetros */ " + GeneXus.Utils.StringUtil.NewLine( ) ;
+			AV11SQL = AV11SQL + "			SET @SQLParm = ' WHERE 1 = 1' /* Inicializa sem parâmetros */ " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			// The definition list must name every parameter passed to SP_EXECUTESQL below;
 			// @CFEStatusLista and @CfesDoDia are absent because they only shape the text.
 			AV11SQL = AV11SQL + "			SET @SQLParmDefinition = '@XML NVARCHAR(MAX) OUTPUT, @EmpCodigo VARCHAR(10), @CFEDatAssinatura DATETIME, @CFEEnvIntentos VARCHAR(10), @QtdRegistros INT' /* Parâmetro necessário pra o SP_EXECUTESQL). */ " + GeneXus.Utils.StringUtil.NewLine( ) ;
@@ -51,7 +51,7 @@ namespace GeneXus.Programs {
 			// so a non-numeric code raises a conversion error that the CATCH reports.
 			AV11SQL = AV11SQL + "			IF  (@EmpCodigo IS NOT NULL AND @EmpCodigo > 0) " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "				BEGIN " + GeneXus.Utils.StringUtil.NewLine( ) ;
-			AV11SQL = AV11SQL + "					SET @SQLParm = ' WHERE ' " + GeneXus.Utils.StringUtil.NewLine( ) ;
+			AV11SQL = AV11SQL + "					SET @SQLParm = @SQLParm + ' AND ' " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "					IF @EmpCodigo IS NOT NULL AND @EmpCodigo > 0 " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "						BEGIN " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "							SET @SQLParm = @SQLParm + 'EmpCodigo = @EmpCodigo' " + GeneXus.Utils.StringUtil.NewLine( ) ;
@@ -62,9 +62,8 @@ namespace GeneXus.Programs {
 			// value, including NULL, selects those signed earlier.
 			AV11SQL = AV11SQL + "			IF @CfesDoDia = 1 " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "				BEGIN " + GeneXus.Utils.StringUtil.NewLine( ) ;
-			// Each filter below starts with AND, so it assumes the WHERE from the company filter
-			// was added; with no company code the text reads "FROM TCFE001 WITH (NOLOCK) AND ..."
-			// and the statement fails into the CATCH.
+			// Each filter below starts with AND and relies on the WHERE 1 = 1 set when @SQLParm
+			// is initialised, so it is valid with or without a company code.
 			AV11SQL = AV11SQL + "					SET @SQLParm = @SQLParm + ' AND CFEDatAssinatura = @CFEDatAssinatura' " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "				END " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "			ELSE " + GeneXus.Utils.StringUtil.NewLine( ) ;

@@ -275,13 +275,13 @@ namespace GeneXus.Programs {
          // Marks the table as changed so the smart cache discards stale reads of the providers.
          dsDefault.SmartCacheProvider.SetUpdated("TNUC041") ;
          // Status 1 means the insert was rejected, such as a duplicate key. In that case the whole
-         // routine runs again with a new sequence number.
+         // routine runs again with a new sequence number, and the retry inserts the domains.
          if ( (pr_default.getStatus(0) == 1) )
          {
             context.Gx_err = 1;
             Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
             S111 ();
-            if (returnInSub) return;
+            return;
          }
          else
          {

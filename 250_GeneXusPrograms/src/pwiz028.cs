@@ -364,6 +364,7 @@ namespace GeneXus.Programs {
                returnInSub = true;
                return;
             }
+            return;
          }
          else
          {

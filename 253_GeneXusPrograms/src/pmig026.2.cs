@@ -169,15 +169,17 @@ namespace GeneXus.Programs {
 					pr_default.readNext(0);
 				}
 				pr_default.close(0);
-				// This send runs even when the resume cursor returned no rows, in which case the
-				// pending values are the ones parsed from the resume key.
-				AV41isUltimoRegistro = true;
-				/* Execute user subroutine: 'ENVIA' */
-				S111 ();
-				if ( returnInSub )
+				// Only send the held row when the resume cursor returned at least one row.
+				if ( AV49isExecutaBuscaDados )
 				{
-					this.cleanup();
-					if (true) return;
+					AV41isUltimoRegistro = true;
+					/* Execute user subroutine: 'ENVIA' */
+					S111 ();
+					if ( returnInSub )
+					{
+						this.cleanup();
+						if (true) return;
+					}
 				}
 			}
 			// The second pass starts from the date left in AV10RptDtaAssinatura, which is either

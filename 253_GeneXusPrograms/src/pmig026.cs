@@ -178,12 +178,15 @@ namespace GeneXus.Programs {
 					pr_default.readNext(0);
 				}
 				pr_default.close(0);
-				AV41isUltimoRegistro = true;
-				S111 ();
-				if ( returnInSub )
+				if ( AV49isExecutaBuscaDados )
 				{
-					this.cleanup();
-					if (true) return;
+					AV41isUltimoRegistro = true;
+					S111 ();
+					if ( returnInSub )
+					{
+						this.cleanup();
+						if (true) return;
+					}
 				}
 			}
 			AV49isExecutaBuscaDados = false;

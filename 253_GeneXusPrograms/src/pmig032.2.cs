@@ -130,7 +130,7 @@ namespace GeneXus.Programs {
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV39MigDatUltimoRegEnviado)) )
 			{
 				AV40quebraIndice = (short)(StringUtil.StringSearch( AV39MigDatUltimoRegEnviado, "|", 1));
-				AV12EmpCodigo = (long)(NumberUtil.Val( StringUtil.Substring( AV39MigDatUltimoRegEnviado, 0, AV40quebraIndice-1), "."));
+				AV12EmpCodigo = (long)(NumberUtil.Val( StringUtil.Substring( AV39MigDatUltimoRegEnviado, 1, AV40quebraIndice-1), "."));
 				AV38CFENSU = (long)(NumberUtil.Val( StringUtil.Substring( AV39MigDatUltimoRegEnviado, AV40quebraIndice+1, StringUtil.Len( AV39MigDatUltimoRegEnviado)), "."));
 			}
 			// isFirst false means the next receipt read starts a new lot object.

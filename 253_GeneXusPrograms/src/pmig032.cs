@@ -140,7 +140,7 @@ namespace GeneXus.Programs {
             AV40quebraIndice = (short)(StringUtil.StringSearch( AV39MigDatUltimoRegEnviado, "|", 1)) ;
             // Val reads the text with "." as the decimal point, and the cast to long drops any
             // fraction.
-            AV12EmpCodigo = (long)(NumberUtil.Val( StringUtil.Substring( AV39MigDatUltimoRegEnviado, 0, AV40quebraIndice-1), ".")) ;
+            AV12EmpCodigo = (long)(NumberUtil.Val( StringUtil.Substring( AV39MigDatUltimoRegEnviado, 1, AV40quebraIndice-1), ".")) ;
             AV38CFENSU = (long)(NumberUtil.Val( StringUtil.Substring( AV39MigDatUltimoRegEnviado, AV40quebraIndice+1, StringUtil.Len( AV39MigDatUltimoRegEnviado)), ".")) ;
          }
          // Per-run state: no batch is open, nothing has been counted, and no batch with documents

@@ -443,8 +443,8 @@ namespace GeneXus.Programs {
 					{
 						context.CommitDataStores("pmig037", pr_default);
 					}
-					// Rows are ordered by MigDatosMigracion, so only the lowest-numbered row for
-					// this MigSec is updated.
+					// The cursor selects only the step-1 row for this MigSec, so only that row is
+					// updated.
 					break;
 				}
 				pr_default.close(4);
@@ -1086,7 +1086,7 @@ namespace GeneXus.Programs {
 					 ,new CursorDef("P013G3", "SELECT T1.[RepTipo] AS CerRepTipo, T1.[RepCodigo] AS CerRepCodigo, T2.[RepNome], T2.[RepExtArquivo], T2.[RepNomeCompleto], T2.[ReqArqTipo], T2.[ReqArqBase64], T1.[CerType], T1.[CerAtivoInativo], T1.[EmpRuc], T1.[CerID], T1.[CerX509Certificate], T1.[EmpSenhaCert], T1.[CerUsaSistemaFirma], T1.[CerFchVencimiento], T1.[CerDiaNotLimite], T1.[CerIssuerName], T1.[CerSerialNumber], T1.[CerRequerenteDoc], T1.[CerSequencial], T2.[RepArquivo] FROM ([TEMP001EmpresaCertificado] T1 WITH (NOLOCK) LEFT JOIN [MSV002Repositorio] T2 WITH (NOLOCK) ON T2.[RepCodigo] = T1.[RepCodigo]) WHERE (T1.[EmpRuc] = ?) AND (T1.[CerUsaSistemaFirma] = 'VIA RUC') ORDER BY T1.[EmpRuc], T1.[CerID] ",true, GxErrorMask.GX_NOMASK, false, this,0,true )
 					 ,new CursorDef("P013G4", "SELECT [RepCodigo], [RepTipo] FROM [MSV002Repositorio] WITH (NOLOCK) WHERE [RepCodigo] = ? ORDER BY [RepCodigo] ",true, GxErrorMask.GX_NOMASK, false, this,1,true )
 					 ,new CursorDef("P013G5", "SELECT T1.[EmpRuc], T1.[PerCodigo] AS PerCodigo, T2.[PerNome] FROM ([TEMP001EmpresaPerfil] T1 WITH (NOLOCK) LEFT JOIN [ORL003Perfil] T2 WITH (NOLOCK) ON T2.[PerCodigo] = T1.[PerCodigo]) WHERE T1.[EmpRuc] = ? ORDER BY T1.[EmpRuc], T1.[PerCodigo] ",true, GxErrorMask.GX_NOMASK, false, this,0,true )
-					 ,new CursorDef("P013G6", "SELECT [MigDatosMigracion], [MigSec], [MigDatRegistrosMigrados] FROM [TMIG001Datos] WITH (UPDLOCK) WHERE [MigSec] = ? ORDER BY [MigDatosMigracion] ",true, GxErrorMask.GX_NOMASK, false, this,1,false )
+					 ,new CursorDef("P013G6", "SELECT [MigDatosMigracion], [MigSec], [MigDatRegistrosMigrados] FROM [TMIG001Datos] WITH (UPDLOCK) WHERE [MigSec] = ? AND [MigDatosMigracion] = 1 ORDER BY [MigDatosMigracion] ",true, GxErrorMask.GX_NOMASK, false, this,1,false )
 					 ,new CursorDef("P013G7", "UPDATE [TMIG001Datos] SET [MigDatRegistrosMigrados]=?  WHERE [MigSec] = ? AND [MigDatosMigracion] = ?", GxErrorMask.GX_NOMASK,false, this)
 					 ,new CursorDef("P013G8", "SELECT T1.[PerCodigo] AS PerCodigo, T1.[EmpRuc], T1.[SisObjNome], T1.[PerConsultar], T1.[PerIncluir], T1.[PerAlterar], T1.[PerExcluir] FROM [TEMP001EmpresaPerfilObjetos] T1 WITH (NOLOCK) WHERE T1.[EmpRuc] = ? and T1.[PerCodigo] = ? ORDER BY T1.[EmpRuc], T1.[PerCodigo] ",true, GxErrorMask.GX_NOMASK, false, this,1,true )
 				 };

@@ -445,6 +445,7 @@ namespace GeneXus.Programs
 						if (true) break;
 					}
 					pr_default.close(6);
+					AV24EmpHistModComercial = 0;
 					/* Using cursor P013H9 */
 					pr_default.execute(7, new Object[] {A1EmpCodigo});
 					while ( (pr_default.getStatus(7) != 101) )
@@ -453,9 +454,8 @@ namespace GeneXus.Programs
 						A1662EmpHistDataHora = P013H9_A1662EmpHistDataHora[0];
 						A169ProCodigo = P013H9_A169ProCodigo[0];
 						A1658EmpHistSeq = P013H9_A1658EmpHistSeq[0];
-						// AV24EmpHistModComercial is not reset for each company. If a company has
-						// no history row, the value found for the previous company is used in the
-						// lookup below.
+						// AV24EmpHistModComercial is reset for each company. If a company has no
+						// history row, the lookup below runs with 0.
 						AV24EmpHistModComercial = A1664EmpHistModComercial;
 						/* Exiting from a For First loop. */
 						if (true) break;

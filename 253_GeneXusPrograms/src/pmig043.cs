@@ -227,6 +227,7 @@ namespace GeneXus.Programs {
 				}
 				AV32SDTMigracionUsuarios.gxTpr_Usuarios.Add(AV28SDTUsuariosItem, 0);
 				AV14QntdEnviada = (short)(AV14QntdEnviada+1);
+				AV24isNotEmpty = true;
 				pr_default.readNext(1);
 			}
 			pr_default.close(1);

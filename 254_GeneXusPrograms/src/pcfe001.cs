@@ -173,6 +173,7 @@ namespace GeneXus.Programs {
             else
             {
                AV40GravaTabAux = true;
+               AV42RepError = "";
                AV28Count = 0;
                /* Execute user subroutine: 'SAVETONUC' */
                S111 ();
@@ -310,6 +311,7 @@ namespace GeneXus.Programs {
                returnInSub = true;
                if (true) return;
             }
+            if (true) return;
          }
          else
          {
@@ -320,7 +322,6 @@ namespace GeneXus.Programs {
          // main insert has succeeded.
          if ( AV40GravaTabAux )
          {
-            AV42RepError = "";
             AV43CountTnuc009 = 0;
             /* Execute user subroutine: 'SAVEERRO' */
             S121 ();

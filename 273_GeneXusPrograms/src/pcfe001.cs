@@ -181,6 +181,7 @@ namespace GeneXus.Programs {
                // AV28Count must be zeroed before each entry into S111, because S111 counts its own
                // recursive retries against the limit of 50.
                AV40GravaTabAux = true;
+               AV42RepError = "";
                AV28Count = 0;
                /* Execute user subroutine: 'ENVIARCFEPGM' */
                S111 ();
@@ -353,7 +354,6 @@ namespace GeneXus.Programs {
             // row that was written in this pass.
             if ( AV40GravaTabAux )
             {
-               AV42RepError = "";
                // The side-table counter is independent of AV28Count, so each table gets its own 50
                // attempts.
                AV43CountTnuc009 = 0;

@@ -172,6 +172,7 @@ namespace GeneXus.Programs {
             else
             {
                AV40GravaTabAux = true;
+               AV42RepError = "";
                AV28Count = 0;
                S111 ();
                if ( returnInSub )
@@ -308,6 +309,7 @@ namespace GeneXus.Programs {
                returnInSub = true;
                if (true) return;
             }
+            if (true) return;
          }
          else
          {
@@ -318,7 +320,6 @@ namespace GeneXus.Programs {
          // refers to RepCodigo. A failed main insert returns earlier through returnInSub.
          if ( AV40GravaTabAux )
          {
-            AV42RepError = "";
             AV43CountTnuc009 = 0;
             S121 ();
             if ( returnInSub )

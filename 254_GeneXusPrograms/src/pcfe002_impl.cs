@@ -803,12 +803,12 @@ namespace GeneXus.Programs {
          {
             GXv_int1[2] = 1;
          }
-         // A single CFE number selects a record whose range contains it, RepCFENumIni >= n and
-         // RepCFENumFim <= n. Both bounds use the same input value, which is why execute(0, ...)
+         // A single CFE number selects a record whose range contains it, RepCFENumIni <= n and
+         // RepCFENumFim >= n. Both bounds use the same input value, which is why execute(0, ...)
          // passes AV21RepCFENumero twice.
          if ( ! (0==AV21RepCFENumero) )
          {
-            AddWhere(sWhereString, "(T1.[RepCFENumIni] >= @AV21RepCFENumero)");
+            AddWhere(sWhereString, "(T1.[RepCFENumIni] <= @AV21RepCFENumero)");
          }
          else
          {
@@ -816,7 +816,7 @@ namespace GeneXus.Programs {
          }
          if ( ! (0==AV21RepCFENumero) )
          {
-            AddWhere(sWhereString, "(T1.[RepCFENumFim] <= @AV21RepCFENumero1)");
+            AddWhere(sWhereString, "(T1.[RepCFENumFim] >= @AV21RepCFENumero1)");
          }
          else
          {

@@ -226,9 +226,9 @@ namespace GeneXus.Programs {
 			}
 			else if ( AV8NotCodigo == 82 )
 			{
-				// "Numero 4" has no percent sign, so the number is never substituted here, even
-				// though %1 to %3 are.
-				AV9NotDescricao = "Fue anulado el CFE Recibido Tipo %2, Serie %3, Numero 4 (Emitido por el RUC %1)";
+				// "Numero %4" has a percent sign, so the number is substituted here, as
+				// %1 to %3 are.
+				AV9NotDescricao = "Fue anulado el CFE Recibido Tipo %2, Serie %3, Numero %4 (Emitido por el RUC %1)";
 			}
 			else if ( AV8NotCodigo == 90 )
 			{

@@ -195,7 +195,7 @@ namespace GeneXus.Programs {
             // of the text, so a stale copy never survives. Group 2 keeps the next section's
             // opening bracket. Example: "[A]\nPrinter=x\n[B]" becomes "[B]". The nickname is
             // escaped so regex characters in it match literally.
-            AV16Texto = GxRegex.Replace(AV16Texto, "(?sm)(\\[" + System.Text.RegularExpressions.Regex.Escape(AV10ImpApelido) + "\\][^[]*)(\\[)?", "$2");
+            AV16Texto = GxRegex.Replace(AV16Texto, "(?sm)(\\[" + System.Text.RegularExpressions.Regex.Escape(StringUtil.Trim( AV10ImpApelido)) + "\\][^[]*)(\\[)?", "$2");
             // Mode is compared exactly. Any value other than INS, UPD or DLT does nothing and
             // returns code 0. The text is read and cleaned but never written, because the changed
             // flag stays false.
@@ -351,7 +351,7 @@ namespace GeneXus.Programs {
          returnInSub = false;
          // Same removal as the one done on read. Marking the text as changed is what makes the
          // files get rewritten, even when the section was already absent.
-         AV16Texto = GxRegex.Replace(AV16Texto, "(?sm)(\\[" + System.Text.RegularExpressions.Regex.Escape(AV10ImpApelido) + "\\][^[]*)(\\[)?", "$2");
+         AV16Texto = GxRegex.Replace(AV16Texto, "(?sm)(\\[" + System.Text.RegularExpressions.Regex.Escape(StringUtil.Trim( AV10ImpApelido)) + "\\][^[]*)(\\[)?", "$2");
          AV35isGXPRNAlterado = true;
       }
 
@@ -372,8 +372,8 @@ namespace GeneXus.Programs {
             // appended and the save never fails for this reason.
             AV31MigratePrinterManager.alimentaatributos(AV9ImpNome);
             // The new section always goes at the end, after the old one was removed, so each
-            // nickname appears once. Nickname and printer name are trimmed here, but the removal
-            // pattern uses the untrimmed nickname.
+            // nickname appears once. Nickname and printer name are trimmed here, and the removal
+            // pattern uses the trimmed nickname too.
             AV16Texto = AV16Texto + "[" + StringUtil.Trim( AV10ImpApelido) + "]" + StringUtil.NewLine( ) + "Printer=" + StringUtil.Trim( AV9ImpNome) + StringUtil.NewLine( ) + "Mode=" + StringUtil.Trim( StringUtil.Str( (decimal)(AV31MigratePrinterManager.getmode()), 9, 0)) + StringUtil.NewLine( ) + "Orientation=" + StringUtil.Trim( StringUtil.Str( (decimal)(AV31MigratePrinterManager.getorientation()), 9, 0)) + StringUtil.NewLine( ) + "PaperSize=" + StringUtil.Trim( StringUtil.Str( (decimal)(AV31MigratePrinterManager.getpapersize()), 9, 0)) + StringUtil.NewLine( ) + "Scale=" + StringUtil.Trim( StringUtil.Str( (decimal)(AV31MigratePrinterManager.getscale()), 9, 0)) + StringUtil.NewLine( ) + "Copies=1" + StringUtil.NewLine( ) + "DefaultSource=" + StringUtil.Trim( StringUtil.Str( (decimal)(AV31MigratePrinterManager.getdefaultsource()), 9, 0)) + StringUtil.NewLine( ) + "PrintQuality=" + StringUtil.Trim( StringUtil.Str( (decimal)(AV31MigratePrinterManager.getprintquality()), 9, 0)) + StringUtil.NewLine( ) + "Color=" + StringUtil.Trim( StringUtil.Str( (decimal)(AV31MigratePrinterManager.getcolor()), 9, 0)) + StringUtil.NewLine( ) + "Duplex=" + StringUtil.Trim( StringUtil.Str( (decimal)(AV31MigratePrinterManager.getduplex()), 9, 0)) + StringUtil.NewLine( ) + "XOffset=0" + StringUtil.NewLine( ) + "YOffset=0" + StringUtil.NewLine( );
          }
          catch ( Exception )

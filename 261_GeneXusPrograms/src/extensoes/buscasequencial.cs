@@ -94,11 +94,13 @@ namespace GeneXus.Programs.extensoes {
 				pr_default.close(2);
 				pr_default.SmartCacheProvider.SetUpdated("ExtensionesSeq");
 				// Status 1 reports a failed insert, such as a duplicate name from a concurrent
-				// caller; the error is recorded and 1 is still returned.
+				// caller; the row then exists, so the read runs again and takes the next number.
 				if ( (pr_default.getStatus(2) == 1) )
 				{
 					context.Gx_err = 1;
 					Gx_emsg = context.GetMessage( "GXM_noupdate", "");
+					ExecutePrivate();
+					return;
 				}
 				else
 				{

@@ -101,7 +101,7 @@ public class buscasequencial : GXProcedure
 		}
 		pr_default.close(0);
 		// No counter row for this code: insert one starting at 1. A duplicate insert from a
-		// concurrent caller reports status 1 through Gx_emsg instead of throwing.
+		// concurrent caller reports status 1, and the read runs again for the next number.
 		if ( AV9GXLvl2 == 0 )
 		{
 			A2078BlkSeqCodigo = 1 ;
@@ -113,6 +113,8 @@ public class buscasequencial : GXProcedure
 			{
 				context.Gx_err = (short)(1) ;
 				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", "")) ;
+				ExecutePrivate();
+				return;
 			}
 			else
 			{

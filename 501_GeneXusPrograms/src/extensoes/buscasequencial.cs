@@ -102,12 +102,14 @@ namespace GeneXus.Programs.extensoes
 				pr_default.execute(2, new Object[] {A2087ExtSeqTabela, A2088ExtSeqCodigo});
 				pr_default.close(2);
 				pr_default.SmartCacheProvider.SetUpdated("ExtensionesSeq") ;
-				// Status 1 after the insert is reported as GXM_noupdate in Gx_emsg, yet the method
-				// still returns 1.
+				// Status 1 after the insert (a concurrent caller inserted the row first) runs the
+				// read again, which takes the next number.
 				if ( (pr_default.getStatus(2) == 1) )
 				{
 					context.Gx_err = 1;
 					Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+					ExecutePrivate();
+					return;
 				}
 				else
 				{

@@ -111,9 +111,8 @@ namespace GeneXus.Programs {
          {
             AV16PosIni = (short)(AV16PosIni-1);
             AV17salCriptografia = StringUtil.Substring( AV18stringDescriptografada, 1, AV16PosIni);
-            // The expected salt is used as a regular expression pattern, so salts that contain
-            // regex metacharacters match more loosely than plain equality.
-            if ( GxRegex.IsMatch(AV17salCriptografia,AV8Sal) )
+            // The embedded salt must equal the expected salt (trailing blanks aside).
+            if ( StringUtil.StrCmp(AV17salCriptografia, AV8Sal) == 0 )
             {
                AV12DadosIntegros = true;
             }

@@ -104,9 +104,8 @@ namespace GeneXus.Programs {
             AV16PosIni = (short)(AV16PosIni-1);
             // For "ab#x" the '#' is at 3, so the salt is the first 2 characters, "ab".
             AV17salCriptografia = StringUtil.Substring( AV18stringDescriptografada, 1, AV16PosIni);
-            // The expected salt is used as a regular expression pattern, so the match is not an
-            // exact comparison.
-            if ( GxRegex.IsMatch(AV17salCriptografia,AV8Sal) )
+            // The embedded salt must equal the expected salt (trailing blanks aside).
+            if ( StringUtil.StrCmp(AV17salCriptografia, AV8Sal) == 0 )
             {
                AV12DadosIntegros = true;
             }

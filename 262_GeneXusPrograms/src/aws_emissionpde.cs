@@ -980,7 +980,7 @@ namespace GeneXus.Programs
 				AV21Tamanho = AV14Fim-AV16Inicio+StringUtil.Len( "</DatosRepImpresa>");
 				AV76XMLCortado = StringUtil.Substring( AV8XML, (int)(AV16Inicio), (int)(AV21Tamanho));
 				GXt_int3 = AV12ErrorCode;
-				new pnuc049(context ).execute(  AV41EmpCodigo,  AV89SDTEntradaImpresionDelSocio.gxTpr_Encabezado.gxTpr_Emppk,  AV89SDTEntradaImpresionDelSocio.gxTpr_Encabezado.gxTpr_Empck,  AV76XMLCortado, out  GXt_int3) ;
+				new pnuc049(context ).execute(  AV91auxEmpCodigo,  AV89SDTEntradaImpresionDelSocio.gxTpr_Encabezado.gxTpr_Emppk,  AV89SDTEntradaImpresionDelSocio.gxTpr_Encabezado.gxTpr_Empck,  AV76XMLCortado, out  GXt_int3) ;
 				AV12ErrorCode = GXt_int3;
 			}
 			else if ( StringUtil.StrCmp(AV29FirstTag, "ConsultaReporteDiario") == 0 )

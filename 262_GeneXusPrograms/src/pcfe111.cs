@@ -216,6 +216,7 @@ namespace GeneXus.Programs
 					// matching entry was saved above.
 					if ( ! AV59isSalvoBanco )
 					{
+						AV45SDTEnvioCFERetorno_CFE = new SdtSDTEnvioCFERetorno_CFE(context);
 						S141 ();
 						if ( returnInSub )
 						{

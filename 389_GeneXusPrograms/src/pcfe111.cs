@@ -248,6 +248,7 @@ using GeneXus.Data.NTier;
                // does not end in status 7 therefore gets at least one record.
                if ( ! AV59isSalvoBanco )
                {
+                  AV45SDTEnvioCFERetorno_CFE = new SdtSDTEnvioCFERetorno_CFE(context);
                   /* Execute user subroutine: 'PREPARAR.IMPRESION' */
                   S121 ();
                   if ( returnInSub )

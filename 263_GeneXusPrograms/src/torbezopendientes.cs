@@ -85,7 +85,7 @@ namespace GeneXus.Programs
             }
             else
             {
-               if ( StringUtil.StrCmp(AV16HttpRequest.Method, "GET") == 0 )
+               if ( ( StringUtil.StrCmp(AV16HttpRequest.Method, "GET") == 0 ) || ( StringUtil.StrCmp(AV16HttpRequest.Method, "POST") == 0 ) )
                {
                   /* Execute user subroutine: 'FAZERLOG' */
                   S111 ();

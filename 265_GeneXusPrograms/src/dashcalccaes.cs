@@ -104,6 +104,7 @@ namespace GeneXus.Programs
          // The cursor holds the count of qualifying rows already delivered to earlier pages.
          AV24Pular = (int)(NumberUtil.Val( AV8DashContexto.gxTpr_Cursor, ".")) ;
          AV25Incluidos = 0 ;
+         AV26isTemMais = false ;
          AV27isFim = false ;
          GXt_dtime1 = DateTimeUtil.ResetTime( AV14hoje ) ;
          // The reference date comes from pnuc140, with the time part dropped so comparisons are by

@@ -70,7 +70,7 @@ namespace GeneXus.Programs
          }
          // The body has the shape {"error":{"code":...,"message":...}}. Code and message are
          // trimmed before they are inserted.
-         AV13Corpo = "{\"error\":{\"code\":\"" + StringUtil.Trim( AV12Codigo) + "\",\"message\":\"" + StringUtil.Trim( AV9Mensagem) + "\"}}";
+         AV13Corpo = "{\"error\":{\"code\":\"" + HttpUtility.JavaScriptStringEncode( StringUtil.Trim( AV12Codigo)) + "\",\"message\":\"" + HttpUtility.JavaScriptStringEncode( StringUtil.Trim( AV9Mensagem)) + "\"}}";
          HttpResponse httpResp = HttpContext.Current.Response;
          // Anything already buffered is dropped, so the client receives only this JSON body.
          httpResp.ClearContent();

@@ -542,6 +542,7 @@ namespace GeneXus.Programs
 					cmbavCaditegtincod.addItem(AV45CadIteGtinCod, AV45CadIteGtinCod, 0);
 					AV65NovoSimNao = "N";
 					AssignAttri("", false, "AV65NovoSimNao", AV65NovoSimNao);
+					AV29WebSession.Set("NovoCodigo", "N");
 					AV29WebSession.Remove("GtinTipo");
 					AV29WebSession.Remove("GtinCode");
 				}

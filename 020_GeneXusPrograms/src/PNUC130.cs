@@ -185,13 +185,11 @@ namespace GeneXus.Programs {
          }
          else
          {
-            // When the stored address differs from the reported one, the error is logged and a
-            // refresh is still forced. The update below then stores the reported address, so the
-            // next call no longer sees a mismatch. The error code stays set on output even though
-            // the update goes ahead.
+            // When the stored address differs from the reported one, the error is logged and no
+            // refresh is forced, so the stored address is kept.
             if ( StringUtil.StrCmp(AV8PdeMacAddress, AV29pPdeMacAddress) != 0 )
             {
-               AV33isAtualizar = true;
+               AV33isAtualizar = false;
                AV9ErrorCode = 625;
                GXt_char2 = AV10ErrorDsc ;
                new pcfe025(context ).execute(  AV9ErrorCode,  6, out  GXt_char2) ;

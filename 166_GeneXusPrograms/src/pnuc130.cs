@@ -164,13 +164,11 @@ namespace GeneXus.Programs {
          }
          else
          {
-            // A mismatched MAC does not stop the sync. S111 only logs and never sets returnInSub,
-            // so the flow reaches the update below with isAtualizar true and code 625 set. The
-            // stored MAC is then overwritten with the one sent, and the caller still receives code
-            // 625.
+            // A mismatched MAC returns code 625 and forces no refresh, so the stored MAC stays
+            // bound to the terminal.
             if ( StringUtil.StrCmp(AV8PdeMacAddress, AV29pPdeMacAddress) != 0 )
             {
-               AV33isAtualizar = true;
+               AV33isAtualizar = false;
                AV9ErrorCode = 625;
                GXt_char2 = AV10ErrorDsc;
                new pcfe025(context ).execute(  AV9ErrorCode, 6, out  GXt_char2) ;

@@ -167,7 +167,7 @@ namespace GeneXus.Programs
 			}
 			else if ( StringUtil.StrCmp(AV8PdeMacAddress, AV29pPdeMacAddress) != 0 )
 			{
-				AV33isAtualizar = true;
+				AV33isAtualizar = false;
 				AV9ErrorCode = 625;
 				GXt_char2 = AV10ErrorDsc;
 				new pcfe025(context ).execute(  AV9ErrorCode, 6L, out  GXt_char2) ;

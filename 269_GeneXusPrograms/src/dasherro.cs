@@ -61,9 +61,9 @@ namespace GeneXus.Programs {
 			{
 				new SdtLog(context).error( "["+StringUtil.Trim( AV10Objeto)+"] "+AV11Exception, "dash_v1") ;
 			}
-			// Code and message are trimmed and placed into the JSON as they are, with no escaping.
+			// Code and message are trimmed and encoded as JSON string content before being placed into the JSON.
 			// An empty message yields "message":"".
-			AV13Corpo = "{\"error\":{\"code\":\""+StringUtil.Trim( AV12Codigo)+"\",\"message\":\""+StringUtil.Trim( AV9Mensagem)+"\"}}";
+			AV13Corpo = "{\"error\":{\"code\":\""+HttpUtility.JavaScriptStringEncode( StringUtil.Trim( AV12Codigo))+"\",\"message\":\""+HttpUtility.JavaScriptStringEncode( StringUtil.Trim( AV9Mensagem))+"\"}}";
 			HttpResponse response = HttpContext.Current.Response;
 			// Discards anything already buffered so the body holds only the error object.
 			response.ClearContent();

@@ -121,11 +121,12 @@ namespace GeneXus.Programs {
             pr_default.close(1);
             pr_default.SmartCacheProvider.SetUpdated("TNUC019") ;
             // Status 1 after the insert means the row was not written, for example a duplicate
-            // key. That is only recorded in Gx_err and not copied to ErrorCode.
+            // key. That is recorded in Gx_err and reported through ErrorCode and Exception.
             if ( (pr_default.getStatus(1) == 1) )
             {
                context.Gx_err = 1 ;
                Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+               throw new Exception(Gx_emsg);
             }
             else
             {

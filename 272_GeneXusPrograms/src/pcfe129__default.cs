@@ -39,8 +39,7 @@ namespace GeneXus.Programs
           Object[] prmP00LL3;
           prmP00LL3 = new Object[] {
           new ParDef("RptStatus",GXType.Number,4,0) ,
-          new ParDef("RptDtaGenerImpor",GXType.Date,8,0) ,
-          new ParDef("RptDtaGenerImpor",GXType.Date,8,0) ,
+          new ParDef("RptDtaGenerImpor",GXType.Date,8,0){Nullable=true} ,
           new ParDef("RptRucEmi",GXType.Char,15,0) ,
           new ParDef("RptDtaAssinatura",GXType.Date,8,0) ,
           new ParDef("RptSeq",GXType.Int32,5,0)

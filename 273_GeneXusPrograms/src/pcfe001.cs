@@ -341,9 +341,9 @@ namespace GeneXus.Programs {
                context.Gx_err = 1;
                Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
                S111 ();
-               // A nested pass that reached the limit or failed the name check sets returnInSub,
-               // which stops this pass before S121.
-               if (returnInSub) return;
+               // The nested pass stores the side-table row itself when it succeeds, so this pass
+               // stops here before S121 whatever the nested result.
+               return;
             }
             else
             {

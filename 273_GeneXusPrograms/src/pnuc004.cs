@@ -110,8 +110,8 @@ namespace GeneXus.Programs {
             if ( AV12VariaveisGlobais_Empresas.Count > 0 )
             {
                GXt_char1 = AV12VariaveisGlobais_Empresas.ToJSonString(false);
-               // Both the logged user and the JSON are passed by ref, so pnuc108 may change them.
-               new pnuc108(context ).execute( ref  AV8VariaveisGlobais.gxTpr_Usuariologado,  AV8VariaveisGlobais.gxTpr_Codigoempresa,  1, ref  GXt_char1) ;
+               // The logged user is passed by value and the JSON by ref, so pnuc108 may change only the JSON.
+               new pnuc108(context ).execute(  AV8VariaveisGlobais.gxTpr_Usuariologado,  AV8VariaveisGlobais.gxTpr_Codigoempresa,  1, ref  GXt_char1) ;
             }
          }
          else if ( AV10WebSessionComando == 2 )

@@ -55,6 +55,7 @@ namespace GeneXus.Programs {
 
       public GxHttpClient executeUdp( )
       {
+         aP0_HttpClient = new GxHttpClient( context);
          execute(ref aP0_HttpClient);
          return AV8HttpClient ;
       }

@@ -124,12 +124,30 @@ namespace GeneXus.Programs
 				pr_default.execute(2, new Object[] {A928UnrTabela, A929UnrChvSequencial, A930UnrCodigo});
 				pr_default.close(2);
 				dsDefault.SmartCacheProvider.SetUpdated("TNUC024");
-				// Status 1 from the insert records a GXM_noupdate error in the context, but 1 is
-				// still returned as the number.
+				// Status 1 from the insert means another caller inserted the same key first: the
+				// row is read again under the lock and bumped, so the returned number is not taken.
 				if ( (pr_default.getStatus(2) == 1) )
 				{
-					context.Gx_err = 1;
-					Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+					/* Using cursor P00BK2 */
+					pr_default.execute(0, new Object[] {AV10UnrTabela, AV11UnrChvSequencial});
+					if ( (pr_default.getStatus(0) != 101) )
+					{
+						A930UnrCodigo = P00BK2_A930UnrCodigo[0];
+						AV12ProxCodigo = (long)(A930UnrCodigo+1);
+						A930UnrCodigo = AV12ProxCodigo;
+						/* Using cursor P00BK3 */
+						pr_default.execute(1, new Object[] {A930UnrCodigo, A928UnrTabela, A929UnrChvSequencial});
+						pr_default.close(1);
+						dsDefault.SmartCacheProvider.SetUpdated("TNUC024");
+						context.Gx_err = 0;
+						Gx_emsg = "";
+					}
+					else
+					{
+						context.Gx_err = 1;
+						Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+					}
+					pr_default.close(0);
 				}
 				else
 				{

@@ -109,12 +109,30 @@ namespace GeneXus.Programs {
             pr_default.execute(2, new Object[] {A928UnrTabela, A929UnrChvSequencial, A930UnrCodigo});
             pr_default.close(2);
             pr_default.SmartCacheProvider.SetUpdated("TNUC024") ;
-            // Status 1 means another caller inserted the same key first. Gx_err is set, but 1 is
-            // still returned, so the caller may receive a number that is already taken.
+            // Status 1 means another caller inserted the same key first. The row is then read
+            // again under the update lock and bumped, so the returned number is not taken.
             if ( (pr_default.getStatus(2) == 1) )
             {
-               context.Gx_err = 1;
-               Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+               /* Using cursor P00BK2 */
+               pr_default.execute(0, new Object[] {AV10UnrTabela, AV11UnrChvSequencial});
+               if ( (pr_default.getStatus(0) != 101) )
+               {
+                  A930UnrCodigo = P00BK2_A930UnrCodigo[0];
+                  AV12ProxCodigo = (long)(A930UnrCodigo+1);
+                  A930UnrCodigo = AV12ProxCodigo;
+                  /* Using cursor P00BK3 */
+                  pr_default.execute(1, new Object[] {A930UnrCodigo, A928UnrTabela, A929UnrChvSequencial});
+                  pr_default.close(1);
+                  pr_default.SmartCacheProvider.SetUpdated("TNUC024") ;
+                  context.Gx_err = 0;
+                  Gx_emsg = "";
+               }
+               else
+               {
+                  context.Gx_err = 1;
+                  Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+               }
+               pr_default.close(0);
             }
             else
             {

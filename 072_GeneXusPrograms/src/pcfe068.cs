@@ -531,6 +531,11 @@ namespace GeneXus.Programs {
 					AV23Tamanho = AV22PosFim - AV21PosIni;
 				}
 			}
+			// An Ack or RUC reply without its opening tag leaves PosIni at 0: nothing was found.
+			if ( AV21PosIni == 0 )
+			{
+				AV23Tamanho = 0;
+			}
 			if ( ! ( AV23Tamanho > 0 ) )
 			{
 				if ( StringUtil.StrCmp(AV11Tp_WS_eFactura, "WS_PersonaGetActEmpresarial.Execute") == 0 )

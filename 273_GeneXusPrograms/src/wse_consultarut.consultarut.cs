@@ -484,7 +484,7 @@ namespace GeneXus.Programs
 				// end of closing tag minus start of opening tag.
 				AV21PosIni = StringUtil.StringSearch( AV20XMLRetorno, "<Ackconsultacferecibidos>", 1) ;
 				AV22PosFim = StringUtil.StringSearch( AV20XMLRetorno, "</Ackconsultacferecibidos>", AV21PosIni) + StringUtil.Len( "</Ackconsultacferecibidos>") ;
-				AV23Tamanho = (int)(AV22PosFim-AV21PosIni) ;
+				AV23Tamanho = (( AV21PosIni > 0 ) && ( AV22PosFim > StringUtil.Len( "</Ackconsultacferecibidos>") ) ? (int)(AV22PosFim-AV21PosIni) : 0) ;
 			}
 			else if ( StringUtil.StrCmp(AV11Tp_WS_eFactura, "WS_eFactura_Consultas.EFACCONSULTARENVIOSCFE") == 0 )
 			{
@@ -559,6 +559,11 @@ namespace GeneXus.Programs
 					AV22PosFim = StringUtil.StringSearch( AV20XMLRetorno, "</Data>", AV21PosIni) ;
 					AV23Tamanho = (int)(AV22PosFim-AV21PosIni) ;
 				}
+			}
+			// An Ack or RUC reply without its opening tag leaves PosIni at 0: nothing was found.
+			if ( AV21PosIni == 0 )
+			{
+				AV23Tamanho = 0 ;
 			}
 			// Last resort: the text of a GenericFault element. The opening tag is matched without
 			// its closing ">" because it may carry attributes.

@@ -135,11 +135,10 @@ namespace GeneXus.Programs {
 			GXv_int2[8] = 1;
 		}
 		// One KB value fills two placeholders, so two parameter slots (9 and 10) are skipped
-		// together when it is zero. Input KB is matched with >= while output KB must be exactly
-		// equal.
+		// together when it is zero. Input KB and output KB are both matched with >=.
 		if ( ! (Convert.ToDecimal(0)==AV20LgReqKB) )
 		{
-			AddWhere(sWhereString, "(lgreqkbentrada >= :AV20LgReqKB or lgreqkbsaida = :AV20LgReqKB)");
+			AddWhere(sWhereString, "(lgreqkbentrada >= :AV20LgReqKB or lgreqkbsaida >= :AV20LgReqKB)");
 		}
 		else
 		{

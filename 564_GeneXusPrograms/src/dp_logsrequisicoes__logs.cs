@@ -120,7 +120,7 @@ namespace GeneXus.Programs {
 		}
 		if ( ! (Convert.ToDecimal(0)==AV20LgReqKB) )
 		{
-			AddWhere(sWhereString, "(lgreqkbentrada >= :AV20LgReqKB or lgreqkbsaida = :AV20LgReqKB)");
+			AddWhere(sWhereString, "(lgreqkbentrada >= :AV20LgReqKB or lgreqkbsaida >= :AV20LgReqKB)");
 		}
 		else
 		{

@@ -949,6 +949,7 @@ namespace GeneXus.Programs {
             context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV45SDTTestSmtpPop3", AV45SDTTestSmtpPop3);
             AV45SDTTestSmtpPop3.gxTpr_Empemailssl = "S";
             context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV45SDTTestSmtpPop3", AV45SDTTestSmtpPop3);
+            AV46isOAuth = true;
             if ( AV46isOAuth )
             {
                AV45SDTTestSmtpPop3.gxTpr_Isoauth = true;

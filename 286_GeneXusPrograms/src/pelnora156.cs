@@ -669,8 +669,8 @@ namespace GeneXus.Programs {
             }
          }
          // This is reached when TelaConfigOAuth matched no branch, or when the sign-in path chose
-         // no page. That happens with a provider other than Google or with no query item
-         // containing "code".
+         // no page. That happens with a provider other than Google, with no query item
+         // containing "code", or when the code exchange fails.
          if ( ! AV80IsSucesso )
          {
             GXKey = GeneXus.Encryption.Crypto.GetSiteKey( );
@@ -1000,6 +1000,7 @@ namespace GeneXus.Programs {
             context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV45SDTTestSmtpPop3", AV45SDTTestSmtpPop3);
             AV45SDTTestSmtpPop3.gxTpr_Empemailssl = "S";
             context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV45SDTTestSmtpPop3", AV45SDTTestSmtpPop3);
+            AV46isOAuth = true;
             if ( AV46isOAuth )
             {
                AV45SDTTestSmtpPop3.gxTpr_Isoauth = AV46isOAuth;
@@ -1184,6 +1185,7 @@ namespace GeneXus.Programs {
                   {
                      AV19Exception = "(006)" + AV19Exception;
                      AssignAttri("", false, "AV19Exception", AV19Exception);
+                     if (true) break;
                   }
                   // This call sets AV19Exception again, and the rules below do not read it.
                   new pnuc543(context ).execute(  AV18SDTOAuthToken.gxTpr_Accesstoken, out  AV22SDTOAuthProfile, out  AV19Exception) ;

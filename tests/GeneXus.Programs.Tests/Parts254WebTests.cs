@@ -117,11 +117,11 @@ namespace GeneXus.Programs.Tests
 
 		/// <summary>
 		/// A Google user's sign-in (jallaren) sends the browser to Google with the callback as its return address; the callback
-		/// exchanges the code (pnuc534) and reads the profile (pnuc543), which fail here (Google can't be reached), and an account
-		/// whose e-mail isn't the one signing in is sent back to the sign-in page with notice 14, its session ended.
+		/// exchanges the code (pnuc534), which fails here (Google can't be reached), and sends the browser back to the sign-in page
+		/// with notice 1, reading no profile.
 		/// </summary>
 		[Fact]
-		public void TheGoogleSignInsCallbackSendsBackAnAccountThatIsNotTheUsers()
+		public void TheGoogleSignInsCallbackSendsBackACodeItCannotExchange()
 		{
 			site.Db.Row("galrorio", "parcodigo,parssogoogle,parssogoogleusuarios", 1L, "S", (short)2);
 			site.Db.Row("tauth002", "authidcodigo,empruc,authidtpprovedoroauth,authidclient,authidsecret", 1L, "", (short)2, "cliente156", "secreto156");
@@ -134,7 +134,7 @@ namespace GeneXus.Programs.Tests
 
 			browser.Get("pelnora156.aspx?code=4-abc156");
 			Assert.StartsWith("jallaren.aspx?", browser.Location);
-			Assert.StartsWith("jallaren.aspx14,", Parameters(browser.Location));
+			Assert.StartsWith("jallaren.aspx1,", Parameters(browser.Location));
 		}
 	}
 }

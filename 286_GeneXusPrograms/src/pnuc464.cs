@@ -419,6 +419,8 @@ namespace GeneXus.Programs
       protected void S121( )
       {
          returnInSub = false;
+         new pnuc140(context ).execute( out  AV12DataHoje) ;
+         AV12DataHoje = DateTimeUtil.ResetTime( AV12DataHoje);
          GXt_int1 = AV13DGISucursal;
          new pnuc389(context ).execute( AV14EmpCodigo, AV12DataHoje, out  GXt_int1) ;
          AV13DGISucursal = GXt_int1;

@@ -39,6 +39,7 @@ namespace GeneXus.Programs
 
       public SdtSDTDescargaRecibidosRetorno executeUdp( SdtSDTDescargaRecibidos aP0_SDTDescargaRecibidos )
       {
+         aP1_SDTDescargaRecibidosRetorno = new SdtSDTDescargaRecibidosRetorno(context);
          execute(aP0_SDTDescargaRecibidos, ref aP1_SDTDescargaRecibidosRetorno);
          return AV14SDTDescargaRecibidosRetorno ;
       }

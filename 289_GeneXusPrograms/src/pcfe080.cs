@@ -57,7 +57,7 @@ namespace GeneXus.Programs {
 		public SdtSDTDescargaRecibidosRetorno executeUdp( SdtSDTDescargaRecibidos aP0_SDTDescargaRecibidos )
 		{
 			this.AV13SDTDescargaRecibidos = aP0_SDTDescargaRecibidos;
-			this.AV14SDTDescargaRecibidosRetorno = this.aP1_SDTDescargaRecibidosRetorno;
+			this.AV14SDTDescargaRecibidosRetorno = new SdtSDTDescargaRecibidosRetorno(context);
 			initialize();
 			executePrivate();
 			aP1_SDTDescargaRecibidosRetorno=this.AV14SDTDescargaRecibidosRetorno;

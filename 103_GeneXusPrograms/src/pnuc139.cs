@@ -256,9 +256,8 @@ namespace GeneXus.Programs {
 							{
 								AV52ErrorDsc = StringUtil.Format( AV52ErrorDsc, "", AV57SDTCFETotais_RetPerc.gxTpr_Retperccodigo, "", "", "", "", "", "", "");
 							}
-							// AV54ValorEsperado may hold a stale value from an earlier check here,
-							// and S111 prints it if it is nonzero. Only a zero value falls back to
-							// this retention's amount.
+							// AV54ValorEsperado is cleared, so S111 prints this retention's amount.
+							AV54ValorEsperado = 0;
 							AV58ValorEsperadoNegativo = AV57SDTCFETotais_RetPerc.gxTpr_Retpercval;
 							S111 ();
 							if (returnInSub) { cleanup(); return; }

@@ -253,6 +253,7 @@ namespace GeneXus.Programs {
 							{
 								AV52ErrorDsc = StringUtil.Format( AV52ErrorDsc, "", AV57SDTCFETotais_RetPerc.gxTpr_Retperccodigo, "", "", "", "", "", "", "");
 							}
+							AV54ValorEsperado = 0;
 							AV58ValorEsperadoNegativo = AV57SDTCFETotais_RetPerc.gxTpr_Retpercval;
 							S111 ();
 							if (returnInSub) { cleanup(); return; }
@@ -1421,8 +1422,8 @@ namespace GeneXus.Programs {
 			}
 			// Both values are reset so the next message cannot show a stale expected amount. This
 			// is why callers assign AV54ValorEsperado again right before calling this routine. For
-			// the withholding paths only AV58 is set, so AV54 must already be zero here for that
-			// value to appear.
+			// the withholding paths AV58 is set, and AV54 is either cleared or holds the same
+			// amount, so that value appears.
 			AV54ValorEsperado = 0;
 			AV58ValorEsperadoNegativo = 0;
 		}

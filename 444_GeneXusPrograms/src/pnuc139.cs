@@ -311,6 +311,7 @@ namespace GeneXus.Programs {
                      {
                         AV52ErrorDsc = StringUtil.Format( AV52ErrorDsc, "", AV57SDTCFETotais_RetPerc.gxTpr_Retperccodigo, "", "", "", "", "", "", "");
                      }
+                     AV54ValorEsperado = 0;
                      AV58ValorEsperadoNegativo = AV57SDTCFETotais_RetPerc.gxTpr_Retpercval;
                      /* Execute user subroutine: 'AJUSTAMENSAGEM' */
                      S111 ();

@@ -574,11 +574,11 @@ namespace GeneXus.Programs
 			GrdresutilizadosContainer.AddObjectProperty("Backcolorstyle", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrdresutilizados_Backcolorstyle), 1, 0, ".", "")));
 			GrdresutilizadosContainer.AddObjectProperty("Width", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrdresutilizados_Width), 9, 0, ".", "")));
 			GrdresutilizadosContainer.PageSize = subGrdresutilizados_fnc_Recordsperpage( );
-			if ( subFsgrestotais_Islastpage != 0 )
+			if ( subGrdresutilizados_Islastpage != 0 )
 			{
-				FSGRESTOTAIS_nFirstRecordOnPage = (long)(subFsgrestotais_fnc_Recordcount( )-subFsgrestotais_fnc_Recordsperpage( ));
-				GxWebStd.gx_hidden_field( context, "FSGRESTOTAIS_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(FSGRESTOTAIS_nFirstRecordOnPage), 15, 0, ".", "")));
-				FsgrestotaisContainer.AddObjectProperty("FSGRESTOTAIS_nFirstRecordOnPage", FSGRESTOTAIS_nFirstRecordOnPage);
+				GRDRESUTILIZADOS_nFirstRecordOnPage = (long)(subGrdresutilizados_fnc_Recordcount( )-subGrdresutilizados_fnc_Recordsperpage( ));
+				GxWebStd.gx_hidden_field( context, "GRDRESUTILIZADOS_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRDRESUTILIZADOS_nFirstRecordOnPage), 15, 0, ".", "")));
+				GrdresutilizadosContainer.AddObjectProperty("GRDRESUTILIZADOS_nFirstRecordOnPage", GRDRESUTILIZADOS_nFirstRecordOnPage);
 			}
 			gxdyncontrolsrefreshing = true;
 			fix_multi_value_controls( ) ;

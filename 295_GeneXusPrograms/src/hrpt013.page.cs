@@ -973,6 +973,11 @@ namespace GeneXus.Programs {
          return -1 ;
       }
 
+      protected int subGrdresutilizados_fnc_Recordcount( )
+      {
+         return -1 ;
+      }
+
       protected int subGrdresanulados_fnc_Recordsperpage( )
       {
          return -1 ;
@@ -1173,6 +1178,7 @@ namespace GeneXus.Programs {
       private long AV9ResCantDocsAnulados ;
       private long FSGRESTOTAIS_nCurrentRecord ;
       private long FSGRESTOTAIS_nFirstRecordOnPage ;
+      private long GRDRESUTILIZADOS_nFirstRecordOnPage ;
       private long GRDRESANULADOS_nCurrentRecord ;
       private long GRDRESUTILIZADOS_nCurrentRecord ;
       private long GRID1_nCurrentRecord ;

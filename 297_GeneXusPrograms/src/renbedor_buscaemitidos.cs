@@ -203,7 +203,7 @@ using GeneXus.Http;
 			{
 				AV28SDTFiltrosEmitidos.gxTpr_Cfestatus.Add(AV35CFEStatus, 0);
 			}
-			AV28SDTFiltrosEmitidos.gxTpr_Tipodataemitidos = AV42PeriodoFecha;
+			AV28SDTFiltrosEmitidos.gxTpr_Tipodataemitidos = AV38TipoFecha;
 			AV28SDTFiltrosEmitidos.gxTpr_Tiposbuscadata = AV42PeriodoFecha;
 			AV28SDTFiltrosEmitidos.gxTpr_Datainicial = AV39FechaIni;
 			AV28SDTFiltrosEmitidos.gxTpr_Datafinal = AV40FechaFim;

@@ -179,11 +179,11 @@ namespace GeneXus.Programs.Tests
 		{
 			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo) " +
 				"VALUES (81, 'adm@example.com', '', 'Adm', 0, 1, 0, 0, 0, 'A'), (82, 'usr@example.com', '', 'Usr', 0, 1, 0, 0, 0, 'N')");
-			(int status, string answer) = site.Send("GET", "renbedor_buscaemitidos.aspx", null, "UsrCodigo: 81", "EmpCodigo: 1", "PeriodoFecha: 1");
+			(int status, string answer) = site.Send("GET", "renbedor_buscaemitidos.aspx", null, "UsrCodigo: 81", "EmpCodigo: 1", "TipoFecha: 1", "PeriodoFecha: 1");
 			Assert.Equal(200, status);
 			Open(answer);
 
-			(_, answer) = site.Send("GET", "renbedor_buscaemitidos.aspx", null, "UsrCodigo: 82", "EmpCodigo: 1", "PeriodoFecha: 1");
+			(_, answer) = site.Send("GET", "renbedor_buscaemitidos.aspx", null, "UsrCodigo: 82", "EmpCodigo: 1", "TipoFecha: 1", "PeriodoFecha: 1");
 			JObject refused = JObject.Parse(answer);
 			Assert.False((bool)refused["Request"]["Ok"]);
 			Assert.Equal("General error", (string)refused["Error"]["Message"]);

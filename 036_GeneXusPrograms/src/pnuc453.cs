@@ -132,9 +132,9 @@ namespace GeneXus.Programs {
                      }
                      else
                      {
-                        // When the table has no zone, the context's own zone is cached instead, so
-                        // the next calls skip the table lookup until the key expires.
-                        GxRedisString.setexpireseconds(((SdtGxDateTime)(new SdtGxDateTime(context))).gxTpr_Timezone, 43200);
+                        // When the table has no zone, an empty value is cached instead. A blank
+                        // cached value counts as a miss, so later calls read the table again.
+                        GxRedisString.setexpireseconds("", 43200);
                      }
                   }
                }

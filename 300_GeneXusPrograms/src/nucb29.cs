@@ -115,10 +115,10 @@ namespace GeneXus.Programs
 							}
 							else
 							{
-								// With no zone in the table, the context's own zone is cached
-								// instead. Later calls then skip the table for 12 hours, and the
-								// check below blanks that value.
-								GxRedisString.setexpireseconds(new SdtGxDateTime(context).gxTpr_Timezone, 43200);
+								// With no zone in the table, an empty value is cached instead.
+								// A blank cached value counts as a miss, so later calls read the
+								// table again and each session's own zone is blanked below.
+								GxRedisString.setexpireseconds("", 43200);
 							}
 						}
 					}

@@ -318,11 +318,11 @@ public partial class renvivel058 : GeneXus.Http.GXDataArea, System.Web.SessionSt
       GrdexportadoContainer.AddObjectProperty("Sortable", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrdexportado_Sortable), 1, 0, ".", "")));
       GrdexportadoContainer.AddObjectProperty("Width", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrdexportado_Width), 9, 0, ".", "")));
       GrdexportadoContainer.PageSize = subGrdexportado_fnc_Recordsperpage( );
-      if ( subGrddisponivel_Islastpage != 0 )
+      if ( subGrdexportado_Islastpage != 0 )
       {
-         GRDDISPONIVEL_nFirstRecordOnPage = (long)(subGrddisponivel_fnc_Recordcount( )-subGrddisponivel_fnc_Recordsperpage( ));
-         GxWebStd.gx_hidden_field( context, "GRDDISPONIVEL_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRDDISPONIVEL_nFirstRecordOnPage), 15, 0, ".", "")));
-         GrddisponivelContainer.AddObjectProperty("GRDDISPONIVEL_nFirstRecordOnPage", GRDDISPONIVEL_nFirstRecordOnPage);
+         GRDEXPORTADO_nFirstRecordOnPage = (long)(subGrdexportado_fnc_Recordcount( )-subGrdexportado_fnc_Recordsperpage( ));
+         GxWebStd.gx_hidden_field( context, "GRDEXPORTADO_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRDEXPORTADO_nFirstRecordOnPage), 15, 0, ".", "")));
+         GrdexportadoContainer.AddObjectProperty("GRDEXPORTADO_nFirstRecordOnPage", GRDEXPORTADO_nFirstRecordOnPage);
       }
       gxdyncontrolsrefreshing = true;
       fix_multi_value_controls( ) ;

@@ -482,7 +482,7 @@ namespace GeneXus.Programs
       {
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
          {
-            if ( ( ! context.WillRedirect( ) && ( context.nUserReturn != 1 ) ) || wbErr )
+            if ( ! context.WillRedirect( ) && ( context.nUserReturn != 1 ) && ! wbErr )
             {
                /* Read Web Events */
                sEvt = cgiGet( "_EventName");

@@ -469,9 +469,9 @@ namespace GeneXus.Programs {
          /* Read Web Events */
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
          {
-            // Events are read only on POST, and only when no redirect or user return is pending,
-            // or when an error was flagged.
-            if ( ( ! context.WillRedirect( ) && ( context.nUserReturn != 1 ) ) || wbErr )
+            // Events are read only on POST, and only when no redirect or user return is pending
+            // and no error was flagged.
+            if ( ! context.WillRedirect( ) && ( context.nUserReturn != 1 ) && ! wbErr )
             {
                sEvt = cgiGet( "_EventName");
                EvtGridId = cgiGet( "_EventGridId");

@@ -450,8 +450,8 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
          {
             // Events are processed while no redirect or user return is pending. A validation error
-            // (wbErr) still lets them through.
-            if ( ! ( ( context.WillRedirect( ) ) || ( context.nUserReturn == 1 ) ) || wbErr )
+            // (wbErr) stops them.
+            if ( ! ( ( context.WillRedirect( ) ) || ( context.nUserReturn == 1 ) ) && ! wbErr )
             {
                sEvt = cgiGet( "_EventName");
                EvtGridId = cgiGet( "_EventGridId");
@@ -745,7 +745,7 @@ namespace GeneXus.Programs {
             // Each numeric field is range-checked against its picture width before it is
             // converted. For example, the start number must be between 0 and 9999999 (7 digits),
             // and the ID up to 11 digits. If a value is out of range, the field is set to 0, gets
-            // the focus and sets wbErr. The zero then fails the checks in S122.
+            // the focus and sets wbErr, which stops the posted events.
             if ( ( context.localUtil.CToN( cgiGet( edtavCaeid_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtavCaeid_Internalname), ",", ".") > Convert.ToDecimal( 99999999999L )) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "vCAEID");
@@ -1028,10 +1028,12 @@ namespace GeneXus.Programs {
          // The message is cleared first because S122 appends each error to it.
          lblTxtmensagem_Caption = "";
          AssignProp("", false, lblTxtmensagem_Internalname, "Caption", lblTxtmensagem_Caption, true);
+         AV32isError = false;
+         AssignAttri("", false, "AV32isError", AV32isError);
          S122 ();
          if (returnInSub) return;
-         // AV32isError is only ever set to true here. Once a save has failed, the flag comes back
-         // through vISERROR, so later saves in the same page stay blocked.
+         // AV32isError is cleared before S122 runs, so each save is judged only by its own
+         // validation.
          if ( ! AV32isError )
          {
             if ( StringUtil.StrCmp(AV33CAEEspecial, "S") == 0 )

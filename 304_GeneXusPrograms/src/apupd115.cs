@@ -133,8 +133,8 @@ namespace GeneXus.Programs
 						if (true) return;
 					}
 				}
-				// When an exception is caught, this line is skipped. The reply is then still
-				// empty, because AV12ParmSaida was cleared in execute.
+				// When an exception is caught, this line is skipped. The catch then writes the
+				// reply with the error code and message.
 				AV12ParmSaida = AV18RET.ToXml(false, true, "", "");
 			}
 			catch (Exception e)
@@ -149,6 +149,7 @@ namespace GeneXus.Programs
 				AV8ErrorDsc =  "["+StringUtil.Trim( AV24Pgmname)+"] " + StringUtil.Str( (decimal)(AV21ErrorCode), 3, 0) + " - " + StringUtil.Trim( AV8ErrorDsc) + " [ " + StringUtil.Trim( AV22AuxErrorDsc) + " ]" ;
 				AV18RET.gxTpr_Mensagensretorno.gxTpr_Errorcode = AV21ErrorCode;
 				AV18RET.gxTpr_Mensagensretorno.gxTpr_Errordsc = AV8ErrorDsc;
+				AV12ParmSaida = AV18RET.ToXml(false, true, "", "");
 			}
 			cleanup();
 		}

@@ -253,9 +253,9 @@ namespace GeneXus.Programs {
          {
             AV27item = ((SdtSDTDeclaracion_item)AV58SDTDeclaracion.Item(AV75GXV1));
             // The four row keys become quoted JavaScript arguments, for example sequence 3, year
-            // 2023, month 7 and RUC "X" give '3','2023','7','X'; the RUC is inserted without
-            // escaping.
-            AV72auxPar = "'" + StringUtil.Trim( StringUtil.Str( (decimal)(AV27item.gxTpr_Decsec), 2, 0)) + "','" + StringUtil.Trim( StringUtil.Str( (decimal)(AV27item.gxTpr_Decano), 4, 0)) + "','" + StringUtil.Trim( StringUtil.Str( (decimal)(AV27item.gxTpr_Decmes), 2, 0)) + "','" + AV27item.gxTpr_Decruc + "'";
+            // 2023, month 7 and RUC "X" give '3','2023','7','X'; any RUC character other than an
+            // ASCII letter or digit is written as a \uXXXX escape.
+            AV72auxPar = "'" + StringUtil.Trim( StringUtil.Str( (decimal)(AV27item.gxTpr_Decsec), 2, 0)) + "','" + StringUtil.Trim( StringUtil.Str( (decimal)(AV27item.gxTpr_Decano), 4, 0)) + "','" + StringUtil.Trim( StringUtil.Str( (decimal)(AV27item.gxTpr_Decmes), 2, 0)) + "','" + EscapeJsArg( AV27item.gxTpr_Decruc) + "'";
             AV5Alterar = "<a class=\"ico ico-pencil icon-link-sm bcontexto\" href=\"javascript:UPDDECPROV(" + StringUtil.Trim( AV72auxPar) + ")\"><span>Editar</span></a>";
             AV18Excluir = "<a class=\"ico ico-file-x icon-link-sm bcontexto\" href=\"javascript:DLTDECPROV(" + StringUtil.Trim( AV72auxPar) + ")\"><span>Eliminar</span></a>";
             AV59Copiar = "<a class=\"ico ico-documents-text icon-link-sm bcontexto\" href=\"javascript:COPDECPROV(" + StringUtil.Trim( AV72auxPar) + ")\"><span>Copiar</span></a>";
@@ -276,6 +276,19 @@ namespace GeneXus.Programs {
             AV75GXV1 = (int)(AV75GXV1+1);
          }
          AV58SDTDeclaracion.Clear();
+      }
+
+      private static string EscapeJsArg( string value )
+      {
+         System.Text.StringBuilder sb = new System.Text.StringBuilder();
+         foreach ( char c in value ?? "" )
+         {
+            if ( ( c >= '0' && c <= '9' ) || ( c >= 'A' && c <= 'Z' ) || ( c >= 'a' && c <= 'z' ) )
+               sb.Append(c);
+            else
+               sb.Append("\\u").Append(((int)c).ToString("x4"));
+         }
+         return sb.ToString();
       }
 
       public void GXEnter( )

@@ -400,12 +400,16 @@ namespace GeneXus.Programs {
          new dp_count_declaracion(context ).execute( AV53VariaveisGlobais.gxTpr_Rucempresa, AV22filtroMes, AV19filtroAno, AV23filtroSeq, out GXt_objcol_SdtSDTDeclaracion_item2) ;
          AV13Count_SDTDeclaracion = GXt_objcol_SdtSDTDeclaracion_item2;
          // The paged rows are loaded only when the count query returns something. With no matches,
-         // AV58SDTDeclaracion keeps its previous contents.
+         // AV58SDTDeclaracion is emptied.
          if ( AV13Count_SDTDeclaracion.Count > 0 )
          {
             GXt_objcol_SdtSDTDeclaracion_item2 = AV58SDTDeclaracion;
             new dp_declaracion(context ).execute( AV53VariaveisGlobais.gxTpr_Rucempresa, AV22filtroMes, AV19filtroAno, AV23filtroSeq, AV35PagAtual, AV30Mostrando2, out GXt_objcol_SdtSDTDeclaracion_item2) ;
             AV58SDTDeclaracion = GXt_objcol_SdtSDTDeclaracion_item2;
+         }
+         else
+         {
+            AV58SDTDeclaracion.Clear();
          }
       }
 

@@ -153,9 +153,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Any exception ends the save early and its message becomes the output. cleanup still
-            // runs after this and commits the data stores, so rows written before the failure are
-            // committed as well.
+            // Any exception ends the save early and its message becomes the output. Rows written
+            // before the failure are rolled back here, so the commit in cleanup does not keep them.
+            context.RollbackDataStores("pext001",pr_default);
             AV14Exception = "";
             AV14Exception = e.Message;
          }
@@ -863,6 +863,7 @@ namespace GeneXus.Programs {
        new ParDef("@DecSec",GXType.Int16,4,0) ,
        new ParDef("@DecCantSoft",GXType.Int16,4,0) ,
        new ParDef("@DecCantRUC",GXType.Int32,8,0) ,
+       new ParDef("DecCantRUC",GXType.Int32,8,0) ,
        new ParDef("@DecZonaInformada",GXType.Int16,4,0) ,
        new ParDef("@DecPrimeiraDeclaracion",GXType.VarChar,1,0)
        };

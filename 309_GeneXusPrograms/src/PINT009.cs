@@ -62,9 +62,10 @@ namespace GeneXus.Programs {
 					{
 						if ( ! ( GxRabbitConexao.estaconectado() ) )
 						{
-							// A lost broker connection ends the whole process with exit code 0, so
-							// cleanup() is not reached and nothing is committed on this path.
-							System.Environment.Exit( 0 );
+							// A lost broker connection ends the loop through cleanup(), which
+							// commits the pending data-store work.
+							cleanup();
+							return;
 						}
 						// Takes up to 10 buffered messages per pass; when none arrive the loop
 						// spins straight back to the connection check.

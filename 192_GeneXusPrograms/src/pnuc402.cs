@@ -367,14 +367,14 @@ namespace GeneXus.Programs {
       {
          /* 'GRAVALOG' Routine */
          returnInSub = false;
-         // Only the exact value 1 enables logging; AV23TipoLog is set and reset here but never
-         // passed on.
+         // Only the exact value 1 enables logging; AV23TipoLog is set for the call and reset
+         // after it.
          if ( AV31ParLOgHabilitado == 1 )
          {
             AV23TipoLog = 1;
             AV24LogOrigem = 29;
             AV29LogCAECodigo = 999999;
-            new plog001(context ).execute(  AV21EmpCodigo,  "",  0,  0,  "",  0,  AV29LogCAECodigo,  AV24LogOrigem,  (short)(AV32ErroCode),  AV33ErrorDesc,  AV39Pgmname,  AV30LogTipo) ;
+            new plog001(context ).execute(  AV21EmpCodigo,  "",  0,  0,  "",  0,  AV29LogCAECodigo,  AV24LogOrigem,  (short)(AV32ErroCode),  AV33ErrorDesc,  AV39Pgmname,  AV23TipoLog) ;
          }
          AV23TipoLog = 0;
       }

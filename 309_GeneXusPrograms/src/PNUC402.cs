@@ -405,7 +405,7 @@ namespace GeneXus.Programs {
             AV29LogCAECodigo = 999999;
             // AV21EmpCodigo is set only on the "E" path, so log entries from the other path pass
             // its default value of 0 as the company.
-            new plog001(context ).execute(  AV21EmpCodigo,  "",  0,  0,  "",  0,  AV29LogCAECodigo,  AV24LogOrigem,  (short)(AV32ErroCode),  AV33ErrorDesc,  AV39Pgmname,  AV30LogTipo) ;
+            new plog001(context ).execute(  AV21EmpCodigo,  "",  0,  0,  "",  0,  AV29LogCAECodigo,  AV24LogOrigem,  (short)(AV32ErroCode),  AV33ErrorDesc,  AV39Pgmname,  AV23TipoLog) ;
          }
          // The log-type marker is reset after every call, whether or not an entry was written.
          AV23TipoLog = 0;

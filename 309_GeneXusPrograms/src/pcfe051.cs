@@ -125,16 +125,16 @@ namespace GeneXus.Programs {
             // The search runs backwards from the end, so the last closing tag wins. The position
             // is moved past the tag so that only the text after it is taken as the trailing
             // envelope.
-            AV18Posicao = (short)(StringUtil.StringSearchRev( AV16XMLRetorno, AV34TagFinal, -1));
-            if ( ! (0==AV18Posicao) )
+            int lPosicaoFinal = StringUtil.StringSearchRev( AV16XMLRetorno, AV34TagFinal, -1);
+            if ( ! (0==lPosicaoFinal) )
             {
-               AV18Posicao = (short)(AV18Posicao+StringUtil.Len( AV34TagFinal));
+               lPosicaoFinal = lPosicaoFinal+StringUtil.Len( AV34TagFinal);
             }
             // Text after the closing tag is dropped only when something follows it. A tag that
             // ends exactly at the last character leaves the text unchanged.
-            if ( ( AV18Posicao != 0 ) && ( AV18Posicao < StringUtil.Len( AV16XMLRetorno) ) )
+            if ( ( lPosicaoFinal != 0 ) && ( lPosicaoFinal < StringUtil.Len( AV16XMLRetorno) ) )
             {
-               AV20Soap = StringUtil.Substring( AV16XMLRetorno, AV18Posicao, StringUtil.Len( AV16XMLRetorno));
+               AV20Soap = StringUtil.Substring( AV16XMLRetorno, lPosicaoFinal, StringUtil.Len( AV16XMLRetorno));
                AV16XMLRetorno = StringUtil.StringReplace( AV16XMLRetorno, AV20Soap, "");
             }
             // CDATA markers are removed so that an acknowledgement wrapped as CDATA text is parsed
@@ -229,10 +229,11 @@ namespace GeneXus.Programs {
                      cleanup();
                      if (true) return;
                   }
-                  // The inner loop reads until the name is again ACKCFE_Det, the closing node.
+                  // The inner loop reads until the name is again ACKCFE_Det, the closing node, or
+                  // until the input ends or the reader fails.
                   // Text nodes appear to carry the element's name through AV37TagName, which is
                   // how the values reach the branches below.
-                  while ( StringUtil.StrCmp(AV37TagName, "ACKCFE_Det") != 0 )
+                  while ( ( StringUtil.StrCmp(AV37TagName, "ACKCFE_Det") != 0 ) && ! AV15XmlReader.EOF && ( AV15XmlReader.ErrCode == 0 ) )
                   {
                      if ( StringUtil.StrCmp(AV37TagName, "Nro_ordinal") == 0 )
                      {
@@ -271,9 +272,9 @@ namespace GeneXus.Programs {
                            if (true) return;
                         }
                         // If the closing tag never arrives, the read at end of input keeps
-                        // returning the same name, so this loop has no exit except through the
-                        // reader.
-                        while ( StringUtil.StrCmp(AV37TagName, "MotivosRechazoCF") != 0 )
+                        // returning the same name, so this loop also stops at end of input or on
+                        // a reader error.
+                        while ( ( StringUtil.StrCmp(AV37TagName, "MotivosRechazoCF") != 0 ) && ! AV15XmlReader.EOF && ( AV15XmlReader.ErrCode == 0 ) )
                         {
                            if ( StringUtil.StrCmp(AV37TagName, "Motivo") == 0 )
                            {
@@ -308,7 +309,7 @@ namespace GeneXus.Programs {
                            cleanup();
                            if (true) return;
                         }
-                        while ( StringUtil.StrCmp(AV37TagName, "ObsCFC") != 0 )
+                        while ( ( StringUtil.StrCmp(AV37TagName, "ObsCFC") != 0 ) && ! AV15XmlReader.EOF && ( AV15XmlReader.ErrCode == 0 ) )
                         {
                            if ( StringUtil.StrCmp(AV37TagName, "Motivo") == 0 )
                            {

@@ -151,7 +151,7 @@ namespace GeneXus.Programs {
 				// Searches backward for the last closing tag. When no prefixed tag was matched,
 				// AV34TagFinal is still empty from initialize, so the result depends on how the
 				// search treats an empty pattern.
-				AV18Posicao = (short)(StringUtil.StringSearchRev( AV16XMLRetorno, AV34TagFinal, -1)) ;
+				AV18Posicao = StringUtil.StringSearchRev( AV16XMLRetorno, AV34TagFinal, -1) ;
 				if ( 0 != AV18Posicao )
 				{
 					// Moves the position just past the closing tag. Example: a suffix of length 7
@@ -247,9 +247,9 @@ namespace GeneXus.Programs {
 						S121 ();
 						if (returnInSub) { cleanup(); return; }
 						// Reads child nodes until the ACKCFE_Det tag name appears again, which is
-						// expected to be its closing tag. This loop has no EOF or ErrCode check,
-						// so a reply that lacks the closing tag keeps reading.
-						while ( StringUtil.StrCmp(AV37TagName, "ACKCFE_Det") != 0 )
+						// expected to be its closing tag, or until the input ends or the reader
+						// fails.
+						while ( ( StringUtil.StrCmp(AV37TagName, "ACKCFE_Det") != 0 ) && ! AV15XmlReader.EOF && ( AV15XmlReader.ErrCode == 0 ) )
 						{
 							if ( StringUtil.StrCmp(AV37TagName, "Nro_ordinal") == 0 )
 							{
@@ -283,7 +283,7 @@ namespace GeneXus.Programs {
 								AV31SDTAceitacao_CFE_ACKCFE_Motivos = new SdtSDTAceitacao_CFE_ACKCFE_DetItem_MotivosRechazoCFItem(context);
 								S121 ();
 								if (returnInSub) { cleanup(); return; }
-								while ( StringUtil.StrCmp(AV37TagName, "MotivosRechazoCF") != 0 )
+								while ( ( StringUtil.StrCmp(AV37TagName, "MotivosRechazoCF") != 0 ) && ! AV15XmlReader.EOF && ( AV15XmlReader.ErrCode == 0 ) )
 								{
 									if ( StringUtil.StrCmp(AV37TagName, "Motivo") == 0 )
 									{
@@ -309,7 +309,7 @@ namespace GeneXus.Programs {
 								AV33SDTAceitacao_CFE_ACKCFE_Observacao = new SdtSDTAceitacao_CFE_ACKCFE_DetItem_ObsCFCItem(context);
 								S121 ();
 								if (returnInSub) { cleanup(); return; }
-								while ( StringUtil.StrCmp(AV37TagName, "ObsCFC") != 0 )
+								while ( ( StringUtil.StrCmp(AV37TagName, "ObsCFC") != 0 ) && ! AV15XmlReader.EOF && ( AV15XmlReader.ErrCode == 0 ) )
 								{
 									if ( StringUtil.StrCmp(AV37TagName, "Motivo") == 0 )
 									{
@@ -468,7 +468,7 @@ namespace GeneXus.Programs {
 			context.Gx_err = 0;
 		}
 
-		private short AV18Posicao ;
+		private int AV18Posicao ;
 		private short AV40TagNodeType ;
 		private short AV28Contador ;
 		private short AV24ErrorCode ;

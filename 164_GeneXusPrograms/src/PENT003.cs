@@ -567,10 +567,12 @@ public class pent003 : GXProcedure
                         if ( StringUtil.StringSearch( StringUtil.Trim( AV22SDTEnvioCFE_EE_CFE_Adenda_Totales_RetenPercep.gxTpr_Codret), "2181", 1) == 1 )
                         {
                            A1198EntRetPerValorCreditoFiscal = AV22SDTEnvioCFE_EE_CFE_Adenda_Totales_RetenPercep.gxTpr_Valretperc;
+                           A340EntRetPerValor = 0;
                         }
                         else
                         {
                            A340EntRetPerValor = AV22SDTEnvioCFE_EE_CFE_Adenda_Totales_RetenPercep.gxTpr_Valretperc;
+                           A1198EntRetPerValorCreditoFiscal = 0;
                         }
                         /*
                            INSERT RECORD ON TABLE TENT001RETENCIONESPERCEPCIONES

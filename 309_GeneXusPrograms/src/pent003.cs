@@ -569,14 +569,16 @@ namespace GeneXus.Programs{
 									A339EntRetPerCodigo = AV22SDTEnvioCFE_EE_CFE_Adenda_Totales_RetenPercep.gxTpr_Codret;
 									// Codes starting with "2181" after trimming go to the
 									// tax-credit value column, and all other codes go to the plain
-									// value column. The other column is not reset for each row.
+									// value column. The other column is set to 0 for each row.
 									if ( StringUtil.StringSearch( StringUtil.Trim( AV22SDTEnvioCFE_EE_CFE_Adenda_Totales_RetenPercep.gxTpr_Codret), "2181", 1) == 1 )
 									{
 										A1198EntRetPerValorCreditoFiscal = AV22SDTEnvioCFE_EE_CFE_Adenda_Totales_RetenPercep.gxTpr_Valretperc;
+										A340EntRetPerValor = 0;
 									}
 									else
 									{
 										A340EntRetPerValor = AV22SDTEnvioCFE_EE_CFE_Adenda_Totales_RetenPercep.gxTpr_Valretperc;
+										A1198EntRetPerValorCreditoFiscal = 0;
 									}
 									pr_default.execute(3, new Object[] {A156EmpRuc, A282EntRutEmi, A284EntTipo, A285EntSerie, A286EntNumero, A338EntRetPerSecuencial, A339EntRetPerCodigo, A340EntRetPerValor, A1198EntRetPerValorCreditoFiscal});
 									pr_default.close(3);

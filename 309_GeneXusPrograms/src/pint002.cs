@@ -252,14 +252,22 @@ namespace GeneXus.Programs {
 									AV54auxSDTFilaIntercambio.gxTpr_Inttipo = "RS";
 									AV54auxSDTFilaIntercambio.gxTpr_Intxml = AV33XMLRetorno;
 									AV54auxSDTFilaIntercambio.gxTpr_Intintentos = 0;
-									// The queue publish error code and description are captured
-									// but do not change the flow.
+									// A non-zero queue publish error code sets isErro, is logged
+									// and stops the mail.
 									new prabbit001(context ).execute(  "IntercambioDocsEnviados",  "DorraVia",  AV54auxSDTFilaIntercambio.ToJSonString(false, true), out  AV49ErrorCode, out  AV28ErrorDsc) ;
+									if ( AV49ErrorCode != 0 )
+									{
+										AV13isErro = true;
+										AV14LogErrDescricao = AV28ErrorDsc;
+										AV20TipoLog = 1;
+										S121 ();
+										if (returnInSub) { cleanup(); return; }
+									}
 									S141 ();
 									if (returnInSub) { cleanup(); return; }
 									// S141 sets this flag. When the company has no row, it is
 									// empty and no mail is sent.
-									if ( StringUtil.StrCmp(AV66EmpInterEnvEmail, "S") == 0 )
+									if ( ! AV13isErro && ( StringUtil.StrCmp(AV66EmpInterEnvEmail, "S") == 0 ) )
 									{
 										// Gets the response id (the highest EntIdRespuesta) that
 										// the mail refers to.

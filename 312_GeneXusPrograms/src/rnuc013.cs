@@ -113,6 +113,8 @@ namespace GeneXus.Programs {
 				// ErrCode is shown with two decimals after trimming. For example, 5 becomes
 				// "5.00", giving "<message> [<path>] [5.00 - <description>]".
 				AV11ErrorDsc = AV11ErrorDsc + " [" + StringUtil.Trim( StringUtil.Str( (decimal)(AV12ExcelDocument.ErrCode), 10, 2)) + " - " + AV12ExcelDocument.ErrDescription + "]";
+				this.cleanup();
+				if (true) return;
 			}
 			AV12ExcelDocument.Clear();
 			AV12ExcelDocument.AutoFit = 1;

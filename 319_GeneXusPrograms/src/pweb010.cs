@@ -128,13 +128,13 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// The sequence-number lookup runs before the invoices are parsed, so its parameter is the
-      /// tax ID of the record created in initialize, not one read from the XML. Every invoice
-      /// stored below receives this single value, unchanged between iterations.
+      /// tax ID passed by the caller, which every invoice must match. Each invoice stored below
+      /// receives the next value after the previous one.
       /// </summary>
       void executePrivate( )
       {
          /* Using cursor P00F33 */
-         pr_default.execute(0, new Object[] {AV12SDTCFE001.gxTpr_Cfeempruc});
+         pr_default.execute(0, new Object[] {AV9EmpRuc});
          if ( (pr_default.getStatus(0) != 101) )
          {
             A40000GXC1 = P00F33_A40000GXC1[0];
@@ -208,6 +208,7 @@ namespace GeneXus.Programs {
             AV15SDTWEB001.gxTpr_Webcfecodseguridad = StringUtil.Substring( AV12SDTCFE001.gxTpr_Cfehash, 1, 6);
             AV15SDTWEB001.gxTpr_Webcfeorigem = 2;
             AV15SDTWEB001.gxTpr_Webcfepublicar = true;
+            A40000GXC1 = (long)(A40000GXC1+1);
             AV15SDTWEB001.gxTpr_Webcfensu = A40000GXC1;
             // The whole batch XML is stored with every invoice, not only that invoice's own
             // fragment.
@@ -278,7 +279,7 @@ namespace GeneXus.Programs {
             new Object[] {"@AV12SDTCFE001__Cfeempruc",SqlDbType.Char,12,0}
             } ;
             // COALESCE turns an empty result for the tax ID into 1, so a tax ID with no stored
-            // rows starts its sequence numbers at 1.
+            // rows gets a base value of 1.
             def = new CursorDef[] {
                 new CursorDef("P00F33", "SELECT COALESCE( T1.[GXC1], 1) AS GXC1 FROM (SELECT MAX([WebCFENSU]) AS GXC1 FROM [TWEB001] WITH (NOLOCK) WHERE [WebEmpRuc] = @AV12SDTCFE001__Cfeempruc ) T1 ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00F33,1, GxCacheFrequency.OFF ,true,false )
             };

@@ -63,6 +63,8 @@ namespace GeneXus.Programs {
                // treated as a new record.
                if ( A224ParCodigo != Z224ParCodigo )
                {
+                  Gx_mode = "INS" ;
+                  AssignAttri("", false, "Gx_mode", Gx_mode);
                   GX_FocusControl = edtParDirArquivos_Internalname ;
                   /* Insert Focus Control */
                   AssignAttri("", false, "GX_FocusControl", GX_FocusControl);

@@ -376,10 +376,9 @@ namespace GeneXus.Programs
          }
          A1009ParWsvInvWebDescricao = T000G6_A1009ParWsvInvWebDescricao[0];
          pr_default.close(4);
-         // Defaults to "N" when blank or when the fetched row marks the column as null. This
-         // happens before the range check, so the check normally sees "S", "N" or another
-         // non-blank value.
-         if ( String.IsNullOrEmpty(StringUtil.RTrim( A2321ParSsoGoogle)) || T000G3_n2321ParSsoGoogle[0] )
+         // Defaults to "N" when blank. This happens before the range check, so the check
+         // normally sees "S", "N" or another non-blank value.
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( A2321ParSsoGoogle)) )
          {
             A2321ParSsoGoogle = "N";
             n2321ParSsoGoogle = false;

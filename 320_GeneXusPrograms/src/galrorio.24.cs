@@ -70,9 +70,9 @@ namespace GeneXus.Programs {
          A2321ParSsoGoogle = cmbParSsoGoogle.CurrentValue ;
          n2321ParSsoGoogle = false ;
          cmbParSsoGoogle.CurrentValue = A2321ParSsoGoogle;
-         // A blank or whitespace-only choice, or a set first-row flag in T000G3_n2321ParSsoGoogle,
-         // is stored as "N". After this step the switch is never left empty.
-         if ( String.IsNullOrEmpty(StringUtil.RTrim( A2321ParSsoGoogle)) || T000G3_n2321ParSsoGoogle[0] )
+         // A blank or whitespace-only choice is stored as "N". After this step the switch is
+         // never left empty.
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( A2321ParSsoGoogle)) )
          {
             A2321ParSsoGoogle = "N" ;
             n2321ParSsoGoogle = false ;

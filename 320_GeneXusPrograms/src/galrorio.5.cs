@@ -237,14 +237,14 @@ namespace GeneXus.Programs
             return null ;
          }
          /// <summary>
-         /// In delete mode the confirm button is hidden. In display mode it stays visible. Both
+         /// In display mode the confirm button is hidden. In delete mode it stays visible. Both
          /// modes disable the attributes.
          /// </summary>
          protected void disable_std_buttons( )
          {
             if ( IsDsp() || IsDlt( ) )
             {
-               if ( ! IsDsp( ) )
+               if ( IsDsp( ) )
                {
                   bttBtn_enter_Visible = 0;
                   AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Visible), 5, 0), true);

@@ -288,8 +288,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(10);
             }
-            if ( (pr_default.getStatus(10) != 101) && ( T000G12_A224ParCodigo[0] == A224ParCodigo ) )
+            if ( (pr_default.getStatus(10) != 101) && ( T000G12_A224ParCodigo[0] != A224ParCodigo ) )
             {
+               A224ParCodigo = T000G12_A224ParCodigo[0];
                RcdFound31 = 1;
             }
          }
@@ -310,8 +311,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(11);
             }
-            if ( (pr_default.getStatus(11) != 101) && ( T000G13_A224ParCodigo[0] == A224ParCodigo ) )
+            if ( (pr_default.getStatus(11) != 101) && ( T000G13_A224ParCodigo[0] != A224ParCodigo ) )
             {
+               A224ParCodigo = T000G13_A224ParCodigo[0];
                RcdFound31 = 1;
             }
          }

@@ -27,8 +27,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Null or empty input gives an empty or unchanged result only as far as
-      /// StringUtil.StringReplace handles it. Calling this twice on the same text leaves it
-      /// unchanged the second time, because "&amp;" itself is never escaped.
+      /// StringUtil.StringReplace handles it. Calling this twice on the same text escapes
+      /// the ampersands of the first result again.
       /// </summary>
       public void execute( string aP0_InXml ,
                            out string aP1_OutXml )
@@ -82,10 +82,10 @@ namespace GeneXus.Programs {
 
       void executePrivate( )
       {
-         // Escapes the angle brackets and the double quote, but not the ampersand, so an input
-         // that already holds "&lt;" comes out unchanged and is later read back as "<".
-         // Apostrophes also pass through untouched.
-         AV8OutXml = StringUtil.StringReplace( AV9InXml, "<", "&lt;");
+         // Escapes the ampersand, the angle brackets and the double quote.
+         // Apostrophes pass through untouched.
+         AV8OutXml = StringUtil.StringReplace( AV9InXml, "&", "&amp;");
+         AV8OutXml = StringUtil.StringReplace( AV8OutXml, "<", "&lt;");
          AV8OutXml = StringUtil.StringReplace( AV8OutXml, ">", "&gt;");
          AV8OutXml = StringUtil.StringReplace( AV8OutXml, "\"", "&quot;");
          cleanup();

@@ -113,14 +113,15 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Each replacement produces entities that contain none of the replaced characters, so the
-      /// order of the three steps does not change the result. For example, &lt;a x="1"&gt; becomes
+      /// The ampersand is escaped first, so the entities that the later steps write are not
+      /// escaped again. For example, &lt;a x="1"&gt; becomes
       /// &amp;lt;a x=&amp;quot;1&amp;quot;&amp;gt;.
       /// </summary>
       void executePrivate( )
       {
          /* GeneXus formulas */
-         AV8OutXml = StringUtil.StringReplace( AV9InXml, "<", "&lt;");
+         AV8OutXml = StringUtil.StringReplace( AV9InXml, "&", "&amp;");
+         AV8OutXml = StringUtil.StringReplace( AV8OutXml, "<", "&lt;");
          AV8OutXml = StringUtil.StringReplace( AV8OutXml, ">", "&gt;");
          AV8OutXml = StringUtil.StringReplace( AV8OutXml, "\"", "&quot;");
          cleanup();

@@ -138,6 +138,18 @@ namespace GeneXus.Programs {
 							// S151 must run before S121, because S151 (through S161) assigns the
 							// validation code and file name that the PDF link and file naming then
 							// use.
+							AV49SDTEnvioCFERetorno_CFE = new SdtSDTEnvioCFERetorno_CFE(context);
+							AV53GXV2 = 1;
+							while ( AV53GXV2 <= AV20SDTEnvioCFERetorno.gxTpr_Listacfe.Count )
+							{
+								SdtSDTEnvioCFERetorno_CFE retornoCFE = ((SdtSDTEnvioCFERetorno_CFE)AV20SDTEnvioCFERetorno.gxTpr_Listacfe.Item(AV53GXV2));
+								if ( ( AV27SDTEnvioCFE_CFE.gxTpr_Iddoc.gxTpr_Cfetipocfe == retornoCFE.gxTpr_Cfetipo ) && ( StringUtil.StrCmp(AV27SDTEnvioCFE_CFE.gxTpr_Iddoc.gxTpr_Cfeserie, retornoCFE.gxTpr_Cfeserie) == 0 ) && ( AV27SDTEnvioCFE_CFE.gxTpr_Iddoc.gxTpr_Cfenro == retornoCFE.gxTpr_Cfenro ) )
+								{
+									AV49SDTEnvioCFERetorno_CFE = retornoCFE;
+									break;
+								}
+								AV53GXV2 = (int)(AV53GXV2+1);
+							}
 							S151 ();
 							if ( returnInSub )
 							{
@@ -401,9 +413,8 @@ namespace GeneXus.Programs {
 				Gx_emsg = "";
 			}
 			AV56GXV3 = 1;
-			// Errors come from AV49SDTEnvioCFERetorno_CFE as it stands when S151 runs; the
-			// matching loop in ExecutePrivate assigns this variable only after S151 and S121 have
-			// returned.
+			// Errors come from AV49SDTEnvioCFERetorno_CFE, which ExecutePrivate sets to the
+			// document's matching return entry, or an empty entry, before S151 runs.
 			while ( AV56GXV3 <= AV49SDTEnvioCFERetorno_CFE.gxTpr_Erros.Count )
 			{
 				AV47SDTEnvioCFERetorno_CFE_Erro = ((SdtSDTEnvioCFERetorno_CFE_ErrosItem)AV49SDTEnvioCFERetorno_CFE.gxTpr_Erros.Item(AV56GXV3));

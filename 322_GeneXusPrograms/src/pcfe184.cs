@@ -877,7 +877,7 @@ namespace GeneXus.Programs {
         new ParDef("AV12auxEmpCodigo",GXType.Int64,10,0) ,
         new ParDef("AV52SDTEnvioCFE_CFEItem__Iddoc__Cfenro",GXType.Int32,6,0) ,
         new ParDef("AV52SDTEnvioCFE_CFEItem__Iddoc__Cfenro1",GXType.Int32,6,0) ,
-        new ParDef("AV52SDTEnvioCFE_CFEItem__Iddoc__Caeapodo",GXType.VarChar,1,0)
+        new ParDef("AV52SDTEnvioCFE_CFEItem__Iddoc__Caeapodo",GXType.VarChar,40,0)
         } ;
         Object[] prmP01JY6;
         prmP01JY6 = new Object[] {

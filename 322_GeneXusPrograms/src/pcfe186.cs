@@ -325,9 +325,9 @@ namespace GeneXus.Programs {
                   new pcfe007(context ).execute( AV16EmpCodigo, AV18EmpRuc, AV19EmpValidarDadosV15, AV20EmpVldNumReferencia, AV26isGravarCFEBanco, false, true, AV31SDT_Campos_Validar, AV17EmpContriExonerado, AV29ParUICotizacion, AV34SDTEnvioCFE.gxTpr_Encabezado.gxTpr_Pdecodigo, "", AV30ParValToleranciaMontos, false, AV38ValidaMontosBrutosVal3, ref  AV35SDTEnvioCFE_CFE, out  AV25isErro) ;
                   if ( ! ( AV35SDTEnvioCFE_CFE.gxTpr_Iddoc.gxTpr_Cfestatus == 3 ) )
                   {
-                     // After the second pass, any receipt whose status is not 3 is set to 9, not
-                     // 1. Status 3 from pcfe007 is always kept in both passes.
-                     AV35SDTEnvioCFE_CFE.gxTpr_Iddoc.gxTpr_Cfestatus = 9;
+                     // After the second pass, any receipt whose status is not 3 is set to 1, as
+                     // after the first. Status 3 from pcfe007 is always kept in both passes.
+                     AV35SDTEnvioCFE_CFE.gxTpr_Iddoc.gxTpr_Cfestatus = 1;
                   }
                }
                // Series and number are read again after validation, because pcfe007 may assign or

@@ -80,13 +80,12 @@ namespace Migrate.DorraVia.Conector.Uruguai
         }
 
         /// <summary>
-        /// This requires a selected branch. With none selected, the cast yields null and the
-        /// assignment throws.
+        /// This requires a selected branch. With none selected, no folder is asked for.
         /// </summary>
         private void BtnEscolherDirEntradaFilial_Click(object sender, RoutedEventArgs e)
         {
             var fbd = new FolderBrowserDialog();
-            if (fbd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (ListaFiliais.SelectedItem != null && fbd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 ((FilialViewModel)ListaFiliais.SelectedItem).DiretorioEntrada = fbd.SelectedPath;
             }
@@ -95,7 +94,7 @@ namespace Migrate.DorraVia.Conector.Uruguai
         private void BtnEscolherDirSaidaFilial_Click(object sender, RoutedEventArgs e)
         {
             var fbd = new FolderBrowserDialog();
-            if (fbd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (ListaFiliais.SelectedItem != null && fbd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 ((FilialViewModel)ListaFiliais.SelectedItem).DiretorioSaida = fbd.SelectedPath;
             }

@@ -70,10 +70,10 @@ namespace Migrate.DorraVia.Conector.Uruguai {
 		    if (e.Handled) {
 		        return;
 		    }
-			// Enter saves without the PDF reader check that BtnSalvar_Click makes.
+			// Enter saves through the same PDF reader check that BtnSalvar_Click makes.
 			if (e.Key == Key.Return) {
 			    e.Handled = true;
-				Fechar (false);
+				BtnSalvar_Click (sender, e);
 			} else if (e.Key == Key.Escape) {
 			    e.Handled = true;
 				Fechar (true);

@@ -155,8 +155,8 @@ namespace Migrate.DorraVia.Conector.Uruguai
                                 break;
                         }
 
-                        // The collection is replaced on every tick, so DataContext is reassigned
-                        // to refresh the bindings.
+                        // The collection is replaced on every tick, so DataContext is cleared and
+                        // reassigned to refresh the bindings; the selected company stays selected.
                         Empresas = new ObservableCollection<Empresa>(db.Table<Empresa>().ToList());
 
                         var li = Empresas.Where(x => x.Status != StatusEmpresa.Ativo);
@@ -165,7 +165,11 @@ namespace Migrate.DorraVia.Conector.Uruguai
                         if (!(li.Any()))
                             this.ListaEmpresas.Columns[2].Visibility = Visibility.Hidden;
 
+                        var selecionada = ListaEmpresas.SelectedItem as Empresa;
+                        DataContext = null;
                         DataContext = this;
+                        if (selecionada != null)
+                            ListaEmpresas.SelectedItem = Empresas.FirstOrDefault(x => x.Id == selecionada.Id);
                     }
                     catch { }
                 }));

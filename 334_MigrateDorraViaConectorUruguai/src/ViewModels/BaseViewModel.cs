@@ -29,9 +29,11 @@ namespace Migrate.DorraVia.Conector.Uruguai.ViewModels
         {
             if (PropertyChanged != null)
             {
-                // Only a body that is a plain member access yields a name; any other body, such as
-                // a conversion, raises nothing.
+                // Only a body that is a member access, or a conversion of one, yields a name; any
+                // other body raises nothing.
                 MemberExpression memberExp = exp.Body as MemberExpression;
+                if (memberExp == null && exp.Body is UnaryExpression)
+                    memberExp = ((UnaryExpression)exp.Body).Operand as MemberExpression;
 
                 if (memberExp != null)
                     NotifyPropertyChanged(memberExp.Member.Name);
@@ -47,6 +49,8 @@ namespace Migrate.DorraVia.Conector.Uruguai.ViewModels
             if (PropertyChanged != null)
             {
                 MemberExpression memberExp = exp.Body as MemberExpression;
+                if (memberExp == null && exp.Body is UnaryExpression)
+                    memberExp = ((UnaryExpression)exp.Body).Operand as MemberExpression;
 
                 if (memberExp != null)
                     NotifyPropertyChanged(memberExp.Member.Name);

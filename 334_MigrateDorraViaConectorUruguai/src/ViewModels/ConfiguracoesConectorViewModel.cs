@@ -413,12 +413,13 @@ namespace Migrate.DorraVia.Conector.Uruguai.ViewModels
                 return;
             }
 
-            // Existing printers are keyed by nickname. Blank nicknames are skipped, and two
-            // existing printers with the same nickname make ToDictionary throw.
+            // Existing printers are keyed by nickname. Blank nicknames are skipped, and when two
+            // existing printers share a nickname the first one in the list is used.
             var existingByApelido = Impressoras == null
                 ? new Dictionary<string, ConfigImpressao>()
                 : Impressoras.Where(vm => vm.ConfigImpressao != null && !String.IsNullOrEmpty(vm.ConfigImpressao.ApelidoImpressora))
-                    .ToDictionary(vm => vm.ConfigImpressao.ApelidoImpressora, vm => vm.ConfigImpressao);
+                    .GroupBy(vm => vm.ConfigImpressao.ApelidoImpressora)
+                    .ToDictionary(g => g.Key, g => g.First().ConfigImpressao);
 
             // The overwrite prompt appears only when an imported nickname matches an existing one.
             // Imports with blank or new nicknames go straight to insert.

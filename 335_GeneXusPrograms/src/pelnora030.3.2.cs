@@ -380,10 +380,18 @@ namespace GeneXus.Programs {
             AssignProp("", false, bttBtnnewcoddgisuc_Internalname, "Caption", bttBtnnewcoddgisuc_Caption, true);
             AV99isEdit = "0";
             AssignAttri("", false, "AV99isEdit", AV99isEdit);
-            // The company's current code is set to item 1 of the list even if that item has just
-            // been marked Excluir. The list must hold at least one item for Item(1) to exist, and
-            // a match guarantees that here.
-            AV28Empresa.gxTpr_Empcoddgisucursal = ((SdtSDTTNUC007CodigosSucursal_SDTTNUC007CodigosSucursalItem)AV73SDTTNUC007CodigosSucursal.Item(1)).gxTpr_Empsuccoddgi;
+            // The company's current code is set to the first item of the list that is not marked
+            // Excluir. If every item is marked, the current code is left as it was.
+            AV126GXV14 = 1;
+            while ( AV126GXV14 <= AV73SDTTNUC007CodigosSucursal.Count )
+            {
+               if ( ! ((SdtSDTTNUC007CodigosSucursal_SDTTNUC007CodigosSucursalItem)AV73SDTTNUC007CodigosSucursal.Item(AV126GXV14)).gxTpr_Excluir )
+               {
+                  AV28Empresa.gxTpr_Empcoddgisucursal = ((SdtSDTTNUC007CodigosSucursal_SDTTNUC007CodigosSucursalItem)AV73SDTTNUC007CodigosSucursal.Item(AV126GXV14)).gxTpr_Empsuccoddgi;
+                  break;
+               }
+               AV126GXV14 = (int)(AV126GXV14+1);
+            }
             context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV28Empresa", AV28Empresa);
             // The updated list is saved back to the session before the refresh, so the grid load
             // rebuilds its rows from the marked list.

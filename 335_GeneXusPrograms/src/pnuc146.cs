@@ -177,12 +177,11 @@ namespace GeneXus.Programs
 					return;
 				}
 			}
-			else
+			else if ( AV23auxSDTTNUC007CodigosSucursal.Count == 1 )
 			{
-				// Reached when fewer than two items are flagged. If none are flagged, Item(1) is
-				// read from an empty collection. If exactly one is flagged, every qualifying
-				// invoice dated on or after its effective date takes its code. Summaries are not
-				// touched in this branch.
+				// Reached when exactly one item is flagged; with none flagged nothing is reassigned.
+				// Every qualifying invoice dated on or after its effective date takes its code.
+				// Summaries are not touched in this branch.
 				pr_default.dynParam(0, new Object[]{ new Object[]{
 													 A29CFEStatus ,
 													 AV31CollectionStatusCFE ,

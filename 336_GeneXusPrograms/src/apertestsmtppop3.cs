@@ -210,7 +210,7 @@ namespace GeneXus.Programs
 						AV25DateTime = A1839testDateTime;
 						AV25DateTime = DateTimeUtil.TAdd(AV25DateTime, 300);
 						// Same 300-second expiry as for queue messages. An expired row is not
-						// loaded and stays in the table.
+						// loaded; only its sequence is kept, so it is deleted below without a test.
 						if ( new pnuc140(context).executeUdp() <= AV25DateTime )
 						{
 							/* Execute user subroutine: 'LOAD_ITEM_FROM_DB' */
@@ -221,6 +221,10 @@ namespace GeneXus.Programs
 								returnInSub = true;
 								return;
 							}
+						}
+						else
+						{
+							AV20SDTTestSmtpPop3.gxTpr_Sequencial = A1804testSeq;
 						}
 						// Only the first pending row is taken per pass.
 						break;
@@ -242,7 +246,7 @@ namespace GeneXus.Programs
 					/* Using cursor P010K3 */
 					context.Gx_ope = "Fetch";
 					context.Gx_etb = "TTSP001";
-					// Removes the pending row that was loaded, matched on its sequence number.
+					// Removes the pending row that was taken, matched on its sequence number.
 					pr_default.execute( 1, new Object[] {AV20SDTTestSmtpPop3.gxTpr_Sequencial});
 					while ((pr_default.getStatus(1) != 101))
 					{
@@ -270,6 +274,7 @@ namespace GeneXus.Programs
 						/* Execute user subroutine: 'INICIAR_THREADS' */
 						S121();
 						if (returnInSub) return;
+						context.CommitDataStores("pertestsmtppop3",pr_default);
 					}
 					// About one second between polls while the queue is empty.
 					AV26i = GXUtil.Sleep( (short)(1));
@@ -476,6 +481,11 @@ namespace GeneXus.Programs
 						return;
 					}
 				}
+				else
+				{
+					// Expired: only its sequence is kept, so it is deleted below without a test.
+					AV20SDTTestSmtpPop3.gxTpr_Sequencial = A1804testSeq;
+				}
 				break;
 			}
 			pr_default.close(4);
@@ -493,7 +503,7 @@ namespace GeneXus.Programs
 					AV26i = GXUtil.Sleep( (short)(1));
 					/* Execute user subroutine: 'THREADJOBREBBIT' */
 					S151();
-					if (returnInSub) return;
+					return;
 				}
 			}
 			/* Using cursor P010K7 */
@@ -522,6 +532,7 @@ namespace GeneXus.Programs
 				/* Execute user subroutine: 'INICIAR_THREADS' */
 				S121();
 				if (returnInSub) return;
+				context.CommitDataStores("pertestsmtppop3",pr_default);
 			}
 		}
 

@@ -73,8 +73,8 @@ namespace GeneXus.Programs {
             AV26a = 0;
             AV26a = (short)(StringUtil.StringSearch( AV25ip, "| 10.", 1));
             AV30isAdd = true;
-            // The address can also appear with no "| " before it; in that case the start moves by
-            // one less than the prefixed form.
+            // The address can also appear with no "| " before it; in that case the start is not
+            // moved past a prefix.
             if ( 0 == AV26a )
             {
                AV26a = (short)(StringUtil.StringSearch( AV25ip, "10.", 1));
@@ -83,9 +83,9 @@ namespace GeneXus.Programs {
             if ( AV26a != 0 )
             {
                AV28b = (short)(StringUtil.StringSearch( AV25ip, " |", AV26a));
-               if ( ! AV30isAdd )
+               if ( AV30isAdd )
                {
-                  AV26a = (short)(AV26a+1);
+                  AV26a = (short)(AV26a+2);
                }
                AV28b = (short)(AV28b-AV26a);
                AV27auxIp = StringUtil.Substring( AV25ip, AV26a, AV28b);

@@ -199,9 +199,12 @@ namespace GeneXus.Programs {
 				}
 				AV32GXV1 = (int)(AV32GXV1+1);
 			}
-			/* Execute user subroutine: 'NOTFOUND' */
-			S151 ();
-			if (returnInSub) return;
+			if ( AV9SDTRetornoConsultaCertificado.gxTpr_Retornoconsulta.Count == 0 )
+			{
+				/* Execute user subroutine: 'NOTFOUND' */
+				S151 ();
+				if (returnInSub) return;
+			}
 		}
 
 		/// <summary>

@@ -364,7 +364,7 @@ namespace GeneXus.Programs {
          /* Object Method */
          AV26BackGroundService.executar(AV24AppCmd, AV25comando, "S", 60);
          AV27Ret = AV26BackGroundService.gxTpr_Retorno;
-         if ( AV23RetornoIIS == 0 || StringUtil.StrCmp(StringUtil.Trim( AV27Ret), "OK") != 0 )
+         if ( AV23RetornoIIS != 0 && StringUtil.StrCmp(StringUtil.Trim( AV27Ret), "OK") == 0 )
          {
             GXt_int2 = 0;
             GXt_char1 = "";

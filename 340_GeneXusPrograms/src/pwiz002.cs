@@ -161,6 +161,7 @@ namespace GeneXus.Programs
 				AV23NomeDoArquivo = "client.exe.config";
 				S121 ();
 				if (returnInSub) return;
+				if ( StringUtil.StrCmp(AV27Resultado, "OK") != 0 ) return;
 				AV23NomeDoArquivo = "web.config";
 				S121 ();
 				if (returnInSub) return;
@@ -176,6 +177,7 @@ namespace GeneXus.Programs
 				AV23NomeDoArquivo = "..\\web\\DorraVia\\web.config";
 				S121 ();
 				if (returnInSub) return;
+				if ( StringUtil.StrCmp(AV27Resultado, "OK") != 0 ) return;
 				AV23NomeDoArquivo = "..\\web\\DorraVia\\bin\\client.exe.config";
 				S121 ();
 				if (returnInSub) return;

@@ -153,9 +153,8 @@ namespace GeneXus.Programs
 				this.AV12ErrorDsc = "" ;
 				/* Execute user subroutine: S111 */
 				S111 ();
-				// S111 never sets returnInSub to true, so a failed database connection does not
-				// stop the run here; the error code and text it set are overwritten by the pwiz006
-				// call further down.
+				// S111 sets returnInSub to true when the database connection fails, so the run
+				// stops here and keeps the error code and text it set.
 				if ( returnInSub )
 				{
 					cleanup();
@@ -264,6 +263,7 @@ namespace GeneXus.Programs
 				{
 					// A connection failure is reported the same way as the outer handler, as code
 					// 101 with the exception text attached.
+					returnInSub = true;
 					this.AV11ErrorCode = 101;
 					GXt_char3 = this.AV12ErrorDsc;
 					new pcfe025(context ).execute(  this.AV11ErrorCode,  0L, out  GXt_char3) ;
@@ -291,6 +291,7 @@ namespace GeneXus.Programs
 				}
 				catch ( Exception e )
 				{
+					returnInSub = true;
 					this.AV11ErrorCode = 101;
 					GXt_char3 = this.AV12ErrorDsc;
 					new pcfe025(context ).execute(  this.AV11ErrorCode,  0L, out  GXt_char3) ;

@@ -74,10 +74,11 @@ namespace GeneXus.Programs {
 			// empty from initialize.
 			if ( StringUtil.Len( StringUtil.RTrim( AV12Detalhes)) > 0 )
 			{
-				// Quotes become backticks and CR/LF become the escapes \r and \n, so the text
-				// cannot end the JavaScript string or the onclick attribute. For example, it's"ok
+				// Backslashes are doubled, ampersands become &amp;, quotes become backticks and CR/LF
+				// become the escapes \r and \n, so the text cannot end the JavaScript string or the
+				// onclick attribute. For example, it's"ok
 				// becomes it`s`ok.
-				AV13DetalhesAux = " <a href=\"javascript:void(0);\" onclick=\"alert('"+StringUtil.StringReplace( StringUtil.StringReplace( StringUtil.StringReplace( StringUtil.StringReplace( AV12Detalhes, "\"", "`"), "'", "`"), StringUtil.Chr( 13), "\\r"), StringUtil.Chr( 10), "\\n")+"');\">Detalles... </a>";
+				AV13DetalhesAux = " <a href=\"javascript:void(0);\" onclick=\"alert('"+StringUtil.StringReplace( StringUtil.StringReplace( StringUtil.StringReplace( StringUtil.StringReplace( StringUtil.StringReplace( StringUtil.StringReplace( AV12Detalhes, "\\", "\\\\"), "&", "&amp;"), "\"", "`"), "'", "`"), StringUtil.Chr( 13), "\\r"), StringUtil.Chr( 10), "\\n")+"');\">Detalles... </a>";
 			}
 			// Codes 1 to 4 map to success, warning, error and info; any other code leaves the HTML
 			// empty.

@@ -185,9 +185,9 @@ namespace GeneXus.Programs
             // Strips any existing section for this nickname before the mode branch, so the text
             // starts without it even on insert. The pattern captures "[nickname]" plus everything
             // up to the next "[" and replaces it with only that "[" (group 2), so the following
-            // section keeps its header. The nickname is placed into the pattern unescaped, so any
-            // regex metacharacters in it change what matches.
-            AV16Texto = GxRegex.Replace( AV16Texto, "(?sm)(\\["+AV10ImpApelido+"\\][^[]*)(\\[)?", "$2");
+            // section keeps its header. The trimmed nickname is escaped before it is placed into
+            // the pattern, so it matches literally.
+            AV16Texto = GxRegex.Replace( AV16Texto, "(?sm)(\\["+System.Text.RegularExpressions.Regex.Escape( StringUtil.Trim( AV10ImpApelido))+"\\][^[]*)(\\[)?", "$2");
             if ( StringUtil.StrCmp(AV11Modo, "INS") == 0 )
             {
                A845ImpApelido = AV10ImpApelido;
@@ -342,7 +342,7 @@ namespace GeneXus.Programs
          // Same removal as the one done right after reading the file, repeated here and flagged as
          // a change so the write step runs even when no section is appended afterwards (delete
          // mode).
-         AV16Texto = GxRegex.Replace( AV16Texto, "(?sm)(\\["+AV10ImpApelido+"\\][^[]*)(\\[)?", "$2");
+         AV16Texto = GxRegex.Replace( AV16Texto, "(?sm)(\\["+System.Text.RegularExpressions.Regex.Escape( StringUtil.Trim( AV10ImpApelido))+"\\][^[]*)(\\[)?", "$2");
          AV35isGXPRNAlterado = true;
       }
 

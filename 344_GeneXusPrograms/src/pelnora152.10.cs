@@ -329,14 +329,14 @@ namespace GeneXus.Programs
                                 }
                                 else
                                 {
-                                    if ( AV67SDT_Filtro_PELNORA152_InHouse_Retorno_Itens.gxTpr_Estado == 3 )
+                                    if ( AV106SDT_Franquicias_Item.gxTpr_In_estado == 3 )
                                     {
                                         AV84isRej = true;
                                         S132 ();
                                         if (returnInSub) return;
                                         AV58Estado = StringUtil.Format( AV63HTMLStatus, "Hay una o más instalaciones InHouse que no sincronizaron en el periodo de fecha informado", "No Sincronizadas", "statusRejeitado", "", "", "", "", "", "");
                                     }
-                                    if ( ( AV67SDT_Filtro_PELNORA152_InHouse_Retorno_Itens.gxTpr_Estado == 1 ) && ( NumberUtil.Val( AV30GridQntdTotal, ".") > Convert.ToDecimal( 0 ) ) || ( NumberUtil.Val( AV30GridQntdTotal, ".") > Convert.ToDecimal( 0 ) ) && ( AV67SDT_Filtro_PELNORA152_InHouse_Retorno_Itens.gxTpr_Estado == 0 ) )
+                                    if ( ( AV106SDT_Franquicias_Item.gxTpr_In_estado == 1 ) && ( NumberUtil.Val( AV30GridQntdTotal, ".") > Convert.ToDecimal( 0 ) ) || ( NumberUtil.Val( AV30GridQntdTotal, ".") > Convert.ToDecimal( 0 ) ) && ( AV106SDT_Franquicias_Item.gxTpr_In_estado == 0 ) )
                                     {
                                         AV58Estado = "Sincronizadas";
                                         S112 ();
@@ -344,7 +344,7 @@ namespace GeneXus.Programs
                                     }
                                     else
                                     {
-                                        if ( ( AV67SDT_Filtro_PELNORA152_InHouse_Retorno_Itens.gxTpr_Estado == 1 ) && ( NumberUtil.Val( AV30GridQntdTotal, ".") <= Convert.ToDecimal( 0 ) ) || ( AV67SDT_Filtro_PELNORA152_InHouse_Retorno_Itens.gxTpr_Estado == 0 ) || ( AV67SDT_Filtro_PELNORA152_InHouse_Retorno_Itens.gxTpr_Estado == 0 ) )
+                                        if ( ( AV106SDT_Franquicias_Item.gxTpr_In_estado == 1 ) && ( NumberUtil.Val( AV30GridQntdTotal, ".") <= Convert.ToDecimal( 0 ) ) || ( AV106SDT_Franquicias_Item.gxTpr_In_estado == 0 ) || ( AV106SDT_Franquicias_Item.gxTpr_In_estado == 0 ) )
                                         {
                                             AV58Estado = "Sincronizadas";
                                             S122 ();
@@ -352,7 +352,7 @@ namespace GeneXus.Programs
                                         }
                                         else
                                         {
-                                            if ( AV67SDT_Filtro_PELNORA152_InHouse_Retorno_Itens.gxTpr_Estado == 2 )
+                                            if ( AV106SDT_Franquicias_Item.gxTpr_In_estado == 2 )
                                             {
                                                 if ( ( AV5ano == AV80anoAtual ) && ( AV38mes == AV82mesAtual ) )
                                                 {
@@ -373,7 +373,7 @@ namespace GeneXus.Programs
                                 }
                                 if ( ! AV84isRej )
                                 {
-                                    if ( StringUtil.StrCmp(AV67SDT_Filtro_PELNORA152_InHouse_Retorno_Itens.gxTpr_Datosintegros, "N") == 0 )
+                                    if ( StringUtil.StrCmp(AV106SDT_Franquicias_Item.gxTpr_In_datosintegros, "N") == 0 )
                                     {
                                         S132 ();
                                         if (returnInSub) return;
@@ -523,10 +523,10 @@ namespace GeneXus.Programs
                             // rows with data and Datosintegros "N" replace it with the warning
                             // template further down.
                             AV83GridDatosIntegros = StringUtil.Format( AV64HTMLStatus2, gxdomainsimnao.getDescription(context,AV77SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Datosintegros), "", "", "", "", "", "", "", "");
-                            // Year and month are each compared on their own against the last sync.
-                            // For example, a filter of 2023/12 with a last sync in 2024/03 fails
-                            // the month test, and that row goes to S132.
-                            if ( ( AV5ano <= DateTimeUtil.Year( AV77SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Ultimasincronizacion )) && ( AV38mes <= DateTimeUtil.Month( AV77SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Ultimasincronizacion )) )
+                            // The selected year and month are compared together against the last
+                            // sync. For example, a filter of 2023/12 with a last sync in 2024/03
+                            // passes, because the sync falls in a later year.
+                            if ( ( AV5ano < DateTimeUtil.Year( AV77SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Ultimasincronizacion )) || ( AV5ano == DateTimeUtil.Year( AV77SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Ultimasincronizacion )) && ( AV38mes <= DateTimeUtil.Month( AV77SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Ultimasincronizacion )) )
                             {
                                 if ( NumberUtil.Val( AV30GridQntdTotal, ".") > Convert.ToDecimal( 0 ) )
                                 {
@@ -609,7 +609,7 @@ namespace GeneXus.Programs
                                 AV28GridQntdRecebidos = context.localUtil.Format( (decimal)(AV108SDT_Franquicias_DetalhadaItem.gxTpr_Qntdrecebidos), "ZZZZZZZZZZZ9");
                                 AV30GridQntdTotal = context.localUtil.Format( (decimal)(AV9auxGridQntdTotal), "ZZZ,ZZZ,ZZZ,ZZ9");
                                 AV83GridDatosIntegros = StringUtil.Format( AV64HTMLStatus2, gxdomainsimnao.getDescription(context,AV108SDT_Franquicias_DetalhadaItem.gxTpr_Datosintegros), "", "", "", "", "", "", "", "");
-                                if ( ( AV5ano <= DateTimeUtil.Year( AV108SDT_Franquicias_DetalhadaItem.gxTpr_Ultimasincronizacion )) && ( AV38mes <= DateTimeUtil.Month( AV108SDT_Franquicias_DetalhadaItem.gxTpr_Ultimasincronizacion )) )
+                                if ( ( AV5ano < DateTimeUtil.Year( AV108SDT_Franquicias_DetalhadaItem.gxTpr_Ultimasincronizacion )) || ( AV5ano == DateTimeUtil.Year( AV108SDT_Franquicias_DetalhadaItem.gxTpr_Ultimasincronizacion )) && ( AV38mes <= DateTimeUtil.Month( AV108SDT_Franquicias_DetalhadaItem.gxTpr_Ultimasincronizacion )) )
                                 {
                                     if ( NumberUtil.Val( AV30GridQntdTotal, ".") > Convert.ToDecimal( 0 ) )
                                     {

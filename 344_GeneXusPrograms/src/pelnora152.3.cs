@@ -505,11 +505,12 @@ namespace GeneXus.Programs
 							// replaced below only when integros is "N" on an in-period row with
 							// activity.
 							AV83GridDatosIntegros = StringUtil.Format( AV64HTMLStatus2, gxdomainsimnao.getDescription(context,AV77SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Datosintegros), "", "", "", "", "", "", "", "");
-							// A row is in period when the requested year and month are each no
-							// later than those of the last sync. For example, requesting month 3
-							// with the last sync in month 5 of the same year passes, but a last
-							// sync in month 2 fails and the row goes to S132.
-							if ( ( AV5ano <= DateTimeUtil.Year( AV77SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Ultimasincronizacion) ) && ( AV38mes <= DateTimeUtil.Month( AV77SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Ultimasincronizacion) ) )
+							// A row is in period when the requested year and month, taken together,
+							// are no later than those of the last sync. For example, requesting
+							// month 3 with the last sync in month 5 of the same year passes, and so
+							// does month 12 with a sync in month 2 of a later year; a last sync in
+							// month 2 of the same year fails and the row goes to S132.
+							if ( ( AV5ano < DateTimeUtil.Year( AV77SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Ultimasincronizacion) ) || ( AV5ano == DateTimeUtil.Year( AV77SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Ultimasincronizacion) ) && ( AV38mes <= DateTimeUtil.Month( AV77SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Ultimasincronizacion) ) )
 							{
 								if ( NumberUtil.Val( AV30GridQntdTotal, ".") > Convert.ToDecimal(0) )
 								{
@@ -587,7 +588,7 @@ namespace GeneXus.Programs
 								AV28GridQntdRecebidos = context.localUtil.Format( (decimal)(AV108SDT_Franquicias_DetalhadaItem.gxTpr_Qntdrecebidos), "ZZZZZZZZZZZ9");
 								AV30GridQntdTotal = context.localUtil.Format( (decimal)(AV9auxGridQntdTotal), "ZZZ,ZZZ,ZZZ,ZZ9");
 								AV83GridDatosIntegros = StringUtil.Format( AV64HTMLStatus2, gxdomainsimnao.getDescription(context,AV108SDT_Franquicias_DetalhadaItem.gxTpr_Datosintegros), "", "", "", "", "", "", "", "");
-								if ( ( AV5ano <= DateTimeUtil.Year( AV108SDT_Franquicias_DetalhadaItem.gxTpr_Ultimasincronizacion) ) && ( AV38mes <= DateTimeUtil.Month( AV108SDT_Franquicias_DetalhadaItem.gxTpr_Ultimasincronizacion) ) )
+								if ( ( AV5ano < DateTimeUtil.Year( AV108SDT_Franquicias_DetalhadaItem.gxTpr_Ultimasincronizacion) ) || ( AV5ano == DateTimeUtil.Year( AV108SDT_Franquicias_DetalhadaItem.gxTpr_Ultimasincronizacion) ) && ( AV38mes <= DateTimeUtil.Month( AV108SDT_Franquicias_DetalhadaItem.gxTpr_Ultimasincronizacion) ) )
 								{
 									if ( NumberUtil.Val( AV30GridQntdTotal, ".") > Convert.ToDecimal(0) )
 									{

@@ -636,6 +636,8 @@ namespace GeneXus.Programs
                             }
                             else
                             {
+                                AV75GridUltimaSincronizacion = "";
+                                AV83GridDatosIntegros = "";
                                 AV71GridRUT = AV108SDT_Franquicias_DetalhadaItem.gxTpr_Rut;
                                 AV81auxEstadoRUC = AV108SDT_Franquicias_DetalhadaItem.gxTpr_Estado;
                                 AV69GridEstadoRUC = gxdomainstatusempresa.getDescription(context,(short)AV81auxEstadoRUC);

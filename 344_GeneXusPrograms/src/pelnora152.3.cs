@@ -311,14 +311,14 @@ namespace GeneXus.Programs
 								}
 								else
 								{
-									if ( AV67SDT_Filtro_PELNORA152_InHouse_Retorno_Itens.gxTpr_Estado == 3 )
+									if ( AV106SDT_Franquicias_Item.gxTpr_In_estado == 3 )
 									{
 										AV84isRej = true;
 										S132 ();
 										if (returnInSub) return;
 										AV58Estado = StringUtil.Format( AV63HTMLStatus, "Hay una o más instalaciones InHouse que no sincronizaron en el periodo de fecha informado", "No Sincronizadas", "statusRejeitado", "", "", "", "", "", "");
 									}
-									if ( ( AV67SDT_Filtro_PELNORA152_InHouse_Retorno_Itens.gxTpr_Estado == 1 ) && ( NumberUtil.Val( AV30GridQntdTotal, ".") > Convert.ToDecimal(0) ) || ( NumberUtil.Val( AV30GridQntdTotal, ".") > Convert.ToDecimal(0) ) && ( AV67SDT_Filtro_PELNORA152_InHouse_Retorno_Itens.gxTpr_Estado == 0 ) )
+									if ( ( AV106SDT_Franquicias_Item.gxTpr_In_estado == 1 ) && ( NumberUtil.Val( AV30GridQntdTotal, ".") > Convert.ToDecimal(0) ) || ( NumberUtil.Val( AV30GridQntdTotal, ".") > Convert.ToDecimal(0) ) && ( AV106SDT_Franquicias_Item.gxTpr_In_estado == 0 ) )
 									{
 										AV58Estado = "Sincronizadas";
 										S112 ();
@@ -326,7 +326,7 @@ namespace GeneXus.Programs
 									}
 									else
 									{
-										if ( ( AV67SDT_Filtro_PELNORA152_InHouse_Retorno_Itens.gxTpr_Estado == 1 ) && ( NumberUtil.Val( AV30GridQntdTotal, ".") <= Convert.ToDecimal(0) ) || ( AV67SDT_Filtro_PELNORA152_InHouse_Retorno_Itens.gxTpr_Estado == 0 ) || ( AV67SDT_Filtro_PELNORA152_InHouse_Retorno_Itens.gxTpr_Estado == 0 ) )
+										if ( ( AV106SDT_Franquicias_Item.gxTpr_In_estado == 1 ) && ( NumberUtil.Val( AV30GridQntdTotal, ".") <= Convert.ToDecimal(0) ) || ( AV106SDT_Franquicias_Item.gxTpr_In_estado == 0 ) || ( AV106SDT_Franquicias_Item.gxTpr_In_estado == 0 ) )
 										{
 											AV58Estado = "Sincronizadas";
 											S122 ();
@@ -334,7 +334,7 @@ namespace GeneXus.Programs
 										}
 										else
 										{
-											if ( AV67SDT_Filtro_PELNORA152_InHouse_Retorno_Itens.gxTpr_Estado == 2 )
+											if ( AV106SDT_Franquicias_Item.gxTpr_In_estado == 2 )
 											{
 												if ( ( AV5ano == AV80anoAtual ) && ( AV38mes == AV82mesAtual ) )
 												{
@@ -355,7 +355,7 @@ namespace GeneXus.Programs
 								}
 								if ( ! AV84isRej )
 								{
-									if ( StringUtil.StrCmp(AV67SDT_Filtro_PELNORA152_InHouse_Retorno_Itens.gxTpr_Datosintegros, "N") == 0 )
+									if ( StringUtil.StrCmp(AV106SDT_Franquicias_Item.gxTpr_In_datosintegros, "N") == 0 )
 									{
 										S132 ();
 										if (returnInSub) return;
@@ -615,7 +615,9 @@ namespace GeneXus.Programs
 							}
 							else
 							{
-								// The sync and integrity values are not reassigned on this path.
+								// The sync and integrity values are cleared on this path.
+								AV75GridUltimaSincronizacion = "";
+								AV83GridDatosIntegros = "";
 								AV71GridRUT = AV108SDT_Franquicias_DetalhadaItem.gxTpr_Rut;
 								AV81auxEstadoRUC = AV108SDT_Franquicias_DetalhadaItem.gxTpr_Estado;
 								AV69GridEstadoRUC = gxdomainstatusempresa.getDescription(context,AV81auxEstadoRUC);

@@ -118,19 +118,35 @@ namespace GeneXus.Programs {
 				pr_default.execute(2, new Object[] {A251UnsTabela, A252UnsCodigo});
 				pr_default.close(2);
 				dsDefault.SmartCacheProvider.SetUpdated("TNUC015") ;
-				// Status 1 from the insert sets Gx_err and the GXM_noupdate message. The returned
-				// value is still 1.
+				// Status 1 from the insert means the row may already exist: the next number is
+				// then taken from that row. If it cannot be read, Gx_err and the GXM_noupdate
+				// message are set.
+				AV9UnsCodigo = 1 ;
 				if ( (pr_default.getStatus(2) == 1) )
 				{
 					context.Gx_err = 1;
 					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					/* Using cursor P001B2 */
+					pr_default.execute(0, new Object[] {A251UnsTabela});
+					if ( (pr_default.getStatus(0) != 101) )
+					{
+						A252UnsCodigo = P001B2_A252UnsCodigo[0] ;
+						AV9UnsCodigo = (long)((A252UnsCodigo)+1) ;
+						A252UnsCodigo = AV9UnsCodigo;
+						/* Using cursor P001B3 */
+						pr_default.execute(1, new Object[] {A252UnsCodigo, A251UnsTabela});
+						pr_default.close(1);
+						dsDefault.SmartCacheProvider.SetUpdated("TNUC015") ;
+						context.Gx_err = 0;
+						Gx_emsg = "";
+					}
+					pr_default.close(0);
 				}
 				else
 				{
 					context.Gx_err = 0;
 					Gx_emsg = "";
 				}
-				AV9UnsCodigo = 1 ;
 			}
 			cleanup();
 		}

@@ -143,8 +143,8 @@ namespace GeneXus.Programs {
                      // 1-based. A company whose tax number already has a group only appends the
                      // DGI code of its branch with sequential 0 (P011M5). The first company of a
                      // tax number instead contributes its branches with sequential above 0, plus a
-                     // code 0. Codes are not de-duplicated, so a code present twice is queried and
-                     // totalled twice.
+                     // code 0. A code already in the group is not added again, so each code is
+                     // queried and totalled once.
                      while ( AV42GXV1 <= AV27CodigosDGIporRUT.Count )
                      {
                         AV28CodigosDGIporRUT_RUC = ((SdtCodigosDGIporRUT_RUC)AV27CodigosDGIporRUT.Item(AV42GXV1));
@@ -158,7 +158,10 @@ namespace GeneXus.Programs {
                               A1EmpCodigo = P011M5_A1EmpCodigo[0];
                               A1687EmpSucCodDGI = P011M5_A1687EmpSucCodDGI[0];
                               A1691EmpSucSequencial = P011M5_A1691EmpSucSequencial[0];
-                              AV28CodigosDGIporRUT_RUC.gxTpr_Coddgi.Add(A1687EmpSucCodDGI, 0);
+                              if ( AV28CodigosDGIporRUT_RUC.gxTpr_Coddgi.IndexOf(A1687EmpSucCodDGI) == 0 )
+                              {
+                                 AV28CodigosDGIporRUT_RUC.gxTpr_Coddgi.Add(A1687EmpSucCodDGI, 0);
+                              }
                               pr_default.readNext(3);
                            }
                            pr_default.close(3);

@@ -149,10 +149,17 @@ namespace GeneXus.Programs {
 										A1691EmpSucSequencial = P011M5_A1691EmpSucSequencial[0];
 										// The RUC was already registered by an earlier company, so
 										// this company's branch DGI codes are appended to the same
-										// entry. A code can appear twice if two companies share
-										// branches, and each copy is queried and counted again
-										// below.
-										AV28CodigosDGIporRUT_RUC.gxTpr_Coddgi.Add(A1687EmpSucCodDGI, 0);
+										// entry. A code already in the entry is not added again.
+										bool codDGIExistente = false;
+										for (int i = 1; i <= AV28CodigosDGIporRUT_RUC.gxTpr_Coddgi.Count; i++) {
+											if ((short)(AV28CodigosDGIporRUT_RUC.gxTpr_Coddgi.GetNumeric(i)) == A1687EmpSucCodDGI) {
+												codDGIExistente = true;
+												break;
+											}
+										}
+										if (!codDGIExistente) {
+											AV28CodigosDGIporRUT_RUC.gxTpr_Coddgi.Add(A1687EmpSucCodDGI, 0);
+										}
 										pr_default.readNext(3);
 									}
 									pr_default.close(3);

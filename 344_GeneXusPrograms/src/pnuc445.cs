@@ -290,10 +290,10 @@ namespace GeneXus.Programs {
                            A1758InsFchHorTarPerComEmitidos = P011O7_A1758InsFchHorTarPerComEmitidos[0];
                            n1758InsFchHorTarPerComEmitidos = P011O7_n1758InsFchHorTarPerComEmitidos[0];
                            A1717InsFchHorUltimaSincronizacion = P011O7_A1717InsFchHorUltimaSincronizacion[0];
-                           // Month and year are compared separately. For a filter of 2024/05, a
-                           // last sync in 2024-03 gives state 3. A sync in 2023-08 does not
-                           // trigger it through this test, because 8 is not less than 5.
-                           if ( ( DateTimeUtil.Month( A1717InsFchHorUltimaSincronizacion) < AV17SDT_Filtro_PELNORA152.gxTpr_Mes ) && ( DateTimeUtil.Year( A1717InsFchHorUltimaSincronizacion) <= AV17SDT_Filtro_PELNORA152.gxTpr_Ano ) || ( DateTimeUtil.Month( A1758InsFchHorTarPerComEmitidos) < AV17SDT_Filtro_PELNORA152.gxTpr_Mes ) && ( DateTimeUtil.Year( A1758InsFchHorTarPerComEmitidos) <= AV17SDT_Filtro_PELNORA152.gxTpr_Ano ) )
+                           // Year and month are compared together. For a filter of 2024/05, a
+                           // last sync in 2024-03 gives state 3, and so does a sync in
+                           // 2023-08.
+                           if ( ( DateTimeUtil.Year( A1717InsFchHorUltimaSincronizacion) * 12 + DateTimeUtil.Month( A1717InsFchHorUltimaSincronizacion) < AV17SDT_Filtro_PELNORA152.gxTpr_Ano * 12 + AV17SDT_Filtro_PELNORA152.gxTpr_Mes ) || ( DateTimeUtil.Year( A1758InsFchHorTarPerComEmitidos) * 12 + DateTimeUtil.Month( A1758InsFchHorTarPerComEmitidos) < AV17SDT_Filtro_PELNORA152.gxTpr_Ano * 12 + AV17SDT_Filtro_PELNORA152.gxTpr_Mes ) )
                            {
                               AV19SDT_Filtro_PELNORA152_InHouse_Retorno_Item.gxTpr_Estado = 3;
                               AV20isNotSincronizada = true;
@@ -311,10 +311,10 @@ namespace GeneXus.Programs {
                                  AV19SDT_Filtro_PELNORA152_InHouse_Retorno_Item.gxTpr_Estado = 2;
                                  AV23isNotSincronizadaAtual = true;
                               }
-                              // State 1 needs both timestamps later in month and at least as late
-                              // in year. For 2024/05, syncs in 2024-07 give 1; a sync in 2025-02
-                              // does not, because 2 is not greater than 5.
-                              if ( ( DateTimeUtil.Month( A1717InsFchHorUltimaSincronizacion) > AV17SDT_Filtro_PELNORA152.gxTpr_Mes ) && ( DateTimeUtil.Year( A1717InsFchHorUltimaSincronizacion) >= AV17SDT_Filtro_PELNORA152.gxTpr_Ano ) && ( DateTimeUtil.Year( A1758InsFchHorTarPerComEmitidos) >= AV17SDT_Filtro_PELNORA152.gxTpr_Ano ) && ( DateTimeUtil.Month( A1758InsFchHorTarPerComEmitidos) > AV17SDT_Filtro_PELNORA152.gxTpr_Mes ) )
+                              // State 1 needs both timestamps later than the filtered year and
+                              // month. For 2024/05, syncs in 2024-07 give 1, and so do syncs in
+                              // 2025-02.
+                              if ( ( DateTimeUtil.Year( A1717InsFchHorUltimaSincronizacion) * 12 + DateTimeUtil.Month( A1717InsFchHorUltimaSincronizacion) > AV17SDT_Filtro_PELNORA152.gxTpr_Ano * 12 + AV17SDT_Filtro_PELNORA152.gxTpr_Mes ) && ( DateTimeUtil.Year( A1758InsFchHorTarPerComEmitidos) * 12 + DateTimeUtil.Month( A1758InsFchHorTarPerComEmitidos) > AV17SDT_Filtro_PELNORA152.gxTpr_Ano * 12 + AV17SDT_Filtro_PELNORA152.gxTpr_Mes ) )
                               {
                                  AV19SDT_Filtro_PELNORA152_InHouse_Retorno_Item.gxTpr_Estado = 1;
                               }

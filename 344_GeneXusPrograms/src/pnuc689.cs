@@ -438,11 +438,9 @@ namespace GeneXus.Programs {
                      A1717InsFchHorUltimaSincronizacion = P01FY7_A1717InsFchHorUltimaSincronizacion[0];
                      // The installation counts as out of sync (estado 3) when either the last sync
                      // or the emitted-receipts timestamp falls in a month before the filter month.
-                     // Month and year are compared apart, not as one date. So with filter 3/2024,
-                     // a timestamp of 11/2023 fails the month test (11 < 3 is false) and is not
-                     // flagged, while 1/2025 passes both tests (1 < 3 and 2025 <= 2024 is false)
-                     // and is also not flagged.
-                     if ( ( DateTimeUtil.Month( A1717InsFchHorUltimaSincronizacion) < AV8SDT_Filtro_PELNORA152.gxTpr_Mes ) && ( DateTimeUtil.Year( A1717InsFchHorUltimaSincronizacion) <= AV8SDT_Filtro_PELNORA152.gxTpr_Ano ) || ( DateTimeUtil.Month( A1758InsFchHorTarPerComEmitidos) < AV8SDT_Filtro_PELNORA152.gxTpr_Mes ) && ( DateTimeUtil.Year( A1758InsFchHorTarPerComEmitidos) <= AV8SDT_Filtro_PELNORA152.gxTpr_Ano ) )
+                     // Year and month are compared together. So with filter 3/2024, a timestamp of
+                     // 11/2023 is flagged, while 1/2025 is not.
+                     if ( ( DateTimeUtil.Year( A1717InsFchHorUltimaSincronizacion) * 12 + DateTimeUtil.Month( A1717InsFchHorUltimaSincronizacion) < AV8SDT_Filtro_PELNORA152.gxTpr_Ano * 12 + AV8SDT_Filtro_PELNORA152.gxTpr_Mes ) || ( DateTimeUtil.Year( A1758InsFchHorTarPerComEmitidos) * 12 + DateTimeUtil.Month( A1758InsFchHorTarPerComEmitidos) < AV8SDT_Filtro_PELNORA152.gxTpr_Ano * 12 + AV8SDT_Filtro_PELNORA152.gxTpr_Mes ) )
                      {
                         AV10SDT_Franquicias_Item.gxTpr_In_estado = 3;
                         AV12isNotSincronizada = true;
@@ -458,11 +456,10 @@ namespace GeneXus.Programs {
                            AV10SDT_Franquicias_Item.gxTpr_In_estado = 2;
                            AV16isNotSincronizadaAtual = true;
                         }
-                        // Estado 1 needs both timestamps to be later in month and not earlier in
-                        // year. Month and year are again compared apart, so 1/2025 is not "later"
-                        // than filter 3/2024. When none of the three rules match, In_estado is
-                        // left as the item's default.
-                        if ( ( DateTimeUtil.Month( A1717InsFchHorUltimaSincronizacion) > AV8SDT_Filtro_PELNORA152.gxTpr_Mes ) && ( DateTimeUtil.Year( A1717InsFchHorUltimaSincronizacion) >= AV8SDT_Filtro_PELNORA152.gxTpr_Ano ) && ( ( DateTimeUtil.Year( A1758InsFchHorTarPerComEmitidos) >= AV8SDT_Filtro_PELNORA152.gxTpr_Ano ) && ( DateTimeUtil.Month( A1758InsFchHorTarPerComEmitidos) > AV8SDT_Filtro_PELNORA152.gxTpr_Mes ) ) )
+                        // Estado 1 needs both timestamps to be later than the filter's year and
+                        // month, compared together, so 1/2025 is "later" than filter 3/2024. When
+                        // none of the three rules match, In_estado is left as the item's default.
+                        if ( ( DateTimeUtil.Year( A1717InsFchHorUltimaSincronizacion) * 12 + DateTimeUtil.Month( A1717InsFchHorUltimaSincronizacion) > AV8SDT_Filtro_PELNORA152.gxTpr_Ano * 12 + AV8SDT_Filtro_PELNORA152.gxTpr_Mes ) && ( DateTimeUtil.Year( A1758InsFchHorTarPerComEmitidos) * 12 + DateTimeUtil.Month( A1758InsFchHorTarPerComEmitidos) > AV8SDT_Filtro_PELNORA152.gxTpr_Ano * 12 + AV8SDT_Filtro_PELNORA152.gxTpr_Mes ) )
                         {
                            AV10SDT_Franquicias_Item.gxTpr_In_estado = 1;
                         }

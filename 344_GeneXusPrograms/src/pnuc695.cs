@@ -278,10 +278,10 @@ public class pnuc695 : GXProcedure
 								AV25SDT_Filtro_PELNORA152_InHouse_Retorno_Item.gxTpr_Estado = 2;
 								AV16isNotSincronizadaAtual = true;
 							}
-							// State 1 needs both timestamps past the filter month, with month and
-							// year compared separately. If neither test here or above matches,
+							// State 1 needs both timestamps past the filter month, with year and
+							// month compared together. If neither test here or above matches,
 							// Estado keeps whatever value the new item started with.
-							if ( ( GeneXus.Utils.DateTimeUtil.Month( A1717InsFchHorUltimaSincronizacion) > AV23SDT_Filtro_PELNORA152.gxTpr_Mes ) && ( GeneXus.Utils.DateTimeUtil.Year( A1717InsFchHorUltimaSincronizacion) >= AV23SDT_Filtro_PELNORA152.gxTpr_Ano ) && ( GeneXus.Utils.DateTimeUtil.Year( A1758InsFchHorTarPerComEmitidos) >= AV23SDT_Filtro_PELNORA152.gxTpr_Ano ) && ( GeneXus.Utils.DateTimeUtil.Month( A1758InsFchHorTarPerComEmitidos) > AV23SDT_Filtro_PELNORA152.gxTpr_Mes ) )
+							if ( ( GeneXus.Utils.DateTimeUtil.Year( A1717InsFchHorUltimaSincronizacion)*12 + GeneXus.Utils.DateTimeUtil.Month( A1717InsFchHorUltimaSincronizacion) > AV23SDT_Filtro_PELNORA152.gxTpr_Ano*12 + AV23SDT_Filtro_PELNORA152.gxTpr_Mes ) && ( GeneXus.Utils.DateTimeUtil.Year( A1758InsFchHorTarPerComEmitidos)*12 + GeneXus.Utils.DateTimeUtil.Month( A1758InsFchHorTarPerComEmitidos) > AV23SDT_Filtro_PELNORA152.gxTpr_Ano*12 + AV23SDT_Filtro_PELNORA152.gxTpr_Mes ) )
 							{
 								AV25SDT_Filtro_PELNORA152_InHouse_Retorno_Item.gxTpr_Estado = 1;
 							}

@@ -245,6 +245,7 @@ namespace GeneXus.Programs {
             if ( AV25isEmpCodigoValido )
             {
                AV26isFirst = true;
+               AV19auxSocRazaoSocial = "";
                AV55GXV3 = 1;
                while ( AV55GXV3 <= AV8auxChaveSocio.Count )
                {

@@ -216,9 +216,9 @@ namespace GeneXus.Programs
             if ( AV26isEncontrouSucursal )
             {
                // The partner name string is built afresh for each company. If no partner key finds
-               // a partner row, the value from the previous company is kept, because nothing
-               // resets it here.
+               // a partner row, the string stays empty.
                AV24isFirst = true;
+               AV25auxSocRazaoSocial = "";
                AV35GXV2 = 1;
                while ( AV35GXV2 <= AV8auxChaveSocio.Count )
                {

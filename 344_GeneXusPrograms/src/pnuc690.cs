@@ -177,6 +177,7 @@ namespace GeneXus.Programs {
 						if (true) return;
 					}
 					AV61SDTEmpCodigoXcodDGI_item.gxTpr_Empsuccoddgi = AV60auxEmpSucCodDGI;
+					AV70isCasaPrincipal = false;
 					if ( AV23isFirst )
 					{
 						AV70isCasaPrincipal = true;
@@ -606,6 +607,7 @@ namespace GeneXus.Programs {
 					AV25quantidadeEmitidos = 0;
 					AV26quantidadeRecebidos = 0;
 					AV27quantidadeReportes = 0;
+					AV44FacDatosIntegros = true;
 					AV66InsSucCodDGIActual = A1737InsSucCodDGIActual;
 					AV67InsSucNomSucursal = A1739InsSucNomSucursal;
 					AV68InsSucClaveSocio = A1743InsSucClaveSocio;
@@ -656,9 +658,8 @@ namespace GeneXus.Programs {
 						// counted or used for the partner name.
 						if ( StringUtil.StrCmp(A2218FacChaveParceiro, AV68InsSucClaveSocio) == 0 )
 						{
-							// The integrity flag is set to true for each matching row and then
-							// cleared if that row is not flagged as integral.
-							AV44FacDatosIntegros = true;
+							// The integrity flag starts true for each branch and is cleared by
+							// any matching row that is not flagged as integral.
 							AV56FacRUC = A1752FacRUC;
 							AV50FacChaveParceiro = A2218FacChaveParceiro;
 							AV33OrigemComprovante = A1754FacOrigem;

@@ -125,6 +125,7 @@ public class pnuc695 : GXProcedure
 			AV15isNotSincronizada = false;
 			AV16isNotSincronizadaAtual = false;
 			AV26FacDatosIntegros = true;
+			AV8auxInsId = (Guid)(Guid.Empty);
 			// Both sides of this condition test the same thing: a nonzero commercial-model filter.
 			// When it is zero, AV27FacModComercial is cleared, and the document cursor's dynamic
 			// parameters see the empty value.
@@ -254,12 +255,10 @@ public class pnuc695 : GXProcedure
 						A1758InsFchHorTarPerComEmitidos = P01GD5_A1758InsFchHorTarPerComEmitidos[0];
 						n1758InsFchHorTarPerComEmitidos = P01GD5_n1758InsFchHorTarPerComEmitidos[0];
 						A1717InsFchHorUltimaSincronizacion = P01GD5_A1717InsFchHorUltimaSincronizacion[0];
-						// Both halves of this test compare month and year separately, so a sync
-						// date in an earlier month of a later year does not match; for a January
-						// 2024 filter, a last sync in March 2023 also fails the month test because
-						// 3 is not below 1. Either the last synchronisation or the emitted-period
-						// timestamp can trigger state 3.
-						if ( ( GeneXus.Utils.DateTimeUtil.Month( A1717InsFchHorUltimaSincronizacion) < AV23SDT_Filtro_PELNORA152.gxTpr_Mes ) && ( GeneXus.Utils.DateTimeUtil.Year( A1717InsFchHorUltimaSincronizacion) <= AV23SDT_Filtro_PELNORA152.gxTpr_Ano ) || ( GeneXus.Utils.DateTimeUtil.Month( A1758InsFchHorTarPerComEmitidos) < AV23SDT_Filtro_PELNORA152.gxTpr_Mes ) && ( GeneXus.Utils.DateTimeUtil.Year( A1758InsFchHorTarPerComEmitidos) <= AV23SDT_Filtro_PELNORA152.gxTpr_Ano ) )
+						// Both halves of this test compare year and month together, so any date
+						// before the filtered period matches. Either the last synchronisation or
+						// the emitted-period timestamp can trigger state 3.
+						if ( ( GeneXus.Utils.DateTimeUtil.Year( A1717InsFchHorUltimaSincronizacion)*12 + GeneXus.Utils.DateTimeUtil.Month( A1717InsFchHorUltimaSincronizacion) < AV23SDT_Filtro_PELNORA152.gxTpr_Ano*12 + AV23SDT_Filtro_PELNORA152.gxTpr_Mes ) || ( GeneXus.Utils.DateTimeUtil.Year( A1758InsFchHorTarPerComEmitidos)*12 + GeneXus.Utils.DateTimeUtil.Month( A1758InsFchHorTarPerComEmitidos) < AV23SDT_Filtro_PELNORA152.gxTpr_Ano*12 + AV23SDT_Filtro_PELNORA152.gxTpr_Mes ) )
 						{
 							AV25SDT_Filtro_PELNORA152_InHouse_Retorno_Item.gxTpr_Estado = 3;
 							AV15isNotSincronizada = true;

@@ -166,6 +166,7 @@ namespace GeneXus.Programs {
 					AV61SDTEmpCodigoXcodDGI_item.gxTpr_Empstatus = AV12auxEmpStatus;
 					AV61SDTEmpCodigoXcodDGI_item.gxTpr_Emprazsocial = AV11auxEmpRazaoSocial;
 					AV61SDTEmpCodigoXcodDGI_item.gxTpr_Chaveparceiro = A508EmpChaveParceiro;
+					AV60auxEmpSucCodDGI = 0;
 					/* Execute user subroutine: 'EMPSUCCODDGICASAPRINCIPAL' */
 					S143 ();
 					// If the subroutine asks to stop, the open inner cursor is closed first and

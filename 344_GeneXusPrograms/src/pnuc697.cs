@@ -264,6 +264,7 @@ namespace GeneXus.Programs
 					AV59SDTEmpCodigoXcodDGI_item.gxTpr_Empstatus = AV16auxEmpStatus;
 					AV59SDTEmpCodigoXcodDGI_item.gxTpr_Emprazsocial = AV12auxEmpRazaoSocial;
 					AV59SDTEmpCodigoXcodDGI_item.gxTpr_Chaveparceiro = A508EmpChaveParceiro;
+					AV60auxEmpSucCodDGI = 0;
 					S141 ();
 					if ( returnInSub )
 					{
@@ -272,8 +273,9 @@ namespace GeneXus.Programs
 						if (true) return;
 					}
 					// S141 writes AV60auxEmpSucCodDGI only when a branch row exists for this code;
-					// with none, the value from the previous branch is kept.
+					// with none, it stays 0.
 					AV59SDTEmpCodigoXcodDGI_item.gxTpr_Empsuccoddgi = AV60auxEmpSucCodDGI;
+					AV65isCasaPrincipal = false;
 					// The first branch read for each RUT is flagged as main office even when no
 					// row has EmpCasaPrincipal set to "S". This way every RUT has at least one row
 					// that can carry received and reported counts.

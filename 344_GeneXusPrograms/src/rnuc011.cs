@@ -301,7 +301,7 @@ namespace GeneXus.Programs {
 				AV14ExcelDocument.get_Cells((int)(AV34WorkingRow), (int)(AV33WorkingCol), 1, 1).Text = "RUT";
 				AV33WorkingCol = (long)(AV33WorkingCol+1);
 			}
-			if ( AV20isShowEstado )
+			if ( AV21isShowEstadoRUC )
 			{
 				S111();
 				if (returnInSub) { cleanup(); return; }

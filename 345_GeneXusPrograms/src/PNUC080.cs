@@ -267,6 +267,11 @@ namespace GeneXus.Programs
 					AV27ErrorDsc += " [No fue encontrado el XML para la validación del codigo %1]" ;
 					AV27ErrorDsc = StringUtil.Format( AV27ErrorDsc, StringUtil.LTrim( StringUtil.Str( (decimal)(AV30SDTChavesTabela.gxTpr_Tcfe004.gxTpr_Cfevldcodigo), 10, 0)), "", "", "", "", "", "", "", "");
 				}
+				if ( AV28ErrorCode != 0 )
+				{
+					cleanup();
+					return;
+				}
 			}
 			else
 			{

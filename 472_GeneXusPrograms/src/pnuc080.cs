@@ -282,6 +282,11 @@ namespace GeneXus.Programs {
 					// padding trimmed.
 					AV27ErrorDsc = StringUtil.Format( AV27ErrorDsc, StringUtil.LTrim( StringUtil.Str( (decimal)(AV30SDTChavesTabela.gxTpr_Tcfe004.gxTpr_Cfevldcodigo), 10, 0)), "", "", "", "", "", "", "", "");
 				}
+				if ( AV28ErrorCode != 0 )
+				{
+					cleanup();
+					return  ;
+				}
 			}
 			else
 			{

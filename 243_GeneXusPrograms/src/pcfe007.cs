@@ -43,7 +43,7 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// Synchronous entry point. It copies every argument into fields, runs the checks, and
 		/// hands back the possibly updated CFE together with the error flag. isErro starts false
-		/// and is only changed by the checks.
+		/// and is only changed by the checks or by a run that fails with an exception.
 		/// </summary>
 		public void execute( long aP0_EmpCodigo ,
 							 string aP1_EmpRuc ,

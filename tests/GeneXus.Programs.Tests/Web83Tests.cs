@@ -58,5 +58,13 @@ namespace GeneXus.Programs.Tests
 			browser.Submit(page, "EENTER.", Fields(drawn, "PAREXPLIMITE", "120"));
 			Assert.Equal("120|1", site.Db.Read("SELECT parexplimite, parcodigo FROM galrorio WHERE parcodigo = 1")[0]);
 		}
+
+		/// <summary>The status request that galrorio sends (pnuc251, pnuc253) carries its SDT's XML as text through pnuc254:
+		/// the XML's own ampersand is escaped too, so the server reads it back as sent.</summary>
+		[Fact]
+		public void TheStatusRequestEscapesTheAmpersandOfItsXml()
+		{
+			Assert.Equal("&lt;Pk&gt;R &amp;amp; S&lt;/Pk&gt;", new pnuc254(new GeneXus.Application.GxContext()).executeUdp("<Pk>R &amp; S</Pk>"));
+		}
 	}
 }

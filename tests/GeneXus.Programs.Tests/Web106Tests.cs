@@ -44,6 +44,11 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(200, browser.Status);
 			Assert.Contains("Declaración cambiada correctamente", saved);
 			Assert.Equal("1|1", site.Db.Read("SELECT deccantsoft, deczonainformada FROM declaracion WHERE decruc = '210000000012' AND decano = 2026 AND decmes = 5")[0]);
+
+			// Saved as a new declaration of another month: pext001 ("INS") inserts its header with the zone given, as not the first.
+			string added = WebUtility.HtmlDecode(browser.Submit(page, "E'GUARDAR'.", Fields(fields, "vISACEPTAR", "true", "vMONTH", "6", "vMODO", "INS")));
+			Assert.Contains("Declaración guardada correctamente", added);
+			Assert.Equal("1|N", site.Db.Read("SELECT deczonainformada, decprimeiradeclaracion FROM declaracion WHERE decruc = '210000000012' AND decano = 2026 AND decmes = 6")[0]);
 		}
 	}
 }

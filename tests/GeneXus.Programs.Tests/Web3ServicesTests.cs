@@ -197,6 +197,8 @@ namespace GeneXus.Programs.Tests
 			site.Db.Execute("INSERT INTO tnuc017 (notsequencial, notempcodigo, notacao, notstatus, notcodigo) VALUES (1, 5, 1, 1, 1)");
 			Assert.Equal("{\"notification\":true}", (string)JObject.Parse(site.Send("GET", "torbezopendientes.aspx", null, "UsrCodigo: 91", "EmpCodigo: 5").Item2)["Data"]["Responsedata"]);
 			Assert.Equal("{\"notification\":false}", (string)JObject.Parse(site.Send("GET", "torbezopendientes.aspx", null, "UsrCodigo: 91", "EmpCodigo: 6").Item2)["Data"]["Responsedata"]);
+			// The REST route posts to the same worker.
+			Assert.Equal("{\"notification\":true}", (string)JObject.Parse(site.Send("POST", "rest/api_notificacionespendientes", "{}", "UsrCodigo: 91", "EmpCodigo: 5").Item2)["Data"]["Responsedata"]);
 		}
 
 		/// <summary>The task status update (pcfe088, the worker of the connector's aws_updestadotareafila): it changes the requesting

@@ -163,6 +163,21 @@ public class RuntimeTests : IDisposable
     }
 
     [Fact]
+    public void ASecondReturnPassKeepsTheReturnedFile()
+    {
+        var pdv = Ponto();
+        var arquivo = Path.Combine(pdv.DiretorioEntrada, "ruim.xml");
+        File.WriteAllText(arquivo, "<x/>");
+        new Emissor(pdv, new Impressor(pdv, logger), logger).EnviarProErro(arquivo, pdv.GetConjuntoDiretorios(), new FormatException("ruim"));
+
+        // Each directory of a cycle runs the return pass, so a returned file meets it again.
+        Emissor.RetornarArquivosParaEntrada();
+        Emissor.RetornarArquivosParaEntrada();
+
+        Assert.Equal("<x/>", File.ReadAllText(arquivo));
+    }
+
+    [Fact]
     public void DirectoryPrintingHandsTheDecodedPdfToTheReaderPerCopy()
     {
         var pdv = Ponto();
@@ -318,6 +333,23 @@ public class RuntimeTests : IDisposable
 
         var erro = Directory.GetFiles(Path.Combine(pdv.DiretorioEntrada, "procerro"), "*.reterro").Single();
         Assert.Contains("<ErrorCode>110</ErrorCode>", File.ReadAllText(erro));
+    }
+
+    [Fact]
+    public void OfflineAnswer635KeepsTheDocumentQueued()
+    {
+        Ponto(Servidor("WS_EmissionPDE"));
+        var con = DB.GetConnection();
+        var fil = new Filial { CodigoDorravia = 3 };
+        con.Insert(fil);
+        var doc = new Documento { FilialId = fil.Id, Tipo = "101", Serie = "A", Numero = "1", Sincronizar = true };
+        con.Insert(doc);
+        resposta = new EmissionPDERetorno { Encabezado = new EncabezadoRetorno { ErrorCode = "635", ErrorDsc = "x" },
+            Datos = new Datos { Offline = new List<Offline> { new Offline { EmpCodigo = 3, CFETipo = 101, CFESerie = "A", CFENumero = 1 } } } }.ToXml(false);
+
+        new SincronizadorCfe(PontoEmissao.GetPontoEmissao(con), logger).IniciarCiclo();
+
+        Assert.True(con.Get<Documento>(doc.Id).Sincronizar);
     }
 
     [Fact]

@@ -838,6 +838,12 @@ namespace GeneXus.Programs {
                if (true) break;
             }
             pr_default.close(0);
+            if ( ! AV19EncontrouWL )
+            {
+               /* Execute user subroutine: 'BUSCAR W.LABEL POR DEFAULT' */
+               S301 ();
+               if (returnInSub) return;
+            }
          }
          // The defaults apply when neither the domain lookup nor the company lookup found an
          // active profile.

@@ -767,7 +767,7 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// Picks the branding: first by the accessed domain or the request host, then, when neither
-		/// is given, by company; otherwise fixed default colours and logo.
+		/// is given or no domain matches, by company; otherwise fixed default colours and logo.
 		/// </summary>
 		protected void S291( )
 		{
@@ -837,6 +837,15 @@ namespace GeneXus.Programs {
 					if (true) break;
 				}
 				pr_default.close(0);
+				if ( ! AV19EncontrouWL )
+				{
+					S301 ();
+					if ( returnInSub )
+					{
+						returnInSub = true;
+						if (true) return;
+					}
+				}
 			}
 			if ( AV19EncontrouWL )
 			{

@@ -125,16 +125,16 @@ namespace GeneXus.Programs {
             // The search runs backwards from the end, so the last closing tag wins. The position
             // is moved past the tag so that only the text after it is taken as the trailing
             // envelope.
-            int lPosicaoFinal = StringUtil.StringSearchRev( AV16XMLRetorno, AV34TagFinal, -1);
-            if ( ! (0==lPosicaoFinal) )
+            AV18Posicao = StringUtil.StringSearchRev( AV16XMLRetorno, AV34TagFinal, -1);
+            if ( ! (0==AV18Posicao) )
             {
-               lPosicaoFinal = lPosicaoFinal+StringUtil.Len( AV34TagFinal);
+               AV18Posicao = (int)(AV18Posicao+StringUtil.Len( AV34TagFinal));
             }
             // Text after the closing tag is dropped only when something follows it. A tag that
             // ends exactly at the last character leaves the text unchanged.
-            if ( ( lPosicaoFinal != 0 ) && ( lPosicaoFinal < StringUtil.Len( AV16XMLRetorno) ) )
+            if ( ( AV18Posicao != 0 ) && ( AV18Posicao < StringUtil.Len( AV16XMLRetorno) ) )
             {
-               AV20Soap = StringUtil.Substring( AV16XMLRetorno, lPosicaoFinal, StringUtil.Len( AV16XMLRetorno));
+               AV20Soap = StringUtil.Substring( AV16XMLRetorno, AV18Posicao, StringUtil.Len( AV16XMLRetorno));
                AV16XMLRetorno = StringUtil.StringReplace( AV16XMLRetorno, AV20Soap, "");
             }
             // CDATA markers are removed so that an acknowledgement wrapped as CDATA text is parsed
@@ -493,7 +493,7 @@ namespace GeneXus.Programs {
          AV43Pgmname = "PCFE051";
       }
 
-      private short AV18Posicao ;
+      private int AV18Posicao ;
       private short AV40TagNodeType ;
       private short AV28Contador ;
       private short AV24ErrorCode ;

@@ -150,14 +150,8 @@ namespace GeneXus.Programs {
 										// The RUC was already registered by an earlier company, so
 										// this company's branch DGI codes are appended to the same
 										// entry. A code already in the entry is not added again.
-										bool codDGIExistente = false;
-										for (int i = 1; i <= AV28CodigosDGIporRUT_RUC.gxTpr_Coddgi.Count; i++) {
-											if ((short)(AV28CodigosDGIporRUT_RUC.gxTpr_Coddgi.GetNumeric(i)) == A1687EmpSucCodDGI) {
-												codDGIExistente = true;
-												break;
-											}
-										}
-										if (!codDGIExistente) {
+										if ( AV28CodigosDGIporRUT_RUC.gxTpr_Coddgi.IndexOf(A1687EmpSucCodDGI) == 0 )
+										{
 											AV28CodigosDGIporRUT_RUC.gxTpr_Coddgi.Add(A1687EmpSucCodDGI, 0);
 										}
 										pr_default.readNext(3);

@@ -272,8 +272,8 @@ namespace GeneXus.Programs
 			}
 			/* Using cursor P00764 */
 			pr_default.execute(2, new Object[] {AV12EmpCodigo, AV11CFEtipo, AV9CFESerie, AV8CFENumero});
-			// The consulted date-time that is kept comes from the last lot row read. The rows are
-			// ordered by LotCodigo descending, so that is the row with the lowest LotCodigo. With
+			// The consulted date-time that is kept comes from the first lot row read. The rows are
+			// ordered by LotCodigo descending, so that is the row with the highest LotCodigo. With
 			// no lot rows it stays DateTime.MinValue and is still written as a non-null value.
 			while ( (pr_default.getStatus(2) != 101) )
 			{
@@ -286,6 +286,7 @@ namespace GeneXus.Programs
 				A138LotDtaHoraConsulta = P00764_A138LotDtaHoraConsulta[0];
 				AV18CBDCFEDatHorConsultaDGI = A138LotDtaHoraConsulta;
 				pr_default.readNext(2);
+				break;
 			}
 			pr_default.close(2);
 			// Set to 1 once the connector row is found; otherwise error 901 is logged after the

@@ -521,9 +521,8 @@ namespace GeneXus.Programs
                // document, before the stored rejections are scanned.
                new pnuc140(context ).execute( out  GXt_dtime3) ;
                AV107Now = GXt_dtime3;
-               // The duplicate collection is rebuilt for every document that has a stored row, so
-               // the output keeps only the matches found for the last such document in the batch.
-               AV108SDTCFEErroDGICollection = new GeneXus.Utils.GXBaseCollection<SdtSDTCFEErroDGICollection_SDTCFEErroDGICollectionItem>( context, "SDTCFEErroDGICollectionItem", "") ;
+               // The duplicate collection is created once per call, so the output keeps the
+               // matches found for every document in the batch.
                /* Using cursor P002K5 */
                pr_default.execute(3, new Object[] {A1EmpCodigo, A26CFEtipo, A27CFESerie, A28CFENumero});
                while ( (pr_default.getStatus(3) != 101) )
@@ -551,9 +550,9 @@ namespace GeneXus.Programs
                      AV109SDTCFEErroDGIItem.gxTpr_Cfenumero = A28CFENumero;
                      AV109SDTCFEErroDGIItem.gxTpr_Cfeserie = A27CFESerie;
                      AV109SDTCFEErroDGIItem.gxTpr_Cfetipo = A26CFEtipo;
-                     // The same item instance is reused and added on each match, so every entry in
-                     // the collection is that one object, holding the values of the last match.
+                     // A fresh item follows each match, so every entry keeps its own document.
                      AV108SDTCFEErroDGICollection.Add(AV109SDTCFEErroDGIItem, 0);
+                     AV109SDTCFEErroDGIItem = new SdtSDTCFEErroDGICollection_SDTCFEErroDGICollectionItem(context);
                   }
                   AV53SDTEnvioCFERetorno_CFE_Erros_DGI = new SdtSDTEnvioCFERetorno_CFE_ErrosDGIItem(context);
                   AV53SDTEnvioCFERetorno_CFE_Erros_DGI.gxTpr_Cferetcod = A1158CFERetRchMotivo;

@@ -114,19 +114,33 @@ namespace GeneXus.Programs {
 				pr_default.execute(2, new Object[] {A251UnsTabela, A252UnsCodigo});
 				pr_default.close(2);
 				dsDefault.SmartCacheProvider.SetUpdated("TNUC015");
-				// Status 1 from the insert flags a failed insert, which is reported through Gx_err
-				// and a message. The method returns 1 either way.
+				// Status 1 from the insert means another caller created the row first; the row is
+				// then read again under lock and the next code is taken from it.
 				if ( (pr_default.getStatus(2) == 1) )
 				{
 					context.Gx_err = 1;
 					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					/* Using cursor P001B2 */
+					pr_default.execute(0, new Object[] {A251UnsTabela});
+					if ( (pr_default.getStatus(0) != 101) )
+					{
+						AV9UnsCodigo = (long)(P001B2_A252UnsCodigo[0]+1);
+						A252UnsCodigo = AV9UnsCodigo;
+						/* Using cursor P001B3 */
+						pr_default.execute(1, new Object[] {A252UnsCodigo, A251UnsTabela});
+						pr_default.close(1);
+						dsDefault.SmartCacheProvider.SetUpdated("TNUC015");
+						context.Gx_err = 0;
+						Gx_emsg = "";
+					}
+					pr_default.close(0);
 				}
 				else
 				{
 					context.Gx_err = 0;
 					Gx_emsg = "";
+					AV9UnsCodigo = 1;
 				}
-				AV9UnsCodigo = 1;
 			}
 			cleanup();
 		}

@@ -459,7 +459,7 @@ namespace GeneXus.Programs {
                }
                if ( AV460isMtsCarac && ( StringUtil.Len( AV286SDTCFE001.gxTpr_Cfeemidomfiscal) > 40 ) )
                {
-                  AV461Varchar = StringUtil.Substring( AV286SDTCFE001.gxTpr_Cfeemirazsocial, 1, 40);
+                  AV461Varchar = StringUtil.Substring( AV286SDTCFE001.gxTpr_Cfeemidomfiscal, 1, 40);
                   AV89dadosEmpresa += StringUtil.Upper( StringUtil.Trim( AV461Varchar));
                   if ( StringUtil.Len( AV286SDTCFE001.gxTpr_Cfeemidomfiscal) - 40 - AV462QtdCarEmpresa > 300 )
                   {

@@ -175,6 +175,7 @@ namespace GeneXus.Programs {
                   if ( AV90linhas == 1 )
                   {
                      AV183auxNomeItem = ((string)AV140textos.Item(1));
+                     AV172nomeItem = "";
                      HTX0( false, 19) ;
                      getPrinter().GxAttris("Impact", 10, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
                      getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV183auxNomeItem, "")), 0, Gx_line+0, 385, Gx_line+19, 0, 0, 0, 0) ;

@@ -1286,14 +1286,12 @@ namespace GeneXus.Programs {
             {
                AV343TamanhoMonto = (short)(StringUtil.Len( StringUtil.Trim( AV426ValorStrAux)));
             }
-            // Once any item has a discount or surcharge, the amount width grows by 1 for each
-            // later item, including the current one. The column ends up one wider per such item,
-            // not just one wider in total.
-            if ( AV355TemDesconto || AV358TemRecargo )
-            {
-               AV343TamanhoMonto = (short)(AV343TamanhoMonto+1);
-            }
             AV496GXV6 = (int)(AV496GXV6+1);
+         }
+         // An amount column that also has to carry a "-" or "+" prefix is widened by one.
+         if ( AV355TemDesconto || AV358TemRecargo )
+         {
+            AV343TamanhoMonto = (short)(AV343TamanhoMonto+1);
          }
          // An empty item list also counts as every unit being "N/A", since 0 equals 0.
          if ( AV286SDTCFE001.gxTpr_Itens.Count == AV373TotalItensNA )

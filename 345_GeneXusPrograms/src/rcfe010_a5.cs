@@ -447,6 +447,8 @@ namespace GeneXus.Programs {
                   while ( AV479GXV2 <= AV288SDTCFE001_Itens.gxTpr_Itensretperc.Count )
                   {
                      AV290SDTCFE001_Itens_RetPerc = (SdtSDTCFE001_ItensItem_ItensRetPercItem)((SdtSDTCFE001_ItensItem_ItensRetPercItem)AV288SDTCFE001_Itens.gxTpr_Itensretperc.Item(AV479GXV2));
+                     AV465RetPerVarchar = "";
+                     AV467RetPerVarchar2 = "";
                      // A code starting with "2181" is printed as tax credit; descriptions over 30
                      // characters get the shorter "C.FISCAL: " label to save room on the line.
                      if ( StringUtil.StringSearch( AV290SDTCFE001_Itens_RetPerc.gxTpr_Cfeiteretperccodigo, "2181", 1) == 1 )
@@ -954,12 +956,12 @@ namespace GeneXus.Programs {
             {
                AV343TamanhoMonto = (short)(StringUtil.Len( StringUtil.Trim( AV426ValorStrAux)));
             }
-            // An amount column that also has to carry a "-" or "+" prefix is widened by one.
-            if ( AV355TemDesconto || AV358TemRecargo )
-            {
-               AV343TamanhoMonto = (short)(AV343TamanhoMonto+1);
-            }
             AV482GXV5 = (int)(AV482GXV5+1);
+         }
+         // An amount column that also has to carry a "-" or "+" prefix is widened by one.
+         if ( AV355TemDesconto || AV358TemRecargo )
+         {
+            AV343TamanhoMonto = (short)(AV343TamanhoMonto+1);
          }
          // An empty item list also counts as "all N/A", since 0 equals 0.
          if ( AV286SDTCFE001.gxTpr_Itens.Count == AV373TotalItensNA )

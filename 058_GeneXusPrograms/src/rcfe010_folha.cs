@@ -515,9 +515,12 @@ namespace GeneXus.Programs {
 								AV130Identacao = (short)(3+AV322TamanhoCodigo);
 							}
 							AV161ItemDescricao = "";
+							// A wrapped code's second piece gets a row of its own only when the name
+							// fits on one line; otherwise it starts the name's second row below.
 							if ( AV153isQuebraCodigoItem )
 							{
-								if ( AV465linhasAuxItem >= 1 )
+								AV161ItemDescricao = ((string)AV436textos2.Item(2));
+								if ( AV465linhasAuxItem <= 1 )
 								{
 									if ( ( StringUtil.StrCmp(AV440EmpImpFonte, "M") == 0 ) && ( AV291SDTCFE001.gxTpr_Cfeimpformato != 4 ) )
 									{

@@ -496,7 +496,8 @@ namespace GeneXus.Programs {
                   // second description piece is appended to it below, on the same row.
                   if ( AV153isQuebraCodigoItem )
                   {
-                     if ( AV465linhasAuxItem > 1 )
+                     AV161ItemDescricao = AV436textos2.Item(2);
+                     if ( AV465linhasAuxItem <= 1 )
                      {
                         if ( ( StringUtil.StrCmp(AV440EmpImpFonte, "M") == 0 ) && ( AV291SDTCFE001.gxTpr_Cfeimpformato != 4 ) )
                         {

@@ -194,10 +194,10 @@ namespace GeneXus.Programs {
                // The QR block counts as 16 lines in the caller's line tally, while it uses 160
                // drawing units (line 176) on the page.
                AV236linhas = (decimal)(AV236linhas+((decimal)(16)));
-               AV301SDTRepImpresa.gxTpr_Pageultqrcode = (short)(Gx_page);
                // HR50 is called before the block so a page break happens first, and the whole
                // 160-unit QR block is never split across pages.
                HR50( false, 160) ;
+               AV301SDTRepImpresa.gxTpr_Pageultqrcode = (short)(Gx_page);
                getPrinter().GxAttris("Inconsolata", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
                getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV132idQrCode, "")), 6, Gx_line+144, 126, Gx_line+158, 1, 0, 0, 0);
                // A stored image path takes precedence. The URL form built in S111 is used only
@@ -229,9 +229,6 @@ namespace GeneXus.Programs {
                   getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV290RodLinha09, "")), 141, Gx_line+134, 376, Gx_line+148, 256, 0, 0, 0);
                   Gx_OldLine = Gx_line;
                   Gx_line = (int)(Gx_line+160);
-                  // Gx_line is restored again so the indicator table also starts at the top of the
-                  // QR band, in the right-hand column (x 421 to 792).
-                  Gx_line = Gx_OldLine;
                   // The indicator table is drawn only when the caller has reserved rows for it.
                   if ( AV301SDTRepImpresa.gxTpr_Linhasquadroind > 0 )
                   {
@@ -282,8 +279,8 @@ namespace GeneXus.Programs {
                         AV472LblNotaQuadroInd = "Este cuadro refiere a la descripción de los indicadores de facturación ";
                         AV473LblNotaQuadroIndAux = "utilizados en los ítems del CFE.";
                      }
-                     // This is redundant with line 201, but it keeps the table anchored at the
-                     // band top no matter what came before.
+                     // The indicator table also starts at the top of the QR band, in the
+                     // right-hand column (x 421 to 792).
                      Gx_line = Gx_OldLine;
                      HR50( false, 20) ;
                      getPrinter().GxDrawRect(421, Gx_line, 792, Gx_line+20, 1, 0, 0, 0, 1, 245, 245, 245, 0, 0, 0, 0, 0, 0, 0, 0);

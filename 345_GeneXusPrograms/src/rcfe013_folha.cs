@@ -309,12 +309,12 @@ namespace GeneXus.Programs
 					// Reserves 16 units of the caller's line budget for the 160-unit QR block
 					// drawn below, keeping the caller's count in step with Gx_line.
 					AV236linhas = AV236linhas + 16;
-					// Recording the page here, before drawing, is what stops a later call on this
-					// page from printing a second QR block.
-					AV301SDTRepImpresa.gxTpr_Pageultqrcode = (short)(Gx_page);
 					// Asks for 160 units before drawing so a page break, if needed, happens before
 					// any part of the QR block and the footer lines are placed.
 					HR50( false, 160) ;
+					// Recording the page here, before drawing, is what stops a later call on this
+					// page from printing a second QR block.
+					AV301SDTRepImpresa.gxTpr_Pageultqrcode = (short)(Gx_page);
 					getPrinter().GxAttris("Inconsolata", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
 					getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV132idQrCode, "")), 6, Gx_line+144, 126, Gx_line+158, 1, 0, 0, 0);
 					// The local file name from S111 wins; the URL form is only used when no local
@@ -347,7 +347,6 @@ namespace GeneXus.Programs
 						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV290RodLinha09, "")), 141, Gx_line+134, 376, Gx_line+148, 256, 0, 0, 0);
 						Gx_OldLine = Gx_line;
 						Gx_line = Gx_line + 160;
-						Gx_line = Gx_OldLine;
 					}
 				}
 				HR50( false, 0) ;

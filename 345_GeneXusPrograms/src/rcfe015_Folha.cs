@@ -128,15 +128,15 @@ namespace GeneXus.Programs
          objrcfe015_folha.Gx_out = aP9_Gx_out;
          objrcfe015_folha.context.SetSubmitInitialConfig(context);
          objrcfe015_folha.initialize();
-         System.Threading.ThreadPool.QueueUserWorkItem( PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),objrcfe015_folha);
-         // These copy back this instance's fields, not the queued object's, so the caller gets its
+         // These copy back the queued object's fields before it runs, so the caller gets its
          // own inputs back rather than the results of the background run.
-         aP0_SDTRepImpresa=this.AV301SDTRepImpresa;
-         aP5_IsNovaPagina=this.AV455IsNovaPagina;
-         aP6_linhas=this.AV236linhas;
-         aP7_Gx_line=this.Gx_line;
-         aP8_Gx_page=this.Gx_page;
-         aP9_Gx_out=this.Gx_out;
+         aP0_SDTRepImpresa=objrcfe015_folha.AV301SDTRepImpresa;
+         aP5_IsNovaPagina=objrcfe015_folha.AV455IsNovaPagina;
+         aP6_linhas=objrcfe015_folha.AV236linhas;
+         aP7_Gx_line=objrcfe015_folha.Gx_line;
+         aP8_Gx_page=objrcfe015_folha.Gx_page;
+         aP9_Gx_out=objrcfe015_folha.Gx_out;
+         System.Threading.ThreadPool.QueueUserWorkItem( PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),objrcfe015_folha);
       }
 
       private void executePrivateCatch( Object stateInfo )

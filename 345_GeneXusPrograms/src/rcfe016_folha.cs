@@ -2543,11 +2543,11 @@ namespace GeneXus.Programs
 								AV91ContTamTotais = (long)(AV91ContTamTotais+1);
 								AV303SDTTotaisRepImpressaItem = new SdtSDTTotaisRepImpressa_SDTTotaisRepImpressaItem(context);
 								AV303SDTTotaisRepImpressaItem.gxTpr_Textototal = StringUtil.Upper( StringUtil.Trim( AV292SDTCFE001_DescAdi.gxTpr_Cfedescadidescricao));
-								AV303SDTTotaisRepImpressaItem.gxTpr_Valortotal = AV292SDTCFE001_DescAdi.gxTpr_Cfedescadivalor;
+								AV303SDTTotaisRepImpressaItem.gxTpr_Valortotal = 0;
 								AV302SDTTotaisRepImpressa.Add(AV303SDTTotaisRepImpressaItem, 0);
 								AV91ContTamTotais = (long)(AV91ContTamTotais+1);
 								AV303SDTTotaisRepImpressaItem = new SdtSDTTotaisRepImpressa_SDTTotaisRepImpressaItem(context);
-								AV303SDTTotaisRepImpressaItem.gxTpr_Textototal = StringUtil.Upper( StringUtil.Trim( AV292SDTCFE001_DescAdi.gxTpr_Cfedescadidescricao));
+								AV303SDTTotaisRepImpressaItem.gxTpr_Textototal = "";
 								AV303SDTTotaisRepImpressaItem.gxTpr_Valortotal = AV292SDTCFE001_DescAdi.gxTpr_Cfedescadivalor;
 								AV302SDTTotaisRepImpressa.Add(AV303SDTTotaisRepImpressaItem, 0);
 							}

@@ -216,8 +216,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Reads the addenda line count once per report and caches it; the stored value includes
-      /// QtdLinhas added to the measured addenda lines.
+      /// Reads the addenda line count once per report and caches it; QtdLinhas is added to it on
+      /// each read, cached or not.
       /// </summary>
       protected void S111( )
       {
@@ -227,13 +227,13 @@ namespace GeneXus.Programs {
          if ( ! AV22SDTRepImpresa.gxTpr_Isverificouadenda )
          {
             new rcfe020_a5(context ).execute( ref  AV22SDTRepImpresa, AV26isCFEEntrada, AV25isPreVisualizacao, AV20TamanhoFonte, AV24IsNegrito, ref  AV23IsNovaPagina, ref  AV35Linhas_GeralAdenda, ref  Gx_line, ref  Gx_page, ref  Gx_out, out  AV33IsImpAdenda, false, out  AV14LinhasAdenda) ;
-            AV22SDTRepImpresa.gxTpr_Qtdlinhasadenda = AV14LinhasAdenda+AV32QtdLinhas;
-            AV14LinhasAdenda = AV22SDTRepImpresa.gxTpr_Qtdlinhasadenda;
+            AV22SDTRepImpresa.gxTpr_Qtdlinhasadenda = AV14LinhasAdenda;
+            AV14LinhasAdenda = AV22SDTRepImpresa.gxTpr_Qtdlinhasadenda+AV32QtdLinhas;
             AV22SDTRepImpresa.gxTpr_Isverificouadenda = true;
          }
          else
          {
-            AV14LinhasAdenda = AV22SDTRepImpresa.gxTpr_Qtdlinhasadenda;
+            AV14LinhasAdenda = AV22SDTRepImpresa.gxTpr_Qtdlinhasadenda+AV32QtdLinhas;
          }
       }
 

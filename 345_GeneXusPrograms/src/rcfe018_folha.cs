@@ -242,15 +242,15 @@ namespace GeneXus.Programs {
 			if ( ! AV22SDTRepImpresa.gxTpr_Isverificouadenda )
 			{
 				new rcfe020_folha(context ).execute( ref  AV22SDTRepImpresa,  AV26isCFEEntrada,  AV25isPreVisualizacao,  AV20TamanhoFonte,  AV24IsNegrito, ref  AV23IsNovaPagina, ref  AV35Linhas_GeralAdenda, ref  Gx_line, ref  Gx_page, ref  Gx_out, out  AV33IsImpAdenda,  false, out  AV14LinhasAdenda) ;
-				// The stored count includes the caller's line quantity, so later cached reads
-				// return the same sum.
-				AV22SDTRepImpresa.gxTpr_Qtdlinhasadenda = (decimal)(AV14LinhasAdenda+AV32QtdLinhas);
-				AV14LinhasAdenda = AV22SDTRepImpresa.gxTpr_Qtdlinhasadenda;
+				// The stored count excludes the caller's line quantity, which is added on each
+				// read, cached or not.
+				AV22SDTRepImpresa.gxTpr_Qtdlinhasadenda = (decimal)(AV14LinhasAdenda);
+				AV14LinhasAdenda = AV22SDTRepImpresa.gxTpr_Qtdlinhasadenda+AV32QtdLinhas;
 				AV22SDTRepImpresa.gxTpr_Isverificouadenda = true;
 			}
 			else
 			{
-				AV14LinhasAdenda = AV22SDTRepImpresa.gxTpr_Qtdlinhasadenda;
+				AV14LinhasAdenda = AV22SDTRepImpresa.gxTpr_Qtdlinhasadenda+AV32QtdLinhas;
 			}
 		}
 

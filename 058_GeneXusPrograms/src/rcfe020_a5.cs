@@ -378,6 +378,11 @@ namespace GeneXus.Programs
 					}
 				}
 			}
+			else
+			{
+				AV456IsImpAdenda = true;
+				AV457LinhasAdenda = (decimal)(AV457LinhasAdenda+AV451QtdLinhas);
+			}
 		}
 
 		/// <summary>

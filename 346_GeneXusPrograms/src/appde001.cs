@@ -865,6 +865,7 @@ namespace GeneXus.Programs {
          /* 'VALIDACION CFE' Routine */
          returnInSub = false;
          new pcfe110(context ).execute(  AV33XML,  false, out  AV17ErrorCode, out  AV18ErrorDsc, out  AV69SDTEnvioCFE) ;
+         AV53SDTEnvioCFERetorno = new SdtSDTEnvioCFERetorno(context);
          AV53SDTEnvioCFERetorno.gxTpr_Encabezado.gxTpr_Empcodigo = AV69SDTEnvioCFE.gxTpr_Encabezado.gxTpr_Empcodigo;
          if ( 0 == AV17ErrorCode )
          {

@@ -181,6 +181,8 @@ namespace GeneXus.Programs {
 					}
 					if ( ( AV75countObjetos == 0 ) && AV80isImpar )
 					{
+						chkavAcessoobjeto.Visible = 1;
+						edtavSisobjdescricao_Visible = 1;
 						if ( wbStart != -1 )
 						{
 							wbStart = 85;

@@ -386,6 +386,8 @@ namespace GeneXus.Programs {
                // fourth, also giving 4 rows.
                if ( ( AV65countObjetos == 0 ) && AV79isImpar )
                {
+                  chkavAcessoobjeto.Visible = 1;
+                  edtavSisobjdescricao_Visible = 1;
                   if ( wbStart != -1 )
                   {
                      wbStart = 47;

@@ -159,7 +159,8 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				// Any exception becomes a level 3 message in the output and a log entry; Erro is
-				// not set in this path.
+				// set in this path.
+				AV16SDTDIG010Saida.gxTpr_Erro = true;
 				AV9ErrorDsc = e.ToString();
 				GXt_char2 = "";
 				new pnuc037(context ).execute(  AV9ErrorDsc, 3, "", out GXt_char2) ;

@@ -105,11 +105,14 @@ namespace GeneXus.Programs.extensoes {
             pr_default.execute(2, new Object[] {A2087ExtSeqTabela, A2088ExtSeqCodigo});
             pr_default.close(2);
             pr_default.SmartCacheProvider.SetUpdated("ExtensionesSeq") ;
-            // Gx_err and Gx_emsg reflect only whether the first-time insert succeeded.
+            // Status 1 (a concurrent caller inserted the row first) runs the read again, which
+            // takes the next number.
             if ( (pr_default.getStatus(2) == 1) )
             {
                context.Gx_err = 1;
                Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+               ExecutePrivate();
+               return;
             }
             else
             {

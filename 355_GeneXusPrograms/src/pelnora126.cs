@@ -2150,8 +2150,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Builds the two copy-to-clipboard links. Each key is placed inside single quotes in a
-      /// javascript: URL without escaping.
+      /// Builds the two copy-to-clipboard links. Each key is escaped and placed inside single quotes
+      /// in a javascript: URL.
       /// </summary>
       protected void S132( )
       {
@@ -2161,7 +2161,7 @@ namespace GeneXus.Programs {
          AssignProp("", false, lblBtntocopywl_Internalname, "Caption", lblBtntocopywl_Caption, true);
          lblBtntocopywl_Caption = lblBtntocopywl_Caption+"href=\"javascript:copyToClipboard(";
          AssignProp("", false, lblBtntocopywl_Internalname, "Caption", lblBtntocopywl_Caption, true);
-         lblBtntocopywl_Caption = lblBtntocopywl_Caption+"'"+StringUtil.Trim( AV103ChaveWL)+"'";
+         lblBtntocopywl_Caption = lblBtntocopywl_Caption+"'"+CopyLinkArg( StringUtil.Trim( AV103ChaveWL))+"'";
          AssignProp("", false, lblBtntocopywl_Internalname, "Caption", lblBtntocopywl_Caption, true);
          lblBtntocopywl_Caption = lblBtntocopywl_Caption+")\">";
          AssignProp("", false, lblBtntocopywl_Internalname, "Caption", lblBtntocopywl_Caption, true);
@@ -2171,12 +2171,17 @@ namespace GeneXus.Programs {
          AssignProp("", false, lblBtntocopypk_Internalname, "Caption", lblBtntocopypk_Caption, true);
          lblBtntocopypk_Caption = lblBtntocopypk_Caption+"href=\"javascript:copyToClipboard(";
          AssignProp("", false, lblBtntocopypk_Internalname, "Caption", lblBtntocopypk_Caption, true);
-         lblBtntocopypk_Caption = lblBtntocopypk_Caption+"'"+AV64SocClaveSocio+"'";
+         lblBtntocopypk_Caption = lblBtntocopypk_Caption+"'"+CopyLinkArg( AV64SocClaveSocio)+"'";
          AssignProp("", false, lblBtntocopypk_Internalname, "Caption", lblBtntocopypk_Caption, true);
          lblBtntocopypk_Caption = lblBtntocopypk_Caption+")\">";
          AssignProp("", false, lblBtntocopypk_Internalname, "Caption", lblBtntocopypk_Caption, true);
          lblBtntocopypk_Caption = lblBtntocopypk_Caption+"<span>Copiar</span></a>";
          AssignProp("", false, lblBtntocopypk_Internalname, "Caption", lblBtntocopypk_Caption, true);
+      }
+
+      private static string CopyLinkArg( string value )
+      {
+         return System.Web.HttpUtility.HtmlAttributeEncode( System.Web.HttpUtility.JavaScriptStringEncode( value).Replace("%", "%25"));
       }
 
       /// <summary>

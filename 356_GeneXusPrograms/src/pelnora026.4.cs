@@ -74,9 +74,9 @@ namespace GeneXus.Programs {
                      AV180isVigenciaAtual = true;
                   }
                   // Because the collection is 1-based, IndexOf returning above zero means the date
-                  // was already collected. The lookup runs for excluded items too, but only
-                  // non-excluded items add their date.
-                  if ( AV181EmpSucFechaVigenciaCollection.IndexOf(AV171SDTTNUC007CodigosSucursal_Item.gxTpr_Empsucfechavigencia) > 0 )
+                  // was already collected. Only non-excluded items add their date or count as a
+                  // repeat.
+                  if ( ( AV181EmpSucFechaVigenciaCollection.IndexOf(AV171SDTTNUC007CodigosSucursal_Item.gxTpr_Empsucfechavigencia) > 0 ) && ! AV171SDTTNUC007CodigosSucursal_Item.gxTpr_Excluir )
                   {
                      AV178isMesmaData = true;
                   }

@@ -58,7 +58,7 @@ namespace GeneXus.Programs {
                     }
                     // GeneXus collections are 1-based, so IndexOf returns 0 when the date is
                     // absent, and any value above 0 means it was already seen.
-                    if ( AV181EmpSucFechaVigenciaCollection.IndexOf(AV171SDTTNUC007CodigosSucursal_Item.gxTpr_Empsucfechavigencia) > 0 )
+                    if ( ( AV181EmpSucFechaVigenciaCollection.IndexOf(AV171SDTTNUC007CodigosSucursal_Item.gxTpr_Empsucfechavigencia) > 0 ) && ! AV171SDTTNUC007CodigosSucursal_Item.gxTpr_Excluir )
                     {
                        AV178isMesmaData = true;
                     }

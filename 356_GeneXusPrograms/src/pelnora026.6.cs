@@ -113,13 +113,23 @@ namespace GeneXus.Programs {
          }
          // A new access key is built only when the record has none, so a loaded record keeps its
          // key. The DGI branch code comes from the session list "CodigosSucursal": after sorting
-         // by EmpSucFechaVigencia, Item(1) is used, because GeneXus collections are 1-based.
+         // by EmpSucFechaVigencia, the first entry not marked Excluir is used (Item(1) if all are).
          if ( String.IsNullOrEmpty(StringUtil.RTrim( AV12TNUC007.gxTpr_Empchaveacesso)) )
          {
             AV168SDTTNUC007CodigosSucursal = new GXBaseCollection<SdtSDTTNUC007CodigosSucursal_SDTTNUC007CodigosSucursalItem>( context, "SDTTNUC007CodigosSucursalItem", "ConflitosSFE_LanmevexMerged_1.25");
             AV168SDTTNUC007CodigosSucursal.FromXml(AV23WebSession.Get("CodigosSucursal"), null, "SDTTNUC007CodigosSucursal", "ConflitosSFE_LanmevexMerged_1.25");
             AV168SDTTNUC007CodigosSucursal.Sort("[EmpSucFechaVigencia]");
             AV45EmpCodDGISucursal = ((SdtSDTTNUC007CodigosSucursal_SDTTNUC007CodigosSucursalItem)AV168SDTTNUC007CodigosSucursal.Item(1)).gxTpr_Empsuccoddgi;
+            AV242GXV28 = 1;
+            while ( AV242GXV28 <= AV168SDTTNUC007CodigosSucursal.Count )
+            {
+               if ( ! ((SdtSDTTNUC007CodigosSucursal_SDTTNUC007CodigosSucursalItem)AV168SDTTNUC007CodigosSucursal.Item(AV242GXV28)).gxTpr_Excluir )
+               {
+                  AV45EmpCodDGISucursal = ((SdtSDTTNUC007CodigosSucursal_SDTTNUC007CodigosSucursalItem)AV168SDTTNUC007CodigosSucursal.Item(AV242GXV28)).gxTpr_Empsuccoddgi;
+                  break;
+               }
+               AV242GXV28 = (int)(AV242GXV28+1);
+            }
             AssignAttri("", false, "AV45EmpCodDGISucursal", StringUtil.LTrimStr( (decimal)(AV45EmpCodDGISucursal), 4, 0));
             GXt_char2 = AV80dEmpChaveAcesso;
             new pnuc047(context ).execute(  AV49EmpCodigo,  AV44EmpRuc,  AV45EmpCodDGISucursal, out  GXt_char2) ;

@@ -231,9 +231,18 @@ namespace GeneXus.Programs {
             AV176isEdit = "0";
             AssignAttri("", false, "AV176isEdit", AV176isEdit);
             // The list is not re-sorted here, so this takes the code of the first entry in stored
-            // order. That entry may be the one just marked Excluir, because the flag does not
-            // remove it.
+            // order that is not marked Excluir, falling back to the first entry if all are marked.
             AV45EmpCodDGISucursal = ((SdtSDTTNUC007CodigosSucursal_SDTTNUC007CodigosSucursalItem)AV168SDTTNUC007CodigosSucursal.Item(1)).gxTpr_Empsuccoddgi;
+            AV242GXV28 = 1;
+            while ( AV242GXV28 <= AV168SDTTNUC007CodigosSucursal.Count )
+            {
+               if ( ! ((SdtSDTTNUC007CodigosSucursal_SDTTNUC007CodigosSucursalItem)AV168SDTTNUC007CodigosSucursal.Item(AV242GXV28)).gxTpr_Excluir )
+               {
+                  AV45EmpCodDGISucursal = ((SdtSDTTNUC007CodigosSucursal_SDTTNUC007CodigosSucursalItem)AV168SDTTNUC007CodigosSucursal.Item(AV242GXV28)).gxTpr_Empsuccoddgi;
+                  break;
+               }
+               AV242GXV28 = (int)(AV242GXV28+1);
+            }
             AssignAttri("", false, "AV45EmpCodDGISucursal", StringUtil.LTrimStr( (decimal)(AV45EmpCodDGISucursal), 4, 0));
             // The session is rewritten only when an entry was marked.
             AV23WebSession.Set("CodigosSucursal", AV168SDTTNUC007CodigosSucursal.ToXml(false, true, "SDTTNUC007CodigosSucursal", ""));

@@ -189,7 +189,7 @@ namespace GeneXus.Programs {
       {
          returnInSub = false;
          /* 'AGREGARMEIO' Routine */
-         if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( AV22CFEMeioPagDescricao)) && ( StringUtil.StrCmp(AV22CFEMeioPagDescricao, "NOVO") != 0 ) ) )
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV22CFEMeioPagDescricao)) && ( StringUtil.StrCmp(AV22CFEMeioPagDescricao, "NOVO") != 0 ) )
          {
             // The list is capped at 40 payment methods, matching the limit in the message below.
             if ( AV33SDTDIG015Saida.gxTpr_Cfemeiopag.Count < 40 )

@@ -818,6 +818,7 @@ namespace GeneXus.Programs
 				context.wjLoc = formatLink("pelnora004.aspx") + "?" + Crypto.Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6)
 				, GXKey);
 				context.wjLocDisableFrm = 1;
+				return  ;
 			}
 			// Company code and RUC come from the global variables loaded with option 2. The code
 			// scopes every session key used below.

@@ -946,8 +946,8 @@ namespace GeneXus.Programs
 			// pnuc002 receives the program name and returns four flags through out parameters.
 			// Only AV10ObjUsrAlterar is tested here.
 			new pnuc002(context ).execute(  AV40Pgmname, out  AV11ObjUsrConsultar, out  AV12ObjUsrIncluir, out  AV10ObjUsrAlterar, out  AV13ObjUsrExcluir) ;
-			// When the Alterar flag is 0, the user is sent to pelnora004.aspx. No return follows, so
-			// the rest of Start still runs in this request.
+			// When the Alterar flag is 0, the user is sent to pelnora004.aspx and the rest of Start
+			// is skipped.
 			if ( 0 == AV10ObjUsrAlterar )
 			{
 				GXKey = Crypto.GetSiteKey( );
@@ -957,6 +957,8 @@ namespace GeneXus.Programs
 				GXEncryptionTmp = "pelnora004.aspx"+UrlEncode(StringUtil.LTrimStr(2,1,0)) + "," + UrlEncode(StringUtil.RTrim(AV40Pgmname));
 				CallWebObject(formatLink("pelnora004.aspx") + "?" + UriEncrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey));
 				context.wjLocDisableFrm = 1;
+				returnInSub = true;
+				if (true) return;
 			}
 			// Company values come from the structure that pnuc004 fills for argument 2.
 			// AV8EmpCodigo is part of every session key this page reads or writes.
@@ -1157,7 +1159,6 @@ namespace GeneXus.Programs
 						// sendrow_352 writes the row and its security hash and advances
 						// nGXsfl_35_idx. The row count posted later is derived from that index.
 						sendrow_352( ) ;
-						sendsecurityrow_352( ) ;
 					}
 					AV45GXV4 = (int)(AV45GXV4+1);
 				}

@@ -497,21 +497,30 @@ namespace GeneXus.Programs
 					// committed, such as the branch update, stay in place.
 					context.RollbackDataStores("pmig012",pr_default);
 					// While fewer than three retries have run, S111 runs again after
-					// GXUtil.Sleep(1). This call sits inside the catch block, so an exception it
-					// throws is not caught here.
-					if ( AV12tentativas < 3 )
+					// GXUtil.Sleep(1). An exception from a retry is rolled back and counted in the
+					// same way.
+					while ( AV12tentativas < 3 )
 					{
 						AV12tentativas = (short)(AV12tentativas+1);
 						AV13slp = (short)(GXUtil.Sleep( 1));
-						/* Execute user subroutine: S111 */
-						S111 ();
-						if ( returnInSub )
+						try
 						{
+							/* Execute user subroutine: S111 */
+							S111 ();
+							if ( returnInSub )
+							{
+								cleanup();
+								return  ;
+							}
 							cleanup();
 							return  ;
 						}
+						catch (Exception ex)
+						{
+							context.RollbackDataStores("pmig012",pr_default);
+							e = ex;
+						}
 					}
-					else
 					{
 						// Once the retry count is reached, the exception text is returned to the
 						// caller and logged through plog001 with code 45 under the program name

@@ -153,7 +153,10 @@ namespace GeneXus.Programs {
             }
             AV19GXV1 = (int)(AV19GXV1+1);
          }
+         context.CommitDataStores("pmig017",pr_default);
          AV11tentativas = 0;
+         while ( true )
+         {
          try
          {
             /* Execute user subroutine: 'DOUPDATE' */
@@ -163,13 +166,14 @@ namespace GeneXus.Programs {
                cleanup();
                return;
             }
+            break;
          }
          catch ( Exception e )
          {
-            // Rolls back every uncommitted statement on the default data store. Nothing has been
-            // committed yet, so this includes the placeholder inserts made by the first loop.
+            // Rolls back every uncommitted statement on the default data store. The placeholder
+            // inserts made by the first loop were committed before the update phase, so they stay.
             context.RollbackDataStores("pmig017",pr_default);
-            // AV11tentativas is reset to 0 just before the try, so the counter compares against
+            // AV11tentativas is reset to 0 just before the retry loop, so the counter compares against
             // that starting value.
             if ( AV11tentativas < 3 )
             {
@@ -177,13 +181,6 @@ namespace GeneXus.Programs {
                // Pauses one second before running DOUPDATE again. The return value of the sleep is
                // not used.
                AV12slp = (short)(GXUtil.Sleep( 1));
-               /* Execute user subroutine: 'DOUPDATE' */
-               S111 ();
-               if (returnInSub)
-               {
-                  cleanup();
-                  return;
-               }
             }
             else
             {
@@ -196,6 +193,7 @@ namespace GeneXus.Programs {
                cleanup();
                return  ;
             }
+         }
          }
          cleanup();
       }

@@ -98,6 +98,8 @@ namespace GeneXus.Programs {
       protected override void ExecutePrivate( )
       {
          AV25tentativas = 0 ;
+         while ( true )
+         {
          try
          {
             /* Execute user subroutine: 'CONSULTASDATOS' */
@@ -121,12 +123,7 @@ namespace GeneXus.Programs {
                // clear.
                AV24slp = (short)(GXUtil.Sleep( 1));
                /* Execute user subroutine: 'CONSULTASDATOS' */
-               S111 ();
-               if ( returnInSub )
-               {
-                  this.cleanup();
-                  return;
-               }
+               continue;
             }
             else
             {
@@ -139,6 +136,8 @@ namespace GeneXus.Programs {
                this.cleanup();
                return;
             }
+         }
+            break;
          }
          this.cleanup();
       }
@@ -158,9 +157,10 @@ namespace GeneXus.Programs {
          returnInSub = false;
          /* Using cursor P013C2 */
          pr_default.execute(0, new Object[] {AV27MigRuc});
+         AV13EmpCodigo = 0 ;
          // Walks every TMIG001 row for this tax ID in MigSec order and stops at the first one
          // whose branch row yields a non-zero cloud company code. If none does, AV13EmpCodigo
-         // keeps its earlier value, which is 0 on a fresh instance.
+         // stays 0.
          while ( (pr_default.getStatus(0) != 101) )
          {
             A1882MigRuc = P013C2_A1882MigRuc[0];

@@ -205,6 +205,7 @@ namespace GeneXus.Programs {
 			context.CommitDataStores("pmig011",pr_default);
 			new pnuc587(context ).execute(  AV9SDTMigracionDatosEmpresa.gxTpr_Datosempresa.gxTpr_Empruc);
 			AV16tentativas = 0;
+			retryS111:
 			// Everything S111 writes is uncommitted until cleanup commits it. Any exception rolls
 			// back to the commit just above.
 			try
@@ -221,6 +222,7 @@ namespace GeneXus.Programs {
 				// The rollback has to happen before S111 is rerun, so that rows from the failed
 				// attempt do not clash with the new inserts.
 				context.RollbackDataStores("pmig011",pr_default);
+				AV18isJaInseriuBlobCertificado = false;
 				// AV16tentativas starts at 0, so this branch is taken while the counter is 0, 1 or
 				// 2, and the counter goes up by one each time the branch runs.
 				if ( AV16tentativas < 3 )
@@ -229,12 +231,7 @@ namespace GeneXus.Programs {
 					// Pauses briefly before the rerun so that a transient database condition has a
 					// chance to clear.
 					AV17slp = GXUtil.Sleep( 1);
-					S111 ();
-					if ( returnInSub )
-					{
-						cleanup();
-						if (true) return;
-					}
+					goto retryS111;
 				}
 				else
 				{
@@ -651,7 +648,7 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Stores the certificate file as a repository entry of type 5, then the certificate record
 		/// that points to it. AV18isJaInseriuBlobCertificado ensures that the file is inserted only
-		/// once per run, even when this method calls itself.
+		/// once per pass, even when this method calls itself.
 		/// </summary>
 		protected void S151( )
 		{

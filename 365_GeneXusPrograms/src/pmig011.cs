@@ -190,6 +190,7 @@ namespace GeneXus.Programs
 			context.CommitDataStores("pmig011",pr_default);
 			new pnuc587(context ).execute(  AV9SDTMigracionDatosEmpresa.gxTpr_Datosempresa.gxTpr_Empruc) ;
 			AV16tentativas = 0;
+			retryS111:
 			/* Try_Catch */
 			try
 			{
@@ -207,18 +208,14 @@ namespace GeneXus.Programs
 				// Undoes the uncommitted writes of the failed pass. The next pass starts from the
 				// state left by the commits after the company and schema inserts.
 				context.RollbackDataStores("pmig011",pr_default);
+				AV18isJaInseriuBlobCertificado = false;
 				// The pass is run again after a pause from GXUtil.Sleep; the counter is raised
 				// first.
 				if ( (AV16tentativas < 3) )
 				{
 					AV16tentativas = (short)(AV16tentativas+1);
 					AV17slp = (short)(GXUtil.Sleep( 1));
-					S111( ) ;
-					if ( returnInSub )
-					{
-						cleanup();
-						if (true) return;
-					}
+					goto retryS111;
 				}
 				else
 				{
@@ -657,7 +654,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Inserts the certificate file into TNUC009 at most once per call. It then inserts the
+		/// Inserts the certificate file into TNUC009 at most once per pass. It then inserts the
 		/// certificate row into TNUC007Certificados, linked to that file by RepCodigo and type 5.
 		/// </summary>
 		protected void S151( )
@@ -1085,8 +1082,8 @@ namespace GeneXus.Programs
 			AV27GXV1 = new GxSimpleCollection<short>();
 			AV19AuxEmpTarStatus = "A";
 			A1365EmpTarStatus = "";
-			// Cleared only here, once per execute call. The certificate file row is therefore
-			// written at most once per call, including across the second pass in the catch block.
+			// Cleared here for each execute call and again after the rollback in the catch block,
+			// so the certificate file row is written again on each retried pass.
 			AV18isJaInseriuBlobCertificado = false;
 			A933RepEmpRuc = "";
 			A1535ReqArqBase64 = "";

@@ -197,6 +197,7 @@ namespace GeneXus.Programs
 			context.CommitDataStores("pmig012",pr_default);
 			// Retry counter for the catch below, reset on every run.
 			AV12tentativas = 0;
+			retry:
 			try
 			{
 				S111( ) ;
@@ -214,20 +215,15 @@ namespace GeneXus.Programs
 				// repeated S111 run inserts logos, branch codes, the licence row and history rows
 				// again.
 				context.RollbackDataStores("pmig012",pr_default);
-				// The counter is set to 0 just before the try, so the first exception takes this
-				// branch: one pause, then one more S111 run. That second run is outside the try,
-				// so an exception from it propagates to the caller and is not logged here.
+				// The counter is set to 0 just before the try. Each exception while the counter is
+				// below 3 takes this branch: one pause, then S111 runs again inside the try. Once
+				// the retries are used up, the exception is logged in the branch below.
 				if ( AV12tentativas < 3 )
 				{
 					AV12tentativas = (short)(AV12tentativas+1);
 					// Pauses before the second attempt. AV13slp only receives the return value.
 					AV13slp = GXUtil.Sleep( 1);
-					S111( ) ;
-					if ( returnInSub )
-					{
-						cleanup();
-						return  ;
-					}
+					goto retry;
 				}
 				else
 				{

@@ -146,8 +146,18 @@ namespace GeneXus.Programs {
             context.Gx_err = 0;
             Gx_emsg = "";
             AV13tentativas = 0;
+            while ( true )
+            {
             try
             {
+               // A rollback of an earlier attempt also removed the new row, so it is inserted again.
+               if ( AV13tentativas > 0 )
+               {
+                  A30CAESeq = AV9CAESeq;
+                  pr_default.execute(0, new Object[] {A30CAESeq});
+                  pr_default.close(0);
+                  dsDefault.SmartCacheProvider.SetUpdated("TCAE001");
+               }
                // returnInSub is never set to true in the code shown, so these early returns do not
                // trigger from S111 itself.
                S111 ();
@@ -156,6 +166,7 @@ namespace GeneXus.Programs {
                   this.cleanup();
                   return;
                }
+               break;
             }
             catch ( Exception e )
             {
@@ -172,12 +183,7 @@ namespace GeneXus.Programs {
                   // GXUtil.Sleep takes seconds here, so this pauses for one second before the next
                   // attempt.
                   AV16slp = GXUtil.Sleep( 1);
-                  S111 ();
-                  if ( returnInSub )
-                  {
-                     this.cleanup();
-                     return;
-                  }
+                  continue;
                }
                else
                {
@@ -190,6 +196,7 @@ namespace GeneXus.Programs {
                   this.cleanup();
                   return;
                }
+            }
             }
          }
          this.cleanup();

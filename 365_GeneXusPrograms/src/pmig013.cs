@@ -87,8 +87,8 @@ namespace GeneXus.Programs {
 
 
 		/// <summary>
-		/// Runs the migration once, with one retry after a rollback if it throws. Errors go back to
-		/// the caller through isError, ErrorDsc and isReturn.
+		/// Runs the migration, retrying up to three times after a rollback if it throws. Errors go
+		/// back to the caller through isError, ErrorDsc and isReturn.
 		/// </summary>
 		protected override void ExecutePrivate( )
 		{
@@ -112,14 +112,25 @@ namespace GeneXus.Programs {
 			Gx_emsg = "";
 			// Attempt counter for the retry in the catch block, starting from zero on every call.
 			AV13tentativas = 0;
+			while ( true )
+			{
 			try
 			{
+				// A rollback of an earlier attempt also removed the new row, so it is inserted again.
+				if ( AV13tentativas > 0 )
+				{
+					A30CAESeq = AV9CAESeq;
+					pr_default.execute(0, new Object[] {A30CAESeq});
+					pr_default.close(0);
+					pr_default.SmartCacheProvider.SetUpdated("TCAE001") ;
+				}
 				S111( ) ;
 				if ((returnInSub) )
 				{
 					cleanup();
 					if (true) return;
 				}
+				break;
 			}
 			catch ( Exception e)
 			{
@@ -130,14 +141,8 @@ namespace GeneXus.Programs {
 				{
 					AV13tentativas = (short)(AV13tentativas+1);
 					AV16slp = (short)(GXUtil.Sleep( 1));
-					// The retry runs outside the try block, so an exception raised here is not
-					// caught by this handler and leaves the procedure.
-					S111( ) ;
-					if ((returnInSub) )
-					{
-						cleanup();
-						if (true) return;
-					}
+					// The retry runs on the next pass of the loop, inside the try block, so an
+					// exception raised there is caught by this handler again.
 				}
 				else
 				{
@@ -150,6 +155,7 @@ namespace GeneXus.Programs {
 					cleanup();
 					if (true) return;
 				}
+			}
 			}
 			cleanup();
 		}

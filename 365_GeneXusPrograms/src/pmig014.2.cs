@@ -10,7 +10,8 @@ namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Migrates one company's report data. All header rows are inserted before any header is
-	/// updated or any child row is inserted. Work is committed only by cleanup.
+	/// updated or any child row is inserted. The headers are committed once all are inserted; the
+	/// rest of the work is committed by cleanup.
 	/// </summary>
 	public class pmig014 : GXProcedure
 	{
@@ -156,6 +157,7 @@ namespace GeneXus.Programs
 				}
 				AV25GXV1 = (int)(AV25GXV1+1);
 			}
+			context.CommitDataStores("pmig014",pr_default);
 			// The attempt counter restarts at 0 for each call, so the first failure always takes
 			// the retry branch.
 			AV11tentativas = 0;

@@ -161,6 +161,7 @@ namespace GeneXus.Programs
 			// The attempt counter restarts at 0 for each call, so the first failure always takes
 			// the retry branch.
 			AV11tentativas = 0;
+			retryS111:
 			try
 			{
 				S111 ();
@@ -178,16 +179,9 @@ namespace GeneXus.Programs
 				if ( AV11tentativas < 3 )
 				{
 					AV11tentativas = (short)(AV11tentativas+1);
-					// Pauses one second before the single retry.
+					// Pauses one second before the next retry.
 					AV12slp = (short)(GXUtil.Sleep( 1));
-					// This retry runs outside the try block. An exception thrown here leaves
-					// executePrivate without being logged by plog001 and without calling cleanup.
-					S111 ();
-					if ( returnInSub )
-					{
-						this.cleanup();
-						if (true) return;
-					}
+					goto retryS111;
 				}
 				else
 				{

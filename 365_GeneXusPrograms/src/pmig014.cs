@@ -140,7 +140,9 @@ namespace GeneXus.Programs {
 				}
 				AV23GXV1 = (int)(AV23GXV1+1);
 			}
+			context.CommitDataStores("pmig014",pr_default);
 			AV11tentativas = 0;
+			retryS111:
 			try
 			{
 				S111 ();
@@ -153,18 +155,13 @@ namespace GeneXus.Programs {
 			catch( Exception e )
 			{
 				// Rolls back the pending work of pr_default, then pauses with GXUtil.Sleep(1) and
-				// runs S111 once more.
+				// runs S111 again.
 				context.RollbackDataStores("pmig014",pr_default);
 				if ( ( AV11tentativas < 3 ) )
 				{
 					AV11tentativas = (short)(AV11tentativas+1);
 					AV12slp = (short)(GXUtil.Sleep( 1));
-					S111 ();
-					if ( returnInSub )
-					{
-						cleanup();
-						if (true) return;
-					}
+					goto retryS111;
 				}
 				else
 				{

@@ -146,7 +146,9 @@ namespace GeneXus.Programs {
             /* End For Each Line */
             AV20GXV1 = (int)(AV20GXV1+1);
          }
+         context.CommitDataStores( "pmig015",pr_default);
          AV15tentativas = 0;
+         S111_retry:
          try
          {
             /* Execute user subroutine: S111 */
@@ -160,12 +162,11 @@ namespace GeneXus.Programs {
          catch (Exception e)
          {
             // The rollback undoes any uncommitted changes from S111 before the retry. Rows
-            // inserted by the first loop are not committed at this point either, so they are
-            // rolled back along with the rest.
+            // inserted by the first loop were committed before S111 ran, so they are kept.
             context.RollbackDataStores( "pmig015",pr_default);
-            // The counter starts at 0, so the first exception triggers one pause and one retry of
-            // S111. A second exception raised by that retry is not caught here and propagates to
-            // the caller.
+            // The counter starts at 0, so the first exception triggers a pause and a retry of
+            // S111 inside the try. After three retries, the next exception is logged below and
+            // returned as an error.
             if ( AV15tentativas < 3 )
             {
                AV15tentativas = (short)(AV15tentativas+1);
@@ -173,12 +174,7 @@ namespace GeneXus.Programs {
                // not used.
                AV14slp = (short)(GeneXus.Utils.GXUtil.Sleep( 1));
                /* Execute user subroutine: S111 */
-               S111 ();
-               if ( returnInSub )
-               {
-                  cleanup();
-                  if (true) return;
-               }
+               goto S111_retry;
             }
             else
             {

@@ -93,6 +93,7 @@ namespace GeneXus.Programs {
       protected override void ExecutePrivate( )
       {
          AV23tentativas = 0;
+         S111_RETRY:
          try
          {
             /* Execute user subroutine: 'UPDATE' */
@@ -114,12 +115,7 @@ namespace GeneXus.Programs {
                // Waits before running the step again.
                AV24slp = GXUtil.Sleep( 1);
                /* Execute user subroutine: 'UPDATE' */
-               S111 ();
-               if (returnInSub)
-               {
-                  cleanup();
-                  return;
-               }
+               goto S111_RETRY;
             }
             else
             {

@@ -146,6 +146,7 @@ namespace GeneXus.Programs
 			// Retry counter for database errors; the first run plus up to three retries gives at
 			// most four attempts.
 			AV23tentativas = 0;
+			S111_RETRY:
 			try
 			{
 				/* Execute user subroutine: S111 */
@@ -167,12 +168,7 @@ namespace GeneXus.Programs
 					// Waits one unit before retrying to let a transient database condition clear.
 					AV24slp = GXUtil.Sleep( 1);
 					/* Execute user subroutine: S111 */
-					S111 ();
-					if ( returnInSub )
-					{
-						cleanup();
-						return  ;
-					}
+					goto S111_RETRY;
 				}
 				else
 				{

@@ -111,6 +111,8 @@ namespace GeneXus.Programs
 		{
 			// The attempt counter restarts at zero on every call.
 			AV8tentativas = 0;
+			while ( true )
+			{
 			try
 			{
 				/* Execute user subroutine: 'DO TENTAVIVA P' */
@@ -120,6 +122,7 @@ namespace GeneXus.Programs
 					cleanup();
 					if (true) return;
 				}
+				break;
 			}
 			catch ( Exception ex )
 			{
@@ -132,13 +135,6 @@ namespace GeneXus.Programs
 				{
 					AV8tentativas = (short)(AV8tentativas+1);
 					AV9slp = GXUtil.Sleep( 1);
-					/* Execute user subroutine: 'DO TENTAVIVA P' */
-					S111 ();
-					if ( returnInSub )
-					{
-						cleanup();
-						if (true) return;
-					}
 				}
 				else
 				{
@@ -151,6 +147,7 @@ namespace GeneXus.Programs
 					cleanup();
 					if (true) return;
 				}
+			}
 			}
 			cleanup();
 		}
@@ -202,6 +199,7 @@ namespace GeneXus.Programs
 				if (true) return;
 			}
 			AV25NomeArquivo = AV13SDTMigracionDatosXMLRecibidos.gxTpr_Archivo.gxTpr_Repnomecompleto;
+			AV27EmpRuc = AV13SDTMigracionDatosXMLRecibidos.gxTpr_Encabezado.gxTpr_Empruc;
 			// Empty* arguments are passed at their initialized defaults (empty strings and zeros),
 			// so the store routine gets only the file type, content, name, company RUC and
 			// RepCodigo from this migration. isGravou decides whether the link is written, and

@@ -95,27 +95,10 @@ namespace GeneXus.Programs
 			// The retry counter starts at zero on every call, so retries are never shared between
 			// records.
 			AV8tentativas = 0;
-			try
+			while ( true )
 			{
-				/* Execute user subroutine: 'DO COMMON PART' */
-				S111 ();
-				if ( returnInSub )
+				try
 				{
-					this.cleanup();
-					return;
-				}
-			}
-			catch ( Exception e )
-			{
-				// Rolling back first discards any partial write from the failed attempt, so the
-				// rerun starts from the state before this call.
-				context.RollbackDataStores("pmig021",pr_default);
-				// While the counter is below 3, it is incremented, and after a one-second pause
-				// the whole lookup-store-link sequence runs again from the start.
-				if ( ! ( ( AV8tentativas >= 3 ) ) )
-				{
-					AV8tentativas = (short)(AV8tentativas+1);
-					AV9slp = GXUtil.Sleep( 1);
 					/* Execute user subroutine: 'DO COMMON PART' */
 					S111 ();
 					if ( returnInSub )
@@ -123,17 +106,32 @@ namespace GeneXus.Programs
 						this.cleanup();
 						return;
 					}
+					break;
 				}
-				else
+				catch ( Exception e )
 				{
-					AV12ExceptionErrorDsc = e.ToString();
-					AV10isError = true;
-					AV11ErrorDsc = AV12ExceptionErrorDsc;
-					// Only this branch sets isError. The company RUC from the header and the
-					// program name identify the failed record in the log.
-					new plog001(context ).execute(  0,  AV13SDTMigracionDatosXMLRecibidos.gxTpr_Encabezado.gxTpr_Empruc,  0,  0,  "",  0,  0,  45,  0, AV12ExceptionErrorDsc, AV29Pgmname,  1) ;
-					this.cleanup();
-					return;
+					// Rolling back first discards any partial write from the failed attempt, so the
+					// rerun starts from the state before this call.
+					context.RollbackDataStores("pmig021",pr_default);
+					// While the counter is below 3, it is incremented, and after a one-second pause
+					// the whole lookup-store-link sequence runs again from the start.
+					if ( ! ( ( AV8tentativas >= 3 ) ) )
+					{
+						AV8tentativas = (short)(AV8tentativas+1);
+						AV9slp = GXUtil.Sleep( 1);
+						continue;
+					}
+					else
+					{
+						AV12ExceptionErrorDsc = e.ToString();
+						AV10isError = true;
+						AV11ErrorDsc = AV12ExceptionErrorDsc;
+						// Only this branch sets isError. The company RUC from the header and the
+						// program name identify the failed record in the log.
+						new plog001(context ).execute(  0,  AV13SDTMigracionDatosXMLRecibidos.gxTpr_Encabezado.gxTpr_Empruc,  0,  0,  "",  0,  0,  45,  0, AV12ExceptionErrorDsc, AV29Pgmname,  1) ;
+						this.cleanup();
+						return;
+					}
 				}
 			}
 			this.cleanup();
@@ -177,7 +175,8 @@ namespace GeneXus.Programs
 				if (true) return;
 			}
 			AV25NomeArquivo = AV13SDTMigracionDatosXMLRecibidos.gxTpr_Archivo.gxTpr_Repnomecompleto;
-			// Only the file type, content, name and AV22RepCodigo carry values into pmig020. The
+			AV27EmpRuc = AV13SDTMigracionDatosXMLRecibidos.gxTpr_Encabezado.gxTpr_Empruc;
+			// Only the file type, content, name, company RUC and AV22RepCodigo carry values into pmig020. The
 			// Empty variables keep their initialized defaults. AV28isReturn is set here and
 			// reaches the caller as isReturn.
 			new pmig020(context ).execute(  AV13SDTMigracionDatosXMLRecibidos.gxTpr_Archivo.gxTpr_Reptipo,  AV26EmptyCaminhoArquivo,  AV13SDTMigracionDatosXMLRecibidos.gxTpr_Archivo.gxTpr_Base64archivo,  AV25NomeArquivo,  AV15EmptyRepCAESeq,  AV16EmptyRepTipCFE,  AV17EmptyRepCFESerie,  AV18EmptyRepCFENumero,  AV19EmptyEmpCodigo,  AV27EmpRuc,  AV20EmptyRepIdLote,  AV21EmptyRepEmiRuc,  AV22RepCodigo, out  AV14isGravou, out  AV28isReturn) ;

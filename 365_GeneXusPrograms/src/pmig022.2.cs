@@ -119,6 +119,7 @@ namespace GeneXus.Programs
 		void executePrivate( )
 		{
 			AV20tentativas = 0;
+			tentativa:
 			try
 			{
 				S111 ();
@@ -134,18 +135,13 @@ namespace GeneXus.Programs
 				// the failed attempt.
 				context.RollbackDataStores("pmig022", pr_default);
 				// One first attempt plus up to three retries. Only the fourth failure sets
-				// isError, logs through plog001 and returns. A retry that throws is not caught
-				// here, so that exception leaves the method.
+				// isError, logs through plog001 and returns. Each retry runs inside the same try,
+				// so its failure is caught here too.
 				if ( AV20tentativas < 3 )
 				{
 					AV20tentativas = (short)(AV20tentativas+1);
 					AV26slp = GXUtil.Sleep( 1);
-					S111 ();
-					if ( returnInSub )
-					{
-						this.cleanup();
-						return;
-					}
+					goto tentativa;
 				}
 				else
 				{

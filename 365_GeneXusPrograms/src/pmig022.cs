@@ -97,12 +97,13 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Each run allows one retry. The retry runs outside the try block, so an exception raised
-		/// during it leaves this method without being logged here.
+		/// A failed run is rolled back and retried up to three times. An exception raised by the
+		/// last retry is logged and returned to the caller as an error.
 		/// </summary>
 		protected override void ExecutePrivate( )
 		{
 			AV20tentativas = 0;
+			tentativa:
 			try
 			{
 				S111 ();
@@ -120,15 +121,10 @@ namespace GeneXus.Programs {
 				if ( AV20tentativas < 3 )
 				{
 					AV20tentativas = (short)(AV20tentativas+(short)(1));
-					// Waits before the second attempt. The result is stored only because the call
+					// Waits before the next attempt. The result is stored only because the call
 					// returns a value.
 					AV26slp = (short)(GXUtil.Sleep( 1));
-					S111 ();
-					if (returnInSub)
-					{
-						cleanup();
-						if (true) return;
-					}
+					goto tentativa;
 				}
 				else
 				{

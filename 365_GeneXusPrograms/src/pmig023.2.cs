@@ -129,16 +129,29 @@ namespace GeneXus.Programs
 				// Undoes any partial writes before retrying, so a repeated store starts from a
 				// clean transaction.
 				context.RollbackDataStores("pmig023", pr_default);
-				// Up to three retries follow the first attempt. A retry that throws again is not
-				// caught here and propagates to the caller, so the error log below is reached only
-				// when AV25tentativas is already 3.
-				if ( AV25tentativas < 3 )
+				// Up to three retries follow the first attempt. A retry that throws is rolled back
+				// and retried, so the error log below is reached when all retries have failed.
+				Exception lastError = e;
+				while ( AV25tentativas < 3 )
 				{
 					AV25tentativas++;
 					// Pauses one second before the retry.
 					AV24slp = GXUtil.Sleep( 1);
-					/* Execute user subroutine: 'DO ALTERADADOS' */
-					S111 ();
+					try
+					{
+						/* Execute user subroutine: 'DO ALTERADADOS' */
+						S111 ();
+						lastError = null;
+						break;
+					}
+					catch ( Exception retryError )
+					{
+						context.RollbackDataStores("pmig023", pr_default);
+						lastError = retryError;
+					}
+				}
+				if ( lastError == null )
+				{
 					if ( returnInSub )
 					{
 						cleanup();
@@ -147,7 +160,7 @@ namespace GeneXus.Programs
 				}
 				else
 				{
-					AV15ExceptionErrorDsc = e.ToString();
+					AV15ExceptionErrorDsc = lastError.ToString();
 					AV11isError = true;
 					AV12ErrorDsc = AV15ExceptionErrorDsc;
 					// Logs against the in-house company code, because the cloud code may not have
@@ -173,6 +186,7 @@ namespace GeneXus.Programs
 			/* 'DO DADOS' Routine */
 			/* Using cursor P013C2 */
 			pr_default.execute(0, new Object[] {AV27MigRuc});
+			AV13EmpCodigo = 0;
 			// Walks the in-house registry rows for this taxpayer ID in MigSec order, stopping at
 			// the first one whose branch table maps the in-house company code to a cloud code.
 			while ( (pr_default.getStatus(0) != 101) )

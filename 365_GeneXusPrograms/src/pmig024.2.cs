@@ -191,8 +191,11 @@ namespace GeneXus.Programs {
 				}
 				AV31GXV1 = (int)(AV31GXV1+1);
 			}
+			// Pass-one headers are committed so a rollback in pass two keeps them.
+			context.CommitDataStores( "pmig024",pr_default);
 			// Attempt counter for pass two. It starts at zero on every run.
 			AV25tentativas = 0;
+			retryS111:
 			try
 			{
 				S111 ();
@@ -207,9 +210,9 @@ namespace GeneXus.Programs {
 				// Rollback discards everything written since the last commit before pass two is
 				// run again.
 				context.RollbackDataStores( "pmig024",pr_default);
-				// With the counter at 0 this branch always runs on the first failure, so there is
-				// exactly one retry. The retry runs inside the catch, so an exception during it
-				// leaves the method uncaught and skips the logging branch below.
+				// With the counter at 0 this branch always runs on the first failure. Each retry
+				// runs inside the try again, so after three retries the next failure takes the
+				// error branch below.
 				if ( AV25tentativas < 3 )
 				{
 					AV25tentativas = (short)(AV25tentativas+1);
@@ -217,12 +220,7 @@ namespace GeneXus.Programs {
 					AV23slp = (short) (GXUtil.Sleep( 1));
 					// The retry starts again from the first document, not from the one that
 					// failed.
-					S111 ();
-					if ( returnInSub )
-					{
-						cleanup();
-						if (true) return;
-					}
+					goto retryS111;
 				}
 				else
 				{

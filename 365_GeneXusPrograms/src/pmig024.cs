@@ -102,7 +102,7 @@ namespace GeneXus.Programs
         }
 
         /// <summary>
-        /// Runs the placeholder pass, then the detail pass with one rollback-and-retry, and leaves
+        /// Runs the placeholder pass, then the detail pass with rollback-and-retry, and leaves
         /// through cleanup on every handled path.
         /// </summary>
         protected override void ExecutePrivate( )
@@ -166,54 +166,52 @@ namespace GeneXus.Programs
                 AV29GXV1++;
             }
             // Attempt counter for the catch below. It is reset on every call, so each call gets
-            // its own retry.
+            // its own retries.
             AV25tentativas = 0;
-            // Only the detail pass is inside the try. The placeholder pass above is never rolled
-            // back or retried by this handler.
-            try
+            // Only the detail pass is inside the try. The placeholder pass above is committed
+            // here, so it is never rolled back or retried by this handler.
+            context.CommitDataStores("pmig024", pr_default);
+            while ( true )
             {
-                S111 ();
-                if ( returnInSub )
+                try
                 {
-                    cleanup();
-                    return;
-                }
-            }
-            catch ( Exception ex )
-            {
-                // Rollback comes before the retry so the second pass of S111 does not start on top
-                // of the failed pass's partial child rows and header update. This method commits
-                // only in cleanup, so the rollback undoes every write on pr_default that is still
-                // uncommitted in this call, not just the writes of S111.
-                context.RollbackDataStores("pmig024", pr_default);
-                // The counter starts at 0 when the try is entered, so the first exception always
-                // takes this branch: one rollback, one pause, then one more full pass of S111. The
-                // retry call is inside the catch, not the try, so an exception from the second
-                // pass is not caught by this handler.
-                if ( AV25tentativas < 3 )
-                {
-                    AV25tentativas++;
-                    // Pause before the second attempt.
-                    AV23slp = GXUtil.Sleep( 1);
                     S111 ();
                     if ( returnInSub )
                     {
                         cleanup();
                         return;
                     }
+                    break;
                 }
-                else
+                catch ( Exception ex )
                 {
-                    // In this branch the full exception text, with stack trace, is returned
-                    // through aP2 and aP3 and also handed to plog001. The log entry carries the
-                    // company RUC from the input, the constant 45 and the program name set at the
-                    // end of initialize. cleanup then commits what is still pending.
-                    AV12ExceptionErrorDsc = ex.ToString();
-                    AV13isError = true;
-                    AV11ErrorDsc = AV12ExceptionErrorDsc;
-                    new plog001(context ).execute(  0, AV22SDTMigracionDatosRecibidos.gxTpr_Empruc,  0,  0,  "",  0,  0,  45,  0,  AV12ExceptionErrorDsc,  AV30Pgmname,  1) ;
-                    cleanup();
-                    return;
+                    // Rollback comes before the retry so the next pass of S111 does not start on
+                    // top of the failed pass's partial child rows and header update. The
+                    // placeholders were committed before the try, so the rollback undoes only
+                    // the uncommitted writes of the detail pass.
+                    context.RollbackDataStores("pmig024", pr_default);
+                    // While fewer than three retries were made, an exception takes this branch:
+                    // one rollback, one pause, then another full pass of S111 inside the try.
+                    if ( AV25tentativas < 3 )
+                    {
+                        AV25tentativas++;
+                        // Pause before the next attempt.
+                        AV23slp = GXUtil.Sleep( 1);
+                        continue;
+                    }
+                    else
+                    {
+                        // In this branch the full exception text, with stack trace, is returned
+                        // through aP2 and aP3 and also handed to plog001. The log entry carries the
+                        // company RUC from the input, the constant 45 and the program name set at the
+                        // end of initialize. cleanup then commits what is still pending.
+                        AV12ExceptionErrorDsc = ex.ToString();
+                        AV13isError = true;
+                        AV11ErrorDsc = AV12ExceptionErrorDsc;
+                        new plog001(context ).execute(  0, AV22SDTMigracionDatosRecibidos.gxTpr_Empruc,  0,  0,  "",  0,  0,  45,  0,  AV12ExceptionErrorDsc,  AV30Pgmname,  1) ;
+                        cleanup();
+                        return;
+                    }
                 }
             }
             cleanup();

@@ -12,7 +12,7 @@ namespace GeneXus.Programs {
    /// Migrates one batch of issued receipts into the company's cloud database. It runs in two
    /// passes. The first pass inserts a keyed header row with defaults for every receipt. The second
    /// pass reads each of those rows back, fills in the full data, and inserts the child rows.
-   /// Nothing is committed until cleanup, so every write in a run sits in one transaction.
+   /// The header rows are committed after the first pass; the second pass is committed at cleanup.
    /// </summary>
    public class pmig025 : GXProcedure
    {
@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Synchronous entry. countMig is the number of receipts handed to the header insert. isError
-      /// and ErrorDsc are set only after the retry is used up. isReturn is true when a header
+      /// and ErrorDsc are set only after the retries are used up. isReturn is true when a header
       /// insert reports status 1 and the run stops early.
       /// </summary>
       public void execute( SdtSDTMigracionDatosEmitidos aP0_SDTMigracionDatosEmitidos ,
@@ -137,7 +137,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Main flow: resolve the cloud company, insert header stubs, then fill in all receipt data
-      /// with one retry on exception.
+      /// with retries on exception.
       /// </summary>
       void executePrivate( )
       {
@@ -214,27 +214,15 @@ namespace GeneXus.Programs {
             }
             AV36GXV1 = (int)(AV36GXV1+1);
          }
-         // Second pass with one retry. AV28tentativas counts retries and caps them below 3.
+         // The header rows are committed here, so a rollback in the second pass keeps them for
+         // the next attempt.
+         context.CommitDataStores("pmig025",pr_default);
+         // Second pass with retries. AV28tentativas counts retries and caps them below 3.
          AV28tentativas = 0;
-         try
+         while ( true )
          {
-            /* Execute user subroutine: 'DEFINE_EVENTOS' */
-            S111 ();
-            if ( returnInSub )
+            try
             {
-               cleanup();
-               if (true) return;
-            }
-         }
-         catch ( Exception e )
-         {
-            // Rolls back the uncommitted work of the failed attempt before the pass is run again.
-            context.RollbackDataStores("pmig025",pr_default);
-            if ( AV28tentativas < 3 )
-            {
-               AV28tentativas = (short)(AV28tentativas+1);
-               // Waits 1 second before running the pass again.
-               AV29slp = GXUtil.Sleep( 1);
                /* Execute user subroutine: 'DEFINE_EVENTOS' */
                S111 ();
                if ( returnInSub )
@@ -242,21 +230,33 @@ namespace GeneXus.Programs {
                   cleanup();
                   if (true) return;
                }
+               break;
             }
-            else
+            catch ( Exception e )
             {
-               // The full exception text becomes the returned ErrorDsc and is also written to the
-               // log, tagged with this program's name.
-               AV13ExceptionErrorDsc = e.ToString();
-               AV9isError = true;
-               AV10ErrorDsc = AV13ExceptionErrorDsc;
-               // Writes an error log entry for the company with code 45 and the exception text.
-               new plog001(context ).execute(  AV14EmpCodigo,  "",  0,  0,  "",  0,  0,  45,  0,  AV13ExceptionErrorDsc,  AV37Pgmname,  1) ;
-               cleanup();
-               if (true) return;
+               // Rolls back the uncommitted work of the failed attempt before the pass is run again.
+               context.RollbackDataStores("pmig025",pr_default);
+               if ( AV28tentativas < 3 )
+               {
+                  AV28tentativas = (short)(AV28tentativas+1);
+                  // Waits 1 second before running the pass again.
+                  AV29slp = GXUtil.Sleep( 1);
+               }
+               else
+               {
+                  // The full exception text becomes the returned ErrorDsc and is also written to the
+                  // log, tagged with this program's name.
+                  AV13ExceptionErrorDsc = e.ToString();
+                  AV9isError = true;
+                  AV10ErrorDsc = AV13ExceptionErrorDsc;
+                  // Writes an error log entry for the company with code 45 and the exception text.
+                  new plog001(context ).execute(  AV14EmpCodigo,  "",  0,  0,  "",  0,  0,  45,  0,  AV13ExceptionErrorDsc,  AV37Pgmname,  1) ;
+                  cleanup();
+                  if (true) return;
+               }
             }
          }
-         // Normal end: cleanup commits everything inserted and updated in this run.
+         // Normal end: cleanup commits everything the second pass inserted and updated.
          cleanup();
       }
 
@@ -1655,7 +1655,7 @@ namespace GeneXus.Programs {
                }
                }
             );
-         // This program name tags the log entry written when the retry is used up.
+         // This program name tags the log entry written when the retries are used up.
          AV37Pgmname = "PMIG025";
          /* GeneXus formulas. */
          AV37Pgmname = "PMIG025";

@@ -179,6 +179,7 @@ namespace GeneXus.Programs {
          }
          // The attempt counter starts at 0, so the catch below always takes its retry branch.
          AV13tentativas = 0;
+         MODO_CONVENTIONAL:
          try
          {
             /* Execute user subroutine: 'MODO CONVENTIONAL' */
@@ -199,12 +200,7 @@ namespace GeneXus.Programs {
                AV13tentativas = (short)(AV13tentativas+1);
                AV14slp = (short)(GeneXus.Utils.GXUtil.Sleep( (int)(1)));
                /* Execute user subroutine: 'MODO CONVENTIONAL' */
-               S121 ();
-               if ( returnInSub )
-               {
-                  cleanup();
-                  return;
-               }
+               goto MODO_CONVENTIONAL;
             }
             else
             {
@@ -315,8 +311,12 @@ namespace GeneXus.Programs {
             /* Execute user subroutine: 'SUB-ROTINA: MIGRASEC' */
             S183 ();
             if (returnInSub) return;
-            // AV23EmpCodigo is likewise left unchanged when no company mapping exists for this
-            // installation.
+            // Entries whose company has no mapping for this installation are skipped.
+            if ( ! AV39isEmpMapeada )
+            {
+               AV37GXV3 = (int)(AV37GXV3+1);
+               continue;
+            }
             A1EmpCodigo = AV23EmpCodigo;
             A8PerCodigo = AV24empItem.gxTpr_Percodigo;
             n8PerCodigo = false ;
@@ -353,6 +353,11 @@ namespace GeneXus.Programs {
             /* Execute user subroutine: 'SUB-ROTINA: MIGRASEC' */
             S183 ();
             if (returnInSub) return;
+            if ( ! AV39isEmpMapeada )
+            {
+               AV38GXV4 = (int)(AV38GXV4+1);
+               continue;
+            }
             A1EmpCodigo = AV23EmpCodigo;
             AV30usrEmail = AV18item.gxTpr_Usremail;
             /* Execute user subroutine: 'SUB-ROTINA: BUSCA USUARIO' */
@@ -388,6 +393,7 @@ namespace GeneXus.Programs {
       protected void S183( )
       {
          /* 'SUB-ROTINA: MIGRASEC' Routine */
+         AV39isEmpMapeada = false;
          /* Using cursor P01FE5 */
          pr_default.execute(3, new Object[] {AV22InsId, AV26InHouseEmpCodigo});
          while ( (pr_default.getStatus(3) != 101) )
@@ -401,6 +407,7 @@ namespace GeneXus.Programs {
             A1880MigInsId = P01FE5_A1880MigInsId[0] ;
             n1880MigInsId = P01FE5_n1880MigInsId[0] ;
             AV23EmpCodigo = A1894MigEmpCodigoNube;
+            AV39isEmpMapeada = true;
             break;
          }
          pr_default.close(3);
@@ -594,6 +601,7 @@ namespace GeneXus.Programs {
       private bool AV27isDuplicado ;
       private bool returnInSub ;
       private bool AV21isJaExiste ;
+      private bool AV39isEmpMapeada ;
       private bool AV11isError ;
       private bool n2184UsrIdInHouseOrigem ;
       private bool n8PerCodigo ;

@@ -164,6 +164,7 @@ namespace GeneXus.Programs {
 				AV31GXV1 = (int)(AV31GXV1+1);
 			}
 			AV13tentativas = (short)(0);
+			retryS121:
 			try
 			{
 				S121 ();
@@ -191,15 +192,9 @@ namespace GeneXus.Programs {
 				{
 					AV13tentativas = (short)(AV13tentativas+1);
 					AV14slp = GXUtil.Sleep( 1);
-					// Only one retry happens here. This second S121 call sits inside the catch
-					// rather than the try, so an exception from it leaves the method without being
-					// caught here.
-					S121 ();
-					if ( returnInSub )
-					{
-						cleanup();
-						return;
-					}
+					// The retry runs S121 inside the try again, so after three retries the next
+					// exception is logged and reported as the error above.
+					goto retryS121;
 				}
 			}
 			cleanup();
@@ -309,6 +304,10 @@ namespace GeneXus.Programs {
 					returnInSub = true;
 					return;
 				}
+				if ( ! AV37isEmpEncontrada )
+				{
+					continue;
+				}
 				// The central company code from S183 is used for the link, not the code the item
 				// carries.
 				A1EmpCodigo = AV23EmpCodigo;
@@ -355,6 +354,10 @@ namespace GeneXus.Programs {
 					returnInSub = true;
 					return;
 				}
+				if ( ! AV37isEmpEncontrada )
+				{
+					continue;
+				}
 				A1EmpCodigo = AV23EmpCodigo;
 				AV30usrEmail = AV18item.gxTpr_Usremail;
 				/* Execute user subroutine: 'LOOK.FOR.USUARIOS.BY.EMAIL' */
@@ -395,6 +398,7 @@ namespace GeneXus.Programs {
 		{
 			/* 'LOOK.FOR.EMPRESA.BY.EMPCODIGO' Routine */
 			returnInSub = false;
+			AV37isEmpEncontrada = false;
 			/* Using cursor P01FE5 */
 			pr_default.execute(3, new Object[] {AV22InsId, AV26InHouseEmpCodigo});
 			while ( (pr_default.getStatus(3) != 101) )
@@ -410,6 +414,7 @@ namespace GeneXus.Programs {
 				// This maps the installation's own company code to the central one for this
 				// installation. Only the first matching row is used.
 				AV23EmpCodigo = A1894MigEmpCodigoNube;
+				AV37isEmpEncontrada = true;
 				if (true) break;
 			}
 			pr_default.close(3);
@@ -618,6 +623,7 @@ namespace GeneXus.Programs {
 		private bool AV27isDuplicado ;
 		private bool returnInSub ;
 		private bool AV21isJaExiste ;
+		private bool AV37isEmpEncontrada ;
 		private bool n2184UsrIdInHouseOrigem ;
 		private bool n8PerCodigo ;
 		private bool n1880MigInsId ;

@@ -154,6 +154,8 @@ namespace GeneXus.Programs {
 				}
 				AV20GXV1 = (int)(AV20GXV1+1);
 			}
+			// The inserted rows are committed here, so a rollback in S111 keeps them for the retry.
+			context.CommitDataStores("pmig016",pr_default);
 			// The copy step runs at most four times: the first try and three retries. Each failure
 			// rolls back, and each retry waits 1 before starting again.
 			AV14tentativas = 0;

@@ -259,7 +259,10 @@ namespace GeneXus.Programs {
             }
             AV18GXV1 = (int)(AV18GXV1+1);
          }
+         // The inserted rows are committed here, so a rollback in S111 keeps them for the retry.
+         context.CommitDataStores( "pmig016",pr_default);
          AV14tentativas = 0;
+         GXt_try:
          try
          {
             S111 ();
@@ -271,22 +274,17 @@ namespace GeneXus.Programs {
          }
          catch( Exception e )
          {
-            // Rolls back pr_default first, so the second pass of S111 starts without the writes of
+            // Rolls back pr_default first, so the next pass of S111 starts without the writes of
             // the failed one.
             context.RollbackDataStores( "pmig016",pr_default);
             // tentativas was set to 0 just above and only this handler raises it. So this branch
-            // runs S111 a second time after a one-second pause. An exception in that second pass
-            // is not caught by this handler.
+            // runs S111 again after a one-second pause, up to three more times, and a failure
+            // after that is logged below.
             if ( AV14tentativas < 3 )
             {
                AV14tentativas = (short)(AV14tentativas+1);
                AV15slp = GXUtil.Sleep( 1);
-               S111 ();
-               if ( returnInSub )
-               {
-                  cleanup();
-                  if (true) return;
-               }
+               goto GXt_try;
             }
             else
             {

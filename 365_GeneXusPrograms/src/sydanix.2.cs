@@ -812,6 +812,7 @@ namespace GeneXus.Programs {
 			{
 				AV14LogErrDescricao = e.ToString();
 				AV14LogErrDescricao = "Falha na Persistencia: " + AV14LogErrDescricao;
+				new GeneXus.Programs.plog001(context ).execute( 0, "", 0, 0, "", 0, 0, 45, 999, AV14LogErrDescricao, AV77Pgmname, 1) ;
 			}
 			cleanup();
 		}
@@ -851,7 +852,7 @@ namespace GeneXus.Programs {
 				// State 4 here is what the check before the dispatch reads to skip every later
 				// batch of the same migration.
 				A1883MigEstado = 4;
-				A1890MigMotivoError = AV38SDTMigracionRetorno.gxTpr_Encabezado.gxTpr_Errordsc;
+				A1890MigMotivoError = AV37ErrorDsc;
 				n1890MigMotivoError = false;
 				GXT12Y4 = 1;
 				context.Gx_ope = "Update";

@@ -141,11 +141,12 @@ namespace GeneXus.Programs {
 							AV51countMig = 0;
 							// The attributes drive all routing: datosmigracion picks the import
 							// branch, while insid and migsec locate the local migration row. If no
-							// row matches, AV33MigSec and AV60MigRuc keep the values from the
-							// previous message.
+							// row matches, AV33MigSec and AV60MigRuc stay 0 and empty.
 							AV18DatosMigracion = (short)(NumberUtil.Val( GxRabbitMensagemRecebida.getattribute("datosmigracion"), "."));
 							AV34MigSecRemoto = (long)(NumberUtil.Val( GxRabbitMensagemRecebida.getattribute("migsec"), "."));
 							AV35InsId = StringUtil.StrToGuid( GxRabbitMensagemRecebida.getattribute("insid"));
+							AV33MigSec = 0;
+							AV60MigRuc = "";
 							context.Gx_ope = "Fetch";
 							context.Gx_etb = "TMIG001";
 							/* Using cursor P012Y2 */
@@ -202,6 +203,7 @@ namespace GeneXus.Programs {
 								// isContabiliza, and each import procedure sets isError.
 								AV68isContabiliza = true;
 								AV36isError = false;
+								AV62isReturn = false;
 								if ( AV18DatosMigracion == 1 )
 								{
 									AV21SDTMigracionDatosEmpresa.FromJSonString(GxRabbitMensagemRecebida.getstring(), null);

@@ -136,6 +136,8 @@ namespace GeneXus.Programs {
 							AV18DatosMigracion = (short)(NumberUtil.Val( (string)(GxRabbitMensagemRecebida.getattribute("datosmigracion")), "."));
 							AV34MigSecRemoto = (long)(NumberUtil.Val( (string)(GxRabbitMensagemRecebida.getattribute("migsec")), "."));
 							AV35InsId = StringUtil.StrToGuid( (string)(GxRabbitMensagemRecebida.getattribute("insid")));
+							AV33MigSec = 0;
+							AV60MigRuc = "";
 							/* Using cursor P012Y2 */
 							context.Gx_ope = "Fetch";
 							context.Gx_etb = "TMIG001";
@@ -191,6 +193,7 @@ namespace GeneXus.Programs {
 								// 6, 10, 11 and 12 turn it off, because they run no handler.
 								AV68isContabiliza = true;
 								AV36isError = false;
+								AV62isReturn = false;
 								if ( AV18DatosMigracion == 1 )
 								{
 									AV21SDTMigracionDatosEmpresa.FromJSonString(GxRabbitMensagemRecebida.getstring(), null);
@@ -618,6 +621,7 @@ namespace GeneXus.Programs {
 				// cleanup, which commits and exits the application.
 				AV14LogErrDescricao = ex.ToString();
 				AV14LogErrDescricao = "Falha na Persistencia: " + AV14LogErrDescricao;
+				new plog001(context ).execute(  0L,  "",  0,  0,  "",  0L,  0L,  45,  999,  AV14LogErrDescricao,  AV76Pgmname,  (short)(1)) ;
 			}
 			cleanup();
 		}
@@ -659,7 +663,7 @@ namespace GeneXus.Programs {
 				A1890MigMotivoError = P012Y4_A1890MigMotivoError[0];
 				n1890MigMotivoError = P012Y4_n1890MigMotivoError[0];
 				A1883MigEstado = 4;
-				A1890MigMotivoError = AV38SDTMigracionRetorno.gxTpr_Encabezado.gxTpr_Errordsc;
+				A1890MigMotivoError = AV37ErrorDsc;
 				n1890MigMotivoError = false;
 				GXT12Y4 = 1;
 				/* Using cursor P012Y6 */

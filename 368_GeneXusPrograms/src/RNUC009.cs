@@ -505,13 +505,17 @@ namespace GeneXus.Programs
                // nothing shown reads them.
                AV28finalRow = (short)(AV23SDTInformeCierreParcial_ResumenCFE.gxTpr_Resumenporoperacion.Count);
                AV29finalRow2 = (short)(AV23SDTInformeCierreParcial_ResumenCFE.gxTpr_Resumenporestado.Count);
+               if ( AV30WorkingRow2 + 1 > AV22WorkingRow )
+               {
+                  AV22WorkingRow = (long)(AV30WorkingRow2+1);
+               }
                AV36GXV2 = (int)(AV36GXV2+1);
             }
          }
          // The contado/credito block in each detail section is written in a separate row run that
-         // starts at the section's first status row, beside the status rows. So after the loop the
-         // cursor moves to whichever run went lower. Otherwise the next heading could overwrite
-         // the currency rows. Only the last detail section's side run is compared here. When
+         // starts at the section's first status row, beside the status rows. So after each section
+         // the cursor moves to whichever run went lower. Otherwise the next heading could overwrite
+         // the currency rows. Each section's side run is compared inside the loop, and the last one again here. When
          // Resumencfe is empty, AV30WorkingRow2 is still 0 and the main row is kept.
          if ( AV30WorkingRow2 > AV22WorkingRow )
          {

@@ -988,6 +988,7 @@ namespace GeneXus.Programs {
       protected void S132( )
       {
          returnInSub = false;
+         AV47CollectionCFETipo.Clear();
          /* Using cursor H00FY3 */
          pr_default.dynParam(1, new Object[]{ new Object[]{
                                               A29CFEStatus ,
@@ -1007,9 +1008,8 @@ namespace GeneXus.Programs {
             A448CFEDatAssinatura = H00FY3_A448CFEDatAssinatura[0];
             A1EmpCodigo = H00FY3_A1EmpCodigo[0];
             A26CFEtipo = H00FY3_A26CFEtipo[0];
-            // One entry is added per row the cursor returns. The list is never cleared in this
-            // method, so its contents depend on what the cursor yields and on what earlier calls
-            // left in it.
+            // One entry is added per row the cursor returns. The list is cleared at the start of
+            // this method, so its contents depend only on what the cursor yields.
             AV47CollectionCFETipo.Add(A26CFEtipo, 0);
             pr_default.readNext(1);
          }

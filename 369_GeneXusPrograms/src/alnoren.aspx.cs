@@ -144,14 +144,17 @@ namespace GeneXus.Programs
                   gxnrGrdcfe_newrow_invoke( ) ;
                   return  ;
                }
-               else if ( ! IsValidAjaxCall( false) )
+               else
                {
-                  GxWebError = 1;
-                  return  ;
+                  if ( ! IsValidAjaxCall( false) )
+                  {
+                     GxWebError = 1;
+                     return  ;
+                  }
+                  // Puts back the first parameter as it was read before DecryptAjaxCall, so
+                  // processing after this point sees the raw value for a plain request.
+                  gxfirstwebparm = gxfirstwebparm_bkp;
                }
-               // Puts back the first parameter as it was read before DecryptAjaxCall, so
-               // processing after this point sees the raw value on every path that reaches here.
-               gxfirstwebparm = gxfirstwebparm_bkp;
             }
             if ( toggleJsOutput )
             {

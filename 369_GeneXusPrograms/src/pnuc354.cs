@@ -274,7 +274,6 @@ namespace GeneXus.Programs {
 				 prmP00W65 = new Object[] {
 				new ParDef("@CFEStatus",GXType.Int16,2,0) ,
 				new ParDef("@CFEEnvIntentos",GXType.Int64,9,0){Nullable=true} ,
-				new ParDef("@CFEEnvIntentos",GXType.Int64,9,0){Nullable=true} ,
 				new ParDef("@EmpCodigo",GXType.Int64,10,0) ,
 				new ParDef("@CFEtipo",GXType.Int16,3,0) ,
 				new ParDef("@CFESerie",GXType.NChar,2,0) ,

@@ -214,6 +214,9 @@ namespace GeneXus.Programs {
                A127CFERefMotivo = "";
                // Amount, currency and exchange rate are stored only when pcfe187 returns "S".
                // Otherwise their null flags keep the columns NULL.
+               n2380CFERefMonto = true;
+               n2379CFERefTpoMoneda = true;
+               n2381CFERefTipCambio = true;
                if ( StringUtil.StrCmp(new pcfe187(context).executeUdp( ), "S") == 0 )
                {
                   A2380CFERefMonto = AV50CFEItem.gxTpr_Cfetotmntpagar;

@@ -122,6 +122,7 @@ namespace GeneXus.Programs
             if ( AV14isCfeRefer )
             {
                AV15totCFERefer = (short)(AV15totCFERefer+1);
+               AV26IdxCFERefer = AV23GXV1;
             }
             AV23GXV1 = (int)(AV23GXV1+1);
          }
@@ -132,10 +133,10 @@ namespace GeneXus.Programs
             if ( AV15totCFERefer == 1 )
             {
                AV10MensagemRet = "El CFE ";
-               AV10MensagemRet = AV10MensagemRet + gxdomaintpcomprovante.getDescription(context,((SdtSDTCFERefer_Refer)AV8SDTCFERefer.Item(1)).gxTpr_Cfereftipdoc) + " ";
+               AV10MensagemRet = AV10MensagemRet + gxdomaintpcomprovante.getDescription(context,((SdtSDTCFERefer_Refer)AV8SDTCFERefer.Item(AV26IdxCFERefer)).gxTpr_Cfereftipdoc) + " ";
                // Str(n, 7, 0) gives a 7-wide number with no decimals, and Trim removes the
                // padding: 123 becomes "123".
-               AV10MensagemRet = AV10MensagemRet + ((SdtSDTCFERefer_Refer)AV8SDTCFERefer.Item(1)).gxTpr_Cferefserie + " " + StringUtil.Trim( StringUtil.Str( (decimal)(((SdtSDTCFERefer_Refer)AV8SDTCFERefer.Item(1)).gxTpr_Cferefnro), 7, 0)) + " ";
+               AV10MensagemRet = AV10MensagemRet + ((SdtSDTCFERefer_Refer)AV8SDTCFERefer.Item(AV26IdxCFERefer)).gxTpr_Cferefserie + " " + StringUtil.Trim( StringUtil.Str( (decimal)(((SdtSDTCFERefer_Refer)AV8SDTCFERefer.Item(AV26IdxCFERefer)).gxTpr_Cferefnro), 7, 0)) + " ";
                if ( AV22InUsoQtde > 1 )
                {
                   AV10MensagemRet = AV10MensagemRet + "ya fue referenciado en NC/ND anteriores. ";
@@ -239,6 +240,7 @@ namespace GeneXus.Programs
       private int A28CFENumero ;
       private int AV18CFENumero ;
       private int AV25GXV2 ;
+      private int AV26IdxCFERefer ;
       private long A1EmpCodigo ;
       private string AV20EmpRUC ;
       private string A446CFEEmpRuc ;

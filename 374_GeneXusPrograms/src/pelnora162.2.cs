@@ -245,6 +245,7 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				AV10exception = e.Message;
+				AV13isSuccess = false;
 				AV11SessionRetorno = "Msg_Retorno_Erro";
 				AV12Mensagem = AV10exception;
 				S121 ();

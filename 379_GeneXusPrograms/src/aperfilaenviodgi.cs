@@ -209,11 +209,12 @@ namespace GeneXus.Programs
 						// recorded through pcfe005 with the message from pnuc036 code 4.
 						new pnuc036(context ).execute(  4, out  AV61ErrorCode, out  AV62ErrorDsc) ;
 						new pcfe005(context ).execute(  AV8EmpCodigo,  AV9CFETipo,  AV10CFESerie,  AV11CFENumero,  "",  "",  "",  AV66Pgmname,  2,  1,  AV61ErrorCode,  AV62ErrorDsc,  3) ;
+						AV64EmpTarStatus = "A";
 						/* Execute user subroutine: S141 */
 						S141 ();
 						if (returnInSub) return;
-						// AV64EmpTarStatus keeps its last value when the company has no task row
-						// of type 11. It starts as "A" from initialize, so the status query is
+						// AV64EmpTarStatus is set to "A" before each lookup and keeps that value
+						// when the company has no task row of type 11, so the status query is
 						// still scheduled in that case.
 						if ( StringUtil.StrCmp(AV64EmpTarStatus, "A") == 0 )
 						{

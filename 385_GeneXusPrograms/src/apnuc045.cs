@@ -108,7 +108,7 @@ namespace GeneXus.Programs
 			}
 			if ( ! (context.isAjaxRequest( )) )
 			{
-				AV8HTTPResponse.AppendHeader("Content-Length", StringUtil.Str( (decimal)(AV11File.GetLength()), 10, 2));
+				AV8HTTPResponse.AppendHeader("Content-Length", StringUtil.Trim( StringUtil.Str( (decimal)(AV11File.GetLength()), 10, 0)));
 			}
 			if ( ! (context.isAjaxRequest( )) )
 			{

@@ -1240,7 +1240,6 @@ namespace GeneXus.Programs {
          GXEncryptionTmp = "renvivel044.aspx"+UrlEncode(StringUtil.LTrimStr(A571EmpMeiPagCodigo,10,0)) + "," + UrlEncode(StringUtil.RTrim("DLT"));
          AV6Excluir = "<a class=\"ico ico-file-x icon-link-sm bcontexto\" href=\"" + formatLink("renvivel044.aspx") + "?" + UriEncrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey) + "\"><span>"+"Eliminar"+"</span></a>";
          sendrow_322( ) ;
-         sendsecurityrow_322( ) ;
          // This counter stops the read loop in RFI02 once a page is full.
          GRDDADOS_nCurrentRecord = (long)(GRDDADOS_nCurrentRecord+1);
          /* End function Grddados_Load */

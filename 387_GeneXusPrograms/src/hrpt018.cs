@@ -182,6 +182,7 @@ namespace GeneXus.Programs {
          GXt_objcol_SdtSDTReportesOmissos_SDTReportesOmissosItem1 = AV29SDTReportesOmissos;
          new dp_buscaomissoscount(context ).execute(  AV13filRUC,  AV10DatInicio,  AV9DatFim, out  GXt_objcol_SdtSDTReportesOmissos_SDTReportesOmissosItem1) ;
          AV29SDTReportesOmissos = GXt_objcol_SdtSDTReportesOmissos_SDTReportesOmissosItem1;
+         AV41TotalOmissos = AV29SDTReportesOmissos.Count;
          // When the count is zero, the collection keeps what the count call returned and no full
          // fetch is made.
          if ( AV29SDTReportesOmissos.Count != 0 )
@@ -195,8 +196,8 @@ namespace GeneXus.Programs {
                AssignAttri("", false, "AV24PagAtual", StringUtil.LTrimStr( (decimal)(AV24PagAtual), 4, 0));
             }
             GXt_objcol_SdtSDTReportesOmissos_SDTReportesOmissosItem1 = AV29SDTReportesOmissos;
-            // Both paging arguments are passed as 0.
-            new dp_buscaomissos(context ).execute(  AV13filRUC,  AV10DatInicio,  AV9DatFim,  0,  0, out  GXt_objcol_SdtSDTReportesOmissos_SDTReportesOmissosItem1) ;
+            // The chosen page size and the current page are passed as the paging arguments.
+            new dp_buscaomissos(context ).execute(  AV13filRUC,  AV10DatInicio,  AV9DatFim,  AV18Mostrando2,  AV24PagAtual, out  GXt_objcol_SdtSDTReportesOmissos_SDTReportesOmissosItem1) ;
             AV29SDTReportesOmissos = GXt_objcol_SdtSDTReportesOmissos_SDTReportesOmissosItem1;
          }
       }
@@ -340,9 +341,9 @@ namespace GeneXus.Programs {
                AssignAttri("", false, "AV24PagAtual", StringUtil.LTrimStr( (decimal)(AV24PagAtual), 4, 0));
             }
          }
-         // The record total shown is the size of the loaded collection, formatted to up to 9
+         // The record total shown is the count of all matching reports, formatted to up to 9
          // digits.
-         AV33TotalRegistors = StringUtil.Trim( StringUtil.Str( (decimal)(AV29SDTReportesOmissos.Count), 9, 0));
+         AV33TotalRegistors = StringUtil.Trim( StringUtil.Str( (decimal)(AV41TotalOmissos), 9, 0));
          AssignAttri("", false, "AV33TotalRegistors", AV33TotalRegistors);
          // Navigation buttons follow the position. On page 1, first and previous are off, and next
          // and last are on only when there is more than one page. On the last page, next and last

@@ -616,18 +616,18 @@ namespace GeneXus.Programs {
          context.DoAjaxRefresh();
       }
 
-      /// <summary>The count of pages of the loaded reports at the chosen page size (all on one page without a size).</summary>
+      /// <summary>The count of pages of all matching reports at the chosen page size (all on one page without a size).</summary>
       protected void S122( )
       {
          /* 'TOTALPAGINAS' Routine */
          returnInSub = false;
          if ( AV18Mostrando2 > 0 )
          {
-            AV32TotalPaginas = (long)((AV29SDTReportesOmissos.Count+AV18Mostrando2-1)/AV18Mostrando2);
+            AV32TotalPaginas = (long)((AV41TotalOmissos+AV18Mostrando2-1)/AV18Mostrando2);
          }
          else
          {
-            AV32TotalPaginas = ((AV29SDTReportesOmissos.Count==0) ? 0 : 1);
+            AV32TotalPaginas = ((AV41TotalOmissos==0) ? 0 : 1);
          }
          AssignAttri("", false, "AV32TotalPaginas", StringUtil.LTrimStr( (decimal)(AV32TotalPaginas), 10, 0));
       }
@@ -768,6 +768,7 @@ namespace GeneXus.Programs {
       private int subGrddados_Width ;
       private int idxLst ;
       private int AV40GXV1 ;
+      private int AV41TotalOmissos ;
       private int bttBtn_primeiro_Enabled ;
       private int bttBtn_anterior_Enabled ;
       private int bttBtn_proximo_Enabled ;

@@ -237,9 +237,8 @@ namespace GeneXus.Programs {
 
       public override void cleanup( )
       {
-         // Commits only the Default data store by name; the Logs insert relies on its own
-         // savepoint statement.
-         context.CommitDataStores("pent005", pr_default);
+         // Commits both the Logs and Default data stores by name.
+         context.CommitDataStores("pent005", pr_logs, pr_default);
          CloseCursors();
          // Connections are closed only when this procedure created its own context; a shared
          // context belongs to the caller.

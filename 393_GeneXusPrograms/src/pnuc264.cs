@@ -287,8 +287,8 @@ namespace GeneXus.Programs
 					S151( ) ;
 					if (returnInSub) return;
 				}
-				// On failure the reply text is still passed on, so S161 will try to unpack
-				// whatever came back.
+				// On failure the reply text is still passed on to the caller, but S161 does not
+				// try to unpack it.
 				AV10XMLRetorno = AV32AuxXMLRetorno;
 				AV12ErrorCode = AV26AuxErrorCode;
 				AV11ErrorDsc = AV27AuxErrorDsc;
@@ -315,7 +315,7 @@ namespace GeneXus.Programs
 			// The result is cleared first, so a failed or empty reply returns an empty list
 			// instead of stale items.
 			AV39SDTDGIRucEmisoresTransicionMail.Clear();
-			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV10XMLRetorno)) )
+			if ( ( AV12ErrorCode == 0 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV10XMLRetorno)) )
 			{
 				AV42XMLReader = new GXXMLReader(context.GetPhysicalPath());
 				AV42XMLReader.OpenFromString(AV10XMLRetorno);

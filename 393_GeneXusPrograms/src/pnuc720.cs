@@ -88,16 +88,18 @@ namespace GeneXus.Programs {
                if (returnInSub) { cleanup(); return; }
             }
          }
-         catch ( Exception )
+         catch ( Exception ex )
          {
             // Any exception in either path is logged with type 1 and the fixed value 52, along
-            // with the entry's company, document type, number and series. It is not rethrown, so
-            // the caller still gets whatever code was set before the failure.
+            // with the entry's company, document type, number and series and the exception's
+            // message. It is not rethrown; the caller gets code 0, as no entry was saved.
+            AV9IntCodigo = 0;
+            AV11ErrorDsc = ex.Message;
             AV12TipoLog = 1;
             new plog001(context ).execute(  AV8SDTFilaIntercambio.gxTpr_Intempcodigo, "",  AV8SDTFilaIntercambio.gxTpr_Cfetipo,  AV8SDTFilaIntercambio.gxTpr_Cfenumero,  AV8SDTFilaIntercambio.gxTpr_Cfeserie,  0, 0, 52,  AV10ErrorCode,  AV11ErrorDsc,  AV13Pgmname,  AV12TipoLog) ;
          }
-         // Cleanup runs after the catch as well, so pending work is committed even when an
-         // exception was logged.
+         // Cleanup runs after the catch as well, so the log entry is committed and connections
+         // are released even when an exception was logged.
          cleanup();
       }
 

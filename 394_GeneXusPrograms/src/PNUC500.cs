@@ -184,22 +184,23 @@ namespace GeneXus.Programs
 				{
 					AV30Pagina = AV31pPagina;
 				}
+				AV40QtdFonte = (short)(AV29QtdNotificaciones*AV30Pagina);
 				if ( StringUtil.StrCmp(AV22UsrTipo, "A") == 0 )
 				{
 					// The administrator source is queried only for user type "A". For any other
 					// type its collection stays as initialize left it, which is empty, and the
 					// merge below adds nothing from it.
 					GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1 = AV10AuxSDTNotificacoesAdministrador;
-					new GeneXus.Programs.dpnotificacoesadministrador(context ).execute( AV8AcaoNotificacao, AV34NotStatus, AV29QtdNotificaciones, AV30Pagina, out  GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1) ;
+					new GeneXus.Programs.dpnotificacoesadministrador(context ).execute( AV8AcaoNotificacao, AV34NotStatus, AV40QtdFonte, 1, out  GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1) ;
 					AV10AuxSDTNotificacoesAdministrador = GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1;
 				}
 				GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1 = AV12AuxSDTNotificacoesSucursal;
 				// The branch source is keyed by company code and the company source by RUC, so
 				// both values must be set before this point.
-				new GeneXus.Programs.dpnotificacoessucursal(context ).execute( AV13EmpCodigo, AV8AcaoNotificacao, AV34NotStatus, AV29QtdNotificaciones, AV30Pagina, out  GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1) ;
+				new GeneXus.Programs.dpnotificacoessucursal(context ).execute( AV13EmpCodigo, AV8AcaoNotificacao, AV34NotStatus, AV40QtdFonte, 1, out  GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1) ;
 				AV12AuxSDTNotificacoesSucursal = GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1;
 				GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1 = AV11AuxSDTNotificacoesEmpresa;
-				new GeneXus.Programs.dpnotificacoesempresa(context ).execute( AV14EmpRuc, AV8AcaoNotificacao, AV34NotStatus, AV29QtdNotificaciones, AV30Pagina, out  GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1) ;
+				new GeneXus.Programs.dpnotificacoesempresa(context ).execute( AV14EmpRuc, AV8AcaoNotificacao, AV34NotStatus, AV40QtdFonte, 1, out  GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1) ;
 				AV11AuxSDTNotificacoesEmpresa = GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1;
 				AV9AuxSDTNotificacoes = new GXBaseCollection<SdtSDTNotificacoes_SDTNotificacoesItem>( context, "SDTNotificacoesItem", "");
 				// Items are appended in the order administrator, branch, company. The sort below
@@ -230,7 +231,7 @@ namespace GeneXus.Programs
 				AV9AuxSDTNotificacoes.Sort("NotStatus, [NotSequencial]");
 				AV19SDTNotificacoes = new GXBaseCollection<SdtSDTNotificacoes_SDTNotificacoesItem>( context, "SDTNotificacoesItem", "");
 				AV15indice = 1;
-				AV39GXV4 = 1;
+				AV39GXV4 = (int)((AV30Pagina-1)*AV29QtdNotificaciones+1);
 				while ( AV39GXV4 <= AV9AuxSDTNotificacoes.Count )
 				{
 					AV16Item = ((SdtSDTNotificacoes_SDTNotificacoesItem)AV9AuxSDTNotificacoes.Item(AV39GXV4));
@@ -245,10 +246,11 @@ namespace GeneXus.Programs
 					new GeneXus.Programs.pnuc399(context ).execute( AV24AuxNotDescricao, true, false, false, false, false, false, " ", out  GXt_char2) ;
 					AV16Item.gxTpr_Notdescricao = GXt_char2;
 					AV19SDTNotificacoes.Add(AV16Item, 0);
-					// Each source already received the page and size, so the merged list can hold
-					// up to three times the size. Only the first QtdNotificaciones items after
-					// sorting are kept. For example, with size 10 and three sources each returning
-					// 10 items, 30 are merged and sorted, and 10 are returned.
+					// Each source returned its items up to the end of the requested page, so the
+					// merged list can hold up to three times that. Items of earlier pages are
+					// skipped and only QtdNotificaciones items after sorting are kept. For example,
+					// with size 10, page 1 and three sources each returning 10 items, 30 are merged
+					// and sorted, and 10 are returned.
 					if ( AV15indice == AV29QtdNotificaciones )
 					{
 						break;
@@ -360,6 +362,7 @@ namespace GeneXus.Programs
 		private short AV34NotStatus ;
 		private short AV29QtdNotificaciones ;
 		private short AV15indice ;
+		private short AV40QtdFonte ;
 		private int AV36GXV1 ;
 		private int AV37GXV2 ;
 		private int AV38GXV3 ;

@@ -180,21 +180,22 @@ namespace GeneXus.Programs {
             {
                AV30Pagina = AV31pPagina;
             }
+            AV42QtdFonte = (short)(AV29QtdNotificaciones*AV30Pagina);
             // Only type "A" gets administrator-wide notifications; the comparison is exact, so a
             // lower-case "a" does not match.
             if ( StringUtil.StrCmp(AV22UsrTipo, "A") == 0 )
             {
                GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1 = AV10AuxSDTNotificacoesAdministrador;
-               new dpnotificacoesadministrador(context ).execute( AV8AcaoNotificacao, AV34NotStatus, AV29QtdNotificaciones, AV30Pagina, out  GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1) ;
+               new dpnotificacoesadministrador(context ).execute( AV8AcaoNotificacao, AV34NotStatus, AV42QtdFonte, 1, out  GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1) ;
                AV10AuxSDTNotificacoesAdministrador = GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1;
             }
-            // Branch and company lists are fetched for every user type, each with the same page
-            // and count, so up to three times the count can arrive before trimming.
+            // Branch and company lists are fetched for every user type, each with its items up to
+            // the end of the requested page, so up to three times that can arrive before trimming.
             GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1 = AV12AuxSDTNotificacoesSucursal;
-            new dpnotificacoessucursal(context ).execute( AV13EmpCodigo, AV8AcaoNotificacao, AV34NotStatus, AV29QtdNotificaciones, AV30Pagina, out  GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1) ;
+            new dpnotificacoessucursal(context ).execute( AV13EmpCodigo, AV8AcaoNotificacao, AV34NotStatus, AV42QtdFonte, 1, out  GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1) ;
             AV12AuxSDTNotificacoesSucursal = GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1;
             GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1 = AV11AuxSDTNotificacoesEmpresa;
-            new dpnotificacoesempresa(context ).execute( AV14EmpRuc, AV8AcaoNotificacao, AV34NotStatus, AV29QtdNotificaciones, AV30Pagina, out  GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1) ;
+            new dpnotificacoesempresa(context ).execute( AV14EmpRuc, AV8AcaoNotificacao, AV34NotStatus, AV42QtdFonte, 1, out  GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1) ;
             AV11AuxSDTNotificacoesEmpresa = GXt_objcol_SdtSDTNotificacoes_SDTNotificacoesItem1;
             // The three lists are merged in the order administrator, branch, company; the sort
             // below then decides the final order.
@@ -227,7 +228,7 @@ namespace GeneXus.Programs {
             // The index counts items already added, so it is compared after each add; with a count
             // of ten, item ten is added and the loop stops.
             AV15indice = 1;
-            AV41GXV4 = 1;
+            AV41GXV4 = (int)((AV30Pagina-1)*AV29QtdNotificaciones+1);
             while ( AV41GXV4 <= AV9AuxSDTNotificacoes.Count )
             {
                AV16Item = ((SdtSDTNotificacoes_SDTNotificacoesItem)AV9AuxSDTNotificacoes.Item(AV41GXV4));
@@ -368,6 +369,7 @@ namespace GeneXus.Programs {
       private short AV34NotStatus ;
       private short AV29QtdNotificaciones ;
       private short AV15indice ;
+      private short AV42QtdFonte ;
       private int AV38GXV1 ;
       private int AV39GXV2 ;
       private int AV40GXV3 ;

@@ -444,27 +444,27 @@ namespace GeneXus.Programs {
             if ( AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cfetipo == 101 )
             {
                AV17ExcelDocument.get_Cells((int)(AV20WorkingRow), (int)(AV21WorkingCol+5), 1, 1).Number = (double)(AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cantidad);
-               AV32TotCFETicket = (short)(AV32TotCFETicket+AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cantidad);
+               AV32TotCFETicket = (long)(AV32TotCFETicket+AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cantidad);
             }
             else if ( AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cfetipo == 111 )
             {
                AV17ExcelDocument.get_Cells((int)(AV20WorkingRow), (int)(AV21WorkingCol+6), 1, 1).Number = (double)(AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cantidad);
-               AV29TotCFEFactura = (short)(AV29TotCFEFactura+AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cantidad);
+               AV29TotCFEFactura = (long)(AV29TotCFEFactura+AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cantidad);
             }
             else if ( AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cfetipo == 181 )
             {
                AV17ExcelDocument.get_Cells((int)(AV20WorkingRow), (int)(AV21WorkingCol+7), 1, 1).Number = (double)(AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cantidad);
-               AV31TotCFERemito = (short)(AV31TotCFERemito+AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cantidad);
+               AV31TotCFERemito = (long)(AV31TotCFERemito+AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cantidad);
             }
             else if ( AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cfetipo == 182 )
             {
                AV17ExcelDocument.get_Cells((int)(AV20WorkingRow), (int)(AV21WorkingCol+8), 1, 1).Number = (double)(AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cantidad);
-               AV30TotCFEResguardo = (short)(AV30TotCFEResguardo+AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cantidad);
+               AV30TotCFEResguardo = (long)(AV30TotCFEResguardo+AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cantidad);
             }
             else if ( AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cfetipo == 151 )
             {
                AV17ExcelDocument.get_Cells((int)(AV20WorkingRow), (int)(AV21WorkingCol+9), 1, 1).Number = (double)(AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cantidad);
-               AV33TotCFEBoleta = (short)(AV33TotCFEBoleta+AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cantidad);
+               AV33TotCFEBoleta = (long)(AV33TotCFEBoleta+AV27SDTTotCFE_Ano_Mes_Empresa_Sucursal_Tipo.gxTpr_Cantidad);
             }
             AV41GXV5 = (int)(AV41GXV5+1);
          }
@@ -531,11 +531,11 @@ namespace GeneXus.Programs {
       private short AV8Year ;
       private short AV9Month ;
       private short AV15ErrorCode ;
-      private short AV32TotCFETicket ;
-      private short AV29TotCFEFactura ;
-      private short AV31TotCFERemito ;
-      private short AV30TotCFEResguardo ;
-      private short AV33TotCFEBoleta ;
+      private long AV32TotCFETicket ;
+      private long AV29TotCFEFactura ;
+      private long AV31TotCFERemito ;
+      private long AV30TotCFEResguardo ;
+      private long AV33TotCFEBoleta ;
       private short AV28i ;
       private int AV36GXV1 ;
       private int AV37GXV2 ;

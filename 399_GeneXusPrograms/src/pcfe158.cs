@@ -191,7 +191,10 @@ namespace GeneXus.Programs
          }
          if ( gxdomainrepimpopcoes.getValues().IndexOf(AV16CFERepImpresa)>0 )
          {
-            AV16CFERepImpresa = AV8SDTDescargaEmitidos.gxTpr_Filtros.gxTpr_Cferepimpresa;
+            if ( AV8SDTDescargaEmitidos.gxTpr_Filtros.gxTpr_Cferepimpresa != 1 )
+            {
+               AV16CFERepImpresa = AV8SDTDescargaEmitidos.gxTpr_Filtros.gxTpr_Cferepimpresa;
+            }
          }
          else
          {
@@ -384,8 +387,8 @@ namespace GeneXus.Programs
                /* Execute user subroutine: 'RELATORIO PDF' */
                S181 ();
                if (returnInSub) return;
-               // If S181 failed for this item, AV49PDFBase64 still holds the previous item's
-               // value, because it is not cleared on that path.
+               // If S181 failed for this item, AV49PDFBase64 is empty, because S181 clears it
+               // before building the report.
                AV51SDTBase64Link.gxTpr_Pdfbase64 = AV49PDFBase64;
                /* Execute user subroutine: 'RELATORIO LINK' */
                S191 ();
@@ -489,6 +492,7 @@ namespace GeneXus.Programs
          AV33SDTChavesTabela.gxTpr_Tcfe001.gxTpr_Cfeserie = AV35itemRetorno.gxTpr_Cfeserie;
          AV33SDTChavesTabela.gxTpr_Tcfe001.gxTpr_Cfenumero = AV35itemRetorno.gxTpr_Cfenumero;
          AV36Filename = "";
+         AV49PDFBase64 = "";
          // pnuc080 writes into AV23ErrorCode and AV24ErrorDsc, which are shared with the rule
          // step. Its result therefore also decides the header message in S211.
          new pnuc080(context ).execute(  AV33SDTChavesTabela, ref  AV17CFEImpFormato, out  AV34Diretorio, ref  AV36Filename, out  AV23ErrorCode, out  AV24ErrorDsc) ;

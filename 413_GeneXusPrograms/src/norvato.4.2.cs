@@ -339,9 +339,13 @@ namespace GeneXus.Programs
          AssignAttri("", false, "AV132auxEntCobranzaPropia", StringUtil.LTrimStr( (decimal)(AV132auxEntCobranzaPropia), 4, 0));
          AV133AuxEntPagoCuentaTerceros = AV130SDTFiltrosCFERecibidos.gxTpr_Filtros.gxTpr_Entpagocuentaterceros;
          AssignAttri("", false, "AV133AuxEntPagoCuentaTerceros", StringUtil.LTrimStr( (decimal)(AV133AuxEntPagoCuentaTerceros), 4, 0));
-         // The page size comes from the saved filters as well. A saved value of 0 is used as it
-         // is.
+         // The page size comes from the saved filters as well. A saved value of 0 falls back to
+         // the default of 50 rows per page.
          AV89Mostrando2 = AV130SDTFiltrosCFERecibidos.gxTpr_Outros.gxTpr_Registrosporpaginagrids;
+         if ( AV89Mostrando2 == 0 )
+         {
+            AV89Mostrando2 = 50;
+         }
          AssignAttri("", false, "AV89Mostrando2", StringUtil.LTrimStr( (decimal)(AV89Mostrando2), 4, 0));
       }
 

@@ -493,8 +493,12 @@ namespace GeneXus.Programs {
          /* This data will be stored only within the transaction! */
          AssignAttri("", false, "AV142EntOrigem", StringUtil.Str( (decimal)(AV142EntOrigem), 1, 0));
          // Page size is read from the Outros group, not Filtros, so it is restored even though it
-         // is not a search filter.
+         // is not a search filter. A saved value of 0 falls back to the default of 50 rows per page.
          AV89Mostrando2 = AV130SDTFiltrosCFERecibidos.gxTpr_Outros.gxTpr_Registrosporpaginagrids;
+         if ( AV89Mostrando2 == 0 )
+         {
+            AV89Mostrando2 = 50;
+         }
          /* This data will be stored only within the transaction! */
          AssignAttri("", false, "AV89Mostrando2", StringUtil.LTrimStr( (decimal)(AV89Mostrando2), 4, 0));
          // Dates come from the saved filters only when they were found in the session. Filters

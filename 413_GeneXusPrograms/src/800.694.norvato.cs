@@ -113,8 +113,7 @@ namespace GeneXus.Programs {
             edtavTotmntpagar_Backcolor = (int)(AV40Cor);
             edtavEntnsugrid_Backcolor = (int)(AV40Cor);
             edtavAcoes_Backcolor = (int)(AV40Cor);
-            // States other than 6, 5 and 1 leave the column class as set by the previous row,
-            // since there is no final else here.
+            // States 6 and 5 set a class for the state column here; any other state clears it.
             if ( AV98SDTCFERecebido_Item.gxTpr_Entestado == 6 )
             {
                edtavEntestadogrid_Columnclass = "statusInativo";
@@ -123,7 +122,7 @@ namespace GeneXus.Programs {
             {
                edtavEntestadogrid_Columnclass = "statusConfirmado";
             }
-            else if ( AV98SDTCFERecebido_Item.gxTpr_Entestado == 1 )
+            else
             {
                edtavEntestadogrid_Columnclass = "";
             }
@@ -143,7 +142,7 @@ namespace GeneXus.Programs {
             {
                edtavEntstatusrespuestagrid_Columnclass = "";
             }
-            // Envelope states other than "BS", "AS" and "NR" also keep the previous row's class.
+            // "BS" and "AS" set a class for the acknowledgement column; any other status clears it.
             if ( GeneXus.Utils.StringUtil.StrCmp(AV98SDTCFERecebido_Item.gxTpr_Entestsobre, "BS") == 0 )
             {
                edtavEntstatusacusedgigrid_Columnclass = "statusRejeitado";
@@ -152,7 +151,7 @@ namespace GeneXus.Programs {
             {
                edtavEntstatusacusedgigrid_Columnclass = "statusConfirmado";
             }
-            else if ( GeneXus.Utils.StringUtil.StrCmp(AV98SDTCFERecebido_Item.gxTpr_Entestsobre, "NR") == 0 )
+            else
             {
                edtavEntstatusacusedgigrid_Columnclass = "";
             }

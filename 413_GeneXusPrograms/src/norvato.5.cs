@@ -104,7 +104,7 @@ namespace GeneXus.Programs
                 edtavTotmntpagar_Backcolor = (int)(AV40Cor);
                 edtavEntnsugrid_Backcolor = (int)(AV40Cor);
                 edtavAcoes_Backcolor = (int)(AV40Cor);
-                // Only states 6, 5 and 1 set a class for the state column here.
+                // States 6 and 5 set a class for the state column here; any other state clears it.
                 if (AV98SDTCFERecebido_Item.gxTpr_Entestado == 6)
                 {
                     edtavEntestadogrid_Columnclass = "statusInativo";
@@ -114,6 +114,10 @@ namespace GeneXus.Programs
                     edtavEntestadogrid_Columnclass = "statusConfirmado";
                 }
                 else if (AV98SDTCFERecebido_Item.gxTpr_Entestado == 1)
+                {
+                    edtavEntestadogrid_Columnclass = "";
+                }
+                else
                 {
                     edtavEntestadogrid_Columnclass = "";
                 }
@@ -133,7 +137,7 @@ namespace GeneXus.Programs
                 {
                     edtavEntstatusrespuestagrid_Columnclass = "";
                 }
-                // Only "BS", "AS" and "NR" set a class for the acknowledgement column.
+                // "BS" and "AS" set a class for the acknowledgement column; any other status clears it.
                 if (StringUtil.StrCmp(AV98SDTCFERecebido_Item.gxTpr_Entestsobre, "BS") == 0)
                 {
                     edtavEntstatusacusedgigrid_Columnclass = "statusRejeitado";
@@ -143,6 +147,10 @@ namespace GeneXus.Programs
                     edtavEntstatusacusedgigrid_Columnclass = "statusConfirmado";
                 }
                 else if (StringUtil.StrCmp(AV98SDTCFERecebido_Item.gxTpr_Entestsobre, "NR") == 0)
+                {
+                    edtavEntstatusacusedgigrid_Columnclass = "";
+                }
+                else
                 {
                     edtavEntstatusacusedgigrid_Columnclass = "";
                 }

@@ -242,7 +242,7 @@ namespace GeneXus.Programs {
          // The parameter order in each definition must match the order of values passed at the
          // matching execute call. The update takes the code first, then the key.
          def= new CursorDef[] {
-             new CursorDef("P00042", "SELECT [EmpCodigo], [UltTabela], [UltCodigo] FROM [TNUC001] WHERE ([EmpCodigo] = @EmpCodigo) AND ([UltTabela] = @UltTabela) ORDER BY [EmpCodigo], [UltTabela] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00042,1, GxCacheFrequency.OFF ,true,true )
+             new CursorDef("P00042", "SELECT [EmpCodigo], [UltTabela], [UltCodigo] FROM [TNUC001] WITH (UPDLOCK) WHERE ([EmpCodigo] = @EmpCodigo) AND ([UltTabela] = @UltTabela) ORDER BY [EmpCodigo], [UltTabela] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00042,1, GxCacheFrequency.OFF ,true,true )
              ,new CursorDef("P00043", "UPDATE [TNUC001] SET [UltCodigo]=@UltCodigo  WHERE [EmpCodigo] = @EmpCodigo AND [UltTabela] = @UltTabela", GxErrorMask.GX_NOMASK,prmP00043)
              ,new CursorDef("P00044", "INSERT INTO [TNUC001]([EmpCodigo], [UltTabela], [UltCodigo]) VALUES(@EmpCodigo, @UltTabela, @UltCodigo)", GxErrorMask.GX_NOMASK,prmP00044)
           };

@@ -206,7 +206,7 @@ namespace GeneXus.Programs {
             AV23Results = new GXBaseCollection<SdtSDT_Modelos_CFE_Empresa_SDT_Modelos_CFE_EmpresaItem>( context, "SDT_Modelos_CFE_EmpresaItem", "");
             GXt_objcol_SdtSDT_Modelos_CFE_Empresa_SDT_Modelos_CFE_EmpresaItem2 = AV23Results;
             // The filter passed here is the caller's text without the appended "%".
-            new dp_busca_modelos_cfe(context ).execute( AV10EmpRuc, AV16pCFETipo, AV18pFiltro, AV20pQtdPlantillas, AV19pPagina, out  GXt_objcol_SdtSDT_Modelos_CFE_Empresa_SDT_Modelos_CFE_EmpresaItem2) ;
+            new dp_busca_modelos_cfe(context ).execute( AV10EmpRuc, AV16pCFETipo, AV18pFiltro, AV22QtdPlantillas, AV15Pagina, out  GXt_objcol_SdtSDT_Modelos_CFE_Empresa_SDT_Modelos_CFE_EmpresaItem2) ;
             AV23Results = GXt_objcol_SdtSDT_Modelos_CFE_Empresa_SDT_Modelos_CFE_EmpresaItem2;
             AV30GXV1 = 1;
             // Collection positions are 1-based, so the counter runs from 1 through Count

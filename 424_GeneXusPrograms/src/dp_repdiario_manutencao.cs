@@ -331,9 +331,9 @@ namespace GeneXus.Programs {
          {
             GXv_int3[3] = 1;
          }
-         // Row numbers are ordered only by RptRucEmi, which is fixed by the WHERE clause. Page
-         // boundaries between rows of the same taxpayer are therefore not deterministic.
-         sOrderString += " ORDER BY T1.[RptRucEmi]";
+         // Row numbers are ordered by the report key, so page boundaries between rows of the same
+         // taxpayer are deterministic.
+         sOrderString += " ORDER BY T1.[RptRucEmi], T1.[RptDtaAssinatura], T1.[RptSeq]";
          // Paging uses ROW_NUMBER in a derived table. When To is less than From, the upper bound
          // becomes the largest bigint, so every row from From onward is returned.
          scmdbuf = "SELECT * FROM (SELECT " + sSelectString + ", ROW_NUMBER() OVER (" + sOrderString + " ) AS GX_ROW_NUMBER" + sFromString + sWhereString + ") AS GX_CTE WHERE GX_ROW_NUMBER >= @GXPagingFrom2 AND GX_ROW_NUMBER <= (CASE WHEN (@GXPagingTo2 < @GXPagingFrom2) THEN CAST(0x7FFFFFFFFFFFFFFF AS bigint) ELSE @GXPagingTo2 END)";

@@ -658,7 +658,7 @@ namespace GeneXus.Programs {
          AV33SDTRegistroEmpresaRetorno_Sucursales.gxTpr_Impresion.gxTpr_Confhoja.gxTpr_Confhojaa4.gxTpr_Impsubtottopo = AV215EmpImpSubTotTopoHoja;
          AV33SDTRegistroEmpresaRetorno_Sucursales.gxTpr_Impresion.gxTpr_Confhoja.gxTpr_Confhojaa4.gxTpr_Impdescrecmontoneto = AV216EmpImpDescRecAcimaNetoHoja;
          AV33SDTRegistroEmpresaRetorno_Sucursales.gxTpr_Impresion.gxTpr_Confhoja.gxTpr_Confhojaa4.gxTpr_Impdatosemisor = AV231EmpImpDadosEmissor;
-         AV33SDTRegistroEmpresaRetorno_Sucursales.gxTpr_Impresion.gxTpr_Confhoja.gxTpr_Confhojaa4.gxTpr_Imppercivaa4 = A2225EmpImpPercIVAA4;
+         AV33SDTRegistroEmpresaRetorno_Sucursales.gxTpr_Impresion.gxTpr_Confhoja.gxTpr_Confhojaa4.gxTpr_Imppercivaa4 = AV322EmpImpPercIVAA4;
          AV33SDTRegistroEmpresaRetorno_Sucursales.gxTpr_Impresion.gxTpr_Confhoja.gxTpr_Confhojaa5.gxTpr_Impdescrecmontonetoa5 = AV232EmpImpDescRecAcimaNetoA5;
          AV33SDTRegistroEmpresaRetorno_Sucursales.gxTpr_Impresion.gxTpr_Confhoja.gxTpr_Confhojaa5.gxTpr_Impmontototala5 = AV233EmpImpMontoTotalA5;
          AV33SDTRegistroEmpresaRetorno_Sucursales.gxTpr_Impresion.gxTpr_Confhoja.gxTpr_Confhojaa5.gxTpr_Impsubtottopoa5 = AV234EmpImpSubTotTopoA5;

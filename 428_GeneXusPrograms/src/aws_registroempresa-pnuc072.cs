@@ -285,7 +285,7 @@ namespace GeneXus.Programs
 				/* Using cursor P008X103 */
 				pr_default.execute(29, new Object[] {A575CBDEmpCodigo, A576CBDCFEtipo, A577CBDCFESerie, A578CBDCFENumero});
 				pr_default.close(29);
-				pr_default.SmartCacheProvider.SetUpdated("TCBD001MeioPag") ;
+				pr_default.SmartCacheProvider.SetUpdated("TCBD001Refer") ;
 				/* Using cursor P008X105 */
 				pr_default.execute(30, new Object[] {A575CBDEmpCodigo, A576CBDCFEtipo, A577CBDCFESerie, A578CBDCFENumero});
 				pr_default.close(30);
@@ -408,7 +408,7 @@ namespace GeneXus.Programs
 				A393RptStatus = P008X54_A393RptStatus[0] ;
 				/* Using cursor P008X151 */
 				pr_default.execute(53, new Object[] {A388RptRucEmi, A389RptDtaAssinatura, A390RptSeq});
-				// The four summary tables are cleared per ResTipCFE. The TRPT001ResumoTotais row
+				// The four summary tables are cleared per ResTipCFE. The TRPT001Resumo row
 				// itself is deleted while this cursor reads that table.
 				while ( (pr_default.getStatus(53) != 101) )
 				{
@@ -1249,7 +1249,7 @@ namespace GeneXus.Programs
 					,new CursorDef("P008X97", "DELETE FROM [TCBD001SubTot] WHERE [CBDEmpCodigo] = @CBDEmpCodigo AND [CBDCFEtipo] = @CBDCFEtipo AND [CBDCFESerie] = @CBDCFESerie AND [CBDCFENumero] = @CBDCFENumero", GxErrorMask.GX_NOMASK,prmP008X97)
 					,new CursorDef("P008X99", "DELETE FROM [TCBD001DescAdi] WHERE [CBDEmpCodigo] = @CBDEmpCodigo AND [CBDCFEtipo] = @CBDCFEtipo AND [CBDCFESerie] = @CBDCFESerie AND [CBDCFENumero] = @CBDCFENumero", GxErrorMask.GX_NOMASK,prmP008X99)
 					,new CursorDef("P008X101", "DELETE FROM [TCBD001MeioPag] WHERE [CBDEmpCodigo] = @CBDEmpCodigo AND [CBDCFEtipo] = @CBDCFEtipo AND [CBDCFESerie] = @CBDCFESerie AND [CBDCFENumero] = @CBDCFENumero", GxErrorMask.GX_NOMASK,prmP008X101)
-					,new CursorDef("P008X103", "DELETE FROM [TCBD001MeioPag] WHERE [CBDEmpCodigo] = @CBDEmpCodigo AND [CBDCFEtipo] = @CBDCFEtipo AND [CBDCFESerie] = @CBDCFESerie AND [CBDCFENumero] = @CBDCFENumero", GxErrorMask.GX_NOMASK,prmP008X103)
+					,new CursorDef("P008X103", "DELETE FROM [TCBD001Refer] WHERE [CBDEmpCodigo] = @CBDEmpCodigo AND [CBDCFEtipo] = @CBDCFEtipo AND [CBDCFESerie] = @CBDCFESerie AND [CBDCFENumero] = @CBDCFENumero", GxErrorMask.GX_NOMASK,prmP008X103)
 					,new CursorDef("P008X105", "DELETE FROM [TCBD001MensajesDGI] WHERE [CBDEmpCodigo] = @CBDEmpCodigo AND [CBDCFEtipo] = @CBDCFEtipo AND [CBDCFESerie] = @CBDCFESerie AND [CBDCFENumero] = @CBDCFENumero", GxErrorMask.GX_NOMASK,prmP008X105)
 					,new CursorDef("P008X107", "DELETE FROM [TCBD001MensajesDorraVia] WHERE [CBDEmpCodigo] = @CBDEmpCodigo AND [CBDCFEtipo] = @CBDCFEtipo AND [CBDCFESerie] = @CBDCFESerie AND [CBDCFENumero] = @CBDCFENumero", GxErrorMask.GX_NOMASK,prmP008X107)
 					,new CursorDef("P008X109", "DELETE FROM [TCBD001] WHERE [CBDEmpCodigo] = @CBDEmpCodigo AND [CBDCFEtipo] = @CBDCFEtipo AND [CBDCFESerie] = @CBDCFESerie AND [CBDCFENumero] = @CBDCFENumero", GxErrorMask.GX_NOMASK,prmP008X109)
@@ -1273,7 +1273,7 @@ namespace GeneXus.Programs
 					,new CursorDef("P008X145", "DELETE FROM [TCFE002Retornos] WHERE [EmpCodigo] = @EmpCodigo AND [LotCodigo] = @LotCodigo", GxErrorMask.GX_NOMASK,prmP008X145)
 					,new CursorDef("P008X147", "DELETE FROM [TCFE002] WHERE [EmpCodigo] = @EmpCodigo AND [LotCodigo] = @LotCodigo", GxErrorMask.GX_NOMASK,prmP008X147)
 					,new CursorDef("P008X149", "SELECT [RptSeq], [RptDtaAssinatura], [RptRucEmi], [RptStatus] FROM [TRPT001] WITH (UPDLOCK) WHERE [RptRucEmi] = @AV9EmpRuc ORDER BY [RptRucEmi], [RptDtaAssinatura], [RptSeq] ",true, GxErrorMask.GX_NOMASK, false, this,0,true )
-					,new CursorDef("P008X151", "SELECT [RptRucEmi], [RptDtaAssinatura], [RptSeq], [ResTipCFE] FROM [TRPT001ResumoTotais] WITH (UPDLOCK) WHERE [RptRucEmi] = @RptRucEmi AND [RptDtaAssinatura] = @RptDtaAssinatura AND [RptSeq] = @RptSeq ORDER BY [RptRucEmi], [RptDtaAssinatura], [RptSeq], [ResTipCFE] ",true, GxErrorMask.GX_NOMASK, false, this,0,true )
+					,new CursorDef("P008X151", "SELECT [RptRucEmi], [RptDtaAssinatura], [RptSeq], [ResTipCFE] FROM [TRPT001Resumo] WITH (UPDLOCK) WHERE [RptRucEmi] = @RptRucEmi AND [RptDtaAssinatura] = @RptDtaAssinatura AND [RptSeq] = @RptSeq ORDER BY [RptRucEmi], [RptDtaAssinatura], [RptSeq], [ResTipCFE] ",true, GxErrorMask.GX_NOMASK, false, this,0,true )
 					,new CursorDef("P008X153", "DELETE FROM [TRPT001ResumoTotais] WHERE [RptRucEmi] = @RptRucEmi AND [RptDtaAssinatura] = @RptDtaAssinatura AND [RptSeq] = @RptSeq AND [ResTipCFE] = @ResTipCFE", GxErrorMask.GX_NOMASK,prmP008X153)
 					,new CursorDef("P008X155", "DELETE FROM [TRPT001ResumoUtilizados] WHERE [RptRucEmi] = @RptRucEmi AND [RptDtaAssinatura] = @RptDtaAssinatura AND [RptSeq] = @RptSeq AND [ResTipCFE] = @ResTipCFE", GxErrorMask.GX_NOMASK,prmP008X155)
 					,new CursorDef("P008X157", "DELETE FROM [TRPT001ResumoAnulados] WHERE [RptRucEmi] = @RptRucEmi AND [RptDtaAssinatura] = @RptDtaAssinatura AND [RptSeq] = @RptSeq AND [ResTipCFE] = @ResTipCFE", GxErrorMask.GX_NOMASK,prmP008X157)

@@ -272,7 +272,7 @@ namespace GeneXus.Programs {
 				dsDefault.SmartCacheProvider.SetUpdated("TCBD001MeioPag" );
 				pr_default.execute(29, new Object[] {A575CBDEmpCodigo, A576CBDCFEtipo, A577CBDCFESerie, A578CBDCFENumero});
 				pr_default.close(29);
-				dsDefault.SmartCacheProvider.SetUpdated("TCBD001MeioPag" );
+				dsDefault.SmartCacheProvider.SetUpdated("TCBD001Refer" );
 				pr_default.execute(30, new Object[] {A575CBDEmpCodigo, A576CBDCFEtipo, A577CBDCFESerie, A578CBDCFENumero});
 				pr_default.close(30);
 				dsDefault.SmartCacheProvider.SetUpdated("TCBD001MensajesDGI" );

@@ -92,8 +92,8 @@ namespace GeneXus.Programs {
                   n272EmpLogoTipo = false;
                   n271EmpLogo = false;
                   /* Using cursor P00LK74 */
-                  pr_default.execute(74, new Object[] {n1010EmpWebLogo, AV96EmpWebLogo, n1050EmpRepImpLogo, AV95EmpRepImpLogo, n271EmpLogo, AV93EmpLogo, AV100EmpCodigo});
-                  pr_default.close(74);
+                  pr_default.execute(72, new Object[] {n1010EmpWebLogo, AV96EmpWebLogo, n1050EmpRepImpLogo, AV95EmpRepImpLogo, n271EmpLogo, AV93EmpLogo, AV100EmpCodigo});
+                  pr_default.close(72);
                   // Marks TNUC007 as changed in the smart cache after the three logo ids are
                   // written.
                   pr_default.SmartCacheProvider.SetUpdated("TNUC007");

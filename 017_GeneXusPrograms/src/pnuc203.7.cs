@@ -70,8 +70,8 @@ namespace GeneXus.Programs {
 				// The cache for the company table is marked updated even when the insert reports
 				// status 1, so readers reload regardless of the outcome.
 				dsDefault.SmartCacheProvider.SetUpdated("TNUC007RUT");
-				// Status 1 from the insert is reported through Gx_err and Gx_emsg only; execution
-				// continues and still creates the schema below.
+				// Status 1 from the insert is reported through Gx_err and Gx_emsg; the schema steps
+				// below are then skipped.
 				if ( (pr_default.getStatus(27) == 1) )
 				{
 					context.Gx_err = 1;
@@ -82,10 +82,15 @@ namespace GeneXus.Programs {
 					context.Gx_err = 0;
 					Gx_emsg = "";
 				}
+				// Taken here because pnuc085 sets context.Gx_err again for its own inserts.
+				bool isEmpresaInserida = ( context.Gx_err == 0 );
 				new pnuc085(context ).execute(  AV8SDTRegistroEmpresa.gxTpr_Empresa.gxTpr_Datosempresa.gxTpr_Emprut) ;
 				GXt_char1 = AV12ParDirArquivos;
 				new pnuc029(context ).execute( out  GXt_char1) ;
 				AV12ParDirArquivos = GXt_char1;
+				// A failed company insert (a RUT already stored) skips the schema steps.
+				if ( isEmpresaInserida )
+				{
 				GXt_int2 = AV75EsqCodigo;
 				// Next free key for the schema table; it must be fetched before the schema insert
 				// so the same code is used for the company link below.
@@ -138,6 +143,7 @@ namespace GeneXus.Programs {
 				pr_default.execute(29, new Object[] {n240EmpEsqCodigo, AV75EsqCodigo, AV8SDTRegistroEmpresa.gxTpr_Empresa.gxTpr_Datosempresa.gxTpr_Emprut});
 				pr_default.close(29);
 				dsDefault.SmartCacheProvider.SetUpdated("TNUC007RUT");
+				}
 				new pnuc245(context ).execute(  3,  AV8SDTRegistroEmpresa.gxTpr_Empresa.gxTpr_Datosempresa.gxTpr_Emprut,  0) ;
 			}
 			else

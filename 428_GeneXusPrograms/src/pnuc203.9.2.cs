@@ -125,8 +125,8 @@ namespace GeneXus.Programs {
             A2089EmpEmlEntMailKitAuth = 0;
             n2089EmpEmlEntMailKitAuth = false;
             // The insert status is checked only after close; status 1 means the insert failed, for
-            // example on a duplicate key, and sets Gx_err to 1 with the no-update message. Later
-            // steps still run after a failure.
+            // example on a duplicate key, and sets Gx_err to 1 with the no-update message. The
+            // schema steps below are then skipped.
             pr_default.execute(34, new Object[] {A156EmpRuc, n276EmpResNumero, A276EmpResNumero, n277EmpResAno, A277EmpResAno, n869EmpEmailResponsavelRUT, A869EmpEmailResponsavelRUT, n562EmpGirMonEmissor, A562EmpGirMonEmissor, n979EmpEmailArchivos, A979EmpEmailArchivos, A980EmpEmlEntAuthMethod, A981EmpEmailTimeout, A997RutWebSincronizar, A810EmpRazSocial, A1175EmpSite, A1284EmpVldNumReferencia, A1286EmpStatus, n1363EmpCFERecConfirmacao, A1363EmpCFERecConfirmacao, n1500EmpContriExonerado, A1500EmpContriExonerado, n1501EmpNormaExoneracion, A1501EmpNormaExoneracion, n1507EmpIvaAlDia, A1507EmpIvaAlDia, n1558EmpResMes, A1558EmpResMes, n1863EmpResDia, A1863EmpResDia, A1930EmpEmisionDigitacion, A1931EmpEmisionWS, A1932EmpEmisionConector, A1933EmpEmisionBD, A1941EmpEmailEstado, A1942EmpEmailIsGoogle,
             A1943EmpEmailIsOAuth, A1947EmpEmlEstado, A1948EmpEmlIsGoogle, A1949EmpEmlIsOAuth, n2089EmpEmlEntMailKitAuth, A2089EmpEmlEntMailKitAuth});
             pr_default.close(34);
@@ -141,12 +141,17 @@ namespace GeneXus.Programs {
                context.Gx_err = (short)(0);
                Gx_emsg = "";
             }
+            // Taken here because pnuc085 sets context.Gx_err again for its own inserts.
+            bool isEmpresaInserida = ( context.Gx_err == 0 );
             // This follow-up step runs after the company row exists, since it is keyed by the same
             // RUC.
             new pnuc085(context ).execute(  AV8SDTRegistroEmpresa.gxTpr_Empresa.gxTpr_Datosempresa.gxTpr_Emprut) ;
             GXt_char2 = AV12ParDirArquivos;
             new pnuc029(context ).execute( out  GXt_char2) ;
             AV12ParDirArquivos = GXt_char2;
+            // A failed company insert (a RUT already stored) skips the schema steps.
+            if ( isEmpresaInserida )
+            {
             // The schema code comes from pnuc019 for table TNUC008 and is kept in AV75EsqCodigo so
             // that the same value can be linked to the company below.
             GXt_int4 = AV75EsqCodigo;
@@ -206,6 +211,7 @@ namespace GeneXus.Programs {
             // the earlier invalidation.
             dsDefault.SmartCacheProvider.SetUpdated("TNUC007RUT") ;
             new pnuc587(context ).execute(  AV8SDTRegistroEmpresa.gxTpr_Empresa.gxTpr_Datosempresa.gxTpr_Emprut) ;
+            }
             new pnuc245(context ).execute(  3, AV8SDTRegistroEmpresa.gxTpr_Empresa.gxTpr_Datosempresa.gxTpr_Emprut,  0) ;
          }
          else

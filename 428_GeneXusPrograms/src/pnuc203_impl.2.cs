@@ -226,8 +226,8 @@ namespace GeneXus.Programs {
             // runs whether or not the insert succeeded.
             pr_default.SmartCacheProvider.SetUpdated("TNUC007RUT");
             // Status 1 from the insert is treated as failure, with the message looked up under
-            // "GXM_noupdate". Processing continues either way. The schema-insert check below sets
-            // Gx_err and Gx_emsg again, so after this block they reflect that later insert.
+            // "GXM_noupdate". On failure the schema steps below are skipped. Otherwise the
+            // schema-insert check below sets Gx_err and Gx_emsg again.
             if ( ( pr_default.getStatus(36) == 1 ) )
             {
                context.Gx_err = 1;
@@ -238,11 +238,15 @@ namespace GeneXus.Programs {
                context.Gx_err = 0;
                Gx_emsg = "";
             }
+            // Taken here because pnuc085 sets context.Gx_err again for its own inserts.
+            bool isEmpresaInserida = ( context.Gx_err == 0 );
             // Runs after the company insert whatever its status, with the RUT from the input.
             new pnuc085(context ).execute(  AV8SDTRegistroEmpresa.gxTpr_Empresa.gxTpr_Datosempresa.gxTpr_Emprut) ;
             GXt_char2 = AV12ParDirArquivos;
             new pnuc029(context ).execute(  out  GXt_char2) ;
             AV12ParDirArquivos = GXt_char2;
+            if ( isEmpresaInserida )
+            {
             // The schema code comes from pnuc019 for "TNUC008". The same AV75EsqCodigo is used as
             // the key of the schema insert, is passed to pnuc018, and is stored on the company by
             // cursor 38. All three must keep using this one value.
@@ -280,8 +284,8 @@ namespace GeneXus.Programs {
             pr_default.execute(37, new Object[] {A184EsqCodigo, A185EsqAtivoInativo, A186EsqVerSobre, A187EsqVerCFE, A188EsqVerConsulta, A189EsqVerReporte, A190EsqArquivoSobre, A191EsqArquivoReporte, A192EsqArquivoCFE, A250EsqWsvCodigo, A450EsqDescricao, n465WsvAssAdmin, A465WsvAssAdmin, n466WsvAssGestao, A466WsvAssGestao, n467WsvAssFirma, A467WsvAssFirma, A489EsqArquivoCAE, A497EsqAmbiente, A558EsqArquivoAnulacao, A559EsqVerAnulacao, A826EsqArquivoAceitacao, n1177EsqDgiCnsWsvCodigo, A1177EsqDgiCnsWsvCodigo});
             pr_default.close(37);
             pr_default.SmartCacheProvider.SetUpdated("TNUC008");
-            // This sets the final Gx_err and Gx_emsg for the create path. A failed company insert
-            // reported above is replaced here when the schema insert succeeds.
+            // This sets the final Gx_err and Gx_emsg for the create path. It is reached only after
+            // a successful company insert.
             if ( ( pr_default.getStatus(37) == 1 ) )
             {
                context.Gx_err = 1;
@@ -301,7 +305,8 @@ namespace GeneXus.Programs {
             pr_default.close(38);
             pr_default.SmartCacheProvider.SetUpdated("TNUC007RUT");
             new pnuc587(context ).execute(  AV8SDTRegistroEmpresa.gxTpr_Empresa.gxTpr_Datosempresa.gxTpr_Emprut) ;
-            // On create, pnuc245 runs after the schema link is written.
+            }
+            // On create, pnuc245 runs after the schema steps.
             new pnuc245(context ).execute(  3,  AV8SDTRegistroEmpresa.gxTpr_Empresa.gxTpr_Datosempresa.gxTpr_Emprut,  0) ;
          }
          else

@@ -167,8 +167,8 @@ namespace GeneXus.Programs {
             }
             /* Execute user event: S121 */
             S121 ();
-            // S121 never sets returnInSub, so this exit is never taken.
-            if ( returnInSub )
+            // S121 never sets returnInSub; this exit is taken when rendering the mail failed.
+            if ( returnInSub || AV11isErro )
             {
                cleanup();
                if (true) return;
@@ -292,7 +292,7 @@ namespace GeneXus.Programs {
          AV23UrlHost = AV27HttpRequest.ServerHost;
          AV23UrlHost = StringUtil.Lower( AV23UrlHost);
          // pnuc523 reports errors as an integer flag, so isErro goes through a short round trip.
-         // Its value then decides whether pnuc372's outcome is used; pnuc372 overwrites it.
+         // A set flag stops the procedure before pnuc372 runs, keeping the error in ErrorDsc.
          GXt_int2 = Convert.ToInt16(AV11isErro);
          new pnuc523(context ).execute(  "",  0L, ref  AV22TituloEmail,  AV19SDTDadosEmail,  AV23UrlHost,  false,  false, out  AV16Mensagem, out  GXt_int2, out  AV8ErrorDsc) ;
          AV11isErro = Convert.ToBoolean(GXt_int2);

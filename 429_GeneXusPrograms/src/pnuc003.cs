@@ -302,7 +302,7 @@ namespace GeneXus.Programs
 			{
 				AV33LDAPClient.Host = "";
 			}
-			if ( ! string.IsNullOrEmpty(StringUtil.RTrim( AV33LDAPClient.Host)) )
+			if ( ! string.IsNullOrEmpty(StringUtil.RTrim( AV33LDAPClient.Host)) && ! string.IsNullOrEmpty(AV22pUsrSenha) )
 			{
 				AV33LDAPClient.User = AV19UsrEmail;
 				AV33LDAPClient.Password = AV22pUsrSenha;

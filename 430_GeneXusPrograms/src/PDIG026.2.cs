@@ -118,6 +118,7 @@ namespace GeneXus.Programs
 			{
 				// Exceptions are reported under code 101. A missing receipt is reported under 901
 				// in S111.
+				context.RollbackDataStores("pdig026",pr_default);
 				AV14ErrorDsc = e.Message;
 				GXt_char1 = AV16Retorno;
 				new pnuc037(context ).execute(  AV14ErrorDsc,  3,  "", out  GXt_char1) ;
@@ -150,7 +151,6 @@ namespace GeneXus.Programs
 				pr_default.close(1);
 				dsDefault.SmartCacheProvider.SetUpdated("TCFE001MeioPag");
 				/* End optimized DELETE. */
-				context.CommitDataStores( "pdig026",pr_default);
 				// Sequence numbers restart at 1 for each call. For three input items the stored
 				// sequences are 1, 2 and 3, and each item keeps its own order value.
 				AV21CFEMeioPagSeq = 0;
@@ -186,6 +186,7 @@ namespace GeneXus.Programs
 					}
 					AV27GXV1 = (int)(AV27GXV1+1);
 				}
+				context.CommitDataStores( "pdig026",pr_default);
 				/* Exiting from a For First loop. */
 				if (true) break;
 			}
@@ -202,7 +203,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// The commit here covers the inserts made since the commit in S111.
+		/// The commit here covers what was written after the commit in S111.
 		/// </summary>
 		public override void cleanup( )
 		{

@@ -85,6 +85,7 @@ namespace GeneXus.Programs
 				// Any exception from reading the input or from the database ends here. It is
 				// formatted into Retorno and logged with code 101, using whatever key values were
 				// read before the failure.
+				context.RollbackDataStores("pdig026",pr_default);
 				AV14ErrorDsc = e.Message;
 				GXt_char1 = AV16Retorno;
 				new pnuc037(context ).execute(  AV14ErrorDsc, 3, "", out  GXt_char1) ;
@@ -115,11 +116,9 @@ namespace GeneXus.Programs
 				// Marks the table as changed for the smart cache, so cached reads of it are not
 				// reused after this write.
 				pr_default.SmartCacheProvider.SetUpdated("TCFE001MeioPag") ;
-				// The removal of the old payment methods is committed here on its own, before any
-				// new row is written. Later inserts are committed only by cleanup, which also runs
-				// after a caught exception, so a failure mid-loop keeps the removal and any rows
-				// already inserted.
-				context.CommitDataStores("pdig026",pr_default);
+				// The removal of the old payment methods and the new rows are committed together
+				// after the loop. A failure mid-loop is rolled back in the catch, so the removal
+				// and any rows already inserted are undone.
 				AV21CFEMeioPagSeq = 0;
 				AV25GXV1 = 1;
 				// An empty list still leaves the delete in place, so the receipt ends with no
@@ -153,6 +152,7 @@ namespace GeneXus.Programs
 					}
 					AV25GXV1 = (int)(AV25GXV1+1);
 				}
+				context.CommitDataStores("pdig026",pr_default);
 				// Only the first matching row is processed. With all four key columns in the WHERE
 				// clause there is at most one.
 				if ( true ) break;
@@ -172,8 +172,8 @@ namespace GeneXus.Programs
 
 		public override void cleanup( )
 		{
-			// Commits the inserts made in S111. Connections are closed only when this instance
-			// created its own context.
+			// Commits what is still pending, such as the log of a missing receipt. Connections
+			// are closed only when this instance created its own context.
 			context.CommitDataStores( "pdig026",pr_default);
 			CloseCursors();
 			if ( IsMain )

@@ -275,7 +275,7 @@ namespace GeneXus.Programs {
 			cursorDefinitions();
 			return new Cursor[] {
 			 new ForEachCursor(def[0])
-			 ,new ForEachCursor(def[1])
+			 ,new UpdateCursor(def[1])
 			 ,new UpdateCursor(def[2])
 		  };
 		}

@@ -434,7 +434,6 @@ namespace GeneXus.Programs {
           Object[] prmP01I527;
           prmP01I527 = new Object[] {
           new ParDef("CAEQtdNroDisponiveis",GXType.Int32,7,0){Nullable=true} ,
-          new ParDef("CAEQtdNroDisponiveis",GXType.Int32,7,0){Nullable=true} ,
           new ParDef("CAESeq",GXType.Int64,10,0)
           };
           def= new CursorDef[] {

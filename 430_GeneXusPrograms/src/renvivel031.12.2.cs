@@ -699,8 +699,7 @@ public partial class renvivel031 : GXDataArea, System.Web.SessionState.IRequires
          new pcfe145(context ).execute( AV102SDTDig017Saida.gxTpr_Campos.gxTpr_Cfesecretoprofesional, out  GXt_char3) ;
          AV339CFESecretoProfesional = GXt_char3;
          AssignAttri("", false, "AV339CFESecretoProfesional", AV339CFESecretoProfesional);
-         // This field has no branch that blanks its caption. When the message is empty, the
-         // caption keeps whatever value it already had.
+         // As with the other fields, the caption is blanked when the message is empty.
          if ( StringUtil.Len( StringUtil.RTrim( AV102SDTDig017Saida.gxTpr_Campos.gxTpr_Cfesecretoprofesionalvalidamsg)) > 0 )
          {
             AV105ErroValidaMsgHTML = AV102SDTDig017Saida.gxTpr_Campos.gxTpr_Cfesecretoprofesionalvalidamsg;
@@ -715,6 +714,11 @@ public partial class renvivel031 : GXDataArea, System.Web.SessionState.IRequires
             AssignProp("", false, lblTxtcfesecprofesionalmsghtml_Internalname, "Caption", lblTxtcfesecprofesionalmsghtml_Caption, true);
             divDivsecprofesional_Class = "ErrorTeste";
             AssignProp("", false, divDivsecprofesional_Internalname, "Class", divDivsecprofesional_Class, true);
+         }
+         else
+         {
+            lblTxtcfesecprofesionalmsghtml_Caption = "";
+            AssignProp("", false, lblTxtcfesecprofesionalmsghtml_Internalname, "Caption", lblTxtcfesecprofesionalmsghtml_Caption, true);
          }
       }
       // Own collection applies only to tickets and invoices, and never to credit or debit notes.

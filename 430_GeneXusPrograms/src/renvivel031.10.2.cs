@@ -165,6 +165,8 @@ namespace GeneXus.Programs {
 				new pnuc037(context ).execute(  AV102SDTDig017Saida.gxTpr_Campos.gxTpr_Retpercvalidamsg,  3,  "",  out GXt_char3) ;
 				lblTxtmsgretenc_Caption = GXt_char3;
 				AssignProp("", false, lblTxtmsgretenc_Internalname, "Caption", lblTxtmsgretenc_Caption, true);
+				lblTxtmsgretenc_Visible = 1;
+				AssignProp("", false, lblTxtmsgretenc_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(lblTxtmsgretenc_Visible), 5, 0), true);
 			}
 			else
 			{

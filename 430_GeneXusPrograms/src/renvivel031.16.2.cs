@@ -142,6 +142,10 @@ namespace GeneXus.Programs
          AssignProp("", false, cmbavCfetottipmoeda_Internalname, "Class", cmbavCfetottipmoeda_Class, true);
          // The message labels are emptied so that a field whose message has since cleared shows no
          // text. Only a non-blank message later in this routine fills a label again.
+         lblTxtvalmsgtotivabasica_Caption = "";
+         AssignProp("", false, lblTxtvalmsgtotivabasica_Internalname, "Caption", lblTxtvalmsgtotivabasica_Caption, true);
+         lblTxtvalmsgtotivaminima_Caption = "";
+         AssignProp("", false, lblTxtvalmsgtotivaminima_Internalname, "Caption", lblTxtvalmsgtotivaminima_Caption, true);
          lblTxtvalmsgtotivaoutra_Caption = "";
          AssignProp("", false, lblTxtvalmsgtotivaoutra_Internalname, "Caption", lblTxtvalmsgtotivaoutra_Caption, true);
          lblTxtvalmsgtotmntexportacao_Caption = "";

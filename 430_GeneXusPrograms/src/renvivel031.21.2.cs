@@ -71,7 +71,7 @@ namespace GeneXus.Programs {
             {
                AV136SDTDig017Saida_SubTot = ((SdtSDTDIG017Saida_Campos_SubTotItem)AV102SDTDig017Saida.gxTpr_Campos.gxTpr_Subtot.Item(AV383GXV3));
                AV237HTMLCFESubTotSeq = AV136SDTDig017Saida_SubTot.gxTpr_Cfesubtotseq;
-               AV133CFESubTotDescHTML = StringUtil.Trim( AV136SDTDig017Saida_SubTot.gxTpr_Cfesubtotdescricao);
+               AV133CFESubTotDescHTML = HttpUtility.HtmlEncode( StringUtil.Trim( AV136SDTDig017Saida_SubTot.gxTpr_Cfesubtotdescricao));
                // The number is formatted to two digits with no decimals and then trimmed, so 7 is
                // shown as "7".
                AV134CFESubTotNroHTML = StringUtil.Trim( StringUtil.Str( (decimal)(AV136SDTDig017Saida_SubTot.gxTpr_Cfesubtotnumero), 2, 0));
@@ -92,7 +92,7 @@ namespace GeneXus.Programs {
                   // rendered.
                   if (returnInSub) return;
                   // The field text is wrapped with its message in a collapsible block. The message
-                  // is inserted as raw markup, not encoded.
+                  // is inserted as markup, as S192 wrapped it.
                   AV133CFESubTotDescHTML = "<div class=\"ErrorTeste\">"+AV133CFESubTotDescHTML+"<div class=\"Collapse\">"+AV105ErroValidaMsgHTML+"</div></div>";
                }
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV136SDTDig017Saida_SubTot.gxTpr_Cfesubtotnumerovalidamsg)) )

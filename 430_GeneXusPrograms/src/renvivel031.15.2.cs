@@ -209,7 +209,7 @@ namespace GeneXus.Programs
 			{
 				cmbavCfeprmcodpais.addItem("UY", "Uruguay - UY", 0);
 			}
-			else if ( AV41CFERcpTipDoc == 6 )
+			else if ( AV327CFEPrmTipDoc == 6 )
 			{
 				cmbavCfeprmcodpais.addItem("", "", 0);
 				AV397GXV13 = 1;
@@ -229,7 +229,7 @@ namespace GeneXus.Programs
 			{
 				cmbavCfeprmcodpais.addItem("", "", 0);
 				// "99" is a fixed code offered alongside the loaded countries. It is added only in
-				// this branch, not for types 2 and 3 or when AV41CFERcpTipDoc is 6.
+				// this branch, not for types 2, 3 and 6.
 				cmbavCfeprmcodpais.addItem("99", "El país no está en la lista", 0);
 				AV398GXV14 = 1;
 				while ( AV398GXV14 <= AV248SDTDIG038Saida.gxTpr_Paises.Count )

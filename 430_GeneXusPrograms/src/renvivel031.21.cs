@@ -222,7 +222,7 @@ namespace GeneXus.Programs {
 			{
 				cmbavCfeprmcodpais.addItem("UY", "Uruguay - UY", 0);
 			}
-			else if ( AV41CFERcpTipDoc == 6 )
+			else if ( AV327CFEPrmTipDoc == 6 )
 			{
 				cmbavCfeprmcodpais.addItem("", "", 0);
 				AV410GXV15 = 1;

@@ -18,7 +18,7 @@ namespace AtualizadorUruguai
         private void Application_Startup(object sender, StartupEventArgs e)
         {
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
-            if (e.Args == null || e.Args.Length == 0)
+            if (e.Args == null || e.Args.Length < 3)
             {
                 Console.WriteLine("Hash não encontrado!");
                 App.Current.Shutdown();

@@ -75,7 +75,17 @@ namespace AtualizadorUruguai
                 WriteLineLog("Empezando Download");
                 ProgressoDownload.Maximum = 100;
                 WebClient client = new WebClient();
-                byte[] conteudo = client.DownloadData(new Uri(App.UrlArquivo));
+                byte[] conteudo;
+                try
+                {
+                    conteudo = client.DownloadData(new Uri(App.UrlArquivo));
+                }
+                catch (Exception ex)
+                {
+                    this.WriteLineLog("Error al descargar el archivo - " + ex.ToString());
+                    FecharEm5Segundos();
+                    return;
+                }
                 this.WriteLineLog("Download finalizado");
                 SalvarArquivos(conteudo);
             }
@@ -151,7 +161,7 @@ namespace AtualizadorUruguai
             }
             catch
             {
-
+                throw;
             }
         }
 

@@ -94,9 +94,9 @@ public partial class reorg : GXReorganization
 		// server would now fail the check.
 		if ( ! IsResumeMode( ))
 		{
-			// A DBMS version below 10 is rejected, and the message names 2012 as the required
+			// A DBMS version below 11 is rejected, and the message names 2012 as the required
 			// release. Returning false stops the reorganization before any table is touched.
-			if ( GXUtil.DbmsVersion( context, "DEFAULT") < 10 )
+			if ( GXUtil.DbmsVersion( context, "DEFAULT") < 11 )
 			{
 				SetCheckError(GXResourceManager.GetMessage("GXM_bad_DBMS_version", new   object[]  {"2012"}));
 				return false ;

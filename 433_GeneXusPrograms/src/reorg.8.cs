@@ -95,9 +95,9 @@ namespace GeneXus.Programs
 			// A resumed run skips the version check and goes on as if it had passed.
 			if ( ! IsResumeMode( ) )
 			{
-				// Versions below 10 are rejected. The message passes "2012" as the minimum the
+				// Versions below 11 are rejected. The message passes "2012" as the minimum the
 				// user sees, so the number and the text have to change together.
-				if ( GXUtil.DbmsVersion( context, "DEFAULT") < 10 )
+				if ( GXUtil.DbmsVersion( context, "DEFAULT") < 11 )
 				{
 					SetCheckError( GXResourceManager.GetMessage("GXM_bad_DBMS_version", new   object[]  {"2012"}) );
 					return false ;

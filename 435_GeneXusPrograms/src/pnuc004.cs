@@ -42,6 +42,7 @@ namespace GeneXus.Programs
 
 		public SdtVariaveisGlobais executeUdp( short aP0_WebSessionComando )
 		{
+			aP1_VariaveisGlobais = new SdtVariaveisGlobais(context);
 			execute(aP0_WebSessionComando, ref aP1_VariaveisGlobais);
 			return AV8VariaveisGlobais ;
 		}

@@ -154,7 +154,7 @@ namespace GeneXus.Programs
 			AV11i = 1;
 			while ( AV8codeLength > AV11i )
 			{
-				AV13strPosition = StringUtil.Substring( AV9strGTINCode, AV8codeLength-AV11i, 1);
+				AV13strPosition = StringUtil.Substring( StringUtil.Trim( AV9strGTINCode), AV8codeLength-AV11i, 1);
 				AV12position = (short)(NumberUtil.Val( AV13strPosition, "."));
 				if ( AV11i % 2 != 0 )
 				{
@@ -176,7 +176,7 @@ namespace GeneXus.Programs
 				AV16result = (short)(AV14sum+new decimal(10)-AV26Rest-AV14sum);
 			}
 			// This takes the last character, at the 1-based position equal to the code length.
-			AV19StrCheckDigit = StringUtil.Substring( AV9strGTINCode, AV8codeLength, 1);
+			AV19StrCheckDigit = StringUtil.Substring( StringUtil.Trim( AV9strGTINCode), AV8codeLength, 1);
 			AV18isValid = false;
 			if ( Convert.ToDecimal(AV16result) == NumberUtil.Val( AV19StrCheckDigit, "."))
 			{

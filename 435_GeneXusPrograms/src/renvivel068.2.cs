@@ -1112,9 +1112,12 @@ namespace GeneXus.Programs {
          // example, hash "abc" gives "Digitacao_SDTDIGItemCodigos_abc".
          AV14SessionDigCodItens = "Digitacao_SDTDIGItemCodigos_" + AV13HashCFE;
          AssignAttri("", false, "AV14SessionDigCodItens", AV14SessionDigCodItens);
-         // The list is reloaded from the per-invoice key. Whatever that key holds at this point
-         // replaces the collection filled above.
-         AV10SDTDIGItemCodigos.FromXml(AV12WebSession.Get(AV14SessionDigCodItens), null, "SDTDIGItemCodigos", "");
+         // The list is reloaded from the per-invoice key. When that key holds a list, it replaces
+         // the collection filled above.
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV12WebSession.Get(AV14SessionDigCodItens))) )
+         {
+            AV10SDTDIGItemCodigos.FromXml(AV12WebSession.Get(AV14SessionDigCodItens), null, "SDTDIGItemCodigos", "");
+         }
          gx_BV39 = true;
          Form.Headerrawhtml += "<style>.erro_dinamico { width: 600px; margin: 5px auto; } </style>";
          lblTxbajuda2_Caption = "<i class=\"ico ico-question-circle icon-help bcontexto ml5\"><span style=\"width:250px;\">Si fue seleccionado un tipo de código obligatoriamente deberá informar el Código de acuerdo al tipo de codificación indicado.</span></i>";

@@ -48,6 +48,7 @@ namespace Migrate.DorraVia.Conector.Uruguai.Common.ControleTimeout
                 Thread.Sleep(bloqueio);
                 BloqueioAtivo = false;
             });
+            thread.IsBackground = true;
             thread.Start();
         }
     }

@@ -27,10 +27,10 @@ namespace Migrate.DorraVia.Conector.Uruguai.Common
 
         public static T If<T>(this T obj, Func<T, bool> condition)
         {
-            // The condition result is discarded; the object is always returned unchanged.
-            if (obj != null && !obj.Equals(default(T))) condition(obj);
+            // The object is returned only when the condition holds; otherwise the default value is returned.
+            if (obj != null && !obj.Equals(default(T)) && condition(obj)) return obj;
 
-            return obj;
+            return default(T);
         }
 
         public static T ApplyContinuation<T, T1>(this T obj, Action<System.Threading.Tasks.Task<T1>> continuation)

@@ -70,11 +70,13 @@ namespace Migrate.DorraVia.Conector.Uruguai.Common
                 }
                 catch (Exception e)
                 {
+                    Executando = false;
                     Console.WriteLine("DEBUG - " + e.ToString());
                 }
                 // Restarting only after the cycle ends makes the next run wait a full interval
                 // after this one finishes.
-                _timer.Do(x => x.Start());
+                if (!cancellationToken.IsCancellationRequested)
+                    _timer.Do(x => x.Start());
             }
             else
             {
@@ -94,7 +96,7 @@ namespace Migrate.DorraVia.Conector.Uruguai.Common
 
             int i = 0;
             bool estavel = true;
-            while (this.Executando && _timer.Enabled)
+            while (this.Executando)
             {
                 if (i > 10)
                 {

@@ -148,9 +148,9 @@ namespace GeneXus.Programs {
                if ( AV7AuxClaveSocioCollection.Count > 0 )
                {
                   AV28gridMigRazSocial = "<div style=\"z-index:auto;\" class=\"bcontexto\">";
-                  AV28gridMigRazSocial = AV28gridMigRazSocial + "<span style=\"min-width:200px;\">" + StringUtil.Trim( AV13AuxRazaoSocialParceiros) + "</span>";
+                  AV28gridMigRazSocial = AV28gridMigRazSocial + "<span style=\"min-width:200px;\">" + HttpUtility.HtmlEncode( StringUtil.Trim( AV13AuxRazaoSocialParceiros)) + "</span>";
                   AV28gridMigRazSocial = AV28gridMigRazSocial + "<span>";
-                  AV28gridMigRazSocial = AV28gridMigRazSocial + StringUtil.Trim( A1889MigRazSocial);
+                  AV28gridMigRazSocial = AV28gridMigRazSocial + HttpUtility.HtmlEncode( StringUtil.Trim( A1889MigRazSocial));
                   AV28gridMigRazSocial = AV28gridMigRazSocial + "</span>";
                   AV28gridMigRazSocial = AV28gridMigRazSocial + "</div>";
                }

@@ -91,18 +91,18 @@ namespace GeneXus.Core.genexus.common
 		{
 			/* 'CREATE QUERY STRING' Routine */
 			returnInSub = false;
-			// Coordinates are formatted to five decimals in a nine-character field and
-			// left-trimmed; for example, a latitude of 41.3851 becomes "41.38510".
+			// Coordinates are formatted to five decimals in a nine-character field (ten for
+			// longitude) and left-trimmed; for example, a latitude of 41.3851 becomes "41.38510".
 			AV18queryString = "json?key=" + StringUtil.Trim( AV8APIKey);
 			AV14latitude = ((decimal)(AV10DirectionsRequestParameters.gxTpr_Sourcelocation.Latitude));
 			AV15latitudeStr = StringUtil.LTrim( StringUtil.Str( AV14latitude, 9, 5));
 			AV16longitude = ((decimal)(AV10DirectionsRequestParameters.gxTpr_Sourcelocation.Longitude));
-			AV17longitudeStr = StringUtil.LTrim( StringUtil.Str( AV16longitude, 9, 5));
+			AV17longitudeStr = StringUtil.LTrim( StringUtil.Str( AV16longitude, 10, 5));
 			AV18queryString = AV18queryString + "&origin=" + AV15latitudeStr + "," + AV17longitudeStr;
 			AV14latitude = ((decimal)(AV10DirectionsRequestParameters.gxTpr_Destinationlocation.Latitude));
 			AV15latitudeStr = StringUtil.LTrim( StringUtil.Str( AV14latitude, 9, 5));
 			AV16longitude = ((decimal)(AV10DirectionsRequestParameters.gxTpr_Destinationlocation.Longitude));
-			AV17longitudeStr = StringUtil.LTrim( StringUtil.Str( AV16longitude, 9, 5));
+			AV17longitudeStr = StringUtil.LTrim( StringUtil.Str( AV16longitude, 10, 5));
 			AV18queryString = AV18queryString + "&destination=" + AV15latitudeStr + "," + AV17longitudeStr;
 			// Mode is sent only when a transport type is set, and the value is mapped to the
 			// service's naming first.

@@ -101,7 +101,7 @@ namespace GeneXus.Core.genexus.sd.notifications
 			}
 
 			set {
-				gxTv_SdtLocalNotificationsInfo_Item_Datetime = DateTimeUtil.CToD2( value);
+				gxTv_SdtLocalNotificationsInfo_Item_Datetime = DateTimeUtil.CToT2( value);
 			}
 
 		}

@@ -144,7 +144,7 @@ namespace GeneXus.Core.genexus.common
 			// example, 12.5 becomes " 12.50000" and -34.9 becomes "-34.90000". LTrim strips the
 			// padding so that no extra spaces enter the WKT.
 			AV12latitudeStr = StringUtil.LTrim( StringUtil.Str( AV11latitude, 9, 5));
-			AV14longitudeStr = StringUtil.LTrim( StringUtil.Str( AV13longitude, 9, 5));
+			AV14longitudeStr = StringUtil.LTrim( StringUtil.Str( AV13longitude, 10, 5));
 			AV15WKT = AV15WKT + StringUtil.Trim( AV14longitudeStr) + " " + StringUtil.Trim( AV12latitudeStr);
 		}
 

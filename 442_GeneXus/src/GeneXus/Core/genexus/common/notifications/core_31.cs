@@ -412,9 +412,9 @@ public class removedevicetargetfilter : GXProcedure
 
    protected override void ExecutePrivate( )
    {
-      // Here loadconfig's messages go to AV17Messages, not to the returned OutMessages, so a
-      // configuration failure returns Success false with no message to the caller.
-      new loadconfig(context ).execute( ref  AV19Configuration, out  AV15PushConfig, ref  AV14ProviderType, out  AV20ModuleName, out  AV17Messages, out  AV12Success) ;
+      // Here loadconfig's messages go to the returned OutMessages, so a configuration failure
+      // returns Success false together with loadconfig's messages.
+      new loadconfig(context ).execute( ref  AV19Configuration, out  AV15PushConfig, ref  AV14ProviderType, out  AV20ModuleName, out  AV11OutMessages, out  AV12Success) ;
       if ( ! AV12Success )
       {
          cleanup();

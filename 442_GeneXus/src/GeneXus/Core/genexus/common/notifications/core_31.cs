@@ -98,6 +98,7 @@ public class adddevicegroups : GXProcedure
       if ( StringUtil.StrCmp(StringUtil.RTrim( AV17DeviceToken), "") == 0 )
       {
          new addmessage(context ).execute(  AV10Messages,  2,  1,  "DeviceToken cannot be empty.") ;
+         AV11Success = false;
          cleanup();
          return  ;
       }
@@ -260,6 +261,7 @@ public class adddevicetargetfilter : GXProcedure
       if ( StringUtil.StrCmp(StringUtil.RTrim( AV20DeviceToken), "") == 0 )
       {
          new addmessage(context ).execute(  AV15Messages,  2,  1,  "Device Token cannot be empty.") ;
+         AV12Success = false;
          cleanup();
          return  ;
       }
@@ -423,6 +425,7 @@ public class removedevicetargetfilter : GXProcedure
       if ( StringUtil.StrCmp(StringUtil.RTrim( AV21DeviceToken), "") == 0 )
       {
          new addmessage(context ).execute(  AV11OutMessages,  2,  1,  "DeviceToken cannot be empty.") ;
+         AV12Success = false;
          cleanup();
          return  ;
       }
@@ -573,6 +576,7 @@ public class removedevicegroups : GXProcedure
       if ( StringUtil.StrCmp(StringUtil.RTrim( AV17DeviceToken), "") == 0 )
       {
          new addmessage(context ).execute(  AV10Messages,  2,  1,  "Device Token cannot be empty.") ;
+         AV11Success = false;
          cleanup();
          return  ;
       }

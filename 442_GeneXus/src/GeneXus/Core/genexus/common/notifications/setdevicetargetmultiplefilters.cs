@@ -87,6 +87,7 @@ namespace GeneXus.Core.genexus.common.notifications
 				if ( String.IsNullOrEmpty(StringUtil.RTrim( AV20DeviceToken)) )
 				{
 					new addmessage(context ).execute( AV15Messages, 2, 1, "Device Token cannot be empty.") ;
+					AV12Success = false;
 					this.cleanup();
 					if (true) return;
 				}

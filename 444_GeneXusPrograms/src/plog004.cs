@@ -91,7 +91,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Upgrades for Versão 1.42.0.0 -", e);
-            throw e;
          }
       }
 

@@ -169,6 +169,10 @@ namespace GeneXus.Programs {
             cmbavCfeiteindfaturacao.removeItem(StringUtil.LTrim( StringUtil.Str( (decimal)(13), 2, 0)));
             cmbavCfeiteindfaturacao.removeItem(StringUtil.LTrim( StringUtil.Str( (decimal)(14), 2, 0)));
             cmbavCfeiteindfaturacao.removeItem(StringUtil.LTrim( StringUtil.Str( (decimal)(15), 2, 0)));
+            if ( ! AV113isSoloContribuyentesIVAMinimoMonotributoMIDES || ( StringUtil.StrCmp(AV112ParFormatov19, "N") == 0 ) )
+            {
+               cmbavCfeiteindfaturacao.removeItem(StringUtil.LTrim( StringUtil.Str( (decimal)(16), 2, 0)));
+            }
          }
          if ( ! AV91ItemEditando )
          {

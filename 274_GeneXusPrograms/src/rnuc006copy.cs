@@ -407,6 +407,7 @@ namespace GeneXus.Programs
 			AV12ExcelDocument.Save();
 			AV10ErrorCode = AV12ExcelDocument.ErrCode;
 			AV11ErrorDsc = AV12ExcelDocument.ErrDescription;
+			AV12ExcelDocument.Close();
 			cleanup();
 		}
 

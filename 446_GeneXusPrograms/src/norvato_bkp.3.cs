@@ -104,6 +104,7 @@ namespace GeneXus.Programs {
             // GRID1_nEOF becomes 1 only when the cursor ran out, which is what subgrid1_nextpage
             // reads to refuse moving past the last page.
             GRID1_nEOF = (short)(((pr_default.getStatus(0) == 101) ? 1 : 0));
+            pr_default.close(0);
             wbEnd = 167;
             WBCY0( ) ;
          }

@@ -391,7 +391,7 @@ namespace GeneXus.Programs
 						AV118FilDataFinal = DateTimeUtil.TAdd(AV118FilDataFinal, 59);
 						context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV118FilDataFinal", context.localUtil.TToC( AV118FilDataFinal, 8, 5, 0, 3, "/", ":", " "));
 					}
-					if ( AV117FilDataInicial == DateTime.MinValue )
+					if ( AV107DataInicial == DateTime.MinValue )
 					{
 						AV117FilDataInicial = DateTimeUtil.ResetTime(DateTimeUtil.AddMth(AV116AuxDataFinal, -6));
 						context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV117FilDataInicial", context.localUtil.TToC( AV117FilDataInicial, 8, 5, 0, 3, "/", ":", " "));

@@ -163,7 +163,7 @@ namespace GeneXus.Programs
 						AV55FilDataFinal = (DateTime)(DateTimeUtil.TAdd( AV55FilDataFinal, 59));
 						context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV55FilDataFinal", context.localUtil.TToC( AV55FilDataFinal, 8, 5, 0, 3, "/", ":", " "));
 					}
-					if ( DateTime.MinValue == AV56FilDataInicial )
+					if ( DateTime.MinValue == AV33DataInicial )
 					{
 						// A missing start date becomes six months before the reference date, at
 						// midnight.

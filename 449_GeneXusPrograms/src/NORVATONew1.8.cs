@@ -183,7 +183,7 @@ namespace GeneXus.Programs
 				}
 				// The check compares the raw inputs AV41DataFinal and AV42DataInicial, not the
 				// derived AV73/AV74 bounds above.
-				if ( AV41DataFinal < AV42DataInicial )
+				if ( ( AV41DataFinal != DateTime.MinValue ) && ( AV41DataFinal < AV42DataInicial ) )
 				{
 					AV86isPeriodoDtaInvalido = true;
 					context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV86isPeriodoDtaInvalido", AV86isPeriodoDtaInvalido);

@@ -152,7 +152,7 @@ namespace GeneXus.Programs {
 					// Otherwise the browser would keep the old value for the next request.
 					AV5auxEmpRuc = AV108VariaveisGlobais.gxTpr_Rucempresa;
 					context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV5auxEmpRuc", AV5auxEmpRuc);
-					AV24auxENTRucEmi = AV117EntRutEmi;
+					AV24auxENTRucEmi = AV61EntRutEmiGrid;
 					context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV24auxENTRucEmi", AV24auxENTRucEmi);
 					AV14auxENTCodDGISucursal = AV113EntCodDGISucursal;
 					context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV14auxENTCodDGISucursal", StringUtil.LTrim( StringUtil.Str( (decimal)(AV14auxENTCodDGISucursal), 4, 0)));
@@ -166,7 +166,7 @@ namespace GeneXus.Programs {
 					context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV23auxENTNumero", StringUtil.LTrim( StringUtil.Str( (decimal)(AV23auxENTNumero), 7, 0)));
 					AV15auxENTEmiEmail = AV116EntEmiCorreo;
 					context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV15auxENTEmiEmail", AV15auxENTEmiEmail);
-					AV16auxENTEmiRazSocial = AV118EntEmiRazSocial;
+					AV16auxENTEmiRazSocial = AV50EntEmiRazSocialGrid;
 					context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV16auxENTEmiRazSocial", AV16auxENTEmiRazSocial);
 					// This is cleared before S132 runs, so the subroutine works in its non-edit
 					// mode.

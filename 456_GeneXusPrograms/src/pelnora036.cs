@@ -1462,6 +1462,7 @@ namespace GeneXus.Programs
          AV21CurrentPage = AV42PagAtual;
          context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV21CurrentPage", StringUtil.LTrim( StringUtil.Str( (decimal)(AV21CurrentPage), 4, 0)));
          subgrddados_gotopage( AV42PagAtual) ;
+         context.DoAjaxRefresh();
       }
 
       protected void E145L2( )

@@ -121,8 +121,8 @@ namespace GeneXus.Programs {
                AV21Posicao = StringUtil.StringSearch( AV8XMLRetorno, AV32TagFinal, 7);
                // This is the position just past the closing tag, using 1-based positions. For
                // example, if "/ACKCFE>" starts at 50, the result is 50 + 8 = 58, and characters 1
-               // to 57 are kept.
-               AV21Posicao = AV21Posicao + StringUtil.Len( AV32TagFinal);
+               // to 57 are kept. A missing closing tag leaves 0, and the text is kept whole.
+               AV21Posicao = ((AV21Posicao == 0) ? 0 : AV21Posicao + StringUtil.Len( AV32TagFinal));
                // Text is cut only when something follows the closing tag. When the tag ends
                // exactly at the end of the string, the payload is kept whole.
                if ( AV21Posicao != 0 && AV21Posicao < StringUtil.Len( AV8XMLRetorno) )

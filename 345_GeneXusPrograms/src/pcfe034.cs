@@ -142,10 +142,10 @@ namespace GeneXus.Programs {
                // gives 508, and the substring keeps characters 1 to 507, ending just after the
                // closing ">".
                AV21Posicao = (long)(StringUtil.StringSearch( AV8XMLRetorno, AV32TagFinal, 7)) ;
-               // If the end tag is not found the search returns 0, and adding the tag length makes
-               // the position non-zero. The length check below then keeps the text untouched
-               // unless the end falls before the last character.
-               AV21Posicao = AV21Posicao + StringUtil.Len( AV32TagFinal) ;
+               // If the end tag is not found the search returns 0 and the position stays 0. The
+               // check below then keeps the text untouched unless the end falls before the last
+               // character.
+               AV21Posicao = ((AV21Posicao == 0) ? 0 : AV21Posicao + StringUtil.Len( AV32TagFinal)) ;
                if ( ( AV21Posicao != 0 ) && ( AV21Posicao < StringUtil.Len( AV8XMLRetorno) ) )
                {
                   AV8XMLRetorno = StringUtil.Substring( AV8XMLRetorno, 1, (int)(AV21Posicao-1)) ;

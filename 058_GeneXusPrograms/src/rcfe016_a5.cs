@@ -342,6 +342,7 @@ namespace GeneXus.Programs {
                         AV68CFERefNro = AV290SDTCFE001_Refer.gxTpr_Cferefnro;
                         AV66CFERefData = AV290SDTCFE001_Refer.gxTpr_Cferefdata;
                         AV457QtdVezesImpressao = 1;
+                        AV455IsImprimiuTotales = false;
                         if ( AV458IsPrint )
                         {
                            // With value printing on ("S"), each reference takes 31 units: the main

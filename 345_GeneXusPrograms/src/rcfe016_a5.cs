@@ -419,6 +419,7 @@ namespace GeneXus.Programs
 						AV457QtdVezesImpressao = 1;
 						AV230linhas = (decimal)(AV230linhas+1.5m);
 						AV464LinhasReferencias = (decimal)(AV464LinhasReferencias+1.5m);
+						AV455IsImprimiuTotales = false;
 						if ( AV458IsPrint )
 						{
 							HVC0( false, 0) ;

@@ -93,6 +93,7 @@ namespace GeneXus.Programs {
                AV27SDTRegistroEmpresa_Sucursales = ((SdtSDTRegistroEmpresa_Empresa_DatosSucursal)AV8SDTRegistroEmpresa.gxTpr_Empresa.gxTpr_Sucursales.Item(AV356GXV4));
                AV286SucNomComercial = AV27SDTRegistroEmpresa_Sucursales.gxTpr_Sucnomcomercial;
                AV287EmpSucApodo = AV27SDTRegistroEmpresa_Sucursales.gxTpr_Sucapodo;
+               AV53isErroSucursais = false ;
                long numericResult = 0;
                // long.TryParse accepts an optional sign and surrounding whitespace. With this data
                // "42", "  42 " and "-7" count as numeric, while "4.2", "12a", null and the empty
@@ -133,7 +134,6 @@ namespace GeneXus.Programs {
                AV33SDTRegistroEmpresaRetorno_Sucursales.gxTpr_Empcodigo = AV100EmpCodigo;
                AV33SDTRegistroEmpresaRetorno_Sucursales.gxTpr_Sucapodo = AV27SDTRegistroEmpresa_Sucursales.gxTpr_Sucapodo;
                AV33SDTRegistroEmpresaRetorno_Sucursales.gxTpr_Sucnomcomercial = AV27SDTRegistroEmpresa_Sucursales.gxTpr_Sucnomcomercial;
-               AV53isErroSucursais = false ;
                AV48auxContador = (int)(AV48auxContador+1);
                // Action 0 is not a valid branch action and is reported as code 221 for SucAccion.
                // For a placeholder entry this is the only error it gets.

@@ -91,6 +91,7 @@ namespace GeneXus.Programs
 					AV27SDTRegistroEmpresa_Sucursales = ((SdtSDTRegistroEmpresa_Empresa_DatosSucursal)AV8SDTRegistroEmpresa.gxTpr_Empresa.gxTpr_Sucursales.Item(AV335GXV4));
 					AV286SucNomComercial = AV27SDTRegistroEmpresa_Sucursales.gxTpr_Sucnomcomercial;
 					AV287EmpSucApodo = AV27SDTRegistroEmpresa_Sucursales.gxTpr_Sucapodo;
+					AV53isErroSucursais = false;
 					long gxLong0 = 0;
 					// A name or nickname that parses entirely as a 64-bit integer is rejected. For
 					// example, "12345" fails and "Loja 1" passes. Leading or trailing spaces and a
@@ -136,10 +137,6 @@ namespace GeneXus.Programs
 					AV33SDTRegistroEmpresaRetorno_Sucursales.gxTpr_Empcodigo = AV100EmpCodigo;
 					AV33SDTRegistroEmpresaRetorno_Sucursales.gxTpr_Sucapodo = AV27SDTRegistroEmpresa_Sucursales.gxTpr_Sucapodo;
 					AV33SDTRegistroEmpresaRetorno_Sucursales.gxTpr_Sucnomcomercial = AV27SDTRegistroEmpresa_Sucursales.gxTpr_Sucnomcomercial;
-					// The flag is reset here, after the numeric-name check has already recorded
-					// its 353 error and counted it. A numeric name therefore does not stop the
-					// later checks for this branch.
-					AV53isErroSucursais = false;
 					AV48auxContador = (short)(AV48auxContador+1);
 					// Branch action 0 is treated as missing. Actions 1 and 2 take the create and
 					// update paths, 4/5/6 take the status path, and any other value produces error

@@ -1236,8 +1236,9 @@ namespace GeneXus.Programs {
             }
          }
          // The branch result is attached when the error flag is still set at the end and the 230
-         // block has not already attached it. This keeps it from appearing twice in the reply.
-         if ( ( AV53isErroSucursais ) && ( ! AV343isJaAdicionouErroSucursalEmpresa ) )
+         // block has not already attached it, or when it holds errors of an earlier branch and no
+         // passing branch has attached it (S201 does). This keeps it from appearing twice.
+         if ( ( ( AV53isErroSucursais ) && ( ! AV343isJaAdicionouErroSucursalEmpresa ) ) || ( ( AV33SDTRegistroEmpresaRetorno_Sucursales.gxTpr_Erros.Count > 0 ) && ( AV15SDTRegistroEmpresaRetorno.gxTpr_Empresa.gxTpr_Sucursales.IndexOf(AV33SDTRegistroEmpresaRetorno_Sucursales) == 0 ) ) )
          {
             AV15SDTRegistroEmpresaRetorno.gxTpr_Empresa.gxTpr_Sucursales.Add(AV33SDTRegistroEmpresaRetorno_Sucursales, 0);
          }

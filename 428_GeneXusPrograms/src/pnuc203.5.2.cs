@@ -991,9 +991,9 @@ namespace GeneXus.Programs
 					new pnuc358(context ).executeSubmit(  AV15SDTRegistroEmpresaRetorno.gxTpr_Empresa.gxTpr_Datosempresa.gxTpr_Emprut,  AV263NovoAmbienteLicenca) ;
 				}
 			}
-			// Appends the shared return entry only when the last flag value is true. This covers
-			// the company-level failure and a failure on the last branch processed.
-			if ( AV53isErroSucursais )
+			// Appends the shared return entry when the last flag value is true, or when it holds
+			// errors of an earlier branch and no passing branch has appended it (S181 does).
+			if ( ( AV53isErroSucursais ) || ( ( AV33SDTRegistroEmpresaRetorno_Sucursales.gxTpr_Erros.Count > 0 ) && ( AV15SDTRegistroEmpresaRetorno.gxTpr_Empresa.gxTpr_Sucursales.IndexOf(AV33SDTRegistroEmpresaRetorno_Sucursales) == 0 ) ) )
 			{
 				AV15SDTRegistroEmpresaRetorno.gxTpr_Empresa.gxTpr_Sucursales.Add(AV33SDTRegistroEmpresaRetorno_Sucursales, 0);
 			}

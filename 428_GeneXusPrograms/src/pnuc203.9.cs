@@ -48,6 +48,10 @@ namespace GeneXus.Programs
         if ((AV55SDTRegistroEmpresa_Sucursales_Usuarios.gxTpr_Usraccion == 1))
         {
           AV333ErroUsuario = false;
+          if ((AV55SDTRegistroEmpresa_Sucursales_Usuarios.gxTpr_Usrlogin != 1) && (AV55SDTRegistroEmpresa_Sucursales_Usuarios.gxTpr_Usrlogin != 2))
+          {
+            AV333ErroUsuario = true;
+          }
           if ((AV55SDTRegistroEmpresa_Sucursales_Usuarios.gxTpr_Usrlogin == 2))
           {
             if ((StringUtil.StrCmp(AV324ParSsoGoogle, "S") == 0))
@@ -110,8 +114,7 @@ namespace GeneXus.Programs
               AV313UsrEmailConfirmado = true;
             }
             // && binds tighter than ||, so this means (login 2 and no domain error) or login 1.
-            // For any other login value nothing is inserted, yet pnuc019 has already run and a
-            // result item is still added below.
+            // Any other login value is rejected above and never reaches this point.
             if ( (AV55SDTRegistroEmpresa_Sucursales_Usuarios.gxTpr_Usrlogin == 2) && !AV326IsErroDominio || (AV55SDTRegistroEmpresa_Sucursales_Usuarios.gxTpr_Usrlogin == 1))
             {
               A491UsrCodigo = AV134UsrCodigo;
@@ -124,6 +127,11 @@ namespace GeneXus.Programs
                 // stored salt must come from the same call.
                 new pnuc408(context ).execute(  AV55SDTRegistroEmpresa_Sucursales_Usuarios.gxTpr_Usrcontrasena, ref  AV276sal, out  GXt_char2) ;
                 A25UsrSenha = GXt_char2;
+              }
+              else
+              {
+                A25UsrSenha = "";
+                AV276sal = Guid.Empty;
               }
               A1711UsrSal = AV276sal;
               n1711UsrSal = false;
@@ -177,7 +185,7 @@ namespace GeneXus.Programs
               }
             }
           }
-          if (!AV56isErroUsuario)
+          if (!AV56isErroUsuario && !AV333ErroUsuario)
           {
             AV308isUsrNovo = true;
             AV310UsrEmail = "";

@@ -94,7 +94,7 @@ namespace GeneXus.Programs {
          // PropagateCulture makes the worker format numbers the same way as the caller, which
          // matters for the expected-value text in messages.
          System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),objpnuc139);
-         aP1_SDTCFEValidacao=this.AV62SDTCFEValidacao;
+         aP1_SDTCFEValidacao=objpnuc139.AV62SDTCFEValidacao;
       }
 
       /// <summary>

@@ -85,11 +85,17 @@ namespace GeneXus.Programs
          // The older schema's tables that fenravik's statements read (the company's environment and licence status,
          // a CAE range and its next number, the daily report; its files folder is Parametros' above): the columns those statements select
          // and filter on, typed as the Default store's TNUC007, GALRORIO, TCAE001 and TRPT001 type them.
-         CreateStoreTable(dsDefault, "EMPRESA", "[ProCodigo] decimal( 10) NOT NULL , [EmpCodigo] decimal( 10) NOT NULL , [EmpAmbiente] smallint NOT NULL , [EmpStatusLicenca] varchar(200) NULL , PRIMARY KEY([ProCodigo], [EmpCodigo])");
+         CreateStoreTable(dsDefault, "EMPRESA", "[ProCodigo] decimal( 10) NOT NULL , [EmpCodigo] decimal( 10) NOT NULL , [EmpAmbiente] smallint NOT NULL , [EmpStatusLicenca] varchar(200) NULL , [EmpRuc] char(12) NULL , PRIMARY KEY([ProCodigo], [EmpCodigo])");
          CreateStoreTable(dsDefault, "CAFEMPRESA", "[CAESeq] decimal( 10) NOT NULL , [CAERuc] char(12) NOT NULL , [CAETipoCFE] smallint NOT NULL , [CAESerie] varchar(2) NOT NULL , [CAENroIni] int NOT NULL , [CAENroFim] int NOT NULL , PRIMARY KEY([CAESeq])");
          CreateStoreTable(dsDefault, "CAESEQUENCIAL", "[FsuEmpCodigo] decimal( 10) NOT NULL , [CAESeq] decimal( 10) NOT NULL , [EmpCAEProxNumUtilizar] int NOT NULL , PRIMARY KEY([FsuEmpCodigo], [CAESeq])");
          CreateStoreTable(dsDefault, "ASSOCIATIONFSUEMPXCAESEQ", "[FsuEmpCodigo] decimal( 10) NOT NULL , [CAESeq] decimal( 10) NOT NULL , [FxaCodigo] decimal( 10) NOT NULL , PRIMARY KEY([FsuEmpCodigo], [CAESeq], [FxaCodigo])");
          CreateStoreTable(dsDefault, "REPORTDIARIO", "[RptRucEmi] char(12) NOT NULL , [RptDtaAssinatura] datetime NOT NULL , [RptSeq] int NOT NULL , [RptRepCodigo] decimal( 10) NULL , PRIMARY KEY([RptRucEmi], [RptDtaAssinatura], [RptSeq])");
+         // WLBLanguage, WLBLanguageEmpresa and WebServices, the older names of TNUC030, TNUC030Empresas and TNUC011
+         // that pnuc523's given statements (P016R2-P016R6, the e-mail's branding and site address) read, with
+         // EMPRESA's EmpRuc above: the columns they read, typed as the newer tables' or as their getResults give them.
+         CreateStoreTable(dsDefault, "WLBLanguage", "[WLbCodigo] decimal( 18) NOT NULL , [WLbStatus] varchar(1) NOT NULL , [WLbAppDominio] varchar(100) NOT NULL , [WLbNombreApp] varchar(60) NULL , [WLbEmailCorTxtNormal] varchar(30) NULL , [WLbEmailCorBotao] varchar(30) NULL , [WLbEmailCorTxtBotao] varchar(30) NULL , [WLbEmailCorFundo] varchar(30) NULL , [WLbEmailLinkLogo] varchar(1000) NULL , [WLbProtocolo] smallint NULL , [WLbDireccion] varchar(300) NULL , [WLbPorta] int NULL , PRIMARY KEY([WLbCodigo])");
+         CreateStoreTable(dsDefault, "WLBLanguageEmpresa", "[WLbCodigo] decimal( 18) NOT NULL , [WLbEmpCodigo] decimal( 10) NOT NULL , PRIMARY KEY([WLbCodigo], [WLbEmpCodigo])");
+         CreateStoreTable(dsDefault, "WebServices", "[WsvCodigo] decimal( 10) NOT NULL , [WsvProtocolo] smallint NOT NULL , [WsvServidor] varchar(50) NOT NULL , [WsvURLBase] varchar(100) NOT NULL , [WsvPorta] int NULL , [WsvTipo] smallint NULL , PRIMARY KEY([WsvCodigo])");
       }
 
       /// <summary>Creates the table on that store (a name Schema.Table in that schema); one that stands already is dropped and created again.</summary>

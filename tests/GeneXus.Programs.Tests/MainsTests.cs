@@ -73,7 +73,7 @@ namespace GeneXus.Programs.Tests
 			using (ProgramDatabase db = new ProgramDatabase())
 			{
 				Assert.EndsWith("Reorganization completed.", Run(db, "reorganization").Trim());
-				Assert.Equal(225, db.Read("SELECT table_name, table_type FROM information_schema.tables WHERE table_schema = 'public'").Count);
+				Assert.Equal(228, db.Read("SELECT table_name, table_type FROM information_schema.tables WHERE table_schema = 'public'").Count);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace GeneXus.Programs.Tests
 				List<string> tables = db.Read("SELECT table_name, table_type FROM information_schema.tables WHERE table_schema = 'public'");
 				// The Default store's 186 tables, two older names of its tables (Empresas, Parametros), the older schema's
 				// other 5 that fenravik reads, and the Dashboards and Logs stores' 24, on one database here.
-				Assert.Equal(225, tables.Count);
+				Assert.Equal(228, tables.Count);
 				List<string> columns = db.Read("SELECT column_name, data_type FROM information_schema.columns WHERE table_name = 'tnuc038' ORDER BY ordinal_position");
 				Assert.Equal("emailseq|numeric", columns[0]);
 				Assert.Contains("emailporta|integer", columns);
@@ -28,7 +28,7 @@ namespace GeneXus.Programs.Tests
 				// Again on its own schema: every CREATE fails, and the table or index is dropped and created anew.
 				log = new reorganization().execute();
 				Assert.Equal("Table TNUC001 created", log[log.Count - 1]);
-				Assert.Equal(225, db.Read("SELECT table_name, table_type FROM information_schema.tables WHERE table_schema = 'public'").Count);
+				Assert.Equal(228, db.Read("SELECT table_name, table_type FROM information_schema.tables WHERE table_schema = 'public'").Count);
 			}
 		}
 	}

@@ -29,12 +29,7 @@ namespace GeneXus.Programs.Tests
 		/// <summary>The answer's entries by file name, with the header code of each file's own answer (or of its first receipt).</summary>
 		static string[] Answers(string payload)
 		{
-			string temp = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "temp");
-			bool made = !Directory.Exists(temp);
-			string answer = new appde001().executeUdp(payload);
-			if (made && Directory.Exists(temp))
-				Directory.Delete(temp, true);
-			return XDocument.Parse(answer).Descendants("ArchivoItem").Select(a =>
+			return XDocument.Parse(Answer(payload)).Descendants("ArchivoItem").Select(a =>
 			{
 				string own = (string)a.Element("ArqRespuesta");
 				XElement cfe = a.Element("CFE").Element("CFEItem");
@@ -42,6 +37,16 @@ namespace GeneXus.Programs.Tests
 					(own.Length > 0 ? (string)XDocument.Parse(own).Descendants("MsgCod").First() : "-") +
 					(cfe == null ? "" : " " + (string)cfe.Element("ErrorCode") + "/" + (string)cfe.Element("CFEStatus"));
 			}).ToArray();
+		}
+
+		static string Answer(string payload)
+		{
+			string temp = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "temp");
+			bool made = !Directory.Exists(temp);
+			string answer = new appde001().executeUdp(payload);
+			if (made && Directory.Exists(temp))
+				Directory.Delete(temp, true);
+			return answer;
 		}
 
 		/// <summary>
@@ -83,6 +88,22 @@ namespace GeneXus.Programs.Tests
 					Answers(Payload(File(1, "a.xml", "<Otro>x</Otro>") + File(1, "b.xml", "<ConsultaCFE></ConsultaCFE>") + File(3, "c", "1"))));
 				Assert.Equal(new[] { "c false - 189/0", "e5.xml true 550", "e6.xml true 0 842/3" },
 					Answers(Payload(File(3, "c", "7") + File(1, "e5.xml", Sending(5)) + File(1, "e6.xml", Sending(6)), Branches)));
+			}
+		}
+
+		/// <summary>
+		/// A validation file's answer lists only its own receipts: after a sending of branch 6, the
+		/// validation of the suspended branch 5 lists none.
+		/// </summary>
+		[Fact]
+		public void AValidationAfterASendingListsOnlyItsOwnReceipts()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				string answer = Answer(Payload(File(1, "e6.xml", Sending(6)) + File(1, "v5.xml", Sending(5).Replace("EnvioCFE", "ValidacionCFE")), Branches));
+				Assert.Equal(new[] { 1, 0 }, XDocument.Parse(answer).Descendants("ArchivoItem")
+					.Select(a => XDocument.Parse((string)a.Element("ArqRespuesta")).Descendants("ListaCFE").Elements().Count()).ToArray());
 			}
 		}
 	}

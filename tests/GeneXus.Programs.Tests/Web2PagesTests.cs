@@ -54,6 +54,18 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("norvato.aspx", browser.Location);
 		}
 
+		/// <summary>A user without the alter right of HENT022 (not an administrator, no grant) is sent to the no-access page, not on to the reply.</summary>
+		[Fact]
+		public void TheReplyToReceivedReceiptsSendsAUserWithoutTheRightToTheNoAccessPage()
+		{
+			site.LoggedUser(3590, "resp359@example.com", "Rita");
+			site.Db.Execute("UPDATE tnuc002 SET usrtipo = 'U' WHERE usrcodigo = 3590");
+			WebProgramSite.Browser browser = site.LoggedUser(3590, "resp359@example.com", "Rita");
+			browser.Get("hent022.aspx");
+			Assert.StartsWith("pelnora004.aspx?", browser.Location);
+			Assert.StartsWith("pelnora004.aspx2,HENT022", WebProgramSite.Parameters(browser.Location));
+		}
+
 		[Fact]
 		public void TheItemListShowsTheCompanysItemsAndExportsThemToASpreadsheet()
 		{

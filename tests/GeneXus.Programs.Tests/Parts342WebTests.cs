@@ -103,5 +103,20 @@ namespace GeneXus.Programs.Tests
 				Assert.Equal(new[] { "A5", "A6", "A7", "A8" }, Enumerable.Range(2, 4).Select(c => row.Cell(c).GetString()));
 			}
 		}
+
+		/// <summary>rnuc009 (from hrpt017): a type whose currency block runs below its status block (status 6 only
+		/// shows one row) keeps that block whole; the next type's section starts below it.</summary>
+		[Fact]
+		public void TheNextTypeOfTheClosingReportStartsBelowTheCurrencyBlock()
+		{
+			foreach ((short type, int number) in new[] { ((short)101, 21), ((short)111, 22) })
+				site.Db.Row("tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfensu,cfedatassinatura,cfedathorassinatura,cfetottipmoeda,cfefmapagamento,cfetotmntpagar",
+					1m, type, "B", number, (short)6, (decimal)number, new DateTime(2024, 4, 15), new DateTime(2024, 4, 15, 9, 0, 0), "UYU", (short)1, 100m);
+			Browser browser = site.LoggedUser(483, "cierre@example.com", "Cierre");
+			Assert.Contains("¡Informe generado correctamente!", WebUtility.HtmlDecode(browser.Submit(browser.Get("hrpt017.aspx"), "E'BUSCADADOS'.", "vDATAINICIAL", "15/04/2024")));
+			string file = Directory.GetFiles(site.Folder, "informe_de_cierre_parcial_de_operaciones_15_4_2024_210000000012_1.xlsx", SearchOption.AllDirectories).Single();
+			using (var book = new ClosedXML.Excel.XLWorkbook(file))
+				Assert.Equal(2, book.Worksheets.First().CellsUsed(c => c.GetString() == "Operación Credito").Count());
+		}
 	}
 }

@@ -36,6 +36,23 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("<span class=\"gx-error-message\">GXM_faildate</span>", wrong);
 		}
 
+		/// <summary>hrpt018's pager: a page holds the chosen number of reports, the total counts them all, and the next page shows the rest.</summary>
+		[Fact]
+		public void TheOmittedReportsNextPageShowsTheReportsAfterTheFirstPage()
+		{
+			for (int day = 1; day <= 6; day++)
+				site.Db.Row("trpt002omisos", "omirptrucemi,omirptdtaassinatura,omirpterro,omirptdtahoraultimaexecucao,omirptintentos", "210000000078", new DateTime(2026, 11, day), "Error " + day, new DateTime(2026, 11, day, 8, 0, 0), 1m);
+			Browser browser = site.LoggedUser(7803, "paginas018@example.com", "Paginas");
+			string page = browser.Get("hrpt018.aspx");
+			string first = browser.Submit(page, "EENTER.", "vTOTALPAGINAS", Hidden(page, "vTOTALPAGINAS"), "hsh", Hidden(page, "hsh"), "vMOSTRANDO2", "5", "vFILRUC", "210000000078");
+			Assert.Equal("Error 5", Hidden(first, "vOMIRPTERRO_0005"));
+			Assert.Equal("", Hidden(first, "vOMIRPTERRO_0006"));
+			Assert.Equal("6", Hidden(first, "vTOTALREGISTORS"));
+
+			string next = browser.Submit(first, "E'PROXIMO'.", "vTOTALPAGINAS", Hidden(first, "vTOTALPAGINAS"), "hsh", Hidden(first, "hsh"), "vMOSTRANDO2", "5", "vFILRUC", "210000000078", "vPAGATUAL", "1");
+			Assert.Equal("Error 6", Hidden(next, "vOMIRPTERRO_0001"));
+		}
+
 		/// <summary>pelnora102: the company's daily reports of the last week; an export with none ticked, and dates the wrong way round, get the page's messages.</summary>
 		[Fact]
 		public void TheDailyReportsExportListsTheCompanysReportsAndChecksTheSelectionAndTheDates()

@@ -38,6 +38,20 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("Fecha Inicial no puede ser mayor que Fecha Final.", wrong);
 		}
 
+		/// <summary>CFE Recibidos with the user's saved filters (preference 6, as pnuc108 keeps them) stored before the
+		/// page size was saved: the list is drawn with the default of 50 rows per page.</summary>
+		[Fact]
+		public void TheReceivedReceiptsListTakesSavedFiltersWithoutAPageSize()
+		{
+			WebProgramSite.Browser browser = site.LoggedUser(742, "rec742@example.com", "Rita");
+			site.Db.Execute("INSERT INTO tnuc002preferencias VALUES (742, 1, 6, '{\"Filtros\":{\"TipoDtaFiltro\":2,\"CFERecebidoOrdenacao\":1},\"Outros\":{}}') ON CONFLICT DO NOTHING");
+			site.Db.Execute("INSERT INTO tent001 (empruc, entrutemi, enttipo, entserie, entnumero, entcoddgisucursal, entestsobre, entestado, entestrespuesta, entnsu, entcaeid, entcaenroini, entcaenrofim, entcaefchvencimiento, entfchhorfirma, entfchemis, entperdesde, entperhasta, entmntbruto, entfmapago, entfchvencimiento, enttiptraslado, entemirazsocial, enteminomcomercial, entemigiroemis, entemitelefono, entemitelefono2, entemicorreo, enteminomsucursal, entemidomfiscal, entemiciudad, entemidepartamento, entrcptipdocumento, entrcpcodpais, entrcpnrodocumento, entrcprazsocial, entrcpdireccion, entrcpciudad, entrcpdepartamento, entrcpcodpostal, enttottipmoneda, enttottipcambio, enttotmntnogravado, enttotmntexpoyasim, enttotmntimppercibido, enttotmntivasuspenso, enttotmntnetoivatasamin, enttotmntnetoivatasabasica, enttotmntnetoivaotra, enttotivatasamin, enttotivatasabasica, enttotmntivatasamin, enttotmntivatasabasica, enttotmntivaotra, enttotmnttotal, enttotmnttotretenido, enttotmntcreditofiscal, enttotmntnofacturable, enttotmntpagar, entadenda, entestrespondido, entdtahraimportacao) " +
+				"VALUES ('210000000012', '219999990015', 111, 'A', 7421, 1, 'AS', 5, 3, 7421, 1, 1, 1000, '2030-01-01', now(), current_date, '1753-01-01', '1753-01-01', 0, 1, current_date, 0, 'Emisora 7421', 'Emisora', '', '', '', 'emisora@example.com', '', '', '', '', 2, 'UY', '210000000012', 'Receptora', '', '', '', 0, 'UYU', 1, 0, 0, 0, 0, 0, 0, 0, 10, 22, 0, 0, 0, 100, 0, 0, 0, 100, '', 0, now()) ON CONFLICT DO NOTHING");
+			string page = browser.Get("norvato.aspx");
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("Emisora 7421", page);
+		}
+
 		/// <summary>The fields as the page drew them, (name, value) pairs.</summary>
 		static string[] Drawn(string page, params string[] names) =>
 			System.Linq.Enumerable.ToArray(System.Linq.Enumerable.SelectMany(names, n => new[] { n, WebProgramSite.Hidden(page, n) }));

@@ -68,5 +68,22 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(new[] { "Entrega en depósito|" + DateTime.Today.AddDays(30).ToString("yyyy-MM-dd") },
 				site.Db.Read("SELECT cfeinfadicional, to_char(cfedtavencimento, 'YYYY-MM-DD') FROM tcfe001 WHERE empcodigo = 1 AND cfetipo = 111 AND cfeserie = 'B' AND cfenumero = 3101"));
 		}
+
+		[Fact]
+		public void TheBarcodeStepStoresTheDraftsBarcodeAndTheCompanysLastCasa()
+		{
+			site.Branch(1, "Demo", "210000000012", "Casa Central", "S");
+			site.Db.Row("tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero", 1m, (short)111, "B", 3102);
+			// The barcode step (pcfe103) writes the receipt's barcode and the company's last casa and company code.
+			var context = site.Context();
+			var barcode = new SdtSDTDadosCodigoBarra(context);
+			barcode.gxTpr_Cfecodbarcasa = "A";
+			barcode.gxTpr_Cfecodbarcodempresa = "123";
+			barcode.gxTpr_Cfecodbarfchvencimiento = new DateTime(2026, 5, 4);
+			new pcfe103(context).execute(1, 111, "B", 3102, barcode, out string error);
+			Assert.Equal("", error);
+			Assert.Equal(new[] { "A|123" }, site.Db.Read("SELECT cfecodbarcasa, cfecodbarcodempresa FROM tcfe001 WHERE empcodigo = 1 AND cfetipo = 111 AND cfeserie = 'B' AND cfenumero = 3102"));
+			Assert.Equal(new[] { "A|123" }, site.Db.Read("SELECT empultcodbarcasa, empultcodbarcodempresa FROM tnuc007 WHERE empcodigo = 1"));
+		}
 	}
 }

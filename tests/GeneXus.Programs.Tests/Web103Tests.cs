@@ -28,6 +28,9 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("value=\"3.000\"", page);
 			Assert.Contains("7791234567890", page);
 			Assert.Contains("A-77", page);
+			// An e-Factura outside the special CAE ranges (pcfe149) is not offered indicator 16, though the refresh rebuilds the list.
+			Assert.Contains("<option value=\"3\"", page);
+			Assert.DoesNotContain("<option value=\"16\"", page);
 			// The second code's delete: its row's sequence and hash go back with the grid's rows.
 			string done = browser.Submit(page, "EVITECODDELHTML.CLICK.0002", "nRC_GXsfl_122", "2",
 				"vCFEITECODSEQ_0001", "1", "vCFEITECODTPOCODIGO_0001", "EAN", "vCFEITECODCODIGO_0001", "7791234567890", "hsh_122_0001", Hidden(page, "hsh_122_0001"),

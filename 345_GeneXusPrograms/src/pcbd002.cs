@@ -285,7 +285,6 @@ namespace GeneXus.Programs
 				A138LotDtaHoraConsulta = P00764_A138LotDtaHoraConsulta[0];
 				A138LotDtaHoraConsulta = P00764_A138LotDtaHoraConsulta[0];
 				AV18CBDCFEDatHorConsultaDGI = A138LotDtaHoraConsulta;
-				pr_default.readNext(2);
 				break;
 			}
 			pr_default.close(2);

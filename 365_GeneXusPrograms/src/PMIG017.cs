@@ -155,8 +155,7 @@ namespace GeneXus.Programs {
          }
          context.CommitDataStores("pmig017",pr_default);
          AV11tentativas = 0;
-         while ( true )
-         {
+         retryS111:
          try
          {
             /* Execute user subroutine: 'DOUPDATE' */
@@ -166,14 +165,13 @@ namespace GeneXus.Programs {
                cleanup();
                return;
             }
-            break;
          }
          catch ( Exception e )
          {
             // Rolls back every uncommitted statement on the default data store. The placeholder
             // inserts made by the first loop were committed before the update phase, so they stay.
             context.RollbackDataStores("pmig017",pr_default);
-            // AV11tentativas is reset to 0 just before the retry loop, so the counter compares against
+            // AV11tentativas is reset to 0 just before the try, so the counter compares against
             // that starting value.
             if ( AV11tentativas < 3 )
             {
@@ -181,6 +179,7 @@ namespace GeneXus.Programs {
                // Pauses one second before running DOUPDATE again. The return value of the sleep is
                // not used.
                AV12slp = (short)(GXUtil.Sleep( 1));
+               goto retryS111;
             }
             else
             {
@@ -193,7 +192,6 @@ namespace GeneXus.Programs {
                cleanup();
                return  ;
             }
-         }
          }
          cleanup();
       }

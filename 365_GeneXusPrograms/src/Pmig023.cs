@@ -98,8 +98,7 @@ namespace GeneXus.Programs {
       protected override void ExecutePrivate( )
       {
          AV25tentativas = 0 ;
-         while ( true )
-         {
+         retryS111:
          try
          {
             /* Execute user subroutine: 'CONSULTASDATOS' */
@@ -123,7 +122,7 @@ namespace GeneXus.Programs {
                // clear.
                AV24slp = (short)(GXUtil.Sleep( 1));
                /* Execute user subroutine: 'CONSULTASDATOS' */
-               continue;
+               goto retryS111;
             }
             else
             {
@@ -136,8 +135,6 @@ namespace GeneXus.Programs {
                this.cleanup();
                return;
             }
-         }
-            break;
          }
          this.cleanup();
       }

@@ -146,8 +146,7 @@ namespace GeneXus.Programs {
             context.Gx_err = 0;
             Gx_emsg = "";
             AV13tentativas = 0;
-            while ( true )
-            {
+            retryS111:
             try
             {
                // A rollback of an earlier attempt also removed the new row, so it is inserted again.
@@ -166,7 +165,6 @@ namespace GeneXus.Programs {
                   this.cleanup();
                   return;
                }
-               break;
             }
             catch ( Exception e )
             {
@@ -183,7 +181,7 @@ namespace GeneXus.Programs {
                   // GXUtil.Sleep takes seconds here, so this pauses for one second before the next
                   // attempt.
                   AV16slp = GXUtil.Sleep( 1);
-                  continue;
+                  goto retryS111;
                }
                else
                {
@@ -196,7 +194,6 @@ namespace GeneXus.Programs {
                   this.cleanup();
                   return;
                }
-            }
             }
          }
          this.cleanup();

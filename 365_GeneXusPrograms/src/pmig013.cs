@@ -112,8 +112,7 @@ namespace GeneXus.Programs {
 			Gx_emsg = "";
 			// Attempt counter for the retry in the catch block, starting from zero on every call.
 			AV13tentativas = 0;
-			while ( true )
-			{
+			retryS111:
 			try
 			{
 				// A rollback of an earlier attempt also removed the new row, so it is inserted again.
@@ -130,7 +129,6 @@ namespace GeneXus.Programs {
 					cleanup();
 					if (true) return;
 				}
-				break;
 			}
 			catch ( Exception e)
 			{
@@ -141,8 +139,9 @@ namespace GeneXus.Programs {
 				{
 					AV13tentativas = (short)(AV13tentativas+1);
 					AV16slp = (short)(GXUtil.Sleep( 1));
-					// The retry runs on the next pass of the loop, inside the try block, so an
-					// exception raised there is caught by this handler again.
+					// The retry runs inside the try block again, so an exception raised there is
+					// caught by this handler again.
+					goto retryS111;
 				}
 				else
 				{
@@ -155,7 +154,6 @@ namespace GeneXus.Programs {
 					cleanup();
 					if (true) return;
 				}
-			}
 			}
 			cleanup();
 		}

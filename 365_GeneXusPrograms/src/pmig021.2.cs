@@ -111,8 +111,7 @@ namespace GeneXus.Programs
 		{
 			// The attempt counter restarts at zero on every call.
 			AV8tentativas = 0;
-			while ( true )
-			{
+			retryS111:
 			try
 			{
 				/* Execute user subroutine: 'DO TENTAVIVA P' */
@@ -122,7 +121,6 @@ namespace GeneXus.Programs
 					cleanup();
 					if (true) return;
 				}
-				break;
 			}
 			catch ( Exception ex )
 			{
@@ -135,6 +133,7 @@ namespace GeneXus.Programs
 				{
 					AV8tentativas = (short)(AV8tentativas+1);
 					AV9slp = GXUtil.Sleep( 1);
+					goto retryS111;
 				}
 				else
 				{
@@ -147,7 +146,6 @@ namespace GeneXus.Programs
 					cleanup();
 					if (true) return;
 				}
-			}
 			}
 			cleanup();
 		}

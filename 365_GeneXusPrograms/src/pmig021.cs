@@ -95,43 +95,40 @@ namespace GeneXus.Programs
 			// The retry counter starts at zero on every call, so retries are never shared between
 			// records.
 			AV8tentativas = 0;
-			while ( true )
+			retryS111:
+			try
 			{
-				try
+				/* Execute user subroutine: 'DO COMMON PART' */
+				S111 ();
+				if ( returnInSub )
 				{
-					/* Execute user subroutine: 'DO COMMON PART' */
-					S111 ();
-					if ( returnInSub )
-					{
-						this.cleanup();
-						return;
-					}
-					break;
+					this.cleanup();
+					return;
 				}
-				catch ( Exception e )
+			}
+			catch ( Exception e )
+			{
+				// Rolling back first discards any partial write from the failed attempt, so the
+				// rerun starts from the state before this call.
+				context.RollbackDataStores("pmig021",pr_default);
+				// While the counter is below 3, it is incremented, and after a one-second pause
+				// the whole lookup-store-link sequence runs again from the start.
+				if ( ! ( ( AV8tentativas >= 3 ) ) )
 				{
-					// Rolling back first discards any partial write from the failed attempt, so the
-					// rerun starts from the state before this call.
-					context.RollbackDataStores("pmig021",pr_default);
-					// While the counter is below 3, it is incremented, and after a one-second pause
-					// the whole lookup-store-link sequence runs again from the start.
-					if ( ! ( ( AV8tentativas >= 3 ) ) )
-					{
-						AV8tentativas = (short)(AV8tentativas+1);
-						AV9slp = GXUtil.Sleep( 1);
-						continue;
-					}
-					else
-					{
-						AV12ExceptionErrorDsc = e.ToString();
-						AV10isError = true;
-						AV11ErrorDsc = AV12ExceptionErrorDsc;
-						// Only this branch sets isError. The company RUC from the header and the
-						// program name identify the failed record in the log.
-						new plog001(context ).execute(  0,  AV13SDTMigracionDatosXMLRecibidos.gxTpr_Encabezado.gxTpr_Empruc,  0,  0,  "",  0,  0,  45,  0, AV12ExceptionErrorDsc, AV29Pgmname,  1) ;
-						this.cleanup();
-						return;
-					}
+					AV8tentativas = (short)(AV8tentativas+1);
+					AV9slp = GXUtil.Sleep( 1);
+					goto retryS111;
+				}
+				else
+				{
+					AV12ExceptionErrorDsc = e.ToString();
+					AV10isError = true;
+					AV11ErrorDsc = AV12ExceptionErrorDsc;
+					// Only this branch sets isError. The company RUC from the header and the
+					// program name identify the failed record in the log.
+					new plog001(context ).execute(  0,  AV13SDTMigracionDatosXMLRecibidos.gxTpr_Encabezado.gxTpr_Empruc,  0,  0,  "",  0,  0,  45,  0, AV12ExceptionErrorDsc, AV29Pgmname,  1) ;
+					this.cleanup();
+					return;
 				}
 			}
 			this.cleanup();

@@ -112,6 +112,7 @@ namespace GeneXus.Programs
 		void executePrivate( )
 		{
 			AV25tentativas = 0 ;
+			retryS111:
 			try
 			{
 				/* Execute user subroutine: 'DO ALTERADADOS' */
@@ -129,38 +130,18 @@ namespace GeneXus.Programs
 				// Undoes any partial writes before retrying, so a repeated store starts from a
 				// clean transaction.
 				context.RollbackDataStores("pmig023", pr_default);
-				// Up to three retries follow the first attempt. A retry that throws is rolled back
-				// and retried, so the error log below is reached when all retries have failed.
-				Exception lastError = e;
-				while ( AV25tentativas < 3 )
+				// Up to three retries follow the first attempt. Each retry runs inside the try
+				// again, so the error log below is reached when all retries have failed.
+				if ( AV25tentativas < 3 )
 				{
 					AV25tentativas++;
 					// Pauses one second before the retry.
 					AV24slp = GXUtil.Sleep( 1);
-					try
-					{
-						/* Execute user subroutine: 'DO ALTERADADOS' */
-						S111 ();
-						lastError = null;
-						break;
-					}
-					catch ( Exception retryError )
-					{
-						context.RollbackDataStores("pmig023", pr_default);
-						lastError = retryError;
-					}
-				}
-				if ( lastError == null )
-				{
-					if ( returnInSub )
-					{
-						cleanup();
-						return;
-					}
+					goto retryS111;
 				}
 				else
 				{
-					AV15ExceptionErrorDsc = lastError.ToString();
+					AV15ExceptionErrorDsc = e.ToString();
 					AV11isError = true;
 					AV12ErrorDsc = AV15ExceptionErrorDsc;
 					// Logs against the in-house company code, because the cloud code may not have

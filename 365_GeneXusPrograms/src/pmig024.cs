@@ -171,47 +171,44 @@ namespace GeneXus.Programs
             // Only the detail pass is inside the try. The placeholder pass above is committed
             // here, so it is never rolled back or retried by this handler.
             context.CommitDataStores("pmig024", pr_default);
-            while ( true )
+            retryS111:
+            try
             {
-                try
+                S111 ();
+                if ( returnInSub )
                 {
-                    S111 ();
-                    if ( returnInSub )
-                    {
-                        cleanup();
-                        return;
-                    }
-                    break;
+                    cleanup();
+                    return;
                 }
-                catch ( Exception ex )
+            }
+            catch ( Exception ex )
+            {
+                // Rollback comes before the retry so the next pass of S111 does not start on top
+                // of the failed pass's partial child rows and header update. The placeholders
+                // were committed before the try, so the rollback undoes only the uncommitted
+                // writes of the detail pass.
+                context.RollbackDataStores("pmig024", pr_default);
+                // While fewer than three retries were made, an exception takes this branch:
+                // one rollback, one pause, then another full pass of S111 inside the try.
+                if ( AV25tentativas < 3 )
                 {
-                    // Rollback comes before the retry so the next pass of S111 does not start on
-                    // top of the failed pass's partial child rows and header update. The
-                    // placeholders were committed before the try, so the rollback undoes only
-                    // the uncommitted writes of the detail pass.
-                    context.RollbackDataStores("pmig024", pr_default);
-                    // While fewer than three retries were made, an exception takes this branch:
-                    // one rollback, one pause, then another full pass of S111 inside the try.
-                    if ( AV25tentativas < 3 )
-                    {
-                        AV25tentativas++;
-                        // Pause before the next attempt.
-                        AV23slp = GXUtil.Sleep( 1);
-                        continue;
-                    }
-                    else
-                    {
-                        // In this branch the full exception text, with stack trace, is returned
-                        // through aP2 and aP3 and also handed to plog001. The log entry carries the
-                        // company RUC from the input, the constant 45 and the program name set at the
-                        // end of initialize. cleanup then commits what is still pending.
-                        AV12ExceptionErrorDsc = ex.ToString();
-                        AV13isError = true;
-                        AV11ErrorDsc = AV12ExceptionErrorDsc;
-                        new plog001(context ).execute(  0, AV22SDTMigracionDatosRecibidos.gxTpr_Empruc,  0,  0,  "",  0,  0,  45,  0,  AV12ExceptionErrorDsc,  AV30Pgmname,  1) ;
-                        cleanup();
-                        return;
-                    }
+                    AV25tentativas++;
+                    // Pause before the next attempt.
+                    AV23slp = GXUtil.Sleep( 1);
+                    goto retryS111;
+                }
+                else
+                {
+                    // In this branch the full exception text, with stack trace, is returned
+                    // through aP2 and aP3 and also handed to plog001. The log entry carries the
+                    // company RUC from the input, the constant 45 and the program name set at the
+                    // end of initialize. cleanup then commits what is still pending.
+                    AV12ExceptionErrorDsc = ex.ToString();
+                    AV13isError = true;
+                    AV11ErrorDsc = AV12ExceptionErrorDsc;
+                    new plog001(context ).execute(  0, AV22SDTMigracionDatosRecibidos.gxTpr_Empruc,  0,  0,  "",  0,  0,  45,  0,  AV12ExceptionErrorDsc,  AV30Pgmname,  1) ;
+                    cleanup();
+                    return;
                 }
             }
             cleanup();

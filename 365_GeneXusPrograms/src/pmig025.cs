@@ -219,41 +219,39 @@ namespace GeneXus.Programs {
          context.CommitDataStores("pmig025",pr_default);
          // Second pass with retries. AV28tentativas counts retries and caps them below 3.
          AV28tentativas = 0;
-         while ( true )
+         retryS111:
+         try
          {
-            try
+            /* Execute user subroutine: 'DEFINE_EVENTOS' */
+            S111 ();
+            if ( returnInSub )
             {
-               /* Execute user subroutine: 'DEFINE_EVENTOS' */
-               S111 ();
-               if ( returnInSub )
-               {
-                  cleanup();
-                  if (true) return;
-               }
-               break;
+               cleanup();
+               if (true) return;
             }
-            catch ( Exception e )
+         }
+         catch ( Exception e )
+         {
+            // Rolls back the uncommitted work of the failed attempt before the pass is run again.
+            context.RollbackDataStores("pmig025",pr_default);
+            if ( AV28tentativas < 3 )
             {
-               // Rolls back the uncommitted work of the failed attempt before the pass is run again.
-               context.RollbackDataStores("pmig025",pr_default);
-               if ( AV28tentativas < 3 )
-               {
-                  AV28tentativas = (short)(AV28tentativas+1);
-                  // Waits 1 second before running the pass again.
-                  AV29slp = GXUtil.Sleep( 1);
-               }
-               else
-               {
-                  // The full exception text becomes the returned ErrorDsc and is also written to the
-                  // log, tagged with this program's name.
-                  AV13ExceptionErrorDsc = e.ToString();
-                  AV9isError = true;
-                  AV10ErrorDsc = AV13ExceptionErrorDsc;
-                  // Writes an error log entry for the company with code 45 and the exception text.
-                  new plog001(context ).execute(  AV14EmpCodigo,  "",  0,  0,  "",  0,  0,  45,  0,  AV13ExceptionErrorDsc,  AV37Pgmname,  1) ;
-                  cleanup();
-                  if (true) return;
-               }
+               AV28tentativas = (short)(AV28tentativas+1);
+               // Waits 1 second before running the pass again.
+               AV29slp = GXUtil.Sleep( 1);
+               goto retryS111;
+            }
+            else
+            {
+               // The full exception text becomes the returned ErrorDsc and is also written to the
+               // log, tagged with this program's name.
+               AV13ExceptionErrorDsc = e.ToString();
+               AV9isError = true;
+               AV10ErrorDsc = AV13ExceptionErrorDsc;
+               // Writes an error log entry for the company with code 45 and the exception text.
+               new plog001(context ).execute(  AV14EmpCodigo,  "",  0,  0,  "",  0,  0,  45,  0,  AV13ExceptionErrorDsc,  AV37Pgmname,  1) ;
+               cleanup();
+               if (true) return;
             }
          }
          // Normal end: cleanup commits everything the second pass inserted and updated.

@@ -177,7 +177,8 @@ namespace GeneXus.Programs {
             }
             AV33GXV1 = (int)(AV33GXV1+1);
          }
-         // The attempt counter starts at 0, so the catch below always takes its retry branch.
+         // The attempt counter starts at 0, so the catch below retries up to three times before
+         // it takes its error branch.
          AV13tentativas = 0;
          MODO_CONVENTIONAL:
          try
@@ -199,7 +200,6 @@ namespace GeneXus.Programs {
             {
                AV13tentativas = (short)(AV13tentativas+1);
                AV14slp = (short)(GeneXus.Utils.GXUtil.Sleep( (int)(1)));
-               /* Execute user subroutine: 'MODO CONVENTIONAL' */
                goto MODO_CONVENTIONAL;
             }
             else

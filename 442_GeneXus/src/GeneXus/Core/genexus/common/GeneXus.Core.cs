@@ -140,7 +140,8 @@ namespace GeneXus.Core.genexus.common
 			// with fixed decimals.
 			AV11latitude = (decimal)(double)(AV8geoPoint.Latitude);
 			AV13longitude = (decimal)(double)(AV8geoPoint.Longitude);
-			// Str(value, 9, 5) right-aligns the value in 9 characters with 5 decimals. For
+			// Str(value, 9, 5) right-aligns the value in 9 characters with 5 decimals (the longitude, up to
+			// -180, takes 10). For
 			// example, 12.5 becomes " 12.50000" and -34.9 becomes "-34.90000". LTrim strips the
 			// padding so that no extra spaces enter the WKT.
 			AV12latitudeStr = StringUtil.LTrim( StringUtil.Str( AV11latitude, 9, 5));

@@ -66,13 +66,12 @@ namespace Migrate.DorraVia.Conector.Uruguai.Common
                 {
                     Executando = true;
                     Acao.IniciarCiclo();
-                    Executando = false;
                 }
                 catch (Exception e)
                 {
-                    Executando = false;
                     Console.WriteLine("DEBUG - " + e.ToString());
                 }
+                Executando = false;
                 // Restarting only after the cycle ends makes the next run wait a full interval
                 // after this one finishes.
                 if (!cancellationToken.IsCancellationRequested)

@@ -339,23 +339,6 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri("",false, "AV62GXV1", StringUtil.LTrim( StringUtil.Str( (decimal)(AV62GXV1), 8, 0)));
             }
          }
-         // After the loop one more row goes through the same paging test, so a row is emitted even
-         // when the collection is empty or holds only zero-sequence entries, and the counter moves
-         // on by one more.
-         if ( ( subGridfila_Islastpage == 1 ) || ( subGridfila_Rows == 0 ) || ( ( GRIDFILA_nCurrentRecord >= GRIDFILA_nFirstRecordOnPage ) && ( GRIDFILA_nCurrentRecord < GRIDFILA_nFirstRecordOnPage + subGridfila_Recordsperpage( ) ) ) )
-         {
-            sendrow_1272( ) ;
-            GRIDFILA_nEOF = 1;
-            if ( ( subGridfila_Islastpage == 1 ) && ((int)((GRIDFILA_nCurrentRecord) % (subGridfila_Recordsperpage( )))) == 0 )
-            {
-               GRIDFILA_nFirstRecordOnPage = GRIDFILA_nCurrentRecord;
-            }
-         }
-         if ( GRIDFILA_nCurrentRecord >= GRIDFILA_nFirstRecordOnPage + subGridfila_Recordsperpage( ) )
-         {
-            GRIDFILA_nEOF = 0;
-         }
-         GRIDFILA_nCurrentRecord = (long)(GRIDFILA_nCurrentRecord+1);
       }
 
       protected void E11D42( )

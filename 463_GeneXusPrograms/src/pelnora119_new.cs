@@ -342,6 +342,7 @@ namespace GeneXus.Programs {
             // This records whether the cursor ran out on this page. subgridfila_nextpage reads the
             // flag to decide whether another page exists.
             GRIDFILA_nEOF = (short)(((pr_default.getStatus(0) == 101) ? 1 : 0));
+            pr_default.close(0);
             wbEnd = 127;
             WBD50( ) ;
          }

@@ -135,6 +135,7 @@ namespace GeneXus.Programs {
 					}
 					/* End For Each Line */
 					pr_default.readNext(4);
+					break;
 				}
 				pr_default.close(4);
 				// When no other setup remains, nothing is inserted and the caller is told the

@@ -148,6 +148,7 @@ namespace GeneXus.Programs {
 				// Positions are 1-based and 0 means not found; the result is cast to short, so
 				// replies longer than 32767 characters would wrap.
 				AV18Posicao = (short)(StringUtil.StringSearch( AV9XMLRetorno, "<ACKSobre", 1)) ;
+				AV35TagFinal = "ACKSobre>";
 				if ( ( AV18Posicao == 0 ) || ( AV18Posicao == StringUtil.Len( AV9XMLRetorno) ) )
 				{
 					// Falls back to a namespace-prefixed root such as "<ns1:ACKSobre "; group 1
@@ -265,7 +266,7 @@ namespace GeneXus.Programs {
 							cleanup();
 							if (true) return;
 						}
-						while ( ! ( StringUtil.StrCmp(AV39TagName, "MotivosRechazo") == 0 ) )
+						while ( ! ( StringUtil.StrCmp(AV39TagName, "MotivosRechazo") == 0 ) && ! ( AV8XmlReader.EOF ) )
 						{
 							if ( StringUtil.StrCmp(AV39TagName, "Motivo") == 0 )
 							{

@@ -89,7 +89,7 @@ namespace GeneXus.Programs
 			objpnuc022.context.SetSubmitInitialConfig(context);
 			objpnuc022.initialize();
 			System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new WaitCallback(executePrivateCatch)), objpnuc022);
-			aP0_SDTFila_Email=this.AV31SDTFila_Email;
+			aP0_SDTFila_Email=objpnuc022.AV31SDTFila_Email;
 		}
 
 		void executePrivateCatch( object stateInfo )

@@ -106,7 +106,7 @@ namespace GeneXus.Programs
 			objpnuc022.context.SetSubmitInitialConfig(context);
 			objpnuc022.initialize();
 			System.Threading.ThreadPool.QueueUserWorkItem( GXProcedure.PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )),objpnuc022);
-			aP0_SDTFila_Email=this.AV31SDTFila_Email;
+			aP0_SDTFila_Email=objpnuc022.AV31SDTFila_Email;
 		}
 
 		private void executePrivateCatch( Object stateInfo )

@@ -128,9 +128,9 @@ namespace GeneXus.Programs {
 			objdp_pnuc081_tarefas_empresa.context.SetSubmitInitialConfig(context);
 			objdp_pnuc081_tarefas_empresa.initialize();
 			// The new instance fills its own collection on a thread-pool thread. This method
-			// returns at once, and the out value is this instance's collection.
+			// returns at once, and the out value is the new instance's collection.
 			ThreadPool.QueueUserWorkItem( GXProcedure.PropagateCulture(new WaitCallback( executePrivateCatch )),objdp_pnuc081_tarefas_empresa);
-         aP4_Gxm2rootcol=this.Gxm2rootcol;
+         aP4_Gxm2rootcol=objdp_pnuc081_tarefas_empresa.Gxm2rootcol;
 		}
 
 		private void executePrivateCatch( object stateInfo)

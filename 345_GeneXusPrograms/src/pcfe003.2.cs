@@ -34,10 +34,10 @@ namespace GeneXus.Programs
          // The work runs on a thread-pool thread, wrapped so that it uses the caller's culture.
          // This call returns before the issuing finishes.
          System.Threading.ThreadPool.QueueUserWorkItem( PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )) ,objpcfe003) ;
-         // These copy back this instance's fields, not those of the queued instance, so the queued
-         // run's result never reaches the caller.
-         aP0_SDTEnvioCFE=this.AV8SDTEnvioCFE;
-         aP1_SDTEnvioCFERetorno=this.AV174SDTEnvioCFERetorno;
+         // These hand back the queued instance's fields, the caller's own objects that the queued
+         // run fills in.
+         aP0_SDTEnvioCFE=objpcfe003.AV8SDTEnvioCFE;
+         aP1_SDTEnvioCFERetorno=objpcfe003.AV174SDTEnvioCFERetorno;
       }
 
       private void executePrivateCatch( object stateInfo )

@@ -28,11 +28,11 @@ namespace GeneXus.Programs
 
          // The worker gets its own copy of the context and data, so the caller can keep going
          // without sharing state.
-         System.Threading.ThreadPool.QueueUserWorkItem(GeneXus.Procedure.GXProcedure.PropagateCulture(new System.Threading.WaitCallback(this.executePrivateCatch)), objpcfe003);
+         // Hands back the caller's own references, read before the worker starts.
+         aP0_SDTEnvioCFE=objpcfe003.AV8SDTEnvioCFE;
+         aP1_SDTEnvioCFERetorno=objpcfe003.AV174SDTEnvioCFERetorno;
 
-         // Copies this instance's fields, not the worker's.
-         aP0_SDTEnvioCFE=this.AV8SDTEnvioCFE;
-         aP1_SDTEnvioCFERetorno=this.AV174SDTEnvioCFERetorno;
+         System.Threading.ThreadPool.QueueUserWorkItem(GeneXus.Procedure.GXProcedure.PropagateCulture(new System.Threading.WaitCallback(this.executePrivateCatch)), objpcfe003);
       }
 
       private void executePrivateCatch( object stateInfo )

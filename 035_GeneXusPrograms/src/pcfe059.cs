@@ -41,6 +41,7 @@ namespace GeneXus.Programs
 
 		public SdtSDTEnvioCFERetorno executeUdp( SdtSDTEnvioCFE_CFEItem aP0_SDTEnvioCFE_CFE )
 		{
+			aP1_SDTEnvioCFERetorno = new SdtSDTEnvioCFERetorno(context);
 			execute(aP0_SDTEnvioCFE_CFE, ref aP1_SDTEnvioCFERetorno);
 			return AV11SDTEnvioCFERetorno ;
 		}

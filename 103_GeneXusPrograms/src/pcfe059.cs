@@ -35,6 +35,7 @@ public class pcfe059 : GeneXus.Procedure.GXProcedure
 
       public SdtSDTEnvioCFERetorno executeUdp( SdtSDTEnvioCFE_CFEItem aP0_SDTEnvioCFE_CFE )
       {
+         aP1_SDTEnvioCFERetorno = new SdtSDTEnvioCFERetorno(context);
          execute(aP0_SDTEnvioCFE_CFE, ref aP1_SDTEnvioCFERetorno);
          return AV11SDTEnvioCFERetorno ;
       }

@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 		public SdtSDTEnvioCFERetorno executeUdp( SdtSDTEnvioCFE_CFEItem aP0_SDTEnvioCFE_CFE )
 		{
 			this.AV9SDTEnvioCFE_CFE = aP0_SDTEnvioCFE_CFE;
-			this.AV11SDTEnvioCFERetorno = aP1_SDTEnvioCFERetorno;
+			this.AV11SDTEnvioCFERetorno = new SdtSDTEnvioCFERetorno(context);
 			initialize();
 			executePrivate();
 			aP1_SDTEnvioCFERetorno=this.AV11SDTEnvioCFERetorno;
@@ -95,7 +95,7 @@ namespace GeneXus.Programs
 			// Runs on a thread-pool worker with the caller's culture carried over. This method
 			// returns before the work is done.
 			ThreadPool.QueueUserWorkItem(GeneXus.Procedure.GXProcedure.PropagateCulture(new WaitCallback(executePrivateCatch)), objpcfe059);
-			aP1_SDTEnvioCFERetorno=this.AV11SDTEnvioCFERetorno;
+			aP1_SDTEnvioCFERetorno=objpcfe059.AV11SDTEnvioCFERetorno;
 		}
 
 		private void executePrivateCatch( Object stateInfo )

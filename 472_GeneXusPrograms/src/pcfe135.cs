@@ -220,6 +220,7 @@ namespace GeneXus.Programs {
 			new pnuc140(context, remoteHandle, jContext ).execute( out  GXt_dtime1) ;
 			AV59EntDtaHraImportacao = GXt_dtime1;
 			AV62EntRutEmi = AV11DatosCFE.gxTpr_Rucemisor;
+			AV63RecRazSocial = "";
 			// Must run before the field assignments, since the issuer name it loads is copied into
 			// the new row.
 			S121 ();
@@ -243,8 +244,8 @@ namespace GeneXus.Programs {
 			n932EntEstRespuesta = false;
 			A1355EntDtaHraImportacao = AV59EntDtaHraImportacao;
 			n1355EntDtaHraImportacao = false;
-			// If no customer row matches, S121 leaves this value from the previous document, or
-			// empty on the first, so a wrong name can be carried over.
+			// If no customer row matches, this value stays empty, since it is cleared before S121
+			// runs for each document.
 			A296EntEmiRazSocial = AV63RecRazSocial;
 			A1088EntEstado = 5;
 			n1088EntEstado = false;

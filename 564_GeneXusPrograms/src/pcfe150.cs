@@ -104,6 +104,7 @@ namespace GeneXus.Programs {
          new pnuc140(context ).execute( out  GXt_dtime1) ;
          AV11EntDtaHraImportacao = GXt_dtime1;
          AV12EntRutEmi = AV8DatosCFE.gxTpr_Rucemisor;
+         AV13RecRazSocial = "";
          /* Using cursor P00YW5 */
          pr_default.execute(3, new Object[] {AV12EntRutEmi});
          while ( (pr_default.getStatus(3) != 101) )

@@ -1029,9 +1029,9 @@ namespace GeneXus.Programs
                AV51SDTFila_Email_Sending.gxTpr_Emailrecebedor = AV128auxRcpEmail;
                AV51SDTFila_Email_Sending.gxTpr_Nomerecebedor = AV93RcpRazSocial;
                AV51SDTFila_Email_Sending.gxTpr_Cfe.gxTpr_Filenvintentos = AV170FilEnvIntentos;
-               // The XML attachment depends on AV30XMLGerado but takes its content from
-               // AV29ArquivoRetornoXML. For setting 5 that content is empty while XML was built.
-               if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV30XMLGerado)) )
+               // The XML attachment is added only when AV29ArquivoRetornoXML holds XML for
+               // this recipient. Its content comes from AV29ArquivoRetornoXML.
+               if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV29ArquivoRetornoXML)) )
                {
                   AV52SDTFila_Email_Sending_Anexo = new SdtSDTFila_Email_SendItem_AnexosItem(context);
                   AV52SDTFila_Email_Sending_Anexo.gxTpr_Conteudoarquivo = AV29ArquivoRetornoXML;

@@ -1059,10 +1059,9 @@ namespace GeneXus.Programs
 					AV51SDTFila_Email_Sending.gxTpr_Cfe.gxTpr_Cfetipo = AV11CFEtipo;
 					AV51SDTFila_Email_Sending.gxTpr_Emailrecebedor = AV128auxRcpEmail;
 					AV51SDTFila_Email_Sending.gxTpr_Nomerecebedor = AV93RcpRazSocial;
-					// The XML attachment is added whenever a document XML was produced, even when
-					// AV29ArquivoRetornoXML was emptied for this recipient. Its content then comes
-					// from AV29ArquivoRetornoXML.
-					if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV30XMLGerado)) )
+					// The XML attachment is added only when AV29ArquivoRetornoXML holds XML for
+					// this recipient. Its content comes from AV29ArquivoRetornoXML.
+					if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV29ArquivoRetornoXML)) )
 					{
 						AV52SDTFila_Email_Sending_Anexo = new SdtSDTFila_Email_SendItem_AnexosItem(context);
 						AV52SDTFila_Email_Sending_Anexo.gxTpr_Conteudoarquivo = AV29ArquivoRetornoXML;

@@ -409,7 +409,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Sends the current batch and writes each row's outcome. Code 100 marks the row "C". Code
-      /// 351 is only logged as type 2. Any other nonzero code marks the row "R" with its own
+      /// 351 is logged as type 2 and marks the row "C". Any other nonzero code marks the row "R" with its own
       /// description. A zero code marks the row "R" with the batch-level description if the
       /// batch-level code is nonzero, otherwise "N" so the row is queued again.
       /// </summary>
@@ -452,6 +452,7 @@ namespace GeneXus.Programs {
                {
                   if ( AV9SDTFila_Email_Sending.gxTpr_Retornosenvio.gxTpr_Logerrcodigo == 351 )
                   {
+                     AV35FilStatus = "C";
                      AV19ErrorCode = AV9SDTFila_Email_Sending.gxTpr_Retornosenvio.gxTpr_Logerrcodigo;
                      AV23ErrorDsc = AV9SDTFila_Email_Sending.gxTpr_Retornosenvio.gxTpr_Logerrdescricao;
                      AV25TipoLog = 2;
@@ -599,7 +600,7 @@ namespace GeneXus.Programs {
          AV27Now = (DateTime)(DateTime.MinValue);
          GXt_dtime3 = (DateTime)(DateTime.MinValue);
          AV36FilErrDesc = "";
-         // Starts as "N". S131 assigns it again for each result except 351.
+         // Starts as "N". S131 assigns it again for each result.
          AV35FilStatus = "N";
          P009D8_A846FilSequencial = new long[1] ;
          P009D8_A1EmpCodigo = new long[1] ;

@@ -355,9 +355,9 @@ namespace GeneXus.Programs {
 					n497EsqAmbiente = P00EV4_n497EsqAmbiente[0];
 					AV21SDTRepImpresa.gxTpr_Empresa.gxTpr_Esqambiente = A497EsqAmbiente;
 					// The web logo reference replaces the general one only for the "web1" source,
-					// when its column is not null and is zero; every other case keeps the general
+					// when its column is not null and is nonzero; every other case keeps the general
 					// logo reference.
-					if ( ( StringUtil.StrCmp(AV20TabelnorteRia, "web1") == 0 ) && ( ! P00EV4_n1053EmpWebRepCodRepImpLogo[0] ) && ( A1053EmpWebRepCodRepImpLogo == 0 ) )
+					if ( ( StringUtil.StrCmp(AV20TabelnorteRia, "web1") == 0 ) && ( ! P00EV4_n1053EmpWebRepCodRepImpLogo[0] ) && ( A1053EmpWebRepCodRepImpLogo != 0 ) )
 					{
 						AV23EmpRepImpLogo = A1053EmpWebRepCodRepImpLogo;
 					}

@@ -506,7 +506,15 @@ namespace GeneXus.Programs {
 					AV181auxSDTCFE001Chaves.gxTpr_Cfe.Clear();
 					if ( AV10ErrorCode == 101 )
 					{
-						AV22SDTFila_Email.gxTpr_Sending.Clear();
+						int AV216RemoveIdx = AV22SDTFila_Email.gxTpr_Sending.Count;
+						while ( AV216RemoveIdx >= 1 )
+						{
+							if ( ((SdtSDTFila_Email_SendItem)AV22SDTFila_Email.gxTpr_Sending.Item(AV216RemoveIdx)).gxTpr_Filsequencial == AV17FilSequencial )
+							{
+								AV22SDTFila_Email.gxTpr_Sending.RemoveItem(AV216RemoveIdx);
+							}
+							AV216RemoveIdx = (int)(AV216RemoveIdx-1);
+						}
 						if (true) return;
 					}
 					AV24SDTFila_Email_Sending = new SdtSDTFila_Email_SendItem(context);

@@ -69,7 +69,15 @@ namespace GeneXus.Programs {
 					}
 					else
 					{
-						AV22SDTFila_Email.gxTpr_Sending.Clear();
+						int AV216RemoveIdx = AV22SDTFila_Email.gxTpr_Sending.Count;
+						while ( AV216RemoveIdx >= 1 )
+						{
+							if ( ((SdtSDTFila_Email_SendItem)AV22SDTFila_Email.gxTpr_Sending.Item(AV216RemoveIdx)).gxTpr_Filsequencial == AV17FilSequencial )
+							{
+								AV22SDTFila_Email.gxTpr_Sending.RemoveItem(AV216RemoveIdx);
+							}
+							AV216RemoveIdx = (int)(AV216RemoveIdx-1);
+						}
 						if (true) return;
 					}
 				}
@@ -137,7 +145,15 @@ namespace GeneXus.Programs {
 					}
 					else
 					{
-						AV22SDTFila_Email.gxTpr_Sending.Clear();
+						int AV216RemoveIdx = AV22SDTFila_Email.gxTpr_Sending.Count;
+						while ( AV216RemoveIdx >= 1 )
+						{
+							if ( ((SdtSDTFila_Email_SendItem)AV22SDTFila_Email.gxTpr_Sending.Item(AV216RemoveIdx)).gxTpr_Filsequencial == AV17FilSequencial )
+							{
+								AV22SDTFila_Email.gxTpr_Sending.RemoveItem(AV216RemoveIdx);
+							}
+							AV216RemoveIdx = (int)(AV216RemoveIdx-1);
+						}
 						if (true) return;
 					}
 				}

@@ -87,7 +87,15 @@ namespace GeneXus.Programs {
                   }
                   else
                   {
-                     AV22SDTFila_Email.gxTpr_Sending.Clear();
+                     int AV216RemoveIdx = AV22SDTFila_Email.gxTpr_Sending.Count;
+                     while ( AV216RemoveIdx >= 1 )
+                     {
+                        if ( ((SdtSDTFila_Email_SendItem)AV22SDTFila_Email.gxTpr_Sending.Item(AV216RemoveIdx)).gxTpr_Filsequencial == AV17FilSequencial )
+                        {
+                           AV22SDTFila_Email.gxTpr_Sending.RemoveItem(AV216RemoveIdx);
+                        }
+                        AV216RemoveIdx = (int)(AV216RemoveIdx-1);
+                     }
                      if (true) break;
                   }
                }
@@ -162,7 +170,15 @@ namespace GeneXus.Programs {
                   }
                   else
                   {
-                     AV22SDTFila_Email.gxTpr_Sending.Clear();
+                     int AV216RemoveIdx = AV22SDTFila_Email.gxTpr_Sending.Count;
+                     while ( AV216RemoveIdx >= 1 )
+                     {
+                        if ( ((SdtSDTFila_Email_SendItem)AV22SDTFila_Email.gxTpr_Sending.Item(AV216RemoveIdx)).gxTpr_Filsequencial == AV17FilSequencial )
+                        {
+                           AV22SDTFila_Email.gxTpr_Sending.RemoveItem(AV216RemoveIdx);
+                        }
+                        AV216RemoveIdx = (int)(AV216RemoveIdx-1);
+                     }
                      if (true) break;
                   }
                }

@@ -612,10 +612,17 @@ namespace GeneXus.Programs {
 						}
 						else
 						{
-							// On error 101 every queued send is removed, including sends queued by
-							// earlier tasks in this run, and the remaining batches of this task
-							// are skipped.
-							AV22SDTFila_Email.gxTpr_Sending.Clear();
+							// On error 101 this task's queued sends are removed, and the remaining
+							// batches of this task are skipped.
+							int AV216RemoveIdx = AV22SDTFila_Email.gxTpr_Sending.Count;
+							while ( AV216RemoveIdx >= 1 )
+							{
+								if ( ((SdtSDTFila_Email_SendItem)AV22SDTFila_Email.gxTpr_Sending.Item(AV216RemoveIdx)).gxTpr_Filsequencial == AV17FilSequencial )
+								{
+									AV22SDTFila_Email.gxTpr_Sending.RemoveItem(AV216RemoveIdx);
+								}
+								AV216RemoveIdx = (int)(AV216RemoveIdx-1);
+							}
 							/* Exit For each command. Update data (if necessary), close cursors & exit. */
 							if (true) break;
 						}

@@ -54,7 +54,6 @@ namespace GeneXus.Programs {
 						while ( AV233GXV22 <= AV118SDTEnvioCFE_EE.gxTpr_Cfe_adenda.Count )
 						{
 							AV138SDTEnvioCFE_EE_CFEAdenda = ((SdtSDTEnvioCFE_EE_CFE_Adenda)AV118SDTEnvioCFE_EE.gxTpr_Cfe_adenda.Item(AV233GXV22));
-							AV135qtdImpCFERecProcessados = (short)(AV135qtdImpCFERecProcessados+1);
 							AV41CFETipo = AV138SDTEnvioCFE_EE_CFEAdenda.gxTpr_Cfe.gxTpr_Encabezado.gxTpr_Iddoc.gxTpr_Tipocfe;
 							AV40CFESerie = AV138SDTEnvioCFE_EE_CFEAdenda.gxTpr_Cfe.gxTpr_Encabezado.gxTpr_Iddoc.gxTpr_Serie;
 							AV42CFENumero = AV138SDTEnvioCFE_EE_CFEAdenda.gxTpr_Cfe.gxTpr_Encabezado.gxTpr_Iddoc.gxTpr_Nro;

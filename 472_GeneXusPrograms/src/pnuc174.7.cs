@@ -32,11 +32,11 @@ namespace GeneXus.Programs
                   AV36SDTEnvioCFE = ((SdtSDTEnvioCFE)AV35SDTImportacaoXML.gxTpr_Sdt.Item(AV237GXV26));
                   AV43CFEEmpCodigo = AV36SDTEnvioCFE.gxTpr_Encabezado.gxTpr_Empcodigo;
                   // The issuer check runs per envelope, but the batch RUC and the company RUC are
-                  // the same for every envelope, so a mismatch only adds an error row when this
-                  // envelope's branch code also differs from the company's.
+                  // the same for every envelope, so a mismatch adds an error row for every
+                  // envelope, whatever its branch code.
                   if ( StringUtil.StrCmp(AV35SDTImportacaoXML.gxTpr_Rucemisor, AV12EmpRuc) != 0 )
                   {
-                     if ( AV36SDTEnvioCFE.gxTpr_Encabezado.gxTpr_Empcoddgisucursal != AV37EmpCodDGISucursal )
+                     if ( ( StringUtil.StrCmp(AV35SDTImportacaoXML.gxTpr_Rucemisor, AV12EmpRuc) != 0 ) || ( AV36SDTEnvioCFE.gxTpr_Encabezado.gxTpr_Empcoddgisucursal != AV37EmpCodDGISucursal ) )
                      {
                         AV197isErroImportacao = true;
                         AV38isErro = true;

@@ -38,10 +38,10 @@ namespace GeneXus.Programs
 			if (returnInSub) return;
 			AV148EntEstRespuesta = 0;
 			AV174isFim = false;
-			// The loop stops only when an "Estado" tag is reached, so tags after it are never
-			// read. RUCReceptor, RUCEmisor and IDEmisor must come before it in the file, or they
-			// stay empty or 0.
-			while ( ! ( AV174isFim ) )
+			// The loop stops when an "Estado" tag is reached, at end of file or on a read error,
+			// so tags after "Estado" are never read. RUCReceptor, RUCEmisor and IDEmisor must
+			// come before it in the file, or they stay empty or 0.
+			while ( ! ( AV174isFim ) && ( AV175ReadOk > 0 ) && ( AV10ErrorCode == 0 ) )
 			{
 				// S241 has already moved the reader, so the tag name here belongs to the current
 				// node. Its value is read on the same node.
@@ -336,7 +336,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void S241( )
 		{
-			AV14XMLReader.Read();
+			AV175ReadOk = (short)(AV14XMLReader.Read());
 			AV10ErrorCode = AV14XMLReader.ErrCode;
 			AV11ErrorDsc = AV14XMLReader.ErrDescription;
 			AV162TagNodeType = AV14XMLReader.NodeType;
@@ -368,6 +368,7 @@ namespace GeneXus.Programs
 		}
 
 		private short AV10ErrorCode ;
+		private short AV175ReadOk ;
 		private short AV23TipoLog ;
 		private short AV135qtdImpCFERecProcessados ;
 		private short AV148EntEstRespuesta ;

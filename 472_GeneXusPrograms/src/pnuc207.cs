@@ -299,10 +299,10 @@ namespace GeneXus.Programs {
                   else
                   {
                      AV33SDTErros_Itens = new SdtSDTErros_ErrosItem(context);
-                     AV33SDTErros_Itens.gxTpr_Errorcode = AV8ErrorCode;
-                     AV33SDTErros_Itens.gxTpr_Errordsc = AV9ErrorDsc;
+                     AV33SDTErros_Itens.gxTpr_Errorcode = AV39RepErrorCode;
+                     AV33SDTErros_Itens.gxTpr_Errordsc = AV40RepErrorDsc;
                      AV32SDTErros.Add(AV33SDTErros_Itens, 0);
-                     new plog001(context, remoteHandle, jContext ).execute(  AV11EmpCodigo,  "",  AV21SDTExpCFERecebido_CFE.gxTpr_Enttipo,  AV21SDTExpCFERecebido_CFE.gxTpr_Entnumero,  AV21SDTExpCFERecebido_CFE.gxTpr_Entserie,  0,  0,  33,  AV8ErrorCode,  AV9ErrorDsc,  AV47Pgmname,  1) ;
+                     new plog001(context, remoteHandle, jContext ).execute(  AV11EmpCodigo,  "",  AV21SDTExpCFERecebido_CFE.gxTpr_Enttipo,  AV21SDTExpCFERecebido_CFE.gxTpr_Entnumero,  AV21SDTExpCFERecebido_CFE.gxTpr_Entserie,  0,  0,  33,  AV39RepErrorCode,  AV40RepErrorDsc,  AV47Pgmname,  1) ;
                   }
                }
                AV45GXV1 = (int)(AV45GXV1+1);
@@ -545,7 +545,7 @@ namespace GeneXus.Programs {
                P00LW2_n1375EntAcuRepCodigo
                }
                , new Object[] {
-               P00LW3_A193RepCodigo, P00LW3_A196RepNome, P00LW3_n196RepNome, P00LW3_A341RepExtArquivo, P00LW3_n341RepExtArquivo, P00LW3_A1EmpCodigo, P00LW3_n1EmpCodigo, P00LW3_A1318RepNomeCompleto, P00LW3_n1318RepNomeCompleto, P00LW3_A1536ReqArqTipo,
+               P00LW3_A193RepCodigo, P00LW3_n193RepCodigo, P00LW3_A196RepNome, P00LW3_n196RepNome, P00LW3_A341RepExtArquivo, P00LW3_n341RepExtArquivo, P00LW3_A1EmpCodigo, P00LW3_n1EmpCodigo, P00LW3_A1318RepNomeCompleto, P00LW3_n1318RepNomeCompleto, P00LW3_A1536ReqArqTipo,
                P00LW3_n1536ReqArqTipo, P00LW3_A1535ReqArqBase64, P00LW3_n1535ReqArqBase64, P00LW3_A194RepTipo, P00LW3_A195RepArquivo, P00LW3_n195RepArquivo
                }
             }

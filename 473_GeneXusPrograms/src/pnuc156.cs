@@ -187,13 +187,14 @@ namespace GeneXus.Programs {
             // containment is checked against that directory.
             basePath = System.IO.Path.GetFullPath( ".");
          }
-         else if ( folder.EndsWith( sep) || folder.EndsWith( System.IO.Path.AltDirectorySeparatorChar.ToString()) )
+         else if ( folder.EndsWith( sep) || folder.EndsWith( System.IO.Path.AltDirectorySeparatorChar.ToString()) || fullName.StartsWith( folder + sep, StringComparison.Ordinal) || fullName.StartsWith( folder + System.IO.Path.AltDirectorySeparatorChar.ToString(), StringComparison.Ordinal) )
          {
             basePath = System.IO.Path.GetFullPath( folder);
          }
          else
          {
-            // A folder without a trailing separator is treated as a file path, so its parent
+            // A folder without a trailing separator, followed by a name that does not start with a
+            // separator, is treated as a file path, so its parent
             // directory becomes the base. For "C:\exp" the base is "C:\", because the file name is
             // simply appended to the folder text.
             basePath = System.IO.Path.GetDirectoryName( System.IO.Path.GetFullPath( folder)) ?? System.IO.Path.GetFullPath( folder);

@@ -62,7 +62,7 @@ namespace Migrate
         {
             try
             {
-                RegistryKey registryKey = getRegistryKey(raiz, diretorio);
+                RegistryKey registryKey = abrirRegistroLeitura(raiz, diretorio);
                 return registryKey.GetValue(chave).ToString();
             }
             catch (Exception e)
@@ -109,6 +109,24 @@ namespace Migrate
             {
                 ErrorDescription = e.Message;
                 return "ERRO";
+            }
+        }
+
+        private RegistryKey abrirRegistroLeitura(String Registro, String diretorio)
+        {
+            if (diretorio.Equals(""))
+            {
+                diretorio = @"Software\Migrate\";
+            }
+
+            switch (Registro)
+            {
+                case "CurrentUser": return Registry.CurrentUser.OpenSubKey(diretorio);
+                case "CurrentConfig": return Registry.CurrentConfig.OpenSubKey(diretorio);
+                case "Users": return Registry.Users.OpenSubKey(diretorio);
+                case "ClassesRoot": return Registry.ClassesRoot.OpenSubKey(diretorio);
+                case "DynData": return Registry.DynData.OpenSubKey(diretorio);
+                default: return Registry.LocalMachine.OpenSubKey(diretorio);
             }
         }
 
@@ -356,7 +374,8 @@ namespace Migrate
 
                 foreach (ManagementObject m in queryCollection)
                 {
-                    infoDiscoDrives.Add(m[info].ToString());
+                    if (m[info] != null)
+                        infoDiscoDrives.Add(m[info].ToString());
                 }
             }
             catch (Exception e)
@@ -406,7 +425,8 @@ namespace Migrate
 
                 foreach (ManagementObject m in queryCollection)
                 {
-                    infoDiscoDrives.Add(m[info].ToString());
+                    if (m[info] != null)
+                        infoDiscoDrives.Add(m[info].ToString());
                 }
             }
             catch (Exception e)

@@ -45,7 +45,14 @@ namespace Migrate.AWS.Genexus
                     {                        
                         // Enqueue takes the lock per message, so a reader may see a batch only
                         // partly added.
-                        this.PullQueue().ForEach(x => { lock (Buffer) { Buffer.Enqueue(x); } });
+                        try
+                        {
+                            this.PullQueue().ForEach(x => { lock (Buffer) { Buffer.Enqueue(x); } });
+                        }
+                        catch (Exception)
+                        {
+                            Thread.Sleep(500);
+                        }
                     }
                 }
             });

@@ -19,6 +19,8 @@ namespace Migrate.GCP.Elderen.Utils
         private static readonly string BUCKET_NAME;
         private static readonly string BUCKET_URL;
         private static readonly string BUCKET_UPLOAD_URL;
+        [ThreadStatic]
+        private static bool _UploadRetried;
 
         static HttpCloudStorage()
         {
@@ -49,7 +51,7 @@ namespace Migrate.GCP.Elderen.Utils
             {
                 var response = Post(
                     PrepareURL(BUCKET_UPLOAD_URL, storageObject.Bucket) + 
-                    GetUrlParameters(new Dictionary<string, string>() { {"name", storageObject.Name} }), streamContent
+                    GetUrlParameters(new Dictionary<string, string>() { {"uploadType", "media"}, {"name", storageObject.Name} }), streamContent
                 );
                 if(ValidateResponse(response))
                 {
@@ -58,7 +60,19 @@ namespace Migrate.GCP.Elderen.Utils
 
                 // The retry builds a fresh compressed stream, because the content from the first
                 // attempt has already been sent.
-                return UploadFileOnly(storageObject);
+                if(_UploadRetried)
+                {
+                    throw new RequestException((int)response.StatusCode, response.Content.ReadAsStringAsync().Result);
+                }
+                _UploadRetried = true;
+                try
+                {
+                    return UploadFileOnly(storageObject);
+                }
+                finally
+                {
+                    _UploadRetried = false;
+                }
             }
         }
 
@@ -95,7 +109,19 @@ namespace Migrate.GCP.Elderen.Utils
                     
                     // The retry rebuilds both the metadata part and the file part, since each
                     // HttpContent is tied to the request that sent it.
-                    return UploadFileWithMetadata(storageObject);
+                    if(_UploadRetried)
+                    {
+                        throw new RequestException((int)response.StatusCode, response.Content.ReadAsStringAsync().Result);
+                    }
+                    _UploadRetried = true;
+                    try
+                    {
+                        return UploadFileWithMetadata(storageObject);
+                    }
+                    finally
+                    {
+                        _UploadRetried = false;
+                    }
                 }
             }
         }
@@ -178,7 +204,13 @@ namespace Migrate.GCP.Elderen.Utils
                 return response;
             }
 
-            return Get(url);
+            response = _HttpCLient.GetAsync(HackedUri.Create(url)).Result;
+            if(ValidateResponse(response))
+            {
+                return response;
+            }
+
+            throw new RequestException((int)response.StatusCode, response.Content.ReadAsStringAsync().Result);
         }
 
         /// <summary>
@@ -198,7 +230,13 @@ namespace Migrate.GCP.Elderen.Utils
                 return response;
             }
 
-            return Delete(url);
+            response = _HttpCLient.DeleteAsync(HackedUri.Create(url)).Result;
+            if(ValidateResponse(response))
+            {
+                return response;
+            }
+
+            throw new RequestException((int)response.StatusCode, response.Content.ReadAsStringAsync().Result);
         }
 
         private static bool ValidateResponse(HttpResponseMessage response)

@@ -49,6 +49,7 @@ namespace Migrate.Library.Certification
                             Locality = c.ComponentValue;
                             break;
                         case "ST":
+                        case "S":
                             StateProvince = c.ComponentValue;
                             break;
                         case "O":

@@ -20,6 +20,6 @@ namespace Migrate.Library.Certification
 
         AllowPlaintextArchiving = 8,
 
-        AllowArchiving = 8
+        AllowArchiving = 4
     }
 }

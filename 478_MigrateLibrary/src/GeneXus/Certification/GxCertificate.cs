@@ -29,7 +29,7 @@ namespace Migrate.Library.GeneXus.Certification
         public static int NotAllowed => 0;
         public static int Allow => 1;
         public static int AllowPlaintext => 2;
-        public static int AllowArchiving => 8;
+        public static int AllowArchiving => 4;
         public static int AllowPlaintextArchiving => 8;
     }
 

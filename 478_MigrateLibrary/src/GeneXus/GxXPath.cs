@@ -36,6 +36,8 @@ namespace Migrate.Library.GeneXus
                 _firstXml = xml;
                 _document = new XmlDocument();
                 _document.LoadXml(xml);
+                _fragment = null;
+                _navigating = false;
             }
             catch (XmlException ex)
             {

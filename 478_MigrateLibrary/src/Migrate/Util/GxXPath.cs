@@ -37,6 +37,8 @@ namespace Migrate.Util {
                 // A null resolver keeps loading from fetching external entities or DTDs.
                 this._document.XmlResolver = null;
                 this._document.LoadXml(xml);
+                this._fragment = null;
+                this._navigating = false;
             }
             catch (XmlException e) {
                 // Keeps line and position in the message and the original exception as inner.

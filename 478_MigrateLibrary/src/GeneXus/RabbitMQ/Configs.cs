@@ -8,8 +8,8 @@ using System.Web.Configuration;
 namespace Migrate.Library.GeneXus.RabbitMQ
 {
     /// <summary>
-    /// Connection settings are read once when the class is first used. On a failure, the values
-    /// assigned before it are kept and the rest keep their defaults (0 or null).
+    /// Connection settings are read once when the class is first used. On a failure, the error
+    /// is written to a file when possible and the class initialization fails.
     /// </summary>
     public static class Configs
     {
@@ -19,7 +19,7 @@ namespace Migrate.Library.GeneXus.RabbitMQ
             {
                 var porta = GetConfig("RabbitPorta");
                 // 5672 is the standard AMQP port. Convert.ToInt32 throws on non-numeric text,
-                // which skips every later setting.
+                // which fails the class initialization.
                 Port = porta != null ? Convert.ToInt32(porta) : 5672;
                 VirtualHost = GetConfig("RabbitVirtualHost") ?? "/";
                 Host = GetConfig("RabbitHostName") ?? "";
@@ -39,7 +39,15 @@ namespace Migrate.Library.GeneXus.RabbitMQ
             }
             catch (Exception ex)
             {
-                File.WriteAllText("c:/temp/rabbiterror.txt", ex.Message);
+                try
+                {
+                    File.WriteAllText("c:/temp/rabbiterror.txt", ex.Message);
+                }
+                catch (Exception)
+                {
+                }
+
+                throw;
             }
         }
 

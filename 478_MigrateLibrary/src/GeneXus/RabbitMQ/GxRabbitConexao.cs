@@ -84,6 +84,8 @@ namespace Migrate.Library.GeneXus.RabbitMQ
                 {
                     try
                     {
+                        Conexao.Channel.Model.BasicCancel(consumerTag);
+
                         consumer.Received -= receiveCallback;
 
                         t.Stop();
@@ -94,6 +96,7 @@ namespace Migrate.Library.GeneXus.RabbitMQ
                     {
                         t.Stop();
                         t.Dispose();
+                        tcs.TrySetException(ex);
                     }
                 };
 
@@ -157,6 +160,7 @@ namespace Migrate.Library.GeneXus.RabbitMQ
                     {
                         t.Stop();
                         t.Dispose();
+                        tcs.TrySetException(ex);
                     }
                 };
 
@@ -203,7 +207,8 @@ namespace Migrate.Library.GeneXus.RabbitMQ
                             // Dequeue blocks until a delivery arrives, and throws once the
                             // consumer or channel is closed. That exception sets ErroConexao.
                             BasicDeliverEventArgs e = (BasicDeliverEventArgs)consumer.Queue.Dequeue();
-                            Buffer.Enqueue( new GxRabbitMensagemRecebida(e.DeliveryTag, Conexao.Channel.Model, e.Body, e.BasicProperties.Headers));
+                            lock (Buffer)
+                                Buffer.Enqueue( new GxRabbitMensagemRecebida(e.DeliveryTag, Conexao.Channel.Model, e.Body, e.BasicProperties.Headers));
                         }
                     }
                 }
@@ -231,10 +236,13 @@ namespace Migrate.Library.GeneXus.RabbitMQ
             }
             else
             {
-                int limit = Buffer.Count < amount ? Buffer.Count : amount;
+                lock (Buffer)
+                {
+                    int limit = Buffer.Count < amount ? Buffer.Count : amount;
 
-                for (int i = 0; i < limit; i++)
-                    mensagens.Add(Buffer.Dequeue());
+                    for (int i = 0; i < limit; i++)
+                        mensagens.Add(Buffer.Dequeue());
+                }
 
                 return new GxRabbitMensagensRecebidas(this, mensagens);
             }
@@ -284,17 +292,14 @@ namespace Migrate.Library.GeneXus.RabbitMQ
             {
                 var channel = Conexao.Model;
 
+                // The timeout is in milliseconds, for example 1500 gives 1.5 seconds.
+                TimeSpan Delay = new TimeSpan(0, 0, 0, 0, timeout);
+
                 if (timeout > 0)
                 {
                     // Confirm mode stays on the channel once enabled, and also affects later
                     // publishes on the same channel.
                     channel.ConfirmSelect();
-
-
-                    // The timeout is in milliseconds, for example 1500 gives 1.5 seconds.
-                    TimeSpan Delay = new TimeSpan(0, 0, 0, 0, timeout);
-
-                    channel.WaitForConfirmsOrDie(Delay);
                 }
 
                 var props = channel.CreateBasicProperties();
@@ -302,6 +307,9 @@ namespace Migrate.Library.GeneXus.RabbitMQ
                 var body = Encoding.UTF8.GetBytes(mensagem);
 
                 channel.BasicPublish(exchange, routingKey, props, body);
+
+                if (timeout > 0)
+                    channel.WaitForConfirmsOrDie(Delay);
                 return true;
             }
             catch

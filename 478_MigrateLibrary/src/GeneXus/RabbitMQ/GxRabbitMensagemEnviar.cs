@@ -93,15 +93,15 @@ namespace Migrate.Library.GeneXus.RabbitMQ
 
         internal void AddAttributes(IBasicProperties props)
         {
-            // Keeps any headers already present on the properties and adds the new ones.
+            // Keeps any other headers already present on the properties and sets the new ones.
             if (props.Headers == null) props.Headers = new Dictionary<string, object>();
 
             foreach (var attr in Attributes)
             {
                 if (attr.AttrType == AttrType.String)
-                    props.Headers.Add(attr.Key, attr.Value);
+                    props.Headers[attr.Key] = attr.Value;
                 else if (attr.AttrType == AttrType.Base64)
-                    props.Headers.Add(attr.Key, Convert.FromBase64String(attr.Value));
+                    props.Headers[attr.Key] = Convert.FromBase64String(attr.Value);
             }
         }
     }

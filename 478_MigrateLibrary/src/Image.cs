@@ -179,6 +179,9 @@ namespace Migrate.Library
                     resizeSize = new Size(newSize[0], newSize[1]);
 
                     var tempImg = new Bitmap(img, resizeSize);
+                    if (width == 0) width = newSize[0];
+                    if (height == 0) height = newSize[1];
+
                     var blockImg = new Bitmap(width, height);
 
                     using (Graphics g = Graphics.FromImage(blockImg))

@@ -123,7 +123,7 @@ namespace Migrate.Library.Mail
                 this.NameFrom = this.mensagem.Headers.From.DisplayName;
                 this.Date = this.mensagem.Headers.DateSent;
                 // A message with no single body part yields an empty string rather than null.
-                this.Body = System.Text.Encoding.Default.GetString(this.mensagem.MessagePart.Body ?? new byte[0]);
+                this.Body = this.mensagem.MessagePart.BodyEncoding.GetString(this.mensagem.MessagePart.Body ?? new byte[0]);
 
                 this.Subject = this.mensagem.Headers.Subject;
             }
@@ -339,7 +339,7 @@ namespace Migrate.Library.Mail
                 this.Address = this.mensagem.Headers.From.Address;
                 this.NameFrom = this.mensagem.Headers.From.DisplayName;
                 this.Date = this.mensagem.Headers.DateSent;
-                this.Body = System.Text.Encoding.Default.GetString(this.mensagem.MessagePart.Body ?? new byte[0]);
+                this.Body = this.mensagem.MessagePart.BodyEncoding.GetString(this.mensagem.MessagePart.Body ?? new byte[0]);
 
                 this.Subject = this.mensagem.Headers.Subject;
 

@@ -36,6 +36,8 @@ namespace OpenPop.Mime
         public System.Net.Mime.ContentType ContentType { get; private set; }
         /// <summary>The decoded content; null for a multipart.</summary>
         public byte[] Body { get; private set; }
+        /// <summary>The declared charset of the part, US-ASCII where it declares none.</summary>
+        public System.Text.Encoding BodyEncoding { get; private set; }
         public List<MessagePart> MessageParts { get; private set; }
         public string FileName { get; private set; }
 
@@ -44,6 +46,7 @@ namespace OpenPop.Mime
             ContentType = new System.Net.Mime.ContentType(entity.ContentType.MimeType);
             isAttachment = entity.IsAttachment;
             FileName = (entity as MimePart)?.FileName ?? "";
+            BodyEncoding = entity.ContentType.CharsetEncoding ?? System.Text.Encoding.ASCII;
             Multipart multipart = entity as Multipart;
             if (multipart == null)
                 Body = PartDecoder.Decode(entity);
@@ -54,6 +57,8 @@ namespace OpenPop.Mime
                     MessageParts.Add(new MessagePart(child));
             }
         }
+
+        public string GetBodyAsText() => BodyEncoding.GetString(Body);
 
         public void Save(FileInfo file)
         {

@@ -158,6 +158,8 @@ namespace Migrate.Library.Mail
         {
             try
             {
+                this.ErrorCode = 0;
+                this.ErrorDescription = "";
                 //Return values
                 var messageBody = this.client.GetMessage(i);
 
@@ -226,9 +228,9 @@ namespace Migrate.Library.Mail
                         {
                             var part = attachment.ContentType;
                             var filePart = (MimeKit.MimePart)attachment;
-                            // An attachment without a file name has a null FileName, so ToLower
-                            // throws here and the whole message ends up in the catch block.
-                            string filePartName = filePart.FileName.ToLower().Trim();
+                            // An attachment without a file name has a null FileName, so an empty
+                            // name is used for the extension filter instead.
+                            string filePartName = (filePart.FileName ?? "").ToLower().Trim();
 
                             // filetype filter
                             if (ExtensionWhitelist != null && ExtensionWhitelist.Count > 0)

@@ -29,6 +29,7 @@ namespace Migrate.Library.Mail
 
         public bool Send(MimeMessage mail, out string error)
         {
+            SmtpClient client = null;
             try
             {
                 NetworkCredential cred = new NetworkCredential(this.UserName, this.UserPassword);
@@ -45,7 +46,7 @@ namespace Migrate.Library.Mail
                     secureSocketOptions = SecureSocketOptions.None;
                 }
 
-                var client = new SmtpClient();
+                client = new SmtpClient();
                 client.Timeout = Timeout;
                 client.Connect(this.ServerHost, this.ServerPort, secureSocketOptions);
                 // Only 0 (plain credentials) and 4 (OAuth2, also whenever UseOAuth2Google is set)
@@ -78,6 +79,10 @@ namespace Migrate.Library.Mail
                 }
                 error = ex.ToString();
                 return false;
+            }
+            finally
+            {
+                client?.Dispose();
             }
             
         }

@@ -36,8 +36,6 @@ namespace Migrate.Core.Email.MailKit
         }
         public OperationResult Send(EMailData email)
         {
-            Connect();
-
             var message = new MimeMessage();
 
             // The From address always comes from the configured user; email.Sender goes only to
@@ -55,10 +53,16 @@ namespace Migrate.Core.Email.MailKit
             message.Cc.AddRange(email.CcRecipients.Select(cc => new MailboxAddress("CcRecipients Text", cc)));
             message.To.AddRange(email.ToRecipients.Select(cc => new MailboxAddress("ToRecipients Text", cc)));
 
-            // If Send throws, Disconnect is skipped and the connection stays open.
-            _smtpClient.Send(message);
-
-            Disconnect();
+            // If Connect or Send throws, the connection is closed before the error goes on.
+            try
+            {
+                Connect();
+                _smtpClient.Send(message);
+            }
+            finally
+            {
+                if (_smtpClient.IsConnected) Disconnect();
+            }
 
             return OperationResult.Ok();
         }

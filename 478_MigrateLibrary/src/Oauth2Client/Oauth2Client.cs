@@ -53,9 +53,8 @@ namespace Migrate.Library.Oauth2Client
         }
 
         /// <summary>
-        /// Exchanges the authorization code for tokens. The code, client id, secret and redirect
-        /// URI go into the form body unencoded, so any '&amp;', '=' or '+' in them would split or
-        /// change the fields.
+        /// Exchanges the authorization code for tokens. The code and client id go into the form
+        /// body unencoded; the secret and redirect URI are URL-encoded.
         /// </summary>
         public string GetToken(string accessCode, string dateFormat = "")
         {
@@ -65,8 +64,8 @@ namespace Migrate.Library.Oauth2Client
                 "&access_type=offline" +
                 "&code=" + accessCode +
                 "&client_id=" + ClientId +
-                "&client_secret=" + ClientSecret +
-                "&redirect_uri=" + RedirectUrl;
+                "&client_secret=" + HttpUtility.UrlEncode(ClientSecret) +
+                "&redirect_uri=" + HttpUtility.UrlEncode(RedirectUrl);
             return SendRequest(postString, dateFormat);
         }
 
@@ -78,10 +77,10 @@ namespace Migrate.Library.Oauth2Client
         {
             string postString = "scope=" + HttpUtility.UrlEncode(string.Join(" ", Scopes.ToArray())) +
                 "&grant_type=refresh_token" +
-                "&refresh_token=" + refreshToken +
+                "&refresh_token=" + HttpUtility.UrlEncode(refreshToken) +
                 "&client_id=" + ClientId +
-                "&client_secret=" + ClientSecret +
-                "&redirect_uri=" + RedirectUrl;
+                "&client_secret=" + HttpUtility.UrlEncode(ClientSecret) +
+                "&redirect_uri=" + HttpUtility.UrlEncode(RedirectUrl);
             return SendRequest(postString, dateFormat);
         }
 

@@ -90,8 +90,8 @@ namespace Migrate.Library.Oauth2Client
                 "&code=" + accessCode +
                 "&grant_type=authorization_code" +
                 "&scope=" + HttpUtility.UrlEncode(string.Join(" ", Scopes.ToArray())) +
-                "&client_secret=" + ClientSecret +
-                "&redirect_uri=" + RedirectUrl;
+                "&client_secret=" + HttpUtility.UrlEncode(ClientSecret) +
+                "&redirect_uri=" + HttpUtility.UrlEncode(RedirectUrl);
             return SendRequest(postString, dateFormat);
         }
 
@@ -102,9 +102,9 @@ namespace Migrate.Library.Oauth2Client
         {
             string postString = "scope=" + HttpUtility.UrlEncode(string.Join(" ", Scopes.ToArray())) +
                 "&grant_type=refresh_token" +
-                "&refresh_token=" + refreshToken +
+                "&refresh_token=" + HttpUtility.UrlEncode(refreshToken) +
                 "&client_id=" + ClientId +
-                "&client_secret=" + ClientSecret;
+                "&client_secret=" + HttpUtility.UrlEncode(ClientSecret);
             return SendRequest(postString, dateFormat);
         }
 

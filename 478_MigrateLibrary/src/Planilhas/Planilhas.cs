@@ -15,8 +15,8 @@ namespace Migrate.Library.Planilhas
 	public class Planilhas
 	{
 		/// <summary>
-		/// Each table in the XML gets its own sheet; all share one name, so more than one table
-		/// makes the second Add fail.
+		/// Each table in the XML gets its own sheet; the first uses the given name and later ones
+		/// add a sequence number to it.
 		/// </summary>
 		public void GerarPlanilha(string xml, List<Field> Fields, List<FieldFormat> FieldsFormat, List<int> FieldsDelete, string worksheetsName, string fileOutput)
 		{
@@ -30,7 +30,8 @@ namespace Migrate.Library.Planilhas
 
 				foreach (System.Data.DataTable table in ds.Tables)
 				{
-					var worksheet = workbook.Worksheets.Add(worksheetsName);
+					var sheetName = workbook.Worksheets.Count == 0 ? worksheetsName : worksheetsName + " " + (workbook.Worksheets.Count + 1);
+					var worksheet = workbook.Worksheets.Add(sheetName);
 					worksheet.Cell(1, 1).InsertTable(table);
 
 					foreach (var delete in FieldsDelete)

@@ -44,8 +44,8 @@ namespace Migrate.Library.QRCode
 			var bitmap = new System.Drawing.Bitmap(ms);
 			var result = new ZXing.BarcodeReader().Decode(bitmap);
 
-			// Decode returns null when no code is found, so this line then throws.
-			return result.Text;
+			// Decode returns null when no code is found, so null is returned then.
+			return result == null ? null : result.Text;
 		}
 
 	}

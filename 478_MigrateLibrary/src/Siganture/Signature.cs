@@ -260,8 +260,8 @@ namespace Migrate.Library.Siganture
 		}
 
 		/// <summary>
-		/// Verifies the first Signature element against the certificate embedded in it, or the one
-		/// given as an argument when none can be read from it.
+		/// Verifies the first Signature element against the certificate given as an argument, or
+		/// the one embedded in it when none is given.
 		/// </summary>
 		public bool CheckSignature(string xmlSigned, string certBase64 = "", string certPass = "")
 		{
@@ -280,10 +280,17 @@ namespace Migrate.Library.Siganture
 			X509Certificate2 x509 = null;
 			try
 			{
-				// The cast throws when the first key info clause is not X509 data, which sends
-				// control to the fallback certificate.
-				KeyInfoX509Data X509Data = (KeyInfoX509Data)(Enumerator.Current);
-				x509 = (X509Certificate2)(X509Data.Certificates[0]);
+				if (!string.IsNullOrEmpty(certBase64))
+				{
+					x509 = new X509Certificate2(Convert.FromBase64String(certBase64), certPass);
+				}
+				else
+				{
+					// The cast throws when the first key info clause is not X509 data, which sends
+					// control to the fallback certificate.
+					KeyInfoX509Data X509Data = (KeyInfoX509Data)(Enumerator.Current);
+					x509 = (X509Certificate2)(X509Data.Certificates[0]);
+				}
 			}
 			catch
 			{

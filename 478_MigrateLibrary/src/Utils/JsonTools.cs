@@ -69,6 +69,7 @@ namespace Migrate.Library.Utils
 
 
                     valueAtrib = JToken.Parse(value);
+                IsString = IsObject = IsArray = IsInteger = IsBoolean = false;
                 switch (valueAtrib.Type)
                 {
                     case JTokenType.String:
@@ -116,7 +117,7 @@ namespace Migrate.Library.Utils
                         if (IsArray)
                         {
                             JArray o = new JArray();
-                            o = (JArray)(JToken)value;
+                            o = JArray.Parse(value);
                             array.Add(o);
                             levelSelected = array;
                         }
@@ -147,6 +148,7 @@ namespace Migrate.Library.Utils
 
                 string searchPath = "";
                 if (elmsPath.Length >= 1) searchPath = elmsPath[elmsPath.Length - 1];
+                IsString = IsObject = IsArray = IsInteger = IsBoolean = false;
 
                 valueAtrib = JToken.Parse(value);
                 switch (valueAtrib.Type)
@@ -170,7 +172,7 @@ namespace Migrate.Library.Utils
                     case JTokenType.Object:
                         if (IsString || IsInteger) levelSelected.Replace(valueAtrib);
                         if (IsObject) levelSelected.Replace(JObject.Parse(value));
-                        if (IsArray) levelSelected = (JArray)(JToken)value;
+                        if (IsArray) levelSelected.Replace(JArray.Parse(value));
                         break;
                     case JTokenType.Array:
                         if (IsString || IsInteger)
@@ -198,7 +200,7 @@ namespace Migrate.Library.Utils
 
                             for (int i = 0; i < arryaleMod.Count; i++)
                             {
-                                if(array.Count > 0)
+                                if(filters != null && filters.Dictionary.Count > 0)
                                 {
                                     for (int j = 0; j < array.Count; j++)
                                     {
@@ -244,11 +246,11 @@ namespace Migrate.Library.Utils
             elmsPath = accessPath.Split('.');
             var valueSecleted = BuscaNivel(json, accessPath);
 
-            if(valueSecleted.Type == JTokenType.Object) //Propriedades de objetos
+            if(valueSecleted.Parent.Type == JTokenType.Array) //Registros de um array
             {
                 valueSecleted.Remove();
             }
-            else //Registros de um array
+            else //Propriedades de objetos
             {
                 valueSecleted.Parent.Remove();
 
@@ -317,8 +319,16 @@ namespace Migrate.Library.Utils
 
                 var navPath = string.Join(".", elmsPath.Take(elmsPath.Length - 1));
                 _return = jsonRoot.SelectToken(navPath);
+                if (_return == null)
+                {
+                    var fullPath = elmsPath;
+                    elmsPath = elmsPath.Take(elmsPath.Length - 1).ToArray();
+                    BuscaNivel(jsonRoot, navPath).Replace(new JObject());
+                    elmsPath = fullPath;
+                    _return = jsonRoot.SelectToken(navPath);
+                }
 
-                _return.Last.AddAfterSelf(new JProperty(elmsPath[elmsPath.Length - 1], JToken.Parse("\"\"")));
+                ((JObject)_return).Add(new JProperty(elmsPath[elmsPath.Length - 1], JToken.Parse("\"\"")));
 
                 _return = jsonRoot.SelectToken(path);
             }
@@ -356,7 +366,7 @@ namespace Migrate.Library.Utils
                 foreach (var key in arrayFilterValues)
                 {
 
-                    find.AddRange(array.Where(m => m[filter.Key].Value<string>() == key.ToString()).ToList());
+                    find.AddRange(array.Where(m => (string)m[filter.Key] == key.ToString()).ToList());
                 }
             }
 

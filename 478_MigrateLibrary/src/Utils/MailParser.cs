@@ -94,7 +94,7 @@ namespace Migrate.Library.Utils
                     {
                         ContentType contentType = attachment.ContentType;
                         MimePart attach = (MimePart)attachment;
-                        var extAttach = attach.FileName.ToLower().Trim();
+                        var extAttach = (attach.FileName ?? "").ToLower().Trim();
 
 
                         // Do not save file if has whitelist and not on list 

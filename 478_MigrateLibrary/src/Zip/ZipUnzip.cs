@@ -36,6 +36,12 @@ namespace Migrate.Library.Zip
 
                 process.WaitForExit();
 
+                if (process.ExitCode != 0)
+                {
+                    ErrorDescription = "7z.exe exit code: " + process.ExitCode;
+                    return false;
+                }
+
                 return true;
             }
             catch (Exception e)
@@ -192,7 +198,7 @@ namespace Migrate.Library.Zip
 
                 using (var memoryStream = new MemoryStream())
                 {
-                    var dataLength = BitConverter.ToInt32(buffer, 0);
+                    var dataLength = int.MaxValue;
                     memoryStream.Write(buffer, 0, buffer.Length);
 
                     buffer = null;

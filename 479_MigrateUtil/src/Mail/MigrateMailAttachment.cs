@@ -98,7 +98,7 @@ namespace Migrate.Util.Mail
             this.Base64 = false;
             // This object now owns the given attachment and disposes it on clear or Dispose.
             this.Attachment = attachment;
-            this.MimeType = attachment.ContentType.Name;
+            this.MimeType = attachment.ContentType.MediaType;
             this.FileName = attachment.Name;
             this.Loaded = true;
         }

@@ -228,6 +228,8 @@ namespace Migrate.Util
 				EmailSubject = mensagem.Headers.Subject;
 				EmailDateSent = mensagem.Headers.DateSent;
 
+				EmailBodyText = null;
+				EmailBodyHTML = null;
 				readMessageParts(mensagem.MessagePart);
 			} catch(Exception ex) {
 				ErrorCode = 999;
@@ -243,11 +245,11 @@ namespace Migrate.Util
 
 			if(msgPart.ContentType.MediaType == "text/plain")
 			{
-				EmailBodyText = System.Text.Encoding.ASCII.GetString(msgPart.Body);
+				EmailBodyText = msgPart.GetBodyAsText();
 				return;
 			} else if(msgPart.ContentType.MediaType == "text/html")
 			{
-				EmailBodyHTML = System.Text.Encoding.ASCII.GetString(msgPart.Body);
+				EmailBodyHTML = msgPart.GetBodyAsText();
 				return;
 			}
 
@@ -323,6 +325,10 @@ namespace Migrate.Util
 						}
 
 						var filename = directory + name;
+						int n = 1;
+						while (anexos.Exists(a => string.Equals(a.NomeArquivo, filename, StringComparison.OrdinalIgnoreCase))) {
+							filename = directory + Path.GetFileNameWithoutExtension(name) + "_" + n++ + Path.GetExtension(name);
+						}
 						if (extensionWhitelist != null && extensionWhitelist.Count>0) {
 							bool found = false;
 							var extension = System.IO.Path.GetExtension(filename)?.ToLower();

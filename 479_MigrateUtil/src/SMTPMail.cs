@@ -223,9 +223,8 @@ namespace Migrate.Util
                     oSmtp.EnableSsl = this._UseSSL;
                     oMail.From = new System.Net.Mail.MailAddress(this._SenderAddress, this._SenderName);
 
-                    // For a list split on ';', only the parts before the last separator are added,
-                    // so "a@x;b@x;" adds two addresses. "a@x;b@x" would add only a@x, so a list
-                    // needs a trailing ';'. A single address without ';' is added whole.
+                    // For a list split on ';', every non-empty part is added, so "a@x;b@x;" and
+                    // "a@x;b@x" both add two addresses. A single address without ';' is added whole.
                     if (this._To != null)
                     {
                         ArrayList _ListTo = new ArrayList();
@@ -233,11 +232,12 @@ namespace Migrate.Util
                         if (_ListTo.Count <= 1)
                             oMail.To.Add(this._To);
                         else
-                            for (int i = 0; i < _ListTo.Count - 1; i++)
-                                oMail.To.Add(_ListTo[i].ToString());
+                            for (int i = 0; i < _ListTo.Count; i++)
+                                if (_ListTo[i].ToString().Trim() != "")
+                                    oMail.To.Add(_ListTo[i].ToString());
                     }
 
-                    // CC follows the same trailing-';' rule as To.
+                    // CC follows the same ';' rule as To.
                     if (this._CC != null)
                     {
                         ArrayList _ListCc = new ArrayList();
@@ -245,8 +245,9 @@ namespace Migrate.Util
                         if (_ListCc.Count <= 1)
                             oMail.CC.Add(this._CC);
                         else
-                            for (int i = 0; i < _ListCc.Count - 1; i++)
-                                oMail.CC.Add(_ListCc[i].ToString());
+                            for (int i = 0; i < _ListCc.Count; i++)
+                                if (_ListCc[i].ToString().Trim() != "")
+                                    oMail.CC.Add(_ListCc[i].ToString());
                     }
 
                     if (this._Attachments != null)

@@ -226,7 +226,7 @@ namespace Migrate.Util
         }
 
         /// <summary>
-        /// Ambiente 1 selects the LocalMachine Root store. Every other value falls back to
+        /// Ambiente 1 selects the LocalMachine My store. Every other value falls back to
         /// CurrentUser My.
         /// </summary>
         private void DefineParametrosPesquisa()
@@ -239,7 +239,7 @@ namespace Migrate.Util
                     break;
                 case 1:
                     certStoreLocation = StoreLocation.LocalMachine;
-                    certStoreName = StoreName.Root;
+                    certStoreName = StoreName.My;
                     break;
                 default:
                     certStoreLocation = StoreLocation.CurrentUser;

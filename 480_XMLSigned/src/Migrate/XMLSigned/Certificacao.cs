@@ -149,7 +149,7 @@ namespace Migrate.XMLSigned
                                 break;
                             case 1:
                                 location = StoreLocation.LocalMachine;
-                                name = StoreName.Root;
+                                name = StoreName.My;
                                 break;
                             default:
                                 location = StoreLocation.CurrentUser;

@@ -193,12 +193,8 @@ namespace MonitorDataProvider
 
         public int GetCurrentPort()
         {
-            if (!HttpContext.Current.Request.Url.IsDefaultPort)
-            {
-                return HttpContext.Current.Request.Url.Port;
-            }
-            // A default port is reported as 80 even when the scheme is https.
-            return 80;
+            // A default port is reported as the scheme's default, 80 for http and 443 for https.
+            return HttpContext.Current.Request.Url.Port;
         }
 
         public string GetCurrentAddress()

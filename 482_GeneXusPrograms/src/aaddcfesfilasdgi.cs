@@ -300,6 +300,8 @@ namespace GeneXus.Programs
 			// branch row must have EmpSucStatus 1 and its scheduled task row must be "A". Having
 			// no task row keeps "I".
 			AV26EmpTarStatus = "I";
+			AV27EmpRuc = "";
+			AV28EmpSucStatus = 0;
 			/* Using cursor P01L93 */
 			pr_default.execute(1, new Object[] {AV25EmpCodigo});
 			while ( (pr_default.getStatus(1) != 101) )
@@ -307,8 +309,8 @@ namespace GeneXus.Programs
 				A1EmpCodigo = P01L93_A1EmpCodigo[0];
 				A156EmpRuc = P01L93_A156EmpRuc[0];
 				A1285EmpSucStatus = P01L93_A1285EmpSucStatus[0];
-				// Only the first branch row is used. If none is found, AV28EmpSucStatus keeps its
-				// previous value, which starts at 1 from initialize.
+				// Only the first branch row is used. If none is found, AV27EmpRuc stays empty and
+				// AV28EmpSucStatus stays 0, so the task lookup is skipped.
 				OV28EmpSucStatus = AV28EmpSucStatus;
 				AV27EmpRuc = A156EmpRuc;
 				AV28EmpSucStatus = A1285EmpSucStatus;
@@ -393,8 +395,7 @@ namespace GeneXus.Programs
 			P01L93_A156EmpRuc = new string[] {""} ;
 			P01L93_A1285EmpSucStatus = new short[1] ;
 			A156EmpRuc = "";
-			// The start value 1 means the task lookup runs for a branch that has no row of its
-			// own, if it is the first one checked.
+			// This start value is replaced by S141 before each receipt is checked.
 			AV28EmpSucStatus = 1;
 			P01L94_A1364EmpTarTipo = new short[1] ;
 			P01L94_A156EmpRuc = new string[] {""} ;

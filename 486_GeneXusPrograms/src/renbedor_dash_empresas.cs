@@ -136,10 +136,9 @@ namespace GeneXus.Programs {
             AV18SDT_CFE_Dash_CFE.gxTpr_Cfenumero = A2562dcfenumero;
             AV18SDT_CFE_Dash_CFE.gxTpr_Cfedatassinatura = A2563dcfedatassinatura;
             AV18SDT_CFE_Dash_CFE.gxTpr_Cfestatusdescritivo = gxdomainstatuscfe.getDescription(context, A2585dcfestatus);
-            AV17SDT_CFE_Dash.gxTpr_Cfe.Add(AV18SDT_CFE_Dash_CFE, 0);
-            if ( AV21qtdCFE >= 10 )
+            if ( AV21qtdCFE <= 10 )
             {
-               if (true) break;
+               AV17SDT_CFE_Dash.gxTpr_Cfe.Add(AV18SDT_CFE_Dash_CFE, 0);
             }
             pr_dashboards.readNext(2);
          }

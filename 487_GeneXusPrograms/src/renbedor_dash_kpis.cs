@@ -145,6 +145,7 @@ namespace GeneXus.Programs {
 			AV21qtdCFE = 0;
 			AV22totalCFEs = 0;
 			AV28qtdRecebidos = 0;
+			AV16date = DateTimeUtil.Today( context);
 			try
 			{
 				/* Using cursor P01MJ2 */

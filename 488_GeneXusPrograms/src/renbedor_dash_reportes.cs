@@ -187,6 +187,7 @@ namespace GeneXus.Programs
 					A2574drptrucemi = P01MI5_A2574drptrucemi[0];
 					A2575drptseq = P01MI5_A2575drptseq[0];
 					AV19qtdRpt = (short)(AV19qtdRpt+1);
+					AV31SDT_Reporte_dash_Reporte_ReportePorStatus_item = new SdtSDT_Reporte_Dash_ReportePorStatusItem_ReportesItem(context);
 					AV31SDT_Reporte_dash_Reporte_ReportePorStatus_item.gxTpr_Rptdtaassinatura = A2576drptdtaassinatura;
 					AV31SDT_Reporte_dash_Reporte_ReportePorStatus_item.gxTpr_Rptrucemi = A2574drptrucemi;
 					AV27SDT_Reporte_dash_Reporte_ReportePorStatus.gxTpr_Reportes.Add(AV31SDT_Reporte_dash_Reporte_ReportePorStatus_item, 0);

@@ -85,8 +85,8 @@ namespace GeneXus.Programs {
          }
          pr_default.close(0);
          // No row was found. Insert one with value 1 and UltMaxCodigo 0. When two callers both
-         // miss the row, the lock does not cover the insert and the second insert can fail as a
-         // duplicate.
+         // miss the row, the second insert fails as a duplicate and takes the next code from the
+         // winner's row below.
          if ( AV9GXLvl4 == 0 )
          {
             A15UltCodigo = 1;
@@ -94,18 +94,35 @@ namespace GeneXus.Programs {
             pr_default.execute(2, new Object[] {A1EmpCodigo, A17UltTabela, A15UltCodigo});
             pr_default.close(2);
             pr_default.SmartCacheProvider.SetUpdated("TNUC001") ;
-            // Status 1 on the insert is reported through Gx_err, but the method still returns 1.
+            // Status 1 on the insert means the row was created meanwhile, so the code is taken
+            // from that row. Only when it still cannot be read is it reported through Gx_err.
             if ( (pr_default.getStatus(2) == 1) )
             {
-               context.Gx_err = 1;
-               Gx_emsg = context.GetMessage( "GXM_noupdate", "");
+               pr_default.execute(0, new Object[] {A1EmpCodigo, A17UltTabela});
+               if ( (pr_default.getStatus(0) != 101) )
+               {
+                  A15UltCodigo = P00042_A15UltCodigo[0];
+                  AV8UltCodigo = (long)(A15UltCodigo+1);
+                  A15UltCodigo = AV8UltCodigo;
+                  pr_default.execute(1, new Object[] {A15UltCodigo, A1EmpCodigo, A17UltTabela});
+                  pr_default.close(1);
+                  pr_default.SmartCacheProvider.SetUpdated("TNUC001") ;
+                  context.Gx_err = 0;
+                  Gx_emsg = "";
+               }
+               else
+               {
+                  context.Gx_err = 1;
+                  Gx_emsg = context.GetMessage( "GXM_noupdate", "");
+               }
+               pr_default.close(0);
             }
             else
             {
                context.Gx_err = 0;
                Gx_emsg = "";
+               AV8UltCodigo = 1;
             }
-            AV8UltCodigo = 1;
          }
          cleanup();
       }

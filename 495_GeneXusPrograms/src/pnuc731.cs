@@ -289,7 +289,7 @@ namespace GeneXus.Programs
 				context.Gx_err = 1;
 				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
 				S141 ();
-				if (returnInSub) return;
+				return;
 			}
 			else
 			{

@@ -113,9 +113,9 @@ namespace GeneXus.Programs.extensoes {
 				return new GxDatetimeString(gxTv_SdtSDTUsoExtension_SDTUsoExtensionItem_Extentfechacambio).value ;
 			}
 			set {
-				// Parses the incoming text as a date without marking the field dirty, unlike the
+				// Parses the incoming text as a date and time without marking the field dirty, unlike the
 				// DateTime setter.
-				gxTv_SdtSDTUsoExtension_SDTUsoExtensionItem_Extentfechacambio = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTUsoExtension_SDTUsoExtensionItem_Extentfechacambio = DateTimeUtil.CToT2(value);
 			}
 		}
 

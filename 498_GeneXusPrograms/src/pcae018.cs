@@ -490,9 +490,10 @@ namespace GeneXus.Programs {
          // Only the first returned range is read, because each request carries a single range.
          AV45SDTAnulacionCFERetorno_CFE = ((SdtSDTAnulacionCFERetorno_RangoCFE)AV44SDTAnulacionCFERetorno.gxTpr_Respuestaanulacioncfe.Item(1));
          // A non-empty per-range message is formatted as message type 3. In that branch AV47TpMsg
-         // is not set here.
+         // is set to 3 as well.
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV45SDTAnulacionCFERetorno_CFE.gxTpr_Mensaje)) )
          {
+            AV47TpMsg = 3;
             // A " | " separator means the message has several parts. Each part is trimmed,
             // formatted on its own, and the results are joined.
             AV18auxNumeric = (short)(StringUtil.StringSearch( AV45SDTAnulacionCFERetorno_CFE.gxTpr_Mensaje, " | ", 1));

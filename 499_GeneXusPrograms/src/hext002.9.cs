@@ -410,7 +410,7 @@ namespace GeneXus.Programs {
          AV113countSol = (short)(((SdtSDTDeclaracionProvedores_ClientesItem)AV96auxSDTDeclaracionProvedoresClientes).gxTpr_Soluciones.Count);
          // The count limit applies only when inserting (mode "INS"). Editing an existing solution
          // is still allowed when the list is full.
-         if ( ( AV113countSol == AV18SDTParametrosDeclaracionProv.gxTpr_Cantidadmaxsoluciones ) && ( StringUtil.StrCmp(AV106ClienteSolucionModo, "INS") == 0 ) && ! AV31isError )
+         if ( ( AV113countSol == AV18SDTParametrosDeclaracionProv.gxTpr_Cantidadmaxclientessoluciones ) && ( StringUtil.StrCmp(AV106ClienteSolucionModo, "INS") == 0 ) && ! AV31isError )
          {
             AV7ErrorDsc = "¡La cantidad máxima de soluciones permitidas es de %1!";
             AV7ErrorDsc = StringUtil.Format( AV7ErrorDsc, StringUtil.Trim( StringUtil.Str( (decimal)(AV18SDTParametrosDeclaracionProv.gxTpr_Cantidadmaxclientessoluciones), 8, 0)), "", "", "", "", "", "", "", "");

@@ -410,9 +410,9 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "AV31isError", AV31isError);
          AV32SDTDeclaracionProvedores.FromJSonString(AV29WebSession.Get("SDTDecProv"), null);
          AV30SDTDeclaracionProvedoresProcessos.FromJSonString(AV29WebSession.Get("SDTProcessos"), null);
-         // The limit applies only when inserting. Once the number of stored processes equals the
+         // The limit applies only when inserting. Once the number of stored solutions equals the
          // maximum, another insert is refused, while edits still pass.
-         if ( AV30SDTDeclaracionProvedoresProcessos.Count == AV18SDTParametrosDeclaracionProv.gxTpr_Cantidadmaxsoluciones && StringUtil.StrCmp(AV52SolucionModo, "INS") == 0 && ! AV31isError )
+         if ( AV32SDTDeclaracionProvedores.gxTpr_Soluciones.Count == AV18SDTParametrosDeclaracionProv.gxTpr_Cantidadmaxsoluciones && StringUtil.StrCmp(AV52SolucionModo, "INS") == 0 && ! AV31isError )
          {
             AV7ErrorDsc = "¡La cantidad máxima de soluciones permitidas es de %1!";
             AV7ErrorDsc = StringUtil.Format( AV7ErrorDsc, StringUtil.Trim( StringUtil.Str( (decimal)(AV18SDTParametrosDeclaracionProv.gxTpr_Cantidadmaxsoluciones), 8, 0)), "", "", "", "", "", "", "", "");

@@ -122,10 +122,11 @@ namespace GeneXus.Programs.extensoes {
             n2052ExtEntParametros = false;
             A2348ExtEntInHouse = AV20isInHouse;
             n2348ExtEntInHouse = false;
-            // Insert first and fall back to an update on failure. A new pair gets a row with an
-            // empty partner, because cursor 0 writes '' for ExtEntParceiro and never uses
-            // AV21ExtEntParceiro.
-            pr_default.execute(0, new Object[] {A2026ExtSeq, A2050ExtEntChave, A2051ExtEntEstado, n2052ExtEntParametros, A2052ExtEntParametros, n2083ExtEntFechaCambio, A2083ExtEntFechaCambio, n2348ExtEntInHouse, A2348ExtEntInHouse});
+            A2369ExtEntParceiro = AV21ExtEntParceiro;
+            n2369ExtEntParceiro = false;
+            // Insert first and fall back to an update on failure. A new pair gets a row with the
+            // partner given in AV21ExtEntParceiro.
+            pr_default.execute(0, new Object[] {A2026ExtSeq, A2050ExtEntChave, A2051ExtEntEstado, n2052ExtEntParametros, A2052ExtEntParametros, n2083ExtEntFechaCambio, A2083ExtEntFechaCambio, n2348ExtEntInHouse, A2348ExtEntInHouse, n2369ExtEntParceiro, A2369ExtEntParceiro});
             pr_default.close(0);
             pr_default.SmartCacheProvider.SetUpdated("ExtensionesActivaciones");
             // Status 1 means the insert clashed with an existing (ExtSeq, ExtEntChave) row, so
@@ -446,7 +447,8 @@ namespace GeneXus.Programs.extensoes {
           new ParDef("@ExtEntEstado",GXType.Char,1,0) ,
           new ParDef("@ExtEntParametros",GXType.VarChar,2097152,0){Nullable=true} ,
           new ParDef("@ExtEntFechaCambio",GXType.DateTime,8,5){Nullable=true} ,
-          new ParDef("@ExtEntInHouse",GXType.Boolean,4,0){Nullable=true}
+          new ParDef("@ExtEntInHouse",GXType.Boolean,4,0){Nullable=true} ,
+          new ParDef("@ExtEntParceiro",GXType.VarChar,40,0){Nullable=true}
           } ;
           Object[] prmP01BG3;
           prmP01BG3 = new Object[] {
@@ -490,7 +492,7 @@ namespace GeneXus.Programs.extensoes {
           new ParDef("@ExtEntHistFecha",GXType.DateTime,8,5)
           } ;
           def= new CursorDef[] {
-              new CursorDef("P01BG2", "INSERT INTO [ExtensionesActivaciones]([ExtSeq], [ExtEntChave], [ExtEntEstado], [ExtEntParametros], [ExtEntFechaCambio], [ExtEntInHouse], [ExtEntParceiro]) VALUES(@ExtSeq, @ExtEntChave, @ExtEntEstado, @ExtEntParametros, @ExtEntFechaCambio, @ExtEntInHouse, '')", GxErrorMask.GX_NOMASK,prmP01BG2)
+              new CursorDef("P01BG2", "INSERT INTO [ExtensionesActivaciones]([ExtSeq], [ExtEntChave], [ExtEntEstado], [ExtEntParametros], [ExtEntFechaCambio], [ExtEntInHouse], [ExtEntParceiro]) VALUES(@ExtSeq, @ExtEntChave, @ExtEntEstado, @ExtEntParametros, @ExtEntFechaCambio, @ExtEntInHouse, @ExtEntParceiro)", GxErrorMask.GX_NOMASK,prmP01BG2)
              ,new CursorDef("P01BG3", "SELECT TOP 1 [ExtEntChave], [ExtSeq], [ExtEntEstado], [ExtEntFechaCambio], [ExtEntParametros], [ExtEntInHouse], [ExtEntParceiro] FROM [ExtensionesActivaciones] WITH (UPDLOCK) WHERE [ExtSeq] = @AV8ExtSeq and [ExtEntChave] = @AV9ExtEntChave ORDER BY [ExtSeq], [ExtEntChave] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01BG3,1, GxCacheFrequency.OFF ,true,true )
              ,new CursorDef("P01BG4", "UPDATE [ExtensionesActivaciones] SET [ExtEntEstado]=@ExtEntEstado, [ExtEntFechaCambio]=@ExtEntFechaCambio, [ExtEntParametros]=@ExtEntParametros, [ExtEntInHouse]=@ExtEntInHouse, [ExtEntParceiro]=@ExtEntParceiro  WHERE [ExtSeq] = @ExtSeq AND [ExtEntChave] = @ExtEntChave", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01BG4)
              ,new CursorDef("P01BG5", "UPDATE [ExtensionesActivaciones] SET [ExtEntEstado]=@ExtEntEstado, [ExtEntFechaCambio]=@ExtEntFechaCambio, [ExtEntParametros]=@ExtEntParametros, [ExtEntInHouse]=@ExtEntInHouse, [ExtEntParceiro]=@ExtEntParceiro  WHERE [ExtSeq] = @ExtSeq AND [ExtEntChave] = @ExtEntChave", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01BG5)

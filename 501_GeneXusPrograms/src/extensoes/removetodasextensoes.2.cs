@@ -56,6 +56,17 @@ namespace GeneXus.Programs.extensoes
 
 		protected override void ExecutePrivate( )
 		{
+			pr_default.dynParam(0, new Object[]{ new Object[]{
+												 A2026ExtSeq ,
+												 AV11ExtSeqCollection ,
+												 AV11ExtSeqCollection.Count ,
+												 AV12isRemoveAll ,
+												 A2050ExtEntChave ,
+												 AV14ExtEntChave } ,
+												 new int[]{
+												 4, 3, 10, 7, 7
+												 }
+			});
 			/* Using cursor P01DH2 */
 			pr_default.execute(0, new Object[] {AV14ExtEntChave});
 			// Status 101 marks the end of the cursor; each row read is deleted at once by its full

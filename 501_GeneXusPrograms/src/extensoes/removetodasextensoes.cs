@@ -89,19 +89,22 @@ namespace GeneXus.Programs.extensoes
 			                                     }
 			});
 			/* Using cursor P01DH2 */
-			pr_default.execute(0, new Object[] {AV14ExtEntChave});
+			pr_default.execute(0, new Object[] {AV11ExtSeqCollection.Count, AV12isRemoveAll, AV14ExtEntChave});
 			// Rows are deleted one at a time by their full key while the UPDLOCK cursor keeps them
 			// locked until the commit.
 			while ( (pr_default.getStatus(0) != 101) )
 			{
 				A2050ExtEntChave = P01DH2_A2050ExtEntChave[0] ;
 				A2026ExtSeq = P01DH2_A2026ExtSeq[0] ;
+				if ( AV12isRemoveAll || AV11ExtSeqCollection.Contains(A2026ExtSeq) )
+				{
 				/* Using cursor P01DH3 */
 				pr_default.execute(1, new Object[] {A2026ExtSeq, A2050ExtEntChave});
 				pr_default.close(1);
 				// Marks the activations table as changed after each delete so that cached reads of
 				// it are refreshed.
 				pr_default.SmartCacheProvider.SetUpdated("ExtensionesActivaciones");
+				}
 				pr_default.readNext(0);
 			}
 			pr_default.close(0);

@@ -89,14 +89,45 @@ namespace GeneXus.Programs
          AV10Hexadecimal1 = StringUtil.Substring( AV8convertedValue, 1, AV14halfHexadecimal);
          AV11Hexadecimal2 = StringUtil.Substring( AV8convertedValue, AV15halfMoreOneHexadecimal, StringUtil.Len( AV8convertedValue));
          /* 'GETHEXADECIMALDECIMALVALUES' Routine */
-         AV12convertedValueDecimal = Convert.ToUInt64(AV10Hexadecimal1, 16).ToString();
-         AV13convertedValueDecimal2 = Convert.ToUInt64(AV11Hexadecimal2, 16).ToString();
+         AV12convertedValueDecimal = HexToDecimal(AV10Hexadecimal1);
+         AV13convertedValueDecimal2 = HexToDecimal(AV11Hexadecimal2);
          AV16completeDecimal = StringUtil.Trim( AV12convertedValueDecimal)+StringUtil.Trim( AV13convertedValueDecimal2);
          // hash1 is the first 20 digits. hash2 is the rest and is empty when the joined number is
          // 20 digits or fewer.
          AV17hash1 = StringUtil.Substring( AV16completeDecimal, 1, 20);
          AV18hash2 = StringUtil.Substring( AV16completeDecimal, 21, StringUtil.Len( AV16completeDecimal));
          cleanup();
+      }
+
+      private static string HexToDecimal( string hex )
+      {
+         if ( string.IsNullOrEmpty( hex) )
+         {
+            return "" ;
+         }
+         System.Collections.Generic.List<int> digits = new System.Collections.Generic.List<int>();
+         digits.Add(0);
+         foreach ( char c in hex )
+         {
+            int carry = Convert.ToInt32(c.ToString(), 16);
+            for ( int i = 0 ; i < digits.Count ; i++ )
+            {
+               int v = digits[i]*16 + carry;
+               digits[i] = v % 10;
+               carry = v / 10;
+            }
+            while ( carry > 0 )
+            {
+               digits.Add(carry % 10);
+               carry /= 10;
+            }
+         }
+         System.Text.StringBuilder sb = new System.Text.StringBuilder();
+         for ( int i = digits.Count - 1 ; i >= 0 ; i-- )
+         {
+            sb.Append((char)('0' + digits[i]));
+         }
+         return sb.ToString() ;
       }
 
       public override void cleanup( )

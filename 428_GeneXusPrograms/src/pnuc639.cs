@@ -119,7 +119,7 @@ namespace GeneXus.Programs
             // changing the page name or checksum length here breaks existing links.
             AV15LinkLiberarUsuario = StringUtil.Trim( AV11HttpRequest.BaseURL) + "pelnora169.aspx?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey) ;
             S121 ();
-            if ( returnInSub )
+            if ( returnInSub || AV12isErro )
             {
                cleanup();
                return;

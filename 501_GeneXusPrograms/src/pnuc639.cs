@@ -242,6 +242,11 @@ namespace GeneXus.Programs {
          new pnuc523(context ).execute(  "",  0L, ref  AV22TituloEmail,  AV19SDTDadosEmail,  AV23UrlHost,  false,  false, out  AV16Mensagem, out  GXt_int2, out  AV8ErrorDsc) ;
          AV12isErro = (bool)(GXt_int2!=0);
          ((GXBaseList<SdtSDTDadosEmail_SDTDadosEmailItem>)AV19SDTDadosEmail).Clear();
+         if ( AV12isErro )
+         {
+            returnInSub = true;
+            if (true) return;
+         }
       }
 
       public override void cleanup( )

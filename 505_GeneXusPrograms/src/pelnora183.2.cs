@@ -430,8 +430,7 @@ namespace GeneXus.Programs {
          GXt_objcol_SdtSDTNUC021_Item3 = AV9CountSDTNUC021;
          new dp_filatarefascount(context ).execute(  AV32SDTFiltrosTarefas, out  GXt_objcol_SdtSDTNUC021_Item3) ;
          AV9CountSDTNUC021 = GXt_objcol_SdtSDTNUC021_Item3;
-         // When the count is zero, AV5SDTNUC021 is not reassigned and keeps whatever rows it
-         // already held.
+         // When the count is zero, AV5SDTNUC021 is replaced by an empty collection.
          if ( 0 != AV9CountSDTNUC021.Count )
          {
             AV5SDTNUC021 = new GXBaseCollection<SdtSDTNUC021_Item> ( context, "Item", "");
@@ -440,6 +439,10 @@ namespace GeneXus.Programs {
             // AV26Mostrando2.
             new dp_filatarefas(context ).execute(  AV32SDTFiltrosTarefas,  AV26Mostrando2,  (int)(AV27PagAtual), out  GXt_objcol_SdtSDTNUC021_Item3) ;
             AV5SDTNUC021 = GXt_objcol_SdtSDTNUC021_Item3;
+         }
+         else
+         {
+            AV5SDTNUC021 = new GXBaseCollection<SdtSDTNUC021_Item> ( context, "Item", "");
          }
       }
 

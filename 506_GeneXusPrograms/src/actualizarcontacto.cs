@@ -219,6 +219,7 @@ namespace GeneXus.Programs
 					AV45DGIContacto.gxTpr_Tipolog = 1;
 					AV45DGIContacto.gxTpr_Errordsc = "ERROR PARA EL RUT " + AV39Contato.gxTpr_Empruc + " - " + AV8AuxErrorDsc;
 					AV44SDTRetornoDGIContacto.Add(AV45DGIContacto, 0);
+					AV45DGIContacto = new SdtSDTRetornoDGIContacto(context);
 				}
 				AV52GXV1 = (int)(AV52GXV1+1);
 			}

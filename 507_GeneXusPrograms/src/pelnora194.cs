@@ -1070,17 +1070,21 @@ namespace GeneXus.Programs {
          GXt_objcol_SdtSDT_PostMark_SDT_PostMarkItem1 = AV32SDT_PostMark_Count;
          // The count procedure receives the same four filters as the page procedure below. This
          // keeps the total and the page consistent with each other.
-         new dp_logs_postmark_count(context ).execute(  AV29LgCreatedAtInicialFiltro,  AV30LgCreatedAtFinalFiltro,  AV11LgEmail,  AV28LgRecordTypeFiltro, out  GXt_objcol_SdtSDT_PostMark_SDT_PostMarkItem1) ;
+         new dp_logs_postmark_count(context ).execute(  AV29LgCreatedAtInicialFiltro,  AV30LgCreatedAtFinalFiltro,  AV26LgEmailFiltro,  AV28LgRecordTypeFiltro, out  GXt_objcol_SdtSDT_PostMark_SDT_PostMarkItem1) ;
          AV32SDT_PostMark_Count = GXt_objcol_SdtSDT_PostMark_SDT_PostMarkItem1;
          // The page query runs only when the count found items. When there are none,
-         // AV20SDT_PostMark is not replaced here.
+         // AV20SDT_PostMark is emptied here.
          if ( 0 != AV32SDT_PostMark_Count.Count )
          {
             GXt_objcol_SdtSDT_PostMark_SDT_PostMarkItem1 = AV20SDT_PostMark;
             // Page size and current page are passed along, so only the selected page's items come
             // back to be rendered by the Load routine.
-            new dp_logs_postmark(context ).execute(  AV29LgCreatedAtInicialFiltro,  AV30LgCreatedAtFinalFiltro,  AV11LgEmail,  AV28LgRecordTypeFiltro,  AV14Mostrando2,  AV19PagAtual, out  GXt_objcol_SdtSDT_PostMark_SDT_PostMarkItem1) ;
+            new dp_logs_postmark(context ).execute(  AV29LgCreatedAtInicialFiltro,  AV30LgCreatedAtFinalFiltro,  AV26LgEmailFiltro,  AV28LgRecordTypeFiltro,  AV14Mostrando2,  AV19PagAtual, out  GXt_objcol_SdtSDT_PostMark_SDT_PostMarkItem1) ;
             AV20SDT_PostMark = GXt_objcol_SdtSDT_PostMark_SDT_PostMarkItem1;
+         }
+         else
+         {
+            AV20SDT_PostMark.Clear();
          }
          if ( AV32SDT_PostMark_Count.Count == 0 )
          {

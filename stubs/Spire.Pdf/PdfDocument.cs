@@ -8,11 +8,13 @@ using Spire.Pdf.Graphics;
 
 namespace Spire.Pdf
 {
-    public class PdfDocument
+    public class PdfDocument : System.IDisposable
     {
         private byte[] _bytes;
 
         public void LoadFromBytes(byte[] bytes) => _bytes = bytes;
+
+        public void Dispose() => _bytes = null;
 
         /// <summary>
         /// Renders the page (0-based) at the given resolution; a PDF point is 1/72 inch. The image

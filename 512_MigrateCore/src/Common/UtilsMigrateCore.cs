@@ -13,7 +13,7 @@ namespace Migrate.Core.Common
         /// </summary>
         public string ConvertPdfToImageTiff(string pdfBase64, int dpiX, int dpiY)
         {
-            PdfDocument document = new PdfDocument();
+            using PdfDocument document = new PdfDocument();
             // Invalid base64 throws FormatException before any PDF parsing.
             byte[] bytesBase64 = Convert.FromBase64String(pdfBase64);
 

@@ -38,6 +38,8 @@ namespace Migrate.Library.Mail
 
 		public int Connect()
 		{
+            ErrorCode = 0;
+            ErrorDescription = "";
             if (UseOAuth2Google)
                 return ConnectGoogle();
             try
@@ -111,6 +113,8 @@ namespace Migrate.Library.Mail
 		/// </summary>
 		public void GetMessage(int i)
 		{
+            ErrorCode = 0;
+            ErrorDescription = "";
             if (UseOAuth2Google)
             {
                 GetMessageGoogle(i);

@@ -54,6 +54,8 @@ namespace Migrate.Library.Mail
         {
             try
             {
+                this.ErrorCode = 0;
+                this.ErrorDescription = "";
                 if (client.IsConnected)
                 {
                     client.Disconnect(true);

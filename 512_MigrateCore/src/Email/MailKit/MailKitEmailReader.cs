@@ -38,10 +38,18 @@ namespace Migrate.Core.Email.MailKit
         private void Connect()
         {
             _imapClient.Connect(_configs.Host, _configs.Port, _configs.Ssl);
-            _authenticator.AuthenticateIMAP(_imapClient);
+            try
+            {
+                _authenticator.AuthenticateIMAP(_imapClient);
 
-            // The inbox is opened read-write because messages are flagged and expunged later.
-            _inbox = GetInbox();
+                // The inbox is opened read-write because messages are flagged and expunged later.
+                _inbox = GetInbox();
+            }
+            catch
+            {
+                _imapClient.Disconnect(true);
+                throw;
+            }
         }
 
         private void Disconnect()
@@ -68,7 +76,18 @@ namespace Migrate.Core.Email.MailKit
             var messages = new List<EMailData>();
 
             // A limit of zero reads nothing; it is not treated as "no limit".
-            foreach (var id in _inbox.Search(SearchQuery.All).Take(limit))
+            List<UniqueId> ids;
+            try
+            {
+                ids = _inbox.Search(SearchQuery.All).Take(limit).ToList();
+            }
+            catch
+            {
+                _imapClient.Disconnect(true);
+                throw;
+            }
+
+            foreach (var id in ids)
             {
                 try
                 {
@@ -84,9 +103,8 @@ namespace Migrate.Core.Email.MailKit
                     foreach (var attachment in message.Attachments)
                     {
                         // The match is a case-insensitive suffix check, so the whitelist entries
-                        // must be lower case; a part with no file name throws and the message is
-                        // only marked Seen.
-                        if (attachment is MimePart part && extensionsWhitelist.FirstOrDefault(x => part.FileName.ToLower().EndsWith(x)) != null)
+                        // must be lower case; a part with no file name matches no entry.
+                        if (attachment is MimePart part && extensionsWhitelist.FirstOrDefault(x => (part.FileName ?? "").ToLower().EndsWith(x)) != null)
                         {
                             var filePath = GetFilePath(directory, part.FileName);
 
@@ -111,8 +129,7 @@ namespace Migrate.Core.Email.MailKit
                 }
             }
 
-            // If Connect or Search throws, Disconnect is never reached and the client stays
-            // connected.
+            // If Connect or Search throws, the client is disconnected there without expunging.
             Disconnect();
 
             return OperationResult.Ok(JsonSerializer.Serialize(messages));
@@ -130,9 +147,12 @@ namespace Migrate.Core.Email.MailKit
             var extension = Path.GetExtension(fileNameTreated);
             var name = Path.GetFileNameWithoutExtension(fileNameTreated);
 
-            // The suffix is only the current millisecond (0–999), so two files with the same name
-            // can collide and the later overwrites the earlier.
-            var newFileName = $"{name}_{DateTime.Now.Millisecond}{extension}";
+            // The suffix is the current millisecond (0–999); a counter is added when that path
+            // already exists.
+            var millisecond = DateTime.Now.Millisecond;
+            var newFileName = $"{name}_{millisecond}{extension}";
+            for (var i = 1; File.Exists(directory + newFileName); i++)
+                newFileName = $"{name}_{millisecond}_{i}{extension}";
 
             return directory + newFileName;
         }

@@ -107,8 +107,8 @@ namespace Migrate.Core.Email.MicrosoftGraph
         {
             var graphAttachments = new List<Microsoft.Graph.Models.Attachment>();
 
-            // Each entry is read twice: as a path for the file name and as Base64 for the bytes,
-            // so it must satisfy both, or FromBase64String throws a FormatException.
+            // Each entry is a file path: its name gives the attachment name and the file on disk
+            // gives the bytes.
             foreach (var attachment in attachments.ToList())
             {
                 var fileInfo = new FileInfo(attachment);
@@ -116,7 +116,7 @@ namespace Migrate.Core.Email.MicrosoftGraph
                 graphAttachments.Add(new Microsoft.Graph.Models.FileAttachment
                 {
                     Name = fileInfo.Name,
-                    ContentBytes = Convert.FromBase64String(attachment) // Se o anexo está em base64
+                    ContentBytes = File.ReadAllBytes(attachment) // Lê o conteúdo do arquivo
                 });
             }
 

@@ -37,6 +37,11 @@ namespace Migrate.Core.OCR.DocumentAI
         public string FromStream(Stream stream)
         {
             var memoryStream = stream as MemoryStream;
+            if (memoryStream == null)
+            {
+                memoryStream = new MemoryStream();
+                stream.CopyTo(memoryStream);
+            }
             return GetDocumentAIAsJsonString(memoryStream.ToArray());
         }
 

@@ -36,6 +36,11 @@ namespace Migrate.Core.OCR.DocumentAI
         public string FromStream(Stream stream)
         {
             var memoryStream = stream as MemoryStream;
+            if (memoryStream == null)
+            {
+                memoryStream = new MemoryStream();
+                stream.CopyTo(memoryStream);
+            }
             return GetDocumentAIAsJsonString(memoryStream.ToArray());
         }
 

@@ -45,11 +45,11 @@ namespace Migrate.Core.OCR.Vision
 
         /// <summary>
         /// The first annotation from DetectText holds the whole detected text; later ones are
-        /// single words. An image with no text leaves the list empty and indexing it throws.
+        /// single words. An image with no text leaves the list empty and gives empty text.
         /// </summary>
         private string GetText(Image image)
         {
-            return _client.DetectText(image)[0].Description;
+            return _client.DetectText(image).FirstOrDefault()?.Description ?? string.Empty;
         }
     }
 }

@@ -36,9 +36,13 @@ namespace Migrate.Core.OCR.Vision
 
         public string FromStream(Stream stream)
         {
-            // Only a MemoryStream is supported; any other stream makes the cast yield null and
-            // ToArray throws.
+            // A stream that is not a MemoryStream is first copied into one.
             var memoryStream = stream as MemoryStream;
+            if (memoryStream == null)
+            {
+                memoryStream = new MemoryStream();
+                stream.CopyTo(memoryStream);
+            }
             return GetText(memoryStream.ToArray());
         }
 
@@ -79,7 +83,7 @@ namespace Migrate.Core.OCR.Vision
                 foreach (var result in response.Responses[0].Responses)
                 {
                     var page = result.Context.PageNumber;
-                    var text = result.FullTextAnnotation.Text;
+                    var text = result.FullTextAnnotation?.Text ?? "";
                     // Each page's text is followed by a marker with its page number, e.g.
                     // "hello====END#1====\n" for page 1.
                     pagesText += String.Format("{0}====END#{1}====\n", text, page);

@@ -89,11 +89,12 @@ namespace GeneXus.Programs {
             // Marks tlog005 as changed so cached reads of that table are not served stale.
             pr_logs.SmartCacheProvider.SetUpdated("tlog005");
             // Status 1 from the insert cursor means the row was not written; this sets Gx_err and
-            // a message, but the reply below still reports "200".
+            // a message, and the reply is built by the exception handler below.
             if ( pr_logs.getStatus(0) == 1 )
             {
                context.Gx_err = 1;
                Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+               throw new Exception(Gx_emsg);
             }
             else
             {

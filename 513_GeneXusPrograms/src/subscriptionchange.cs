@@ -97,7 +97,12 @@ namespace GeneXus.Programs
 	      new blacklistemails.adicionaremailtodoscampos(context).execute(AV8BlkEmail, AV11BlkTipo, 1L, AV18BlkFechaRegistro, "B", "N", AV17BlkFechaLiberacion, out AV19isEmailJaExiste, out AV12exception);
 	   }
 	   AV20BlkLogDesc = "Webhook: entrou em suppression. Origin: " + AV15SDT_PostMark_Subscription_Change.gxTpr_Origin + ". Stream: " + AV15SDT_PostMark_Subscription_Change.gxTpr_Messagestream;
+	   string AV25prevException = AV12exception;
 	   new blacklistemails.interfacebd(context).gxep_adicionarlog(AV8BlkEmail, AV11BlkTipo, AV20BlkLogDesc, out AV12exception);
+	   if ( String.IsNullOrEmpty(StringUtil.RTrim( AV12exception)) )
+	   {
+	      AV12exception = AV25prevException;
+	   }
 	}
 	else
 	{

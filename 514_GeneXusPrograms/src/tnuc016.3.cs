@@ -443,11 +443,12 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(8);
 				}
-				// After the skip, this check passes only when the loop stopped on a row that still
-				// matches the current key, so RcdFound300 stays 0 in the usual case where the
-				// cursor moved on to another key.
-				if ( (pr_default.getStatus(8) != 101) && ( T000K10_A257RecCodigo[0] == A257RecCodigo ) && ( StringUtil.StrCmp(T000K10_A258RecRUC[0], A258RecRUC) == 0 ) )
+				// After the skip, this check passes when the loop stopped on a row with another
+				// key; that row's key becomes the current one and RcdFound300 is set.
+				if ( (pr_default.getStatus(8) != 101) )
 				{
+					A257RecCodigo = T000K10_A257RecCodigo[0];
+					A258RecRUC = T000K10_A258RecRUC[0];
 					RcdFound300 = 1;
 				}
 			}
@@ -467,8 +468,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(9);
 				}
-				if ( (pr_default.getStatus(9) != 101) && ( T000K11_A257RecCodigo[0] == A257RecCodigo ) && ( StringUtil.StrCmp(T000K11_A258RecRUC[0], A258RecRUC) == 0 ) )
+				if ( (pr_default.getStatus(9) != 101) )
 				{
+					A257RecCodigo = T000K11_A257RecCodigo[0];
+					A258RecRUC = T000K11_A258RecRUC[0];
 					RcdFound300 = 1;
 				}
 			}

@@ -100,7 +100,7 @@ namespace GeneXus.Programs
 				// flow to the not-found branch below.
 				new dp_cferecebido(context ).execute( "", AV13SDTFiltrosCFERecibidos, 10, 1, 1, out GXt_objcol_SdtSDTCFERecebido_CFERecebido1) ;
 				AV11SDTCFERecebido = GXt_objcol_SdtSDTCFERecebido_CFERecebido1;
-				// The error codes for the catch block are chosen only on this empty-result path.
+				// The not-found codes are chosen on this empty-result path; the catch block picks its own by reply type.
 				// Each reply type has its own pair of codes: type 2 uses 2000 and 2001, type 3
 				// uses 3000 and 3002, and any other value uses 5003 and 5004.
 				if ( AV11SDTCFERecebido.Count <= 0 )
@@ -151,6 +151,21 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception )
 			{
+				if ( AV15TipoXMLCFE == 2 )
+				{
+					AV29erroCodigoException = 2001;
+					AV19ErrorDsc = "Error al consultar Respuesta Sobre. Intente luego.";
+				}
+				else if ( AV15TipoXMLCFE == 3 )
+				{
+					AV29erroCodigoException = 3002;
+					AV19ErrorDsc = "Error al consultar Respuesta CFEs. Intente luego.";
+				}
+				else
+				{
+					AV29erroCodigoException = 5004;
+					AV19ErrorDsc = "Error al consultar el estado del Sobre especificado. Intente luego.";
+				}
 				AV18SDTErro = new SdtSDTRetornoIntercambio(context);
 				AV18SDTErro.gxTpr_Codigo = AV29erroCodigoException;
 				AV18SDTErro.gxTpr_Descripcion = AV19ErrorDsc;

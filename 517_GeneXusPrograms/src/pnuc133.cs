@@ -176,7 +176,11 @@ public class pnuc133 : GeneXus.Windows.GXWinProcedure
       AV10CaminhoArquivoUpd = AV11CaminhoDorraVia+(String.IsNullOrEmpty(StringUtil.RTrim( AV17NomeDoZIP)) ? "DorraViaConectorUY.zip" : StringUtil.Trim( AV17NomeDoZIP));
       // The hash is computed from the update package in the installation folder; the path is built
       // by plain concatenation, so the folder must end with a separator.
-      new pnuc046(context, remoteHandle, jContext ).gxep_md5file(  AV10CaminhoArquivoUpd,  out  AV8ParVerHASH) ;
+      AV15File.Source = AV10CaminhoArquivoUpd;
+      if ( AV15File.Exists() )
+      {
+         new pnuc046(context, remoteHandle, jContext ).gxep_md5file(  AV10CaminhoArquivoUpd,  out  AV8ParVerHASH) ;
+      }
    }
 
    void S121( )

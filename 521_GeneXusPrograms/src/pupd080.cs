@@ -434,9 +434,9 @@ namespace GeneXus.Programs
 							BRKJV2 = true;
 							pr_default.readNext(0);
 						}
-						// pupd081 is called once per group, and only when a non-zero FxaCodigo was
-						// kept.
-						if ( 0 != AV31PrimeiraFxaCodigo )
+						// pupd081 is called once per group, and only when executing and a non-zero
+						// FxaCodigo was kept.
+						if ( AV22isExecutarSQL && ( 0 != AV31PrimeiraFxaCodigo ) )
 						{
 							new pupd081(context, remoteHandle, jContext ).execute(  AV40CAERuc,  A30CAESeq,  AV31PrimeiraFxaCodigo,  AV14EmpCAEProxNumUtilizar,  AV15EmpCodigoCollection,  AV20FxaCodigoCollection);
 						}
@@ -458,7 +458,7 @@ namespace GeneXus.Programs
 				// Deletes run only after the P00JV2 cursor is closed, so rows are never removed
 				// from TCAE001Empresas while it is still being read. The collection is 1-based and
 				// holds codes from every group.
-				while ( AV71GXV1 <= AV18ExcluirFxaCodigoCollection.Count )
+				while ( AV22isExecutarSQL && ( AV71GXV1 <= AV18ExcluirFxaCodigoCollection.Count ) )
 				{
 					AV36AuxFxaCodigo = (long)(AV18ExcluirFxaCodigoCollection.GetNumeric(AV71GXV1));
 					/* Using cursor P00JV3 */

@@ -881,6 +881,7 @@ namespace GeneXus.Programs {
 
    protected void S12311( )
    {
+      AV86CFEUsrCodigo = 0;
       /* Using cursor P00K017 */
       pr_default.execute(15, new Object[] {AV85CFEUsrNome});
       while ( (pr_default.getStatus(15) != 101) )
@@ -1366,7 +1367,7 @@ public class apupd082__default : DataStoreHelperBase, IDataStoreHelper
       ,new CursorDef("P00K015", "UPDATE [TNUC002] SET [UsrChaveParceiro]=@UsrChaveParceiro  WHERE [UsrCodigo] = @UsrCodigo", GxErrorMask.GX_NOMASK,prmP00K015)
       ,new CursorDef("P00K016", "DELETE FROM [TNUC005] WHERE UsrChaveParceiro not in (select UsrChaveParceiro from TNUC002 where UsrChaveParceiro is not null)", GxErrorMask.GX_NOMASK,prmP00K016)
       ,new CursorDef("P00K017", "SELECT [UsrNome], [UsrCodigo] FROM [TNUC002] WITH (NOLOCK) WHERE [UsrNome] = @AV85CFEUsrNome ORDER BY [UsrCodigo] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00K017,1,new Object[]{"Default","Default","Default"}, false, false )
-      ,new CursorDef("P00K018", "SELECT COUNT(*) FROM [TCFE001] WITH (NOLOCK) WHERE [CFEUsrCodigo] = @AV84FsuEmpCodigo and [CFETipo] = @AV78CAETipoCFE and [CFESerie] = @AV77CAESerie and [CFENumero] >= @AV80EmpCAENroIni and [CFENumero] <= @AV81EmpCAENroFim ",false, GxErrorMask.GX_NOMASK, false, this,prmP00K018,1,new Object[]{"Default","Default","Default"}, false, false )
+      ,new CursorDef("P00K018", "SELECT COUNT(*) FROM [TCFE001] WITH (NOLOCK) WHERE [EmpCodigo] = @AV84FsuEmpCodigo and [CFETipo] = @AV78CAETipoCFE and [CFESerie] = @AV77CAESerie and [CFENumero] >= @AV80EmpCAENroIni and [CFENumero] <= @AV81EmpCAENroFim ",false, GxErrorMask.GX_NOMASK, false, this,prmP00K018,1,new Object[]{"Default","Default","Default"}, false, false )
       ,new CursorDef("P00K019", "SELECT T1.[ProCodigo], T2.[EmpCodigo], T2.[EmpChaveParceiro] FROM ([TNUC009] T1 WITH (NOLOCK) INNER JOIN [TCFEAmbCli001T] T2 WITH (NOLOCK) ON T2.[EmpCodigo] = T1.[EmpCodigo]) WHERE T1.[ProCodigo] = @AV25EmpCodigo ORDER BY T1.[ProCodigo] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00K019,1,new Object[]{"Default","Default","Default"}, false, false )
      };
   }

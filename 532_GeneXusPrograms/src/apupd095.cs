@@ -526,6 +526,7 @@ namespace GeneXus.Programs {
          // given a context leave that to its owner.
          if ( IsMain )
          {
+            context.CommitDataStores("PUPD095");
             context.CloseConnections() ;
          }
          exitApplication();

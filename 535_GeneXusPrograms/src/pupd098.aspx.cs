@@ -581,6 +581,7 @@ namespace GeneXus.Programs {
 			// that receive a context set IsMain false.
 			if ( IsMain )
 			{
+				context.CommitDataStores("PUPD098");
 				context.CloseConnections();
 			}
 			exitApplication();

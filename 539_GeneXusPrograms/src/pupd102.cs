@@ -291,6 +291,7 @@ namespace GeneXus.Programs
         // IsMain false and leave the caller's connections open.
         if ( IsMain )
         {
+           context.CommitDataStores("PUPD102");
            context.CloseConnections();
         }
         exitApplication();

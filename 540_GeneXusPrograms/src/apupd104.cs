@@ -1711,6 +1711,8 @@ namespace GeneXus.Programs {
 
 			{
 
+				context.CommitDataStores("PUPD104");
+
 				context.CloseConnections();
 
 			}

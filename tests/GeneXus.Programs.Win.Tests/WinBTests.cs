@@ -167,7 +167,7 @@ namespace GeneXus.Programs.Win.Tests
 		}
 
 		/// <summary>An in-house installation (pnuc324: no DorraVia web service on the cloud's server): the schema of
-		/// version 1.04; its data steps are committed by the version chain that runs it, not by the step.</summary>
+		/// version 1.04.</summary>
 		[Fact]
 		public void Pupd104()
 		{

@@ -419,6 +419,7 @@ namespace GeneXus.Programs {
          // caller's context leave them open for that caller.
          if ( IsMain )
          {
+            context.CommitDataStores("PUPD113");
             context.CloseConnections();
          }
          exitApplication();

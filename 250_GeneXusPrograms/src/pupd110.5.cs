@@ -58,7 +58,7 @@ namespace GeneXus.Programs {
 			// other column follows the Element!Tag!Attribute!Directive naming, so all values come
 			// out as child elements of a single CFE element level.
 			AV11SQL = AV11SQL + "\t\tSET @SQLBase = 'SELECT @XML = (SELECT 1 AS tag, NULL AS parent, EmpCodigo AS [CFE!1!EmpCodigo!Element], CFETipo AS [CFE!1!CFETipo!Element], CFESerie AS [CFE!1!CFESerie!Element], CFENumero AS [CFE!1!CFENumero!Element], CFEDatHorAssinatura AS [CFE!1!CFEDatHorAssinatura!Element], CFEDatEmiss AS [CFE!1!CFEDatEmiss!Element], CFEDatAssinatura AS [CFE!1!CFEDatAssinatura!Element], CFEDatProcesamiento AS [CFE!1!CFEDatProcesamiento!Element], CFEDatInclusao AS [CFE!1!CFEDatInclusao!Element] FROM TCFE001 WITH (NOLOCK)'" + StringUtil.NewLine();
-			AV11SQL = AV11SQL + "\t\tSET @SQLBaseOrder = ' ORDER BY EmpCodigo' /* SQL para ordenação do resultado */" + StringUtil.NewLine();
+			AV11SQL = AV11SQL + "\t\tSET @SQLBaseOrder = ' ORDER BY EmpCodigo, CFETipo, CFESerie, CFENumero' /* SQL para ordenação do resultado */" + StringUtil.NewLine();
 			// The page number is 1-based. For example, page 3 with 50 rows per page gives OFFSET
 			// ((3 - 1) * 50) = 100 rows, then FETCH NEXT 50, which returns rows 101 to 150.
 			AV11SQL = AV11SQL + "\t\tSET @SQLBasePaging = ' OFFSET ((' + CAST(@NumeroDoLote AS VARCHAR(MAX)) + ' - 1) * ' + CAST(@QtdRegistrosPorLote AS VARCHAR(MAX)) + ') ROWS FETCH NEXT ' + CAST(@QtdRegistrosPorLote AS VARCHAR(MAX)) + ' ROWS ONLY' /* SQL para paginação */" + StringUtil.NewLine();

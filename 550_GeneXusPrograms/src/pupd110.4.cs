@@ -54,7 +54,7 @@ namespace GeneXus.Programs {
 			// With tag 1, parent NULL and names of the form CFE!1!Col!Element, FOR XML EXPLICIT
 			// emits each row as a CFE element with one child element per column.
 			AV11SQL = AV11SQL + "		SET @SQLBase = 'SELECT @XML = (SELECT 1 AS tag, NULL AS parent, EmpCodigo AS [CFE!1!EmpCodigo!Element], CFETipo AS [CFE!1!CFETipo!Element], CFESerie AS [CFE!1!CFESerie!Element], CFENumero AS [CFE!1!CFENumero!Element], CFEStatus AS [CFE!1!CFEStatus!Element], CFETotMntTotRetido AS [CFE!1!CFETotMntTotRetido!Element], CFETotMntCreditoFiscal AS [CFE!1!CFETotMntCreditoFiscal!Element], CFETotMntPagar AS [CFE!1!CFETotMntPagar!Element] FROM TCFE001 WITH (NOLOCK)'" + GeneXus.Utils.StringUtil.NewLine() ;
-			AV11SQL = AV11SQL + "		SET @SQLBaseOrder = ' ORDER BY EmpCodigo' /* SQL para ordenação do resultado */" + GeneXus.Utils.StringUtil.NewLine() ;
+			AV11SQL = AV11SQL + "		SET @SQLBaseOrder = ' ORDER BY EmpCodigo, CFETipo, CFESerie, CFENumero' /* SQL para ordenação do resultado */" + GeneXus.Utils.StringUtil.NewLine() ;
 			// OFFSET/FETCH is valid only after an ORDER BY, so this text must follow @SQLBaseOrder
 			// in the final SQL. For lote 3 with 100 per lote it gives OFFSET ((3 - 1) * 100),
 			// skipping 200 rows and fetching the next 100.

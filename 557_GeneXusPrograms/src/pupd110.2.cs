@@ -67,7 +67,7 @@ namespace GeneXus.Programs
 			// child element. NOLOCK reads without taking shared locks, so rows from uncommitted
 			// transactions can show up.
 			AV11SQL = AV11SQL + "		SET @SQLBase = 'SELECT @XML = (SELECT 1 AS tag, NULL AS parent, EmpCodigo AS [CFE!1!EmpCodigo!Element], CFETipo AS [CFE!1!CFETipo!Element], CFESerie AS [CFE!1!CFESerie!Element], CFENumero AS [CFE!1!CFENumero!Element], CFEStatus AS [CFE!1!CFEStatus!Element], CFETotMntTotRetido AS [CFE!1!CFETotMntTotRetido!Element], CFETotMntCreditoFiscal AS [CFE!1!CFETotMntCreditoFiscal!Element], CFETotMntPagar AS [CFE!1!CFETotMntPagar!Element] FROM TCFE001 WITH (NOLOCK)'" + StringUtil.NewLine();
-			AV11SQL = AV11SQL + "		SET @SQLBaseOrder = ' ORDER BY EmpCodigo' /* SQL para ordenação do resultado */" + StringUtil.NewLine();
+			AV11SQL = AV11SQL + "		SET @SQLBaseOrder = ' ORDER BY EmpCodigo, CFETipo, CFESerie, CFENumero' /* SQL para ordenação do resultado */" + StringUtil.NewLine();
 			// The page number and size are turned into text and fixed into the statement. For
 			// example, page 3 with size 50 gives OFFSET ((3 - 1) * 50) ROWS FETCH NEXT 50 ROWS
 			// ONLY, which is rows 101 to 150.

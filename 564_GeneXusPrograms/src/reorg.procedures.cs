@@ -54,7 +54,7 @@ BEGIN
             WHERE c.empcodigo = empcodigo::numeric
               AND (fromDate IS NULL OR c.cfedatassinatura BETWEEN fromDate AND toDate)
               AND (statuses IS NULL OR c.cfestatus = ANY (statuses))
-            ORDER BY c.empcodigo
+            ORDER BY c.empcodigo, c.cfetipo, c.cfeserie, c.cfenumero
             OFFSET (numerodolote - 1) * qtdregistrosporlote LIMIT qtdregistrosporlote) c;
       sqlfinal := '';
    END IF;

@@ -342,9 +342,9 @@ namespace GeneXus.Programs {
 						AV26Existe = "S";
 						// The reader moves past the opening MotivosRechazo node and reads until
 						// the next node with that name, taken as the closing tag. If that tag is
-						// missing, the loop relies on the reader's Name at end of input.
+						// missing, the loop stops at end of input.
 						AV8XmlReader.Read();
-						while ( StringUtil.StrCmp(AV8XmlReader.Name, "MotivosRechazo") != 0 )
+						while ( ( StringUtil.StrCmp(AV8XmlReader.Name, "MotivosRechazo") != 0 ) && ! AV8XmlReader.EOF )
 						{
 							if ( StringUtil.StrCmp(AV8XmlReader.Name, "Motivo") == 0 )
 							{
@@ -509,7 +509,7 @@ namespace GeneXus.Programs {
 					AV8XmlReader.Read();
 					// The loop reads until the closing Respuesta node, filling one item from
 					// codigo, descripcion and detalle.
-					while ( StringUtil.StrCmp(AV8XmlReader.Name, "Respuesta") != 0 )
+					while ( ( StringUtil.StrCmp(AV8XmlReader.Name, "Respuesta") != 0 ) && ! AV8XmlReader.EOF )
 					{
 						if ( StringUtil.StrCmp(AV8XmlReader.Name, "codigo") == 0 )
 						{

@@ -418,9 +418,9 @@ namespace GeneXus.Programs {
          // recomputed each time the recent-period option is chosen.
          AV13AuxDataAtual = Gx_date;
          GXt_dtime2 = DateTimeUtil.ResetTime( AV13AuxDataAtual ) ;
-         // 15552000 seconds is 180 days (180 × 86400), counted back from midnight today, so the
-         // default start is midnight 180 days ago while the radio label promises 60 days.
-         AV7InicialDate = DateTimeUtil.TAdd( GXt_dtime2, -15552000);
+         // 5184000 seconds is 60 days (60 × 86400), counted back from midnight today, so the
+         // default start is midnight 60 days ago, as the radio label promises.
+         AV7InicialDate = DateTimeUtil.TAdd( GXt_dtime2, -5184000);
          edtavInicialdate.setValue( AV7InicialDate);
          // The final date keeps today's value without a time reset, so the range runs from a
          // midnight start up to today's date value.

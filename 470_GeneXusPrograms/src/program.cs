@@ -149,8 +149,7 @@ namespace GeneXus.Programs {
 					AV16XMLRetorno = StringUtil.StringReplace( AV16XMLRetorno, AV20Soap, "");
 				}
 				// Searches backward for the last closing tag. When no prefixed tag was matched,
-				// AV34TagFinal is still empty from initialize, so the result depends on how the
-				// search treats an empty pattern.
+				// AV34TagFinal still holds the unprefixed suffix set in initialize.
 				AV18Posicao = StringUtil.StringSearchRev( AV16XMLRetorno, AV34TagFinal, -1) ;
 				if ( 0 != AV18Posicao )
 				{
@@ -453,7 +452,7 @@ namespace GeneXus.Programs {
 			AV35RegExMatchCollection = new GxUnknownObjectCollection();
 			AV36RegExMatch = new GxRegexMatch();
 			AV37TagName = "";
-			AV34TagFinal = "";
+			AV34TagFinal = "ACKCFE>";
 			AV20Soap = "";
 			AV15XmlReader = new GXXMLReader(context.GetPhysicalPath());
 			AV38TagValue = "";

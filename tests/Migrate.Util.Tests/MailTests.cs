@@ -62,6 +62,30 @@ namespace Migrate.Util.Tests
         }
 
         [Fact]
+        public void POPMail_AcentosEAnexosDeMesmoNome()
+        {
+            string assunto = "Anexos " + Guid.NewGuid();
+            SMTPMail smtp = new SMTPMail { ServerHost = "127.0.0.1", ServerPort = 2525, TimeOut = 10000,
+                SenderAddress = "tests@localhost", To = "other@localhost", Subject = assunto, Body = "<p>ação</p>", Attachments = new SMTPMail.Anexos() };
+            foreach (string conteudo in new[] { "<a/>", "<b/>" })
+            {
+                string anexo = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName, "cfe.xml");
+                File.WriteAllText(anexo, conteudo);
+                smtp.Attachments.Add(new SMTPMail.Anexo(anexo));
+            }
+            smtp.Send();
+            Assert.True(0 == smtp.ErrorCode, smtp.ErrorDescription);
+
+            POPMail pop = Pop("other@localhost");
+            int numero = Receber(pop, assunto);
+            Assert.Contains("<p>ação</p>", pop.EmailBodyHTML);
+            string pasta = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName + "/";
+            Assert.Equal(new[] { "<a/>", "<b/>" }, pop.getAttachments(pasta).ConvertAll(a => File.ReadAllText(a.NomeArquivo)));
+            pop.deleteMessage(numero);
+            pop.Disconnect();
+        }
+
+        [Fact]
         public void MigrateSMTP_EnviaPelaSessao()
         {
             string assunto = "MigrateSMTP " + Guid.NewGuid();

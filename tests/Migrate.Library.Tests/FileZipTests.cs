@@ -76,6 +76,13 @@ public class FileZipTests : IDisposable
         Assert.NotEqual("", zip.ErrorDescription);
     }
 
+    [Fact]
+    public void GzipRoundTripsLongText()
+    {
+        string text = new string('x', 600000);
+        Assert.Equal(text, new GxZipUnzip().DescompactarGZip(new GxZipUnzip().CompactarGZip(text)));
+    }
+
     // Needs 7-Zip on the PATH as "7z" (Debian's p7zip-full).
     [Fact]
     public void SevenZipPacksListsAndExtracts()

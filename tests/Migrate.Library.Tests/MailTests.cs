@@ -39,10 +39,14 @@ public class MailTests
         {
             int count = pop.Connect();
             Assert.Equal(0, pop.ErrorCode);
+            // A read past the last message fails; the reads after it report no error.
+            pop.GetMessage(count);
+            Assert.Equal(101, pop.ErrorCode);
             for (int i = 0; i < count; i++)
             {
                 var mail = pop.GetMessage(i);
                 if (mail.Subject != subject) continue;
+                Assert.Equal(0, pop.ErrorCode);
                 Assert.Equal("sender@localhost", mail.SenderAddress);
                 Assert.Equal("tests@localhost", mail.RecipientAddress);
                 Assert.Equal("<b>corpo</b>", mail.Body);

@@ -32,6 +32,20 @@ namespace GeneXus.Programs.Win.Tests
 		}
 
 		[Fact]
+		public void Pnuc081ClosesAMailSentAfterItsAccentedAddressWasReplaced()
+		{
+			WinBUpdateTests.Row(db, "tnuc007", "empcodigo,empruc", 1, "211111110018");
+			WinBUpdateTests.Row(db, "tnuc007rut", "empruc,empemailhost,empemailport,empemailssl,empemailremetente", "211111110018", "127.0.0.1", 2525, "N", "tests@localhost");
+			WinBUpdateTests.Row(db, "tnuc022", "tarempcodigo,tartipo,tarqtdexecucao,tarqtdlote", 1, 1, 2, 1);
+			SdtSDTFila_Email_SendItem mail = new SdtSDTFila_Email_SendItem(new GeneXus.Application.GxContext());
+			mail.gxTpr_Emailrecebedor = "jóse@example.com";
+			WinBUpdateTests.Row(db, "tnuc021", "empcodigo,filsequencial,filtipotarefa,filstatus,filtxtemail", 1, 1, 1, "N", mail.ToXml(false, true, "SDTFila_Email.SendItem", "KB_DorraViaUY"));
+			new pnuc081().execute(1, "");
+			// Sent to jose@example.com (code 351): closed, not queued to be sent again.
+			Assert.Equal(new[] { "C" }, db.Read("SELECT filstatus FROM tnuc021"));
+		}
+
+		[Fact]
 		public void Pcfe118FindsTheStoredFileWhoseRangeCoversTheDocument()
 		{
 			WinBUpdateTests.Row(db, "tnuc009", "repcodigo,reptipo,repcfenumini,repcfenumfim,repcfeserie,reptipcfe,empcodigo,repempruc", 1, 8, 5, 10, "A", 111, 1, "211111110018");

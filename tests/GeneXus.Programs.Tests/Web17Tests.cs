@@ -80,6 +80,10 @@ namespace GeneXus.Programs.Tests
 			site.Db.Execute("INSERT INTO dtcfe001 (dempcodigo, dcfetipo, dcfeserie, dcfenumero, dcfedatassinatura, dcfestatus, dcfetottipcambio, dcfetotmntpagar) VALUES " +
 				"(177, 101, 'A', 1, '2026-01-05', 5, 0, 100), (178, 101, 'A', 2, '2026-01-06', 5, 40, 10), (177, 101, 'A', 3, '2026-01-07', 3, 0, 1000), " +
 				"(177, 101, 'A', 4, '2026-02-07', 5, 0, 1000), (179, 101, 'A', 5, '2026-01-08', 5, 0, 1000)");
+			// Documents received today for the branches' RUTs are counted; one imported three days ago is not.
+			string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), old = DateTime.Now.AddDays(-3).ToString("yyyy-MM-dd HH:mm:ss");
+			site.Db.Execute("INSERT INTO dtent001 (dempruc, dentdtahraimportacao, dentrutemi, denttipo, dentserie, dentnumero) VALUES " +
+				$"('217700000000', '{now}', '219999990015', 111, 'A', 1), ('217800000000', '{now}', '219999990015', 111, 'A', 2), ('217700000000', '{old}', '219999990015', 111, 'A', 3)");
 			(int status, string answer) = site.Send("POST", "rest/api_dash_kpis", "{}", "EmpCodigo: 177", "DataInicial: 01/01/2026", "DataFinal: 31/01/2026");
 			Assert.Equal(200, status);
 			JObject kpis = JObject.Parse(answer);
@@ -87,6 +91,7 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(2, (int)kpis["Qtdempresasparceiro"]);
 			Assert.Equal(2, (int)kpis["Totalemissoes"]);
 			Assert.Equal(500m, (decimal)kpis["Totalfaturado"]);
+			Assert.Equal(2, (int)kpis["Totalrecebidos"]);
 
 			(status, answer) = site.Send("POST", "rest/api_dash_kpis", "{}", "EmpCodigo: 999177", "DataInicial: 01/01/2026", "DataFinal: 31/01/2026");
 			Assert.Equal(200, status);

@@ -39,5 +39,22 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(gxdomainstatuscfe.getDescription(null, 3), (string)second["Cfestatusdescritivo"]);
 			Assert.Equal(gxdomaintpcomprovante.getDescription(null, 111), (string)second["Cfetipodescritivo"]);
 		}
+
+		/// <summary>The companies' API counts and totals every CFE of the period, though it lists only the first ten.</summary>
+		[Fact]
+		public void TheCompaniesApiCountsAndTotalsEveryCfeBeyondTheTenListed()
+		{
+			site.Db.Execute("INSERT INTO dtnuc007 (dempcodigo, dempruc, dempnomsucursal, dempsucstatus) VALUES (473, '247300000000', 'Casa 473', 1)");
+			site.Db.Execute("INSERT INTO dtnuc007produtos VALUES (473, 1, 'SOCIO473')");
+			for (int n = 1; n <= 12; n++)
+				site.Db.Execute("INSERT INTO dtcfe001 (dempcodigo, dcfetipo, dcfeserie, dcfenumero, dcfedatassinatura, dcfestatus, dcfetottipcambio, dcfetotmntpagar) VALUES " +
+					$"(473, 101, 'A', {n}, '2026-05-{n:00}', 5, 0, 10)");
+			(int status, string answer) = site.Send("POST", "rest/api_dash_empresas", "{}", "EmpCodigo: 473", "DataInicial: 01/05/2026", "DataFinal: 31/05/2026");
+			Assert.Equal(200, status);
+			JObject cfes = JObject.Parse(answer);
+			Assert.Equal(12, (int)cfes["QtdEmitidos"]);
+			Assert.Equal(120m, (decimal)cfes["Totalemitido"]);
+			Assert.Equal(10, cfes["CFE"].Count());
+		}
 	}
 }

@@ -32,6 +32,16 @@ namespace GeneXus.Programs.Win.Tests
 		}
 
 		[Fact]
+		public void Pupd080WithoutTheExecuteFlagLeavesTheRangesAsTheyAre()
+		{
+			WinBUpdateTests.Row(db, "tcae001", "caeseq,caeruc", 1, "211111110018");
+			WinBUpdateTests.Row(db, "tcae001empresas", "caeseq,fxacodigo,empcodigo,empcaenroini,empcaenrofim,empcaeproxnumutilizar", 1, 1, 10, 1, 100, 5);
+			WinBUpdateTests.Row(db, "tcae001empresas", "caeseq,fxacodigo,empcodigo,empcaenroini,empcaenrofim,empcaeproxnumutilizar", 1, 2, 20, 1, 100, 9);
+			Starters.Run("call_pupd080", "false");
+			Assert.Equal(new[] { "10|5", "20|9" }, db.Read("SELECT empcodigo, empcaeproxnumutilizar FROM tcae001empresas ORDER BY 1"));
+		}
+
+		[Fact]
 		public void Pupd085AddsTheDownloadLimitAndDropsTheOldIndexes()
 		{
 			db.Execute("ALTER TABLE tnuc007rut DROP COLUMN empemlqtddownload");

@@ -45,7 +45,14 @@ namespace GeneXus.Programs.Win.Tests
 			WinBUpdateTests.Row(db, "tent001", "empruc,entrutemi,entserie,entnumero,entestrespuesta", "211111110018", "211111110026", "A", 2, 1);
 			WinBUpdateTests.Row(db, "tnuc002", "usrcodigo,usrnome,usrcorporativo", 1, "ANA", 0);
 			WinBUpdateTests.Row(db, "tnuc002empresas", "usrcodigo,empcodigo,percodigo", 1, 1, 2);
+			// An unexpired range of branch 7, which issued one of its numbers (only this step reads tcae001fxaempresas).
+			db.Execute("CREATE TABLE tcae001fxaempresas (caeseq decimal(10) NOT NULL, fxacodigo decimal(10) NOT NULL, fsuempcodigo decimal(10) NOT NULL)");
+			WinBUpdateTests.Row(db, "tcae001", "caeseq,caetipocfe,caeserie,caenroini,caenrofim,caedtavencimento", 1, 101, "A", 1, 100, DateTime.Today.AddYears(1));
+			WinBUpdateTests.Row(db, "tcae001empresas", "caeseq,fxacodigo,empcaenroini,empcaenrofim", 1, 1, 1, 100);
+			WinBUpdateTests.Row(db, "tcae001fxaempresas", "caeseq,fxacodigo,fsuempcodigo", 1, 1, 7);
+			WinBUpdateTests.Row(db, "tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero", 7, 101, "A", 5);
 			Starters.Run("call_pupd082");
+			Assert.Equal(new[] { "99|99" }, db.Read("SELECT empcaeqtdnrodisponiveis, caeqtdnrodisponiveis FROM tcae001empresas JOIN tcae001 USING (caeseq)"));
 			Assert.Equal("NO|", Column("tent001", "entestrespondido"));
 			Assert.Equal(new[] { "1|0", "2|1" }, db.Read("SELECT entnumero, entestrespondido FROM tent001 ORDER BY 1"));
 			Assert.Equal(new[] { "" }, db.Read("SELECT percodigo FROM tnuc002empresas"));

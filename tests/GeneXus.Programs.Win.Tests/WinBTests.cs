@@ -178,7 +178,10 @@ namespace GeneXus.Programs.Win.Tests
 					+ " ALTER TABLE tnuc021 DROP filenvintentos, DROP notsequencial; ALTER TABLE tnuc007produtos DROP empmodcomercial;"
 					+ " DROP TABLE tcfe006, tnuc035, tnuc035modelos, tnuc036, trpt002omisos, tnuc030empresas");
 				Row(s, "tnuc011", "wsvcodigo,wsvdescricao,wsvtipo,wsvservidor", 1L, "DorraVia", (short)2, "127.0.0.1");
+				Row(s, "tnuc007rut", "empruc", "R1");
 				Run("call_pupd104");
+				// Run from its starter, the step keeps the rows it writes: the RUC's scheduled task, active.
+				Assert.Equal(new[] { "A" }, s.Read("SELECT emptarstatus FROM tnuc007ruttareasagendadas WHERE empruc = 'R1' AND emptartipo = 1"));
 				Assert.Contains("parambientetesting", Columns(s, "galrorio"));
 				Assert.Contains("empmodcomercial", Columns(s, "tnuc007produtos"));
 				Assert.Equal(new[] { "0" }, s.Read("SELECT count(*) FROM tnuc036"));

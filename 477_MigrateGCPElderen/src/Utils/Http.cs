@@ -19,8 +19,6 @@ namespace Migrate.GCP.Elderen.Utils
         private static readonly string BUCKET_NAME;
         private static readonly string BUCKET_URL;
         private static readonly string BUCKET_UPLOAD_URL;
-        [ThreadStatic]
-        private static bool _UploadRetried;
 
         static HttpCloudStorage()
         {
@@ -45,7 +43,7 @@ namespace Migrate.GCP.Elderen.Utils
             return UploadFileOnly(storageObject);
         }
 
-        private static string UploadFileOnly(Models.StorageObject storageObject)
+        private static string UploadFileOnly(Models.StorageObject storageObject, bool retried = false)
         {
             using(var streamContent = GetCompressedStreamContent(storageObject))
             {
@@ -60,23 +58,15 @@ namespace Migrate.GCP.Elderen.Utils
 
                 // The retry builds a fresh compressed stream, because the content from the first
                 // attempt has already been sent.
-                if(_UploadRetried)
+                if(retried)
                 {
                     throw new RequestException((int)response.StatusCode, response.Content.ReadAsStringAsync().Result);
                 }
-                _UploadRetried = true;
-                try
-                {
-                    return UploadFileOnly(storageObject);
-                }
-                finally
-                {
-                    _UploadRetried = false;
-                }
+                return UploadFileOnly(storageObject, true);
             }
         }
 
-        private static string UploadFileWithMetadata(Models.StorageObject storageObject)
+        private static string UploadFileWithMetadata(Models.StorageObject storageObject, bool retried = false)
         {
 
             var metadataContent = new StringContent(GetFileMetadata(storageObject), Encoding.UTF8, "application/json");
@@ -109,19 +99,11 @@ namespace Migrate.GCP.Elderen.Utils
                     
                     // The retry rebuilds both the metadata part and the file part, since each
                     // HttpContent is tied to the request that sent it.
-                    if(_UploadRetried)
+                    if(retried)
                     {
                         throw new RequestException((int)response.StatusCode, response.Content.ReadAsStringAsync().Result);
                     }
-                    _UploadRetried = true;
-                    try
-                    {
-                        return UploadFileWithMetadata(storageObject);
-                    }
-                    finally
-                    {
-                        _UploadRetried = false;
-                    }
+                    return UploadFileWithMetadata(storageObject, true);
                 }
             }
         }

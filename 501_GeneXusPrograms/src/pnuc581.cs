@@ -105,29 +105,7 @@ namespace GeneXus.Programs
          {
             return "" ;
          }
-         System.Collections.Generic.List<int> digits = new System.Collections.Generic.List<int>();
-         digits.Add(0);
-         foreach ( char c in hex )
-         {
-            int carry = Convert.ToInt32(c.ToString(), 16);
-            for ( int i = 0 ; i < digits.Count ; i++ )
-            {
-               int v = digits[i]*16 + carry;
-               digits[i] = v % 10;
-               carry = v / 10;
-            }
-            while ( carry > 0 )
-            {
-               digits.Add(carry % 10);
-               carry /= 10;
-            }
-         }
-         System.Text.StringBuilder sb = new System.Text.StringBuilder();
-         for ( int i = digits.Count - 1 ; i >= 0 ; i-- )
-         {
-            sb.Append((char)('0' + digits[i]));
-         }
-         return sb.ToString() ;
+         return System.Numerics.BigInteger.Parse( "0" + hex, System.Globalization.NumberStyles.HexNumber).ToString() ;
       }
 
       public override void cleanup( )

@@ -1,10 +1,10 @@
 using System;
-using Migrate.GCP.Elderen.Utils;
+using Migrate.GCP.Genexus.Utils;
 using Newtonsoft;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-namespace Migrate.GCP.Elderen
+namespace Migrate.GCP.Genexus
 {
     /// <summary>
     /// Wraps query execution and reshapes the raw response into field metadata plus rows keyed by

@@ -1,7 +1,7 @@
 using System;
-using Migrate.GCP.Elderen.Utils;
+using Migrate.GCP.Genexus.Utils;
 
-namespace Migrate.GCP.Elderen
+namespace Migrate.GCP.Genexus
 {
     /// <summary>
     /// Every operation returns a result object instead of throwing, so callers must inspect the

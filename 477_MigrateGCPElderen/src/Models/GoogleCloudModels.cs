@@ -1,7 +1,7 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
-namespace Migrate.GCP.Elderen.Models
+namespace Migrate.GCP.Genexus.Models
 {
     //Models docs https://cloud.google.com/pubsub/docs/apis
 

@@ -1,7 +1,7 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
-namespace Migrate.GCP.Elderen.Models
+namespace Migrate.GCP.Genexus.Models
 {
     /// <summary>
     /// What every call hands back: an HTTP-style code (200 on success) and the text that goes with it.

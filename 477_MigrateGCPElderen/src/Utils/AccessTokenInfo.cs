@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace Migrate.GCP.Elderen.Utils
+namespace Migrate.GCP.Genexus.Utils
 {
     /// <summary>
     /// Maps the token endpoint's snake_case JSON onto this object.

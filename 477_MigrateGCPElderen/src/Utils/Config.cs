@@ -3,7 +3,7 @@ using System.Configuration;
 using System.IO;
 using System.Web.Configuration;
 
-namespace Migrate.GCP.Elderen.Utils
+namespace Migrate.GCP.Genexus.Utils
 {
     /// <summary>
     /// Settings are read once in the static constructor, so later changes through SetConfig do not

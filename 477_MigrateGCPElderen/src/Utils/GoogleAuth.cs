@@ -4,7 +4,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using Newtonsoft.Json;
 
-namespace Migrate.GCP.Elderen.Utils
+namespace Migrate.GCP.Genexus.Utils
 {
     /// <summary>
     /// Signs in as the service account of each service (see Config): a JWT signed with the key of the

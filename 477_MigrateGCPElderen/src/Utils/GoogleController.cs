@@ -1,7 +1,7 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
-namespace Migrate.GCP.Elderen.Utils
+namespace Migrate.GCP.Genexus.Utils
 {
     /// <summary>
     /// Caches identity tokens per service and target address; the cache is static, so every

@@ -1,4 +1,4 @@
-namespace Migrate.GCP.Elderen.Utils
+namespace Migrate.GCP.Genexus.Utils
 {
     using Migrate.Library.Utils;
     using System;

@@ -9,9 +9,9 @@ using System.Collections.Generic;
 using System.IO;
 using Newtonsoft.Json;
 
-using Models = Migrate.GCP.Elderen.Models;
+using Models = Migrate.GCP.Genexus.Models;
 
-namespace Migrate.GCP.Elderen.Utils
+namespace Migrate.GCP.Genexus.Utils
 {
     public class HttpCloudStorage
     {

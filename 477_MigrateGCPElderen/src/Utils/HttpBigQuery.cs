@@ -5,7 +5,7 @@ using System.Net.Http.Headers;
 using System.Text;
 using Newtonsoft.Json;
 
-namespace Migrate.GCP.Elderen.Utils
+namespace Migrate.GCP.Genexus.Utils
 {
     /// <summary>
     /// Runs queries through the BigQuery REST API (jobs.query) in the configured project, signed in with the

@@ -1,6 +1,6 @@
 using System;
 
-namespace Migrate.GCP.Elderen.Utils
+namespace Migrate.GCP.Genexus.Utils
 {
     /// <summary>
     /// A response with a failing status: the code and the body the service sent.

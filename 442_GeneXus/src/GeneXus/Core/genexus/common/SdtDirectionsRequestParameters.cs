@@ -25,7 +25,7 @@ namespace GeneXus.Core.genexus.common
    /// flag, and while that flag is true the member is left out of JSON.
    /// </summary>
    [XmlRoot(ElementName="DirectionsRequestParameters")]
-   [XmlType(TypeName="DirectionsRequestParameters" , Namespace="EldeRen" )]
+   [XmlType(TypeName="DirectionsRequestParameters" , Namespace="GeneXus" )]
    [Serializable]
    [XmlSerializerFormat]
    public class SdtDirectionsRequestParameters : GxUserType
@@ -425,7 +425,7 @@ namespace GeneXus.Core.genexus.common
    /// DataContract view of SdtDirectionsRequestParameters for REST clients. Member order and names
    /// follow ToJSON, and unset members are emitted as null so they are skipped.
    /// </summary>
-   [DataContract(Name = @"DirectionsRequestParameters", Namespace = "EldeRen")]
+   [DataContract(Name = @"DirectionsRequestParameters", Namespace = "GeneXus")]
    [GxJsonSerialization(@"default")]
    public class SdtDirectionsRequestParameters_RESTInterface : GxGenericCollectionItem<SdtDirectionsRequestParameters>, System.Web.SessionState.IRequiresSessionState
    {

@@ -16,7 +16,7 @@ namespace GeneXus.Core.genexus.common
 	/// then left out of the JSON.
 	/// </summary>
 	[XmlRoot(ElementName="Route")]
-	[XmlType(TypeName="Route" , Namespace="EldeRen" )]
+	[XmlType(TypeName="Route" , Namespace="GeneXus" )]
 	[XmlSerializerFormat]
 	[Serializable]
 	public class SdtRoute : GxUserType
@@ -291,7 +291,7 @@ namespace GeneXus.Core.genexus.common
 		#endregion
 	}
 	#region Rest interface
-	[DataContract(Name=@"Route", Namespace="EldeRen")]
+	[DataContract(Name=@"Route", Namespace="GeneXus")]
 	[GxJsonSerialization("default")]
 	public class SdtRoute_RESTInterface : GxGenericCollectionItem<SdtRoute> , System.Web.SessionState.IRequiresSessionState
 	{

@@ -19,7 +19,7 @@ namespace GeneXus.Core.genexus.common
 			context = new GxContext( ) ;
 			DataStoreUtil.LoadDataStores( context);
 			IsMain = true;
-			context.SetDefaultTheme("EldeRenCoreDS", true);
+			context.SetDefaultTheme("GeneXusCoreDS", true);
 		}
 
 		/// <summary>
@@ -37,8 +37,8 @@ namespace GeneXus.Core.genexus.common
 							 out GXBaseCollection<SdtMessages_Message> aP2_errorMessages )
 		{
 			this.AV8DirectionsRequestParameters = aP0_DirectionsRequestParameters;
-			this.AV9Routes = new GXBaseCollection<SdtRoute>( context, "Route", "EldeRen") ;
-			this.AV10errorMessages = new GXBaseCollection<SdtMessages_Message>( context, "Message", "EldeRen") ;
+			this.AV9Routes = new GXBaseCollection<SdtRoute>( context, "Route", "GeneXus") ;
+			this.AV10errorMessages = new GXBaseCollection<SdtMessages_Message>( context, "Message", "GeneXus") ;
 			// initialize replaces the collections assigned just above with new empty ones before
 			// ExecutePrivate fills them.
 			initialize();
@@ -61,8 +61,8 @@ namespace GeneXus.Core.genexus.common
 								   out GXBaseCollection<SdtMessages_Message> aP2_errorMessages )
 		{
 			this.AV8DirectionsRequestParameters = aP0_DirectionsRequestParameters;
-			this.AV9Routes = new GXBaseCollection<SdtRoute>( context, "Route", "EldeRen") ;
-			this.AV10errorMessages = new GXBaseCollection<SdtMessages_Message>( context, "Message", "EldeRen") ;
+			this.AV9Routes = new GXBaseCollection<SdtRoute>( context, "Route", "GeneXus") ;
+			this.AV10errorMessages = new GXBaseCollection<SdtMessages_Message>( context, "Message", "GeneXus") ;
 			// Unlike execute, initialize is not called here; the collections assigned above are
 			// the ones in place when SubmitImpl runs.
 			SubmitImpl();
@@ -94,8 +94,8 @@ namespace GeneXus.Core.genexus.common
 
 		public override void initialize( )
 		{
-			AV9Routes = new GXBaseCollection<SdtRoute>( context, "Route", "EldeRen");
-			AV10errorMessages = new GXBaseCollection<SdtMessages_Message>( context, "Message", "EldeRen");
+			AV9Routes = new GXBaseCollection<SdtRoute>( context, "Route", "GeneXus");
+			AV10errorMessages = new GXBaseCollection<SdtMessages_Message>( context, "Message", "GeneXus");
 			AV11Directions = new SdtDirections(context);
 			GXt_SdtDirections1 = new SdtDirections(context);
 		}

@@ -19,7 +19,7 @@ namespace GeneXus.Core.genexus.common
 			context = new GxContext( ) ;
 			DataStoreUtil.LoadDataStores( context);
 			IsMain = true;
-			context.SetDefaultTheme("EldeRenCoreDS", true);
+			context.SetDefaultTheme("GeneXusCoreDS", true);
 		}
 
 		public googlemapsdirectionsserviceinternal( IGxContext context )

@@ -16,7 +16,7 @@ namespace GeneXus.Core.genexus.common {
 /// </summary>
 [XmlSerializerFormat]
 [XmlRoot(ElementName="GoogleDirectionsServiceResponse.route.leg" )]
-[XmlType(TypeName="GoogleDirectionsServiceResponse.route.leg" , Namespace="EldeRen" )]
+[XmlType(TypeName="GoogleDirectionsServiceResponse.route.leg" , Namespace="GeneXus" )]
 [Serializable]
 public class SdtGoogleDirectionsServiceResponse_route_leg : GxUserType
 {
@@ -261,7 +261,7 @@ public class SdtGoogleDirectionsServiceResponse_route_leg : GxUserType
 /// REST and WCF wrapper that exposes the leg through DataContract serialization and delegates each
 /// member to the wrapped object.
 /// </summary>
-[DataContract(Name=@"GoogleDirectionsServiceResponse.route.leg", Namespace="EldeRen")]
+[DataContract(Name=@"GoogleDirectionsServiceResponse.route.leg", Namespace="GeneXus")]
 [GxJsonSerialization("wrapped")]
 public class SdtGoogleDirectionsServiceResponse_route_leg_RESTInterface : GxGenericCollectionItem<SdtGoogleDirectionsServiceResponse_route_leg>, System.Web.SessionState.IRequiresSessionState
 {

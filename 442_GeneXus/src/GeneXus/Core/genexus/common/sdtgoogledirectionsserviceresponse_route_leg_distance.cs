@@ -15,7 +15,7 @@ namespace GeneXus.Core.genexus.common {
 /// </summary>
 [XmlSerializerFormat]
 [XmlRoot(ElementName="GoogleDirectionsServiceResponse.route.leg.distance" )]
-[XmlType(TypeName="GoogleDirectionsServiceResponse.route.leg.distance" , Namespace="EldeRen" )]
+[XmlType(TypeName="GoogleDirectionsServiceResponse.route.leg.distance" , Namespace="GeneXus" )]
 [Serializable]
 public class SdtGoogleDirectionsServiceResponse_route_leg_distance : GxUserType
 {
@@ -126,7 +126,7 @@ public class SdtGoogleDirectionsServiceResponse_route_leg_distance : GxUserType
 
 	protected decimal gxTv_SdtGoogleDirectionsServiceResponse_route_leg_distance_Value;
 }
-[DataContract(Name=@"GoogleDirectionsServiceResponse.route.leg.distance", Namespace="EldeRen")]
+[DataContract(Name=@"GoogleDirectionsServiceResponse.route.leg.distance", Namespace="GeneXus")]
 [GxJsonSerialization("default")]
 public class SdtGoogleDirectionsServiceResponse_route_leg_distance_RESTInterface : GxGenericCollectionItem<SdtGoogleDirectionsServiceResponse_route_leg_distance>, System.Web.SessionState.IRequiresSessionState
 {

@@ -15,7 +15,7 @@ namespace GeneXus.Core.genexus.common {
 /// </summary>
 [XmlSerializerFormat]
 [XmlRoot(ElementName="GoogleDirectionsServiceResponse.route.leg.duration" )]
-[XmlType(TypeName="GoogleDirectionsServiceResponse.route.leg.duration" , Namespace="EldeRen" )]
+[XmlType(TypeName="GoogleDirectionsServiceResponse.route.leg.duration" , Namespace="GeneXus" )]
 [Serializable]
 public class SdtGoogleDirectionsServiceResponse_route_leg_duration : GxUserType
 {
@@ -105,7 +105,7 @@ public class SdtGoogleDirectionsServiceResponse_route_leg_duration : GxUserType
 
 	protected long gxTv_SdtGoogleDirectionsServiceResponse_route_leg_duration_Value;
 }
-[DataContract(Name=@"GoogleDirectionsServiceResponse.route.leg.duration", Namespace="EldeRen")]
+[DataContract(Name=@"GoogleDirectionsServiceResponse.route.leg.duration", Namespace="GeneXus")]
 [GxJsonSerialization("default")]
 public class SdtGoogleDirectionsServiceResponse_route_leg_duration_RESTInterface : GxGenericCollectionItem<SdtGoogleDirectionsServiceResponse_route_leg_duration>, System.Web.SessionState.IRequiresSessionState
 {

@@ -15,7 +15,7 @@ namespace GeneXus.Core.genexus.common {
 /// </summary>
 [XmlSerializerFormat]
 [XmlRoot(ElementName="GoogleDirectionsServiceResponse.route.leg.step" )]
-[XmlType(TypeName="GoogleDirectionsServiceResponse.route.leg.step" , Namespace="EldeRen" )]
+[XmlType(TypeName="GoogleDirectionsServiceResponse.route.leg.step" , Namespace="GeneXus" )]
 [Serializable]
 public class SdtGoogleDirectionsServiceResponse_route_leg_step : GxUserType
 {
@@ -162,7 +162,7 @@ public class SdtGoogleDirectionsServiceResponse_route_leg_step : GxUserType
 	protected bool gxTv_SdtGoogleDirectionsServiceResponse_route_leg_step_Polyline_N;
 	protected SdtGoogleDirectionsServiceResponse_route_leg_step_polyline gxTv_SdtGoogleDirectionsServiceResponse_route_leg_step_Polyline=null ;
 }
-[DataContract(Name=@"GoogleDirectionsServiceResponse.route.leg.step", Namespace="EldeRen")]
+[DataContract(Name=@"GoogleDirectionsServiceResponse.route.leg.step", Namespace="GeneXus")]
 [GxJsonSerialization("wrapped")]
 public class SdtGoogleDirectionsServiceResponse_route_leg_step_RESTInterface : GxGenericCollectionItem<SdtGoogleDirectionsServiceResponse_route_leg_step>, System.Web.SessionState.IRequiresSessionState
 {

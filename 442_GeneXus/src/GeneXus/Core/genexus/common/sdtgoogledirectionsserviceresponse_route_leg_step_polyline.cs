@@ -15,7 +15,7 @@ namespace GeneXus.Core.genexus.common {
 /// </summary>
 [XmlSerializerFormat]
 [XmlRoot(ElementName="GoogleDirectionsServiceResponse.route.leg.step.polyline" )]
-[XmlType(TypeName="GoogleDirectionsServiceResponse.route.leg.step.polyline" , Namespace="EldeRen" )]
+[XmlType(TypeName="GoogleDirectionsServiceResponse.route.leg.step.polyline" , Namespace="GeneXus" )]
 [Serializable]
 public class SdtGoogleDirectionsServiceResponse_route_leg_step_polyline : GxUserType
 {
@@ -112,7 +112,7 @@ public class SdtGoogleDirectionsServiceResponse_route_leg_step_polyline : GxUser
 
 	protected string gxTv_SdtGoogleDirectionsServiceResponse_route_leg_step_polyline_Points;
 }
-[DataContract(Name=@"GoogleDirectionsServiceResponse.route.leg.step.polyline", Namespace="EldeRen")]
+[DataContract(Name=@"GoogleDirectionsServiceResponse.route.leg.step.polyline", Namespace="GeneXus")]
 [GxJsonSerialization("default")]
 public class SdtGoogleDirectionsServiceResponse_route_leg_step_polyline_RESTInterface : GxGenericCollectionItem<SdtGoogleDirectionsServiceResponse_route_leg_step_polyline>, System.Web.SessionState.IRequiresSessionState
 {

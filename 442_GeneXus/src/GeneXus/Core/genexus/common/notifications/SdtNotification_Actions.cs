@@ -13,7 +13,7 @@ namespace GeneXus.Core.genexus.common.notifications
    /// buttons.
    /// </summary>
    [XmlSerializerFormat]
-   [XmlType(TypeName =  "Notification.Actions" , Namespace = "EldeRen" )]
+   [XmlType(TypeName =  "Notification.Actions" , Namespace = "GeneXus" )]
    [XmlRoot(ElementName = "Notification.Actions" )]
    [Serializable]
    public class SdtNotification_Actions : GxUserType
@@ -204,7 +204,7 @@ namespace GeneXus.Core.genexus.common.notifications
       #endregion
    }
 
-   [DataContractAttribute( Name = @"Notification.Actions", Namespace = "EldeRen")]
+   [DataContractAttribute( Name = @"Notification.Actions", Namespace = "GeneXus")]
    [GeneXus.Utils.GxJsonSerialization("default")]
    public class SdtNotification_Actions_RESTInterface : GxGenericCollectionItem<SdtNotification_Actions>, System.Web.SessionState.IRequiresSessionState
    {

@@ -11,7 +11,7 @@ namespace GeneXus.Core.genexus.common.notifications
    /// XML-serializable custom action button: an event, an id, localized text and an icon.
    /// </summary>
    [XmlSerializerFormat]
-   [XmlType(TypeName =  "Notification.Actions.Action" , Namespace = "EldeRen" )]
+   [XmlType(TypeName =  "Notification.Actions.Action" , Namespace = "GeneXus" )]
    [XmlRoot(ElementName = "Notification.Actions.Action" )]
    [Serializable]
    public class SdtNotification_Actions_Action : GxUserType

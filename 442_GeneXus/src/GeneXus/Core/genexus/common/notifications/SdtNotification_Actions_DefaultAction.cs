@@ -13,7 +13,7 @@ namespace GeneXus.Core.genexus.common.notifications
    /// is opened.
    /// </summary>
    [XmlSerializerFormat]
-   [XmlType(TypeName =  "Notification.Actions.DefaultAction" , Namespace = "EldeRen" )]
+   [XmlType(TypeName =  "Notification.Actions.DefaultAction" , Namespace = "GeneXus" )]
    [XmlRoot(ElementName = "Notification.Actions.DefaultAction" )]
    [Serializable]
    public class SdtNotification_Actions_DefaultAction : GxUserType
@@ -143,7 +143,7 @@ namespace GeneXus.Core.genexus.common.notifications
       #endregion
    }
 
-   [DataContractAttribute( Name = @"Notification.Actions.DefaultAction", Namespace = "EldeRen")]
+   [DataContractAttribute( Name = @"Notification.Actions.DefaultAction", Namespace = "GeneXus")]
    [GeneXus.Utils.GxJsonSerialization("default")]
    public class SdtNotification_Actions_DefaultAction_RESTInterface : GxGenericCollectionItem<SdtNotification_Actions_DefaultAction>, System.Web.SessionState.IRequiresSessionState
    {

@@ -12,7 +12,7 @@ namespace GeneXus.Core.genexus.common.notifications
    /// XML-serializable form of the notification icon with a large and a small image reference.
    /// </summary>
    [XmlSerializerFormat]
-   [XmlType(TypeName =  "Notification.Appearance.Icon" , Namespace = "EldeRen" )]
+   [XmlType(TypeName =  "Notification.Appearance.Icon" , Namespace = "GeneXus" )]
    [XmlRoot(ElementName = "Notification.Appearance.Icon" )]
    [Serializable]
    public class SdtNotification_Appearance_Icon : GxUserType
@@ -151,7 +151,7 @@ namespace GeneXus.Core.genexus.common.notifications
    /// <summary>
    /// REST wrapper for the icon; reads trim trailing blanks, writes store the value unchanged.
    /// </summary>
-   [DataContractAttribute( Name = @"Notification.Appearance.Icon", Namespace = "EldeRen")]
+   [DataContractAttribute( Name = @"Notification.Appearance.Icon", Namespace = "GeneXus")]
    [GeneXus.Utils.GxJsonSerialization("default")]
    public class SdtNotification_Appearance_Icon_RESTInterface : GxGenericCollectionItem<SdtNotification_Appearance_Icon>, System.Web.SessionState.IRequiresSessionState
    {

@@ -5,7 +5,7 @@ namespace GeneXus.Core.genexus.common.notifications {
    /// REST wrapper around SdtNotification_Appearance; every property reads and writes through the
    /// wrapped sdt instance, so the wrapper holds no state of its own.
    /// </summary>
-   [System.Runtime.Serialization.DataContractAttribute( Name = @"Notification.Appearance", Namespace = "EldeRen")]
+   [System.Runtime.Serialization.DataContractAttribute( Name = @"Notification.Appearance", Namespace = "GeneXus")]
    [GeneXus.Utils.GxJsonSerialization("default")]
    public class SdtNotification_Appearance_RESTInterface : GxGenericCollectionItem<SdtNotification_Appearance>, System.Web.SessionState.IRequiresSessionState
    {

@@ -12,7 +12,7 @@ namespace GeneXus.Core.genexus.common.notifications
    /// XML-serializable sound setting: a flag plus an optional custom sound name.
    /// </summary>
    [XmlSerializerFormat]
-   [XmlType(TypeName =  "Notification.Appearance.Sound" , Namespace = "EldeRen" )]
+   [XmlType(TypeName =  "Notification.Appearance.Sound" , Namespace = "GeneXus" )]
    [XmlRoot(ElementName = "Notification.Appearance.Sound" )]
    [Serializable]
    public class SdtNotification_Appearance_Sound : GxUserType
@@ -142,7 +142,7 @@ namespace GeneXus.Core.genexus.common.notifications
    /// <summary>
    /// REST wrapper for the sound setting.
    /// </summary>
-   [DataContractAttribute( Name = @"Notification.Appearance.Sound", Namespace = "EldeRen")]
+   [DataContractAttribute( Name = @"Notification.Appearance.Sound", Namespace = "GeneXus")]
    [GeneXus.Utils.GxJsonSerialization("default")]
    public class SdtNotification_Appearance_Sound_RESTInterface : GxGenericCollectionItem<SdtNotification_Appearance_Sound>, System.Web.SessionState.IRequiresSessionState
    {

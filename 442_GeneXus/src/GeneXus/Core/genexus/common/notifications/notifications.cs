@@ -11,7 +11,7 @@ using System.Xml;
 namespace GeneXus.Core.genexus.common.notifications
 {
 	[XmlRoot(ElementName="Event")]
-	[XmlType(TypeName="Event", Namespace="EldeRen" )]
+	[XmlType(TypeName="Event", Namespace="GeneXus" )]
 	[Serializable]
 	[XmlSerializerFormat]
 	public class SdtEvent : GxUserType
@@ -205,7 +205,7 @@ namespace GeneXus.Core.genexus.common.notifications
 	/// Data-contract view over an SdtEvent; every member reads and writes the wrapped sdt, so this
 	/// object holds no state of its own.
 	/// </summary>
-	[DataContract(Name=@"Event", Namespace="EldeRen")]
+	[DataContract(Name=@"Event", Namespace="GeneXus")]
 	[GxJsonSerialization("default")]
 	public class SdtEvent_RESTInterface : GxGenericCollectionItem<SdtEvent>, System.Web.SessionState.IRequiresSessionState
 	{
@@ -282,7 +282,7 @@ namespace GeneXus.Core.genexus.common.notifications
 	/// JSON with both keys.
 	/// </summary>
 	[XmlRoot(ElementName="Event.Parameter")]
-	[XmlType(TypeName="Event.Parameter", Namespace="EldeRen" )]
+	[XmlType(TypeName="Event.Parameter", Namespace="GeneXus" )]
 	[Serializable]
 	[XmlSerializerFormat]
 	public class SdtEvent_Parameter : GxUserType
@@ -417,7 +417,7 @@ namespace GeneXus.Core.genexus.common.notifications
 	/// Marked "wrapped" for JSON, unlike the Event and Notification interfaces, which use
 	/// "default".
 	/// </summary>
-	[DataContract(Name=@"Event.Parameter", Namespace="EldeRen")]
+	[DataContract(Name=@"Event.Parameter", Namespace="GeneXus")]
 	[GxJsonSerialization("wrapped")]
 	public class SdtEvent_Parameter_RESTInterface : GxGenericCollectionItem<SdtEvent_Parameter>, System.Web.SessionState.IRequiresSessionState
 	{
@@ -479,7 +479,7 @@ namespace GeneXus.Core.genexus.common.notifications
 		#endregion
 	}
 	[XmlRoot(ElementName="Notification")]
-	[XmlType(TypeName="Notification", Namespace="EldeRen" )]
+	[XmlType(TypeName="Notification", Namespace="GeneXus" )]
 	[Serializable]
 	[XmlSerializerFormat]
 	public class SdtNotification : GxUserType
@@ -817,7 +817,7 @@ namespace GeneXus.Core.genexus.common.notifications
 
 	}
 
-	[DataContract(Name=@"Notification", Namespace="EldeRen")]
+	[DataContract(Name=@"Notification", Namespace="GeneXus")]
 	[GxJsonSerialization("default")]
 	public class SdtNotification_RESTInterface : GxGenericCollectionItem<SdtNotification>, System.Web.SessionState.IRequiresSessionState
 	{
@@ -943,7 +943,7 @@ namespace GeneXus.Core.genexus.common.notifications
 		#endregion
 	}
 	[XmlRoot(ElementName="Notification.Appearance")]
-	[XmlType(TypeName="Notification.Appearance", Namespace="EldeRen" )]
+	[XmlType(TypeName="Notification.Appearance", Namespace="GeneXus" )]
 	[Serializable]
 	[XmlSerializerFormat]
 	public class SdtNotification_Appearance : GxUserType

@@ -14,7 +14,7 @@ namespace GeneXus.Core.genexus.sd.notifications
 	/// </summary>
 	[XmlSerializerFormat]
 	[XmlRoot(ElementName="Item")]
-	[XmlType(TypeName="Item" , Namespace="EldeRen" )]
+	[XmlType(TypeName="Item" , Namespace="GeneXus" )]
 	[Serializable]
 	public class SdtLocalNotificationsInfo_Item : GxUserType
 	{

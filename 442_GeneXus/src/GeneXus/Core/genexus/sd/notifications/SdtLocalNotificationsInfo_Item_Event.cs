@@ -14,7 +14,7 @@ namespace GeneXus.Core.genexus.sd.notifications
 	/// </summary>
 	[XmlSerializerFormat]
 	[XmlRoot(ElementName="LocalNotificationsInfo.Item.Event")]
-	[XmlType(TypeName="LocalNotificationsInfo.Item.Event" , Namespace="EldeRen" )]
+	[XmlType(TypeName="LocalNotificationsInfo.Item.Event" , Namespace="GeneXus" )]
 	[Serializable]
 	public class SdtLocalNotificationsInfo_Item_Event : GxUserType
 	{

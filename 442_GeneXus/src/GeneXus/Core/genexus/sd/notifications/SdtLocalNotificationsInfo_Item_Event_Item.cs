@@ -15,7 +15,7 @@ namespace GeneXus.Core.genexus.sd.notifications
 	/// </summary>
 	[XmlSerializerFormat]
 	[XmlRoot(ElementName="LocalNotificationsInfo.Item.Event.Item")]
-	[XmlType(TypeName="LocalNotificationsInfo.Item.Event.Item" , Namespace="EldeRen" )]
+	[XmlType(TypeName="LocalNotificationsInfo.Item.Event.Item" , Namespace="GeneXus" )]
 	[Serializable]
 	public class SdtLocalNotificationsInfo_Item_Event_Item : GxUserType
 	{

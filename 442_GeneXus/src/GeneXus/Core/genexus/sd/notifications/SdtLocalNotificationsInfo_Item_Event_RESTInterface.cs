@@ -8,7 +8,7 @@ namespace GeneXus.Core.genexus.sd.notifications {
    /// REST wrapper for a notification event; Parameters is left out of the output when it is absent
    /// or empty.
    /// </summary>
-   [DataContract(Name=@"LocalNotificationsInfo.Item.Event", Namespace="EldeRen")]
+   [DataContract(Name=@"LocalNotificationsInfo.Item.Event", Namespace="GeneXus")]
    [GxJsonSerialization("default")]
    public class SdtLocalNotificationsInfo_Item_Event_RESTInterface : GxGenericCollectionItem<SdtLocalNotificationsInfo_Item_Event>, System.Web.SessionState.IRequiresSessionState
    {

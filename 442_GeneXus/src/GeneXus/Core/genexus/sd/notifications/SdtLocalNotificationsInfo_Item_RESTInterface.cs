@@ -9,7 +9,7 @@ namespace GeneXus.Core.genexus.sd.notifications {
    /// REST wrapper for a notification item; uses "wrapped" JSON serialization, unlike the other
    /// wrappers here, which use "default".
    /// </summary>
-   [DataContract(Name=@"Item", Namespace="EldeRen")]
+   [DataContract(Name=@"Item", Namespace="GeneXus")]
    [GxJsonSerialization("wrapped")]
    public class SdtLocalNotificationsInfo_Item_RESTInterface : GxGenericCollectionItem<SdtLocalNotificationsInfo_Item>, System.Web.SessionState.IRequiresSessionState
    {

@@ -15,7 +15,7 @@ namespace GeneXus.Core.genexus.sd.store
 	/// </summary>
 	[XmlSerializerFormat]
 	[XmlRoot(ElementName="PurchasesInformation")]
-	[XmlType(TypeName="PurchasesInformation" , Namespace="EldeRen" )]
+	[XmlType(TypeName="PurchasesInformation" , Namespace="GeneXus" )]
 	[Serializable]
 	public class SdtPurchasesInformation : GxUserType
 	{

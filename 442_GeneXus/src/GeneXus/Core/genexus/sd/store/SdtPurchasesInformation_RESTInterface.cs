@@ -8,7 +8,7 @@ namespace GeneXus.Core.genexus.sd.store {
    /// REST wrapper for purchase information; Purchases is left out of the output when it is null or
    /// empty.
    /// </summary>
-   [DataContract(Name=@"PurchasesInformation", Namespace="EldeRen")]
+   [DataContract(Name=@"PurchasesInformation", Namespace="GeneXus")]
    [GxJsonSerialization("default")]
    public class SdtPurchasesInformation_RESTInterface : GxGenericCollectionItem<SdtPurchasesInformation>, System.Web.SessionState.IRequiresSessionState
    {

@@ -8,7 +8,7 @@ namespace GeneXus.Core.genexus.sd.store {
    /// REST wrapper for a store product; each property reads and writes through the wrapped
    /// SdtStoreProduct, so the wrapper holds no state of its own.
    /// </summary>
-   [DataContract(Name=@"StoreProduct", Namespace="EldeRen")]
+   [DataContract(Name=@"StoreProduct", Namespace="GeneXus")]
    [GxJsonSerialization("default")]
    public class SdtStoreProduct_RESTInterface : GxGenericCollectionItem<SdtStoreProduct>, System.Web.SessionState.IRequiresSessionState
    {

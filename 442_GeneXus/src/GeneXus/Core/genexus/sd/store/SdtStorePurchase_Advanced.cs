@@ -14,7 +14,7 @@ namespace GeneXus.Core.genexus.sd.store{
 	/// optional and left out of JSON until set; the other five fields are always written.
 	/// </summary>
 	[XmlRoot(ElementName="StorePurchase.Advanced")]
-	[XmlType(TypeName="StorePurchase.Advanced" , Namespace="EldeRen" )]
+	[XmlType(TypeName="StorePurchase.Advanced" , Namespace="GeneXus" )]
 	[Serializable]
 	[XmlSerializerFormat]
 	[GxJsonName("advanced")]
@@ -292,7 +292,7 @@ namespace GeneXus.Core.genexus.sd.store{
 		#endregion
 	}
 	#region Rest interface
-	[DataContract(Name=@"StorePurchase.Advanced", Namespace="EldeRen")]
+	[DataContract(Name=@"StorePurchase.Advanced", Namespace="GeneXus")]
 	[GxJsonName("advanced")]
 	[GxJsonSerialization("default")]
 	public class SdtStorePurchase_Advanced_RESTInterface : GxGenericCollectionItem<GeneXus.Core.genexus.sd.store.SdtStorePurchase_Advanced>, System.Web.SessionState.IRequiresSessionState

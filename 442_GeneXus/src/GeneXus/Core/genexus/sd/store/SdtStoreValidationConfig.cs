@@ -15,7 +15,7 @@ namespace GeneXus.Core.genexus.sd.store{
 	/// key.
 	/// </summary>
 	[XmlRoot(ElementName="StoreValidationConfig")]
-	[XmlType(TypeName="StoreValidationConfig" , Namespace="EldeRen" )]
+	[XmlType(TypeName="StoreValidationConfig" , Namespace="GeneXus" )]
 	[Serializable]
 	[XmlSerializerFormat]
 	public class SdtStoreValidationConfig : GxUserType
@@ -191,7 +191,7 @@ namespace GeneXus.Core.genexus.sd.store{
 		#endregion
 	}
 	#region Rest interface
-	[DataContract(Name=@"StoreValidationConfig", Namespace="EldeRen")]
+	[DataContract(Name=@"StoreValidationConfig", Namespace="GeneXus")]
 	[GxJsonSerialization("default")]
 	public class SdtStoreValidationConfig_RESTInterface : GxGenericCollectionItem<GeneXus.Core.genexus.sd.store.SdtStoreValidationConfig>, System.Web.SessionState.IRequiresSessionState
 	{

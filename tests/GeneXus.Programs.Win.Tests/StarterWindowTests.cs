@@ -21,7 +21,7 @@ namespace GeneXus.Programs.Win.Tests
 			Open(() =>
 			{
 				if (fromItsFolder)
-					WinBUpdateTests.Run(starter);
+					UpdateStarterTests.Run(starter);
 				else
 					Starters.Run(starter);
 			}, title);

@@ -1,0 +1,68 @@
+using System;
+using System.Net;
+using Xunit;
+using static GeneXus.Programs.Tests.WebProgramSite;
+
+namespace GeneXus.Programs.Tests
+{
+	/// <summary>renvivel063, as renvivel031's 'DoBotaoLinhasProd' opens it for the receipt being entered.</summary>
+	public class ReceiptReferencesPageTests : IClassFixture<WebProgramSite>
+	{
+		readonly WebProgramSite site;
+
+		public ReceiptReferencesPageTests(WebProgramSite site) => this.site = site;
+
+		/// <summary>The page's drawn inputs (name, value), its event, state and unticked boxes aside, to post back as a browser does.</summary>
+		static string[] Drawn(string page)
+		{
+			var fields = new System.Collections.Generic.List<string>();
+			foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(page, "<input [^>]*name=\"([^\"]+)\"[^>]* value=\"([^\"]*)\""))
+				if (m.Groups[1].Value != "_EventName" && m.Groups[1].Value != "GXState" && !(m.Value.Contains("type=\"checkbox\"") && !m.Value.Contains(" checked")))
+					fields.AddRange(new[] { m.Groups[1].Value, WebUtility.HtmlDecode(m.Groups[2].Value) });
+			return fields.ToArray();
+		}
+
+		const string References = "SELECT cfereftipdoc, cferefnro FROM tcfe001refer WHERE empcodigo = 1 AND cfetipo = 111 AND cfeserie = 'B' AND cfenumero = 9801";
+
+		[Fact]
+		public void AReceiptBeingEnteredListsTheIssuedReceiptsOfItsTypeAndReferencesTheTickedOne()
+		{
+			// The draft (status 9) opened from the home page's list, which keeps it in the session under its hash.
+			site.Db.Row("tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfercprazsocial,cfedatemiss,cfensu,cfetottipmoeda,cfetotmntpagar", 1m, (short)111, "B", 9801, (short)9, "Cliente Nota", DateTime.Today, 3m, "UYU", 10m);
+			site.Db.Row("tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero,cfestatus,cfercprazsocial,cfedatemiss,cfetotmntpagar", 1m, (short)111, "B", 9811, (short)5, "Cliente Referido", DateTime.Today, 150.5m);
+			Browser browser = site.LoggedUser(9801, "refer98@example.com", "Refer");
+			string home = browser.Get("pelnora130.aspx");
+			string today = DateTime.Today.ToString("dd/MM/yyyy");
+			var row = new GeneXus.Utils.GXProperties();
+			row.Add("hshsalt", "hsh_826_0001PELNORA130");
+			row.Add("AuxCFEStatusGrid", " 9");
+			row.Add("AuxCFETipoGrid", "111");
+			string rowHash = GeneXus.Encryption.Crypto.GetEncryptedHash(row.ToString(), GeneXus.Encryption.Crypto.GetSiteKey());
+			browser.Submit(home, "E'DETALHES'.0001", Fields(Drawn(home), "vAUXCFESTATUSGRID_0001", "9", "vAUXCFETIPOGRID_0001", "111", "vCFESERIEGRID_0001", "B", "vCFENUMEROGRID_0001", "9801",
+				"vCFEDATEMISSGRID_0001", today, "vCFEDATASSINATURAGRID_0001", today, "hsh_826_0001", rowHash));
+			Assert.StartsWith("renvivel031.aspx", browser.Location);
+			string link = Parameters(browser.Location);
+			string hash = link.Substring("renvivel031.aspx".Length, link.Length - "renvivel031.aspx".Length - 6);
+
+			// The entry's link: the draft's type, series, number and hash. The week's e-Facturas of the company are listed in their key's order.
+			string page = browser.Get(Link("renvivel063.aspx", "111,B,9801," + hash));
+			Assert.Equal(200, browser.Status);
+			Assert.Contains("<title>Referenciar CFE Digitação</title>", WebUtility.HtmlDecode(page));
+			Assert.Equal("Cliente Referido", Hidden(page, "CTLCFERCPRAZSOCIAL1_0002"));
+			Assert.Equal("9811", Hidden(page, "CTLCFENUMERO1_0002"));
+			Assert.Equal("2", Hidden(page, "vTOTALREGISTORS"));
+
+			// Referencing with none ticked: pcfe143's own message, and nothing is saved.
+			string none = WebUtility.HtmlDecode(browser.Submit(page, "E'IMPORTARREFERENCIAR'.", Drawn(page)));
+			Assert.Contains("Ningún CFE fue seleccionado.", none);
+			Assert.Empty(site.Db.Read(References));
+
+			// Ticking the row keeps it in the session's choice (the search that follows, 'ACAO', stands in no part and says so).
+			string ticked = browser.Submit(page, "ECTLSELECIONADO1.CLICK.0002", Fields(Drawn(page), "CTLSELECIONADO1_0002", "true"));
+			Assert.Contains("'ACAO' stands in no part", WebUtility.HtmlDecode(ticked));
+			// Referencing the ticked receipt saves it as the draft's reference.
+			browser.Submit(ticked, "E'IMPORTARREFERENCIAR'.", Fields(Drawn(ticked), "CTLSELECIONADO1_0002", "true"));
+			Assert.Equal(new[] { "111|9811" }, site.Db.Read(References));
+		}
+	}
+}

@@ -7,7 +7,7 @@ using GeneXus.WebControls ;
 namespace GeneXus.Programs {
    public partial class pelnora179 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
-      // Moved out of pelnora179.2.cs: the selected mails reprocessed through pnuc704.
+      // Moved out of pelnora179.drawing-events.cs: the selected mails reprocessed through pnuc704.
       protected void E17HV2( )
       {
          /* 'Reprocessar' Routine */

@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Consultar CFE: the pieces of the page that stand in no part (its main piece, page cycle,
    /// control names, drawing and declarations), worked out from the pieces beside it (the events of
-   /// PELNORA033.2.cs, the post reading of pelnora033.cs, the start of pelnora033.3.cs) in the way
+   /// pelnora033.events.cs, the post reading of pelnora033.cs, the start of pelnora033.declarations.cs) in the way
    /// the built pages (pelnora034, renvivel014) have them. The combos' items and the checkboxes'
    /// captions are those of the page's other versions (pelnora033old, pelnora033teste); the other
    /// captions are the program's words for the same filters on pelnora130 and hweb006, where the

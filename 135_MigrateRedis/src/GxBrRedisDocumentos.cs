@@ -115,8 +115,7 @@ namespace Migrate.Redis
 
         public int CountDocumentos()
         {
-            var count = (int)Database.ListLength(GetKey(Key));
-            return count;
+            return (int)Database.ListLength(GetKey(Key));
         }
 
         /// <summary>
@@ -155,46 +154,46 @@ namespace Migrate.Redis
         /// A zero, default or empty filter value means "no constraint". The date bounds are
         /// inclusive. The name fields are never checked.
         /// </summary>
-        private static bool Filter(Documentos z, DocumentosFiltro filtro)
+        private static bool Filter(Documentos documento, DocumentosFiltro filtro)
         {
             if (filtro.DtaEmiIni != default(DateTime)
-                && z.DtaEmi.CompareTo(filtro.DtaEmiIni) < 0)
+                && documento.DtaEmi.CompareTo(filtro.DtaEmiIni) < 0)
                 return false;
 
             if (filtro.DtaEmiFim != default(DateTime)
-                && z.DtaEmi.CompareTo(filtro.DtaEmiFim) > 0)
+                && documento.DtaEmi.CompareTo(filtro.DtaEmiFim) > 0)
                 return false;
             
             if (filtro.DtaIncIni != default(DateTime)
-                && z.DtaInc.CompareTo(filtro.DtaIncIni) < 0)
+                && documento.DtaInc.CompareTo(filtro.DtaIncIni) < 0)
                 return false;
             
             if (filtro.DtaIncFim != default(DateTime) &&
-                z.DtaInc.CompareTo(filtro.DtaIncFim) > 0)
+                documento.DtaInc.CompareTo(filtro.DtaIncFim) > 0)
                 return false;
             
             if (filtro.Acao != 0 &&
-                z.Acao != filtro.Acao)
+                documento.Acao != filtro.Acao)
                 return false;
             
             if (filtro.Status != 0 &&
-                z.Status != filtro.Status)
+                documento.Status != filtro.Status)
                 return false;
             
             if (!String.IsNullOrEmpty(filtro.DestCNPJ) &&
-                z.DestCNPJ != filtro.DestCNPJ)
+                documento.DestCNPJ != filtro.DestCNPJ)
                 return false;
             
             if (!String.IsNullOrEmpty(filtro.DestIE) &&
-                z.DestIE != filtro.DestIE)
+                documento.DestIE != filtro.DestIE)
                 return false;
             
             if (!String.IsNullOrEmpty(filtro.EmiIE) &&
-                z.EmiIE != filtro.EmiIE)
+                documento.EmiIE != filtro.EmiIE)
                 return false;
             
             if (!String.IsNullOrEmpty(filtro.EmiCNPJ) &&
-                z.EmiCNPJ != filtro.EmiCNPJ)
+                documento.EmiCNPJ != filtro.EmiCNPJ)
                 return false;
 
             return true;

@@ -67,7 +67,7 @@ namespace Migrate.Redis
 
             return hashValue.HasValue
                 ? Convert.ToBase64String(hashValue)
-                : (string) string.Empty;
+                : string.Empty;
         }
 
         /// <summary>

@@ -134,20 +134,20 @@ namespace MonitorDataProvider
             try
             {
                 PerfCounters.Instanciar();
-                var toRet = Memory.GetInstalledMemory();
-                var rr = (decimal) 0;
+                var instalada = Memory.GetInstalledMemory();
+                var disponivel = (decimal) 0;
 
-                rr = (decimal) PerfCounters.RAMCounter.NextValue() / 1048576;
+                disponivel = (decimal) PerfCounters.RAMCounter.NextValue() / 1048576;
 
                 // Used memory is installed minus available megabytes, so installed memory must be
                 // in megabytes too; with 8192 installed and 2048 available, Usado is 6144.
-                var usado = toRet - rr;
+                var usado = instalada - disponivel;
 
-                return new Recurso {Usado = (decimal) usado, Total = toRet, Nome = "RAM"};
+                return new Recurso {Usado = usado, Total = instalada, Nome = "RAM"};
             }
-            catch (Exception eae)
+            catch (Exception exc)
             {
-                string msg = eae.Message + (eae.InnerException == null ? "" : string.Format(" - {0}", eae.InnerException.Message));
+                string msg = exc.Message + (exc.InnerException == null ? "" : string.Format(" - {0}", exc.InnerException.Message));
                 Exceptions.Add(msg);
                 LastOperationHadErrors = true;
                 LastError = msg;
@@ -222,10 +222,10 @@ namespace MonitorDataProvider
             return GetConfig("RedisHost");
         }
 
-        public string GetConfig(string str)
+        public string GetConfig(string key)
         {
             // Returns null when the key is absent.
-            return ConfigurationManager.AppSettings[str];
+            return ConfigurationManager.AppSettings[key];
         }
 
         public string GetIp()

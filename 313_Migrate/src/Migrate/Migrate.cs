@@ -11,33 +11,33 @@ namespace Migrate
         public static byte[] EncryptBytesToBytes(byte[] msg, string key)
         {
             // pad key
-            var k = Encoding.UTF8.GetBytes(key);
-            var kk = Encoding.UTF8.GetBytes("KEY_PADDING_PLACEHOLDER_32_BYTES");
-            var s = kk.Take(32 - k.Length).ToList();
-            s.AddRange(k);
+            var keyBytes = Encoding.UTF8.GetBytes(key);
+            var padding = Encoding.UTF8.GetBytes("KEY_PADDING_PLACEHOLDER_32_BYTES");
+            var paddedKey = padding.Take(32 - keyBytes.Length).ToList();
+            paddedKey.AddRange(keyBytes);
             return AESThenHMAC.SimpleEncrypt(
                 msg,
-                s.ToArray(),
+                paddedKey.ToArray(),
                 Encoding.UTF8.GetBytes("AUTH_KEY_PLACEHOLDER_32_BYTES_XX"));
         }
 
         public static byte[] DecryptBytesToBytes(byte[] msg, string key)
         {
-            var k = Encoding.UTF8.GetBytes(key);
-            var kk = Encoding.UTF8.GetBytes("KEY_PADDING_PLACEHOLDER_32_BYTES");
-            var s = kk.Take(32 - k.Length).ToList();
-            s.AddRange(k);
+            var keyBytes = Encoding.UTF8.GetBytes(key);
+            var padding = Encoding.UTF8.GetBytes("KEY_PADDING_PLACEHOLDER_32_BYTES");
+            var paddedKey = padding.Take(32 - keyBytes.Length).ToList();
+            paddedKey.AddRange(keyBytes);
 
             return AESThenHMAC.SimpleDecrypt(
                 msg,
-                s.ToArray(),
+                paddedKey.ToArray(),
                 Encoding.UTF8.GetBytes("AUTH_KEY_PLACEHOLDER_32_BYTES_XX"));
         }
 
         public static byte[] EncryptStringToBytes(string msg, string key)
         {
-            var t = Encoding.UTF8.GetBytes(msg);
-            return EncryptBytesToBytes(t, key);
+            var bytes = Encoding.UTF8.GetBytes(msg);
+            return EncryptBytesToBytes(bytes, key);
         }
 
         public static byte[] DecryptBase64ToBytes(string msg, string key)

@@ -72,8 +72,8 @@ namespace UpdateTool
 
                 Util.WriteLineLog(AppPath, "Empezando Download");
 
-                WebClient accesseroDownload = new WebClient();
-                byte[] conteudo = accesseroDownload.DownloadData(new Uri(pontoEmissao.Host + UrlArquivo));
+                WebClient webClient = new WebClient();
+                byte[] conteudo = webClient.DownloadData(new Uri(pontoEmissao.Host + UrlArquivo));
 
                 Util.WriteLineLog(AppPath, "Download finalizado");
 

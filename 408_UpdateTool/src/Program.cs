@@ -23,8 +23,8 @@ namespace UpdateTool
         static void Main(string[] args)
         {
             System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
-            Uri uri1 = new Uri(Assembly.GetExecutingAssembly().CodeBase);
-            AppPath = Path.GetDirectoryName(uri1.LocalPath);
+            Uri codeBaseUri = new Uri(Assembly.GetExecutingAssembly().CodeBase);
+            AppPath = Path.GetDirectoryName(codeBaseUri.LocalPath);
 
             Util.WriteLineLog(AppPath, AppPath + " iniciando atualização");
 

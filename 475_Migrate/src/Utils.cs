@@ -202,7 +202,7 @@ namespace Migrate
 
                 foreach (String availMemory in info)
                 {
-                    return ((UInt64)(UInt64.Parse(availMemory) / (1024 * 1024))); //Converte para MByte
+                    return UInt64.Parse(availMemory) / (1024 * 1024); //Converte para MByte
                 }
             }
             catch (Exception e)
@@ -221,8 +221,7 @@ namespace Migrate
         public double ObterEspacoLivreDiscoMB(string Disco)
         {
             DriveInfo RootDrive = new DriveInfo(Disco);
-            double doubleEspacoLivre = RootDrive.TotalFreeSpace / (1024 * 1024);
-            return doubleEspacoLivre;
+            return RootDrive.TotalFreeSpace / (1024 * 1024);
         }
 
         ///<summary>
@@ -444,7 +443,7 @@ namespace Migrate
         ///</summary>
         public List<String> ObterDadosProcessador(List<String> Dados, String Maquina)
         {
-            List<String> infoDiscoDrives = new List<String>();
+            List<String> infoProcessor = new List<String>();
 
             try
             {
@@ -462,17 +461,17 @@ namespace Migrate
 
                     foreach (ManagementObject m in query.Get())
                     {
-                        infoDiscoDrives.Add(m[s].ToString());
+                        infoProcessor.Add(m[s].ToString());
                     }
                 }
 
             }
             catch (Exception ex)
             {
-                infoDiscoDrives.Add("Erro: " + ex.Message);
+                infoProcessor.Add("Erro: " + ex.Message);
             }
 
-            return infoDiscoDrives;
+            return infoProcessor;
         }
 
 

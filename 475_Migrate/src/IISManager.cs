@@ -78,7 +78,7 @@ namespace Migrate
                     default:
                         // Whole major versions are stored as decimals, so 7 becomes 7.0M and
                         // IISMajorVersion reads it back as 7.
-                        IISVersion = Convert.ToInt32(iisVerIntValue);
+                        IISVersion = iisVerIntValue;
                         break;
                 }
 

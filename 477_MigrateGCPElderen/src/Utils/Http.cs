@@ -15,7 +15,7 @@ namespace Migrate.GCP.Genexus.Utils
 {
     public class HttpCloudStorage
     {
-        private static readonly HttpClient _HttpCLient;
+        private static readonly HttpClient _HttpClient;
         private static readonly string BUCKET_NAME;
         private static readonly string BUCKET_URL;
         private static readonly string BUCKET_UPLOAD_URL;
@@ -26,7 +26,7 @@ namespace Migrate.GCP.Genexus.Utils
             BUCKET_URL = Config.GoogleApiUrl + "/storage/v1/b/" + BUCKET_NAME + "/o";
             BUCKET_UPLOAD_URL = Config.GoogleApiUrl + "/upload/storage/v1/b/" + BUCKET_NAME + "/o";
 
-            _HttpCLient = new HttpClient();
+            _HttpClient = new HttpClient();
             // The authorization header is set once at type initialization, so the first use of
             // Http already requests a token.
             SetDefaultClientHeaders();
@@ -180,13 +180,13 @@ namespace Migrate.GCP.Genexus.Utils
 
         public static HttpResponseMessage Get(string url)
         {
-            var response = _HttpCLient.GetAsync(HackedUri.Create(url)).Result;
+            var response = _HttpClient.GetAsync(HackedUri.Create(url)).Result;
             if(ValidateResponse(response))
             {
                 return response;
             }
 
-            response = _HttpCLient.GetAsync(HackedUri.Create(url)).Result;
+            response = _HttpClient.GetAsync(HackedUri.Create(url)).Result;
             if(ValidateResponse(response))
             {
                 return response;
@@ -201,18 +201,18 @@ namespace Migrate.GCP.Genexus.Utils
         /// </summary>
         public static HttpResponseMessage Post(string url, HttpContent content)
         {
-            return _HttpCLient.PostAsync(HackedUri.Create(url), content).Result;
+            return _HttpClient.PostAsync(HackedUri.Create(url), content).Result;
         }
 
         public static HttpResponseMessage Delete(string url)
         {
-            var response = _HttpCLient.DeleteAsync(HackedUri.Create(url)).Result;
+            var response = _HttpClient.DeleteAsync(HackedUri.Create(url)).Result;
             if(ValidateResponse(response))
             {
                 return response;
             }
 
-            response = _HttpCLient.DeleteAsync(HackedUri.Create(url)).Result;
+            response = _HttpClient.DeleteAsync(HackedUri.Create(url)).Result;
             if(ValidateResponse(response))
             {
                 return response;
@@ -246,8 +246,8 @@ namespace Migrate.GCP.Genexus.Utils
         {
             SetClientAccessToken();
             // These defaults apply to every request sent through the shared client.
-            _HttpCLient.DefaultRequestHeaders.AcceptEncoding.Add(new StringWithQualityHeaderValue("gzip"));
-            _HttpCLient.DefaultRequestHeaders.Connection.Add("keep-alive");
+            _HttpClient.DefaultRequestHeaders.AcceptEncoding.Add(new StringWithQualityHeaderValue("gzip"));
+            _HttpClient.DefaultRequestHeaders.Connection.Add("keep-alive");
         }
 
         private static void SetClientAccessToken()
@@ -255,7 +255,7 @@ namespace Migrate.GCP.Genexus.Utils
             var accessToken = GoogleAuth.GetAccessToken();
             var tokenType = accessToken.Item1;
             var token = accessToken.Item2;
-            _HttpCLient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(tokenType, token);
+            _HttpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(tokenType, token);
         }
 
         private static StreamContent GetCompressedStreamContent(Models.StorageObject storageObject)
@@ -331,9 +331,7 @@ namespace Migrate.GCP.Genexus.Utils
                 var response = System.Text.Encoding.UTF8.GetString(client.UploadValues(url, "POST", data));
                 
                 var accessToken = JsonConvert.DeserializeObject<AccessTokenInfo>(response);
-                var tuple = new ValueTuple<string, string>(accessToken.TokenType, accessToken.AccessToken);
-
-                return tuple;
+                return new ValueTuple<string, string>(accessToken.TokenType, accessToken.AccessToken);
             }         
         }
     }

@@ -12,22 +12,22 @@ public static class Linq
     {
         var saida = new List<List<T>>();
 
-        var totalIteb = (int)Math.Ceiling((double)lista.Count / (double)tamanho);
+        var totalPartes = (int)Math.Ceiling((double)lista.Count / (double)tamanho);
 
-        for (int i = 0; i < totalIteb; i++)
+        for (int i = 0; i < totalPartes; i++)
         {
             // This simplifies to i * tamanho, the start index of chunk i.
-            var z = ((i + 1) * tamanho - 1) - tamanho + 1;
+            var inicio = ((i + 1) * tamanho - 1) - tamanho + 1;
 
-            var quantidadeItensLista = Math.Min(tamanho, lista.Count - z);
+            var quantidadeItensLista = Math.Min(tamanho, lista.Count - inicio);
 
-            var v = new List<T>();
+            var parte = new List<T>();
             for (int j = 0; j < quantidadeItensLista; j++)
             {
-                v.Add(lista[z + j]);
+                parte.Add(lista[inicio + j]);
             }
 
-            saida.Add(v);
+            saida.Add(parte);
         }
 
         return saida;

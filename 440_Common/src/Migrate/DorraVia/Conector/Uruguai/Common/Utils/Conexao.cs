@@ -10,10 +10,10 @@ namespace Migrate.DorraVia.Conector.Uruguai.Common.Utils
         /// milliseconds, and never goes below the base. Example: base 30000, count 2 gives
         /// 3000*2*1000 = 6000000.
         /// </summary>
-        public static int CalcularTimeout(int qauntidadeEnvio, int tempoPadrao)
+        public static int CalcularTimeout(int quantidadeEnvio, int tempoPadrao)
         {
             int timeout = (tempoPadrao / 10);
-            int novoTimeout = timeout * qauntidadeEnvio * 1000;
+            int novoTimeout = timeout * quantidadeEnvio * 1000;
 
             return novoTimeout > tempoPadrao ? novoTimeout : tempoPadrao;
         }

@@ -21,19 +21,19 @@ namespace Migrate.DorraVia.Conector.Uruguai.Common
                 return default(T);
             }
             string valor = xElement.Value;
-            object mytype = default(T);
+            object resultado = default(T);
             try
             {
                 // ChangeType uses the current culture, so decimal separators follow the machine
                 // settings.
-                mytype = Convert.ChangeType(valor, typeof(T));
+                resultado = Convert.ChangeType(valor, typeof(T));
             }
             catch
             {
                 //ignora, deve retornar default vazio
             }
 
-            return (T)mytype;
+            return (T)resultado;
         }
     }
 }

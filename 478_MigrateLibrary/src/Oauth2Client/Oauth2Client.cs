@@ -91,16 +91,16 @@ namespace Migrate.Library.Oauth2Client
         public string GetUserProfile(string token)
         {
             string userUrl = "https://www.googleapis.com/oauth2/v1/userinfo?alt=json&access_token=" + token;
-            HttpWebRequest yt = (HttpWebRequest)WebRequest.Create(userUrl);
-            yt.Credentials = CredentialCache.DefaultCredentials;
-            WebResponse VarResponceOfWeb1 = yt.GetResponse();
-            Stream StreamOfIncommingDatafromWEb1 = VarResponceOfWeb1.GetResponseStream();
-            StreamReader sr = new StreamReader(StreamOfIncommingDatafromWEb1);
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(userUrl);
+            request.Credentials = CredentialCache.DefaultCredentials;
+            WebResponse response = request.GetResponse();
+            Stream responseStream = response.GetResponseStream();
+            StreamReader sr = new StreamReader(responseStream);
 
             string result = sr.ReadToEnd();
             // Close and clean up the StreamReader
             sr.Close();
-            VarResponceOfWeb1.Close();
+            response.Close();
 
             JavaScriptSerializer ser = new JavaScriptSerializer();
 
@@ -116,38 +116,38 @@ namespace Migrate.Library.Oauth2Client
         {
             //Send to google
             string url = "https://oauth2.googleapis.com/token";
-            HttpWebRequest yt = (HttpWebRequest)WebRequest.Create(url);
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
 
             //Create a stream that we can write to the access token.
-            yt.ContentType = "application/x-www-form-urlencoded";
-            yt.Method = "POST"; ;
+            request.ContentType = "application/x-www-form-urlencoded";
+            request.Method = "POST"; ;
             var encoding = new System.Text.UTF8Encoding();
             var encodedPostContent = encoding.GetBytes(postString);
-            Stream BicTostOPculpus = null;
+            Stream requestStream = null;
             // ContentLength must equal the UTF-8 byte count, not the string length, or the request
             // body is cut short or left waiting.
-            yt.ContentLength = encodedPostContent.Length;
+            request.ContentLength = encodedPostContent.Length;
 
-            BicTostOPculpus = yt.GetRequestStream();
-            BicTostOPculpus.Write(encodedPostContent, 0, encodedPostContent.Length);
+            requestStream = request.GetRequestStream();
+            requestStream.Write(encodedPostContent, 0, encodedPostContent.Length);
 
-            HttpWebResponse VarResponceOfWeb1 = (HttpWebResponse)yt.GetResponse();
-            StreamReader sr = new StreamReader(VarResponceOfWeb1.GetResponseStream());
+            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+            StreamReader sr = new StreamReader(response.GetResponseStream());
             string result = sr.ReadToEnd();
-            var gPlusObj = JsonConvert.DeserializeObject<Oauth2ClientObj>(result);
+            var tokenResponse = JsonConvert.DeserializeObject<Oauth2ClientObj>(result);
             // Local clock plus expires_in: with expires_in = 3600 at 10:00:00 the expiry is
             // 11:00:00 local time. If expires_in is missing it deserializes as 0 and the expiry is
             // simply now.
-            DateTime date = DateTime.Now.AddSeconds(gPlusObj.ExpiresIn);
+            DateTime date = DateTime.Now.AddSeconds(tokenResponse.ExpiresIn);
             // An empty dateFormat uses the current culture's default format, so the stored string
             // differs from machine to machine.
             if (string.IsNullOrEmpty(dateFormat))
-                gPlusObj.ExpiresDate = date.ToString();
+                tokenResponse.ExpiresDate = date.ToString();
             else
-                gPlusObj.ExpiresDate = date.ToString(dateFormat);
+                tokenResponse.ExpiresDate = date.ToString(dateFormat);
             // JavaScriptSerializer writes the C# property names (AccessToken, ExpiresDate...), not
             // the snake_case names in the JsonProperty attributes that Newtonsoft read them with.
-            return new JavaScriptSerializer().Serialize(gPlusObj);
+            return new JavaScriptSerializer().Serialize(tokenResponse);
         }
         #endregion
     }

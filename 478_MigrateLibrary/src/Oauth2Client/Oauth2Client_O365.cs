@@ -140,29 +140,29 @@ namespace Migrate.Library.Oauth2Client
         private string SendRequest(string postString, string dateFormat = "")
         {
             string url = "https://login.microsoftonline.com/common/oauth2/v2.0/token";
-            HttpWebRequest yt = (HttpWebRequest)WebRequest.Create(url);
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
 
             //Create a stream that we can write to the access token.
-            yt.ContentType = "application/x-www-form-urlencoded";
-            yt.Method = "POST"; ;
+            request.ContentType = "application/x-www-form-urlencoded";
+            request.Method = "POST"; ;
             var encoding = new System.Text.UTF8Encoding();
             var encodedPostContent = encoding.GetBytes(postString);
-            Stream BicTostOPculpus = null;
-            yt.ContentLength = encodedPostContent.Length;
+            Stream requestStream = null;
+            request.ContentLength = encodedPostContent.Length;
 
-            BicTostOPculpus = yt.GetRequestStream();
-            BicTostOPculpus.Write(encodedPostContent, 0, encodedPostContent.Length);
+            requestStream = request.GetRequestStream();
+            requestStream.Write(encodedPostContent, 0, encodedPostContent.Length);
 
-            HttpWebResponse VarResponceOfWeb1 = (HttpWebResponse)yt.GetResponse();
-            StreamReader sr = new StreamReader(VarResponceOfWeb1.GetResponseStream());
+            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+            StreamReader sr = new StreamReader(response.GetResponseStream());
             string result = sr.ReadToEnd();
-            var gPlusObj = JsonConvert.DeserializeObject<Oauth2ClientO365Obj>(result);
-            DateTime date = DateTime.Now.AddSeconds(gPlusObj.ExpiresIn);
+            var tokenResponse = JsonConvert.DeserializeObject<Oauth2ClientO365Obj>(result);
+            DateTime date = DateTime.Now.AddSeconds(tokenResponse.ExpiresIn);
             if (string.IsNullOrEmpty(dateFormat))
-                gPlusObj.ExpiresDate = date.ToString();
+                tokenResponse.ExpiresDate = date.ToString();
             else
-                gPlusObj.ExpiresDate = date.ToString(dateFormat);
-            return new JavaScriptSerializer().Serialize(gPlusObj);
+                tokenResponse.ExpiresDate = date.ToString(dateFormat);
+            return new JavaScriptSerializer().Serialize(tokenResponse);
         }
 
         /// <summary>

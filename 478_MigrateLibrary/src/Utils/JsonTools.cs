@@ -192,28 +192,28 @@ namespace Migrate.Library.Utils
                                 array = (JArray)jsonfilter;
                             }
 
-                            JArray arryaleMod = new JArray();
-                            arryaleMod = (JArray)levelSelected;
+                            JArray selectedArray = new JArray();
+                            selectedArray = (JArray)levelSelected;
 
                             GxStringDictionary rowData = new GxStringDictionary();
                             rowData.Add(searchPath, value);
 
-                            for (int i = 0; i < arryaleMod.Count; i++)
+                            for (int i = 0; i < selectedArray.Count; i++)
                             {
                                 if(filters != null && filters.Dictionary.Count > 0)
                                 {
                                     for (int j = 0; j < array.Count; j++)
                                     {
 
-                                        if (JsonConvert.SerializeObject(arryaleMod[i]).Equals(JsonConvert.SerializeObject(array[j])))
+                                        if (JsonConvert.SerializeObject(selectedArray[i]).Equals(JsonConvert.SerializeObject(array[j])))
                                         {
-                                            arryaleMod[i] = Update(((object)arryaleMod[i]).ToString(), rowData);
+                                            selectedArray[i] = Update(selectedArray[i].ToString(), rowData);
                                         }
                                     }
                                 }
                                 else
                                 {
-                                    arryaleMod[i] = Update(((object)arryaleMod[i]).ToString(), rowData);
+                                    selectedArray[i] = Update(selectedArray[i].ToString(), rowData);
                                 }
                             }
 
@@ -244,15 +244,15 @@ namespace Migrate.Library.Utils
         {
             JObject json = JObject.Parse(jsonIn);
             elmsPath = accessPath.Split('.');
-            var valueSecleted = BuscaNivel(json, accessPath);
+            var valueSelected = BuscaNivel(json, accessPath);
 
-            if(valueSecleted.Parent.Type == JTokenType.Array) //Registros de um array
+            if(valueSelected.Parent.Type == JTokenType.Array) //Registros de um array
             {
-                valueSecleted.Remove();
+                valueSelected.Remove();
             }
             else //Propriedades de objetos
             {
-                valueSecleted.Parent.Remove();
+                valueSelected.Parent.Remove();
 
             }
 

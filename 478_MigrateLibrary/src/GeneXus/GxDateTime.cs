@@ -43,8 +43,7 @@ namespace Migrate.Library.GeneXus
             DateTime teste = new DateTime(ano, 11, 1);
             // Finds the first Sunday on or after 1 November. If the 1st is a Wednesday (3), it
             // adds (7-3)%7 = 4 days.
-            DateTime retorno = teste.AddDays((7 - (int)teste.DayOfWeek) % 7);
-            return retorno;
+            return teste.AddDays((7 - (int)teste.DayOfWeek) % 7);
         }
         
         public static DateTime TerminoHorarioVerao(int ano)

@@ -15,8 +15,7 @@ namespace Migrate.Library.GeneXus
         {
             // Wraps the given dictionary without copying it, so changes through either reference
             // are visible in both.
-            var g = new GxStringDictionary { Dictionary = dict };
-            return g;
+            return new GxStringDictionary { Dictionary = dict };
         }
 
         public int Count()

@@ -410,8 +410,7 @@ namespace Migrate.Library.Mail
 
             using (var reader = new System.IO.StreamReader(HttpWResp.GetResponseStream()))
             {
-                var responseMessage = reader.ReadToEnd();
-                return responseMessage;
+                return reader.ReadToEnd();
             }
         }
 

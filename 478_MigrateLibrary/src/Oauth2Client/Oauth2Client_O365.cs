@@ -278,8 +278,7 @@ namespace Migrate.Library.Oauth2Client
             {
                 message = e.Message;
             }
-            string serializedResult = JsonConvert.SerializeObject(data);
-            return serializedResult;
+            return JsonConvert.SerializeObject(data);
         }
 
         private string PrepareFileName(string name)

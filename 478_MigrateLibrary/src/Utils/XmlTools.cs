@@ -46,9 +46,7 @@ namespace Migrate.Library.Utils
             parentNode.AppendChild(newChild);
 
 
-            var response = RemoveXmlns(xDoc.OuterXml);
-
-            return response;
+            return RemoveXmlns(xDoc.OuterXml);
         }
 
         public static string ClearXmlBase64(string textBase64)
@@ -75,9 +73,7 @@ namespace Migrate.Library.Utils
                 elem.Name = elem.Parent.Name.Namespace + elem.Name.LocalName;
             }
 
-            string xmlResult = doc.ToString(SaveOptions.DisableFormatting);
-
-            return xmlResult;
+            return doc.ToString(SaveOptions.DisableFormatting);
         }
     }
 }

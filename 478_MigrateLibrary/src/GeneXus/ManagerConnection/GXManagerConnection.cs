@@ -150,14 +150,12 @@ namespace Migrate.Library.GeneXus.ManagerConnection
 
         public bool BasicPublish(string exchange, string routingKey, string mensagem)
         {
-            var result = this.Channel.BasicPublish(exchange, routingKey, mensagem);
-            return result;
+            return this.Channel.BasicPublish(exchange, routingKey, mensagem);
         }
 
         public int Count(string routingKey)
         {
-            var result = this.Channel.Count(routingKey);
-            return result;
+            return this.Channel.Count(routingKey);
         }
     }
 
@@ -183,32 +181,27 @@ namespace Migrate.Library.GeneXus.ManagerConnection
 
         public bool Get(string nomeChave, out string value)
         {
-            var result = this.Channel.GetString(nomeChave, out value);
-            return result;
+            return this.Channel.GetString(nomeChave, out value);
         }
 
         public string HGet(string nomeChave, string campoChave)
         {
-            var result = this.Channel.GetHash(nomeChave, campoChave);
-            return result;
+            return this.Channel.GetHash(nomeChave, campoChave);
         }
 
         public bool Expire(string nomeChave, int milisegundos)
         {
-            var result = this.Channel.Expire(nomeChave, milisegundos);
-            return result;
+            return this.Channel.Expire(nomeChave, milisegundos);
         }
 
         public bool Set(string nomeChave, string valorChave)
         {
-            var result = this.Channel.SetString(nomeChave, valorChave);
-            return result;
+            return this.Channel.SetString(nomeChave, valorChave);
         }
 
         public bool HSet(string nomeChave, string campoChave, string valorChave)
         {
-            var result = this.Channel.SetHash(nomeChave, campoChave, valorChave);
-            return result;
+            return this.Channel.SetHash(nomeChave, campoChave, valorChave);
         }
     }
 

@@ -50,8 +50,7 @@ namespace Migrate.Library.GeneXus.Utils
             Signer.IncludeOption = X509IncludeOption.EndCertOnly;
             SignedCms.ComputeSignature(Signer);
             // The signed content is embedded, since SignedCms is not detached by default.
-            string result= Convert.ToBase64String(SignedCms.Encode());
-            return result;
+            return Convert.ToBase64String(SignedCms.Encode());
         }
 
         private uint GenerarUniqueId()

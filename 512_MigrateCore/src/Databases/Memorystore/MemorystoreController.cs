@@ -48,9 +48,7 @@ namespace Migrate.Core.Databases.Memorystore
         {
             // Connects synchronously; a bad connection string throws before anything is stored.
             var connection = ConnectionMultiplexer.Connect(connectionString);
-            var provider   = new RedisProvider(connection);
-
-            return provider;
+            return new RedisProvider(connection);
         }
     }
 }

@@ -18,8 +18,8 @@ namespace Migrate.Core.OCR.DocumentAI
 
         public string FromBase64(string base64)
         {
-            var tulple = Convert.FromBase64String(base64);
-            return GetDocumentAIAsJsonString(tulple);
+            var bytes = Convert.FromBase64String(base64);
+            return GetDocumentAIAsJsonString(bytes);
         }
 
         public string FromBytes(byte[] bytes)

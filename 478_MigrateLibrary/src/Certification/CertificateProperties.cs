@@ -219,7 +219,7 @@ namespace Migrate.Library.Certification
         public IX509CertificateRequest ToCertEnrollRequest()
         {
             CX509PrivateKey key = ToCertEnrollPrivateKey();
-            var request = new CX509CertificateRequestCertificate() as CX509CertificateRequestCertificate;
+            var request = new CX509CertificateRequestCertificate();
             // The private key is created before the request, so each call generates and persists a
             // new key even if a later step throws.
             request.InitializeFromPrivateKey(
@@ -237,7 +237,7 @@ namespace Migrate.Library.Certification
             // Checked only after the key and dates are set, so a missing algorithm still leaves a
             // newly created key behind.
             if (string.IsNullOrEmpty(Algorithm)) throw new ArgumentNullException("Algorithm");
-            var hashAlgorithm = new CObjectId() as CObjectId;
+            var hashAlgorithm = new CObjectId();
             // Algorithm is resolved as a hash name; values loaded from a certificate are
             // signature-algorithm friendly names and must be ones CertEnroll can map.
             hashAlgorithm.InitializeFromAlgorithmName(
@@ -248,7 +248,7 @@ namespace Migrate.Library.Certification
             request.HashAlgorithm = hashAlgorithm;
 
             //Basic Constraints
-            var basicConstraints = new CX509ExtensionBasicConstraints() as CX509ExtensionBasicConstraints;
+            var basicConstraints = new CX509ExtensionBasicConstraints();
             basicConstraints.InitializeEncode(IsCA, PathLenConstraint);
             // Basic constraints and key usage are always added, even for an end entity, and are
             // marked non-critical.
@@ -258,22 +258,22 @@ namespace Migrate.Library.Certification
             //enhanced key usages
             if(EnhancedKeyUsages != null && EnhancedKeyUsages.Count > 0)
             {
-                var enhancedKeyUsages = new CObjectIds() as CObjectIds;
+                var enhancedKeyUsages = new CObjectIds();
                 var keyEnumerator = EnhancedKeyUsages.GetEnumerator();
                 while(keyEnumerator.MoveNext())
                 {
                     var ekuOid = keyEnumerator.Current;
-                    var ekuObj = new CObjectId() as CObjectId;
+                    var ekuObj = new CObjectId();
                     ekuObj.InitializeFromValue(ekuOid.Value);
                     enhancedKeyUsages.Add(ekuObj);
                 }
-                var enhancedKeyUsage = new CX509ExtensionEnhancedKeyUsage() as CX509ExtensionEnhancedKeyUsage;
+                var enhancedKeyUsage = new CX509ExtensionEnhancedKeyUsage();
                 enhancedKeyUsage.InitializeEncode(enhancedKeyUsages);
                 request.X509Extensions.Add((CX509Extension)enhancedKeyUsage);
             }
 
             //Key Usage
-            var keyUsages = new CX509ExtensionKeyUsage() as CX509ExtensionKeyUsage;
+            var keyUsages = new CX509ExtensionKeyUsage();
             keyUsages.InitializeEncode(KeyUsages.ToCertEnrollKeyUsage());
             keyUsages.Critical = false;
             request.X509Extensions.Add((CX509Extension)keyUsages);
@@ -315,9 +315,9 @@ namespace Migrate.Library.Certification
                 }
                 byte[] extValue = bytes.ToArray();
                 string extValueB64 = Convert.ToBase64String(extValue);
-                var oid = new CObjectId() as CObjectId;
+                var oid = new CObjectId();
                 oid.InitializeFromName(CERTENROLL_OBJECTID.XCN_OID_CRL_DIST_POINTS);
-                var extCRLDistributionPoint = new CX509Extension() as CX509Extension;
+                var extCRLDistributionPoint = new CX509Extension();
                 extCRLDistributionPoint.Initialize(oid, EncodingType.XCN_CRYPT_STRING_BASE64, extValueB64);
                 request.X509Extensions.Add(extCRLDistributionPoint);
             }
@@ -327,7 +327,7 @@ namespace Migrate.Library.Certification
 
         public CX509PrivateKey ToCertEnrollPrivateKey()
         {
-            var privateKey = new CX509PrivateKey() as CX509PrivateKey;
+            var privateKey = new CX509PrivateKey();
             privateKey.MachineContext = MachineContext;
             privateKey.Length = KeyLength;
             privateKey.KeySpec = KeyUsages.ToCertEnrollKeySpec();

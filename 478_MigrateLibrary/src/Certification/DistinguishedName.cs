@@ -86,7 +86,7 @@ namespace Migrate.Library.Certification
 
         public CX500DistinguishedName ToCertEnroll()
         {
-            CX500DistinguishedName dn = new CX500DistinguishedName() as CX500DistinguishedName;
+            CX500DistinguishedName dn = new CX500DistinguishedName();
             // Encoding uses the X.500 form with types and "=", so it depends on the type names
             // emitted by ToString.
             dn.Encode(this.ToString(DistinguishedNameFormat.NameX500), X500NameFlags.XCN_CERT_X500_NAME_STR);

@@ -42,7 +42,7 @@ namespace Migrate.Library.Utils
 
             var senderAddress = "";
             var recipAddress = "";
-            var senderNAme = "";
+            var senderName = "";
             var firstItem = true;
 
 
@@ -50,13 +50,13 @@ namespace Migrate.Library.Utils
             {
                 if (firstItem == true)
                 {
-                    senderNAme = recips.Name.Trim();
+                    senderName = recips.Name.Trim();
                     senderAddress = recips.Address;
                     firstItem = false;
                 }
                 else
                 {
-                    senderNAme = senderNAme + ";" + recips.Name.Trim();
+                    senderName = senderName + ";" + recips.Name.Trim();
                     senderAddress = senderAddress + ";" + recips.Address;
                 }
 
@@ -78,7 +78,7 @@ namespace Migrate.Library.Utils
             }
 
             gxEmailObject.SenderAddress = senderAddress;
-            gxEmailObject.SenderName = senderNAme;
+            gxEmailObject.SenderName = senderName;
             gxEmailObject.RecipientAddress = recipAddress;
             gxEmailObject.EmailDate = mimeMessage.Date.DateTime;
 
@@ -101,19 +101,19 @@ namespace Migrate.Library.Utils
                         if (ExtensionWhitelist != null && ExtensionWhitelist.Count > 0)
                         {
 
-                            bool allowEXt = false;
-                            string contenSubType = contentType.MediaSubtype.ToLower();
+                            bool allowExt = false;
+                            string contentSubType = contentType.MediaSubtype.ToLower();
                             foreach (string ext in ExtensionWhitelist)
                             {
                                 string extSearch = "." + ext;
                                 bool extCheck = extAttach.EndsWith(extSearch);
-                                if (ext.ToLower() == contenSubType || extCheck == true)
+                                if (ext.ToLower() == contentSubType || extCheck == true)
                                 {
-                                    allowEXt = true;
+                                    allowExt = true;
                                     break;
                                 }
                             }
-                            if (!allowEXt)
+                            if (!allowExt)
                                 continue;
                         }
 
@@ -157,18 +157,18 @@ namespace Migrate.Library.Utils
                         if (ExtensionWhitelist != null && ExtensionWhitelist.Count > 0)
                         {
 
-                            bool allowEXt = false;
+                            bool allowExt = false;
                             foreach (string ext in ExtensionWhitelist)
                             {
                                 string extSearch = "." + ext;
                                 bool extCheck = extAttach.EndsWith(extSearch);
                                 if (extCheck == true)
                                 {
-                                    allowEXt = true;
+                                    allowExt = true;
                                     break;
                                 }
                             }
-                            if (!allowEXt)
+                            if (!allowExt)
                                 continue;
                         }
 

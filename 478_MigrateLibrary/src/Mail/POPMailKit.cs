@@ -179,9 +179,9 @@ namespace Migrate.Library.Mail
                     }
                 }
                 gxemail.Subject = messageBody.Subject;
-                string senderE = "";
-                string senderRecipient = "";
-                string senderN = "";
+                string senderAddress = "";
+                string recipientAddress = "";
+                string senderName = "";
 
                 bool firstSender = true;
                 // When there are several senders, their names and addresses are joined with ';' in
@@ -190,14 +190,14 @@ namespace Migrate.Library.Mail
                 {
                     if (firstSender)
                     {
-                        senderN = mailbox.Name.Trim();
-                        senderE = mailbox.Address;
+                        senderName = mailbox.Name.Trim();
+                        senderAddress = mailbox.Address;
                         firstSender = false;
                     }
                     else
                     {
-                        senderN = senderN + ";" + mailbox.Name.Trim();
-                        senderE = senderE + ";" + mailbox.Address;
+                        senderName = senderName + ";" + mailbox.Name.Trim();
+                        senderAddress = senderAddress + ";" + mailbox.Address;
                     }
                 }
 
@@ -206,18 +206,18 @@ namespace Migrate.Library.Mail
                 {
                     if (firstSender)
                     {
-                        senderRecipient = mailbox.Address;
+                        recipientAddress = mailbox.Address;
                         firstSender = false;
                     }
                     else
                     {
-                        senderRecipient = senderRecipient + ";" + mailbox.Address;
+                        recipientAddress = recipientAddress + ";" + mailbox.Address;
                     }
                 }
 
-                gxemail.SenderAddress = senderE;
-                gxemail.SenderName = senderN;
-                gxemail.RecipientAddress = senderRecipient;
+                gxemail.SenderAddress = senderAddress;
+                gxemail.SenderName = senderName;
+                gxemail.RecipientAddress = recipientAddress;
                 gxemail.EmailDate = messageBody.Date.DateTime;
 
                 var attachmentsList = new List<GxAttachmentEmailObject>();

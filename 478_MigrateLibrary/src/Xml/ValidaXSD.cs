@@ -33,9 +33,9 @@ namespace Migrate.Library.Xml
             var sPathSchemaSet = new XmlSchemaSet();
             sPathSchemaSet.Add(schema);
 
-            var xmLr = new MemoryStream(Encoding.UTF8.GetBytes(xml));
+            var xmlStream = new MemoryStream(Encoding.UTF8.GetBytes(xml));
 
-            XmlReader leitorDoFichaXML = XmlReader.Create(xmLr);
+            XmlReader leitorDoFichaXML = XmlReader.Create(xmlStream);
 
             var vDoc = XDocument.Load(leitorDoFichaXML);
 

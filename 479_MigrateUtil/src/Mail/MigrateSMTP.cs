@@ -83,7 +83,7 @@ namespace Migrate.Util.Mail
             try
             {
                 action();
-                this.SetError(0);
+                this.SetError((int)MigrateSMTPErrorCodes.None);
                 return true;
             }
             catch (Exception ex)

@@ -72,53 +72,53 @@ namespace WebHost
 
 		static void Serve(HttpListenerContext c)
 		{
-			HttpListenerRequest q = c.Request;
-			HttpListenerResponse s = c.Response;
+			HttpListenerRequest request = c.Request;
+			HttpListenerResponse response = c.Response;
 			try
 			{
 				// As IIS does, the site's bin/ (the program's assemblies) is not served.
-				if (Uri.UnescapeDataString(q.Url.AbsolutePath).TrimStart('/').StartsWith("bin/", StringComparison.OrdinalIgnoreCase))
+				if (Uri.UnescapeDataString(request.Url.AbsolutePath).TrimStart('/').StartsWith("bin/", StringComparison.OrdinalIgnoreCase))
 				{
-					s.StatusCode = 404;
+					response.StatusCode = 404;
 					return;
 				}
 				var body = new MemoryStream();
-				q.InputStream.CopyTo(body);
+				request.InputStream.CopyTo(body);
 				var req = new Request
 				{
-					Method = q.HttpMethod, RawUrl = q.RawUrl, Host = q.Url.Host,
-					RemoteAddress = q.RemoteEndPoint.Address.ToString(), RemotePort = q.RemoteEndPoint.Port,
-					LocalAddress = q.LocalEndPoint.Address.ToString(), LocalPort = q.LocalEndPoint.Port,
-					Headers = q.Headers.AllKeys.Select(k => new[] { k, q.Headers[k] }).ToArray(),
+					Method = request.HttpMethod, RawUrl = request.RawUrl, Host = request.Url.Host,
+					RemoteAddress = request.RemoteEndPoint.Address.ToString(), RemotePort = request.RemoteEndPoint.Port,
+					LocalAddress = request.LocalEndPoint.Address.ToString(), LocalPort = request.LocalEndPoint.Port,
+					Headers = request.Headers.AllKeys.Select(k => new[] { k, request.Headers[k] }).ToArray(),
 					Body = body.ToArray()
 				};
 				Response r;
 				try { r = Host(false).Process(req); }
 				catch (AppDomainUnloadedException) { r = Host(true).Process(req); }
-				s.StatusCode = r.Status;
-				s.StatusDescription = r.Description;
+				response.StatusCode = r.Status;
+				response.StatusDescription = r.Description;
 				foreach (string[] h in r.Headers)
 				{
 					switch (h[0].ToLowerInvariant())
 					{
 						case "content-length": case "transfer-encoding": case "connection": case "keep-alive": break;
-						case "content-type": s.ContentType = h[1]; break;
-						case "location": s.RedirectLocation = h[1]; break;
-						default: s.Headers.Add(h[0], h[1]); break;
+						case "content-type": response.ContentType = h[1]; break;
+						case "location": response.RedirectLocation = h[1]; break;
+						default: response.Headers.Add(h[0], h[1]); break;
 					}
 				}
-				s.ContentLength64 = r.Body.Length;
-				if (q.HttpMethod != "HEAD")
-					s.OutputStream.Write(r.Body, 0, r.Body.Length);
+				response.ContentLength64 = r.Body.Length;
+				if (request.HttpMethod != "HEAD")
+					response.OutputStream.Write(r.Body, 0, r.Body.Length);
 			}
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e);
-				try { s.StatusCode = 500; } catch (Exception) { }
+				try { response.StatusCode = 500; } catch (Exception) { }
 			}
 			finally
 			{
-				try { s.Close(); } catch (Exception) { }
+				try { response.Close(); } catch (Exception) { }
 			}
 		}
 	}

@@ -12,7 +12,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Registro del Receptor (a receiver of the typing screens: added, edited or removed, opened from
    /// pelnora052's Agregar nuevo and its rows' Editar and Eliminar links): the pieces of the page's grid-85
-   /// version (evdevio.events, .3, .4) that stand in no part: its main piece, page cycle, the countries grid's
+   /// version (evdevio.events, .declarations-gridrows-statements, .startup-gridload) that stand in no part: its main piece, page cycle, the countries grid's
    /// refresh and load, and its drawing, worked out from the pieces beside it (Start, Refresh, Enter, the
    /// posted values STRUP6V0 reads, the control names of init_default_properties) in the way the built pages
    /// (pelnora030, renvivel014) have them. The captions are the page's own where its messages name the field

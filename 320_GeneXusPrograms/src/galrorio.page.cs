@@ -10,8 +10,8 @@ using System;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The general parameters' transaction (the older version, whose pieces stand in galrorio.N.2.cs, galrorio.closeform.cs
-   /// and galrorio.fields.cs): its main piece, page cycle (the Ajax actions XC_59..XC_70 and the loads gxLoad_73..75
+   /// The general parameters' transaction (the older version, whose pieces stand in galrorio.&lt;what&gt;.cs, its
+   /// declarations galrorio.fields.cs among them): its main piece, page cycle (the Ajax actions XC_59..XC_70 and the loads gxLoad_73..75
    /// dispatched by INITTRN), start and drawing, which stand in no part, written after the built transactions.
    /// </summary>
    public partial class galrorio : GXDataArea, IRequiresSessionState

@@ -13,7 +13,7 @@ namespace GeneXus.Programs
    /// <summary>
    /// The page's main piece, page cycle and the part of its drawing that its other pieces call
    /// (WBD50 and the tables 1_5e, 2_8, 3_112 and 5_146), written from its pieces: the controls of
-   /// init_default_properties in their order, the events of its .2 piece and the sibling version
+   /// init_default_properties in their order, the events of its pelnora119_new.events-startup piece and the sibling version
    /// pelnora120 (the same task queue, later). The captions of the filter labels are the grid's
    /// column titles; those of the RUC, date and update-status labels and of the second button are
    /// ours.

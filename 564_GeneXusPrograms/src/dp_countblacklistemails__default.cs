@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs.blacklistemails {
    /// <summary>
    /// Cursor of the blacklist count with the registration-date filters (the data provider in
-   /// 501_GeneXusPrograms/src/jallaren.2.cs): the same filters as dp_blacklistemails, every
+   /// 501_GeneXusPrograms/src/plog001.cs): the same filters as dp_blacklistemails, every
    /// matching row and no paging. A filter applies only when its argument is given.
    /// </summary>
    public class dp_countblacklistemails__default : DataStoreHelperBase, IDataStoreHelper

@@ -5,7 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	/// <summary>
-	/// Statements of the parameters' transaction galrorio (the older version: 320_GeneXusPrograms/src/galrorio.N.2.cs),
+	/// Statements of the parameters' transaction galrorio (the older version: 320_GeneXusPrograms/src/galrorio.&lt;what&gt;.cs),
 	/// in the order its data store lists their buffers (T000G2 at 0 ... T000G21 at 19): the row of GALRORIO
 	/// (keyed by ParCodigo; ParKfiIxdavel is the column ParKfiDeloitte), the descriptions of its three web
 	/// services (rows of TNUC011: ParWsvInvFirma, ParWsvDorraVia, ParWsvInvWeb, the last optional), and the

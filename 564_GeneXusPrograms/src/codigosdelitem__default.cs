@@ -5,7 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor helper of codigosdelitem (435_GeneXusPrograms/src/renvivel068.cs), which keeps the codes
+   /// Cursor helper of codigosdelitem (435_GeneXusPrograms/src/codigosdelitem.cs), which keeps the codes
    /// of an item in TNUC019GTIN: P01HX2/P01HX3 find and delete one code (DLT), P01HX4/P01HX5 find
    /// and rewrite one (UPD), P01HX7 inserts a new one (INS), P01HX8/P01HX9 delete every code of the
    /// item. P01HX6, which the procedure never runs, stands as the same insert.

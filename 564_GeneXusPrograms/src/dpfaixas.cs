@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The web program's build of the data provider dpfaixas (the number ranges of a CAE, each with
    /// the companies that share it), which its web callers (pcae007, pcae009, hcae006) name and only
-   /// the Windows part 472 holds (pnuc245.cs): the same reading, over the same cursors
+   /// the Windows part 472 holds (dpfaixas.cs): the same reading, over the same cursors
    /// (565's dpfaixas__default), into the collection those callers declare.
    /// </summary>
    public class dpfaixas : GXProcedure

@@ -5,7 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor helper of pnuc230 (240_GeneXusPrograms/src/DBE168BF-1861-452f-9ABC-541423113F5F.cs), which
+   /// Cursor helper of pnuc230 (240_GeneXusPrograms/src/pnuc230.cs), which
    /// runs the cleanup steps of a company: on a failed step, P00N72 reads the message of the company's
    /// step that failed (TNUC031, status 3, as pnuc229 records it) for the log.
    /// </summary>

@@ -6,7 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	/// <summary>
-	/// Cursors of the data provider dpfaixas (472_GeneXusPrograms/src/pnuc245.cs), which no part
+	/// Cursors of the data provider dpfaixas (472_GeneXusPrograms/src/dpfaixas.cs), which no part
 	/// holds: P00062 the number ranges of the CAE (TCAE001Empresas), narrowed to one CAE and one
 	/// range when they are given, P00063 the branches (companies) of one range
 	/// (TCAE001RangosSucursales).

@@ -36,8 +36,7 @@ namespace Wizard_Instalation_UY.GX
             string xml;
             string data = Serializacao.ToXml(SDTParmAtualizacaoDB, false);
             ObjetoGX.execute(data, out xml);
-            SDTParmAtualizacaoDBRet returem = Serializacao.FromXml<SDTParmAtualizacaoDBRet>(xml);
-            return (SDTParmAtualizacaoDBRet)returem;
+            return Serializacao.FromXml<SDTParmAtualizacaoDBRet>(xml);
         }
     }
 }

@@ -37,8 +37,7 @@ namespace Wizard_Instalation_UY.GX
 
             string data = Serializacao.ToXml(SDTParmWizard, false);
             ObjetoGX.execute(data, out xml);
-            SDTParmWizardRet returem = Serializacao.FromXml<SDTParmWizardRet>(xml);
-            return (SDTParmWizardRet)returem;
+            return Serializacao.FromXml<SDTParmWizardRet>(xml);
         }
 
     }

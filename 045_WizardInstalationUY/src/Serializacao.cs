@@ -16,13 +16,13 @@ namespace Wizard_Instalation_UY
         /// </summary>
         public static string ToXml(this object obj, bool withDecl = true)
         {
-            using (var sw = new MemoryStream())
+            using (var memoryStream = new MemoryStream())
             {
                 var settings = new XmlWriterSettings { OmitXmlDeclaration = !withDecl };
                 settings.ConformanceLevel = !withDecl ? ConformanceLevel.Document : ConformanceLevel.Auto;
                 settings.Indent = false;
 
-                using (var writer = XmlWriter.Create(sw, settings))
+                using (var writer = XmlWriter.Create(memoryStream, settings))
                 {
 
                     XmlSerializer serializer = new XmlSerializer(obj.GetType());
@@ -44,8 +44,8 @@ namespace Wizard_Instalation_UY
 
                 // The stream is rewound after the writer is disposed, so all output has been
                 // flushed before it is read back.
-                sw.Position = 0;
-                using (var reader = new StreamReader(sw))
+                memoryStream.Position = 0;
+                using (var reader = new StreamReader(memoryStream))
                 {
                     return reader.ReadToEnd();
                 }
@@ -59,11 +59,10 @@ namespace Wizard_Instalation_UY
         public static T FromXml<T>(this string str)
         {
             str = Serializacao.RemoveAllNamespaces(str);
-            using (var sw = new MemoryStream(Encoding.UTF8.GetBytes(str)))
+            using (var stream = new MemoryStream(Encoding.UTF8.GetBytes(str)))
             {
                 System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(T));
-                T obj = (T)serializer.Deserialize(sw);
-                return obj;
+                return (T)serializer.Deserialize(stream);
             }
 
         }
@@ -74,8 +73,7 @@ namespace Wizard_Instalation_UY
             using (xmlreader)
             {
                 System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(T));
-                T obj = (T)serializer.Deserialize(xmlreader);
-                return obj;
+                return (T)serializer.Deserialize(xmlreader);
             }
         }
 

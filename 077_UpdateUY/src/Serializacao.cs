@@ -63,8 +63,7 @@ namespace Update_UY
             using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(str)))
             {
                 var xmlSerializer = new XmlSerializer(typeof(T));
-                T returnObj = (T)xmlSerializer.Deserialize(stream);
-                return returnObj;
+                return (T)xmlSerializer.Deserialize(stream);
             }
         }
 
@@ -76,8 +75,7 @@ namespace Update_UY
             using (xmlreader)
             {
                 var xmlSerializer = new XmlSerializer(typeof(T));
-                T returnObj = (T)xmlSerializer.Deserialize(xmlreader);
-                return returnObj;
+                return (T)xmlSerializer.Deserialize(xmlreader);
             }
         }
 

@@ -383,10 +383,10 @@ namespace AtualizadorUruguai
                                     System.IO.File.Delete(targetFile);
                                 }
                                 Directory.CreateDirectory(Path.GetDirectoryName(targetFile));
-                                using (FileStream file3 = new FileStream(targetFile, FileMode.Create))
+                                using (FileStream fileStream = new FileStream(targetFile, FileMode.Create))
                                 {
                                     stream.Position = 0;
-                                    stream.WriteTo(file3);
+                                    stream.WriteTo(fileStream);
                                 }
                             }
 

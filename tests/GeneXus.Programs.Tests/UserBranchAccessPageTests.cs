@@ -67,7 +67,7 @@ namespace GeneXus.Programs.Tests
 		[Fact]
 		public void TheNextPageShowsTheBranchesPastTheFirstPage()
 		{
-			WebProgramSite.Browser browser = UserWithBranches(963, (2, "Sucursal B", 7), (3, "Sucursal C", 7), (4, "Sucursal D", 7), (5, "Sucursal E", 7), (6, "Sucursal F", 7), (7, "Sucursal G", 7));
+			WebProgramSite.Browser browser = UserWithBranches(963, (12, "Sucursal B", 7), (13, "Sucursal C", 7), (14, "Sucursal D", 7), (15, "Sucursal E", 7), (16, "Sucursal F", 7), (17, "Sucursal G", 7));
 			string page = browser.Get(WebProgramSite.Link("pelnora096.aspx", "963,PELNORA057"));
 			Assert.Contains("Sucursal F", Grid(page));
 			page = browser.Submit(page, "EVMOSTRANDO2.CLICK.", "vMOSTRANDO2", "5");

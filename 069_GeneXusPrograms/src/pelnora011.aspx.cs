@@ -12,7 +12,7 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// Main piece of the company's certificates (pelnora011): constructors, page cycle, drawing,
-   /// grid refresh and declarations, written from the page's own pieces (pelnora011.cs, pelnora011.gridrows-controls, .declarations) in
+   /// grid refresh and declarations, written from the page's own pieces (pelnora011.cs, pelnora011.gridrows-webcontrols, .declarations) in
    /// the form of the built grid pages of this generator (pelnora054, pelnora106). The grid's Load
    /// event (E211V2, which fills the computed columns vEXCLUIR, vATIVDESATIV, vDIASRESTANTESHTML and
    /// vCERISSUERNAME from the row's expiry date, issuer and status) stands in no part, so those

@@ -452,7 +452,10 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
          {
             // The record is read from its hidden field first, so the individual fields read next
-            // overwrite the matching members.
+            // overwrite the matching members, except the type and partner key of an operator who
+            // is not an administrator: those stay as the Start event set them.
+            AV93UsrTipo = AV14TNUC002.gxTpr_Usrtipo;
+            AV92UsrChaveParceiro = AV14TNUC002.gxTpr_Usrchaveparceiro;
             ajax_req_read_hidden_sdt(cgiGet( "Tnuc002"), AV14TNUC002);
             /* Read saved values. */
             nRC_GXsfl_85 = (int)(Math.Round(context.localUtil.CToN( cgiGet( "nRC_GXsfl_85"), ",", "."), 18, MidpointRounding.ToEven));
@@ -476,6 +479,11 @@ namespace GeneXus.Programs {
             cmbavCtlusrtipo.CurrentValue = cgiGet( cmbavCtlusrtipo_Internalname);
             AV14TNUC002.gxTpr_Usrtipo = cgiGet( cmbavCtlusrtipo_Internalname);
             AV14TNUC002.gxTpr_Usrchaveparceiro = cgiGet( edtavCtlusrchaveparceiro_Internalname);
+            if ( StringUtil.StrCmp(AV25VariaveisGlobais.gxTpr_Usrtipo, "A") != 0 )
+            {
+               AV14TNUC002.gxTpr_Usrtipo = AV93UsrTipo;
+               AV14TNUC002.gxTpr_Usrchaveparceiro = AV92UsrChaveParceiro;
+            }
             dynavPercodigo.Name = dynavPercodigo_Internalname;
             dynavPercodigo.CurrentValue = cgiGet( dynavPercodigo_Internalname);
             AV15PerCodigo = (long)(Math.Round(NumberUtil.Val( cgiGet( dynavPercodigo_Internalname), "."), 18, MidpointRounding.ToEven));

@@ -751,9 +751,12 @@ namespace GeneXus.Programs {
          if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0) )
          {
             /* Read saved values. */
+            AV79UsrTipo = AV55TNUC002.gxTpr_Usrtipo;
+            AV78UsrChaveParceiro = AV55TNUC002.gxTpr_Usrchaveparceiro;
             ajax_req_read_hidden_sdt(cgiGet( "Tnuc002"), AV55TNUC002);
             // On post the user record is read back from the hidden SDT first, and the visible
-            // fields then overwrite its members.
+            // fields then overwrite its members, except the type and partner key of a user who
+            // is not an administrator: those stay as the start routine set them.
             cmbavCtlusrtpologin.CurrentValue = cgiGet( cmbavCtlusrtpologin_Internalname);
             AV55TNUC002.gxTpr_Usrtpologin = (short)(NumberUtil.Val( cgiGet( cmbavCtlusrtpologin_Internalname), "."));
             // The name is stored in upper case, matching the "@!" picture and the toUpperCase
@@ -769,6 +772,11 @@ namespace GeneXus.Programs {
             cmbavCtlusrtipo.CurrentValue = cgiGet( cmbavCtlusrtipo_Internalname);
             AV55TNUC002.gxTpr_Usrtipo = cgiGet( cmbavCtlusrtipo_Internalname);
             AV55TNUC002.gxTpr_Usrchaveparceiro = cgiGet( edtavCtlusrchaveparceiro_Internalname);
+            if ( StringUtil.StrCmp(AV62VariaveisGlobais.gxTpr_Usrtipo, "A") != 0 )
+            {
+               AV55TNUC002.gxTpr_Usrtipo = AV79UsrTipo;
+               AV55TNUC002.gxTpr_Usrchaveparceiro = AV78UsrChaveParceiro;
+            }
             cmbavOldusrtipo.CurrentValue = cgiGet( cmbavOldusrtipo_Internalname);
             AV75OldUsrTipo = cgiGet( cmbavOldusrtipo_Internalname);
             AssignAttri("", false, "AV75OldUsrTipo", AV75OldUsrTipo);

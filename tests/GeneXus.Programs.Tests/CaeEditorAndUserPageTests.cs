@@ -74,5 +74,23 @@ namespace GeneXus.Programs.Tests
 			browser.Submit(blank, "EENTER.", Fields(form, "vCONFIRMACAOUSRSENHA", "clave1"));
 			Assert.Equal(new[] { "NUEVO|SOCIO59" }, site.Db.Read("SELECT usrnome, usrchaveparceiro FROM tnuc002 WHERE usremail = 'nuevo59@example.com'").ToArray());
 		}
+
+		[Fact]
+		public void AUserWhoIsNoAdministratorCreatesOnlyTypeNUsersWithTheirOwnPartnerKey()
+		{
+			site.LoggedUser(594, "socio594@example.com", "Pablo");
+			site.Db.Execute("UPDATE tnuc002 SET usrtipo = 'P', usrchaveparceiro = 'SOCIO594' WHERE usrcodigo = 594");
+			// The master page keeps a partner's user only in a company that carries the partner's key (TNUC007Produtos).
+			site.Db.Execute("INSERT INTO tnuc007produtos (empcodigo, procodigo, empchvcript, empdadrelevantes, emplic, empambiente, empchaveparceiro, empstatuslicenca, emplicmigradainhouse) VALUES " +
+				"(1, 1, '0123456789abcdef0123456789abcdef', '', '', 3, 'SOCIO594', '', 0)");
+			Browser browser = site.LoggedUser(594, "socio594@example.com", "Pablo");
+			// As the users' list's Nuevo opens it: no user, the company, "INS" and the list's name.
+			string blank = browser.Get(Link("pelnora098.aspx", "0,1,INS,PELNORA057"));
+			Assert.Equal(200, browser.Status);
+			// The type and partner key are hidden from a partner; posted anyway, they do not replace the ones the page set.
+			browser.Submit(blank, "EENTER.", "CTLUSRTPOLOGIN", "1", "CTLUSRNOME", "Nuevo", "CTLUSREMAIL", "nuevo594@example.com", "vUSRSENHA", "clave1", "vCONFIRMACAOUSRSENHA", "clave1",
+				"CTLUSRATIVO", "true", "CTLUSRTIPO", "A", "CTLUSRCHAVEPARCEIRO", "OTRO594");
+			Assert.Equal(new[] { "N|SOCIO594" }, site.Db.Read("SELECT rtrim(usrtipo), usrchaveparceiro FROM tnuc002 WHERE usremail = 'nuevo594@example.com'").ToArray());
+		}
 	}
 }

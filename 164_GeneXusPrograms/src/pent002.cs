@@ -112,7 +112,9 @@ namespace GeneXus.Programs {
 					return;
 				}
 			}
-			AV19isFirmaValida = true;
+			GXt_boolean2 = AV19isFirmaValida;
+			new pnuc058(context ).execute( ref  AV15XML,  true, out  GXt_boolean2) ;
+			AV19isFirmaValida = GXt_boolean2;
 			if ( ! AV19isFirmaValida )
 			{
 				AV16TipoLog = 1;

@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// aP1_XML is passed back unchanged, because no step here modifies it.
+      /// aP1_XML comes back without the CFE_Adenda blocks whose signature pnuc058 rejects.
       /// </summary>
       public void execute( string aP0_EmpRuc ,
                            ref string aP1_XML ,
@@ -109,9 +109,10 @@ namespace GeneXus.Programs {
                if (true) return;
             }
          }
-         // isFirmaValida is set to true unconditionally here; no signature check is done in this
-         // procedure.
-         AV19isFirmaValida = true;
+         // pnuc058 checks each CFE's signature against the envelope's certificate.
+         GXt_boolean2 = AV19isFirmaValida;
+         new pnuc058(context ).execute( ref  AV15XML,  true, out  GXt_boolean2) ;
+         AV19isFirmaValida = GXt_boolean2;
          // A blank company RUT is rejected even when the batch's receiver RUT is also blank,
          // because the string comparison on its own would count the two as a match.
          if ( ( StringUtil.StrCmp(AV12SDTEnvioCFE_EE.gxTpr_Caratula.gxTpr_Rutreceptor, AV18EmpRuc) != 0 ) || String.IsNullOrEmpty(StringUtil.RTrim( AV18EmpRuc)) )

@@ -161,5 +161,21 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(0, queue.CountMensangens("FilaPop3"));
 			GxRabbit.Desconectar();
 		}
+
+		/// <summary>
+		/// pent002 has pnuc058 check the documents' signatures against the envelope's certificate: an envelope
+		/// whose signature holds no certificate and checks against nothing is not reported as validly signed.
+		/// </summary>
+		[Fact]
+		public void Pent002DoesNotReportAnUncheckedSignatureAsValid()
+		{
+			using (new ProgramDatabase())
+			{
+				new pent004().execute(Receiver, Envelope(13m), 1, out SdtSDTEnvioCFE_EE envelope);
+				string xml = Envelope(13m);
+				new pent002().execute(Receiver, ref xml, envelope, out var motivos, out string status, out bool continuar, out bool firmaValida);
+				Assert.False(firmaValida);
+			}
+		}
 	}
 }

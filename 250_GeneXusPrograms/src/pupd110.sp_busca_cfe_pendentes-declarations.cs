@@ -43,8 +43,8 @@ namespace GeneXus.Programs {
 			AV11SQL = AV11SQL + "			SET @SQLBaseXML = ' FOR XML EXPLICIT)' /* Cláusula que converte resultado para formato XML */ " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "			SET @SQLParm = ' WHERE 1 = 1' /* Inicializa sem parâmetros */ " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			// The definition list must name every parameter passed to SP_EXECUTESQL below;
-			// @CFEStatusLista and @CfesDoDia are absent because they only shape the text.
-			AV11SQL = AV11SQL + "			SET @SQLParmDefinition = '@XML NVARCHAR(MAX) OUTPUT, @EmpCodigo VARCHAR(10), @CFEDatAssinatura DATETIME, @CFEEnvIntentos VARCHAR(10), @QtdRegistros INT' /* Parâmetro necessário pra o SP_EXECUTESQL). */ " + GeneXus.Utils.StringUtil.NewLine( ) ;
+			// @CfesDoDia is absent because it only shapes the text.
+			AV11SQL = AV11SQL + "			SET @SQLParmDefinition = '@XML NVARCHAR(MAX) OUTPUT, @EmpCodigo VARCHAR(10), @CFEDatAssinatura DATETIME, @CFEStatusLista VARCHAR(30), @CFEEnvIntentos VARCHAR(10), @QtdRegistros INT' /* Parâmetro necessário pra o SP_EXECUTESQL). */ " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "			SET @Debug = 0 /* Ativar ou não debug (0 ou 1). Se ativado SP retorna a SQL executada em banco no parâmetro &SQLFinal*/ " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "			/* Tem WHERE? Monta os filtros */ " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			// A company code is compared with > 0, which converts the VARCHAR value to a number,
@@ -73,10 +73,9 @@ namespace GeneXus.Programs {
 			AV11SQL = AV11SQL + "			/* Tem CFEStatusLista */ " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "			IF @CFEStatusLista IS NOT NULL AND LEN(@CFEStatusLista) > 0 AND @CFEStatusLista <> '0' " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "				BEGIN " + GeneXus.Utils.StringUtil.NewLine( ) ;
-			// The status list is pasted into the SQL text as is, so it must already be a
-			// comma-separated list valid inside IN ( ), e.g. 1,3,5; it is not passed as a
-			// parameter.
-			AV11SQL = AV11SQL + "					SET @SQLParm = @SQLParm + ' AND CFEStatus IN (' + @CFEStatusLista + ')' " + GeneXus.Utils.StringUtil.NewLine( ) ;
+			// The status list is passed as a parameter and split at its commas into the values
+			// of IN ( ), e.g. 1,3,5 or 1, 3, 5.
+			AV11SQL = AV11SQL + "					SET @SQLParm = @SQLParm + ' AND CFEStatus IN (SELECT LTRIM(RTRIM(T.Item.value(''.'', ''VARCHAR(30)''))) FROM (SELECT CAST(''<i>'' + REPLACE(@CFEStatusLista, '','', ''</i><i>'') + ''</i>'' AS XML) AS Lista) AS L CROSS APPLY L.Lista.nodes(''/i'') AS T(Item))' " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "				END " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "			/*CFEEnvIntentos*/ " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "			BEGIN " + GeneXus.Utils.StringUtil.NewLine( ) ;
@@ -94,6 +93,7 @@ namespace GeneXus.Programs {
 			AV11SQL = AV11SQL + "					@XML = @XML OUTPUT, " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "					@EmpCodigo = @EmpCodigo, " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "					@CFEDatAssinatura = @CFEDatAssinatura, " + GeneXus.Utils.StringUtil.NewLine( ) ;
+			AV11SQL = AV11SQL + "					@CFEStatusLista = @CFEStatusLista, " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "					@CFEEnvIntentos = @CFEEnvIntentos, " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "					@QtdRegistros = @QtdRegistros " + GeneXus.Utils.StringUtil.NewLine( ) ;
 			AV11SQL = AV11SQL + "			/* Verifica debug */ " + GeneXus.Utils.StringUtil.NewLine( ) ;

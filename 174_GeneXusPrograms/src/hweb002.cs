@@ -886,7 +886,7 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// Start event. It resets the captions and puts the issuer's logo, alt text and link into
 		/// the header using a script. The script retries after 300 ms if the elements do not exist
-		/// yet at 100 ms. Backslashes in the link are doubled so the JavaScript string stays valid.
+		/// yet at 100 ms. The logo, alt text and link are escaped as JavaScript string constants.
 		/// </summary>
 		protected void E119K2( )
 		{
@@ -899,7 +899,7 @@ namespace GeneXus.Programs
 			lblTxtmensagem_Caption = "";
 			AssignProp("", false, lblTxtmensagem_Internalname, "Caption", lblTxtmensagem_Caption, true);
 			new pweb006(context ).execute(  AV10WebEmpRuc,  AV6WebEmpCodDGISucursal, out  AV46EmpEndDorraviaWeb, out  AV45LogoAlt, out  AV44URLLogo, out  AV98isError) ;
-			Form.Headerrawhtml = Form.Headerrawhtml+"<script type=\"text/javascript\">"+"setTimeout(function(){"+"\ttry {"+"\t\tdocument.getElementById(\"imgMarcaTopoWeb\").src = \""+AV44URLLogo+"\";"+"\t\tdocument.getElementById(\"imgMarcaTopoWeb\").alt = \""+AV45LogoAlt+"\";"+"\t\tdocument.getElementById(\"linkMarcaTopoWeb\").href = \""+StringUtil.StringReplace( AV46EmpEndDorraviaWeb, "\\", "\\\\")+"\";"+"\t} catch (e) {"+"\t\tsetTimeout(function(){"+"\t\t\tdocument.getElementById(\"imgMarcaTopoWeb\").src = \""+AV44URLLogo+"\";"+"\t\t\tdocument.getElementById(\"imgMarcaTopoWeb\").alt = \""+AV45LogoAlt+"\";"+"\t\t\tdocument.getElementById(\"linkMarcaTopoWeb\").href = \""+StringUtil.StringReplace( AV46EmpEndDorraviaWeb, "\\", "\\\\")+"\";"+"\t\t}, 300);"+"\t}"+"}, 100);"+"</script>";
+			Form.Headerrawhtml = Form.Headerrawhtml+"<script type=\"text/javascript\">"+"setTimeout(function(){"+"\ttry {"+"\t\tdocument.getElementById(\"imgMarcaTopoWeb\").src = \""+GXUtil.EncodeJSConstant( AV44URLLogo)+"\";"+"\t\tdocument.getElementById(\"imgMarcaTopoWeb\").alt = \""+GXUtil.EncodeJSConstant( AV45LogoAlt)+"\";"+"\t\tdocument.getElementById(\"linkMarcaTopoWeb\").href = \""+GXUtil.EncodeJSConstant( AV46EmpEndDorraviaWeb)+"\";"+"\t} catch (e) {"+"\t\tsetTimeout(function(){"+"\t\t\tdocument.getElementById(\"imgMarcaTopoWeb\").src = \""+GXUtil.EncodeJSConstant( AV44URLLogo)+"\";"+"\t\t\tdocument.getElementById(\"imgMarcaTopoWeb\").alt = \""+GXUtil.EncodeJSConstant( AV45LogoAlt)+"\";"+"\t\t\tdocument.getElementById(\"linkMarcaTopoWeb\").href = \""+GXUtil.EncodeJSConstant( AV46EmpEndDorraviaWeb)+"\";"+"\t\t}, 300);"+"\t}"+"}, 100);"+"</script>";
 		}
 
 		protected void nextLoad( )
@@ -1430,7 +1430,7 @@ namespace GeneXus.Programs
 					AV64TotaisHTML = AV64TotaisHTML+" style=\"font-weight:bold;\"";
 					AssignAttri("", false, "AV64TotaisHTML", AV64TotaisHTML);
 				}
-				AV64TotaisHTML = AV64TotaisHTML+">"+AV65TextoTotal+"</span>";
+				AV64TotaisHTML = AV64TotaisHTML+">"+System.Web.HttpUtility.HtmlEncode( AV65TextoTotal)+"</span>";
 				AssignAttri("", false, "AV64TotaisHTML", AV64TotaisHTML);
 				AV64TotaisHTML = AV64TotaisHTML+"<div class=\"ReadonlyDetalhes\">";
 				AssignAttri("", false, "AV64TotaisHTML", AV64TotaisHTML);

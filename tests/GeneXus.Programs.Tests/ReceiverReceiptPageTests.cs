@@ -36,5 +36,23 @@ namespace GeneXus.Programs.Tests
 				"vDIRETORIOXML", Hidden(page, "vDIRETORIOXML"), "vFILENAMEPDF", Hidden(page, "vFILENAMEPDF"), "vFILENAMEXML", Hidden(page, "vFILENAMEXML"));
 			Assert.Equal("hweb001.aspx", browser.Location);
 		}
+
+		/// <summary>An issuer whose trade name (the logo's alternative text) holds quotes and a subtotal whose description holds
+		/// markup characters: the header script carries the name as a string constant, and the totals grid shows the text.</summary>
+		[Fact]
+		public void QuotesAndMarkupInTheIssuersValuesStayText()
+		{
+			site.Branch(59, "Ferretería \"El Tornillo\"", "215959590011", "Sucursal Web");
+			site.Db.Execute("UPDATE tnuc007 SET empcoddgisucursal = 4, empenddorraviaweb = 'http://web.example.com/', empbase64pdf = 'P' WHERE empcodigo = 59");
+			site.Db.Execute("INSERT INTO tweb001 (webempruc, webcfetipo, webcfeserie, webcfenumero, webempcoddgisucursal, webempcodigo, webcfefchenvio, webcfedatos) " +
+				"VALUES ('215959590011', 101, 'A', 1234, 4, 59, '2026-01-10', @p0) ON CONFLICT DO NOTHING",
+				"{\"CFERcpRazSocial\":\"Cliente Final SA\",\"CFEDatEmiss\":\"2026-01-09\",\"CFETotMntPagar\":122," +
+				"\"SubTot\":[{\"CFESubTotDescricao\":\"Subtotal <IVA incluido>\",\"CFESubTotValor\":50}]}");
+			WebProgramSite.Browser browser = new WebProgramSite.Browser(site.Url);
+			string page = browser.Get(Link("hweb002.aspx", "215959590011,4,101,A,1234,"));
+			Assert.Equal(200, browser.Status);
+			Assert.Contains(".alt = \"Ferretería \\\"El Tornillo\\\"\";", page);
+			Assert.Contains(">Subtotal &lt;IVA incluido&gt;</span>", page);
+		}
 	}
 }

@@ -87,9 +87,8 @@ namespace GeneXus.Programs {
 				AV11Aux_traducao = "¡Éxito!";
 				AV8HTML += "<div class=\"sucesso_dinamico\">";
 				AV8HTML += "	<i class=\"ico ico-check\"></i>";
-				// Line breaks in the message become <br>. The message itself is inserted without
-				// escaping.
-				AV8HTML += "	<div class=\"texto_mensagem\"><span class=\"bold\">"+AV11Aux_traducao+" </span>"+StringUtil.StringReplace( AV9Mensagem, StringUtil.NewLine( ), "<br>")+AV13DetalhesAux+"</div>";
+				// The message is HTML-encoded, then its line breaks become <br>.
+				AV8HTML += "	<div class=\"texto_mensagem\"><span class=\"bold\">"+AV11Aux_traducao+" </span>"+StringUtil.StringReplace( HttpUtility.HtmlEncode( AV9Mensagem), StringUtil.NewLine( ), "<br>")+AV13DetalhesAux+"</div>";
 				AV8HTML += "</div>";
 			}
 			else if ( AV10TpMsg == 2 )
@@ -97,7 +96,7 @@ namespace GeneXus.Programs {
 				AV11Aux_traducao = "¡Atención!";
 				AV8HTML += "<div class=\"alerta_dinamico\">";
 				AV8HTML += "	<i class=\"ico ico-exclamation-triangle\"></i>";
-				AV8HTML += "	<div class=\"texto_mensagem\"><span class=\"bold\">"+AV11Aux_traducao+" </span>"+StringUtil.StringReplace( AV9Mensagem, StringUtil.NewLine( ), "<br>")+AV13DetalhesAux+"</div>";
+				AV8HTML += "	<div class=\"texto_mensagem\"><span class=\"bold\">"+AV11Aux_traducao+" </span>"+StringUtil.StringReplace( HttpUtility.HtmlEncode( AV9Mensagem), StringUtil.NewLine( ), "<br>")+AV13DetalhesAux+"</div>";
 				AV8HTML += "</div>";
 			}
 			else if ( AV10TpMsg == 3 )
@@ -105,7 +104,7 @@ namespace GeneXus.Programs {
 				AV11Aux_traducao = "¡Error!";
 				AV8HTML += "<div class=\"erro_dinamico\">";
 				AV8HTML += "	<i class=\"ico ico-x\"></i>";
-				AV8HTML += "	<div class=\"texto_mensagem\"><span class=\"bold\">"+AV11Aux_traducao+" </span>"+StringUtil.StringReplace( AV9Mensagem, StringUtil.NewLine( ), "<br>")+AV13DetalhesAux+"</div>";
+				AV8HTML += "	<div class=\"texto_mensagem\"><span class=\"bold\">"+AV11Aux_traducao+" </span>"+StringUtil.StringReplace( HttpUtility.HtmlEncode( AV9Mensagem), StringUtil.NewLine( ), "<br>")+AV13DetalhesAux+"</div>";
 				AV8HTML += "</div>";
 			}
 			else if ( AV10TpMsg == 4 )
@@ -113,7 +112,7 @@ namespace GeneXus.Programs {
 				AV11Aux_traducao = "¡Información!";
 				AV8HTML += "<div class=\"info_dinamico\">";
 				AV8HTML += "	<i class=\"ico ico-info-circle\"></i>";
-				AV8HTML += "	<div class=\"texto_mensagem\"><span class=\"bold\">"+AV11Aux_traducao+" </span>"+StringUtil.StringReplace( AV9Mensagem, StringUtil.NewLine( ), "<br>")+AV13DetalhesAux+"</div>";
+				AV8HTML += "	<div class=\"texto_mensagem\"><span class=\"bold\">"+AV11Aux_traducao+" </span>"+StringUtil.StringReplace( HttpUtility.HtmlEncode( AV9Mensagem), StringUtil.NewLine( ), "<br>")+AV13DetalhesAux+"</div>";
 				AV8HTML += "</div>";
 			}
 			cleanup();

@@ -305,6 +305,16 @@ namespace GeneXus.Programs {
 			{
 				AV45SDTEnvioCFE_EE_CFE = new SdtSDTEnvioCFE_EE_CFE_Adenda(context);
 			}
+			/* Using cursor P00WT3 */
+			pr_default.execute(1, new Object[] {AV18EmpRuc});
+			while ( (pr_default.getStatus(1) != 101) )
+			{
+				AV32EmpRazSocial = P00WT3_A810EmpRazSocial[0];
+				AV33EmpEmailResponsavelRUT = P00WT3_A869EmpEmailResponsavelRUT[0];
+				/* Exiting from a For First loop. */
+				if (true) break;
+			}
+			pr_default.close(1);
 			AV31SDTVarEnvioEmailValores = new SdtSDTVarEnvioEmailValores(context);
 			AV31SDTVarEnvioEmailValores.gxTpr_Empruc = AV18EmpRuc;
 			AV31SDTVarEnvioEmailValores.gxTpr_Cfercptipdoc = 2;
@@ -488,6 +498,8 @@ namespace GeneXus.Programs {
 			AV49SDTFila_EmailSendItemAnexo = new SdtSDTFila_Email_SendItem_AnexosItem(context);
 			GXt_char1 = "";
 			A2247MailCFESerie = "";
+			P00WT3_A810EmpRazSocial = new string[] {""} ;
+			P00WT3_A869EmpEmailResponsavelRUT = new string[] {""} ;
 			AV72Pgmname = "";
 			pr_logs = new DataStoreProvider(context, new GeneXus.Programs.pcfe152__logs(),
 				 new Object[][] {
@@ -496,6 +508,9 @@ namespace GeneXus.Programs {
 			pr_default = new DataStoreProvider(context, new GeneXus.Programs.pcfe152__default(),
 				 new Object[][] {
 					 new Object[] {
+					 }
+					 , new Object[] {
+					 P00WT3_A810EmpRazSocial, P00WT3_A869EmpEmailResponsavelRUT
 					 }
 				 }
 			);
@@ -572,6 +587,8 @@ namespace GeneXus.Programs {
 		private SdtSDTEnvioCFE_EERetorno_Detalle_Motivos AV46SDTEnvioCFE_EERetorno_Motivo ;
 		private SdtSDTVarEnvioEmailValores_Motivo AV50SDTVarEnvioEmailValores_Motivo ;
 		private SdtSDTFila_Email_SendItem_AnexosItem AV49SDTFila_EmailSendItemAnexo ;
+		private string[] P00WT3_A810EmpRazSocial ;
+		private string[] P00WT3_A869EmpEmailResponsavelRUT ;
 		private bool aP4_isErro ;
 		private IDataStoreProvider pr_logs ;
 	}

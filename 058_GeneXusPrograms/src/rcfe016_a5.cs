@@ -162,6 +162,7 @@ namespace GeneXus.Programs {
                AV434EmpImpFonte = AV448TamanhoFonte;
                AV76CFETotTipMoeda = AV285SDTCFE001.gxTpr_Cfetottipmoeda;
                AV97EmpCodigo = AV285SDTCFE001.gxTpr_Empcodigo;
+               AV108EmpRuc = AV285SDTCFE001.gxTpr_Cfeempruc;
                AV518CFEMndRutEmi = AV285SDTCFE001.gxTpr_Cfemndrutemi;
                AV519EmpImpIndFaturacaoNoFacturable = AV295SDTRepImpresa.gxTpr_Empresa.gxTpr_Empimpindfaturacaonofacturable;
                AV525isMedioPagoDuasLinhas = false;

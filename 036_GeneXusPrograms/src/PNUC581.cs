@@ -95,12 +95,21 @@ namespace GeneXus.Programs
 			AV15halfMoreOneHexadecimal = (short)(StringUtil.Len( AV8convertedValue)/ (decimal)(2)+1);
 			AV10Hexadecimal1 = StringUtil.Substring( AV8convertedValue, 1, AV14halfHexadecimal);
 			AV11Hexadecimal2 = StringUtil.Substring( AV8convertedValue, AV15halfMoreOneHexadecimal, StringUtil.Len( AV8convertedValue));
-			AV12convertedValueDecimal = Convert.ToString(Convert.ToUInt64(AV10Hexadecimal1, 16));
-			AV13convertedValueDecimal2 = Convert.ToString(Convert.ToUInt64(AV11Hexadecimal2, 16));
+			AV12convertedValueDecimal = HexToDecimal(AV10Hexadecimal1);
+			AV13convertedValueDecimal2 = HexToDecimal(AV11Hexadecimal2);
 			AV16completeDecimal = StringUtil.Trim( AV12convertedValueDecimal) + StringUtil.Trim( AV13convertedValueDecimal2);
 			AV17hash1 = StringUtil.Substring( AV16completeDecimal, 1, 20);
 			AV18hash2 = StringUtil.Substring( AV16completeDecimal, 21, StringUtil.Len( AV16completeDecimal));
 			cleanup();
+		}
+
+		private static string HexToDecimal( string hex )
+		{
+			if ( string.IsNullOrEmpty( hex) )
+			{
+				return "" ;
+			}
+			return System.Numerics.BigInteger.Parse( "0" + hex, System.Globalization.NumberStyles.HexNumber).ToString() ;
 		}
 
 		public override void cleanup( )

@@ -119,5 +119,21 @@ namespace GeneXus.Programs.Tests
 			}
 			GxRabbit.Desconectar();
 		}
+
+		/// <summary>
+		/// pnuc581 turns each hexadecimal half of the value's bytes into decimal digits: a value of
+		/// more than 16 bytes (a half of more than 16 digits) and an empty one give their digits, not
+		/// an exception; a value of up to 16 bytes gives what it gave before.
+		/// </summary>
+		[Fact]
+		public void Pnuc581SplitsTheDigitsOfAValueOfAnyLength()
+		{
+			new pnuc581(new GeneXus.Application.GxContext()).execute("ABCDEFGHIJKLMNOP", out string hash1, out string hash2);
+			Assert.Equal(new[] { "47023949214272899285", "281116304131903312" }, new[] { hash1, hash2 });
+			new pnuc581(new GeneXus.Application.GxContext()).execute("ABCDEFGHIJKLMNOPQ", out hash1, out hash2);
+			Assert.Equal(new[] { "75238318742836638852", "171374153140355944529" }, new[] { hash1, hash2 });
+			new pnuc581(new GeneXus.Application.GxContext()).execute("", out hash1, out hash2);
+			Assert.Equal(new[] { "", "" }, new[] { hash1, hash2 });
+		}
 	}
 }

@@ -96,9 +96,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // After logging, the exception is rethrown on the pool thread, where nothing in this
-            // class catches it.
-            throw;
+            // The exception is logged and not rethrown, since nothing on the pool thread would
+            // catch it.
          }
       }
 

@@ -82,8 +82,8 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Upgrades for Versão 1.88.0.0 -", e);
-				// The exception is logged and then rethrown, so it is never silently swallowed.
-				throw;
+				// The exception is logged and not rethrown, since nothing on the pool thread would
+				// catch it.
 			}
 		}
 

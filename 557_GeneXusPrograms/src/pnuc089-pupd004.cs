@@ -119,9 +119,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Upgrades for Version Versão 1.", e);
-            // The exception is logged before it is rethrown. Because it is rethrown on a pool
-            // thread with no handler, it ends the process.
-            throw e;
+            // The exception is logged and not rethrown, since nothing on the pool thread would
+            // catch it.
          }
       }
 

@@ -85,7 +85,8 @@ namespace Wizard_Instalation_UY
                         try
                         {
                             var retornoFinalizar = Finalizar.Init();
-                            MessageBox.Show("¡Configuración realizada con éxito!", "Mensaje", MessageBoxButton.OK);
+                            if (retornoFinalizar)
+                                MessageBox.Show("¡Configuración realizada con éxito!", "Mensaje", MessageBoxButton.OK);
                         }
                         catch (Exception ex)
                         {

@@ -171,9 +171,9 @@ namespace GeneXus.Programs.Tests
 		{
 			using (new ProgramDatabase())
 			{
-				new pent004().execute(Receiver, Envelope(13m), 1, out SdtSDTEnvioCFE_EE envelope);
 				string xml = Envelope(13m);
-				new pent002().execute(Receiver, ref xml, envelope, out var motivos, out string status, out bool continuar, out bool firmaValida);
+				new pent004().execute(Receiver, xml, 1, out SdtSDTEnvioCFE_EE envelope);
+				new pent002().execute(Receiver, ref xml, envelope, out _, out _, out _, out bool firmaValida);
 				Assert.False(firmaValida);
 			}
 		}

@@ -108,7 +108,7 @@ using GeneXus.Http;
 				}
 				else
 				{
-					if ( StringUtil.StrCmp(AV9HttpRequest.Method, "GET") == 0 )
+					if ( ( StringUtil.StrCmp(AV9HttpRequest.Method, "GET") == 0 ) || ( StringUtil.StrCmp(AV9HttpRequest.Method, "POST") == 0 ) )
 					{
 						S131 ();
 						if (returnInSub)

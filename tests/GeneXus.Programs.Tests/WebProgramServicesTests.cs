@@ -173,7 +173,7 @@ namespace GeneXus.Programs.Tests
 			File.Delete(file);
 		}
 	
-		/// <summary>The search of a company's issued receipts (GET renbedor_buscaemitidos, the service api_buscaemitidos) answers a user who may work on the company (pnuc469: an administrator) and refuses one who may not.</summary>
+		/// <summary>The search of a company's issued receipts (GET renbedor_buscaemitidos, or a POST to the service api_buscaemitidos) answers a user who may work on the company (pnuc469: an administrator) and refuses one who may not.</summary>
 		[Fact]
 		public void TheIssuedReceiptsSearchAnswersOnlyAUserWithAccessToTheCompany()
 		{
@@ -182,6 +182,8 @@ namespace GeneXus.Programs.Tests
 			(int status, string answer) = site.Send("GET", "renbedor_buscaemitidos.aspx", null, "UsrCodigo: 81", "EmpCodigo: 1", "TipoFecha: 1", "PeriodoFecha: 1");
 			Assert.Equal(200, status);
 			Open(answer);
+			// The REST route posts to the same worker.
+			Open(site.Send("POST", "rest/api_buscaemitidos", "{}", "UsrCodigo: 81", "EmpCodigo: 1", "TipoFecha: 1", "PeriodoFecha: 1").Item2);
 
 			(_, answer) = site.Send("GET", "renbedor_buscaemitidos.aspx", null, "UsrCodigo: 82", "EmpCodigo: 1", "TipoFecha: 1", "PeriodoFecha: 1");
 			JObject refused = JObject.Parse(answer);

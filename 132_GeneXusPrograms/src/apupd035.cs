@@ -166,21 +166,22 @@ namespace GeneXus.Programs
 						}
 						AV11i = context.FileIOInstance.dfrclose();
 						AV8ConteudoArquivo = StringUtil.Trim( AV8ConteudoArquivo);
-					}
-					// The placeholder gets the separator-terminated folder, so the text that
-					// follows it in the file joins on without a doubled or missing separator.
-					AV8ConteudoArquivo = StringUtil.StringReplace( AV8ConteudoArquivo, "#DORRAVIA_PATH#", AV10DorraViaPath);
-					// The file is overwritten in place and always written as UTF-8.
-					AV11i = context.FileIOInstance.dfwopen(AV10DorraViaPath+AV14PDFReport, "", "", 0, "UTF-8");
-					if ( AV11i == 0 )
-					{
-						AV11i = context.FileIOInstance.dfwptxt((string)(AV8ConteudoArquivo), 0);
-						if ( 0 == AV11i )
+						// The placeholder gets the separator-terminated folder, so the text that
+						// follows it in the file joins on without a doubled or missing separator.
+						AV8ConteudoArquivo = StringUtil.StringReplace( AV8ConteudoArquivo, "#DORRAVIA_PATH#", AV10DorraViaPath);
+						// The file is overwritten in place and always written as UTF-8; one that
+						// could not be opened for reading is left as it is.
+						AV11i = context.FileIOInstance.dfwopen(AV10DorraViaPath+AV14PDFReport, "", "", 0, "UTF-8");
+						if ( AV11i == 0 )
 						{
-							AV11i = context.FileIOInstance.dfwnext();
+							AV11i = context.FileIOInstance.dfwptxt((string)(AV8ConteudoArquivo), 0);
+							if ( 0 == AV11i )
+							{
+								AV11i = context.FileIOInstance.dfwnext();
+							}
 						}
+						AV11i = context.FileIOInstance.dfwclose();
 					}
-					AV11i = context.FileIOInstance.dfwclose();
 				}
 				AV18GXV1 = (int)(AV18GXV1+1);
 			}

@@ -127,23 +127,23 @@ namespace GeneXus.Programs {
                      // Trimming drops the newline appended after the last line, so the saved file
                      // does not grow by a blank line on each run.
                      AV8ConteudoArquivo = StringUtil.Trim( AV8ConteudoArquivo);
-                  }
-                  // The replacement runs even when the file could not be opened for reading; the
-                  // content is then empty, and the write below empties the file on disk.
-                  AV8ConteudoArquivo = StringUtil.StringReplace( AV8ConteudoArquivo, "#DORRAVIA_PATH#", AV10DorraViaPath);
-                  // The file is written back in UTF-8, whatever encoding it was read in.
-                  AV11i = (short)(context.FileIOInstance.dfwopen(AV10DorraViaPath+AV14PDFReport, "", "", 0, "UTF-8"));
-                  if ( AV11i == 0 )
-                  {
-                     AV11i = (short)(context.FileIOInstance.dfwptxt(AV8ConteudoArquivo, 0));
-                     if ( 0 == AV11i )
+                     // The replacement and the write run only for a file that was opened for
+                     // reading; one that could not be is left as it is on disk.
+                     AV8ConteudoArquivo = StringUtil.StringReplace( AV8ConteudoArquivo, "#DORRAVIA_PATH#", AV10DorraViaPath);
+                     // The file is written back in UTF-8, whatever encoding it was read in.
+                     AV11i = (short)(context.FileIOInstance.dfwopen(AV10DorraViaPath+AV14PDFReport, "", "", 0, "UTF-8"));
+                     if ( AV11i == 0 )
                      {
-                        AV11i = (short)(context.FileIOInstance.dfwnext());
+                        AV11i = (short)(context.FileIOInstance.dfwptxt(AV8ConteudoArquivo, 0));
+                        if ( 0 == AV11i )
+                        {
+                           AV11i = (short)(context.FileIOInstance.dfwnext());
+                        }
                      }
+                     // Close is called even when the open failed, because the write status is not
+                     // checked.
+                     AV11i = (short)(context.FileIOInstance.dfwclose());
                   }
-                  // Close is called even when the open failed, because the write status is not
-                  // checked.
-                  AV11i = (short)(context.FileIOInstance.dfwclose());
                }
                AV23GXV1 = (int)(AV23GXV1+1);
             }

@@ -61,6 +61,12 @@ namespace GeneXus.Programs.Win.Tests
 			{
 				Starters.Run("call_pupd035", folder + "/");
 				Assert.StartsWith("[General]\nFontsLocation=" + folder + "/fonts\n", File.ReadAllText(Path.Combine(folder, "win", "PDFReport.ini")).Replace("\r", ""));
+
+				// A file that another program holds open, so that it can be written but not read, is left as it is.
+				File.WriteAllText(Path.Combine(folder, "win", "PDFReport.ini"), "[General]\nFontsLocation=#DORRAVIA_PATH#fonts\n");
+				using (new FileStream(Path.Combine(folder, "win", "PDFReport.ini"), FileMode.Open, FileAccess.Read, FileShare.Write))
+					Starters.Run("call_pupd035", folder + "/");
+				Assert.Equal("[General]\nFontsLocation=#DORRAVIA_PATH#fonts\n", File.ReadAllText(Path.Combine(folder, "win", "PDFReport.ini")));
 			}
 			finally
 			{

@@ -215,7 +215,9 @@ namespace GeneXus.Programs
                A26CFEtipo = P01FL2_A26CFEtipo[0];
                A1EmpCodigo = P01FL2_A1EmpCodigo[0];
                A29CFEStatus = P01FL2_A29CFEStatus[0];
+               A156EmpRuc = P01FL2_A156EmpRuc[0];
                AV49GXLvl27 = 1;
+               AV26EmpRuc = A156EmpRuc;
                // Only source types 101 and 111 are accepted. The message is filled with the
                // descriptions of the requested type and the found type.
                if ( ( A26CFEtipo != 101 ) && ( A26CFEtipo != 111 ) )
@@ -396,7 +398,9 @@ namespace GeneXus.Programs
          P01FL2_A26CFEtipo = new short[1] ;
          P01FL2_A1EmpCodigo = new long[1] ;
          P01FL2_A29CFEStatus = new short[1] ;
+         P01FL2_A156EmpRuc = new string[] {""} ;
          A27CFESerie = "";
+         A156EmpRuc = "";
          AV36SDTCFE001Mob = new SdtSDTCFE001Mob(context);
          GXt_SdtSDTCFE001Mob2 = new SdtSDTCFE001Mob(context);
          AV35SDT_Detalhes_Receptor = new SdtSDT_Detalhes_Receptor(context);
@@ -410,7 +414,7 @@ namespace GeneXus.Programs
          pr_default = new DataStoreProvider(context, new pnuc681__default(),
             new Object[][] {
                 new Object[] {
-               P01FL2_A28CFENumero, P01FL2_A27CFESerie, P01FL2_A26CFEtipo, P01FL2_A1EmpCodigo, P01FL2_A29CFEStatus
+               P01FL2_A28CFENumero, P01FL2_A27CFESerie, P01FL2_A26CFEtipo, P01FL2_A1EmpCodigo, P01FL2_A29CFEStatus, P01FL2_A156EmpRuc
                }
             }
          );
@@ -447,6 +451,7 @@ namespace GeneXus.Programs
       private string AV46CAESerie ;
       private string AV44CAETipoCAEEspecial ;
       private string A27CFESerie ;
+      private string A156EmpRuc ;
       private string AV9auxException ;
       private IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
@@ -455,6 +460,7 @@ namespace GeneXus.Programs
       private short[] P01FL2_A26CFEtipo ;
       private long[] P01FL2_A1EmpCodigo ;
       private short[] P01FL2_A29CFEStatus ;
+      private string[] P01FL2_A156EmpRuc ;
       private string aP6_JSON ;
       private short aP7_ErrorCode ;
       private string aP8_ErrorDsc ;
@@ -493,7 +499,7 @@ namespace GeneXus.Programs
           // Parameter sizes limit the key: series up to 2 characters, number up to 7 digits.
           // NOLOCK lets the read see uncommitted rows.
           def= new CursorDef[] {
-              new CursorDef("P01FL2", "SELECT TOP 1 [CFENumero], [CFESerie], [CFEtipo], [EmpCodigo], [CFEStatus] FROM [TCFE001] WITH (NOLOCK) WHERE [EmpCodigo] = @AV25EmpCodigo and [CFEtipo] = @AV23CFETipo and [CFESerie] = @AV22CFESerie and [CFENumero] = @AV21CFENumero ORDER BY [EmpCodigo], [CFEtipo], [CFESerie], [CFENumero] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01FL2, 1, GxCacheFrequency.OFF ,true,true )
+              new CursorDef("P01FL2", "SELECT TOP 1 T1.[CFENumero], T1.[CFESerie], T1.[CFEtipo], T1.[EmpCodigo], T1.[CFEStatus], T2.[EmpRuc] FROM ([TCFE001] T1 WITH (NOLOCK) INNER JOIN [TNUC007] T2 ON T2.[EmpCodigo] = T1.[EmpCodigo]) WHERE T1.[EmpCodigo] = @AV25EmpCodigo and T1.[CFEtipo] = @AV23CFETipo and T1.[CFESerie] = @AV22CFESerie and T1.[CFENumero] = @AV21CFENumero ORDER BY T1.[EmpCodigo], T1.[CFEtipo], T1.[CFESerie], T1.[CFENumero] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01FL2, 1, GxCacheFrequency.OFF ,true,true )
           };
          }
       }
@@ -504,14 +510,15 @@ namespace GeneXus.Programs
       {
          switch ( cursor )
          {
-               // Column positions 1 to 5 follow the SELECT list order: number, series, type,
-               // company, status.
+               // Column positions 1 to 6 follow the SELECT list order: number, series, type,
+               // company, status, the company's RUC.
                case 0 :
                   ((int[]) buf[0])[0] = rslt.getInt(1);
                   ((string[]) buf[1])[0] = rslt.getVarchar(2);
                   ((short[]) buf[2])[0] = rslt.getShort(3);
                   ((long[]) buf[3])[0] = rslt.getLong(4);
                   ((short[]) buf[4])[0] = rslt.getShort(5);
+                  ((string[]) buf[5])[0] = rslt.getString(6, 12);
                   return;
          }
       }

@@ -46,6 +46,7 @@ namespace GeneXus.Programs {
 		string AV46CAESerie ;
 		string AV44CAETipoCAEEspecial ;
 		string A27CFESerie ;
+		string A156EmpRuc ;
 		string AV9auxException ;
 		IGxDataStore dsDashboards ;
 		IGxDataStore dsLogs ;
@@ -56,6 +57,7 @@ namespace GeneXus.Programs {
 		short[] P01FL2_A26CFEtipo ;
 		long[] P01FL2_A1EmpCodigo ;
 		short[] P01FL2_A29CFEStatus ;
+		string[] P01FL2_A156EmpRuc ;
 		SdtSDTCFE001Mob AV36SDTCFE001Mob ;
 		SdtSDTCFE001Mob GXt_SdtSDTCFE001Mob2 ;
 		SdtSDT_Detalhes_Receptor AV35SDT_Detalhes_Receptor ;
@@ -212,7 +214,9 @@ namespace GeneXus.Programs {
 					A26CFEtipo = P01FL2_A26CFEtipo[0];
 					A1EmpCodigo = P01FL2_A1EmpCodigo[0];
 					A29CFEStatus = P01FL2_A29CFEStatus[0];
+					A156EmpRuc = P01FL2_A156EmpRuc[0];
 					AV47GXLvl27 = 1;
+					AV26EmpRuc = A156EmpRuc;
 					// Only original types 101, 102, 103, 111, 112 and 113 can be referenced. The
 					// error text names both the requested new type and the type that was found.
 					if ( ( A26CFEtipo != 101 ) && ( A26CFEtipo != 102 ) && ( A26CFEtipo != 103 ) && ( A26CFEtipo != 111 ) && ( A26CFEtipo != 112 ) && ( A26CFEtipo != 113 ) )
@@ -372,7 +376,9 @@ namespace GeneXus.Programs {
 			P01FL2_A26CFEtipo = new short[1] ;
 			P01FL2_A1EmpCodigo = new long[1] ;
 			P01FL2_A29CFEStatus = new short[1] ;
+			P01FL2_A156EmpRuc = new string[] {""} ;
 			A27CFESerie = "";
+			A156EmpRuc = "";
 			AV36SDTCFE001Mob = new SdtSDTCFE001Mob(context);
 			GXt_SdtSDTCFE001Mob2 = new SdtSDTCFE001Mob(context);
 			AV35SDT_Detalhes_Receptor = new SdtSDT_Detalhes_Receptor(context);
@@ -384,7 +390,7 @@ namespace GeneXus.Programs {
 			pr_default = new DataStoreProvider(context, new pnuc681__default(),
 				new Object[][] {
 					new Object[] {
-					P01FL2_A28CFENumero, P01FL2_A27CFESerie, P01FL2_A26CFEtipo, P01FL2_A1EmpCodigo, P01FL2_A29CFEStatus
+					P01FL2_A28CFENumero, P01FL2_A27CFESerie, P01FL2_A26CFEtipo, P01FL2_A1EmpCodigo, P01FL2_A29CFEStatus, P01FL2_A156EmpRuc
 					}
 				}
 			);
@@ -413,7 +419,7 @@ namespace GeneXus.Programs {
 			// The series is trimmed on the database side, so a padded Char(20) parameter still
 			// matches a stored series.
 			def = new CursorDef[] {
-				new CursorDef("P01FL2", "SELECT T1.CFENumero, T1.CFESerie, T1.CFEtipo AS CFEtipo, T1.EmpCodigo, T1.CFEStatus AS CFEStatus FROM TDB_CFE T1 WITH (UPDLOCK) WHERE (T1.EmpCodigo = @AV25EmpCodigo and T1.CFEtipo = @AV23CFETipo and T1.CFESerie = RTRIM(LTRIM(@AV22CFESerie)) and T1.CFENumero = @AV21CFENumero) ORDER BY T1.EmpCodigo, T1.CFEtipo, T1.CFESerie, T1.CFENumero ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01FL2,1, 0 ,true, true )
+				new CursorDef("P01FL2", "SELECT T1.CFENumero, T1.CFESerie, T1.CFEtipo AS CFEtipo, T1.EmpCodigo, T1.CFEStatus AS CFEStatus, T2.EmpRuc FROM (TCFE001 T1 WITH (UPDLOCK) INNER JOIN TNUC007 T2 ON T2.EmpCodigo = T1.EmpCodigo) WHERE (T1.EmpCodigo = @AV25EmpCodigo and T1.CFEtipo = @AV23CFETipo and T1.CFESerie = RTRIM(LTRIM(@AV22CFESerie)) and T1.CFENumero = @AV21CFENumero) ORDER BY T1.EmpCodigo, T1.CFEtipo, T1.CFESerie, T1.CFENumero ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01FL2,1, 0 ,true, true )
 			};
 		}
 
@@ -429,6 +435,7 @@ namespace GeneXus.Programs {
 					((short[]) buf[2])[0] = rslt.getShort(3);
 					((long[]) buf[3])[0] = rslt.getLong(4);
 					((short[]) buf[4])[0] = rslt.getShort(5);
+					((string[]) buf[5])[0] = rslt.getString(6, 12);
 					return;
 			}
 		}

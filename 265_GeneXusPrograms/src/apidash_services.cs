@@ -45,7 +45,7 @@ namespace GeneXus.Programs {
 		/// write to the response.
 		/// </summary>
 		[OperationContract]
-		[WebInvoke(Method =  "GET" , BodyStyle = WebMessageBodyStyle.Wrapped , ResponseFormat = WebMessageFormat.Json , UriTemplate = "/")]
+		[WebInvoke(Method =  "GET" , BodyStyle = WebMessageBodyStyle.Wrapped , ResponseFormat = WebMessageFormat.Json , UriTemplate = "/alcance")]
 		public void  gxep_alcance( )
 		{
 			try
@@ -88,7 +88,7 @@ namespace GeneXus.Programs {
 		}
 
 		[OperationContract]
-		[WebInvoke(Method =  "GET" , BodyStyle = WebMessageBodyStyle.Wrapped , ResponseFormat = WebMessageFormat.Json , UriTemplate = "/")]
+		[WebInvoke(Method =  "GET" , BodyStyle = WebMessageBodyStyle.Wrapped , ResponseFormat = WebMessageFormat.Json , UriTemplate = "/resumen")]
 		public void  gxep_resumen( )
 		{
 			try
@@ -119,7 +119,7 @@ namespace GeneXus.Programs {
 		}
 
 		[OperationContract]
-		[WebInvoke(Method =  "GET" , BodyStyle = WebMessageBodyStyle.Wrapped , ResponseFormat = WebMessageFormat.Json , UriTemplate = "/")]
+		[WebInvoke(Method =  "GET" , BodyStyle = WebMessageBodyStyle.Wrapped , ResponseFormat = WebMessageFormat.Json , UriTemplate = "/cfes")]
 		public void  gxep_cfes( )
 		{
 			try
@@ -150,7 +150,7 @@ namespace GeneXus.Programs {
 		}
 
 		[OperationContract]
-		[WebInvoke(Method =  "GET" , BodyStyle = WebMessageBodyStyle.Wrapped , ResponseFormat = WebMessageFormat.Json , UriTemplate = "/")]
+		[WebInvoke(Method =  "GET" , BodyStyle = WebMessageBodyStyle.Wrapped , ResponseFormat = WebMessageFormat.Json , UriTemplate = "/reportes")]
 		public void  gxep_reportes( )
 		{
 			try
@@ -181,7 +181,7 @@ namespace GeneXus.Programs {
 		}
 
 		[OperationContract]
-		[WebInvoke(Method =  "GET" , BodyStyle = WebMessageBodyStyle.Wrapped , ResponseFormat = WebMessageFormat.Json , UriTemplate = "/")]
+		[WebInvoke(Method =  "GET" , BodyStyle = WebMessageBodyStyle.Wrapped , ResponseFormat = WebMessageFormat.Json , UriTemplate = "/acuses")]
 		public void  gxep_acuses( )
 		{
 			try
@@ -212,7 +212,7 @@ namespace GeneXus.Programs {
 		}
 
 		[OperationContract]
-		[WebInvoke(Method =  "GET" , BodyStyle = WebMessageBodyStyle.Wrapped , ResponseFormat = WebMessageFormat.Json , UriTemplate = "/")]
+		[WebInvoke(Method =  "GET" , BodyStyle = WebMessageBodyStyle.Wrapped , ResponseFormat = WebMessageFormat.Json , UriTemplate = "/origenes")]
 		public void  gxep_origenes( )
 		{
 			try
@@ -243,7 +243,7 @@ namespace GeneXus.Programs {
 		}
 
 		[OperationContract]
-		[WebInvoke(Method =  "GET" , BodyStyle = WebMessageBodyStyle.Wrapped , ResponseFormat = WebMessageFormat.Json , UriTemplate = "/")]
+		[WebInvoke(Method =  "GET" , BodyStyle = WebMessageBodyStyle.Wrapped , ResponseFormat = WebMessageFormat.Json , UriTemplate = "/caes")]
 		public void  gxep_caes( )
 		{
 			try
@@ -274,7 +274,7 @@ namespace GeneXus.Programs {
 		}
 
 		[OperationContract]
-		[WebInvoke(Method =  "GET" , BodyStyle = WebMessageBodyStyle.Wrapped , ResponseFormat = WebMessageFormat.Json , UriTemplate = "/")]
+		[WebInvoke(Method =  "GET" , BodyStyle = WebMessageBodyStyle.Wrapped , ResponseFormat = WebMessageFormat.Json , UriTemplate = "/certificados")]
 		public void  gxep_certificados( )
 		{
 			try

@@ -148,8 +148,11 @@ namespace GeneXus.Programs {
       {
          /* 'CONVERTENATRUTURA' Routine */
          returnInSub = false;
+         // Each mail starts from a new structure, so no sender, subject or attachment of the
+         // mail before it carries over.
+         AV20SDTParseEmail = new SdtSDTParseEmail(context);
          // The download date is stamped even when the message has no attachments; the sender
-         // fields are then not copied.
+         // fields are then left blank.
          AV20SDTParseEmail.gxTpr_Downloaddate = DateTimeUtil.Now( context);
          if ( GxEmailObject.gxTpr_Attachments.Count > 0 )
          {

@@ -818,6 +818,8 @@ namespace GeneXus.Programs {
       protected void S121( )
       {
          returnInSub = false;
+         AV65AssuntoEmail = "";
+         AV64ConteudoEmail = "";
          pr_default.dynParam(7, new Object[]{ new Object[]{
                                               AV60EmpRUC ,
                                               A156EmpRuc ,
@@ -854,8 +856,6 @@ namespace GeneXus.Programs {
       protected void S131( )
       {
          returnInSub = false;
-         AV65AssuntoEmail = "";
-         AV64ConteudoEmail = "";
          if ( String.IsNullOrEmpty(StringUtil.RTrim( AV65AssuntoEmail)) || String.IsNullOrEmpty(StringUtil.RTrim( AV64ConteudoEmail)) )
          {
             new pnuc148(context ).execute(  "ACP", out  AV67defAssuntoEmail, out  AV68defConteudoEmail) ;

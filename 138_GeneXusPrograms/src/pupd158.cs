@@ -34,7 +34,7 @@ namespace GeneXus.Programs {
 		public void execute( out short aP0_ErrorCode ,
                            out string aP1_ErrorDsc )
 		{
-			// Outputs start at code 0 and an empty description, so a run with no exception reports
+			// Outputs start at code 0 and an empty description, so a run that meets no error reports
 			// success.
 			this.AV17ErrorCode = 0 ;
 			this.AV18ErrorDsc = "" ;
@@ -160,9 +160,15 @@ namespace GeneXus.Programs {
 			if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( AV9Base64)) ) && ! ( 0 == AV15CerDGITipo ) )
 			{
 				// pnuc304 parses the Base64 certificate into AV19SDTDadosCertificado. Its error
-				// text becomes this procedure's AV18ErrorDsc, but the code does not branch on it
-				// and the save goes ahead.
+				// text becomes this procedure's AV18ErrorDsc; a certificate it cannot read ends
+				// the reload with code 101 before any row is saved for it.
 				new GeneXus.Programs.pnuc304(context ).execute(  "",  AV9Base64,  "", out  AV19SDTDadosCertificado, out  AV18ErrorDsc) ;
+				if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV18ErrorDsc)) )
+				{
+					AV17ErrorCode = 101 ;
+					returnInSub = true;
+					if (true) return;
+				}
 				/* Execute user subroutine: 'EXTRAIRDADOSCERTIFICADO' */
 				S141 ();
 				if (returnInSub) return;

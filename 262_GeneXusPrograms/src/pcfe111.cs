@@ -468,9 +468,9 @@ namespace GeneXus.Programs
 		{
 			/* 'MONTA LINK' Routine */
 			returnInSub = false;
-			// A link is built only for option 3, or option 1 with flag "N". Every other option
-			// leaves AV67PDFLink empty, including when this is called for the combined JSON.
-			if ( ( AV40RepImpOpcoes == 3 ) || ( ( AV40RepImpOpcoes == 1 ) && ( StringUtil.StrCmp(AV34EmpBase64PDF, "N") == 0 ) ) )
+			// A link is built for option 3, or option 1 with flag "N", and for the combined JSON
+			// (option 5, or option 1 with flag "B"). Every other option leaves AV67PDFLink empty.
+			if ( ( AV40RepImpOpcoes == 3 ) || ( AV40RepImpOpcoes == 5 ) || ( ( AV40RepImpOpcoes == 1 ) && ( ( StringUtil.StrCmp(AV34EmpBase64PDF, "N") == 0 ) || ( StringUtil.StrCmp(AV34EmpBase64PDF, "B") == 0 ) ) ) )
 			{
 				GXt_char1 = AV67PDFLink;
 				new pcfe040(context ).execute(  "cfe4",  "",  AV16EmpCodigo,  "",  AV10SDTCFE001.gxTpr_Cfetipo,  AV10SDTCFE001.gxTpr_Cfeserie,  AV10SDTCFE001.gxTpr_Cfenumero,  AV49CFEVldCodigo,  0, out  GXt_char1) ;

@@ -153,7 +153,7 @@ namespace GeneXus.Programs
 			// cache is only refreshed when the company and profile match the session's current
 			// ones.
 			new pnuc004(context).execute( 2, ref AV18VariaveisGlobais) ;
-			if ( ( AV18VariaveisGlobais.gxTpr_Codigoempresa == AV17EmpCodigo ) && ( AV18VariaveisGlobais.gxTpr_Perfilcodigo == AV13PerCodigo ) )
+			if ( ( StringUtil.StrCmp(AV18VariaveisGlobais.gxTpr_Rucempresa, AV12EmpRuc) == 0 ) && ( AV18VariaveisGlobais.gxTpr_Perfilcodigo == AV13PerCodigo ) )
 			{
 				AV20isAchou = false;
 				AV24GXV1 = 1;

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -316,6 +317,16 @@ namespace GeneXus.Programs {
          {
             AV45SDTEnvioCFE_EE_CFE = new SdtSDTEnvioCFE_EE_CFE_Adenda(context);
          }
+         /* Using cursor P00WT2 */
+         pr_default.execute(0, new Object[] {AV18EmpRuc});
+         while ( (pr_default.getStatus(0) != 101) )
+         {
+            AV32EmpRazSocial = P00WT2_A810EmpRazSocial[0];
+            AV33EmpEmailResponsavelRUT = P00WT2_A869EmpEmailResponsavelRUT[0];
+            /* Exiting from a For First loop. */
+            if (true) break;
+         }
+         pr_default.close(0);
          AV31SDTVarEnvioEmailValores = new SdtSDTVarEnvioEmailValores(context);
          AV31SDTVarEnvioEmailValores.gxTpr_Empruc = AV18EmpRuc;
          AV31SDTVarEnvioEmailValores.gxTpr_Cfercptipdoc = 2;
@@ -459,9 +470,14 @@ namespace GeneXus.Programs {
          AV37auxFile = new GxFile(context.GetPhysicalPath());
          AV49SDTFila_EmailSendItemAnexo = new SdtSDTFila_Email_SendItem_AnexosItem(context);
          GXt_char1 = "";
+         P00WT2_A810EmpRazSocial = new string[] {""} ;
+         P00WT2_A869EmpEmailResponsavelRUT = new string[] {""} ;
          AV66Pgmname = "";
          pr_default = new DataStoreProvider(context, new pcfe152__default(),
             new Object[][] {
+                new Object[] {
+               P00WT2_A810EmpRazSocial, P00WT2_A869EmpEmailResponsavelRUT
+               }
             }
          );
          /* GeneXus formulas. */
@@ -522,6 +538,8 @@ namespace GeneXus.Programs {
       private SdtSDTVarEnvioEmailValores_Motivo AV50SDTVarEnvioEmailValores_Motivo ;
       private SdtSDTXMLPop3 AV51SDTXMLPop3 ;
       private SdtSDTDadosDorraViaMail AV59SDTDadosDorraViaMail ;
+      private string[] P00WT2_A810EmpRazSocial ;
+      private string[] P00WT2_A869EmpEmailResponsavelRUT ;
    }
 
    public class pcfe152__default : DataStoreHelperBase, IDataStoreHelper
@@ -530,7 +548,8 @@ namespace GeneXus.Programs {
       {
          cursorDefinitions();
          return new Cursor[] {
-          };
+          new ForEachCursor(def[0])
+       };
       }
 
       private static CursorDef[] def;
@@ -538,7 +557,12 @@ namespace GeneXus.Programs {
       {
          if ( def == null )
          {
+            Object[] prmP00WT2;
+            prmP00WT2 = new Object[] {
+            new Object[] {"@AV18EmpRuc",SqlDbType.Char,12,0}
+            };
             def= new CursorDef[] {
+                new CursorDef("P00WT2", "SELECT TOP 1 [EmpRazSocial], [EmpEmailResponsavelRUT] FROM [TNUC007RUT] WITH (NOLOCK) WHERE [EmpRuc] = @AV18EmpRuc ORDER BY [EmpRuc] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00WT2,1, GxCacheFrequency.OFF ,false,true )
              };
          }
       }
@@ -547,12 +571,25 @@ namespace GeneXus.Programs {
                               IFieldGetter rslt ,
                               Object[] buf )
       {
+         switch ( cursor )
+         {
+               case 0 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  return;
+         }
       }
 
       public void setParameters( int cursor ,
                                  IFieldSetter stmt ,
                                  Object[] parms )
       {
+         switch ( cursor )
+         {
+               case 0 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  return;
+         }
       }
 
    }

@@ -202,10 +202,11 @@ namespace GeneXus.Programs {
 			{
 				AV41SDTEmailDescarga.gxTpr_Ruc = AV19EmpRuc;
 				AV41SDTEmailDescarga.gxTpr_Fchdescarga = AV24FchDescarga;
-				AV41SDTEmailDescarga.gxTpr_Fchemail = GxEmailObject.gxTpr_Emaildate;
-				AV41SDTEmailDescarga.gxTpr_Fromemail = GxEmailObject.gxTpr_Senderaddress;
-				AV41SDTEmailDescarga.gxTpr_Fromnombre = GxEmailObject.gxTpr_Sendername;
-				AV41SDTEmailDescarga.gxTpr_Assunto = GxEmailObject.gxTpr_Subject;
+				AV41SDTEmailDescarga.gxTpr_Fchemail = AV34MessageMicrosoftMail.gxTpr_Receiveddatetime;
+				AV41SDTEmailDescarga.gxTpr_Fromemail = AV34MessageMicrosoftMail.gxTpr_Sender.gxTpr_Emailaddress.gxTpr_Address;
+				AV41SDTEmailDescarga.gxTpr_Fromnombre = AV34MessageMicrosoftMail.gxTpr_Sender.gxTpr_Emailaddress.gxTpr_Name;
+				AV41SDTEmailDescarga.gxTpr_Assunto = AV34MessageMicrosoftMail.gxTpr_Subject;
+				// The message as pnuc711 fetches it carries no body, so the body stays blank.
 				AV41SDTEmailDescarga.gxTpr_Cuerpo = GxEmailObject.gxTpr_Body;
 				GXt_char2 = "";
 				new pnom006(context ).execute(  AV19EmpRuc, out  GXt_char2) ;

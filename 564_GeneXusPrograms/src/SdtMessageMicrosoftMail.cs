@@ -14,6 +14,7 @@ namespace GeneXus.Programs
       public SdtMessageMicrosoftMail( )
       {
          /* Constructor for serialization */
+         gxTv_SdtMessageMicrosoftMail_Subject = "";
       }
 
       public SdtMessageMicrosoftMail( IGxContext context )
@@ -47,6 +48,8 @@ namespace GeneXus.Programs
          {
             AddObjectProperty("Sender", gxTv_SdtMessageMicrosoftMail_Sender, false);
          }
+         AddObjectProperty("Subject", gxTpr_Subject, false);
+         AddObjectProperty("ReceivedDateTime", DateTimeUtil.TToC2( gxTpr_Receiveddatetime), false);
          return  ;
       }
 
@@ -88,12 +91,54 @@ namespace GeneXus.Programs
          }
       }
 
+      [SoapElement(ElementName="Subject" )]
+      [XmlElement(ElementName="Subject"  )]
+      public string gxTpr_Subject
+      {
+         get {
+            return gxTv_SdtMessageMicrosoftMail_Subject ;
+         }
+         set {
+            gxTv_SdtMessageMicrosoftMail_Subject = value;
+            SetDirty("Subject");
+         }
+      }
+
+      [SoapElement(ElementName="ReceivedDateTime" )]
+      [XmlElement(ElementName="ReceivedDateTime" , IsNullable=true )]
+      public string gxTpr_Receiveddatetime_Nullable
+      {
+         get {
+            if ( gxTv_SdtMessageMicrosoftMail_Receiveddatetime == DateTime.MinValue)
+               return null;
+            return new GxDatetimeString(gxTv_SdtMessageMicrosoftMail_Receiveddatetime).value ;
+         }
+         set {
+            gxTv_SdtMessageMicrosoftMail_Receiveddatetime = DateTimeUtil.CToT2(value);
+         }
+      }
+
+      [SoapIgnore]
+      [XmlIgnore]
+      public DateTime gxTpr_Receiveddatetime
+      {
+         get {
+            return gxTv_SdtMessageMicrosoftMail_Receiveddatetime ;
+         }
+         set {
+            gxTv_SdtMessageMicrosoftMail_Receiveddatetime = value;
+            SetDirty("Receiveddatetime");
+         }
+      }
+
       #endregion
 
       #region Initialization
 
       public void initialize( )
       {
+         gxTv_SdtMessageMicrosoftMail_Subject = "";
+         gxTv_SdtMessageMicrosoftMail_Receiveddatetime = DateTime.MinValue;
          return  ;
       }
 
@@ -103,6 +148,8 @@ namespace GeneXus.Programs
       private static Hashtable mapper;
       protected GXBaseCollection<SdtMessageMicrosoftMail_AttachmentsItem> gxTv_SdtMessageMicrosoftMail_Attachments=null ;
       protected SdtMessageMicrosoftMail_Sender gxTv_SdtMessageMicrosoftMail_Sender=null ;
+      protected string gxTv_SdtMessageMicrosoftMail_Subject ;
+      protected DateTime gxTv_SdtMessageMicrosoftMail_Receiveddatetime ;
       #endregion
    }
 }

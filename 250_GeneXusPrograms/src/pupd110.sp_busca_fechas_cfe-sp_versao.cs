@@ -109,6 +109,9 @@ namespace GeneXus.Programs {
 			AV11SQL = AV11SQL + "\t\t\t\t\tSET @SQLTemWhere = 1 /* Utilizado nos ifs para saber se precisa colocar o AND ou não */" + StringUtil.NewLine();
 			AV11SQL = AV11SQL + "\t\t\t\tEND" + StringUtil.NewLine();
 			AV11SQL = AV11SQL + StringUtil.NewLine();
+			// The filter block ends here, so the query below also runs with neither filter given:
+			// the batch asked for (or the first 50 rows) of all documents.
+			AV11SQL = AV11SQL + "\t\t\tEND" + StringUtil.NewLine();
 			AV11SQL = AV11SQL + "\t\t\t\t/* Monta SQL */" + StringUtil.NewLine();
 			// The pieces must join in this order. OFFSET/FETCH is only valid right after ORDER BY,
 			// and FOR XML must come last, because @SQLBaseXML also closes the parenthesis that
@@ -128,7 +131,6 @@ namespace GeneXus.Programs {
 			AV11SQL = AV11SQL + "\t\t\t\t\tSET @SQLFinal = ''" + StringUtil.NewLine();
 			AV11SQL = AV11SQL + "\t\t\t\tEND" + StringUtil.NewLine();
 			AV11SQL = AV11SQL + StringUtil.NewLine();
-			AV11SQL = AV11SQL + "\t\t\tEND" + StringUtil.NewLine();
 			AV11SQL = AV11SQL + StringUtil.NewLine();
 			// Return code 0 means success and 1 means an exception was caught, so callers should
 			// check the return value together with @Excepcion.

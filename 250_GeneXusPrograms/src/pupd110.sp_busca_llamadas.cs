@@ -387,6 +387,9 @@ namespace GeneXus.Programs {
          AV11SQL = AV11SQL + "						SET @SQLTemWhere = 1 /* Utilizado nos ifs para saber se precisa colocar o AND ou não */	" + StringUtil.NewLine( );
          AV11SQL = AV11SQL + "					END" + StringUtil.NewLine( );
          AV11SQL = AV11SQL + "					" + StringUtil.NewLine( );
+         // The filter block ends here, so the query below also runs with no filter given: the
+         // page asked for (or the first 20 rows) of all calls.
+         AV11SQL = AV11SQL + "			END" + StringUtil.NewLine( );
          AV11SQL = AV11SQL + "				/* Monta SQL */" + StringUtil.NewLine( );
          // The pieces must be concatenated in this order: SELECT, WHERE, ORDER BY, OFFSET/FETCH,
          // and then FOR XML with its closing parenthesis. OFFSET is only valid after ORDER BY, and
@@ -407,7 +410,6 @@ namespace GeneXus.Programs {
          AV11SQL = AV11SQL + "					BEGIN" + StringUtil.NewLine( );
          AV11SQL = AV11SQL + "						SET @SQLFinal = ''" + StringUtil.NewLine( );
          AV11SQL = AV11SQL + "					END" + StringUtil.NewLine( );
-         AV11SQL = AV11SQL + "			END" + StringUtil.NewLine( );
          AV11SQL = AV11SQL + StringUtil.NewLine( );
          // Return status 0 means success. @Excepcion is not assigned on this path.
          AV11SQL = AV11SQL + "			RETURN 0" + StringUtil.NewLine( );

@@ -22,7 +22,7 @@ namespace GeneXus.Programs
       /// SP_BUSCA_FECHAS_CFE(EmpCodigo, CFETipo, NumeroDoLote, QtdRegistrosPorLote, INOUT XML, INOUT
       /// SQLFinal, INOUT Excepcion): one batch (batch 1 of 50 when either number is 0) of the documents'
       /// dates as &lt;CFE&gt; elements that pnuc535 wraps in SDTCFECamposDatas; the company and the
-      /// document type filter when above 0, and nothing is read without either.
+      /// document type filter when above 0.
       /// </summary>
       public void CreateStoredProcedures( )
       {
@@ -69,7 +69,6 @@ BEGIN
       numerodolote := 1;
       qtdregistrosporlote := 50;
    END IF;
-   IF coalesce(empcodigo, 0) > 0 OR coalesce(cfetipo, 0) > 0 THEN
       SELECT string_agg(xmlelement(name ""CFE"", xmlforest(c.empcodigo AS ""EmpCodigo"", c.cfetipo AS ""CFETipo"", c.cfeserie AS ""CFESerie"",
             c.cfenumero AS ""CFENumero"", c.cfedathorassinatura AS ""CFEDatHorAssinatura"", c.cfedatemiss AS ""CFEDatEmiss"",
             c.cfedatassinatura AS ""CFEDatAssinatura"", c.cfedatprocesamiento AS ""CFEDatProcesamiento"", c.cfedatinclusao AS ""CFEDatInclusao""))::text, '' ORDER BY c.empcodigo)
@@ -79,7 +78,6 @@ BEGIN
             ORDER BY c.empcodigo, c.cfetipo, c.cfeserie, c.cfenumero
             OFFSET (numerodolote - 1) * qtdregistrosporlote LIMIT qtdregistrosporlote) c;
       sqlfinal := '';
-   END IF;
 EXCEPTION WHEN OTHERS THEN
    excepcion := SQLERRM;
 END $$ LANGUAGE plpgsql", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK) ;

@@ -94,18 +94,26 @@ namespace GeneXus.Programs {
          AV15halfMoreOneHexadecimal = (short)(StringUtil.Len( AV8convertedValue)/ (decimal)(2)+1);
          AV10Hexadecimal1 = StringUtil.Substring( AV8convertedValue, 1, AV14halfHexadecimal);
          AV11Hexadecimal2 = StringUtil.Substring( AV8convertedValue, AV15halfMoreOneHexadecimal, StringUtil.Len( AV8convertedValue));
-         // Each half is parsed as an unsigned 64-bit number, so a half can hold at most 16 hex
-         // digits. Input over 16 bytes overflows here and throws.
-         AV12convertedValueDecimal = Convert.ToUInt64(AV10Hexadecimal1, 16).ToString();
-         AV13convertedValueDecimal2 = Convert.ToUInt64(AV11Hexadecimal2, 16).ToString();
+         // Each half is read as an unsigned number of any length; an empty input leaves empty
+         // halves, which give no digits.
+         AV12convertedValueDecimal = HexToDecimal(AV10Hexadecimal1);
+         AV13convertedValueDecimal2 = HexToDecimal(AV11Hexadecimal2);
          // The decimal halves are joined with no separator, e.g. "41" is 65 and "42" is 66, giving
          // "6566".
          AV16completeDecimal = StringUtil.Trim( AV12convertedValueDecimal) + StringUtil.Trim( AV13convertedValueDecimal2);
-         // Each half gives at most 20 digits, so the joined string has at most 40. Short inputs
-         // leave hash2 empty, as with "6566".
+         // Short inputs leave hash2 empty, as with "6566".
          AV17hash1 = StringUtil.Substring( AV16completeDecimal, 1, 20);
          AV18hash2 = StringUtil.Substring( AV16completeDecimal, 21, StringUtil.Len( AV16completeDecimal));
          cleanup();
+      }
+
+      private static string HexToDecimal( string hex )
+      {
+         if ( string.IsNullOrEmpty( hex) )
+         {
+            return "" ;
+         }
+         return System.Numerics.BigInteger.Parse( "0" + hex, System.Globalization.NumberStyles.HexNumber).ToString() ;
       }
 
       public override void cleanup( )

@@ -104,17 +104,13 @@ namespace GeneXus.Programs {
          AV11Hexadecimal2 = StringUtil.Substring( AV8convertedValue, AV15halfMoreOneHexadecimal, StringUtil.Len( AV8convertedValue));
          {
             string sSDT = (string)(AV10Hexadecimal1);
-            Int64 _sSDT;
-            // Each half is read as a signed 64-bit value, so a half longer than 16 hex digits
-            // throws an exception.
-            _sSDT = Convert.ToInt64((string)(sSDT), 16);
-            AV12convertedValueDecimal = Convert.ToString(_sSDT);
+            // Each half is read as an unsigned number of any length; an empty half gives no
+            // digits.
+            AV12convertedValueDecimal = HexToDecimal(sSDT);
          }
          {
             string sSDT = (string)(AV11Hexadecimal2);
-            Int64 _sSDT;
-            _sSDT = Convert.ToInt64((string)(sSDT), 16);
-            AV13convertedValueDecimal2 = Convert.ToString(_sSDT);
+            AV13convertedValueDecimal2 = HexToDecimal(sSDT);
          }
          // Joins the two decimal strings with no separator. The first 20 characters become hash1
          // and the rest become hash2, so hash2 is empty when the joined string is 20 characters or
@@ -123,6 +119,15 @@ namespace GeneXus.Programs {
          AV17hash1 = StringUtil.Substring( AV16completeDecimal, 1, 20);
          AV18hash2 = StringUtil.Substring( AV16completeDecimal, 21, StringUtil.Len( AV16completeDecimal));
          cleanup();
+      }
+
+      private static string HexToDecimal( string hex )
+      {
+         if ( string.IsNullOrEmpty( hex) )
+         {
+            return "" ;
+         }
+         return System.Numerics.BigInteger.Parse( "0" + hex, System.Globalization.NumberStyles.HexNumber).ToString() ;
       }
 
       public override void cleanup( )

@@ -99,17 +99,25 @@ namespace GeneXus.Programs
 			// The second half starts one past the midpoint; passing the full length as the count
 			// only asks for "to the end".
 			AV11Hexadecimal2 = StringUtil.Substring( AV8convertedValue, AV15halfMoreOneHexadecimal, StringUtil.Len( AV8convertedValue));
-			// ToUInt64 holds at most 16 hex digits, so an input over 8 bytes per half (over 16
-			// bytes in total) overflows and throws; an empty input leaves an empty half, which
-			// also throws.
-			AV12convertedValueDecimal = System.Convert.ToUInt64(AV10Hexadecimal1, 16).ToString();;
-			AV13convertedValueDecimal2 = System.Convert.ToUInt64(AV11Hexadecimal2, 16).ToString();;
+			// Each half is read as an unsigned number of any length; an empty input leaves empty
+			// halves, which give no digits.
+			AV12convertedValueDecimal = HexToDecimal(AV10Hexadecimal1);
+			AV13convertedValueDecimal2 = HexToDecimal(AV11Hexadecimal2);
 			// Example: "AB" gives "4142", halves "41" and "42", decimals "65" and "66", combined
 			// "6566", so hash1 is "6566" and hash2 is empty.
 			AV16completeDecimal = StringUtil.Trim( AV12convertedValueDecimal)+StringUtil.Trim( AV13convertedValueDecimal2);
 			AV17hash1 = StringUtil.Substring( AV16completeDecimal, 1, 20);
 			AV18hash2 = StringUtil.Substring( AV16completeDecimal, 21, StringUtil.Len( AV16completeDecimal));
 			cleanup();
+		}
+
+		private static string HexToDecimal( string hex )
+		{
+			if ( string.IsNullOrEmpty( hex) )
+			{
+				return "" ;
+			}
+			return System.Numerics.BigInteger.Parse( "0" + hex, System.Globalization.NumberStyles.HexNumber).ToString() ;
 		}
 
 		public override void cleanup( )

@@ -1,4 +1,5 @@
 using System.Net;
+using GeneXus.Application;
 using System.Text.RegularExpressions;
 using Xunit;
 using static GeneXus.Programs.Tests.WebProgramSite;
@@ -54,14 +55,33 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("¡Sucursal y Perfil son necesarios!", refused);
 
 			// Choosing the branch brings its RUC and profiles; Guardar saves the branch, the profile and the screens' accesses
-			// (pnuc179, "G": a maintenance screen with every right) and goes back to the list.
+			// (pnuc179, "G": the ticked maintenance screen with every right) and goes back to the list.
 			string chosen = browser.Submit(page, "EVEMPCODIGO.CLICK.", "vCHAVESIMNAO", "N", "vEMPCODIGO", "7302", "hsh", Hidden(page, "hsh"));
 			Assert.Equal("210000000012", Hidden(chosen, "vEMPRUC"));
 			Assert.Matches("<option value=\"731\"[^>]*>CAJEROS</option>", chosen);
+			// Ticking the screen's row (its VACESSOOBJETO.CLICK, checked against the row's hash) grants it to the user.
+			chosen = browser.Submit(chosen, "EVACESSOOBJETO.CLICK.0001", "vCHAVESIMNAO", "N", "vEMPCODIGO", "7302", "vEMPRUC", "210000000012", "vPERCODIGO", "731",
+				"vSISOBJGRUPO_0001", "1", "vACESSOOBJETO_0001", "true", "vSISOBJDESCRICAO_0001", "CLIENTES", "vTIPOACESSOOBJETO_0001", "M", "vSISOBJNOME_0001", "PELNORA073",
+				"hsh_47_0001", Hidden(chosen, "hsh_47_0001"), "hsh", Hidden(chosen, "hsh"));
 			browser.Submit(chosen, "EENTER.", "vCHAVESIMNAO", "N", "vEMPCODIGO", "7302", "vEMPRUC", "210000000012", "vPERCODIGO", "731", "hsh", Hidden(chosen, "hsh"));
 			Assert.StartsWith("pelnora096.aspx", Parameters(browser.Location));
 			Assert.Equal(new[] { "7302|731" }, site.Db.Read("SELECT empcodigo, percodigo FROM tnuc002empresas WHERE usrcodigo = 7311").ToArray());
 			Assert.Equal(new[] { "PELNORA073|1" }, site.Db.Read("SELECT sisobjnome, objusralterar FROM tnuc004 WHERE usrcodigo = 7311 AND empcodigo = 7302").ToArray());
+		}
+
+		[Fact]
+		public void SavingTheAccessesTakesBackAScreenLeftUnticked()
+		{
+			// A user who had every right on a screen of a branch; the access form saves again with that screen unticked (pnuc179, "G").
+			site.Db.Execute("INSERT INTO tnuc002empresas (usrcodigo, empcodigo) VALUES (7321, 7303)");
+			site.Db.Execute("INSERT INTO tnuc004 (empcodigo, usrcodigo, sisobjnome, objusralterar, objusrexcluir, objusrincluir, objusrconsultar) VALUES (7303, 7321, 'PELNORA073', 1, 1, 1, 1)");
+			GxContext context = site.Context();
+			SdtSDTPerUsuario_Grupos group = new SdtSDTPerUsuario_Grupos(context) { gxTpr_Sisobjgrupo = 1 };
+			group.gxTpr_Objetoscollection.Add(new SdtSDTPerUsuario_Grupos_Objetos(context) { gxTpr_Sisobjnome = "PELNORA073", gxTpr_Sisobjdescricao = "Clientes", gxTpr_Sisobjtpoacesso = "M" }, 0);
+			SdtSDTPerUsuario access = new SdtSDTPerUsuario(context) { gxTpr_Acao = "G", gxTpr_Usrcodigo = 7321, gxTpr_Empcodigo = 7303 };
+			access.gxTpr_Gruposcollection.Add(group, 0);
+			new pnuc179(context).execute(ref access);
+			Assert.Empty(site.Db.Read("SELECT sisobjnome, objusralterar FROM tnuc004 WHERE usrcodigo = 7321 AND empcodigo = 7303"));
 		}
 	}
 }

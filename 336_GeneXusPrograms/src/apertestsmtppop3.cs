@@ -206,6 +206,27 @@ namespace GeneXus.Programs
 						A1839testDateTime = P010K2_A1839testDateTime[0];
 						n1839testDateTime = P010K2_n1839testDateTime[0];
 						A1804testSeq = P010K2_A1804testSeq[0];
+						A1805testSmtpPop3 = P010K2_A1805testSmtpPop3[0];
+						A1797testEmpRuc = P010K2_A1797testEmpRuc[0];
+						A1838testUsrCodigo = P010K2_A1838testUsrCodigo[0];
+						A1783testEmail = P010K2_A1783testEmail[0];
+						A1784testEmailHost = P010K2_A1784testEmailHost[0];
+						A1785testEmailUser = P010K2_A1785testEmailUser[0];
+						A1786testEmailSenha = P010K2_A1786testEmailSenha[0];
+						A1787testEmailRemetente = P010K2_A1787testEmailRemetente[0];
+						A2102testEmailNombreRemetente = P010K2_A2102testEmailNombreRemetente[0];
+						A1788testEmailPort = P010K2_A1788testEmailPort[0];
+						A1789testEmailSSL = P010K2_A1789testEmailSSL[0];
+						A1790testEmailTimeout = P010K2_A1790testEmailTimeout[0];
+						A1791testEmailArchivos = P010K2_A1791testEmailArchivos[0];
+						A1973testAuthCntSeq = P010K2_A1973testAuthCntSeq[0];
+						A1972testIsOAuth = P010K2_A1972testIsOAuth[0];
+						A1985testHostApp = P010K2_A1985testHostApp[0];
+						A1793testEmlEntAuthMethod = P010K2_A1793testEmlEntAuthMethod[0];
+						A2090testEmlEntMailKitAuth = P010K2_A2090testEmlEntMailKitAuth[0];
+						A1801testQtdMensagens = P010K2_A1801testQtdMensagens[0];
+						A1802testErrorDsc = P010K2_A1802testErrorDsc[0];
+						A1803testIsErro = P010K2_A1803testIsErro[0];
 						AV29GXLvl52 = 1;
 						AV25DateTime = A1839testDateTime;
 						AV25DateTime = DateTimeUtil.TAdd(AV25DateTime, 300);
@@ -312,7 +333,7 @@ namespace GeneXus.Programs
 				AV20SDTTestSmtpPop3.gxTpr_Iserro = AV16isErro;
 				AV20SDTTestSmtpPop3.gxTpr_Errordsc = AV9ErrorDsc;
 				// Status "S" keeps the stored result out of the pending query, which selects only
-				// status ''.
+				// status "E".
 				AV22testStatus = "S";
 				/* Execute user subroutine: 'SAVE_DB_CHEQUEO' */
 				S141();
@@ -467,6 +488,27 @@ namespace GeneXus.Programs
 				A1839testDateTime = P010K6_A1839testDateTime[0];
 				n1839testDateTime = P010K6_n1839testDateTime[0];
 				A1804testSeq = P010K6_A1804testSeq[0];
+				A1805testSmtpPop3 = P010K6_A1805testSmtpPop3[0];
+				A1797testEmpRuc = P010K6_A1797testEmpRuc[0];
+				A1838testUsrCodigo = P010K6_A1838testUsrCodigo[0];
+				A1783testEmail = P010K6_A1783testEmail[0];
+				A1784testEmailHost = P010K6_A1784testEmailHost[0];
+				A1785testEmailUser = P010K6_A1785testEmailUser[0];
+				A1786testEmailSenha = P010K6_A1786testEmailSenha[0];
+				A1787testEmailRemetente = P010K6_A1787testEmailRemetente[0];
+				A2102testEmailNombreRemetente = P010K6_A2102testEmailNombreRemetente[0];
+				A1788testEmailPort = P010K6_A1788testEmailPort[0];
+				A1789testEmailSSL = P010K6_A1789testEmailSSL[0];
+				A1790testEmailTimeout = P010K6_A1790testEmailTimeout[0];
+				A1791testEmailArchivos = P010K6_A1791testEmailArchivos[0];
+				A1973testAuthCntSeq = P010K6_A1973testAuthCntSeq[0];
+				A1972testIsOAuth = P010K6_A1972testIsOAuth[0];
+				A1985testHostApp = P010K6_A1985testHostApp[0];
+				A1793testEmlEntAuthMethod = P010K6_A1793testEmlEntAuthMethod[0];
+				A2090testEmlEntMailKitAuth = P010K6_A2090testEmlEntMailKitAuth[0];
+				A1801testQtdMensagens = P010K6_A1801testQtdMensagens[0];
+				A1802testErrorDsc = P010K6_A1802testErrorDsc[0];
+				A1803testIsErro = P010K6_A1803testIsErro[0];
 				AV31GXLvl157 = 1;
 				AV25DateTime = A1839testDateTime;
 				AV25DateTime = DateTimeUtil.TAdd(AV25DateTime, 300);
@@ -629,6 +671,27 @@ namespace GeneXus.Programs
 			P010K2_A1839testDateTime = new DateTime[] {DateTime.MinValue} ;
 			P010K2_n1839testDateTime = new bool[] {false} ;
 			P010K2_A1804testSeq = new long[1] ;
+			P010K2_A1805testSmtpPop3 = new short[1] ;
+			P010K2_A1797testEmpRuc = new string[] {""} ;
+			P010K2_A1838testUsrCodigo = new long[1] ;
+			P010K2_A1783testEmail = new string[] {""} ;
+			P010K2_A1784testEmailHost = new string[] {""} ;
+			P010K2_A1785testEmailUser = new string[] {""} ;
+			P010K2_A1786testEmailSenha = new string[] {""} ;
+			P010K2_A1787testEmailRemetente = new string[] {""} ;
+			P010K2_A2102testEmailNombreRemetente = new string[] {""} ;
+			P010K2_A1788testEmailPort = new int[1] ;
+			P010K2_A1789testEmailSSL = new string[] {""} ;
+			P010K2_A1790testEmailTimeout = new long[1] ;
+			P010K2_A1791testEmailArchivos = new short[1] ;
+			P010K2_A1973testAuthCntSeq = new long[1] ;
+			P010K2_A1972testIsOAuth = new bool[] {false} ;
+			P010K2_A1985testHostApp = new string[] {""} ;
+			P010K2_A1793testEmlEntAuthMethod = new short[1] ;
+			P010K2_A2090testEmlEntMailKitAuth = new short[1] ;
+			P010K2_A1801testQtdMensagens = new short[1] ;
+			P010K2_A1802testErrorDsc = new string[] {""} ;
+			P010K2_A1803testIsErro = new int[1] ;
 			A1800testStatus = "";
 			A1839testDateTime = (DateTime)(DateTime.MinValue);
 			P010K3_A1804testSeq = new long[1] ;
@@ -649,6 +712,27 @@ namespace GeneXus.Programs
 			P010K6_A1839testDateTime = new DateTime[] {DateTime.MinValue} ;
 			P010K6_n1839testDateTime = new bool[] {false} ;
 			P010K6_A1804testSeq = new long[1] ;
+			P010K6_A1805testSmtpPop3 = new short[1] ;
+			P010K6_A1797testEmpRuc = new string[] {""} ;
+			P010K6_A1838testUsrCodigo = new long[1] ;
+			P010K6_A1783testEmail = new string[] {""} ;
+			P010K6_A1784testEmailHost = new string[] {""} ;
+			P010K6_A1785testEmailUser = new string[] {""} ;
+			P010K6_A1786testEmailSenha = new string[] {""} ;
+			P010K6_A1787testEmailRemetente = new string[] {""} ;
+			P010K6_A2102testEmailNombreRemetente = new string[] {""} ;
+			P010K6_A1788testEmailPort = new int[1] ;
+			P010K6_A1789testEmailSSL = new string[] {""} ;
+			P010K6_A1790testEmailTimeout = new long[1] ;
+			P010K6_A1791testEmailArchivos = new short[1] ;
+			P010K6_A1973testAuthCntSeq = new long[1] ;
+			P010K6_A1972testIsOAuth = new bool[] {false} ;
+			P010K6_A1985testHostApp = new string[] {""} ;
+			P010K6_A1793testEmlEntAuthMethod = new short[1] ;
+			P010K6_A2090testEmlEntMailKitAuth = new short[1] ;
+			P010K6_A1801testQtdMensagens = new short[1] ;
+			P010K6_A1802testErrorDsc = new string[] {""} ;
+			P010K6_A1803testIsErro = new int[1] ;
 			P010K7_A1804testSeq = new long[1] ;
 			GXt_char3 = "";
 			A1985testHostApp = "";
@@ -670,7 +754,10 @@ namespace GeneXus.Programs
 			pr_default = new DataStoreProvider(context, new GeneXus.Programs.apertestsmtppop3__default(),
 				new Object[][] {
 					new Object[] {
-					P010K2_A1800testStatus, P010K2_n1800testStatus, P010K2_A1839testDateTime, P010K2_n1839testDateTime, P010K2_A1804testSeq
+					P010K2_A1800testStatus, P010K2_n1800testStatus, P010K2_A1839testDateTime, P010K2_n1839testDateTime, P010K2_A1804testSeq,
+					P010K2_A1805testSmtpPop3, P010K2_A1797testEmpRuc, P010K2_A1838testUsrCodigo, P010K2_A1783testEmail, P010K2_A1784testEmailHost, P010K2_A1785testEmailUser, P010K2_A1786testEmailSenha,
+					P010K2_A1787testEmailRemetente, P010K2_A2102testEmailNombreRemetente, P010K2_A1788testEmailPort, P010K2_A1789testEmailSSL, P010K2_A1790testEmailTimeout, P010K2_A1791testEmailArchivos, P010K2_A1973testAuthCntSeq,
+					P010K2_A1972testIsOAuth, P010K2_A1985testHostApp, P010K2_A1793testEmlEntAuthMethod, P010K2_A2090testEmlEntMailKitAuth, P010K2_A1801testQtdMensagens, P010K2_A1802testErrorDsc, P010K2_A1803testIsErro
 					}
 					, new Object[] {
 					P010K3_A1804testSeq
@@ -680,7 +767,10 @@ namespace GeneXus.Programs
 					, new Object[] {
 					}
 					, new Object[] {
-					P010K6_A1800testStatus, P010K6_n1800testStatus, P010K6_A1839testDateTime, P010K6_n1839testDateTime, P010K6_A1804testSeq
+					P010K6_A1800testStatus, P010K6_n1800testStatus, P010K6_A1839testDateTime, P010K6_n1839testDateTime, P010K6_A1804testSeq,
+					P010K6_A1805testSmtpPop3, P010K6_A1797testEmpRuc, P010K6_A1838testUsrCodigo, P010K6_A1783testEmail, P010K6_A1784testEmailHost, P010K6_A1785testEmailUser, P010K6_A1786testEmailSenha,
+					P010K6_A1787testEmailRemetente, P010K6_A2102testEmailNombreRemetente, P010K6_A1788testEmailPort, P010K6_A1789testEmailSSL, P010K6_A1790testEmailTimeout, P010K6_A1791testEmailArchivos, P010K6_A1973testAuthCntSeq,
+					P010K6_A1972testIsOAuth, P010K6_A1985testHostApp, P010K6_A1793testEmlEntAuthMethod, P010K6_A2090testEmlEntMailKitAuth, P010K6_A1801testQtdMensagens, P010K6_A1802testErrorDsc, P010K6_A1803testIsErro
 					}
 					, new Object[] {
 					P010K7_A1804testSeq
@@ -780,12 +870,54 @@ namespace GeneXus.Programs
 		private DateTime[] P010K2_A1839testDateTime ;
 		private bool[] P010K2_n1839testDateTime ;
 		private long[] P010K2_A1804testSeq ;
+		private short[] P010K2_A1805testSmtpPop3 ;
+		private string[] P010K2_A1797testEmpRuc ;
+		private long[] P010K2_A1838testUsrCodigo ;
+		private string[] P010K2_A1783testEmail ;
+		private string[] P010K2_A1784testEmailHost ;
+		private string[] P010K2_A1785testEmailUser ;
+		private string[] P010K2_A1786testEmailSenha ;
+		private string[] P010K2_A1787testEmailRemetente ;
+		private string[] P010K2_A2102testEmailNombreRemetente ;
+		private int[] P010K2_A1788testEmailPort ;
+		private string[] P010K2_A1789testEmailSSL ;
+		private long[] P010K2_A1790testEmailTimeout ;
+		private short[] P010K2_A1791testEmailArchivos ;
+		private long[] P010K2_A1973testAuthCntSeq ;
+		private bool[] P010K2_A1972testIsOAuth ;
+		private string[] P010K2_A1985testHostApp ;
+		private short[] P010K2_A1793testEmlEntAuthMethod ;
+		private short[] P010K2_A2090testEmlEntMailKitAuth ;
+		private short[] P010K2_A1801testQtdMensagens ;
+		private string[] P010K2_A1802testErrorDsc ;
+		private int[] P010K2_A1803testIsErro ;
 		private long[] P010K3_A1804testSeq ;
 		private string[] P010K6_A1800testStatus ;
 		private bool[] P010K6_n1800testStatus ;
 		private DateTime[] P010K6_A1839testDateTime ;
 		private bool[] P010K6_n1839testDateTime ;
 		private long[] P010K6_A1804testSeq ;
+		private short[] P010K6_A1805testSmtpPop3 ;
+		private string[] P010K6_A1797testEmpRuc ;
+		private long[] P010K6_A1838testUsrCodigo ;
+		private string[] P010K6_A1783testEmail ;
+		private string[] P010K6_A1784testEmailHost ;
+		private string[] P010K6_A1785testEmailUser ;
+		private string[] P010K6_A1786testEmailSenha ;
+		private string[] P010K6_A1787testEmailRemetente ;
+		private string[] P010K6_A2102testEmailNombreRemetente ;
+		private int[] P010K6_A1788testEmailPort ;
+		private string[] P010K6_A1789testEmailSSL ;
+		private long[] P010K6_A1790testEmailTimeout ;
+		private short[] P010K6_A1791testEmailArchivos ;
+		private long[] P010K6_A1973testAuthCntSeq ;
+		private bool[] P010K6_A1972testIsOAuth ;
+		private string[] P010K6_A1985testHostApp ;
+		private short[] P010K6_A1793testEmlEntAuthMethod ;
+		private short[] P010K6_A2090testEmlEntMailKitAuth ;
+		private short[] P010K6_A1801testQtdMensagens ;
+		private string[] P010K6_A1802testErrorDsc ;
+		private int[] P010K6_A1803testIsErro ;
 		private long[] P010K7_A1804testSeq ;
 		private IDataStoreProvider pr_dashboards;
 		private GxErrorHandler ErrorHandler ; 

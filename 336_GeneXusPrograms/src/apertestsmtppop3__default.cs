@@ -50,16 +50,16 @@ namespace GeneXus.Programs
 				prmP010K6Init();
 				prmP010K7Init();
 				prmP010K8Init();
-				 // The pending queries select status '', so result rows with status "S" are never
+				 // The pending queries select status 'E', so result rows with status "S" are never
 				 // picked up. Ordering on a constant status means the lowest testSeq comes first.
 				 // UPDLOCK holds the row until commit, so another worker running the same query
 				 // waits instead of taking the same row.
 				 def = new CursorDef[] {
-					 new CursorDef("P010K2", "SELECT TOP 1 [testStatus], [testDateTime], [testSeq] FROM [TTSP001] WITH (UPDLOCK) WHERE ([testStatus] = '') ORDER BY [testStatus], [testSeq] ",true, GxErrorMask.GX_NOMASK, false, this,prmP010K2,1, GxCacheFrequency.OFF ,true,true )
+					 new CursorDef("P010K2", "SELECT TOP 1 [testStatus], [testDateTime], [testSeq], [testSmtpPop3], [testEmpRuc], [testUsrCodigo], [testEmail], [testEmailHost], [testEmailUser], [testEmailSenha], [testEmailRemetente], [testEmailNombreRemetente], [testEmailPort], [testEmailSSL], [testEmailTimeout], [testEmailArchivos], [testAuthCntSeq], [testIsOAuth], [testHostApp], [testEmlEntAuthMethod], [testEmlEntMailKitAuth], [testQtdMensagens], [testErrorDsc], [testIsErro] FROM [TTSP001] WITH (UPDLOCK) WHERE ([testStatus] = 'E') ORDER BY [testStatus], [testSeq] ",true, GxErrorMask.GX_NOMASK, false, this,prmP010K2,1, GxCacheFrequency.OFF ,true,true )
 					,new CursorDef("P010K3", "SELECT TOP 1 [testSeq] FROM [TTSP001] WITH (UPDLOCK) WHERE [testSeq] = @AV20SDTTestSmtpPop3__Sequencial ORDER BY [testSeq] ",true, GxErrorMask.GX_NOMASK, false, this,prmP010K3,1, GxCacheFrequency.OFF ,true,true )
 					,new CursorDef("P010K4", "DELETE FROM [TTSP001] WHERE [testSeq] = @testSeq", GxErrorMask.GX_NOMASK,prmP010K4)
 					,new CursorDef("P010K5", "INSERT INTO [TTSP001]([testSeq], [testSmtpPop3], [testStatus], [testEmpRuc], [testEmail], [testEmailHost], [testEmailUser], [testEmailSenha], [testEmailRemetente], [testEmailPort], [testEmailSSL], [testEmailTimeout], [testEmailArchivos], [testEmlEntAuthMethod], [testQtdMensagens], [testErrorDsc], [testIsErro], [testUsrCodigo], [testDateTime], [testIsOAuth], [testAuthCntSeq], [testEmlEntMailKitAuth], [testEmailNombreRemetente]) VALUES(@testSeq, @testSmtpPop3, @testStatus, @testEmpRuc, @testEmail, @testEmailHost, @testEmailUser, @testEmailSenha, @testEmailRemetente, @testEmailPort, @testEmailSSL, @testEmailTimeout, @testEmailArchivos, @testEmlEntAuthMethod, @testQtdMensagens, @testErrorDsc, @testIsErro, @testUsrCodigo, @testDateTime, @testIsOAuth, @testAuthCntSeq, @testEmlEntMailKitAuth, @testEmailNombreRemetente)", GxErrorMask.GX_NOMASK,prmP010K5)
-					,new CursorDef("P010K6", "SELECT TOP 1 [testStatus], [testDateTime], [testSeq] FROM [TTSP001] WITH (UPDLOCK) WHERE ([testStatus] = '') ORDER BY [testStatus], [testSeq] ",true, GxErrorMask.GX_NOMASK, false, this,prmP010K6,1, GxCacheFrequency.OFF ,true,true )
+					,new CursorDef("P010K6", "SELECT TOP 1 [testStatus], [testDateTime], [testSeq], [testSmtpPop3], [testEmpRuc], [testUsrCodigo], [testEmail], [testEmailHost], [testEmailUser], [testEmailSenha], [testEmailRemetente], [testEmailNombreRemetente], [testEmailPort], [testEmailSSL], [testEmailTimeout], [testEmailArchivos], [testAuthCntSeq], [testIsOAuth], [testHostApp], [testEmlEntAuthMethod], [testEmlEntMailKitAuth], [testQtdMensagens], [testErrorDsc], [testIsErro] FROM [TTSP001] WITH (UPDLOCK) WHERE ([testStatus] = 'E') ORDER BY [testStatus], [testSeq] ",true, GxErrorMask.GX_NOMASK, false, this,prmP010K6,1, GxCacheFrequency.OFF ,true,true )
 					,new CursorDef("P010K7", "SELECT TOP 1 [testSeq] FROM [TTSP001] WITH (UPDLOCK) WHERE [testSeq] = @AV20SDTTestSmtpPop3__Sequencial ORDER BY [testSeq] ",true, GxErrorMask.GX_NOMASK, false, this,prmP010K7,1, GxCacheFrequency.OFF ,true,true )
 					,new CursorDef("P010K8", "DELETE FROM [TTSP001] WHERE [testSeq] = @testSeq", GxErrorMask.GX_NOMASK,prmP010K8)
 				};
@@ -158,6 +158,27 @@ namespace GeneXus.Programs
 					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(2);
 					((bool[]) buf[3])[0] = rslt.wasNull(2);
 					((long[]) buf[4])[0] = rslt.getLong(3);
+					((short[]) buf[5])[0] = rslt.getShort(4);
+					((string[]) buf[6])[0] = rslt.getString(5, 12);
+					((long[]) buf[7])[0] = rslt.getLong(6);
+					((string[]) buf[8])[0] = rslt.getVarchar(7);
+					((string[]) buf[9])[0] = rslt.getVarchar(8);
+					((string[]) buf[10])[0] = rslt.getVarchar(9);
+					((string[]) buf[11])[0] = rslt.getVarchar(10);
+					((string[]) buf[12])[0] = rslt.getVarchar(11);
+					((string[]) buf[13])[0] = rslt.getVarchar(12);
+					((int[]) buf[14])[0] = rslt.getInt(13);
+					((string[]) buf[15])[0] = rslt.getString(14, 1);
+					((long[]) buf[16])[0] = rslt.getLong(15);
+					((short[]) buf[17])[0] = rslt.getShort(16);
+					((long[]) buf[18])[0] = rslt.getLong(17);
+					((bool[]) buf[19])[0] = rslt.getBool(18);
+					((string[]) buf[20])[0] = rslt.getVarchar(19);
+					((short[]) buf[21])[0] = rslt.getShort(20);
+					((short[]) buf[22])[0] = rslt.getShort(21);
+					((short[]) buf[23])[0] = rslt.getShort(22);
+					((string[]) buf[24])[0] = rslt.getVarchar(23);
+					((int[]) buf[25])[0] = rslt.getInt(24);
 					return;
 				case 1 :
 					((long[]) buf[0])[0] = rslt.getLong(1);
@@ -168,6 +189,27 @@ namespace GeneXus.Programs
 					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(2);
 					((bool[]) buf[3])[0] = rslt.wasNull(2);
 					((long[]) buf[4])[0] = rslt.getLong(3);
+					((short[]) buf[5])[0] = rslt.getShort(4);
+					((string[]) buf[6])[0] = rslt.getString(5, 12);
+					((long[]) buf[7])[0] = rslt.getLong(6);
+					((string[]) buf[8])[0] = rslt.getVarchar(7);
+					((string[]) buf[9])[0] = rslt.getVarchar(8);
+					((string[]) buf[10])[0] = rslt.getVarchar(9);
+					((string[]) buf[11])[0] = rslt.getVarchar(10);
+					((string[]) buf[12])[0] = rslt.getVarchar(11);
+					((string[]) buf[13])[0] = rslt.getVarchar(12);
+					((int[]) buf[14])[0] = rslt.getInt(13);
+					((string[]) buf[15])[0] = rslt.getString(14, 1);
+					((long[]) buf[16])[0] = rslt.getLong(15);
+					((short[]) buf[17])[0] = rslt.getShort(16);
+					((long[]) buf[18])[0] = rslt.getLong(17);
+					((bool[]) buf[19])[0] = rslt.getBool(18);
+					((string[]) buf[20])[0] = rslt.getVarchar(19);
+					((short[]) buf[21])[0] = rslt.getShort(20);
+					((short[]) buf[22])[0] = rslt.getShort(21);
+					((short[]) buf[23])[0] = rslt.getShort(22);
+					((string[]) buf[24])[0] = rslt.getVarchar(23);
+					((int[]) buf[25])[0] = rslt.getInt(24);
 					return;
 				case 5 :
 					((long[]) buf[0])[0] = rslt.getLong(1);

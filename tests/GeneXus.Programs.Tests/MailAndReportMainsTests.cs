@@ -103,6 +103,36 @@ namespace GeneXus.Programs.Tests
 			GxRabbit.Desconectar();
 		}
 			/// <summary>
+		/// The mail account tester's pending rows: a POP3 test that the account page left in TTSP001 (status E,
+		/// through pnuc428, as it does when the queue cannot take it) is taken while the queue is empty, run with
+		/// the row's own settings and its result stored with status S in its place.
+		/// </summary>
+		[Fact]
+		public void Pertestsmtppop3TestsAPendingRowWithItsOwnSettings()
+		{
+			MainsTests.EmptyQueue("TestSmtpPop3Entrada");
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				new pnuc428().execute(new SdtSDTTestSmtpPop3 { gxTpr_Sequencial = new pnuc019().executeUdp("TTSP001"), gxTpr_Smtppop3 = 3, gxTpr_Status = "E",
+					gxTpr_Empruc = "211111110019", gxTpr_Testdatetime = System.DateTime.Now, gxTpr_Empemailhost = "127.0.0.1", gxTpr_Empemailuser = "tests@localhost",
+					gxTpr_Empemailsenha = "tests", gxTpr_Empemailport = 1110, gxTpr_Empemailssl = "N" }, false);
+				string folder = Folder(db, "pertestsmtppop3");
+				File.WriteAllText(Path.Combine(folder, "web.config"), "<configuration><appSettings><add key='RabbitHostName' value='127.0.0.1'/><add key='RabbitUserName' value='guest'/>"
+					+ "<add key='RabbitUserPassword' value='guest'/></appSettings></configuration>");
+				string check = "SELECT testempruc, concat_ws('|', teststatus, testsmtppop3, testiserro, testerrordsc <> '') FROM ttsp001 ORDER BY 1";
+				using (Process tester = Start(folder, "pertestsmtppop3"))
+				{
+					for (int i = 0; i < 60 && !db.Read(check).Contains("211111110019|S|3|0|f"); i++)
+						Thread.Sleep(1000);
+					tester.Kill();
+				}
+				Assert.Equal(new[] { "211111110019|S|3|0|f" }, db.Read(check));
+				Directory.Delete(folder, true);
+			}
+			GxRabbit.Desconectar();
+		}
+			/// <summary>
 		/// The daily report (Windows program): with the tax office offline (GALRORIO's DGI status) it logs so
 		/// between its start and end; online, an issuer whose task 6 is on but whose branch holds no licence
 		/// (plic023) gets no report.

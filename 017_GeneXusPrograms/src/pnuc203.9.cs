@@ -136,8 +136,9 @@ namespace GeneXus.Programs
                   if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( AV55SDTRegistroEmpresa_Sucursales_Usuarios.gxTpr_Usrcontrasena)) ) )
                   {
                      AV160Key = AV55SDTRegistroEmpresa_Sucursales_Usuarios.gxTpr_Usrcontrasena;
-                     // A stored empty salt is handled apart from an existing one. With an existing
-                     // salt, that salt goes to pnuc408 and is written back to A1711UsrSal.
+                     // A stored empty salt is handled apart from an existing one: the salt that
+                     // pnuc408 makes becomes the row's. With an existing salt, that salt goes to
+                     // pnuc408 and is written back to A1711UsrSal.
                      if ( System.Guid.Empty == A1711UsrSal )
                      {
                         GXt_char1 = A25UsrSenha;
@@ -145,6 +146,8 @@ namespace GeneXus.Programs
                         new pnuc408(context ).execute(  AV160Key, ref  GXt_guid4, out  GXt_char1) ;
                         AV276sal = GXt_guid4;
                         A25UsrSenha = GXt_char1;
+                        A1711UsrSal = AV276sal;
+                        n1711UsrSal = false;
                      }
                      else
                      {
@@ -174,7 +177,7 @@ namespace GeneXus.Programs
                      AV133SDTRegistroEmpresaRetorno_Sucursales_Usuarios.gxTpr_Usrestado = "I";
                   }
                   AV133SDTRegistroEmpresaRetorno_Sucursales_Usuarios.gxTpr_Usrnombre = A24UsrNome;
-                  pr_default.execute(50, new Object[] {A486UsrEmail, A24UsrNome, A25UsrSenha, A18UsrAtivo, A491UsrCodigo});
+                  pr_default.execute(50, new Object[] {A486UsrEmail, A24UsrNome, n1711UsrSal, A1711UsrSal, A25UsrSenha, A18UsrAtivo, A491UsrCodigo});
                   pr_default.close(50);
                   dsDefault.SmartCacheProvider.SetUpdated("TNUC002");
                   /* Exiting from a For First loop. */

@@ -535,11 +535,12 @@ namespace GeneXus.Programs {
 				new object[] { "@AV55SDTR_7Usrcorreoacceso",SqlDbType.VarChar,100,0}
 				} ;
 				// P00LK52 and P00LK53 rewrite e-mail, name, password and active flag for one
-				// UsrCodigo. The salt column is not changed by either update.
+				// UsrCodigo. P00LK52 also writes the salt that the password was hashed with.
 				Object[] prmP00LK52;
 				 prmP00LK52 = new Object[] {
 				new object[] { "@UsrEmail",SqlDbType.VarChar,80,0} ,
 				new object[] { "@UsrNome",SqlDbType.VarChar,120,0} ,
+				new object[] { "@UsrSal",SqlDbType.UniqueIdentifier,4,0} ,
 				new object[] { "@UsrSenha",SqlDbType.VarChar,250,0} ,
 				new object[] { "@UsrAtivo",SqlDbType.Bit,4,0} ,
 				new object[] { "@UsrCodigo",SqlDbType.Decimal,10,0}
@@ -697,7 +698,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("P00LK49", "INSERT INTO [TNUC002]([UsrCodigo], [UsrEmail], [UsrSenha], [UsrNome], [UsrCorporativo], [UsrAtivo], [UsrWebSincronizar], [UsrWebEliminar], [UsrTipo], [UsrChaveParceiro], [UsrSal], [UsrAutenticacao], [UsrWebCodigo], [UsrChaveWhiteLabel]) VALUES(@UsrCodigo, @UsrEmail, @UsrSenha, @UsrNome, @UsrCorporativo, @UsrAtivo, @UsrWebSincronizar, @UsrWebEliminar, @UsrTipo, @UsrChaveParceiro, @UsrSal, convert(int, 0), convert(int, 0), '')", GxErrorMask.GX_NOMASK,prmP00LK49)
 					,new CursorDef("P00LK50", "INSERT INTO [TNUC002Empresas]([UsrCodigo], [EmpCodigo], [PerCodigo]) VALUES(@UsrCodigo, @EmpCodigo, @PerCodigo)", GxErrorMask.GX_NOMASK,prmP00LK50)
 					,new CursorDef("P00LK51", "SELECT [UsrEmail], [UsrNome], [UsrSal], [UsrSenha], [UsrAtivo], [UsrCodigo] FROM [TNUC002] WITH (UPDLOCK) WHERE [UsrEmail] = @AV55SDTR_7Usrcorreoacceso ORDER BY [UsrCodigo] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00LK51,1, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P00LK52", "UPDATE [TNUC002] SET [UsrEmail]=@UsrEmail, [UsrNome]=@UsrNome, [UsrSenha]=@UsrSenha, [UsrAtivo]=@UsrAtivo  WHERE [UsrCodigo] = @UsrCodigo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00LK52)
+					,new CursorDef("P00LK52", "UPDATE [TNUC002] SET [UsrEmail]=@UsrEmail, [UsrNome]=@UsrNome, [UsrSal]=@UsrSal, [UsrSenha]=@UsrSenha, [UsrAtivo]=@UsrAtivo  WHERE [UsrCodigo] = @UsrCodigo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00LK52)
 					,new CursorDef("P00LK53", "UPDATE [TNUC002] SET [UsrEmail]=@UsrEmail, [UsrNome]=@UsrNome, [UsrSenha]=@UsrSenha, [UsrAtivo]=@UsrAtivo  WHERE [UsrCodigo] = @UsrCodigo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00LK53)
 					,new CursorDef("P00LK54", "SELECT TOP 1 [EmpCodigo], [UsrCodigo], [PerCodigo] FROM [TNUC002Empresas] WITH (UPDLOCK) WHERE [UsrCodigo] = @AV134UsrCodigo and [EmpCodigo] = @AV100EmpCodigo ORDER BY [UsrCodigo], [EmpCodigo] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00LK54,1, GxCacheFrequency.OFF ,true,true )
 					,new CursorDef("P00LK55", "UPDATE [TNUC002Empresas] SET [PerCodigo]=@PerCodigo  WHERE [UsrCodigo] = @UsrCodigo AND [EmpCodigo] = @EmpCodigo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00LK55)

@@ -621,12 +621,20 @@ namespace GeneXus.Programs {
 				case 50 :
 				stmt.SetParameter(1, (string)parms[0]);
 				stmt.SetParameter(2, (string)parms[1]);
-				stmt.SetParameter(3, (string)parms[2]);
-				stmt.SetParameter(4, (bool)parms[3]);
-				stmt.SetParameter(5, (long)parms[4]);
+				if ((bool)parms[2])
+				{
+					stmt.setNull( 3 , System.Data.SqlDbType.UniqueIdentifier );
+				}
+				else
+				{
+					stmt.SetParameter(3, (System.Guid)parms[3]);
+				}
+				stmt.SetParameter(4, (string)parms[4]);
+				stmt.SetParameter(5, (bool)parms[5]);
+				stmt.SetParameter(6, (long)parms[6]);
 				break;
 				case 51 :
-				// This layout matches case 50: three strings, a bool, and then a long.
+				// Three strings, a bool, and then a long.
 				stmt.SetParameter(1, (string)parms[0]);
 				stmt.SetParameter(2, (string)parms[1]);
 				stmt.SetParameter(3, (string)parms[2]);

@@ -159,9 +159,8 @@ namespace GeneXus.Programs {
                   if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV55SDTRegistroEmpresa_Sucursales_Usuarios.gxTpr_Usrcontrasena)) )
                   {
                      AV160Key = AV55SDTRegistroEmpresa_Sucursales_Usuarios.gxTpr_Usrcontrasena;
-                     // With no stored salt, pnuc408 makes a new one into AV276sal, but that salt
-                     // is not written by the update below, which sets only email, name, hash and
-                     // active flag.
+                     // With no stored salt, pnuc408 makes a new one into AV276sal, and that salt
+                     // becomes the row's salt, which the update below writes with the hash.
                      if ( Guid.Empty == A1711UsrSal )
                      {
                         GXt_char2 = A25UsrSenha;
@@ -169,6 +168,8 @@ namespace GeneXus.Programs {
                         new pnuc408(context ).execute(  AV160Key, ref  GXt_guid6, out  GXt_char2) ;
                         AV276sal = GXt_guid6;
                         A25UsrSenha = GXt_char2;
+                        A1711UsrSal = AV276sal;
+                        n1711UsrSal = false;
                      }
                      else
                      {
@@ -201,7 +202,7 @@ namespace GeneXus.Programs {
                   }
                   AV133SDTRegistroEmpresaRetorno_Sucursales_Usuarios.gxTpr_Usrnombre = A24UsrNome;
                   /* Using cursor P00LK57 */
-                  pr_default.execute(55, new Object[] {A486UsrEmail, A24UsrNome, A25UsrSenha, A18UsrAtivo, A491UsrCodigo});
+                  pr_default.execute(55, new Object[] {A486UsrEmail, A24UsrNome, n1711UsrSal, A1711UsrSal, A25UsrSenha, A18UsrAtivo, A491UsrCodigo});
                   pr_default.close(55);
                   dsDefault.SmartCacheProvider.SetUpdated("TNUC002") ;
                   /* Exiting from a For First loop. */

@@ -342,13 +342,15 @@ namespace GeneXus.Programs
                 if (!String.IsNullOrEmpty(StringUtil.RTrim( AV55SDTRegistroEmpresa_Sucursales_Usuarios.gxTpr_Usrcontrasena)))
                 {
                   AV160Key = AV55SDTRegistroEmpresa_Sucursales_Usuarios.gxTpr_Usrcontrasena;
-                  // With no stored salt, the hash uses AV276sal. With a stored salt, the same salt
-                  // is passed by ref and reused.
+                  // With no stored salt, the hash uses AV276sal, which becomes the row's salt. With
+                  // a stored salt, the same salt is passed by ref and reused.
                   if ( Guid.Empty == A1711UsrSal )
                   {
                     GXt_char2 = A25UsrSenha;
                     new pnuc408(context ).execute(  AV160Key, ref  AV276sal, out  GXt_char2) ;
                     A25UsrSenha = GXt_char2;
+                    A1711UsrSal = AV276sal;
+                    n1711UsrSal = false;
                   }
                   else
                   {
@@ -379,7 +381,7 @@ namespace GeneXus.Programs
                 }
                 AV133SDTRegistroEmpresaRetorno_Sucursales_Usuarios.gxTpr_Usrnombre = A24UsrNome;
                 /* Using cursor P00LK61 */
-                pr_default.execute(59, new Object[] {A486UsrEmail, A25UsrSenha, n2319UsrTpoLogin, A2319UsrTpoLogin, n2096UsrEmailConfirmado, A2096UsrEmailConfirmado, A24UsrNome, A18UsrAtivo, A491UsrCodigo});
+                pr_default.execute(59, new Object[] {A486UsrEmail, A25UsrSenha, n2319UsrTpoLogin, A2319UsrTpoLogin, n2096UsrEmailConfirmado, A2096UsrEmailConfirmado, A24UsrNome, n1711UsrSal, A1711UsrSal, A18UsrAtivo, A491UsrCodigo});
                 pr_default.close(59);
                 pr_default.SmartCacheProvider.SetUpdated("TNUC002");
                 break;

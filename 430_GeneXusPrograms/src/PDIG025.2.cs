@@ -146,7 +146,6 @@ namespace GeneXus.Programs
 				pr_default.close(1);
 				dsDefault.SmartCacheProvider.SetUpdated("TCFE001SubTot");
 				/* End optimized DELETE. */
-				context.CommitDataStores( "pdig025",pr_default);
 				// Sequences start at 1 for each call. Two items get sequences 1 and 2, whatever
 				// their order field holds.
 				AV21CFESubTotSeq = 0;
@@ -181,6 +180,7 @@ namespace GeneXus.Programs
 					}
 					AV27GXV1 = (int)(AV27GXV1+1);
 				}
+				context.CommitDataStores( "pdig025",pr_default);
 				/* Exiting from a For First loop. */
 				if (true) break;
 			}
@@ -197,7 +197,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// This commit is the one that persists the inserted subtotal lines.
+		/// This commit persists what S111 left pending, such as the lines inserted before a caught
+		/// exception.
 		/// </summary>
 		public override void cleanup( )
 		{

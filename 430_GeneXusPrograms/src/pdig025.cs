@@ -106,14 +106,12 @@ namespace GeneXus.Programs
 				pr_default.execute(1, new Object[] {A1EmpCodigo, A26CFEtipo, A27CFESerie, A28CFENumero});
 				pr_default.close(1);
 				pr_default.SmartCacheProvider.SetUpdated("TCFE001SubTot") ;
-				// The statement run with only the receipt key is committed here, before any
-				// subtotal row is written. Later rows are committed by cleanup, which also runs
-				// after a caught exception.
-				context.CommitDataStores("pdig025",pr_default);
+				// The removal of the old subtotal lines and the new rows are committed together
+				// after the loop, so the receipt's row stays locked until both are written.
 				AV21CFESubTotSeq = 0;
 				AV25GXV1 = 1;
-				// With an empty list no rows are written, but the statement above has already run
-				// and been committed.
+				// With an empty list no rows are written, but the statement above still runs and
+				// is committed after the loop.
 				while ( AV25GXV1 <= AV19SDTDIG025Entrada.gxTpr_Dados.gxTpr_Cfesubtot.Count )
 				{
 					AV20CFESubTotItem = ((SdtSDTDIG025Entrada_Dados_CFESubTotItem)AV19SDTDIG025Entrada.gxTpr_Dados.gxTpr_Cfesubtot.Item(AV25GXV1));
@@ -143,6 +141,7 @@ namespace GeneXus.Programs
 					}
 					AV25GXV1 = (int)(AV25GXV1+1);
 				}
+				context.CommitDataStores("pdig025",pr_default);
 				// Only the first matching row is processed. The lookup filters on all four key
 				// values.
 				if ( true ) break;
@@ -162,8 +161,8 @@ namespace GeneXus.Programs
 
 		public override void cleanup( )
 		{
-			// Commits the rows written in S111. Connections are closed only when this instance
-			// owns its context.
+			// Commits what S111 left pending, such as the rows written before a caught exception.
+			// Connections are closed only when this instance owns its context.
 			context.CommitDataStores( "pdig025",pr_default);
 			CloseCursors();
 			if ( IsMain )

@@ -85,5 +85,49 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal(new[] { "A|123" }, site.Db.Read("SELECT cfecodbarcasa, cfecodbarcodempresa FROM tcfe001 WHERE empcodigo = 1 AND cfetipo = 111 AND cfeserie = 'B' AND cfenumero = 3102"));
 			Assert.Equal(new[] { "A|123" }, site.Db.Read("SELECT empultcodbarcasa, empultcodbarcodempresa FROM tnuc007 WHERE empcodigo = 1"));
 		}
+
+		[Fact]
+		public void SavingTheSubtotalsKeepsTheReceiptLockedUntilItsLinesAreWritten()
+		{
+			site.Db.Row("tcfe001", "empcodigo,cfetipo,cfeserie,cfenumero", 1m, (short)111, "B", 3103);
+			// The subtotals' save (pdig025) with two lines.
+			var context = site.Context();
+			var entrada = new SdtSDTDIG025Entrada(context);
+			entrada.gxTpr_Dados.gxTpr_Empcodigo = 1;
+			entrada.gxTpr_Dados.gxTpr_Cfetipo = 111;
+			entrada.gxTpr_Dados.gxTpr_Cfeserie = "B";
+			entrada.gxTpr_Dados.gxTpr_Cfenumero = 3103;
+			foreach (string description in new[] { "Envases", "Servicios" })
+			{
+				var line = new SdtSDTDIG025Entrada_Dados_CFESubTotItem(context);
+				line.gxTpr_Cfesubtotdescricao = description;
+				line.gxTpr_Cfesubtotvalor = 10m;
+				entrada.gxTpr_Dados.gxTpr_Cfesubtot.Add(line, 0);
+			}
+			// Another save of the same receipt, not yet committed, holds its second line, so pdig025 waits at that line.
+			bool receiptFree = true;
+			string error;
+			using (var other = new Npgsql.NpgsqlConnection(ProgramDatabase.Server + site.Db.Name))
+			{
+				other.Open();
+				var open = other.BeginTransaction();
+				new Npgsql.NpgsqlCommand("INSERT INTO tcfe001subtot (empcodigo, cfetipo, cfeserie, cfenumero, cfesubtotseq, cfesubtotnumero, cfesubtotdescricao, cfesubtotordem, cfesubtotvalor) VALUES (1, 111, 'B', 3103, 2, 0, 'Otro', 2, 5)", other, open).ExecuteNonQuery();
+				var probe = new System.Threading.Thread(() =>
+				{
+					// While pdig025 waits, whether the receipt's row can be locked by another save; then the other save is dropped.
+					for (int i = 0; i < 100 && site.Db.Read("SELECT count(*), 0 FROM pg_stat_activity WHERE datname = current_database() AND wait_event_type = 'Lock'")[0] == "0|0"; i++)
+						System.Threading.Thread.Sleep(100);
+					try { site.Db.Execute("SELECT 1 FROM tcfe001 WHERE empcodigo = 1 AND cfetipo = 111 AND cfeserie = 'B' AND cfenumero = 3103 FOR UPDATE NOWAIT"); }
+					catch (Npgsql.PostgresException e) when (e.SqlState == "55P03") { receiptFree = false; }
+					open.Rollback();
+				});
+				probe.Start();
+				new pdig025(context).execute(entrada, out error);
+				probe.Join();
+			}
+			Assert.Equal("", error);
+			Assert.False(receiptFree);
+			Assert.Equal(new[] { "1|Envases", "2|Servicios" }, site.Db.Read("SELECT cfesubtotseq, cfesubtotdescricao FROM tcfe001subtot WHERE empcodigo = 1 AND cfetipo = 111 AND cfeserie = 'B' AND cfenumero = 3103 ORDER BY cfesubtotseq"));
+		}
 	}
 }

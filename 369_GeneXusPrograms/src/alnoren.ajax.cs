@@ -358,8 +358,9 @@ namespace GeneXus.Programs {
                   {
                      return  ;
                   }
-                  // Only checked rows are changed. Each one adds its key to AV62SDTChavesCFE and
-                  // raises the count used in the result message.
+                  // Only checked rows are changed. Each one adds its key to AV62SDTChavesCFE. One
+                  // not yet authorised (5) or annulled (6) gets the new status and raises the
+                  // changed count; the others raise the count of those left as they were.
                   if ( AV19isCFESelecionado )
                   {
                      AV63SDTChavesCFE_Item = new SdtSDTChavesCFE_SDTChavesCFEItem(context);
@@ -370,23 +371,30 @@ namespace GeneXus.Programs {
                      AV63SDTChavesCFE_Item.gxTpr_Cfenumero = AV22gridCFENumero;
                      context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV63SDTChavesCFE_Item", AV63SDTChavesCFE_Item);
                      AV62SDTChavesCFE.Add(AV63SDTChavesCFE_Item, 0);
-                     AV54CountStatusAlterado = (short)(AV54CountStatusAlterado+1);
-                     // The status change call comes before both message calls for the same row.
-                     new pnuc351(context ).execute(  AV6VariaveisGlobais.gxTpr_Codigoempresa,  AV58CFETipo,  AV21GridCFESerie,  AV22gridCFENumero,  AV46NovoCFEStatus) ;
-                     AV55auxMsg = "CFE %1 %2 %3 tuve su estado cambiado manualmente para %4.";
-                     // %1 to %4 are the type text, the serie, the number trimmed to 7 digits and
-                     // the new status description. For example, "101", "A" and 123 give "CFE 101 A
-                     // 123 ...".
-                     AV55auxMsg = StringUtil.Format( AV55auxMsg, AV20GridCFETipo, AV21GridCFESerie, StringUtil.LTrimStr( (decimal)(AV22gridCFENumero), 7, 0), gxdomainstatuscfe.getDescription(context,AV46NovoCFEStatus), "", "", "", "", "");
-                     new pnuc052(context ).execute(  AV6VariaveisGlobais.gxTpr_Usuariologado,  AV55auxMsg,  AV87Pgmname,  AV6VariaveisGlobais.gxTpr_Codigoempresa) ;
-                     // The text built above has already been passed to pnuc052. From here
-                     // AV55auxMsg holds the text returned by pcfe025 for 789, filled with the new
-                     // status description.
-                     GXt_char4 = AV55auxMsg;
-                     new pcfe025(context ).execute(  789,  0, out  GXt_char4) ;
-                     AV55auxMsg = GXt_char4;
-                     AV55auxMsg = StringUtil.Format( AV55auxMsg, gxdomainstatuscfe.getDescription(context,AV46NovoCFEStatus), "", "", "", "", "", "", "", "");
-                     new pcfe005(context ).execute(  AV6VariaveisGlobais.gxTpr_Codigoempresa,  AV58CFETipo,  AV21GridCFESerie,  AV22gridCFENumero,  "",  "",  "",  AV87Pgmname,  13,  1,  789,  AV55auxMsg,  3) ;
+                     if ( ( AV59CFEStatus != 5 ) && ( AV59CFEStatus != 6 ) )
+                     {
+                        AV54CountStatusAlterado = (short)(AV54CountStatusAlterado+1);
+                        // The status change call comes before both message calls for the same row.
+                        new pnuc351(context ).execute(  AV6VariaveisGlobais.gxTpr_Codigoempresa,  AV58CFETipo,  AV21GridCFESerie,  AV22gridCFENumero,  AV46NovoCFEStatus) ;
+                        AV55auxMsg = "CFE %1 %2 %3 tuve su estado cambiado manualmente para %4.";
+                        // %1 to %4 are the type text, the serie, the number trimmed to 7 digits and
+                        // the new status description. For example, "101", "A" and 123 give "CFE 101 A
+                        // 123 ...".
+                        AV55auxMsg = StringUtil.Format( AV55auxMsg, AV20GridCFETipo, AV21GridCFESerie, StringUtil.LTrimStr( (decimal)(AV22gridCFENumero), 7, 0), gxdomainstatuscfe.getDescription(context,AV46NovoCFEStatus), "", "", "", "", "");
+                        new pnuc052(context ).execute(  AV6VariaveisGlobais.gxTpr_Usuariologado,  AV55auxMsg,  AV87Pgmname,  AV6VariaveisGlobais.gxTpr_Codigoempresa) ;
+                        // The text built above has already been passed to pnuc052. From here
+                        // AV55auxMsg holds the text returned by pcfe025 for 789, filled with the new
+                        // status description.
+                        GXt_char4 = AV55auxMsg;
+                        new pcfe025(context ).execute(  789,  0, out  GXt_char4) ;
+                        AV55auxMsg = GXt_char4;
+                        AV55auxMsg = StringUtil.Format( AV55auxMsg, gxdomainstatuscfe.getDescription(context,AV46NovoCFEStatus), "", "", "", "", "", "", "", "");
+                        new pcfe005(context ).execute(  AV6VariaveisGlobais.gxTpr_Codigoempresa,  AV58CFETipo,  AV21GridCFESerie,  AV22gridCFENumero,  "",  "",  "",  AV87Pgmname,  13,  1,  789,  AV55auxMsg,  3) ;
+                     }
+                     else
+                     {
+                        AV52CFEAnuladoOrAutorizado = (short)(AV52CFEAnuladoOrAutorizado+1);
+                     }
                   }
                }
                // If no row was read, the grid index is reset to 1 so the grid control properties

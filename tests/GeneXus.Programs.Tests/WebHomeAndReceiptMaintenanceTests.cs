@@ -41,7 +41,8 @@ namespace GeneXus.Programs.Tests
 
 		/// <summary>The receipts' maintenance (alnoren, opened by its address: no menu links to it): Buscar lists the
 		/// company's receipts of the type, series and range; the new status, posted for the ticked row with
-		/// 'CAMBIARSTATUS', is saved for that receipt alone; a range over 1.000 gets the page's own message.</summary>
+		/// 'CAMBIARSTATUS', is saved for that receipt alone, unless it is already authorised or annulled; a range over
+		/// 1.000 gets the page's own message.</summary>
 		[Fact]
 		public void TheMaintenanceListsTheRangeAndChangesTheTickedReceiptsStatus()
 		{
@@ -62,6 +63,14 @@ namespace GeneXus.Programs.Tests
 				"vGRIDCFETIPO_0002", "vGRIDCFESERIE_0002", "vGRIDCFENUMERO_0002", "vGRIDCFEDATEMISS_0002", "vGRIDCFEDATASSINATURA_0002", "vCFETIPO_0002", "vCFESTATUS_0002", "hsh_85_0002");
 			string changed = browser.Submit(found, "E'CAMBIARSTATUS'.", WebProgramSite.Fields(search, WebProgramSite.Fields(rows, "vISCFESELECIONADO_0001", "true", "vNOVOCFESTATUS", "5")));
 			Assert.Equal(200, browser.Status);
+			Assert.Equal(new[] { "6921|5", "6922|2", "6925|2" }, site.Db.Read("SELECT cfenumero, cfestatus FROM tcfe001 WHERE cfeserie = 'M' ORDER BY 1"));
+
+			// The receipt now authorised, ticked again for another status, is left as it is, and the page says so.
+			string[] alone = WebProgramSite.Fields(search, "vFILCFENUMEROFINAL", "6921");
+			string again = browser.Submit(page, "E'BUSCAR'.", alone);
+			string[] row = Drawn(again, "hsh", "vTOTALPAGINAS", "nRC_GXsfl_85", "vGRIDCFETIPO_0001", "vGRIDCFESERIE_0001", "vGRIDCFENUMERO_0001", "vGRIDCFEDATEMISS_0001", "vGRIDCFEDATASSINATURA_0001", "vCFETIPO_0001", "vCFESTATUS_0001", "hsh_85_0001");
+			string kept = System.Net.WebUtility.HtmlDecode(browser.Submit(again, "E'CAMBIARSTATUS'.", WebProgramSite.Fields(alone, WebProgramSite.Fields(row, "nRC_GXsfl_85", "1", "vISCFESELECIONADO_0001", "true", "vNOVOCFESTATUS", "2"))));
+			Assert.Contains("CFE(s) no actualizados pues ya estaban con el estado AUTORIZADO y/o ANULADO", kept);
 			Assert.Equal(new[] { "6921|5", "6922|2", "6925|2" }, site.Db.Read("SELECT cfenumero, cfestatus FROM tcfe001 WHERE cfeserie = 'M' ORDER BY 1"));
 
 			string wide = System.Net.WebUtility.HtmlDecode(browser.Submit(page, "E'BUSCAR'.", WebProgramSite.Fields(search, "vFILCFENUMEROFINAL", "9999")));

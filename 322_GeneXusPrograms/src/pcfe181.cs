@@ -399,7 +399,7 @@ namespace GeneXus.Programs {
 					A1300CFEVldRcpNroDocumento = AV27SDTEnvioCFE_CFE.gxTpr_Receptor.gxTpr_Rcpdocrecep;
 					n1300CFEVldRcpNroDocumento = false;
 					/* Using cursor P01JZ5 */
-					pr_default.execute(3, new Object[] {A1316CFEVldSecComunicacion, A1289CFEVldTipo, A1290CFEVldSerie, A1291CFEVldNumero, n1292CFEVldFchHora, A1292CFEVldFchHora, n1293CFEVldXMLRepCodigo, A1293CFEVldXMLRepCodigo, n1294CFEVldFchEmision, A1294CFEVldFchEmision, n1295CFEVldTotMntPagar, A1295CFEVldTotMntPagar, n1296CFEVldStatus, A1296CFEVldStatus, n1297CFEVldTpoNumeracion, A1297CFEVldTpoNumeracion, n1298CFEVldNumReferencia, A1298CFEVldNumReferencia, n1299CFEVldRcpRazSocial, A1299CFEVldRcpRazSocial, n1300CFEVldRcpNroDocumento, A1300CFEVldRcpNroDocumento, A1EmpCodigo, A1288CFEVldCodigo});
+					pr_default.execute(3, new Object[] {A1316CFEVldSecComunicacion, A1289CFEVldTipo, A1290CFEVldSerie, A1291CFEVldNumero, n1292CFEVldFchHora, A1292CFEVldFchHora, n1293CFEVldXMLRepCodigo, A1293CFEVldXMLRepCodigo, n1294CFEVldFchEmision, A1294CFEVldFchEmision, n1295CFEVldTotMntPagar, A1295CFEVldTotMntPagar, n1296CFEVldStatus, A1296CFEVldStatus, n1297CFEVldTpoNumeracion, A1297CFEVldTpoNumeracion, n1298CFEVldNumReferencia, A1298CFEVldNumReferencia, n1299CFEVldRcpRazSocial, A1299CFEVldRcpRazSocial, n1300CFEVldRcpNroDocumento, A1300CFEVldRcpNroDocumento, n1317CFEVldTotTipMoeda, A1317CFEVldTotTipMoeda, A1EmpCodigo, A1288CFEVldCodigo});
 					pr_default.close(3);
 					pr_default.SmartCacheProvider.SetUpdated("TCFE004");
 					/* Exiting from a For First loop. */

@@ -121,9 +121,8 @@ public class rnuc012 : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Upgrades for Versão 1.70.0.0 -", e);
-         // Rethrown after logging so the failure still ends the pool thread rather than being
-         // hidden.
-         throw;
+         // The exception is logged and not rethrown, since nothing on the pool thread would
+         // catch it.
       }
    }
 

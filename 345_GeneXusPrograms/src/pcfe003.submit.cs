@@ -49,9 +49,8 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // After logging, the exception is rethrown on the worker thread, where nothing above
-            // it catches it.
-            throw;
+            // The exception is logged and not rethrown, since nothing on the pool thread would
+            // catch it.
          }
       }
    }

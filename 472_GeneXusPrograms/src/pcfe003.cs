@@ -44,8 +44,8 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Upgrades for Versão 1.25.0.0 -" , e);
-            // Rethrown on a pool thread, which ends the process.
-            throw e;
+            // The exception is logged and not rethrown, since nothing on the pool thread would
+            // catch it.
          }
       }
    }

@@ -63,7 +63,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Upgrades for Version Versão 1.", e);
-				throw e;
 			}
 		}
 	}

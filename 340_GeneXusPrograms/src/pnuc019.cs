@@ -77,7 +77,8 @@ namespace GeneXus.Programs
 				break;
 			}
 			pr_default.close(0);
-			// No row exists for this table, so the counter is created at 1 and 1 is returned.
+			// No row exists for this table, so the counter is created at 1 and 1 is returned, unless
+			// another caller creates it first.
 			if ( AV10GXLvl3 == 0 )
 			{
 				A252UnsCodigo = 1 ;
@@ -85,19 +86,33 @@ namespace GeneXus.Programs
 				pr_default.execute(2, new Object[] {A251UnsTabela, A252UnsCodigo});
 				pr_default.close(2);
 				pr_default.SmartCacheProvider.SetUpdated("TNUC015") ;
-				// A status of 1 on the insert is reported through Gx_err and a message, but the
-				// returned code is still set to 1.
+				// Status 1 from the insert means another caller created the row first; the row is
+				// then read again under lock and the next code is taken from it.
 				if ( (pr_default.getStatus(2) == 1) )
 				{
 					context.Gx_err = 1 ;
 					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					/* Using cursor P001B2 */
+					pr_default.execute(0, new Object[] {A251UnsTabela});
+					if ( (pr_default.getStatus(0) != 101) )
+					{
+						AV9UnsCodigo = P001B2_A252UnsCodigo[0]+1 ;
+						A252UnsCodigo = AV9UnsCodigo ;
+						/* Using cursor P001B3 */
+						pr_default.execute(1, new Object[] {A252UnsCodigo, A251UnsTabela});
+						pr_default.close(1);
+						pr_default.SmartCacheProvider.SetUpdated("TNUC015") ;
+						context.Gx_err = 0 ;
+						Gx_emsg = "" ;
+					}
+					pr_default.close(0);
 				}
 				else
 				{
 					context.Gx_err = 0 ;
 					Gx_emsg = "" ;
+					AV9UnsCodigo = 1 ;
 				}
-				AV9UnsCodigo = 1 ;
 			}
 			cleanup();
 		}

@@ -454,9 +454,6 @@ namespace GeneXus.Programs {
 		{
 			/* 'CFESRECIBIDOS' Routine */
 			returnInSub = false;
-			/* Execute user subroutine: 'COUNTALLRECORDSCFERECIBIDOS' */
-			S161 ();
-			if (returnInSub) return;
 			// The received queries take their status filter from this variable.
 			AV39EntEstRespuesta = AV16SDTDig002Entrada.gxTpr_Dados.gxTpr_Cfestatus;
 			/* Using cursor P005Z7 */
@@ -471,6 +468,9 @@ namespace GeneXus.Programs {
 				if (true) break;
 			}
 			pr_default.close(5);
+			/* Execute user subroutine: 'COUNTALLRECORDSCFERECIBIDOS' */
+			S161 ();
+			if (returnInSub) return;
 			// The limit is inclusive, as for emitted documents. Above 1000, only an exact
 			// Tipo/Serie/Numero lookup is run.
 			if ( AV46count <= AV42MaxRecebidos )

@@ -64,5 +64,31 @@ namespace GeneXus.Programs.Tests
 			browser.Submit(ticked, "E'IMPORTARREFERENCIAR'.", Fields(Drawn(ticked), "CTLSELECIONADO1_0002", "true"));
 			Assert.Equal(new[] { "111|9811" }, site.Db.Read(References));
 		}
+
+		/// <summary>pdig002, the page's search, counts the company's received documents (TENT001) of the status asked
+		/// for, as it lists them, also when the receipts already chosen come in its input.</summary>
+		[Fact]
+		public void TheReceivedDocumentsSearchCountsTheStatusAskedFor()
+		{
+			site.Branch(1, "Demo", "210000000012", "Casa Central", "S");
+			const string cols = "empruc,entrutemi,enttipo,entserie,entnumero,entestrespuesta,entfchemis,entrcprazsocial";
+			site.Db.Row("tent001", cols, "210000000012", "219999990015", (short)111, "R", 9821, (short)1, DateTime.Today, "Demo");
+			site.Db.Row("tent001", cols, "210000000012", "219999990015", (short)111, "R", 9822, (short)2, DateTime.Today, "Demo");
+			var context = site.Context();
+			var search = new SdtSDTDIG002Entrada(context);
+			search.gxTpr_Empcodigo = 1;
+			search.gxTpr_Dados.gxTpr_Orgiemcomprovante = "R";
+			search.gxTpr_Dados.gxTpr_Cfeserie = "R";
+			search.gxTpr_Dados.gxTpr_Cfestatus = 1;
+			new pdig002(context).execute(search, 1, out SdtSDTDIG002Saida found, out long count);
+			Assert.Equal(1, found.gxTpr_Cfes.Count);
+			Assert.Equal(1L, count);
+
+			// The receipts already chosen passed in the input rather than read from the database.
+			search.gxTpr_Dados.gxTpr_Sdtdig006entrada.gxTpr_Dados.gxTpr_Sdtdig001saida.gxTpr_Empcodigo = 1;
+			new pdig002(context).execute(search, 1, out found, out count);
+			Assert.Equal(1, found.gxTpr_Cfes.Count);
+			Assert.Equal(1L, count);
+		}
 	}
 }

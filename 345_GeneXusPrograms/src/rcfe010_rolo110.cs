@@ -153,6 +153,11 @@ namespace GeneXus.Programs {
             AV62EmpResAno = (short)(AV129SDTRepImpresa.gxTpr_Empresa.gxTpr_Empresano);
             AV172EmpResMes = (short)(AV129SDTRepImpresa.gxTpr_Empresa.gxTpr_Empresmes);
             AV109ParEndDorraviaWeb = AV129SDTRepImpresa.gxTpr_Empresa.gxTpr_Empenddorraviaweb;
+            AV66EsqAmbiente = AV129SDTRepImpresa.gxTpr_Empresa.gxTpr_Esqambiente;
+            AV64EmpRUC = AV124SDTCFE001.gxTpr_Cfeempruc;
+            AV46CFETipo = AV124SDTCFE001.gxTpr_Cfetipo;
+            AV45CFESerie = AV124SDTCFE001.gxTpr_Cfeserie;
+            AV38CFENumero = AV124SDTCFE001.gxTpr_Cfenumero;
             S111 ();
             if (returnInSub)
             {

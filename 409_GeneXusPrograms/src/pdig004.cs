@@ -169,7 +169,7 @@ namespace GeneXus.Programs {
                   AV11SDTParametros.gxTpr_Invfirporta = A219WsvPorta;
                   AV11SDTParametros.gxTpr_Invfirurlbase = A218WsvURLBase;
                   AV11SDTParametros.gxTpr_Invfirprotocolo = A216WsvProtocolo;
-                  AV11SDTParametros.gxTpr_Invtimeout = A2595WsvTimeOut;
+                  AV11SDTParametros.gxTpr_Invfirtimeout = A2595WsvTimeOut;
                   break;
                }
                pr_default.close(1);

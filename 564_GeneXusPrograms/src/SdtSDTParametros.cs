@@ -46,6 +46,7 @@ namespace GeneXus.Programs
          AddObjectProperty("Invfirporta", gxTpr_Invfirporta, false);
          AddObjectProperty("Invfirprotocolo", gxTpr_Invfirprotocolo, false);
          AddObjectProperty("Invfirservidor", gxTpr_Invfirservidor, false);
+         AddObjectProperty("Invfirtimeout", gxTpr_Invfirtimeout, false);
          AddObjectProperty("Invfirurlbase", gxTpr_Invfirurlbase, false);
          AddObjectProperty("Invporta", gxTpr_Invporta, false);
          AddObjectProperty("Invprotocolo", gxTpr_Invprotocolo, false);
@@ -96,6 +97,19 @@ namespace GeneXus.Programs
          set {
             gxTv_SdtSDTParametros_Invfirservidor = value;
             SetDirty("Invfirservidor");
+         }
+      }
+
+      [SoapElement(ElementName="Invfirtimeout" )]
+      [XmlElement(ElementName="Invfirtimeout"  )]
+      public long gxTpr_Invfirtimeout
+      {
+         get {
+            return gxTv_SdtSDTParametros_Invfirtimeout ;
+         }
+         set {
+            gxTv_SdtSDTParametros_Invfirtimeout = value;
+            SetDirty("Invfirtimeout");
          }
       }
 
@@ -223,6 +237,7 @@ namespace GeneXus.Programs
       protected int gxTv_SdtSDTParametros_Invfirporta ;
       protected short gxTv_SdtSDTParametros_Invfirprotocolo ;
       protected string gxTv_SdtSDTParametros_Invfirservidor ;
+      protected long gxTv_SdtSDTParametros_Invfirtimeout ;
       protected string gxTv_SdtSDTParametros_Invfirurlbase ;
       protected int gxTv_SdtSDTParametros_Invporta ;
       protected short gxTv_SdtSDTParametros_Invprotocolo ;

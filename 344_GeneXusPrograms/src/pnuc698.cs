@@ -176,11 +176,12 @@ namespace GeneXus.Programs {
 					A1739InsSucNomSucursal = P01GF4_A1739InsSucNomSucursal[0];
 					n1739InsSucNomSucursal = P01GF4_n1739InsSucNomSucursal[0];
 					A1735InsSucEmpCodigo = P01GF4_A1735InsSucEmpCodigo[0];
-					// The counters are reset per branch, so each result row counts only its own
-					// branch.
+					// The counters and the integrity flag are reset per branch, so each result row
+					// counts only its own branch.
 					AV23quantidadeEmitidos = 0;
 					AV24quantidadeRecebidos = 0;
 					AV25quantidadeReportes = 0;
+					AV18FacDatosIntegros = true;
 					AV36InsSucCodDGIActual = A1737InsSucCodDGIActual;
 					AV37InsSucNomSucursal = A1739InsSucNomSucursal;
 					AV40insSucClaveSocio = A1743InsSucClaveSocio;
@@ -233,10 +234,8 @@ namespace GeneXus.Programs {
 						// ignored.
 						if ( StringUtil.StrCmp(A2218FacChaveParceiro, AV40insSucClaveSocio) == 0 )
 						{
-							// The flag is set true on every matching row and cleared only by that
-							// same row. The result therefore reflects the last matching row, not
-							// all of them: rows intact, not intact, intact end as true.
-							AV18FacDatosIntegros = true;
+							// The integrity flag starts true for each branch and is cleared by
+							// any matching row that is not flagged as integral.
 							AV35FacRUC = A1752FacRUC;
 							AV30FacChaveParceiro = A2218FacChaveParceiro;
 							AV22OrigemComprovante = A1754FacOrigem;

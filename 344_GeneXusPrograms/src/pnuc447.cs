@@ -303,7 +303,7 @@ namespace GeneXus.Programs
                   AV23SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Qntdrecibidos = AV19quantidadeRecebidos;
                   AV23SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Qntdreportes = AV20quantidadeReportes;
                   AV23SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Razaosocialrut = AV10auxEmpRazaoSocial;
-                  AV23SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Nomsucursalrut = AV10auxEmpRazaoSocial;
+                  AV23SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Nomsucursalrut = AV28auxNomSucursal;
                   AV23SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Razaosocialsocio = AV25auxSocRazaoSocial;
                   AV23SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Rut = AV13auxInsEmpRuc;
                   AV23SDT_Filtro_PELNORA152_InHouse_Detalhado_Retorno_Item.gxTpr_Estado = AV11auxEmpStatus;

@@ -41,13 +41,14 @@ namespace GeneXus.Programs.Tests
 			// A report kind out of the radio's range: the page's own message.
 			Assert.Contains("GXM_badnum", browser.Submit(page, "EREFRESH.", Fields(filters, "vFILDATEMIASS", "12")));
 
-			// The partner's cell of the row opens the detailed report of that partner: its company, by RUT and name.
+			// The partner's cell of the row opens the detailed report of that partner: its company, by RUT, name and branch.
 			string detail = browser.Submit(page, "E'ATALHOSOCIO'.0001", Fields(filters, row));
 			Assert.Equal(200, browser.Status);
 			Assert.Contains("value=\"2\" checked", detail);
 			Assert.Contains("<option value=\"SOCIO152\" selected>", detail);
 			Assert.Equal("219999990017", Hidden(detail, "vGRIDRUT_0001"));
 			Assert.Equal("Demo InHouse SA", Hidden(detail, "vGRIDRAZAOSOCIAL_0001"));
+			Assert.Equal("Casa Central", Hidden(detail, "vGRIDNOMSUCURSAL_0001"));
 
 			// A row's state changed in the browser fails its signed hash.
 			browser.Submit(page, "E'ATALHOSOCIO'.0001", Fields(filters, Fields(row, "vESTADO_0001", "x")));

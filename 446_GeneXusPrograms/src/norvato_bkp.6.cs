@@ -374,7 +374,7 @@ namespace GeneXus.Programs
             A156EmpRuc = cgiGet( edtEmpRuc_Internalname);
             // Only rows whose EntEstRespuesta is 3 and whose EntEstSobre is not "BS" get the
             // accept call. All other posted rows are read but left unchanged.
-            if ( ( A932EntEstRespuesta == 3 ) && ( StringUtil.StrCmp(A906EntEstSobre, "BS") != 0 ) )
+            if ( ( A932EntEstRespuesta == 3 ) && ( StringUtil.StrCmp(AV38ENTStatusAcuseDGIGrid, gxdomainstatusacusedgi.getDescription(context,"BS")) != 0 ) )
             {
                AV68auxEmpRuc = A156EmpRuc;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV68auxEmpRuc", AV68auxEmpRuc);

@@ -82,7 +82,7 @@ namespace GeneXus.Programs
 				// Only rows whose response state is 3 and whose envelope state is not "BS" are
 				// copied into the aux variables and offered to S112; every other row is read and
 				// skipped.
-				if ( ( A932EntEstRespuesta == 3 ) && ( StringUtil.StrCmp(A906EntEstSobre, "BS") != 0 ) )
+				if ( ( A932EntEstRespuesta == 3 ) && ( StringUtil.StrCmp(AV38ENTStatusAcuseDGIGrid, gxdomainstatusacusedgi.getDescription(context,"BS")) != 0 ) )
 				{
 					AV68auxEmpRuc = A156EmpRuc;
 					context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV68auxEmpRuc", AV68auxEmpRuc);

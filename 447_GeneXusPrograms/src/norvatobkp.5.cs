@@ -360,7 +360,7 @@ namespace GeneXus.Programs
 				A156EmpRuc = cgiGet( edtEmpRuc_Internalname);
 				// A row is processed only when its response state is 3 and its envelope state is
 				// anything other than "BS". Every other row is read but left untouched.
-				if ( ( A932EntEstRespuesta == 3 ) && ( StringUtil.StrCmp(A906EntEstSobre, "BS") != 0 ) )
+				if ( ( A932EntEstRespuesta == 3 ) && ( StringUtil.StrCmp(AV72ENTStatusAcuseDGIGrid, gxdomainstatusacusedgi.getDescription(context,"BS")) != 0 ) )
 				{
 					AV99auxEmpRuc = A156EmpRuc;
 					context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV99auxEmpRuc", AV99auxEmpRuc);

@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 				// Only rows whose response state is 3 and whose envelope state is not "BS" are
 				// added to the selection. Their key fields are copied into the aux variables
 				// because S132 reads the aux copies, not the row attributes.
-				if ( ( A932EntEstRespuesta == 3 ) && ( StringUtil.StrCmp(A906EntEstSobre, "BS") != 0 ) )
+				if ( ( A932EntEstRespuesta == 3 ) && ( StringUtil.StrCmp(AV72ENTStatusAcuseDGIGrid, gxdomainstatusacusedgi.getDescription(context,"BS")) != 0 ) )
 				{
 					AV99auxEmpRuc = A156EmpRuc;
 					context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV99auxEmpRuc", AV99auxEmpRuc);

@@ -34,7 +34,7 @@ namespace GeneXus.Programs {
 				AV97SDTCFERecebido_Item = ((SdtSDTCFERecebido_CFERecebido)AV94SDTCFERecebido.Item(AV128GXV1));
 				AV108auxEntEstadoGrid = AV97SDTCFERecebido_Item.gxTpr_Entestado;
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV108auxEntEstadoGrid", StringUtil.LTrim( StringUtil.Str( (decimal)(AV108auxEntEstadoGrid), 4, 0)));
-				AV41EntEstadoGrid = gxdomainstatuscferecebido.getDescription(context,AV106auxEntEstado);
+				AV41EntEstadoGrid = gxdomainstatuscferecebido.getDescription(context,AV108auxEntEstadoGrid);
 				AV57gridCount = (short)(AV57gridCount+1);
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV57gridCount", StringUtil.LTrim( StringUtil.Str( (decimal)(AV57gridCount), 4, 0)));
 				// The event name carries the row number padded to four digits, for example row 7

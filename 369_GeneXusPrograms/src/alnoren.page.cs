@@ -221,7 +221,8 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Adds the current receipt as a grid row: its tick, type, series, number, dates, recipient, total and
       /// status, and (hidden) its type's and status's codes. During the load the row's number is its place in
-      /// the page's list; its signed hash follows it (sendsecurityrow_852, under the same number).
+      /// the page's list; its signed hash follows it (sendsecurityrow_852, under the same number). The index
+      /// then points at the next row, so the grid's end (WBEV0) counts this one.
       /// </summary>
       protected void sendrow_852( )
       {
@@ -251,6 +252,7 @@ namespace GeneXus.Programs {
          RowCombo( cmbavCfestatus, cmbavCfestatus_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV59CFEStatus), 2, 0)), cmbavCfestatus_Jsonclick);
          GrdcfeContainer.AddRow(GrdcfeRow);
          nRC_GXsfl_85 = nGXsfl_85_idx;
+         nGXsfl_85_idx = (int)(nGXsfl_85_idx+1);
       }
 
       void RowEdit( string name , string value , string formatted , string jsonclick , string align )

@@ -69,7 +69,7 @@ namespace GeneXus.Programs.Tests
 			string[] alone = WebProgramSite.Fields(search, "vFILCFENUMEROFINAL", "6921");
 			string again = browser.Submit(page, "E'BUSCAR'.", alone);
 			string[] row = Drawn(again, "hsh", "vTOTALPAGINAS", "nRC_GXsfl_85", "vGRIDCFETIPO_0001", "vGRIDCFESERIE_0001", "vGRIDCFENUMERO_0001", "vGRIDCFEDATEMISS_0001", "vGRIDCFEDATASSINATURA_0001", "vCFETIPO_0001", "vCFESTATUS_0001", "hsh_85_0001");
-			string kept = System.Net.WebUtility.HtmlDecode(browser.Submit(again, "E'CAMBIARSTATUS'.", WebProgramSite.Fields(alone, WebProgramSite.Fields(row, "nRC_GXsfl_85", "1", "vISCFESELECIONADO_0001", "true", "vNOVOCFESTATUS", "2"))));
+			string kept = System.Net.WebUtility.HtmlDecode(browser.Submit(again, "E'CAMBIARSTATUS'.", WebProgramSite.Fields(alone, WebProgramSite.Fields(row, "vISCFESELECIONADO_0001", "true", "vNOVOCFESTATUS", "2"))));
 			Assert.Contains("CFE(s) no actualizados pues ya estaban con el estado AUTORIZADO y/o ANULADO", kept);
 			Assert.Equal(new[] { "6921|5", "6922|2", "6925|2" }, site.Db.Read("SELECT cfenumero, cfestatus FROM tcfe001 WHERE cfeserie = 'M' ORDER BY 1"));
 

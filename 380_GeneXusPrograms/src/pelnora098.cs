@@ -1286,6 +1286,8 @@ namespace GeneXus.Programs {
             // Delete ends the page in both outcomes. The message for the next page goes through
             // the session: a success when removal was done, or a notice when it waits for
             // synchronisation.
+            AV58UsrCodigo = AV59pUsrCodigo;
+            AssignAttri("", false, "AV58UsrCodigo", StringUtil.LTrimStr( (decimal)(AV58UsrCodigo), 10, 0));
             new GeneXus.Programs.pnuc615(context ).gxep_excluirusuario(  AV20EmpCodigo,  AV58UsrCodigo,  AV40ParWebTipo,  AV55TNUC002.gxTpr_Usrwebcodigo, out  AV30isExcluido) ;
             if ( AV30isExcluido )
             {

@@ -92,5 +92,19 @@ namespace GeneXus.Programs.Tests
 				"CTLUSRATIVO", "true", "CTLUSRTIPO", "A", "CTLUSRCHAVEPARCEIRO", "OTRO594");
 			Assert.Equal(new[] { "N|SOCIO594" }, site.Db.Read("SELECT rtrim(usrtipo), usrchaveparceiro FROM tnuc002 WHERE usremail = 'nuevo594@example.com'").ToArray());
 		}
+
+		/// <summary>Opened to delete a user (mode DLT), the page's Eliminar removes that user and its company link.</summary>
+		[Fact]
+		public void TheUserPageInDeleteModeRemovesTheLoadedUser()
+		{
+			Browser browser = site.LoggedUser(595, "admin595@example.com", "Adan");
+			site.Db.Execute("INSERT INTO tnuc002 (usrcodigo, usremail, usrsenha, usrnome, usrcorporativo, usrativo, usrautenticacao, usrwebsincronizar, usrwebeliminar, usrtipo, usrchaveparceiro, usrtpologin) " +
+				"VALUES (596, 'baja59@example.com', 'x', 'BETO', 0, 1, 0, 0, 0, 'N', 'SOCIO59', 1)");
+			site.Db.Execute("INSERT INTO tnuc002empresas (usrcodigo, empcodigo) VALUES (596, 1)");
+			string page = browser.Get(Link("pelnora098.aspx", "596,1,DLT,PELNORA057"));
+			Assert.Equal("BETO", Hidden(page, "CTLUSRNOME"));
+			browser.Submit(page, "EENTER.", "CTLUSRTPOLOGIN", "1", "CTLUSRNOME", "BETO", "CTLUSREMAIL", "baja59@example.com", "CTLUSRATIVO", "true", "CTLUSRTIPO", "N", "CTLUSRCHAVEPARCEIRO", "SOCIO59");
+			Assert.Empty(site.Db.Read("SELECT usrcodigo FROM tnuc002 WHERE usrcodigo = 596 UNION ALL SELECT usrcodigo FROM tnuc002empresas WHERE usrcodigo = 596"));
+		}
 	}
 }

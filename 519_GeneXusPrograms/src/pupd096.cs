@@ -103,8 +103,8 @@ namespace GeneXus.Programs {
 			catch ( Exception e)
 			{
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-				// Logged first, as a pool thread has no caller to catch this.
-				throw e;
+				// The exception is logged and not rethrown, since nothing on the pool thread would
+				// catch it.
 			}
 		}
 

@@ -161,7 +161,8 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				Utils.GXUtil.SaveToEventLog("Design", e);
-				throw e;
+				// The exception is logged and not rethrown, since nothing on the pool thread would
+				// catch it.
 			}
 		}
 

@@ -147,10 +147,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e)
 			{
-				// On a pool thread nothing else reports the exception, so it is logged here before
-				// being rethrown.
+				// On a pool thread nothing else reports the exception, so it is logged here and not
+				// rethrown, since nothing there would catch it.
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

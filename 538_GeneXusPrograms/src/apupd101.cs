@@ -161,7 +161,8 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
+				// The exception is logged and not rethrown, since nothing on the pool thread would
+				// catch it.
 			}
 		}
 

@@ -145,7 +145,8 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
            GeneXus.Utils.GXUtil.SaveToEventLog("Upgrades for Versão 1.25.0.0 -", e);
-           throw e;
+           // The exception is logged and not rethrown, since nothing on the pool thread would
+           // catch it.
          }
       }
 

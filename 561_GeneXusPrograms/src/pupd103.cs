@@ -119,8 +119,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Runs on a thread-pool thread. A failure is written to the event log before the exception
-      /// is thrown again.
+      /// Runs on a thread-pool thread. A failure is written to the event log, and the exception is
+      /// not thrown again.
       /// </summary>
       void executePrivateCatch( object stateInfo )
       {
@@ -131,7 +131,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Upgrades for Version Versão 1.", e);
-            throw e;
+            // The exception is logged and not rethrown, since nothing on the pool thread would
+            // catch it.
          }
       }
 

@@ -860,8 +860,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Links partner AV8SocSequencial to every row read from TNUC035Modelos, one insert per row,
-      /// in ascending ModComSequencial order.
+      /// Links partner AV8SocSequencial to every commercial model read from TNUC036, one insert per
+      /// row, in ascending ModComSequencial order.
       /// </summary>
       protected void S121( )
       {
@@ -1014,7 +1014,7 @@ namespace GeneXus.Programs {
           PrepareParameters0();
           def = new CursorDef[] {
           new CursorDef("P00SA2", "INSERT INTO [TNUC035]([SocSequencial], [SocClaveSocio], [SocRUC], [SocRazaoSocial], [SocEmail], [SocAtivo]) VALUES(@SocSequencial, @SocClaveSocio, @SocRUC, @SocRazaoSocial, @SocEmail, @SocAtivo)", GxErrorMask.GX_NOMASK,prmP00SA2)
-         ,new CursorDef("P00SA3", "SELECT [ModComSigla], [ModComSequencial] FROM [TNUC035Modelos] WITH (NOLOCK) ORDER BY [ModComSequencial] ",true, GxErrorMask.GX_NOMASK, false, this,0,true )
+         ,new CursorDef("P00SA3", "SELECT [ModComSigla], [ModComSequencial] FROM [TNUC036] WITH (NOLOCK) ORDER BY [ModComSequencial] ",true, GxErrorMask.GX_NOMASK, false, this,0,true )
          ,new CursorDef("P00SA4", "INSERT INTO [TNUC035Modelos]([SocSequencial], [ModComSequencial]) VALUES(@SocSequencial, @ModComSequencial)", GxErrorMask.GX_NOMASK,prmP00SA4)
        };
        }

@@ -188,6 +188,22 @@ namespace GeneXus.Programs.Win.Tests
 			}
 		}
 
+		/// <summary>On a cloud installation the step writes the three commercial models and links each of the provider's partners to every model.</summary>
+		[Fact]
+		public void Pupd104OnTheCloud()
+		{
+			using (Starters s = new Starters())
+			{
+				s.Execute("ALTER TABLE galrorio DROP parvalidacaosincoffline, DROP parambienteproducao, DROP parambientehomologacao, DROP parambientetesting;"
+					+ " ALTER TABLE tnuc022 DROP tarconfqtdintentos; ALTER TABLE tnuc007ruttareasagendadas DROP emptarqtdintentos;"
+					+ " ALTER TABLE tnuc021 DROP filenvintentos, DROP notsequencial; ALTER TABLE tnuc007produtos DROP empmodcomercial;"
+					+ " DROP TABLE tcfe006, tnuc035, tnuc035modelos, tnuc036, trpt002omisos, tnuc030empresas");
+				Row(s, "tnuc011", "wsvcodigo,wsvdescricao,wsvtipo,wsvservidor", 1L, "DorraVia", (short)2, "appuy.migrate.info");
+				Run("call_pupd104");
+				Assert.Equal(new[] { "3|69|207" }, s.Read("SELECT (SELECT count(*) FROM tnuc036), (SELECT count(*) FROM tnuc035), (SELECT count(*) FROM tnuc035modelos)"));
+			}
+		}
+
 		[Fact]
 		public void Pupd108()
 		{

@@ -210,13 +210,13 @@ namespace GeneXus.Programs {
                   A390RptSeq = P00LO6_A390RptSeq[0];
                   A389RptDtaAssinatura = P00LO6_A389RptDtaAssinatura[0];
                   A388RptRucEmi = P00LO6_A388RptRucEmi[0];
-                  // While isFirst is set, the first row dated later than AuxDate moves AuxDate
-                  // straight to that row's date. Days skipped this way are never listed.
+                  // On the first row only, a date later than AuxDate moves AuxDate straight to that
+                  // row's date, so the days before the RUT's first report are never listed.
                   if ( A389RptDtaAssinatura > AV20AuxDate && AV30isFirst )
                   {
                      AV20AuxDate = A389RptDtaAssinatura;
-                     AV30isFirst = false;
                   }
+                  AV30isFirst = false;
                   // Lists every day from AuxDate up to the day before this row. With reports on
                   // days 5 and 8, AuxDate is 6 when row 8 arrives, so days 6 and 7 are added.
                   if ( AV20AuxDate != A389RptDtaAssinatura )

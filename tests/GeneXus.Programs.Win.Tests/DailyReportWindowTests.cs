@@ -39,11 +39,11 @@ namespace GeneXus.Programs.Win.Tests
 			.Concat(db.Read("SELECT 'A', resanuserie, resanunrode, resanunroate FROM trpt001resumoanulados ORDER BY resanuseq"))
 			.Concat(db.Read("SELECT 'T', restotmntnogrv, restotmntivatasabas, resmntivatasabas, restotmnttotal FROM trpt001resumototais")).ToList();
 
-		/// <summary>Reports of every day from the second of the six months' window to yesterday but the one of
-		/// the receipts (the window's first day, before the first report, is not missing).</summary>
-		void ReportsButTheDay()
+		/// <summary>Reports of every day from the second (or the given) day of the six months' window to yesterday but
+		/// the one of the receipts (the window's first day, before the first report, is not missing).</summary>
+		void ReportsButTheDay(int firstDay = 1)
 		{
-			DateTime first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-6).AddDays(1);
+			DateTime first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-6).AddDays(firstDay);
 			db.Execute("INSERT INTO trpt001 (rptrucemi, rptdtaassinatura, rptseq, rpttmstassreporte, rptstatus) SELECT @p0, d, 1, now(), 2 FROM generate_series(@p1::timestamp, @p2::timestamp, interval '1 day') d WHERE d <> @p3",
 				Ruc, first, DateTime.Today.AddDays(-1), day);
 		}
@@ -82,6 +82,26 @@ namespace GeneXus.Programs.Win.Tests
 					db.Read("SELECT rptreterrcodigo, rptreterrdescricao FROM trpt001retornos"));
 				Assert.Equal(new[] { "1|3" }, db.Read("SELECT rptseq, rptstatus FROM trpt001 WHERE rptdtaassinatura = '" + day.ToString("yyyy-MM-dd") + "'"));
 				Assert.Equal(new[] { "101|5|1|4", "U|A|1|4", "U|A|7|7", "A|A|4|4", "T|40.00|400.00|88.00|528.00" }, Summary());
+			}
+			finally
+			{
+				Close(window);
+			}
+		}
+
+		/// <summary>With a report on the window's first day too, the gap of the receipts' day is still listed and written.</summary>
+		[Fact]
+		public void Wupd089WritesTheDayMissingAfterAReportOnTheWindowsFirstDay()
+		{
+			Issuer();
+			ReportsButTheDay(0);
+			Form window = Open("call_wupd089", "Corregir Reportes Diarios", true);
+			try
+			{
+				// A run that skips the day ends in its success message, which would hold the click.
+				Button start = On(window, () => All(window).OfType<Button>().Single(b => b.Text == "Iniciar"));
+				Assert.True(window.BeginInvoke((Action)start.PerformClick).AsyncWaitHandle.WaitOne(60000));
+				Assert.Equal(new[] { "1|3" }, db.Read("SELECT rptseq, rptstatus FROM trpt001 WHERE rptdtaassinatura = '" + day.ToString("yyyy-MM-dd") + "'"));
 			}
 			finally
 			{

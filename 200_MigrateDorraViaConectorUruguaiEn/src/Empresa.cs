@@ -71,17 +71,17 @@ namespace Migrate.DorraVia.Conector.Uruguai.Entidades
             // other.
             con.BeginTransaction();
 
-            int e1 = con.Insert(e);
-            
-            // Uses the Id assigned to the company by the insert above, so this line must follow
-            // it.
-            filialPrincipal.EmpresaId = e.Id;
-
-            int e2 = con.Insert(filialPrincipal);
-
             bool result = false;
 
             try {
+
+                int e1 = con.Insert(e);
+
+                // Uses the Id assigned to the company by the insert above, so this line must follow
+                // it.
+                filialPrincipal.EmpresaId = e.Id;
+
+                int e2 = con.Insert(filialPrincipal);
 
                 // A zero row count from either insert rolls back both.
                 if (e1 != 0 && e2 != 0) {

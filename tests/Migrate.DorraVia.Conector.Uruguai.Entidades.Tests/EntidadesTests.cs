@@ -59,6 +59,17 @@ public class EntidadesTests
     }
 
     [Fact]
+    public void NovaEmpresaThatCannotInsertItsBranchRollsBack()
+    {
+        var con = Banco(15M);
+        // The branch's insert fails, as on a constraint violation.
+        con.Execute("CREATE TRIGGER semfilial BEFORE INSERT ON Filial BEGIN SELECT RAISE(ABORT, 'filial'); END");
+        Assert.False(Empresa.NovaEmpresa(con, new Empresa { IdentificacaoNacional = "211111110018" }, new Filial { CodigoDorravia = 7 }));
+        Assert.False(con.IsInTransaction);
+        Assert.Null(Empresa.GetEmpresaByIdNacional(con, "211111110018"));
+    }
+
+    [Fact]
     public void ProxyPasswordIsStoredEncrypted()
     {
         var con = Banco(15M);

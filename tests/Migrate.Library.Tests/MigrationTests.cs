@@ -29,6 +29,21 @@ public class MigrationTests
         Assert.Equal(new[] { "up 11.0", "up 12.0", "down 11.0", "down 10.0" }, Step.Ran);
     }
 
+    // A lone step from 21.0 that passes the target 23.0; it keeps out of Step.Ran.
+    public class Far
+    {
+        public void gxep_fromversion(ref string v) { v = "21.0"; }
+        public void gxep_toversion(ref string v) { v = "24.0"; }
+        public void gxep_upgrade(ref bool ok) { ok = true; }
+    }
+
+    [Fact]
+    public void LoneStepDoesNotPassTheTarget()
+    {
+        GxMigrationManager.RegisterMigrationObject(new Far());
+        Assert.Equal("21.0", GxMigrationManager.Migrate("21.0", "23.0"));
+    }
+
     [Fact]
     public void RejectsStepThatDoesNotRaiseTheVersion()
     {

@@ -105,8 +105,11 @@ namespace Migrate.Library.Migration
 			var dict = to > from ? Upgrades : Downgrades;
 			if (dict.ContainsKey(from))
 			{
-				var migration = dict[from].Aggregate(new Func<IMigration, IMigration, IMigration>((m1, m2) =>
+				var migration = dict[from].Aggregate((IMigration)null, new Func<IMigration, IMigration, IMigration>((m1, m2) =>
 				{
+					// The null seed makes a lone step face the target too; a null m1 (nothing fits yet)
+					// gives way to m2 only if m2 fits.
+					if (m1 == null) return (to > from ? m2.ToVersion() <= to : m2.FromVersion() >= to) ? m2 : null;
 					var m1To = to > from ? m1.ToVersion() : m1.FromVersion();
 					var m2To = to > from ? m2.ToVersion() : m2.FromVersion();
 

@@ -483,7 +483,7 @@ namespace GeneXus.Programs {
          /* 'WC DETAIL' Routine */
          returnInSub = false;
          // Detail columns are laid out relative to the working column: year, month, RUC, name,
-         // issued, received or daily-report label, then total.
+         // issued, received, the daily-report count when the flag is "S", then total.
          AV12ExcelDocument.get_Cells((int)(AV16WorkingRow), (int)(AV15WorkingCol), 1, 1).Number = AV19SDTTotComprovantes_Anos.gxTpr_Ano;
          AV12ExcelDocument.get_Cells((int)(AV16WorkingRow), (int)(AV15WorkingCol+1), 1, 1).Number = AV21SDTTotComprovantes_Mes.gxTpr_Mes;
          AV12ExcelDocument.get_Cells((int)(AV16WorkingRow), (int)(AV15WorkingCol+2), 1, 1).Text = AV22SDTTotComprovantes_Empresa.gxTpr_Empruc;
@@ -501,13 +501,9 @@ namespace GeneXus.Programs {
          }
          if ( StringUtil.StrCmp(AV35ContabilizaRepDiario, "S") == 0 )
          {
-            // With the daily-report flag on, this overwrites the received-count cell in the same
-            // column with a label, so the received figure is not visible in that row.
-            AV12ExcelDocument.get_Cells((int)(AV16WorkingRow), (int)(AV15WorkingCol+5), 1, 1).Text = "Reporte Diario";
             if ( 0 != AV22SDTTotComprovantes_Empresa.gxTpr_Totrepdiariosruc )
             {
-               // The daily-report count goes into column +6, but the company total below is
-               // written to the same cell afterwards and replaces it.
+               // The daily-report count goes into column +6, under the "Reporte Diario" header.
                AV12ExcelDocument.get_Cells((int)(AV16WorkingRow), (int)(AV15WorkingCol+6), 1, 1).Number = AV22SDTTotComprovantes_Empresa.gxTpr_Totrepdiariosruc;
                AV34auxCantidadTotalEmpresa += AV22SDTTotComprovantes_Empresa.gxTpr_Totrepdiariosruc;
             }
@@ -515,6 +511,9 @@ namespace GeneXus.Programs {
             {
                AV12ExcelDocument.get_Cells((int)(AV16WorkingRow), (int)(AV15WorkingCol+6), 1, 1).Number = 0;
             }
+            // The working column moves one on, so the company total below lands in column +7,
+            // after the daily-report count.
+            AV15WorkingCol = (long)(AV15WorkingCol+1);
          }
          // Company total = issued across all branches + received (when non-zero) + daily reports
          // (when flag is "S" and non-zero); for example 40 + 10 + 2 = 52.
@@ -531,6 +530,7 @@ namespace GeneXus.Programs {
          // Each company gets its own row; the caller adds another blank row after each month, so
          // months are separated by one empty line.
          AV16WorkingRow = (long)(AV16WorkingRow+1);
+         AV15WorkingCol = 1;
       }
 
       /// <summary>
@@ -595,6 +595,20 @@ namespace GeneXus.Programs {
          AV12ExcelDocument.get_Cells((int)(AV16WorkingRow), (int)(AV15WorkingCol), 1, 1).Bold = 1;
          AV12ExcelDocument.get_Cells((int)(AV16WorkingRow), (int)(AV15WorkingCol), 1, 1).Text = "Total Recibido";
          AV15WorkingCol = (long)(AV15WorkingCol+1);
+         // With the daily-report flag on, the daily-report count has its own column before the
+         // total.
+         if ( StringUtil.StrCmp(AV35ContabilizaRepDiario, "S") == 0 )
+         {
+            /* Execute user subroutine: 'WC ITALICO' */
+            S131 ();
+            if ( returnInSub )
+            {
+               return  ;
+            }
+            AV12ExcelDocument.get_Cells((int)(AV16WorkingRow), (int)(AV15WorkingCol), 1, 1).Bold = 1;
+            AV12ExcelDocument.get_Cells((int)(AV16WorkingRow), (int)(AV15WorkingCol), 1, 1).Text = "Reporte Diario";
+            AV15WorkingCol = (long)(AV15WorkingCol+1);
+         }
          /* Execute user subroutine: 'WC ITALICO' */
          S131 ();
          if ( returnInSub )
@@ -602,8 +616,8 @@ namespace GeneXus.Programs {
             return  ;
          }
          AV12ExcelDocument.get_Cells((int)(AV16WorkingRow), (int)(AV15WorkingCol), 1, 1).Bold = 1;
-         // The last header says "Total:" and lines up with the column +6 that S161 fills with the
-         // company total.
+         // The last header says "Total:" and lines up with the column that S161 fills with the
+         // company total: +6, or +7 when the daily-report flag is "S".
          AV12ExcelDocument.get_Cells((int)(AV16WorkingRow), (int)(AV15WorkingCol), 1, 1).Text = "Total:";
          AV16WorkingRow = (long)(AV16WorkingRow+1);
          AV15WorkingCol = 1;

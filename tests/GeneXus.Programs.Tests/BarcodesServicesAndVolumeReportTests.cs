@@ -103,6 +103,37 @@ namespace GeneXus.Programs.Tests
 				Assert.DoesNotContain("9", cells);
 			}
 		}
+
+		/// <summary>
+		/// With the daily-report flag on, the volume workbook keeps each company's received count under "Total Recibido",
+		/// gives its daily-report count the "Reporte Diario" column and puts the company's total after it, under "Total:".
+		/// </summary>
+		[Fact]
+		public void TheVolumeWorkbookKeepsTheReceivedCountWhenDailyReportsAreCounted()
+		{
+			GxContext context = site.Context();
+			var type = new SdtSDTTotComprovantes_AnosItem_MesesItem_EmpresasItem_SucursalesItem_TipoItem(context) { gxTpr_Cantidad = 7 };
+			var branch = new SdtSDTTotComprovantes_AnosItem_MesesItem_EmpresasItem_SucursalesItem(context);
+			branch.gxTpr_Tipos.Add(type, 0);
+			var company = new SdtSDTTotComprovantes_AnosItem_MesesItem_EmpresasItem(context) { gxTpr_Empruc = "210000002742", gxTpr_Emprazsocial = "Diarios S.A.", gxTpr_Totrecebidosruc = 3, gxTpr_Totrepdiariosruc = 2 };
+			company.gxTpr_Sucursales.Add(branch, 0);
+			var month = new SdtSDTTotComprovantes_AnosItem_MesesItem(context) { gxTpr_Mes = 4 };
+			month.gxTpr_Empresas.Add(company, 0);
+			var year = new SdtSDTTotComprovantes_AnosItem(context) { gxTpr_Ano = 2025 };
+			year.gxTpr_Meses.Add(month, 0);
+			var totals = new SdtSDTTotComprovantes(context);
+			totals.gxTpr_Anos.Add(year, 0);
+			new rnuc015(context).execute(0, "210000002742", totals, 2025, 4, "S", out short code, out string message, out string _, out string name);
+			Assert.True(code == 0, message);
+			using (var book = new ClosedXML.Excel.XLWorkbook(Directory.GetFiles(Path.GetDirectoryName(typeof(rnuc015).Assembly.Location), name, SearchOption.AllDirectories).Single()))
+			{
+				var sheet = book.Worksheets.First();
+				var header = sheet.RowsUsed().First(r => r.Cell(6).GetString() == "Total Recibido");
+				Assert.Equal(new[] { "Reporte Diario", "Total:" }, new[] { 7, 8 }.Select(c => header.Cell(c).GetString()));
+				var row = sheet.RowsUsed().First(r => r.Cell(3).GetString() == "210000002742");
+				Assert.Equal(new[] { "7", "3", "2", "12" }, new[] { 5, 6, 7, 8 }.Select(c => row.Cell(c).GetString()));
+			}
+		}
 	}
 
 	/// <summary>The sign-in provider's callback (pelnora156, 286), in a site of its own: its Google sign-in reads the installation's parameters.</summary>

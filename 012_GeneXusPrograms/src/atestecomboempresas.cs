@@ -168,12 +168,16 @@ namespace GeneXus.Programs {
 					while ( AV24GXV3 <= AV18SDTComboEmpresas.Count )
 					{
 						AV19SDTComboEmpresas_Item = ((SdtSDTComboEmpresas_Item)AV18SDTComboEmpresas.Item(AV24GXV3));
-						if ( AV19SDTComboEmpresas_Item.gxTpr_Empcodigo != AV13VariaveisGlobais_Empresas.gxTpr_Codigoempresa )
+						if ( AV19SDTComboEmpresas_Item.gxTpr_Empcodigo == AV13VariaveisGlobais_Empresas.gxTpr_Codigoempresa )
 						{
-							S121 ();
-							if (returnInSub) return;
+							break;
 						}
-						break;
+						AV24GXV3 = (int)(AV24GXV3+1);
+					}
+					if ( AV24GXV3 > AV18SDTComboEmpresas.Count )
+					{
+						S121 ();
+						if (returnInSub) return;
 					}
 				}
 				AV23GXV2 = (int)(AV23GXV2+1);
@@ -192,7 +196,7 @@ namespace GeneXus.Programs {
 			AV19SDTComboEmpresas_Item.gxTpr_Empcodigolink = "pelnora032.aspx?"+Crypto.Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 			AV19SDTComboEmpresas_Item.gxTpr_Texto = AV13VariaveisGlobais_Empresas.gxTpr_Nomeempresa+" "+AV13VariaveisGlobais_Empresas.gxTpr_Rucempresa+" "+AV13VariaveisGlobais_Empresas.gxTpr_Emprazsocial;
 			AV19SDTComboEmpresas_Item.gxTpr_Index = AV12Index;
-			AV19SDTComboEmpresas_Item.gxTpr_Empcodigo = AV9VariaveisGlobais.gxTpr_Codigoempresa;
+			AV19SDTComboEmpresas_Item.gxTpr_Empcodigo = AV13VariaveisGlobais_Empresas.gxTpr_Codigoempresa;
 			AV18SDTComboEmpresas.Add(AV19SDTComboEmpresas_Item, 0);
 			AV12Index = (long)(AV12Index+1);
 		}

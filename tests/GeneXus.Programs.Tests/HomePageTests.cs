@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 
 namespace GeneXus.Programs.Tests
@@ -42,6 +43,19 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("Bienvenido(a), Ana", home);
 			Assert.Contains("name=\"vCFENUMEROGRID_0004\" value=\"4\"", home);
 			Assert.Contains("name=\"vTOTALREGISTROS\" value=\"4\"", home);
+		}
+
+		/// <summary>The company combo's script (atestecomboempresas) with no current company lists each of the session's companies once.</summary>
+		[Fact]
+		public void TheCompanyComboListsTheSessionsCompaniesOnceWhenNoneIsCurrent()
+		{
+			GeneXus.Application.GxContext context = new GeneXus.Application.GxContext();
+			SdtVariaveisGlobais globals = new SdtVariaveisGlobais(context);
+			foreach (long code in new long[] { 5, 6, 6 })
+				globals.gxTpr_Empresas.Add(new SdtVariaveisGlobais_EmpresasItem(context) { gxTpr_Codigoempresa = code, gxTpr_Nomeempresa = "Demo " + code, gxTpr_Rucempresa = "21000000000" + code }, 0);
+			new atestecomboempresas(context).execute(globals, out string script);
+			Assert.Equal(new[] { "210000000005", "210000000006" }, System.Text.RegularExpressions.Regex.Matches(script, "data-value=\"(\\d+)\"")
+				.Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value));
 		}
 	}
 }

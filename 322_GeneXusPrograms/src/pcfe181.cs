@@ -469,6 +469,7 @@ namespace GeneXus.Programs {
 		{
 			/* 'GENERAPDF' Routine */
 			returnInSub = false;
+			new pcfe114(context ).execute(  AV9EmpCodigo,  AV19SDTEnvioCFE.gxTpr_Encabezado.gxTpr_Empruc,  AV19SDTEnvioCFE.gxTpr_Encabezado.gxTpr_Empcoddgisucursal,  AV27SDTEnvioCFE_CFE, out  AV45SDTCFE001) ;
 			GXt_char3 = AV35Filename;
 			new pnuc027(context ).execute(  1, out  GXt_char3) ;
 			AV35Filename = GXt_char3;

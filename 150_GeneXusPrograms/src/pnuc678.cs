@@ -151,14 +151,21 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             // Error code 930 is resolved to its text by pcfe025. The program name and the
-            // exception message then fill that text's placeholders. Outputs keep whatever was
-            // gathered before the failure.
+            // exception message then fill that text's placeholders, and the text goes to the log
+            // (plog004), as pcae001 does. Outputs keep whatever was gathered before the failure.
             AV17AuxException = e.Message;
             AV10ErrorCode = 930;
             GXt_char1 = AV11ErrorDsc;
             new pcfe025(context ).execute(  AV10ErrorCode,  0, out  GXt_char1) ;
             AV11ErrorDsc = GXt_char1;
             AV11ErrorDsc = StringUtil.Format( AV11ErrorDsc, AV28Pgmname, AV17AuxException, "", "", "", "", "", "", "");
+            try
+            {
+               new plog004(context ).execute(  AV8EmpCodigo,  2,  AV10ErrorCode,  AV11ErrorDsc,  AV28Pgmname,  1) ;
+            }
+            catch ( Exception )
+            {
+            }
          }
          // Runs after both success and a caught exception, so cursors are always closed on these
          // paths.

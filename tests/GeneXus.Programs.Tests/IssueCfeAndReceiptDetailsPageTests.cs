@@ -12,6 +12,23 @@ namespace GeneXus.Programs.Tests
 
 		public IssueCfeAndReceiptDetailsPageTests(WebProgramSite site) => this.site = site;
 
+		/// <summary>The page's CAE kinds (pnuc678) on a database whose range table is missing: no kinds, and the failure's code 930 is logged under PNUC678.</summary>
+		[Fact]
+		public void AFailedCaeRangeLookupIsLogged()
+		{
+			using (ProgramDatabase db = new ProgramDatabase())
+			{
+				new reorganization().execute();
+				db.Row("galrorio", "parcodigo,partipodorravia", 1, (short)1);
+				db.Row("tnuc007", "empcodigo,empruc", 1m, "211111110018");
+				db.Execute("DROP TABLE tcae001");
+				new pnuc678().execute(1, 111, out bool more, out GeneXus.Utils.GxSimpleCollection<short> kinds);
+				Assert.False(more);
+				Assert.Empty(kinds);
+				Assert.Equal(new[] { "930|PNUC678" }, db.Read("SELECT logerrcodigo, trim(logobj) FROM tnuc010"));
+			}
+		}
+
 		[Fact]
 		public void TheMenusEmitirCfeOffersTheReceiptTypesAndAChosenTypeStopsAtTheLicenceCheck()
 		{

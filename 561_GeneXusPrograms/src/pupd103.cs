@@ -131,8 +131,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Upgrades for Version Versão 1.", e);
-            // The exception is logged and not rethrown, since nothing on the pool thread would
-            // catch it.
          }
       }
 
